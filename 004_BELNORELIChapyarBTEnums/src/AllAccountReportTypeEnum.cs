@@ -1,0 +1,16 @@
+namespace BELNOREL.IChapyarBT.Enums
+{
+    /// <summary>
+    /// Values start at 1, with None at -1; 0 is unused.
+    /// </summary>
+    public enum AllAccountReportTypeEnum
+    {
+        None = -1,
+        PersonAccount = 1,
+        CashReport =2,
+        BankAcounts = 3,
+        CompanyAccount = 4,
+        BankCash = 5,
+        ForooshKharid = 6
+    }
+}

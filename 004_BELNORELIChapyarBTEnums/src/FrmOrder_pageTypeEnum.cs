@@ -1,0 +1,12 @@
+namespace BELNOREL.IChapyarBT.Enums
+{
+    /// <summary>
+    /// Values start at 1; 0 is unused.
+    /// </summary>
+    public enum FrmOrder_pageTypeEnum
+    {
+        Initiator=-1,
+        SellOrder =1,
+        BuyOrder =2
+    }
+}

@@ -1,0 +1,14 @@
+namespace BELNOREL.IChapyarBT.Enums
+{
+    /// <summary>
+    /// Initiator (-1) means no status assigned yet.
+    /// </summary>
+    public enum InquiryStatusEnum
+    {
+        Initiator = -1,
+        WaitingForCustomerApproval = 0,
+        WaitingForCompanyToAnnounce = 1,
+        InquiryApproved=2,
+        InquiryDeclined =3
+    }
+}

@@ -1,0 +1,15 @@
+namespace BELNOREL.IChapyarBT.Enums
+{
+    /// <summary>
+    /// Initiator (-1) serves as the insert default.
+    /// </summary>
+    public enum TelegramKeyboardTypeEnum
+    {
+        Initiator=-1,
+        YesOrNo =0,
+        AcceptedOrNot = 1,
+        YesOrNo_inline = 2,
+        AcceptedOrNot_inline = 3,
+        HelpKeyBoard = 4
+    }
+}

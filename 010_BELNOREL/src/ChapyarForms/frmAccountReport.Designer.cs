@@ -1,0 +1,453 @@
+using BELNOREL.ChapyarForms.FormHelper;
+using BELNOREL.ChapyarForms.RelatedUserControls;
+using BELNOREL.Controls;
+using BELNOREL.ExceptionHandling;
+using BELNOREL.FileProcessing;
+using BELNOREL.IChapyarForms;
+using BELNOREL.ReportLib;
+using BELNOREL.UserControls.InheritedControls;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+
+namespace BELNOREL.ChapyarForms
+{
+    partial class frmAccountReport
+    {
+
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Telerik.WinControls.UI.TableViewDefinition tableViewDefinition2 = new Telerik.WinControls.UI.TableViewDefinition();
+            Telerik.WinControls.UI.GridViewDecimalColumn gridViewColumn1 = new Telerik.WinControls.UI.GridViewDecimalColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewDateTimeColumn gridViewColumn3 = new Telerik.WinControls.UI.GridViewDateTimeColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewColumn6 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewDateTimeColumn gridViewColumn7 = new Telerik.WinControls.UI.GridViewDateTimeColumn();
+            Telerik.WinControls.UI.GridViewCheckBoxColumn gridViewColumn8 = new Telerik.WinControls.UI.GridViewCheckBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewColumn9 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewColumn10 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            this.gpxSearch = new System.Windows.Forms.GroupBox();
+            this.myTableLayoutPanel1 = new BELNOREL.UserControls.InheritedControls.MyTableLayoutPanel();
+            this.lblCMS = new System.Windows.Forms.Label();
+            this.headingSelectorsContainer = new System.Windows.Forms.FlowLayoutPanel();
+            this.cmxCashOrBankAccount = new System.Windows.Forms.ComboBox();
+            this.cmxCompany = new Telerik.WinControls.UI.RadMultiColumnComboBox();
+            this.cmxSarfaslName = new Telerik.WinControls.UI.RadDropDownList();
+            this.sarfaslBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
+            this.cmxPerson = new BELNOREL.ChapyarForms.RelatedUserControls.PersonSelectorComboBox();
+            this.chxAsnadDaryaftaniNazdSandoogh = new RadCheckBox();
+            this.fadpUntilDate = new BELNOREL.UserControls.UCDatePicker();
+            this.fadpFromDate = new BELNOREL.UserControls.UCDatePicker();
+            this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
+            this.chxAllTransaction = new MyRadRadioButton();
+            this.specificDate = new MyRadRadioButton();
+            this.sinceLastSettle = new MyRadRadioButton();
+            this.chxMarkSettleRows = new Telerik.WinControls.UI.RadCheckBox();
+            this.chxAsnadPardakhtani = new RadCheckBox();
+            this.btnSearch = new Telerik.WinControls.UI.RadButton();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.btnShowChooser = new Telerik.WinControls.UI.RadButton();
+            this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.chxNotShowRounds = new RadCheckBox();
+            this.chxNotShowDiscounts = new RadCheckBox();
+            this.chxNotShowEslahat = new RadCheckBox();
+            this.chxJustReceipts = new MyRadCheckBox();
+            this.chxJustPaids = new MyRadCheckBox();
+            this.headingsContainer = new System.Windows.Forms.FlowLayoutPanel();
+            this.txtSarfaslCode = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.cmxPersonHeadings = new Telerik.WinControls.UI.RadDropDownList();
+            this.lblSarfaslCode = new System.Windows.Forms.Label();
+            this.chxSelectMandeBefore = new Telerik.WinControls.UI.RadCheckBox();
+            this.companyBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
+            this.personBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.bankAccountsBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.cashBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.btnCancel = new Telerik.WinControls.UI.RadButton();
+            this.cashTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.cashTableAdapter();
+            this.bankAccountsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.bankAccountsTableAdapter();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtOverallBedehkari = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.lblTashkhis = new System.Windows.Forms.Label();
+            this.txtOverallBestankari = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtOverallAmount = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.gpxFooter = new System.Windows.Forms.GroupBox();
+            this.myTableLayoutPanel3 = new BELNOREL.UserControls.InheritedControls.MyTableLayoutPanel();
+            this.lblTashkhisOnDoneOrder = new System.Windows.Forms.Label();
+            this.txtOverallAmountOnDoneOrder = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.radPageView1 = new Telerik.WinControls.UI.RadPageView();
+            this.pgDetails = new Telerik.WinControls.UI.RadPageViewPage();
+            this.dgvDataDetails = new BELNOREL.ChapyarForms.RelatedUserControls.MyRadGridView();
+            this.pgStatistics = new Telerik.WinControls.UI.RadPageViewPage();
+            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.gpxThisMonthSums = new System.Windows.Forms.GroupBox();
+            this.myTableLayoutPanel4 = new BELNOREL.UserControls.InheritedControls.MyTableLayoutPanel();
+            this.label13 = new System.Windows.Forms.Label();
+            this.lblTashkhisOnDoneOrder_thisMonth = new System.Windows.Forms.Label();
+            this.txtOverallAmountOnDoneOrder_thisMonth = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.lblTashkhis_thisMonth = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.txtOverallAmount_thisMonth = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.txtOverallBestankari_thisMonth = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtOverallBedehkari_thisMonth = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.orderItemsClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sarfaslTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.sarfaslTableAdapter();
+            this.chxPrintUserDescription = new Telerik.WinControls.UI.RadCheckBox();
+            this.btnHelp1 = new btnHelp();
+            this.btnOperations = new Telerik.WinControls.UI.RadSplitButton();
+            this.btnDaryaft = new Telerik.WinControls.UI.RadMenuItem();
+            this.btnPardakht = new Telerik.WinControls.UI.RadMenuItem();
+            this.btnSpecialPrints = new Telerik.WinControls.UI.RadSplitButton();
+            this.btnAdvancedPrint_noe1 = new Telerik.WinControls.UI.RadMenuItem();
+            this.btnPrint = new Telerik.WinControls.UI.RadButton();
+            this.timer1 = new Timer(this.components);
+            this.newDgvTransaction = new MyRadGridView();
+            this.selecttransactionSanadlistBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.accountingDataSet = new BELNOREL.ChapyarBT.accountingDataSet();
+            this.personTableAdapter = new BELNOREL.ChapyarBT.ExtendedTableAdapters.CustomPersonTableAdapter();
+            this.companyTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.companyTableAdapter();
+            this.dtAccountReportNoe1BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.accountReportNoe1TableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.AccountReportNoe1TableAdapter();
+            this.select_transactionSanad_listTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.select_transactionSanad_listTableAdapter();
+            this.myTableLayoutPanel2 = new MyTableLayoutPanel();
+            this.gpxSearch.SuspendLayout();
+            this.myTableLayoutPanel1.SuspendLayout();
+            this.headingSelectorsContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxCompany)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxCompany.EditorControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxCompany.EditorControl.MasterTemplate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxSarfaslName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sarfaslBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chapYarDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxPerson)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxPerson.EditorControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxPerson.EditorControl.MasterTemplate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxAsnadDaryaftaniNazdSandoogh)).BeginInit();
+            this.flowLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chxAllTransaction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.specificDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sinceLastSettle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxMarkSettleRows)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxAsnadPardakhtani)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSearch)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnShowChooser)).BeginInit();
+            this.flowLayoutPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chxNotShowRounds)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxNotShowDiscounts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxNotShowEslahat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxJustReceipts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxJustPaids)).BeginInit();
+            this.headingsContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cmxPersonHeadings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxSelectMandeBefore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.companyBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orderDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.personBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bankAccountsBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cashBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).BeginInit();
+            this.gpxFooter.SuspendLayout();
+            this.myTableLayoutPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radPageView1)).BeginInit();
+            this.radPageView1.SuspendLayout();
+            this.pgDetails.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDataDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDataDetails.MasterTemplate)).BeginInit();
+            this.pgStatistics.SuspendLayout();
+            this.flowLayoutPanel1.SuspendLayout();
+            this.gpxThisMonthSums.SuspendLayout();
+            this.myTableLayoutPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.orderItemsClassBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chxPrintUserDescription)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnOperations)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSpecialPrints)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnPrint)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.newDgvTransaction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.newDgvTransaction.MasterTemplate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.selecttransactionSanadlistBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.accountingDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtAccountReportNoe1BindingSource)).BeginInit();
+            this.myTableLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gpxSearch
+            // 
+            this.gpxSearch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gpxSearch.AutoSize = true;
+            this.myTableLayoutPanel2.SetColumnSpan(this.gpxSearch, 7);
+            this.gpxSearch.Controls.Add(this.myTableLayoutPanel1);
+            this.gpxSearch.Location = new System.Drawing.Point(3, 3);
+            this.gpxSearch.MinimumSize = new System.Drawing.Size(830, 133);
+            this.gpxSearch.Name = "gpxSearch";
+            this.gpxSearch.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.gpxSearch.Size = new System.Drawing.Size(854, 247);
+            this.gpxSearch.TabIndex = 0;
+            this.gpxSearch.TabStop = false;
+            this.gpxSearch.Text = "جستجو";
+            // 
+            // myTableLayoutPanel1
+            // 
+            this.myTableLayoutPanel1.AutoSize = true;
+            this.myTableLayoutPanel1.ColumnCount = 11;
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.myTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.myTableLayoutPanel1.Controls.Add(this.lblCMS, 0, 0);
+            this.myTableLayoutPanel1.Controls.Add(this.headingSelectorsContainer, 1, 0);
+            this.myTableLayoutPanel1.Controls.Add(this.chxAsnadDaryaftaniNazdSandoogh, 9, 1);
+            this.myTableLayoutPanel1.Controls.Add(this.fadpUntilDate, 2, 3);
+            this.myTableLayoutPanel1.Controls.Add(this.fadpFromDate, 2, 2);
+            this.myTableLayoutPanel1.Controls.Add(this.flowLayoutPanel2, 0, 1);
+            this.myTableLayoutPanel1.Controls.Add(this.chxAsnadPardakhtani, 9, 2);
+            this.myTableLayoutPanel1.Controls.Add(this.btnSearch, 4, 3);
+            this.myTableLayoutPanel1.Controls.Add(this.label2, 1, 2);
+            this.myTableLayoutPanel1.Controls.Add(this.label3, 1, 3);
+            this.myTableLayoutPanel1.Controls.Add(this.btnShowChooser, 6, 0);
+            this.myTableLayoutPanel1.Controls.Add(this.flowLayoutPanel3, 0, 4);
+            this.myTableLayoutPanel1.Controls.Add(this.headingsContainer, 8, 0);
+            this.myTableLayoutPanel1.Controls.Add(this.lblSarfaslCode, 7, 0);
+            this.myTableLayoutPanel1.Controls.Add(this.chxSelectMandeBefore, 5, 3);
+            this.myTableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.myTableLayoutPanel1.Location = new System.Drawing.Point(3, 17);
+            this.myTableLayoutPanel1.Name = "myTableLayoutPanel1";
+            this.myTableLayoutPanel1.RowCount = 5;
+            this.myTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.myTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.myTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.myTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.myTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.myTableLayoutPanel1.Size = new System.Drawing.Size(848, 227);
+            this.myTableLayoutPanel1.TabIndex = 12;
+            // 
+            // lblCMS
+            // 
+            this.lblCMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCMS.AutoSize = true;
+            this.lblCMS.Location = new System.Drawing.Point(819, 3);
+            this.lblCMS.Margin = new System.Windows.Forms.Padding(3);
+            this.lblCMS.Name = "lblCMS";
+            this.lblCMS.Size = new System.Drawing.Size(26, 13);
+            this.lblCMS.TabIndex = 0;
+            this.lblCMS.Text = "فرد:";
+            this.lblCMS.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // headingSelectorsContainer
+            // 
+            this.headingSelectorsContainer.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.headingSelectorsContainer.AutoSize = true;
+            this.myTableLayoutPanel1.SetColumnSpan(this.headingSelectorsContainer, 5);
+            this.headingSelectorsContainer.Controls.Add(this.cmxCashOrBankAccount);
+            this.headingSelectorsContainer.Controls.Add(this.cmxCompany);
+            this.headingSelectorsContainer.Controls.Add(this.cmxSarfaslName);
+            this.headingSelectorsContainer.Controls.Add(this.cmxPerson);
+            this.headingSelectorsContainer.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.headingSelectorsContainer.Location = new System.Drawing.Point(448, 0);
+            this.headingSelectorsContainer.Margin = new System.Windows.Forms.Padding(0);
+            this.headingSelectorsContainer.Name = "headingSelectorsContainer";
+            this.headingSelectorsContainer.Size = new System.Drawing.Size(368, 104);
+            this.headingSelectorsContainer.TabIndex = 10;
+            // 
+            // cmxCashOrBankAccount
+            // 
+            this.cmxCashOrBankAccount.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cmxCashOrBankAccount.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmxCashOrBankAccount.DisplayMember = "id";
+            this.cmxCashOrBankAccount.FormattingEnabled = true;
+            this.cmxCashOrBankAccount.Location = new System.Drawing.Point(3, 3);
+            this.cmxCashOrBankAccount.Name = "cmxCashOrBankAccount";
+            this.cmxCashOrBankAccount.Size = new System.Drawing.Size(362, 21);
+            this.cmxCashOrBankAccount.TabIndex = 0;
+            this.cmxCashOrBankAccount.ValueMember = "id";
+            // 
+            // cmxCompany
+            // 
+            this.cmxCompany.AutoFilter = true;
+            this.cmxCompany.AutoSize = true;
+            this.cmxCompany.DisplayMember = "name";
+            this.cmxCompany.EditorControl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this.cmxCompany.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmxCompany.EditorControl.ForeColor = System.Drawing.Color.Black;
+            this.cmxCompany.EditorControl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.cmxCompany.EditorControl.Location = new System.Drawing.Point(0, 0);
+            this.cmxCompany.EditorControl.MasterTemplate.AllowAddNewRow = false;
+            this.cmxCompany.EditorControl.MasterTemplate.AllowCellContextMenu = false;
+            this.cmxCompany.EditorControl.MasterTemplate.AllowColumnChooser = false;
+            this.cmxCompany.EditorControl.MasterTemplate.AllowDeleteRow = false;
+            this.cmxCompany.EditorControl.MasterTemplate.AutoGenerateColumns = false;
+            gridViewColumn1.DataType = typeof(int);
+            gridViewColumn1.EnableExpressionEditor = false;
+            gridViewColumn1.FieldName = "id";
+            gridViewColumn1.HeaderText = "شناسه";
+            gridViewColumn1.IsAutoGenerated = true;
+            gridViewColumn1.Name = "id";
+            gridViewColumn1.ReadOnly = true;
+            gridViewColumn1.Width = 55;
+            gridViewColumn2.EnableExpressionEditor = false;
+            gridViewColumn2.FieldName = "name";
+            gridViewColumn2.HeaderText = "نام";
+            gridViewColumn2.IsAutoGenerated = true;
+            gridViewColumn2.Name = "name";
+            gridViewColumn2.Width = 106;
+            gridViewColumn3.AllowGroup = false;
+            gridViewColumn3.AllowResize = false;
+            gridViewColumn3.AllowSort = false;
+            gridViewColumn3.EnableExpressionEditor = false;
+            gridViewColumn3.FieldName = "entryDate";
+            gridViewColumn3.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            gridViewColumn3.HeaderText = "تاریخ ثبت میلادی";
+            gridViewColumn3.IsAutoGenerated = true;
+            gridViewColumn3.MinWidth = 1;
+            gridViewColumn3.Name = "entryDate";
+            gridViewColumn3.VisibleInColumnChooser = false;
+            gridViewColumn3.Width = 1;
+            gridViewColumn4.EnableExpressionEditor = false;
+            gridViewColumn4.FieldName = "tel";
+            gridViewColumn4.HeaderText = "تلفن";
+            gridViewColumn4.IsAutoGenerated = true;
+            gridViewColumn4.Name = "tel";
+            gridViewColumn4.Width = 114;
+            gridViewColumn5.EnableExpressionEditor = false;
+            gridViewColumn5.FieldName = "address";
+            gridViewColumn5.HeaderText = "آدرس";
+            gridViewColumn5.IsAutoGenerated = true;
+            gridViewColumn5.Name = "address";
+            gridViewColumn5.Width = 182;
+            gridViewColumn6.EnableExpressionEditor = false;
+            gridViewColumn6.FieldName = "description";
+            gridViewColumn6.HeaderText = "توضیحات";
+            gridViewColumn6.IsAutoGenerated = true;
+            gridViewColumn6.IsVisible = false;
+            gridViewColumn6.Name = "description";
+            gridViewColumn6.Width = 122;
+            gridViewColumn7.AllowGroup = false;
+            gridViewColumn7.AllowResize = false;
+            gridViewColumn7.AllowSort = false;
+            gridViewColumn7.EnableExpressionEditor = false;
+            gridViewColumn7.FieldName = "modifyDate";
+            gridViewColumn7.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            gridViewColumn7.HeaderText = "تاریخ آخرین تغییر میلادی";
+            gridViewColumn7.IsAutoGenerated = true;
+            gridViewColumn7.MinWidth = 1;
+            gridViewColumn7.Name = "modifyDate";
+            gridViewColumn7.VisibleInColumnChooser = false;
+            gridViewColumn7.Width = 1;
+            gridViewColumn8.EnableExpressionEditor = false;
+            gridViewColumn8.FieldName = "isDelete";
+            gridViewColumn8.HeaderText = "حذف شده؟";
+            gridViewColumn8.IsAutoGenerated = true;
+            gridViewColumn8.IsVisible = false;
+            gridViewColumn8.MinWidth = 20;
+            gridViewColumn8.Name = "isDelete";
+            gridViewColumn9.EnableExpressionEditor = false;
+            gridViewColumn9.HeaderText = "تاریخ ثبت";
+            gridViewColumn9.IsVisible = false;
+            gridViewColumn9.Name = "faEntryDate";
+            gridViewColumn9.Width = 127;
+            gridViewColumn10.EnableExpressionEditor = false;
+            gridViewColumn10.HeaderText = "تاریخ آخرین تغییر";
+            gridViewColumn10.IsVisible = false;
+            gridViewColumn10.Name = "faModifyDate";
+            gridViewColumn10.Width = 133;
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn1);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn2);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn3);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn4);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn5);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn6);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn7);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn8);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn9);
+            this.cmxCompany.EditorControl.MasterTemplate.Columns.Add(gridViewColumn10);
+            this.cmxCompany.EditorControl.MasterTemplate.EnableFiltering = true;
+            this.cmxCompany.EditorControl.MasterTemplate.EnableGrouping = false;
+            this.cmxCompany.EditorControl.MasterTemplate.ShowFilteringRow = false;
+            this.cmxCompany.EditorControl.MasterTemplate.ViewDefinition = tableViewDefinition2;
+            this.cmxCompany.EditorControl.Name = "NestedRadGridView";
+            this.cmxCompany.EditorControl.ReadOnly = true;
+            this.cmxCompany.EditorControl.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.cmxCompany.EditorControl.ShowGroupPanel = false;
+            this.cmxCompany.EditorControl.Size = new System.Drawing.Size(240, 150);
+            this.cmxCompany.EditorControl.TabIndex = 1;
+            this.cmxCompany.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.cmxCompany.Location = new System.Drawing.Point(3, 30);
+            this.cmxCompany.Name = "cmxCompany";
+            this.cmxCompany.RootElement.MaxSize = new System.Drawing.Size(0, 0);
+            this.cmxCompany.RootElement.MinSize = new System.Drawing.Size(0, 0);
+            this.cmxCompany.Size = new System.Drawing.Size(362, 19);
+            this.cmxCompany.TabIndex = 1;
+            this.cmxCompany.TabStop = false;
+            this.cmxCompany.ValueMember = "id";
+            // 
+            // cmxSarfaslName
+            // 
+            this.cmxSarfaslName.AutoCompleteDisplayMember = "name";
+            this.cmxSarfaslName.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.cmxSarfaslName.AutoCompleteValueMember = "sarfaslCode";
+            this.cmxSarfaslName.DataSource = this.sarfaslBindingSource;
+            this.cmxSarfaslName.DisplayMember = "name";
+            this.cmxSarfaslName.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.cmxSarfaslName.Location = new System.Drawing.Point(3, 55);
+            this.cmxSarfaslName.MinimumSize = new System.Drawing.Size(362, 20);
+            this.cmxSarfaslName.Name = "cmxSarfaslName";
+            this.cmxSarfaslName.RootElement.MaxSize = new System.Drawing.Size(0, 0);
+            this.cmxSarfaslName.RootElement.MinSize = new System.Drawing.Size(362, 20);
+            this.cmxSarfaslName.Size = new System.Drawing.Size(362, 20);
+            this.cmxSarfaslName.TabIndex = 5;
+            this.cmxSarfaslName.Text = "انتخاب کنید";
+            this.cmxSarfaslName.ValueMember = "sarfaslCode";
+            // 
+            // sarfaslBindingSource
+            // 
+            this.sarfaslBindingSource.DataMember = "sarfasl";
+            this.sarfaslBindingSource.DataSource = this.chapYarDataSet;
+            // 
+            // chapYarDataSet
+            // 
+            this.chapYarDataSet.DataSetName = "chapYarDataSet";
+            this.chapYarDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // cmxPerson
+            // 
+            this.cmxPerson.AutoFilter = true;
+            this.cmxPerson.AutoSize = true;
+            this.cmxPerson.DisplayMember = "nameCompany";
+            this.cmxPerson.EditorControl.AutoSizeRows = true;
+            this.cmxPerson.EditorControl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this.cmxPerson.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmxPerson.EditorControl.ForeColor = System.Drawing.Color.Black;
+            this.cmxPerson.EditorControl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.cmxPerson.EditorControl.Location = new System.Drawing.Point(0, 0);
+            this.cmxPerson.EditorControl.MasterTemplate.AllowAddNewRow = false;
+            this.cmxPerson.EditorControl.MasterTemplate.AllowCellContextMenu = false;
+            this.cmxPerson.EditorControl.MasterTemplate.AllowColumnChooser = false;
+            this.cmxPerson.EditorControl.MasterTemplate.AllowDeleteRow = false;
+            this.cmxPerson.EditorControl.MasterTemplate.AutoGenerateColumns = false;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace BELNOREL.ChapyarBT.BUS {
+	/// <summary>
+	/// The members serve as column keys, so reordering them changes their numeric values.
+	/// </summary>
+	public enum PersonSMSMobilesEnum {
+		id,
+		mobile,
+		personID,
+		main,
+		chatIDs,
+		title,
+		isDeleted,
+		connectedSocialMedias
+	}
+}

@@ -1,0 +1,13 @@
+namespace BELNOREL.ChapyarBT.BUS
+{
+	/// <summary>
+	/// SendJustItsProcesses follows SendToAll and so takes 2; 0 is unused.
+	/// </summary>
+	public enum SendOrderProcessTypeEnum
+    {
+        Initiator = -1,
+        SendToAll = 1,
+        SendJustItsProcesses
+    }
+     
+}

@@ -1,0 +1,12 @@
+namespace BELNOREL.ChapyarBT.BUS {
+	/// <summary>
+	/// The members serve as column keys, and their order sets each numeric value.
+	/// </summary>
+	public enum StockTakingEnumerationEnum {
+		Id,
+		name,
+		status,
+		entryDate,
+		modifyDate
+	}
+}

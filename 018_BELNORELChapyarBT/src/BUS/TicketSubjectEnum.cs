@@ -1,0 +1,12 @@
+namespace BELNOREL.ChapyarBT.BUS {
+	/// <summary>
+	/// Idea is 0, Bug 1, SupportTicket 2 and CallforPrice 3.
+	/// </summary>
+	public enum TicketSubjectEnum {
+		Initiator = -1,
+		Idea,
+		Bug,
+		SupportTicket,
+        CallforPrice
+	}
+}

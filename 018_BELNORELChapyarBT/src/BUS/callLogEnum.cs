@@ -1,0 +1,14 @@
+namespace BELNOREL.ChapyarBT.BUS {
+    /// <summary>
+    /// The members serve as column keys, and their order sets each numeric value.
+    /// </summary>
+    public enum callLogEnum {
+        id,
+        line,
+        callType,
+        number,
+        entryDate,
+        duration,
+        numberOfRings
+    }
+}

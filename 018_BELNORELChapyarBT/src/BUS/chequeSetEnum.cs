@@ -1,0 +1,13 @@
+namespace BELNOREL.ChapyarBT.BUS {
+	/// <summary>
+	/// The members serve as column keys; each row ties one serial in a band to a cheque.
+	/// </summary>
+	public enum chequeSetEnum {
+		id,
+		bandID,
+		serial,
+		accountID,
+		isUsed,
+		chequeID
+	}
+}

@@ -1,0 +1,13 @@
+namespace BELNOREL.ChapyarBT.BUS
+{
+	public enum kalaOrServiceTypeEnum
+	{
+        /// <summary>
+        /// Here 0 means not online, which is a real value, not unset.
+        /// </summary>
+        Initiator=-1
+        ,notOnline=0
+        ,online=1
+        ,unKnown = 999
+	}
+}

@@ -1,0 +1,13 @@
+namespace BELNOREL.ChapyarBT.BUS
+{
+    /// <summary>
+    /// There are no explicit values, so the members are 0 to 3 in the order written.
+    /// </summary>
+    public enum messageType
+    {
+        orderAdded,
+        transaction,
+        wellcome,
+        cheque
+    }
+}

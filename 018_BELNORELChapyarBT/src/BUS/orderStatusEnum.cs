@@ -1,0 +1,15 @@
+namespace BELNOREL.ChapyarBT.BUS
+{
+    /// <summary>
+    /// The values 0 to 3 are the real states, so done (3) comes after deleted (2) in number.
+    /// </summary>
+    public enum orderStatusEnum
+    {
+        Initiator = -1,
+        added = 0,
+        preparing = 1,
+        deleted = 2,
+        done = 3,
+        unKnown = 999
+    }
+}

@@ -1,0 +1,24 @@
+using System.Web;
+using System.Data.SqlClient;
+using System.Transactions;
+
+
+using Dapper;
+
+using ChapyarHelper.SharedModels;
+using ChapyarHelper.ChapyarCore.Services.Tasis;
+using BELNOREL.ChapyarBT.BUS;
+using Priority_HandlerNS;
+using WelsaNex.IValueObjectNS.User;
+
+
+namespace BELNOREL.ChapyarBT.DataAccess
+{
+    /// <summary>
+    /// Data access for order-item files; it adds no members of its own.
+    /// </summary>
+    public class OrderItemFilesDABase : orderItemFilesClass, IDataAccess
+    {
+
+    }
+}

@@ -1,0 +1,569 @@
+namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
+    
+    public partial class advSearchOrdersTableAdapter : global::System.ComponentModel.Component {
+        
+        /// <summary>
+        /// Main select method of this adapter. It returns the matching advanced-search rows,
+        /// including attached file data. Each call sets all 84 positional parameters on the shared
+        /// select command before filling.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual orderDataSet.advSearchOrdersDataTable GetDataWithFile(global::System.Nullable<int> orderType, global::System.Nullable<bool> nc_orderType, global::System.Nullable<int> orderStatus, global::System.Nullable<bool> nc_orderStatus, string processID, global::System.Nullable<bool> nc_processID, string acceptType, global::System.Nullable<bool> nc_acceptType, string deliveryType, global::System.Nullable<bool> nc_deliveryType, global::System.Nullable<System.DateTime> entry_fromDate, global::System.Nullable<bool> nc_entry_fromDate, global::System.Nullable<System.DateTime> entry_toDate, global::System.Nullable<bool> nc_entry_toDate, global::System.Nullable<System.DateTime> factor_fromDate, global::System.Nullable<bool> nc_factor_fromDate, global::System.Nullable<System.DateTime> factor_toDate, global::System.Nullable<bool> nc_factor_toDate, global::System.Nullable<System.DateTime> delivery_fromDate, global::System.Nullable<bool> nc_delivery_fromDate, global::System.Nullable<System.DateTime> delivery_toDate, global::System.Nullable<bool> nc_delivery_toDate, global::System.Nullable<int> personID, global::System.Nullable<bool> nc_personID, global::System.Nullable<int> factorNo_from, global::System.Nullable<bool> nc_factorNo_from, global::System.Nullable<int> factorNo_to, global::System.Nullable<bool> nc_factorNo_to, global::System.Nullable<bool> isPishFactor, global::System.Nullable<bool> nc_isPishFactor, string keyword, global::System.Nullable<bool> nc_keyword, global::System.Nullable<int> raste, global::System.Nullable<bool> nc_raste, global::System.Nullable<int> groupID, global::System.Nullable<bool> nc_groupID, string kalaID, global::System.Nullable<bool> nc_kalaID, global::System.Nullable<int> serviceID, global::System.Nullable<bool> nc_serviceID, string deviceID, global::System.Nullable<bool> nc_deviceID, global::System.Nullable<int> relatedDesigner, global::System.Nullable<bool> nc_relatedDesigner, global::System.Nullable<bool> isCM, global::System.Nullable<bool> nc_isCM, global::System.Nullable<float> width_from, global::System.Nullable<bool> nc_width_from, global::System.Nullable<float> width_to, global::System.Nullable<bool> nc_width_to, global::System.Nullable<float> height_from, global::System.Nullable<bool> nc_height_from, global::System.Nullable<float> height_to, global::System.Nullable<bool> nc_height_to, global::System.Nullable<float> metrajMoraba_from, global::System.Nullable<bool> nc_metrajMoraba_from, global::System.Nullable<float> metrajMoraba_to, global::System.Nullable<bool> nc_metrajMoraba_to, global::System.Nullable<float> qty_from, global::System.Nullable<bool> nc_qty_from, global::System.Nullable<float> qty_to, global::System.Nullable<bool> nc_qty_to, string formNumber, global::System.Nullable<bool> nc_formNumber, global::System.Nullable<int> roo, global::System.Nullable<bool> nc_roo, global::System.Nullable<bool> relateToJeld, global::System.Nullable<bool> nc_relateToJeld, global::System.Nullable<bool> haveDesign, global::System.Nullable<bool> nc_haveDesign, string searchStr, global::System.Nullable<bool> nc_searchStr, global::System.Nullable<bool> nc_userID, string partnerID, global::System.Nullable<bool> nc_partnerID, global::System.Nullable<bool> nc_changeStatus, global::System.Nullable<int> changeStatus, global::System.Nullable<bool> nc_changeProcessID, global::System.Nullable<int> changeProcessID, global::System.Nullable<int> userID, string PropertyIDList, global::System.Nullable<bool> hasAvarezShahrdari, global::System.Nullable<bool> hasVat, global::System.Nullable<int> isDeleteType) {
+            // Index 0 of the parameter collection is never set in this method. Every value below
+            // is written by position, from 1 through 84, so the order of CommandCollection[0]'s
+            // parameters must match these indexes exactly. If a parameter is inserted or reordered
+            // in the command, every later index here shifts, and values land in the wrong slots
+            // without any error at compile time.
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            // Each filter argument is paired with an nc_ flag in the next slot: value at an odd
+            // index, flag at the following even one. A flag is sent as DBNull when it has no
+            // value, just like its partner, so the two reach the command independently.
+            if ((orderType.HasValue == true)) {
+                // The explicit cast matches the parameter's declared type, so the boxed value sent
+                // is the plain int rather than the Nullable wrapper.
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(orderType.Value));
+            }
+            else {
+                // A missing value is sent as DBNull rather than left as a C# null. ADO.NET leaves
+                // out a parameter whose Value is null, and the command would then fall back to its
+                // own default or fail for lack of the argument. Every branch in this method
+                // follows the same rule.
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((nc_orderType.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(nc_orderType.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((orderStatus.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((int)(orderStatus.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            if ((nc_orderStatus.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((bool)(nc_orderStatus.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            // Reference-typed filters are checked against null, not HasValue. An empty string
+            // counts as a real value and is sent as "" instead of DBNull. Callers that mean "no
+            // filter" must pass null.
+            if ((processID == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(processID));
+            }
+            if ((nc_processID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((bool)(nc_processID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((acceptType == null)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(acceptType));
+            }
+            if ((nc_acceptType.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((bool)(nc_acceptType.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            if ((deliveryType == null)) {
+                this.Adapter.SelectCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[9].Value = ((string)(deliveryType));
+            }
+            if ((nc_deliveryType.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[10].Value = ((bool)(nc_deliveryType.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            if ((entry_fromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((System.DateTime)(entry_fromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            if ((nc_entry_fromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((bool)(nc_entry_fromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            if ((entry_toDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((System.DateTime)(entry_toDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            if ((nc_entry_toDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[14].Value = ((bool)(nc_entry_toDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[14].Value = global::System.DBNull.Value;
+            }
+            if ((factor_fromDate.HasValue == true)) {
+                // Each date range is sent as two separate bounds, each with its own flag. Either
+                // end can be left as DBNull on its own, so a search may give only a start date,
+                // only an end date, or both. The same split is used for invoice numbers and size
+                // ranges.
+                this.Adapter.SelectCommand.Parameters[15].Value = ((System.DateTime)(factor_fromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            if ((nc_factor_fromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[16].Value = ((bool)(nc_factor_fromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[16].Value = global::System.DBNull.Value;
+            }
+            if ((factor_toDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((System.DateTime)(factor_toDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            if ((nc_factor_toDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[18].Value = ((bool)(nc_factor_toDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            if ((delivery_fromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[19].Value = ((System.DateTime)(delivery_fromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            if ((nc_delivery_fromDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[20].Value = ((bool)(nc_delivery_fromDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[20].Value = global::System.DBNull.Value;
+            }
+            if ((delivery_toDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[21].Value = ((System.DateTime)(delivery_toDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[21].Value = global::System.DBNull.Value;
+            }
+            if ((nc_delivery_toDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[22].Value = ((bool)(nc_delivery_toDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[22].Value = global::System.DBNull.Value;
+            }
+            if ((personID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[23].Value = ((int)(personID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[23].Value = global::System.DBNull.Value;
+            }
+            if ((nc_personID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[24].Value = ((bool)(nc_personID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[24].Value = global::System.DBNull.Value;
+            }
+            if ((factorNo_from.HasValue == true)) {
+                // The invoice number bounds at indexes 25 and 27 are plain ints. A lower bound
+                // greater than the upper one is passed along unchanged, because no check is done
+                // on this side.
+                this.Adapter.SelectCommand.Parameters[25].Value = ((int)(factorNo_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[25].Value = global::System.DBNull.Value;
+            }
+            if ((nc_factorNo_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[26].Value = ((bool)(nc_factorNo_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[26].Value = global::System.DBNull.Value;
+            }
+            if ((factorNo_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[27].Value = ((int)(factorNo_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[27].Value = global::System.DBNull.Value;
+            }
+            if ((nc_factorNo_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[28].Value = ((bool)(nc_factorNo_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[28].Value = global::System.DBNull.Value;
+            }
+            if ((isPishFactor.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[29].Value = ((bool)(isPishFactor.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[29].Value = global::System.DBNull.Value;
+            }
+            if ((nc_isPishFactor.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[30].Value = ((bool)(nc_isPishFactor.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[30].Value = global::System.DBNull.Value;
+            }
+            if ((keyword == null)) {
+                this.Adapter.SelectCommand.Parameters[31].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[31].Value = ((string)(keyword));
+            }
+            if ((nc_keyword.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[32].Value = ((bool)(nc_keyword.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[32].Value = global::System.DBNull.Value;
+            }
+            if ((raste.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[33].Value = ((int)(raste.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[33].Value = global::System.DBNull.Value;
+            }
+            if ((nc_raste.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[34].Value = ((bool)(nc_raste.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[34].Value = global::System.DBNull.Value;
+            }
+            if ((groupID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[35].Value = ((int)(groupID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[35].Value = global::System.DBNull.Value;
+            }
+            if ((nc_groupID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[36].Value = ((bool)(nc_groupID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[36].Value = global::System.DBNull.Value;
+            }
+            if ((kalaID == null)) {
+                this.Adapter.SelectCommand.Parameters[37].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[37].Value = ((string)(kalaID));
+            }
+            if ((nc_kalaID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[38].Value = ((bool)(nc_kalaID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[38].Value = global::System.DBNull.Value;
+            }
+            if ((serviceID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[39].Value = ((int)(serviceID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[39].Value = global::System.DBNull.Value;
+            }
+            if ((nc_serviceID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[40].Value = ((bool)(nc_serviceID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[40].Value = global::System.DBNull.Value;
+            }
+            if ((deviceID == null)) {
+                this.Adapter.SelectCommand.Parameters[41].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[41].Value = ((string)(deviceID));
+            }
+            if ((nc_deviceID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[42].Value = ((bool)(nc_deviceID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[42].Value = global::System.DBNull.Value;
+            }
+            if ((relatedDesigner.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[43].Value = ((int)(relatedDesigner.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[43].Value = global::System.DBNull.Value;
+            }
+            if ((nc_relatedDesigner.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[44].Value = ((bool)(nc_relatedDesigner.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[44].Value = global::System.DBNull.Value;
+            }
+            if ((isCM.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[45].Value = ((bool)(isCM.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[45].Value = global::System.DBNull.Value;
+            }
+            if ((nc_isCM.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[46].Value = ((bool)(nc_isCM.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[46].Value = global::System.DBNull.Value;
+            }
+            if ((width_from.HasValue == true)) {
+                // Width, height, area and quantity bounds are sent as float, so the values reach
+                // the parameter with single precision. Example: a width of 10.1 is stored as the
+                // nearest float, about 10.1000004.
+                this.Adapter.SelectCommand.Parameters[47].Value = ((float)(width_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[47].Value = global::System.DBNull.Value;
+            }
+            if ((nc_width_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[48].Value = ((bool)(nc_width_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[48].Value = global::System.DBNull.Value;
+            }
+            if ((width_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[49].Value = ((float)(width_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[49].Value = global::System.DBNull.Value;
+            }
+            if ((nc_width_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[50].Value = ((bool)(nc_width_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[50].Value = global::System.DBNull.Value;
+            }
+            if ((height_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[51].Value = ((float)(height_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[51].Value = global::System.DBNull.Value;
+            }
+            if ((nc_height_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[52].Value = ((bool)(nc_height_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[52].Value = global::System.DBNull.Value;
+            }
+            if ((height_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[53].Value = ((float)(height_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[53].Value = global::System.DBNull.Value;
+            }
+            if ((nc_height_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[54].Value = ((bool)(nc_height_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[54].Value = global::System.DBNull.Value;
+            }
+            if ((metrajMoraba_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[55].Value = ((float)(metrajMoraba_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[55].Value = global::System.DBNull.Value;
+            }
+            if ((nc_metrajMoraba_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[56].Value = ((bool)(nc_metrajMoraba_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[56].Value = global::System.DBNull.Value;
+            }
+            if ((metrajMoraba_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[57].Value = ((float)(metrajMoraba_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[57].Value = global::System.DBNull.Value;
+            }
+            if ((nc_metrajMoraba_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[58].Value = ((bool)(nc_metrajMoraba_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[58].Value = global::System.DBNull.Value;
+            }
+            if ((qty_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[59].Value = ((float)(qty_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[59].Value = global::System.DBNull.Value;
+            }
+            if ((nc_qty_from.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[60].Value = ((bool)(nc_qty_from.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[60].Value = global::System.DBNull.Value;
+            }
+            if ((qty_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[61].Value = ((float)(qty_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[61].Value = global::System.DBNull.Value;
+            }
+            if ((nc_qty_to.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[62].Value = ((bool)(nc_qty_to.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[62].Value = global::System.DBNull.Value;
+            }
+            if ((formNumber == null)) {
+                this.Adapter.SelectCommand.Parameters[63].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[63].Value = ((string)(formNumber));
+            }
+            if ((nc_formNumber.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[64].Value = ((bool)(nc_formNumber.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[64].Value = global::System.DBNull.Value;
+            }
+            if ((roo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[65].Value = ((int)(roo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[65].Value = global::System.DBNull.Value;
+            }
+            if ((nc_roo.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[66].Value = ((bool)(nc_roo.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[66].Value = global::System.DBNull.Value;
+            }
+            if ((relateToJeld.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[67].Value = ((bool)(relateToJeld.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[67].Value = global::System.DBNull.Value;
+            }
+            if ((nc_relateToJeld.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[68].Value = ((bool)(nc_relateToJeld.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[68].Value = global::System.DBNull.Value;
+            }
+            if ((haveDesign.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[69].Value = ((bool)(haveDesign.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[69].Value = global::System.DBNull.Value;
+            }
+            if ((nc_haveDesign.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[70].Value = ((bool)(nc_haveDesign.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[70].Value = global::System.DBNull.Value;
+            }
+            if ((searchStr == null)) {
+                this.Adapter.SelectCommand.Parameters[71].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[71].Value = ((string)(searchStr));
+            }
+            if ((nc_searchStr.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[72].Value = ((bool)(nc_searchStr.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[72].Value = global::System.DBNull.Value;
+            }
+            // From here the pairs break the pattern used above. Index 73 takes nc_userID, but
+            // userID itself goes to index 80, after the change filters. Keep these positions as
+            // written even though they differ from the method's argument order.
+            if ((nc_userID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[73].Value = ((bool)(nc_userID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[73].Value = global::System.DBNull.Value;
+            }
+            if ((partnerID == null)) {
+                this.Adapter.SelectCommand.Parameters[74].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[74].Value = ((string)(partnerID));
+            }
+            if ((nc_partnerID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[75].Value = ((bool)(nc_partnerID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[75].Value = global::System.DBNull.Value;
+            }
+            // For changeStatus and changeProcessID, the nc_ flag comes before its value (76 then
+            // 77, 78 then 79). Every earlier pair puts the value first and its flag second.
+            if ((nc_changeStatus.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[76].Value = ((bool)(nc_changeStatus.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[76].Value = global::System.DBNull.Value;
+            }
+            if ((changeStatus.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[77].Value = ((int)(changeStatus.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[77].Value = global::System.DBNull.Value;
+            }
+            if ((nc_changeProcessID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[78].Value = ((bool)(nc_changeProcessID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[78].Value = global::System.DBNull.Value;
+            }
+            if ((changeProcessID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[79].Value = ((int)(changeProcessID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[79].Value = global::System.DBNull.Value;
+            }
+            // userID is written at index 80, apart from its flag at 73. Both must be set on every
+            // call, so a userID left over from a previous search can never survive.
+            if ((userID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[80].Value = ((int)(userID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[80].Value = global::System.DBNull.Value;
+            }
+            // The last four inputs (PropertyIDList, hasAvarezShahrdari, hasVat, isDeleteType) have
+            // no nc_ flag. For these, the only way to mark a value as absent is to pass null,
+            // which is sent as DBNull.
+            if ((PropertyIDList == null)) {
+                this.Adapter.SelectCommand.Parameters[81].Value = global::System.DBNull.Value;
+            }
+            else {
+                // PropertyIDList is passed through as one string. Any splitting or parsing of it
+                // happens in the command, not here. An empty string is not null, so it is sent as
+                // an empty string rather than as DBNull.
+                this.Adapter.SelectCommand.Parameters[81].Value = ((string)(PropertyIDList));
+            }
+            if ((hasAvarezShahrdari.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[82].Value = ((bool)(hasAvarezShahrdari.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[82].Value = global::System.DBNull.Value;
+            }
+            if ((hasVat.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[83].Value = ((bool)(hasVat.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[83].Value = global::System.DBNull.Value;
+            }
+            if ((isDeleteType.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[84].Value = ((int)(isDeleteType.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[84].Value = global::System.DBNull.Value;
+            }
+            // A new table is made on every call, so results from earlier searches are never mixed
+            // in. The caller owns the returned table.
+            orderDataSet.advSearchOrdersDataTable dataTable = new orderDataSet.advSearchOrdersDataTable();
+            // Fill runs the query and appends the rows to the new table. If no order matches, an
+            // empty table is returned rather than null.
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+}

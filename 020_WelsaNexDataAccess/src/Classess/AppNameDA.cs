@@ -1,0 +1,38 @@
+namespace WelsaNex.DataAccess.Classess
+{
+    using BELNOREL.RenveriaBT;
+    using BELNOREL.RenveriaBT.CAdapter;
+    using BELNOREL.RenveriaBT.DataAccess;
+    using System.Data.SqlClient;
+    using WelsaNex.ValueObject;
+    using BELNOREL.RenveriaBT.CQueryBuilder;
+    using BELNOREL.ExceptionHandling;
+    using Dapper;
+    using DapperExtensions;
+
+    /// <summary>
+    /// Insert and update for application names through DapperExtensions.
+    /// </summary>
+    public class AppNameDA : mainDataBase, IDataAccess
+    {
+        private static readonly AppNameDA dal = new AppNameDA();
+
+        public int Insert(AppNameVO vo)
+        {
+            using (DisposableConnection)
+            {
+                var result = DisposableConnection.Insert(vo);
+                return result;
+            }
+        }
+
+        public bool Update(AppNameVO vo)
+        {
+            using (DisposableConnection)
+            {
+                var result = DisposableConnection.Update(vo);
+                return result;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
+
+namespace WelsaNex.DataAccess.Classess    
+{
+    /// <summary>
+    /// Loads id/name rows through sp_SelectNames into a DataTable.
+    /// </summary>
+    public class MyIDNameClass : idNameTableClass, IDisposable
+    {
+        /// <summary>
+        /// The table is created once per instance, so repeated SelectNames calls append rows to the
+        /// earlier ones.
+        /// </summary>
+        private DataTable dt = new DataTable();
+
+
+        public DataTable SelectNames(int _id)
+        {
+            using (var cmd = new SqlCommand("sp_SelectNames", con))
+            {
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.AddWithValue("@id", _id);
+                try
+                {
+                    con.Open();
+                    var dr = cmd.ExecuteReader();
+                    dt.Load(dr);
+                }
+                catch (Exception ex)
+                {
+                    // Rethrowing with throw ex resets the stack trace to this line.
+                    throw ex;
+                }
+                finally
+                {
+                    closeConnection();
+                }
+            }
+            return dt;
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.DataAccess;
+using BELNOREL.ChapyarBT.SqlHelpers;
+using System.Data.SqlClient;
+using System.Data;
+using BELNOREL.ChapyarBT.Helpers;
+using BELNOREL.ExceptionHandling;
+using WelsaNex.ValueObject;
+using ChapyarHelper.IValueObject;
+using ChapyarHelper.SharedModels;
+using ChapyarHelper.ChapyarSystem.Enums;
+using System.Linq;
+using System.Linq.Expressions;
+using DapperExtensions;
+
+namespace WelsaNex.DataAccess.Classess
+{
+    /// <summary>
+    /// Data access for the report types that group ReportSp definitions by TypeId.
+    /// </summary>
+    public class ReportSpTypeDA : mainDataBase, BELNOREL.ChapyarBT.DataAccess.IDataAccess
+    {
+        public int Insert(ReportSpTypeVO vo)
+        {
+            using (DisposableConnection)
+            {
+                return DapperExtensions.DapperExtensions.Insert<ReportSpTypeVO>(DisposableConnection, vo);
+            }
+        }
+        /// <summary>
+        /// Returns every type with no filter; the query runs inside the using block.
+        /// </summary>
+        public IEnumerable<ReportSpTypeVO> GetAllTypes()
+        {
+            using (DisposableConnection)
+            {
+                var defaultValue = DapperExtensions.DapperExtensions.GetList<ReportSpTypeVO>(DisposableConnection);
+                return defaultValue;
+            }
+        }
+        /// <summary>
+        /// Returns null for an unknown id.
+        /// </summary>
+        public ReportSpTypeVO GetEntity(int id)
+        {
+            using (DisposableConnection)
+            {
+                var defaultValue = DapperExtensions.DapperExtensions.Get<ReportSpTypeVO>(DisposableConnection, id);
+                return defaultValue;
+            }
+        }
+
+        public bool Update(ReportSpTypeVO vo)
+        {
+            using (DisposableConnection)
+            {
+                return DapperExtensions.DapperExtensions.Update(DisposableConnection, vo);
+            }
+        }
+        public bool Delete(ReportSpTypeVO vo)
+        {
+            using (DisposableConnection)
+            {
+                return DapperExtensions.DapperExtensions.Delete(DisposableConnection, vo);
+            }
+        }
+
+        /// <summary>
+        /// Matches on the key, so the list has zero or one element.
+        /// </summary>
+        public List<ReportSpTypeVO> GetById(int Id)
+        {
+            using (DisposableConnection)
+            {
+                return DapperExtensions.DapperExtensions.GetList<ReportSpTypeVO>(DisposableConnection, Predicates.Field<ReportSpTypeVO>(f => f.Id, Operator.Eq, Id)).ToList();
+            }
+        }
+    }
+}

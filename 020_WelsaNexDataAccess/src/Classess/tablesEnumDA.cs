@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.Linq;
+using DapperExtensions;
+using Dapper;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.Exceptions;
+using BELNOREL.ChapyarBT.DataAccess;
+using WelsaNex.ValueObject;
+using P = DapperExtensions.Predicates;
+using ChapyarHelper.SharedModels.Chapyar_Models;
+
+namespace WelsaNex.DataAccess.Classess
+{
+    /// <summary>
+    /// Data access for tablesEnum lookup rows.
+    /// </summary>
+    public class tablesEnumDA : mainDataBase, IDataAccess
+    {
+        public int Insert(tablesEnumVO vo)
+        {
+            using (base.DisposableConnection)
+            {
+                int result = base.DisposableConnection.Insert<tablesEnumVO>(vo);
+                return result;
+            }
+        }
+        public tablesEnumVO GetEntity(int id)
+        {
+            using (base.DisposableConnection)
+            {
+                var result = base.DisposableConnection.Get<tablesEnumVO>(id);
+                return result;
+            }
+        }
+        /// <summary>
+        /// GetList loads the whole table and filters by EnumName in memory. The comparison is
+        /// ordinal and case-sensitive.
+        /// </summary>
+        public List<tablesEnumVO> GetEntities(string enumName)
+        {
+            using (base.DisposableConnection)
+            {
+                var result = base.DisposableConnection.GetList<tablesEnumVO>().Where(x => x.EnumName == enumName);
+                return result.ToList();
+            }
+        }
+        public bool Update(tablesEnumVO vo)
+        {
+            using (base.DisposableConnection)
+            {
+                var result = base.DisposableConnection.Update<tablesEnumVO>(vo);
+                return result;
+            }
+        }
+        public bool Delete(tablesEnumVO vo)
+        {
+            using (base.DisposableConnection)
+            {
+                var result = base.DisposableConnection.Delete<tablesEnumVO>(vo);
+                return result;
+            }
+        }
+        /// <summary>
+        /// Despite its name, this matches propertyID against Id, so it returns at most the row
+        /// whose key equals propertyID.
+        /// </summary>
+        public List<tablesEnumVO> GetByPropertyID(int propertyID)
+        {
+            using (base.DisposableConnection)
+            {
+                var result = base.DisposableConnection.GetList<tablesEnumVO>(P.Field<tablesEnumVO>(f => f.Id, Operator.Eq, propertyID));
+
+                return result.ToList();
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Data.SqlClient;
+using BELNOREL.RenveriaBT;
+using BELNOREL.RenveriaBT.DataAccess;
+
+namespace WelsaNex.DataAccess
+{
+    /// <summary>
+    /// Empty data-access class; it adds nothing beyond the base class.
+    /// </summary>
+    public class KalaDA : mainDataBase,IDataAccess
+    {
+        public KalaDA() { }
+
+        private static readonly KalaDA dal = new KalaDA();
+    }
+}

@@ -1,0 +1,10 @@
+namespace WelsaNex.IValueObjectNS
+{    public interface IcategoryVO
+    {
+        /// <summary>
+        /// Category with a name.
+        /// </summary>
+        int Id { get; set; }
+        string CatName { get; set; }
+    }
+}

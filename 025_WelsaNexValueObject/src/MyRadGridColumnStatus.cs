@@ -1,0 +1,47 @@
+using WelsaNex.SharedModels;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+
+namespace WelsaNex.ValueObject
+{
+    /// <summary>
+    /// Grid column settings read from AddAsGridColumnAttribute on a type's properties; values are
+    /// set only through GetColumnsStatus.
+    /// </summary>
+    public sealed class MyRadGridColumnStatus
+    {
+        private string columnName;
+        public string ColumnName { get { return columnName; } }
+
+        private string columnHeader;
+        public string ColumnHeader { get { return columnHeader; } }
+
+        private bool isVisible;
+        public bool IsVisible { get { return isVisible; } }
+        private int priority;
+
+        /// <summary>
+        /// Properties lacking a DisplayName get the fixed header "بدون عنوان". Result is ordered by
+        /// Priority ascending; OrderBy keeps declaration order for equal priorities.
+        /// </summary>
+        public List<MyRadGridColumnStatus> GetColumnsStatus(Type table)
+        {
+            List<MyRadGridColumnStatus> result = new List<MyRadGridColumnStatus>();
+            var properties = table.GetProperties().Where(t => t.IsDefined(typeof(AddAsGridColumnAttribute), true));
+
+            foreach (var prop in properties)
+            {
+                DisplayNameAttribute ch2 = (DisplayNameAttribute)Attribute.GetCustomAttribute(prop, typeof(DisplayNameAttribute));
+                AddAsGridColumnAttribute add2 = (AddAsGridColumnAttribute)Attribute.GetCustomAttribute(prop, typeof(AddAsGridColumnAttribute));
+
+                result.Add(new MyRadGridColumnStatus() { columnName = prop.Name, columnHeader = ch2?.DisplayName ?? "بدون عنوان" , isVisible = add2.IsVisible, priority = add2.Priority });
+            }
+
+            var theRuslt = result.OrderBy(o => o.priority).ToList();
+            return theRuslt;
+        }
+
+    }
+}

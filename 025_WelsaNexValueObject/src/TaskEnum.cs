@@ -1,0 +1,28 @@
+using System.Reflection.Emit;
+using System.Linq.Expressions;
+
+using BELNOREL;
+using BELNOREL.IRenveriaBT;
+using WelsaNex.RenveriaSystem.Enums;
+using WelsaNex.IBussinessObject;
+using WelsaNex.IValueObject;
+namespace WelsaNex.ValueObject
+{
+    public enum TaskEnum
+    {
+        /// <summary>
+        /// Members have no explicit values, so inserting one renumbers everything after it.
+        /// </summary>
+        id,
+        title,
+        desc,
+        startDate,
+        assignedToUserID,
+        createUserId,
+        cronTab,
+        endDate,
+        lastRunDate,
+        isRepeatable,
+        nextRunDate
+    }
+}

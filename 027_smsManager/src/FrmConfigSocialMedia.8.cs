@@ -1,0 +1,636 @@
+using BELNOREL;
+using BELNOREL.Controls;
+using BELNOREL.ExceptionManager;
+using BELNOREL.Telegram;
+using BELNOREL.Telegram.Bridge;
+using BELNOREL.Telegram.Bridge.Api;
+using BELNOREL.Telegram.Bridge.Idioms;
+using static BELNOREL.Telegram.TelegramSocial;
+using NLog;
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Telegram.Td.Api;
+using Telerik.WinControls.UI;
+using toolsSpace;
+
+namespace smsManager
+{
+    public partial class FrmConfigSocialMedia : Telerik.WinControls.UI.RadForm
+    {
+
+        /// <summary>
+        /// Marks which Telegram request is awaiting an answer. None means nothing is pending.
+        /// </summary>
+        enum TelegramyarPendingAction
+        {
+            None = 0,
+            CheckPhone = 1,
+            CheckCode = 2,
+            CheckPassword = 3,
+            Logout = 4,
+        }
+
+        /// <summary>
+        /// The values start at -1 for an unknown state.
+        /// </summary>
+        enum AuthorizationStateEnum
+        {
+            UnKnown = -1,
+            WaitPhoneNumber = 0,
+            WaitCode = 1,
+            WaitPassword = 2,
+            Loggedin = 3,
+            WaitRegisteration = 4,
+            LoggedOut = 5,
+        }
+        enum ConnectionState
+        {
+            Connecting,
+            Connected,
+            Disconnected,
+            Disconnecting,
+            TryAgain
+        }
+
+        private async void btnTestBotToken_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Both bot actions are blocked unless the module is licensed.
+                if (ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ChapyarBT.ProgramSetting.ModulesEnum.telegramSocial) == false)
+                {
+                    tools.showMessageBox("خطا", "این افزونه برای شما فعال نیست. برای فعالسازی با دفتر تماس بگیرید");
+                    return;
+                }
+                // The Tag switches the button between login and logout modes and is set to "login"
+                // after a logout.
+                if (this.btnTestBotToken.Tag?.ToString() == "logout")
+                {
+                    this.txtToken.Text = "";
+                    // The stored token is cleared before the logout, so a reopened dialog does not
+                    // reconnect with it.
+                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+
+                    await Bot.Logout();
+
+
+                    this.txtToken.Enabled = this.btnTestBotToken.Enabled = true;
+                    lblBotNotification.Text = "برای اتصال به ربات توکن آن را در فیلد زیر وارد کنید و دکمه ثبت ربات را بزنید";
+                    lblBotNotification.ForeColor = Color.Green;
+                    this.btnTestBotToken.Tag = "login";
+                    this.btnTestBotToken.Text = "ثبت ربات";
+                    this.btnTestBotToken.Image = Properties.Resources.ok;
+                    btnSwitchBot.Enabled = false;
+                }
+                else if (this.txtToken.Text != "")
+                {
+                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+
+                    // The first registration creates the client with the token. Later ones test
+                    // the new token against the running client.
+                    if (Bot.ClientStarted==false)
+                    {
+                        Bot.BotToken = this.txtToken.Text;
+                        Bot.CreateTdClient();
+                    }
+                    else
+                    {
+                        TestConfig(this.txtToken.Text);
+                    }
+                    // Both buttons stay disabled until the connection result arrives.
+                    btnSwitchBot.Enabled = this.btnTestBotToken.Enabled = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true);
+            }
+        }
+
+        /// <summary>Applies a mapped Eitaa authorization result to the dialog (UI thread).</summary>
+        void ApplyEitaaAuthResult(smsManager.Strategies.Services.EitaaAuthResult result)
+        {
+            LogRadFlags("after-eitaa-step");
+            // Eitaa does not emit AuthorizationStateWaitPassword; show password panel when
+            // the core returns NeedPassword so chatContainer does not stay visible.
+            if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.NeedPassword)
+            {
+                // Eitaa panels are hidden before the password panel is shown, so the two never
+                // appear together.
+                SwitchEitaaAuthPanel(null);
+                SwitchAuthPanel(pnlEnterPassword);
+                txtPassword.Text = "";
+                txtPassword.Focus();
+                SetEitaaConnectionState(ConnectionState.Connected);
+                LogEitaaDiagnostic("Auth-flow: password", "manual routing");
+                return;
+            }
+
+            if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.NeedRegistration
+                && !string.IsNullOrWhiteSpace(result.PhoneNumber))
+            {
+                SwitchEitaaAuthPanel(null);
+                // Eitaa commonly skips manual name entry: PhoneNumber on the result means
+                // Register succeeded while still NeedRegistration — offer to rerun AuthenticateAsync.
+                // PhoneNumber comes only from the RegistrationDialog path.
+                BELNOREL.GlobalLogHelper.AddLog(
+                    "[Eitaa] NeedRegistration with PhoneNumber — offering auto-retry (no second name dialog).",
+                    default, BELNOREL.VerbosityLevelEnum.Information);
+                SetEitaaConnectionState(ConnectionState.Connected);
+                TryAutoRetryEitaaAuthOnce();
+                return;
+            }
+
+            if (result.Error != null)
+            {
+                // The mapped ErrorMessage is preferred, and the exception text is used only when
+                // it is null.
+                string uiMessage = result.ErrorMessage ?? result.Error.Message;
+                // The match ignores case, so differently cased server codes still get the prefix.
+                if (uiMessage.IndexOf("PhoneNumberInvalid", StringComparison.OrdinalIgnoreCase) >= 0)
+                    uiMessage = "شماره تلفن نامعتبر یا مسدود شده است: " + uiMessage;
+
+                // Each failing stage returns the user to its own panel, clears the input where
+                // needed, and re-enables its button so the step can be retried.
+                if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.SendPhone)
+                {
+                    lblAuthPhonenumberMessage.Text = uiMessage;
+                    lblAuthPhonenumberMessage.ForeColor = Color.Red;
+                    SwitchAuthPanel(pnlEnterPhonenumber);
+                    SwitchEitaaAuthPanel(pnlAuthEitaaPhone);
+                    btnContinueAuthPhonenumber.Enabled = true;
+                }
+                else if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.SendCode)
+                {
+                    lblAuthMessage.Text = uiMessage;
+                    SwitchEitaaAuthPanel(null);
+                    SwitchAuthPanel(pnlEnterCode);
+                    txtAuthCode.Text = "";
+                    btnSubmitCode.Enabled = true;
+                }
+                else if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.NeedPassword)
+                {
+                    panelCodeAuthMessage.Visible = false;
+                    lblWrongPasswordMessage.Visible = true;
+                    lblWrongPasswordMessage.Text = uiMessage;
+                    lblWrongPasswordMessage.ForeColor = Color.Red;
+                    SwitchEitaaAuthPanel(null);
+                    SwitchAuthPanel(pnlEnterPassword);
+                    txtPassword.Text = "";
+                    btnSubmitPassword.Enabled = true;
+                }
+
+                // The banner is shown before the state drops to Disconnected.
+                ShowEitaaAuthenticationFailedBanner(result.Error, uiMessage);
+                SetEitaaConnectionState(ConnectionState.Disconnected);
+                LogEitaaDiagnostic(
+                    "Auth-flow: " + result.Stage,
+                    "handled error stage=" + result.Stage
+                    + " session=" + result.SessionKind
+                    + " ex=" + result.Error.GetType().Name
+                    + " msg=" + (result.ErrorMessage ?? result.Error.Message));
+                return;
+            }
+
+            SetEitaaConnectionState(ConnectionState.Connected);
+            LogEitaaDiagnostic(
+                "Auth-flow: " + result.Stage,
+                "mapped session=" + result.SessionKind);
+        }
+
+        void ShowEitaaAuthenticationFailedBanner(Exception ex, string displayMessage)
+        {
+            // Only this exception type in debug mode goes to the error log. Every other case shows
+            // the message box.
+            if (ex is BELNOREL.Telegram.Bridge.EitaaAuthenticationFailedException && debugMode)
+            {
+                ExceptionManager.ErrorManager.writeError(ex, true, "",
+                    "ApplyEitaaAuthResult", "", 0, "");
+            }
+            else
+            {
+                tools.showMessageBox("خطای تایید هویت", displayMessage);
+            }
+        }
+
+        private async void btnContinueAuthPhonenumber_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Eitaa uses the stored pending number and skips the local phone validation below.
+                if (_activeMessengerId == SMSStrategyFactory.EitaaId)
+                {
+                    await StartEitaa(_pendingPhoneNumber);
+                    return;
+                }
+
+                // For example, "+98" and "912-345-6789" become "989123456789": the plus and the
+                // dashes are removed.
+                PhoneNumber = txtInternationPhoneCode.Text.Replace("+", "") + txtPhoneNumber.Text;
+                PhoneNumber = PhoneNumber.Replace("-", "");
+                if (VerifyTel(PhoneNumber) == false)
+                {
+                    lblAuthPhonenumberMessage.Text = "شماره تلفن نامعتبر است، لطفا شماره را کنترل نموده و در صورت نیاز به پشتیبانی تماس بگیرید.";
+                    lblAuthPhonenumberMessage.Visible = true;
+                    return;
+                }
+                // Disabled until the server answers. The change-number link enables it again.
+                btnContinueAuthPhonenumber.Enabled = false;
+
+                await TelegramSocial.Client.ExecuteAsync(new SetAuthenticationPhoneNumber
+                {
+                    PhoneNumber = PhoneNumber
+                });
+
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true, "", "btnContinueAuthPhonenumber_Click", "D:\\old-e\\projects\\chapyar\\chapyarhelper\\smsManager\\FrmManageSocialMedia.cs", 984, "");
+            }
+        }
+
+        private void lnkChangePhonenumber_Click(object sender, EventArgs e)
+        {
+            btnContinueAuthPhonenumber.Enabled = true;
+        }
+
+        private async void btnSubmitCode_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // In the Start phase no phone has been submitted yet, so the click is routed to
+                // the Eitaa verification send.
+                if (Client.CurrentAuthPhase == BELNOREL.Telegram.TelegramyarClientAuthPhase.Start)
+                {
+                    btnSendEitaaVerification_Click(sender, e);
+                    return;
+                }
+
+                // The phone step did not complete, so the phone is resubmitted instead of checking
+                // the code.
+                if (Client.CurrentAuthPhase == BELNOREL.Telegram.TelegramyarClientAuthPhase.AuthPhoneSubmitted)
+                {
+                    // Falls back to the composed phone number when no pending number was kept.
+                    if (string.IsNullOrWhiteSpace(_pendingPhoneNumber))
+                        _pendingPhoneNumber = PhoneNumber;
+                    BELNOREL.GlobalLogHelper.AddLog("[Telegramyar] Resume EITAA phone submit after code step an error.");
+                    SwitchAuthPanel(pnlAuthMessage);
+                    // The form stays disabled until the client answers; ApplyTelegramyarException
+                    // turns it back on when an error arrives.
+                    Enabled = false;
+                    // Records which request is in flight so the answer can be matched to the step
+                    // that sent it.
+                    _pendingAction = TelegramyarPendingAction.CheckPhone;
+                    await Client.SetPhoneNumber(PhoneNumber);
+                    return;
+                }
+
+                btnSubmitCode.Enabled = false;
+                Cursor = System.Windows.Forms.Cursors.WaitCursor;
+                SwitchAuthPanel(pnlAuthMessage);
+                if(Client.CurrentMessenger== Telegramyar.MessengerEnum.telegram)
+                {
+                    Enabled = false;
+                    // Set before the call so the reply, which may come back through an event,
+                    // finds the matching pending action.
+                    _pendingAction = TelegramyarPendingAction.CheckCode;
+                    await Client.CheckAuthenticationCode(txtAuthCode.Text.Trim());
+                }
+                else if (Client.CurrentMessenger == Telegramyar.MessengerEnum.eitaa)
+                {
+                    // Keep the dialog interactive so Eitaa can surface name/password prompts.
+                    Enabled = true;
+                    string code = txtAuthCode.Text.Trim();
+                    string name = ChapyarHelper.AI.PersianGrammerCorrector.Correction(this.txtName.Text.Trim());
+                    string phoneForRetry = PhoneNumber;
+
+                    // Defer heavy work until the UI thread is actually waiting on the click.
+                    await System.Threading.Tasks.Task.Yield();
+                    // Copied to a local so the handler used for the submit stays the same even if
+                    // it is disposed or replaced during the await.
+                    var handler = CurrentEitaaHandler;
+                    if (handler == null) return;
+
+                    try
+                    {
+                        var result = await handler.SubmitCodeAsync(code);
+                        LogEitaaDiagnostic(
+                            "Verify code",
+                            "mapped stage=" + result.Stage + " error=" + (result.Error?.GetType().Name ?? "none"));
+                        if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.Complete
+                            && result.Error == null)
+                        {
+                            LogEitaaDiagnostic("Verify code", "chat shell not visible yet; leaving OTP UI");
+                        }
+
+                        // The result is applied through RunOnUiThread because ApplyEitaaAuthResult
+                        // touches controls.
+                        RunOnUiThread(() => ApplyEitaaAuthResult(result));
+                    }
+                    catch (TimeoutException ex)
+                    {
+                        // After a timeout the handler is disposed, so the next attempt starts with
+                        // a fresh one.
+                        SetEitaaConnectionState(ConnectionState.Disconnected);
+                        DisposeEitaaAuthHandler();
+                    }
+                    catch (Exception ex)
+                    {
+                        LogEitaaDiagnostic("Verify code failed", ex.GetType().Name);
+                        // The send-verification button is re-enabled so the user can restart the
+                        // Eitaa flow after a failure.
+                        RunOnUiThread(() => btnSendEitaaVerification.Enabled = true);
+                    }
+                }
+                Cursor = System.Windows.Forms.Cursors.Default;
+
+
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true, "", "btnSubmitCode_Click", "D:\\old-e\\projects\\chapyar\\chapyarhelper\\smsManager\\FrmManageSocialMedia.cs", 1019, "");
+            }
+        }
+
+        private void lnkResendCode_Click(object sender, EventArgs e)
+        {
+            lnkResendCode.Enabled = false;
+            // The link is disabled before the resend to stop repeated requests.
+            btnContinueResendCode_Click(sender, e);
+        }
+
+        private void lnkChangePhoneNumber_Click(object sender, EventArgs e)
+        {
+            this.btnSubmitCode.Enabled = true;
+        }
+
+        private async void btnSubmitPassword_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                                btnSubmitPassword.Enabled = false;
+                // The password is checked locally first. On failure the button is re-enabled and
+                // nothing is sent.
+                if (!PasswordHelper.Verify(txtPassword.Text))
+                {
+                    lblWrongPasswordMessage.Visible = true;
+                    btnSubmitPassword.Enabled = true;
+                    return;
+                }
+                SwitchAuthPanel(pnlAuthMessage);
+
+                Cursor = System.Windows.Forms.Cursors.WaitCursor;
+                Enabled = false;
+                // Eitaa returns its result directly, while Telegram reports the outcome through
+                // _pendingAction and later updates.
+                if (_activeMessengerId == SMSStrategyFactory.EitaaId)
+                {
+                    var handler = CurrentEitaaHandler;
+                    if (handler == null) return;
+                    var result = await handler.SubmitPasswordAsync(txtPassword.Text);
+                    ApplyEitaaAuthResult(result);
+                    return;
+                }
+                _pendingAction = TelegramyarPendingAction.CheckPassword;
+                await TelegramyarClient.CurrentClient.CheckAuthenticationPassword(txtPassword.Text);
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true, "", "btnSubmitPassword_Click", "D:\\old-e\\projects\\chapyar\\chapyarhelper\\smsManager\\FrmManageSocialMedia.cs", 1046, "");
+            }
+        }
+
+
+        private void lnk_SingUpQuestion_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The branch is chosen by the link's current text, so the two captions must match
+                // these cases exactly.
+                switch (lnk_SingUpQuestion.Text)
+                {
+                    case "اکانت ندارید؟":
+                        tools.showMessageBox("ورود", "IPhone Download");
+                        break;
+                    case "بلد نیستید؟":
+                        tools.showMessageBox("ورود", "Andriod Download");
+                        break;
+                    default:
+                        break;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true);
+            }
+        }
+
+        void SwitchEitaaAuthPanel(Panel panelToRemain)
+        {
+            // Checked first because posting to a disposed form throws.
+            if (this.IsDisposed) return;
+            // Calls from background threads are posted to the UI thread; BeginInvoke does not
+            // block the caller.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() => SwitchEitaaAuthPanel(panelToRemain)));
+                return;
+            }
+            // panelToRemain is only spared from hiding and is never shown here. Passing null hides
+            // every Eitaa panel.
+            if (pnlAuthEitaaPhone != panelToRemain && pnlAuthEitaaPhone.Visible)
+                pnlAuthEitaaPhone.Visible = false;
+            if (pnlAuthEitaaRegister != panelToRemain && pnlAuthEitaaRegister.Visible)
+                pnlAuthEitaaRegister.Visible = false;
+        }
+
+        void SwitchAuthPanel(Panel panelToRemain)
+        {
+            if (this.IsDisposed) return;
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() => SwitchAuthPanel(panelToRemain)));
+                return;
+            }
+            // Mirror SwitchEitaaAuthPanel: always turn every auth panel off except panelToRemain
+            if (pnlAuthCode != panelToRemain && pnlAuthCode.Visible)
+                pnlAuthCode.Visible = false;
+
+            if (pnlAuthCloudPassword != panelToRemain && pnlAuthCloudPassword.Visible)
+                pnlAuthCloudPassword.Visible = false;
+
+            if (pnlAuthTelegram != panelToRemain && pnlAuthTelegram.Visible)
+                pnlAuthTelegram.Visible = false;
+
+            if (pnlAuthMessage != panelToRemain && pnlAuthMessage.Visible)
+                pnlAuthMessage.Visible = false;
+
+            if (pnlAuthRegistration != panelToRemain && pnlAuthRegistration.Visible)
+                pnlAuthRegistration.Visible = false;
+            LogRadFlags("after-switchauth");
+        }
+
+
+        #region login
+
+        private async System.Threading.Tasks.Task ApplyTelegramyarLoggedInUiAsync()
+        {
+            try
+            {
+                // Continues when either the client holds authorization or its phase already
+                // reports LoggedIn.
+                if (!Client.HaveAuthorization && Client.CurrentAuthPhase != TelegramyarClientAuthPhase.LoggedIn)
+                    return;
+
+                if (this.IsDisposed)
+                    return;
+
+                // Before the handle exists, BeginInvoke and InvokeRequired cannot be relied on, so
+                // the work is postponed until HandleCreated.
+                if (!this.IsHandleCreated)
+                {
+                    BELNOREL.GlobalLogHelper.AddLog(
+                        "[Telegramyar] ApplyTelegramyarLoggedInUiAsync deferred — waiting for form handle.",
+                        default, BELNOREL.VerbosityLevelEnum.Information);
+                    // Assigned null first so the lambda can refer to itself when it unsubscribes.
+                    EventHandler onHandleCreated = null;
+                    onHandleCreated = (s, args) =>
+                    {
+                        this.HandleCreated -= onHandleCreated;
+                        // Unsubscribing before the re-run means the handler fires once, and the
+                        // retry then finds a created handle and carries on past this branch.
+                        _ = ApplyTelegramyarLoggedInUiAsync();
+                    };
+                    this.HandleCreated += onHandleCreated;
+                    return;
+                }
+
+                var me = Client.MyProfile;
+                if (me == null)
+                    me = await BELNOREL.Telegram.TelegramSocial.Client.GetMe().ConfigureAwait(true);
+
+                // Checked again after the await because the form may have closed, or authorization
+                // dropped, while GetMe was running.
+                if (this.IsDisposed || !Client.HaveAuthorization)
+                    return;
+
+                void ApplyLoggedInUi()
+                {
+                    // The flag makes the logged-in UI apply only once, even when both the deferred
+                    // HandleCreated path and a later authorization update reach here.
+                    if (_telegramyarLoggedInUiApplied)
+                        return;
+                    lblTestResult.Text = "";
+                    _telegramyarLoggedInUiApplied = true;
+                    ApplyTelegramyarLoggedInUi(me);
+                }
+
+                if (this.InvokeRequired)
+                    this.BeginInvoke(new System.Windows.Forms.MethodInvoker(ApplyLoggedInUi));
+                else
+                    ApplyLoggedInUi();
+            }
+            catch (Exception ex)
+            {
+                BELNOREL.GlobalLogHelper.AddLog(
+                    "[Telegramyar] ApplyTelegramyarLoggedInUiAsync failed: " + ex.Message,
+                    default, BELNOREL.VerbosityLevelEnum.Information);
+            }
+        }
+
+        private async System.Threading.Tasks.Task ApplyTelegramyarException(BELNOREL.ExceptionManager.TelegramyarException p_ex)
+        {
+            // Re-enabled first, undoing the disable done by the submit handlers, whatever the
+            // error is.
+            this.Enabled = true;
+            ProgramStatus.waitForCommand = false;
+
+            // Rare/rude server replies (markdown_send_failed, proxy invalid, …) must not flip the dialog
+            // to login mode — the user may already be on the home panel and logged in.
+            if (p_ex.DisplayType == TelegramyarExceptionDisplayType.Silent)
+            {
+                LogException($"Under ApplyTelegramyarException if (p_ex.DisplayType == TelegramyarExceptionDisplayType.Silent) we go silent: {p_ex.Message}");
+                GlobalLogHelper.AddLog($"Under ApplyTelegramyarException if (p_ex.DisplayType == TelegramyarExceptionDisplayType.Silent) we go silent: {p_ex.Message}");
+                return;
+            }
+
+            // The phone panel is shown only when there is no authorization. A logged-in session
+            // keeps its current panel.
+            if (!HaveAuthorization)
+            {
+                _pendingAction = TelegramyarPendingAction.None;
+                SwitchAuthPanel(pnlEnterPhonenumber);
+            }
+
+            lblTestResult.Text = p_ex.Message;
+            LogException("Under ApplyTelegramyarException we will call Bot.Core_OnRecievingException(p_ex)");
+
+            // Passed to the bot only after the dialog has shown the message.
+            await Bot.Core_OnRecievingException(p_ex);
+
+        }
+
+        #endregion
+
+
+
+        private void FrmConfigSocialMedia_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // BELNOREL disconnect detaches chat/auth observers; dispose releases the transient handler.
+            DisposeEitaaAuthHandler();
+            ChapyarBT.ConfigWrapper.saveConfig();
+        }
+
+        private async void btnTest_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ChapyarBT.ProgramSetting.ModulesEnum.telegramSocial) == false)
+                {
+                    tools.showMessageBox("خطا", "این افزونه برای شما فعال نیست. برای فعالسازی با دفتر تماس بگیرید");
+                    return;
+                }
+                // Mirrors btnTestBotToken_Click: a logout in "logout" mode, otherwise registration
+                // of a non-empty token.
+                if (this.btnTestBotToken.Tag?.ToString() == "logout")
+                {
+                    this.txtToken.Text = "";
+                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+
+                    Bot.Logout();
+
+
+                    this.txtToken.Enabled = this.btnTestBotToken.Enabled = true;
+                    lblBotNotification.Text = "برای اتصال به ربات توکن آن را در فیلد زیر وارد کنید و دکمه ثبت ربات را بزنید";
+                    lblBotNotification.ForeColor = Color.Green;
+                    this.btnTestBotToken.Tag = "login";
+                    this.btnTestBotToken.Text = "ثبت ربات";
+                    this.btnTestBotToken.Image = Properties.Resources.ok;
+                    btnSwitchBot.Enabled = false;
+                }
+                else if (this.txtToken.Text != "")
+                {
+                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+
+                    if (Bot.ClientStarted==false)
+                    {
+                        Bot.BotToken = this.txtToken.Text;
+                        Bot.CreateTdClient();
+                    }
+                    else
+                    {
+                        TestConfig(this.txtToken.Text);
+                    }
+                    btnSwitchBot.Enabled = this.btnTestBotToken.Enabled = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true);
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using BELNOREL;
+using BELNOREL.RenveriaBT;
+using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.CustomeExceptions;
+using smsManager.Strategies.Infrastructure;
+using smsManager.Strategies.Services.Telegram;
+using System;
+using System.Threading.Tasks;
+
+namespace smsManager.Strategies.Services.Telegram
+{
+    /// <summary>
+    /// Resolves the Telegram chat before sending and rewrites request.MOBILE to the chat id, which
+    /// the driver then parses as a long.
+    /// </summary>
+    internal class TelegramReqHandler : SocialMediaHandlerBase
+    {
+        private readonly TelegramDriver driver;
+
+        public TelegramReqHandler(ISocialMediaDriver driver)
+            : base(driver)
+        {
+            // Cast throws InvalidCastException at construction if given a driver other than
+            // TelegramDriver.
+            this.driver = (TelegramDriver)driver;
+        }
+
+        protected override async Task<bool> FindOrImportContactAsync(TelegramRequestsClass request)
+        {
+            using (var psm = new PersonSMSMobilesClass())
+            {
+                var result = psm.SelectByPhone(request.MOBILE);
+                // A ChatIDs value of "0" means no usable chat id is stored, so the cached-id path
+                // is skipped.
+                if (result && !string.IsNullOrEmpty(psm.ChatIDs) && psm.ChatIDs != "0")
+                {
+                    try
+                    {
+                        await driver.CreateNewChatAsync(psm.ChatIDs);
+                        request.MOBILE = psm.ChatIDs;
+                        return true;
+                    }
+                    catch (FormatException)
+                    {
+                        // A non-numeric stored id is reset to "0"; the method then returns true
+                        // with MOBILE still the phone number, since result is true and the import
+                        // branch is skipped.
+                        GlobalLogHelper.AddLog(string.Concat("chatId '", psm.ChatIDs, "' does not consist of an optional sign followed by a sequence of digits (0 through 9). chatId will update to 0"),
+                            DateTime.MinValue, VerbosityLevelEnum.DontCare);
+                        psm.updateColumnRelateToColumn(PersonSMSMobilesEnum.ChatIDs.ToString(), "ID", "0", psm.ID);
+                    }
+                }
+                // Import is tried only for numbers absent from PersonSMSMobiles, not for known
+                // numbers without a chat id.
+                if (!result)
+                {
+                    var id = await driver.AddContactAsync(request.FIRST_NAME, request.LAST_NAME, request.MOBILE);
+                    // Marks the request F here and returns false with the send time stamped,
+                    // because the driver returns 0 when the import failed.
+                    if (id == 0)
+                    {
+                        request.updateColumn(request.ID, TelegramRequestsEnum.TELEGRAM_REQUEST_STATUS.ToString(), (int)TelegramRequestStatusEnum.F);
+                        request.updateColumn(request.ID, TelegramRequestsEnum.SEND_ERROR_MESSAGES.ToString(), "ارسال پیام به این شماره مقدور نمی‌باشد. احتمالا عضو تلگرام نیست");
+                        request.updateColumn(request.ID, TelegramRequestsEnum.DateTimeOfSend.ToString(), dataBaseUtils.get_server_current_dateTime());
+                        return false;
+                    }
+                    request.MOBILE = id.ToString();
+                }
+                return true;
+            }
+        }
+
+        public override Task SendTextAsync(TelegramRequestsClass request)
+        {
+            return base.SendTextAsync(request);
+        }
+    }
+}

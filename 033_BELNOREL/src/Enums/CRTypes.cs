@@ -1,0 +1,15 @@
+namespace BELNOREL.Enums
+{
+    /// <summary>
+    /// NA is -1. The other values are consecutive from 0.
+    /// </summary>
+    public enum CRTypes
+    {
+        NA = -1,
+        AF = 0,
+        ATL = 1,
+        ADF = 2,
+        LFA = 3,
+        AEP = 4
+    };
+}

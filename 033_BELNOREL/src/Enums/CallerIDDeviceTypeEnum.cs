@@ -1,0 +1,14 @@
+namespace BELNOREL.Enums
+{
+    /// <summary>
+    /// unKnown is 999, well apart from the real device values, and Initiator is -1.
+    /// </summary>
+    public enum CallerIDDeviceTypeEnum
+    {
+        Initiator = -1,
+        Danje = 0,
+        TechnoCaller = 1,
+        TechnoCaller_1400 = 2,
+        unKnown = 999
+    }
+}

@@ -1,0 +1,12 @@
+namespace BELNOREL.Enums
+{
+    /// <summary>
+    /// Implicit numbering from 0, so reordering changes stored values.
+    /// </summary>
+    public enum ProfitCalculationMode
+    {
+        BasedOnFinancialPeriod,
+        BasedOnProducts,
+        BasedOnTheOrder
+    }
+}

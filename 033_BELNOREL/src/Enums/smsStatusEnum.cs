@@ -1,0 +1,37 @@
+namespace BELNOREL.Enums
+{
+    /// <summary>
+    /// The webservice members after unAuthorizedSmsBody are implicit, so No_credit is 9 and
+    /// InProgress is 22. Inserting a member shifts them all, while unKnown stays at 999.
+    /// </summary>
+    public enum smsStatusEnum
+    {
+        unKnown = 999,
+        Initiator = -1,
+        added_or_notSent_tryAgain = 0,
+        sent = 1,
+        received = 2,
+        wrongNumber = 3,
+        blockedNumber = 4,
+        removed = 5,
+        smsBodyLarge = 6,
+        HighTraffic = 7,
+        unAuthorizedSmsBody = 8,
+
+        //webservice
+        No_credit,
+        SMS_Is_Null,
+        User_account_is_disabled,
+        Application_Charge_End,
+        Username_or_password_is_wrong,
+        FATAL_ERROR,
+        LoginSuccessful,
+        LoginUnSuccessful,
+        NoMessageSendingPath,
+        NoDeviceFound,
+        DeviceConnected,
+        NotSent,
+        Phone_number_Charge_end,
+        InProgress,
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Reflection;
+using System.Transactions;
+
+namespace BELNOREL.Transaction
+{
+    public static class TransactionmanagerHelper
+    {
+
+        public static void OverrideMaximumTimeout(TimeSpan timeout)
+        {
+            Type transactionManagerType = typeof(TransactionManager);
+            FieldInfo fieldInfo = transactionManagerType.GetField("_cachedMaxTimeout", BindingFlags.NonPublic | BindingFlags.Static);
+            fieldInfo.SetValue(null, true);
+            FieldInfo fieldInfo1 = transactionManagerType.GetField("_maximumTimeout", BindingFlags.NonPublic | BindingFlags.Static);
+            fieldInfo1.SetValue(null, timeout);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace BELNOREL
+{
+    /// <summary>
+    /// Higher numbers mean more output, so comparisons such as level &gt;= WARNING depend on this
+    /// order.
+    /// </summary>
+    public enum VerbosityLevelEnum
+    {
+        NONE = -1,
+        FATAL = 0,
+        ERROR = 1,
+        WARNING = 2,
+        INFORMATION = 3,
+        DEBUG = 4,
+        VERBOSE_DEBUG = 5
+    };
+}

@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+
+namespace BELNOREL.Tools
+{
+    public static class KeyTools
+    {
+        /// <summary>
+        /// Matches only when no Control, Shift or Alt modifier is held.
+        /// </summary>
+        public static bool IsKey(Keys k, KeyEventArgs e)
+        {
+            return (e.KeyCode == k && !e.Control && !e.Shift && !e.Alt);
+        }
+
+        public static bool IsControlKey(Keys k, KeyEventArgs e)
+        {
+            return (e.KeyCode == k && e.Control && !e.Shift && !e.Alt);
+        }
+
+        public static bool IsControlAltKey(Keys k, KeyEventArgs e)
+        {
+            return (e.KeyCode == k && e.Control && !e.Shift && e.Alt);
+        }
+
+        public static bool IsAltKey(Keys k, KeyEventArgs e)
+        {
+            return (e.KeyCode == k && !e.Control && !e.Shift && e.Alt);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BELNOREL.Tools.WebTools
+{
+	/// <summary>
+	/// Has no members.
+	/// </summary>
+	class Downloader
+	{
+	}
+}

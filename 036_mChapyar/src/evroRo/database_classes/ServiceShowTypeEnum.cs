@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace evroRo.database_classes
+{
+    public enum ServiceShowTypeEnum
+    {
+        /// <summary>
+        /// Real values start at 1, so 0 matches no member.
+        /// </summary>
+        Initiator = -1,
+        ShowByRaste = 1,
+        ShowByGroup = 2
+    }
+}

@@ -1,0 +1,6 @@
+namespace evroRo
+{
+    public partial class frmPerson : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,45 @@
+namespace evroRo.user_control.QuickRowOrder
+{
+    partial class ucQuickRowOrder_FactorItems
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ucManageRowKala1 = new evroRo.user_control.Kala.ucManageRowKala();
+            this.SuspendLayout();
+            // 
+            // ucManageRowKala1
+            // 
+            this.ucManageRowKala1.Change_CellValueChanged = false;
+            this.ucManageRowKala1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucManageRowKala1.Location = new System.Drawing.Point(0, 0);
+            this.ucManageRowKala1.Name = "ucManageRowKala1";
+            this.ucManageRowKala1.OverallPrice = new decimal(new int[] { 0, 0, 0, 0 });
+            this.ucManageRowKala1.PertiValue = new decimal(new int[] { 0, 0, 0, 0 });
+            this.ucManageRowKala1.Size = new System.Drawing.Size(686, 229);
+            this.ucManageRowKala1.TabIndex = 0;
+            this.ucManageRowKala1.VariableInitializing = false;
+            // 
+            // ucQuickRowOrder_FactorItems
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.ucManageRowKala1);
+            this.Name = "ucQuickRowOrder_FactorItems";
+            this.Size = new System.Drawing.Size(686, 229);
+            this.ResumeLayout(false);
+        }
+
+        private evroRo.user_control.Kala.ucManageRowKala ucManageRowKala1;
+    }
+}

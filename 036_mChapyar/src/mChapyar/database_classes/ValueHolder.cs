@@ -1,0 +1,17 @@
+using BELNOREL;
+using BELNOREL.BasicCommands;
+using mChapyar.database_classes;
+using mChapyar.frms;
+
+namespace mChapyar.database_classes
+{
+    #region " event handler "
+
+    /// <summary>
+    /// Handlers get the value before and after the change, so a handler can compare the two or roll
+    /// back without saving state itself.
+    /// </summary>
+    public delegate void stringChangedEventHander(object sender , string oldString, string newString);
+
+    #endregion
+}

@@ -1,0 +1,11 @@
+namespace mChapyar.database_classes
+{
+    /// <summary>
+    /// AND is zero and OR is 1.
+    /// </summary>
+    public enum WhereClauseOperatorEnum
+    {
+        AND = 0,
+        OR = 1
+    }
+}

@@ -1,0 +1,17 @@
+namespace mChapyar.database_classes
+{
+    
+    /// <summary>
+    /// Log columns for one scheduled report run, linked to a messaging request.
+    /// </summary>
+    public enum WrapupLogEnum
+    {
+        id,
+        wrapupID,
+        status,
+        entryDate,
+        sendDate,
+        descriptionLog,
+        telegramRequestID
+    }
+}

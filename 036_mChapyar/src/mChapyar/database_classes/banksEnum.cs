@@ -1,0 +1,13 @@
+namespace mChapyar.database_classes
+{
+    /// <summary>
+    /// Bank name list columns.
+    /// </summary>
+    enum banksEnum
+    {
+        id,
+        name,
+        memo,
+        entryDate,
+    }
+}

@@ -1,0 +1,14 @@
+namespace mChapyar.database_classes
+{
+
+    /// <summary>
+    /// Account group columns.
+    /// </summary>
+    enum groupSarfaslEnum
+    {
+        id,
+        name,
+        mainType,
+        sideType
+    }
+}

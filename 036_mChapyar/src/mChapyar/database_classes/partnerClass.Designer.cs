@@ -1,0 +1,42 @@
+using System;
+using System.Data.SqlClient;
+using mChapyar.utils_class;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using BELNOREL.Win;
+using BELNOREL;
+using mChapyar.database_tables;
+
+namespace mChapyar.database_classes
+{
+    public class partnerClass
+    {
+        #region Methods
+        public void removePartnerTransactions(int _type, int _refID)
+        {
+            try
+            {
+                mainDataBase db = new mainDataBase();
+                string receptCode = defaultSarfasl.sarfaslCode(sarfasls.kharid);
+                if (_type == (int)costReferences.partner_service)
+                {
+                    db.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + _refID + " AND refType=" + (int)costReferences.service + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @receptCode + N'%')); DELETE FROM transactionSanad WHERE refID=" + _refID + " AND refType=" + (int)costReferences.service + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @receptCode + N'%');", new SqlParameter[] { new SqlParameter("@receptCode", receptCode ?? "") });
+                }
+                else if (_type == (int)costReferences.partner_rent_paper)
+                {
+                    db.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + _refID + " AND refType=" + (int)costReferences.rent_paper + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @receptCode + N'%')); DELETE FROM transactionSanad WHERE refID=" + _refID + " AND refType=" + (int)costReferences.rent_paper + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @receptCode + N'%');", new SqlParameter[] { new SqlParameter("@receptCode", receptCode ?? "") });
+                }
+                else if (_type == (int)costReferences.partner_rent_device)
+                {
+                    db.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + _refID + " AND refType=" + (int)costReferences.rent_paper + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @receptCode + N'%')); DELETE FROM transactionSanad WHERE refID=" + _refID + " AND refType=" + (int)costReferences.rent_paper + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @receptCode + N'%');", new SqlParameter[] { new SqlParameter("@receptCode", receptCode ?? "") });
+                }
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.partnerClass, subErrors.removePartnerTransactions, ex, false);
+                throw ex;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,193 @@
+using farsiTextBox;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace mChapyar
+{
+    public partial class frmPrintingConfiguration : Telerik.WinControls.UI.RadForm
+    {
+        private GroupBox groupBox1;
+        private Panel panel2;
+        private Panel panel3;
+        private Telerik.WinControls.UI.RadButton btnRefresh;
+        private Panel panel1;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyIconOnFactor;
+        private mChapyar.user_control.btnHelp btnHelp1;
+        private Telerik.WinControls.UI.RadPageView radPageView1;
+        private Telerik.WinControls.UI.RadPageViewPage pgFactorDetails;
+        private Panel panel4;
+        private farsiTextBox.farsiTextBox txtFactorDescription;
+        private Label lblFactorDescription;
+        private farsiTextBox.farsiTextBox txtExhibitiveName;
+        private Label lblAliasName;
+        private Label label43;
+        private Telerik.WinControls.UI.RadDropDownList cmxDefaultFactorSize;
+        private Telerik.WinControls.UI.RadDropDownList cmxFactorTypeID;
+        private Label label100;
+        private Panel pnlPrintSignatureOnFactorType;
+        private RadioButton rdbSignatureEndOfEachPage;
+        private RadioButton rdbSignatureEndOfFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintSignatureOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintUserNameOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorDateOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintKalaNameOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintThumbnailsOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderTitleOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintSizeForQuantityBasedThings;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintPostalCodeOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintEghtesadiCodeOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintPersonSubscriptionIDOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintPrintTimeOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintPersonRemainOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderRemainOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintDaryaftiOrPardakhtiOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderDescriptionOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyNameOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyTelOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintComapnyAddressOnFactor;
+        private GroupBox gpxDown;
+        private GroupBox gpxTable;
+        private GroupBox gpxUp;
+        private GroupBox groupBox5;
+        private Telerik.WinControls.UI.RadButton btnFactorColumns;
+        private chapYarDataSet chapYarDataSet;
+        private BindingSource printTemplatesBindingSource;
+        private mChapyar.chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
+        private farsiTextBox.farsiTextBox txtImageDPIForPrint;
+        private Label label12;
+        private Label label11;
+        private farsiTextBox.farsiTextBox txtDefaultFactorDesignName;
+        private Label lblDesignName;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintItemServiceOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintItemDesignOnFactor;
+        private Telerik.WinControls.UI.RadButton btnCancel;
+        private Telerik.WinControls.UI.RadCheckBox chxSaveAsDefault;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintRowWithZeroValue;
+        private farsiTextBox.farsiTextBox txtFactorTitle;
+        private Label label3;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintMelliCodeOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorHeader;
+        private farsiTextBox.farsiTextBox txtFactorHeaderHeight;
+        private Label lblHeaderHeight;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorHeaderWithMainHeader;
+        private Panel pnlThumbnailShowType;
+        private RadioButton rdbThumbnailBetweenItems;
+        private RadioButton rdbThumbnailAtEnd;
+        private Label label6;
+        private Label label5;
+        private farsiTextBox.farsiTextBox txtThumbnailSizeOnFactor;
+        private ToolTip toolTip1;
+        private Panel pnlThumbnailSize;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorTimeOnFactor;
+        private farsiTextBox.farsiTextBox txtOrderDescription;
+        private Label lblOrderDescription;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintSharayetForoosh;
+        private Panel pnlSharayetForoosh;
+        private RadioButton rdbNonNaghdi;
+        private RadioButton rdbNaghdi;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderCaptionOnFactor;
+        private farsiTextBox.farsiTextBox txtFactorSubTitle;
+        private Label lblFactorSubtitle;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintMainHeaderOnFactor;
+        private Label lblFillOrderTitleAutomatically;
+        private Label lblError;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintAvarezOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintVatOnFactor;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyNameOnCompanyDetailOnFactor;
+        private Telerik.WinControls.UI.RadPageViewPage pageAccountReportNoe1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private GroupBox groupBox2;
+        private Telerik.WinControls.UI.RadCheckBox chxPrintPayDetails;
+        private Telerik.WinControls.UI.RadCheckBox chxFactorHeaderHeightWithHeader;
+        /// <summary>
+        /// Holds a newly created panel from the start, so it is never null before
+        /// initFormVisibility runs.
+        /// </summary>
+        private Panel VisiblePanel = new Panel();
+        /// <summary>
+        /// Defaults to an order invoice. The caller can set this before the form loads; Load reads
+        /// it to decide whether print templates are fetched.
+        /// </summary>
+        public utils_class.reportFilesEnum reportType = utils_class.reportFilesEnum.factorOrder;
+        /// <summary>
+        /// Starts as an empty settings object, so the form always has one to read from and write
+        /// to, even when the caller supplies none.
+        /// </summary>
+        public database_classes.ConfigOrTempReportConfigClass newConfig = new database_classes.ConfigOrTempReportConfigClass();
+        public database_classes.orderClass _order = new database_classes.orderClass();
+        /// <summary>
+        /// Starts false. The caller can read this after the dialog closes to tell whether the
+        /// settings were confirmed.
+        /// </summary>
+        public bool submitted = false;
+        /// <summary>
+        /// Column settings kept as a separate list from newConfig, starting empty.
+        /// </summary>
+        public List<database_classes.ReportColumnsClass> tempRCCList = new List<database_classes.ReportColumnsClass>();
+        private List<Panel> Panels = new List<Panel>();
+        /// <summary>
+        /// Set to true while Load fills the controls. Handlers can check it to ignore change events
+        /// raised by that setup rather than by the user.
+        /// </summary>
+        private bool Initiating = false;
+        /// <summary>
+        /// Starts false and is public, so the caller can read it after the dialog closes.
+        /// </summary>
+        public bool SaveAsDefault = false;
+        /// <summary>
+        /// The report whose print settings this form edits. The constructor stores the caller's
+        /// instance, which may be null.
+        /// </summary>
+        public FastReport.Report rpt = null;
+        private IContainer components = null;
+
+        /// <summary>
+        /// The report is stored only after InitializeComponent, so every control exists before any
+        /// field the form uses is set.
+        /// </summary>
+        public frmPrintingConfiguration(FastReport.Report _rpt)
+        {
+            InitializeComponent();
+            rpt = _rpt;
+        }
+
+        /// <summary>
+        /// Loads the data the form needs and then fills its controls, with Initiating raised around
+        /// the whole setup so events fired during it can tell they are not user edits.
+        /// </summary>
+        private void frmPrintingConfiguration_Load(object sender, EventArgs e)
+        {
+            Initiating = true;
+            // Templates are filtered by the product code from the application settings, so only
+            // this product's templates are offered.
+            var productCode = Properties.Settings.Default.productCode;
+            // Print templates apply only to order invoices, in both the factorOrder and
+            // factorOrder_new forms. Every other report type skips the query.
+            if (reportType == utils_class.reportFilesEnum.factorOrder || reportType == utils_class.reportFilesEnum.factorOrder_new)
+            {
+                // The last argument, 0, is passed as the print type. This fills the printTemplates
+                // table that printTemplatesBindingSource reads from.
+                printTemplatesTableAdapter.FillByProductCodePrintType(chapYarDataSet.printTemplates, productCode, 0);
+            }
+            else
+            {
+                // The table was not filled for this report type, so the template choice is
+                // disabled rather than left showing an empty list.
+                cmxFactorTypeID.Enabled = false;
+            }
+            // Runs after the template data is in place, so controls bound to it can pick up their
+            // values.
+            initForm();
+            // Visibility is set after the values are loaded, once the controls hold the settings
+            // they depend on.
+            initFormVisibility();
+            // Lowered only at the very end, so changes made by initForm and initFormVisibility are
+            // never treated as user edits.
+            Initiating = false;
+        }
+    }
+}

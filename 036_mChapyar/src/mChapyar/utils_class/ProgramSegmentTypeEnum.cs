@@ -1,0 +1,11 @@
+namespace mChapyar.utils_class
+{
+    /// <summary>
+    /// Default is 0, so an unset value means Default.
+    /// </summary>
+    public enum ProgramSegmentTypeEnum
+    {
+        Default=0,
+        Forms=1,
+    }
+}

@@ -1,0 +1,38 @@
+namespace mChapyar.utils_class
+{
+    using mChapyar.controller;
+    using System;
+
+    public static class mySettingClass
+    {
+        /// <summary>
+        /// One shared instance, so every caller reads and writes the same settings.
+        /// </summary>
+        public static mySetting MySetting = new mySetting();
+
+        /// <summary>
+        /// Returns false when the list is null, the module is not listed, or an exception is
+        /// logged. With duplicate entries, the first one decides.
+        /// </summary>
+        public static bool isModuleActive(ModulesEnum me)
+        {
+            try
+            {
+                if (MySetting.programVersionList != null)
+                {
+                    programVersion version = MySetting.programVersionList.Find(x => x.moduleName == me);
+                    if (version != null)
+                    {
+                        return version.isActive;
+                    }
+                }
+                return false;
+            }
+            catch (Exception exception)
+            {
+                errorHandler.writeError(classEnum.mySettingClass, subErrors.isModuleActive, exception);
+                return false;
+            }
+        }
+    }
+}

@@ -186,6 +186,37 @@ namespace Telerik.WinControls
         public Control Control { get; }
         public RootRadElement RootElement { get; }
         public string ThemeName { get; set; }
+
+        /// <summary>The deepest visible element whose bounds (in the control's coordinates) hold the point.</summary>
+        public RadElement GetElementAtPoint(Point point)
+        {
+            return Find(RootElement, point);
+        }
+
+        private static RadElement Find(RadElement element, Point point)
+        {
+            for (int i = element.Children.Count - 1; i >= 0; i--)
+            {
+                RadElement child = element.Children[i];
+                if (child.Visibility != ElementVisibility.Visible)
+                    continue;
+                RadElement found = Find(child, point);
+                if (found != null)
+                    return found;
+                if (child.Bounds.Contains(point))
+                    return child;
+            }
+            return null;
+        }
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, ComponentThemableElementTree> trees =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Control, ComponentThemableElementTree>();
+
+        /// <summary>The element tree of a control, made on first use.</summary>
+        public static ComponentThemableElementTree Of(Control control)
+        {
+            return trees.GetValue(control, c => new ComponentThemableElementTree(c, new RootRadElement()));
+        }
     }
 
     public class RootRadElement : VisualElement
@@ -237,5 +268,39 @@ namespace Telerik.WinControls
     {
         public System.Drawing.Image Image { get; set; }
         public System.Windows.Forms.Padding Margins { get; set; }
+    }
+}
+
+namespace Telerik.WinControls
+{
+    /// <summary>Shows on a WinForms control what is set on the element that stands for it
+    /// (text, colours, font, image, enabled, visibility); a reset value gives the control its default back.</summary>
+    public static class ElementMirror
+    {
+        public static void Bind(Control control, RadElement element, bool whole = true)
+        {
+            element.RadPropertyChanged += (sender, e) =>
+            {
+                RadProperty p = e.Property;
+                if (p == RadItem.TextProperty)
+                    control.Text = (string)e.NewValue;
+                else if (p == VisualElement.ForeColorProperty)
+                    control.ForeColor = (Color)e.NewValue;
+                else if (p == VisualElement.BackColorProperty)
+                    control.BackColor = (Color)e.NewValue;
+                else if (p == VisualElement.FontProperty)
+                    control.Font = (Font)e.NewValue;
+                else if (p == RadElement.EnabledProperty && whole)
+                    control.Enabled = (bool)e.NewValue;
+                else if (p == RadElement.VisibilityProperty && whole)
+                    control.Visible = (ElementVisibility)e.NewValue == ElementVisibility.Visible;
+                else if (p == RadElement.RightToLeftProperty)
+                    control.RightToLeft = (bool)e.NewValue ? System.Windows.Forms.RightToLeft.Yes : System.Windows.Forms.RightToLeft.No;
+                else if (p == UI.LightVisualElement.ImageProperty && control is ButtonBase)
+                    ((ButtonBase)control).Image = (Image)e.NewValue;
+                else if (p == Primitives.ImagePrimitive.ImageProperty && control is ButtonBase)
+                    ((ButtonBase)control).Image = (Image)e.NewValue;
+            };
+        }
     }
 }

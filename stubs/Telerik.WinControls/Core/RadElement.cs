@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls
 {
-    public class RadElement : RadObject
+    public class RadElement : RadObject, ISupportDrag, ISupportDrop
     {
         public static readonly RadProperty VisibilityProperty = RadProperty.Register("Visibility", typeof(ElementVisibility), typeof(RadElement), new RadElementPropertyMetadata(ElementVisibility.Visible));
         public static readonly RadProperty EnabledProperty = RadProperty.Register("Enabled", typeof(bool), typeof(RadElement), new RadElementPropertyMetadata(true));
@@ -87,6 +87,12 @@ namespace Telerik.WinControls
         public event EventHandler LostFocus;
 
         public RadElement GetChildAt(int index) { return children[index]; }
+
+        /// <summary>The type whose theme the element takes.</summary>
+        protected virtual Type ThemeEffectiveType { get { return GetType(); } }
+
+        /// <summary>A service of the control that shows this element, such as its drag and drop service.</summary>
+        public T GetService<T>() where T : RadService { return ElementTree?.GetService<T>(); }
 
         public Rectangle GetClientRectangle(SizeF finalSize)
         {
@@ -186,6 +192,18 @@ namespace Telerik.WinControls
         public Control Control { get; }
         public RootRadElement RootElement { get; }
         public string ThemeName { get; set; }
+
+        private readonly System.Collections.Generic.List<RadService> services = new System.Collections.Generic.List<RadService>();
+
+        public void RegisterService(RadService service) { services.Add(service); }
+
+        public T GetService<T>() where T : RadService
+        {
+            foreach (RadService service in services)
+                if (service is T)
+                    return (T)service;
+            return null;
+        }
 
         /// <summary>The deepest visible element whose bounds (in the control's coordinates) hold the point.</summary>
         public RadElement GetElementAtPoint(Point point)

@@ -1,0 +1,228 @@
+// Stand-in for FastReport .NET: the Report, read from a report file (.frx) into its object model, with registered
+// data, parameters, prepare, preview, print, export and designer calls. There is no report engine: Prepare runs the
+// page events over the loaded pages, Print and Design do nothing visible, an export writes no pages.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using FastReport.Data;
+using FastReport.Export;
+using FastReport.Preview;
+using FastReport.Table;
+
+namespace FastReport
+{
+    public class CustomLoadEventArgs : EventArgs
+    {
+        public CustomLoadEventArgs(string fileName, Report report)
+        {
+            FileName = fileName;
+            Report = report;
+        }
+
+        public string FileName { get; }
+        public Report Report { get; }
+    }
+
+    public delegate void CustomLoadEventHandler(object sender, CustomLoadEventArgs e);
+
+    public class ReportEngine
+    {
+        public float PageWidth { get; internal set; }
+        public float PageHeight { get; internal set; }
+        public float FreeSpace { get; internal set; }
+        public bool FirstPass { get; internal set; }
+        public bool FinalPass { get; internal set; } = true;
+        public int PageNo { get; internal set; } = 1;
+        public int TotalPages { get; internal set; }
+    }
+
+    public class Report : Base
+    {
+        /// <summary>Millimetres to report units (screen pixels at 96 dpi).</summary>
+        internal const float UnitsPerMillimetre = 3.7795f;
+
+        private readonly Dictionary<string, object> parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, DataSourceBase> dataSources = new Dictionary<string, DataSourceBase>(StringComparer.OrdinalIgnoreCase);
+
+        public event CustomLoadEventHandler LoadBaseReport;
+        public event EventHandler StartReport;
+        public event EventHandler FinishReport;
+
+        public Report()
+        {
+            Engine = new ReportEngine();
+            Pages = new PageCollection();
+        }
+
+        public string FileName { get; set; }
+        public PageCollection Pages { get; }
+        public ReportEngine Engine { get; }
+        public PreviewControl Preview { get; set; }
+        public bool IsPrepared { get; private set; }
+        public string ReportName { get; set; }
+
+        /// <summary>Reads the report file: every element with a Name becomes an object of the type that the element names.</summary>
+        public void Load(string fileName)
+        {
+            using (var stream = File.OpenRead(fileName))
+                Load(stream);
+            FileName = fileName;
+        }
+
+        public void Load(Stream stream)
+        {
+            Pages.Clear();
+            ChildObjects.Clear();
+            IsPrepared = false;
+            XElement root = XDocument.Load(stream).Root;
+            string baseReport = (string)root.Attribute("BaseReport");
+            if (!string.IsNullOrEmpty(baseReport))
+                LoadBaseReport?.Invoke(this, new CustomLoadEventArgs(baseReport, this));
+            foreach (XElement element in root.Elements())
+                ReadObject(element, this);
+        }
+
+        private static readonly Dictionary<string, Type> objectTypes = typeof(Report).Assembly.GetTypes()
+            .Where(t => typeof(Base).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+            .GroupBy(t => t.Name).ToDictionary(g => g.Key, g => g.First());
+
+        private void ReadObject(XElement element, Base parent)
+        {
+            if (!objectTypes.TryGetValue(element.Name.LocalName, out Type type) || type == typeof(Report))
+                return;
+            var item = (Base)Activator.CreateInstance(type);
+            foreach (XAttribute attribute in element.Attributes())
+            {
+                var property = type.GetProperty(attribute.Name.LocalName);
+                if (property == null || !property.CanWrite)
+                    continue;
+                Type propertyType = property.PropertyType;
+                if (propertyType == typeof(string))
+                    property.SetValue(item, attribute.Value);
+                else if (propertyType == typeof(float) && float.TryParse(attribute.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out float number))
+                    property.SetValue(item, number);
+                else if (propertyType == typeof(bool) && bool.TryParse(attribute.Value, out bool flag))
+                    property.SetValue(item, flag);
+                else if (propertyType.IsEnum && Enum.IsDefined(propertyType, attribute.Value))
+                    property.SetValue(item, Enum.Parse(propertyType, attribute.Value));
+            }
+            parent.AddChild(item);
+            if (item is PageBase page && parent is Report)
+                Pages.Add(page);
+            foreach (XElement child in element.Elements())
+                ReadObject(child, item);
+        }
+
+        public void RegisterData(IEnumerable data, string name)
+        {
+            dataSources[name] = new BusinessObjectDataSource { Name = name, Alias = name, Reference = data };
+        }
+
+        public void RegisterData(DataTable data, string name)
+        {
+            dataSources[name] = new TableDataSource { Name = name, Alias = name, Table = data, Reference = data };
+        }
+
+        public void RegisterData(DataSet data, string name)
+        {
+            foreach (DataTable table in data.Tables)
+                RegisterData(table, table.TableName);
+        }
+
+        public void RegisterData(DataRelation relation, string name)
+        {
+            dataSources[name] = new DataSourceBase { Name = name, Alias = name, Reference = relation };
+        }
+
+        public DataSourceBase GetDataSource(string alias)
+        {
+            dataSources.TryGetValue(alias, out DataSourceBase source);
+            return source;
+        }
+
+        public void SetParameterValue(string name, object value)
+        {
+            parameters[name] = value;
+        }
+
+        public object GetParameterValue(string name)
+        {
+            parameters.TryGetValue(name, out object value);
+            return value;
+        }
+
+        public object GetColumnValue(string complexName)
+        {
+            return null;
+        }
+
+        /// <summary>Runs the report and page start events over the loaded pages; nothing is laid out.</summary>
+        public bool Prepare()
+        {
+            StartReport?.Invoke(this, EventArgs.Empty);
+            Engine.TotalPages = Pages.Count;
+            foreach (ReportPage page in Pages.OfType<ReportPage>())
+            {
+                Engine.PageWidth = (page.Landscape ? page.PaperHeight : page.PaperWidth) * UnitsPerMillimetre;
+                Engine.PageHeight = (page.Landscape ? page.PaperWidth : page.PaperHeight) * UnitsPerMillimetre;
+                Engine.FreeSpace = Engine.PageHeight;
+                page.OnStartPage();
+                page.OnFinishPage();
+            }
+            FinishReport?.Invoke(this, EventArgs.Empty);
+            IsPrepared = true;
+            return true;
+        }
+
+        public void Show()
+        {
+            Prepare();
+            ShowPrepared();
+        }
+
+        /// <summary>Shows the prepared report in its preview control, or in a preview window of its own.</summary>
+        public void ShowPrepared()
+        {
+            if (Preview != null)
+            {
+                Preview.Report = this;
+                return;
+            }
+            using (var form = new System.Windows.Forms.Form { Text = ReportName ?? Path.GetFileNameWithoutExtension(FileName ?? string.Empty), Width = 800, Height = 600 })
+            {
+                form.Controls.Add(new PreviewControl { Report = this, Dock = System.Windows.Forms.DockStyle.Fill });
+                form.ShowDialog();
+            }
+        }
+
+        public void Print()
+        {
+        }
+
+        public bool Design()
+        {
+            return false;
+        }
+
+        /// <summary>Writes the export's file; with no rendering it holds no pages.</summary>
+        public void Export(ExportBase export, string fileName)
+        {
+            export.Export(this, fileName);
+        }
+
+        public void Export(ExportBase export, Stream stream)
+        {
+            export.Export(this, stream);
+        }
+
+        public override void Dispose()
+        {
+            Preview = null;
+        }
+    }
+}

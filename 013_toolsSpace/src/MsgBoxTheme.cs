@@ -7,6 +7,7 @@ namespace toolsSpace
     {
         Default,
         LightGreen,
-        LightOrange
+        LightOrange,
+        Warning = LightOrange
     }
 }

@@ -2,12 +2,6 @@ using System.Collections.Generic;
 
 namespace toolsSpace
 {
-    public enum currencyEnum
-    {
-        Toman = 0,
-        Rial = 1,
-        unKnown = 2
-    };
     public class currencyEnumManager
     {
         int numericIndex = -1;

@@ -9,7 +9,6 @@ using System.IO;
 using System.IO.Pipes;
 using System.Linq;
 using System.Windows.Forms;
-using tabdeel;
 
 namespace toolsSpace
 {

@@ -13,7 +13,9 @@ namespace toolsSpace
         Initiator=-1,
         Toman,
         Rial,
-        unKnown=999
+        unKnown=999,
+        تومان = Toman,
+        ریال = Rial
     }
     public enum deliveryKind
     {

@@ -5,6 +5,9 @@ using System.Windows.Forms;
 
 namespace ixtaTra
 {
+    /// <summary>
+    /// manage one or more controls at the same time for MessageBox
+    /// </summary>
     public class MessageBoxManager:IMessageBoxManager
     {
         List<MsgBox> msgBoxes = new List<MsgBox>();

@@ -69,13 +69,13 @@ namespace ixtaTra
 
             // Reversed so the most recently opened form wins; top-most forms are preferred so the
             // dialog is not hidden behind one.
-            foreach (Form form in openForms.Reverse())
+            foreach (Form form in Enumerable.Reverse(openForms))
             {
                 if (IsReadyOwner(form) && form.TopMost)
                     return form;
             }
 
-            foreach (Form form in openForms.Reverse())
+            foreach (Form form in Enumerable.Reverse(openForms))
             {
                 if (IsReadyOwner(form))
                     return form;

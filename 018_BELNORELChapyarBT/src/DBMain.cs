@@ -4,7 +4,7 @@ using System.Text;
 using System.Linq;
 using ChapyarHelper.SharedModels;
 using System.Data;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using System.Transactions;
 using ChapyarHelper.SharedModels.OverallValueObjects;
 using System.IO;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 
 namespace WelsaNex.ValueObject
 {

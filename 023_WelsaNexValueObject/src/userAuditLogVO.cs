@@ -1,7 +1,7 @@
 using System;
 using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 
 namespace WelsaNex.ValueObject
 {

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using BELNOREL;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using WelsaNex.ValueObject;
 using DapperExtensions.Mapper;
 using WelsaNex.IValueObjectNS;

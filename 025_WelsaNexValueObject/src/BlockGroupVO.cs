@@ -72,7 +72,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date		:  08/02/1393-03:37
 
 
-        private IBussinessObject.IBlockGroupBus bus;
+        private ChapyarHelper.IBussinessObject.IBlockGroupBus bus;
 
         #endregion
 
@@ -187,7 +187,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date  : 08/02/1393-03:37
 
 
-        public IBussinessObject.IBlockGroupBus BussinessObject
+        public ChapyarHelper.IBussinessObject.IBlockGroupBus BussinessObject
         {
             // Assigning the business object also raises a change and sets IsChange, although the
             // mapper keeps it out of the table.

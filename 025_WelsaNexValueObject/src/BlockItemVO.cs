@@ -109,7 +109,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date		:  08/02/1393-12:14
 
 
-        private IBussinessObject.IBlockItemBus bus;
+        private ChapyarHelper.IBussinessObject.IBlockItemBus bus;
 
         //----------------------------------------------------------
         //Variable Name		:  description
@@ -306,7 +306,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date  : 08/02/1393-12:14
 
 
-        public IBussinessObject.IBlockItemBus BussinessObject
+        public ChapyarHelper.IBussinessObject.IBlockItemBus BussinessObject
         {
             get { return bus; }
             set { bus = value;

@@ -188,7 +188,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date		:  08/02/1393-12:34
 
 
-        private IBussinessObject.IBlockBus bus;
+        private ChapyarHelper.IBussinessObject.IBlockBus bus;
 
         private object _tag;
         private string iconBase64;
@@ -311,7 +311,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date  : 08/02/1393-12:34
 
 
-        public IBussinessObject.IBlockBus BussinessObject
+        public ChapyarHelper.IBussinessObject.IBlockBus BussinessObject
         {
             get { return bus; }
             set { bus = value;

@@ -1,6 +1,6 @@
 using System;
 using WelsaNex.RenveriaSystem.Configuration;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -57,7 +57,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date		:  07/29/1393-02:26
 
 
-        private IBussinessObject.ICombinedPropertyRefIDPricingBus bus;
+        private ChapyarHelper.IBussinessObject.ICombinedPropertyRefIDPricingBus bus;
 
         #endregion
 
@@ -141,7 +141,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date  : 07/29/1393-02:26
 
 
-        public IBussinessObject.ICombinedPropertyRefIDPricingBus BussinessObject
+        public ChapyarHelper.IBussinessObject.ICombinedPropertyRefIDPricingBus BussinessObject
         {
             // Setting this marks the row changed, although the mapper keeps it out of the table.
             get { return bus; }

@@ -5,7 +5,7 @@ using WelsaNex.RenveriaSystem.Helper;
 using BELNOREL;
 using DapperExtensions.Mapper;
 using WelsaNex.IValueObjectNS;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using System.ComponentModel;
 using BELNOREL.RenveriaBT.BUS;
 using System.Runtime.CompilerServices;

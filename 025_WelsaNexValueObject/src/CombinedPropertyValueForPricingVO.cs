@@ -56,7 +56,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date		:  08/02/1393-03:28
 
 
-        private IBussinessObject.ICombinedPropertyValueForPricingBus bus;
+        private ChapyarHelper.IBussinessObject.ICombinedPropertyValueForPricingBus bus;
 
         #endregion
 
@@ -140,7 +140,7 @@ namespace WelsaNex.ValueObject {
         //Creation Date  : 08/02/1393-03:28
 
 
-        public IBussinessObject.ICombinedPropertyValueForPricingBus BussinessObject
+        public ChapyarHelper.IBussinessObject.ICombinedPropertyValueForPricingBus BussinessObject
         {
             get { return bus; }
             set { bus = value;

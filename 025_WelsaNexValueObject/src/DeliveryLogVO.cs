@@ -1,5 +1,5 @@
 using WelsaNex.RenveriaSystem.Enums;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using BELNOREL;
 using System;

@@ -1,4 +1,4 @@
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using BELNOREL;
 using System.ComponentModel;

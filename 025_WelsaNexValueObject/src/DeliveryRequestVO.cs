@@ -78,12 +78,12 @@ namespace WelsaNex.ValueObject
         }
         #endregion
 
-        private IBussinessObject.IDeliveryRequestBus bus;
+        private ChapyarHelper.IBussinessObject.IDeliveryRequestBus bus;
         /// <summary>
         /// Assigning the business object also raises a change notification and sets IsChange, even
         /// though it is not a stored column.
         /// </summary>
-        public IBussinessObject.IDeliveryRequestBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
+        public ChapyarHelper.IBussinessObject.IDeliveryRequestBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
 
 
 

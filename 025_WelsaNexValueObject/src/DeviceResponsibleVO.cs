@@ -34,8 +34,8 @@ namespace WelsaNex.ValueObject
         private int id;
         public int Id { get { return id; } set { id = value; NotifyPropertyChanged(); } }
 
-        private IBussinessObject.IDeviceResponsibleBus bus;
-        public IBussinessObject.IDeviceResponsibleBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
+        private ChapyarHelper.IBussinessObject.IDeviceResponsibleBus bus;
+        public ChapyarHelper.IBussinessObject.IDeviceResponsibleBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
 
 
 

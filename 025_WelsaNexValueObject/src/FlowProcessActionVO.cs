@@ -39,8 +39,8 @@ namespace WelsaNex.ValueObject
         private int priority;
         public int Priority { get { return priority; } set { priority = value; NotifyPropertyChanged(); } }
 
-        private IBussinessObject.IFlowProcessActionBus bus;
-        public IBussinessObject.IFlowProcessActionBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
+        private ChapyarHelper.IBussinessObject.IFlowProcessActionBus bus;
+        public ChapyarHelper.IBussinessObject.IFlowProcessActionBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
 
 
         public override int PrimaryKey

@@ -45,8 +45,8 @@ namespace WelsaNex.ValueObject
         private DateTime? pushedDate;
         public DateTime? PushedDate { get { return pushedDate; } set { pushedDate = value; NotifyPropertyChanged(); } }
 
-        private IBussinessObject.IInboxReceiverBus bus;
-        public IBussinessObject.IInboxReceiverBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
+        private ChapyarHelper.IBussinessObject.IInboxReceiverBus bus;
+        public ChapyarHelper.IBussinessObject.IInboxReceiverBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
 
         private int receiverPersonID;
         public int ReceiverPersonID { get { return receiverPersonID; } set { receiverPersonID = value; NotifyPropertyChanged(); } }

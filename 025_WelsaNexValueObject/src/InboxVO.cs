@@ -68,8 +68,8 @@ namespace WelsaNex.ValueObject
 
         public BELNOREL.ChapyarBT.BUS.personClass SenderPerson { get; set; }
 
-        private IBussinessObject.IInboxBus bus;
-        public IBussinessObject.IInboxBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
+        private ChapyarHelper.IBussinessObject.IInboxBus bus;
+        public ChapyarHelper.IBussinessObject.IInboxBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
 
        
 

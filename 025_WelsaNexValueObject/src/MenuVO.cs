@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using BELNOREL;
 using DapperExtensions.Mapper;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 
 namespace WelsaNex.ValueObject

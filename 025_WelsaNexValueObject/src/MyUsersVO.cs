@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using DapperExtensions.Mapper;
 
 namespace WelsaNex.ValueObject

@@ -5,7 +5,7 @@ using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DapperExtensions.Mapper;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using System.Drawing;
 using BELNOREL.RenveriaBT.BUS;
 namespace WelsaNex.ValueObject

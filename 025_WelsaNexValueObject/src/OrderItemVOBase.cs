@@ -1,11 +1,11 @@
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL.RenveriaBT.BUS;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using WelsaNex.IValueObject;
+using WelsaNex.IValueObjectNS;
 using PriorityHandler;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using WelsaNex.ValueObject.NS;
 using BELNOREL;
 using BELNOREL.RenveriaBT.BUS;

@@ -4,8 +4,8 @@ using System.Linq.Expressions;
 using BELNOREL;
 using BELNOREL.IRenveriaBT;
 using WelsaNex.RenveriaSystem.Enums;
-using WelsaNex.IBussinessObject;
-using WelsaNex.IValueObject;
+using ChapyarHelper.IBussinessObject;
+using WelsaNex.IValueObjectNS;
 namespace WelsaNex.ValueObject
 {
     public enum TaskEnum

@@ -38,8 +38,8 @@ namespace WelsaNex.ValueObject
             get { return this.Id; }
         }
 
-        IBussinessObject.IcategoryBus bus;
-        public WelsaNex.IBussinessObject.IcategoryBus BussinessObject
+        ChapyarHelper.IBussinessObject.IcategoryBus bus;
+        public ChapyarHelper.IBussinessObject.IcategoryBus BussinessObject
         {
             get
             {

@@ -3,7 +3,7 @@ using System;
 using System.Globalization;
 using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using DapperExtensions.Mapper;
 using BELNOREL;
 using BELNOREL.RenveriaBT;

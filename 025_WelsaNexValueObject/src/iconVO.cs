@@ -51,8 +51,8 @@ namespace WelsaNex.ValueObject
         private string author = string.Empty;
         public string Author { get { return author; } set { author = value; NotifyPropertyChanged(); } }
 
-        private IBussinessObject.IiconBus bus;
-        public IBussinessObject.IiconBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
+        private ChapyarHelper.IBussinessObject.IiconBus bus;
+        public ChapyarHelper.IBussinessObject.IiconBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }
 
 
         /// <summary>

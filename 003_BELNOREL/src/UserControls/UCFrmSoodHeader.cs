@@ -13,7 +13,7 @@ using BELNOREL.DialogForms;
 using ChapyarSystem.Controller.OffLineController;
 using WelsaNex.DataAccess.DataBase;
 using BELNOREL.Enums;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using BELNOREL.ExceptionManager;
 using WelsaNex.Business.BusinessObject;
 

@@ -1,4 +1,4 @@
-using RenveriaHelper.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 
 namespace BELNOREL.Pos.Infrastructure
 {

@@ -1,4 +1,4 @@
-using RenveriaHelper.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using System.Collections.Generic;
 
 namespace BELNOREL.Pos.Infrastructure

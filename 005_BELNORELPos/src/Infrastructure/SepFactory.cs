@@ -1,4 +1,4 @@
-using RenveriaHelper.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL.Pos.Services;
 
 namespace BELNOREL.Pos.Infrastructure

@@ -1,4 +1,4 @@
-using RenveriaHelper.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL.Pos.Infrastructure;
 using SSP1126.PcPos.BaseClasses;
 using SSP1126.PcPos.Infrastructure;

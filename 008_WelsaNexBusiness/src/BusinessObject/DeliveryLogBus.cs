@@ -1,5 +1,5 @@
 using WelsaNex.DataAccess.Classess;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 using System;

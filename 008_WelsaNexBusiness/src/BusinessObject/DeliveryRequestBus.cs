@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using WelsaNex.DataAccess.Classess;
 
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL.RenveriaBT.mainDataBase;
 using BELNOREL.RenveriaBT.BUS;
 using BELNOREL.RenveriaSystem.Enums;

@@ -1,6 +1,6 @@
 using WelsaNex.RenveriaSystem.Enums;
 using WelsaNex.DataAccess.Classess;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.IValueObjectNS.Order;
 using WelsaNex.IValueObjectNS.OrderItem;

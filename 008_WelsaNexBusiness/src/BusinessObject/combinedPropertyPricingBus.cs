@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using WelsaNex.DataAccess.Classess;
 using WelsaNex.ValueObject;
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL.RenveriaBT.BUS;
 using WelsaNex.IValueObjectNS;
 using System.Data;

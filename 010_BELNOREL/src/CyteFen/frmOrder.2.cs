@@ -16,7 +16,7 @@ using Telerik.WinControls;
 using RenveriaHelper.ValueObject;
 using RenveriaHelper.Business;
 using BELNOREL.Controls;
-using RenveriaHelper.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using RenveriaHelper.SharedModels;
 using RenveriaHelper.RenveriaSystem;
 using BELNOREL.ICyteFen;

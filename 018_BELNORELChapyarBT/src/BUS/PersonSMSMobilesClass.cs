@@ -6,7 +6,7 @@ using System.Linq;
 using Dapper;
 using BELNOREL.ExceptionHandling;
 using toolsSpace;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

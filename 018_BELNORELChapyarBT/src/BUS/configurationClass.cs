@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using BELNOREL.Telegram;
 using BELNOREL.SMSServiceProvider.Helper;
 using BELNOREL.ChapyarDomain.Entities;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using ChapyarHelper.SharedModels.Params;
 using ChapyarHelper.SharedModels.Responses;
 using BELNOREL.Enums;

@@ -19,7 +19,7 @@ namespace BELNOREL.ChapyarBT.BUS
     using System.Xml.Serialization;
     using ChapyarHelper.SharedModels;
     using ChapyarHelper.SharedModels.OutSideCommunication;
-    using ChapyarHelper.IValueObject;
+    using WelsaNex.IValueObjectNS;
     using Newtonsoft.Json;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace BELNOREL.ChapyarBT.BUS
 {
     using ChapyarHelper.ChapyarSystem.Enums;
-    using ChapyarHelper.IValueObject;
+    using WelsaNex.IValueObjectNS;
     using BELNOREL.ExceptionHandling;
     using System;
     using System.Collections.Generic;

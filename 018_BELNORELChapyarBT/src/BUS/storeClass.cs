@@ -5,7 +5,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 using BELNOREL.ExceptionHandling;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using toolsSpace;
 
 namespace BELNOREL.ChapyarBT.BUS

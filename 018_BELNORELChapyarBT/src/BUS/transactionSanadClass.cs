@@ -9,7 +9,7 @@ using toolsSpace;
 using BELNOREL.IChapyarBT.Enums;
 using BELNOREL.IChapyarBT;
 using System.ComponentModel;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using System.Transactions;
 using PriorityHandler.LogSpace;
 using PriorityHandler;

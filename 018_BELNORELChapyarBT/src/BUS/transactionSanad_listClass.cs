@@ -11,7 +11,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using Telerik.WinControls.Data;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -2,7 +2,7 @@ using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ExceptionHandling;
 using ChapyarHelper.ChapyarSystem.Enums;
 using System.Data;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using BELNOREL;
 using System;
 using System.Linq;

@@ -7,7 +7,7 @@ using BELNOREL.ChapyarBT.General;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ChapyarBT.Helpers;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 using System.Data.SqlClient;
 using System.Data;

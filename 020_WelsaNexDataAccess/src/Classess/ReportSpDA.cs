@@ -8,7 +8,7 @@ using System.Data;
 using BELNOREL.ChapyarBT.Helpers;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.ValueObject;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using ChapyarHelper.SharedModels;
 using ChapyarHelper.ChapyarSystem.Enums;
 using System.Linq;

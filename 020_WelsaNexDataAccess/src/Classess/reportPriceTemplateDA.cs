@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using BELNOREL.ChapyarBT.Helpers;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.ValueObject;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using ChapyarHelper.SharedModels;
 using DapperExtensions;
 

@@ -1,4 +1,4 @@
-using RenveriaHelper.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL.Pos.Infrastructure;
 using BELNOREL.Pos.PosResults;
 using Sadad.PcPos.Core;

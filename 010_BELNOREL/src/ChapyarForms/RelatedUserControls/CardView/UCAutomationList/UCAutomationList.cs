@@ -22,7 +22,7 @@ using WelsaNex.ValueObject.Factory;
 using BELNOREL.ChapyarBT.BT_BusinessRule;
 using BELNOREL.ChapyarForms.LogManager;
 using BELNOREL.Controls.OLVColumnRelated;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using BELNOREL.UserControls;
 using WelsaNex.ValueObject.ObjectList;
 using BELNOREL.ChapyarForms.QueryBuilder;

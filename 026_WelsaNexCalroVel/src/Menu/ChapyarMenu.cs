@@ -6,7 +6,7 @@ namespace WelsaNex.CalroVel.Menu
     /// <summary>
     /// Plain implementation of IMenu; Items starts null until assigned.
     /// </summary>
-    public class RenveriaMenu : IMenu
+    public class ChapyarMenu : IMenu
     {
         public List<WelsaNex.CalroVel.Menu.IMenuItem> Items { get; set; }
         public IValueObject ValueObject { get; set; }

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using WelsaNex.IValueObjectNS;
+
+namespace ChapyarHelper.IBussinessObject
+{
+    /// <summary>
+    /// The business object of TemplateDetailBus; it adds nothing to what it inherits.
+    /// </summary>
+    public interface ITemplateDetailBus : IBusinessObject, IDisposable
+    {
+    }
+}

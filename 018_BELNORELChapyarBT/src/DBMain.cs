@@ -334,6 +334,14 @@ namespace BELNOREL.ChapyarBT
 
             return false;
         }
+        /// <summary>
+        /// The same read with the type code passed as a number and the fallback named defaultValue.
+        /// </summary>
+        public static object return_Sdr_value(int type, SqlDataReader Sdr, string column, int defaultValue)
+        {
+            return return_Sdr_value((TypeCode)type, Sdr, column, defaultValue);
+        }
+
         public static object return_Sdr_value(TypeCode type, SqlDataReader Sdr, string column, int default_int_ret = -1, string default_string_ret = "", bool guid = false, bool _chequeStatus = false, bool _refType = false, bool _financeType = false, bool _dontConvertArabicToFarsi = false)
         {
             // When there are no rows or the column is absent, fixed fallbacks are used instead of

@@ -108,11 +108,11 @@ namespace BELNOREL.ChapyarBT.BUS
 
                     // The -1 argument is passed to return_Sdr_value for this column, unlike the
                     // no-rows branch below, which sets fields to 0.
-                    this.id = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, mainDataBase.OrderItemLithographyZinkEnum.id.ToString(), -1, "", false, false, false, false, false);
-                    this.orderID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, mainDataBase.OrderItemLithographyZinkEnum.orderID.ToString(), -1, "", false, false, false, false, false);
-                    this.orderItemID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, mainDataBase.OrderItemLithographyZinkEnum.orderItemID.ToString(), -1, "", false, false, false, false, false);
-                    this.orderItemLithographyID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, mainDataBase.OrderItemLithographyZinkEnum.orderItemLithographyID.ToString(), -1, "", false, false, false, false, false);
-                    this.zinkID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, mainDataBase.OrderItemLithographyZinkEnum.zinkID.ToString(), -1, "", false, false, false, false, false);
+                    this.id = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, OrderItemLithographyZinkEnum.id.ToString(), -1, "", false, false, false, false, false);
+                    this.orderID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, OrderItemLithographyZinkEnum.orderID.ToString(), -1, "", false, false, false, false, false);
+                    this.orderItemID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, OrderItemLithographyZinkEnum.orderItemID.ToString(), -1, "", false, false, false, false, false);
+                    this.orderItemLithographyID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, OrderItemLithographyZinkEnum.orderItemLithographyID.ToString(), -1, "", false, false, false, false, false);
+                    this.zinkID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, OrderItemLithographyZinkEnum.zinkID.ToString(), -1, "", false, false, false, false, false);
                     return true;
                 }
                 else
@@ -333,7 +333,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value);
                 // The server clock is used rather than the client's, so timestamps stay consistent
                 // across machines.
-                cmd.Parameters.AddWithValue("@modifyDate", mainDataBase.dataBaseUtils.get_server_current_dateTime());
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
                 int numOfRowsAffected = cmd.ExecuteNonQuery();
                 return numOfRowsAffected;
@@ -371,7 +371,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // sends no value. Note that "col = NULL" in the WHERE clause matches no rows.
                 cmd.Parameters.AddWithValue("@s", setValue ?? System.DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue ?? System.DBNull.Value);
-                cmd.Parameters.AddWithValue("@modifyDate", mainDataBase.dataBaseUtils.get_server_current_dateTime());
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
                 int numOfRowsAffected = cmd.ExecuteNonQuery();
                 return numOfRowsAffected;

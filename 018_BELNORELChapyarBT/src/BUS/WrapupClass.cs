@@ -43,15 +43,15 @@ namespace BELNOREL.ChapyarBT.BUS
                     {
                         sdr.Read();
                     }
-                    this.id = (int)base.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.id.ToString(), -1, "", false, false, false, false, false);
+                    this.id = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.id.ToString(), -1, "", false, false, false, false, false);
                     // The nullable cast followed by Value throws if the column comes back as null,
                     // so a row with a missing type fails here instead of taking a default.
-                    this.wrapupType = ((WrapupTypeEnum?)base.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.wrapupType.ToString(), -1, "", false, false, false, false, false)).Value;
-                    this.ScheduleDayType = ((ScheduleDayTypeEnum?)base.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleDayType.ToString(), -1, "", false, false, false, false, false)).Value;
-                    this.ScheduleTimeHour = (int)base.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleTimeHour.ToString(), -1, "", false, false, false, false, false);
-                    this.ScheduleTimeMinute = (int)base.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleTimeMinute.ToString(), -1, "", false, false, false, false, false);
-                    this.ScheduleTimeDay = ((DayOfWeekEnum?)base.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleTimeDay.ToString(), -1, "", false, false, false, false, false)).Value;
-                    this.wrapupXMLConditions = (string)base.dataBaseUtils.return_Sdr_value(System.TypeCode.String, sdr, WrapupEnum.wrapupXMLConditions.ToString(), -1, "", false, false, false, false, false);
+                    this.wrapupType = ((WrapupTypeEnum?)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.wrapupType.ToString(), -1, "", false, false, false, false, false)).Value;
+                    this.ScheduleDayType = ((ScheduleDayTypeEnum?)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleDayType.ToString(), -1, "", false, false, false, false, false)).Value;
+                    this.ScheduleTimeHour = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleTimeHour.ToString(), -1, "", false, false, false, false, false);
+                    this.ScheduleTimeMinute = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleTimeMinute.ToString(), -1, "", false, false, false, false, false);
+                    this.ScheduleTimeDay = ((DayOfWeekEnum?)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, WrapupEnum.ScheduleTimeDay.ToString(), -1, "", false, false, false, false, false)).Value;
+                    this.wrapupXMLConditions = (string)dataBaseUtils.return_Sdr_value(System.TypeCode.String, sdr, WrapupEnum.wrapupXMLConditions.ToString(), -1, "", false, false, false, false, false);
                     return true;
                 }
                 // These defaults are only used on the empty-result path, so an instance whose
@@ -294,7 +294,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(cmdTxt, this.con);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
-                cmd.Parameters.AddWithValue("@modifyDate", base.dataBaseUtils.get_server_current_dateTime("", 30));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime("", 30));
                 base.openConnection();
                 int n = cmd.ExecuteNonQuery();
                 num = n;
@@ -333,7 +333,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(cmdTxt, this.con);
                 cmd.Parameters.AddWithValue("@s", setValue ?? System.DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue ?? System.DBNull.Value);
-                cmd.Parameters.AddWithValue("@modifyDate", base.dataBaseUtils.get_server_current_dateTime("", 30));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime("", 30));
                 base.openConnection();
                 int n = cmd.ExecuteNonQuery();
                 num = n;
@@ -584,7 +584,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             // Name built from the report type and the server's current time as a Shamsi string
             // with its spaces removed, so two calls in the same moment give the same name.
-            string s = "Report_" + this.WRAPUP_TYPE.ToString() + "_" + tools.miladiToShamsiString_extended(base.dataBaseUtils.get_server_current_dateTime("", 30), true, true, false, false, true).Replace(" ", "");
+            string s = "Report_" + this.WRAPUP_TYPE.ToString() + "_" + tools.miladiToShamsiString_extended(dataBaseUtils.get_server_current_dateTime("", 30), true, true, false, false, true).Replace(" ", "");
             return s;
         }
 
@@ -692,7 +692,7 @@ namespace BELNOREL.ChapyarBT.BUS
         public DateTime FromDate
         {
             get{
-                DateTime dt = base.dataBaseUtils.get_server_current_dateTime("", 30);
+                DateTime dt = dataBaseUtils.get_server_current_dateTime("", 30);
                 
 
                 switch (this.ScheduleDayType)
@@ -724,7 +724,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             get
             {
-                DateTime dt = base.dataBaseUtils.get_server_current_dateTime("", 30);
+                DateTime dt = dataBaseUtils.get_server_current_dateTime("", 30);
 
 
                 switch (this.ScheduleDayType)

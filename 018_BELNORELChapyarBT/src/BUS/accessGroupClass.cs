@@ -252,7 +252,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Server time is fetched once and used for both entry and modify dates, so a new
                 // row has equal dates. This is a separate round trip made before the connection is
                 // opened.
-                DateTime dt = dataBaseUtils.get_server_current_dateTime(con.ConnectionString , dataBaseUtils.serverType.sqlServer);
+                DateTime dt = dataBaseUtils.get_server_current_dateTime(con.ConnectionString);
                 cmd.Parameters.AddWithValue("@entryDate", dt);
                 cmd.Parameters.AddWithValue("@modifyDate", dt);
                 cmd.Parameters.AddWithValue("@sendOrderProcessType", SendOrderProcessTypeEnum.AllDisabled);
@@ -282,7 +282,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = GetSqlCommand(strSql, System.Data.CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@name", _name);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString , dataBaseUtils.serverType.sqlServer));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
                 int x = cmd.ExecuteNonQuery();
                 return x;
@@ -302,7 +302,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = GetSqlCommand(strSql, System.Data.CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@sendAlertWhenNewOnlineUserRegister", _sendAlertWhenNewOnlineUserRegister);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString , dataBaseUtils.serverType.sqlServer));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
                 int x = cmd.ExecuteNonQuery();
                 return x;
@@ -328,7 +328,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = GetSqlCommand(strSql, System.Data.CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString , dataBaseUtils.serverType.sqlServer));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
                 int x = cmd.ExecuteNonQuery();
                 return x;

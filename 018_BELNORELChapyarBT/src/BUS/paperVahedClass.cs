@@ -51,11 +51,11 @@ namespace BELNOREL.ChapyarBT.BUS
                     // false because its own loop has already called Read.
                     if (isSingle) sdr.Read();
 
-                    this.id = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, paperVahedEnum.id.ToString());
-                    this.paperID = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, paperVahedEnum.paperID.ToString());
-                    this.vahedID = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, paperVahedEnum.vahedID.ToString());
-                    this.entryDate = (DateTime)this.dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, paperVahedEnum.entryDate.ToString());
-                    this.isDefault = (bool)this.dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, paperVahedEnum.isDefault.ToString());
+                    this.id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, paperVahedEnum.id.ToString());
+                    this.paperID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, paperVahedEnum.paperID.ToString());
+                    this.vahedID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, paperVahedEnum.vahedID.ToString());
+                    this.entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, paperVahedEnum.entryDate.ToString());
+                    this.isDefault = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, paperVahedEnum.isDefault.ToString());
 
                     // The Paper and Vahed details are loaded through this object's connection, one
                     // extra select for each.
@@ -209,7 +209,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@paperID", _paperID);
                 cmd.Parameters.AddWithValue("@vahedID", _vahedID);
                 // The entry date comes from the server clock, not the client machine.
-                cmd.Parameters.AddWithValue("@entryDate", this.dataBaseUtils.get_server_current_dateTime());
+                cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime());
                 // The bool is sent as an Int parameter, so it is stored as 1 or 0. GetDefaultVahed
                 // relies on this when it filters on isDefault=1.
                 cmd.Parameters.Add("@isDefault", System.Data.SqlDbType.Int).Value = _isDefault;
@@ -279,7 +279,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(strQuery, con);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
-                cmd.Parameters.AddWithValue("@modifyDate", this.dataBaseUtils.get_server_current_dateTime());
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
 
                 this.openConnection();
@@ -314,7 +314,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // A null value is sent as DBNull, so a null set value writes NULL.
                 cmd.Parameters.AddWithValue("@s", setValue ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@modifyDate", this.dataBaseUtils.get_server_current_dateTime());
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
 
                 this.openConnection();

@@ -67,29 +67,29 @@ namespace BELNOREL.ChapyarBT.BUS
                     if (isSingle)
                         sdr.Read();
 
-                    this.id = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.id.ToString(), -1, "", false, false, false, false);
+                    this.id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.id.ToString(), -1, "", false, false, false, false);
 
-                    this.SecondaryId = (long)this.dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, transactionSanadEnum.secondaryId.ToString(), -1, "", false, false, false, false);
+                    this.SecondaryId = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, transactionSanadEnum.secondaryId.ToString(), -1, "", false, false, false, false);
 
-                    this.personID = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.personID.ToString(), -1, "", false, false, false, false);
+                    this.personID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.personID.ToString(), -1, "", false, false, false, false);
 
-                    this.refID = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.refID.ToString(), -1, "", false, false, false, false);
+                    this.refID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.refID.ToString(), -1, "", false, false, false, false);
 
-                    this.refType = (refTypeEnum)this.dataBaseUtils.return_Sdr_value(TypeCode.Empty, sdr, transactionSanadEnum.refType.ToString(), -1, "", false, false, true, false);
+                    this.refType = (refTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Empty, sdr, transactionSanadEnum.refType.ToString(), -1, "", false, false, true, false);
 
-                    this.entryDate = (DateTime)this.dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, transactionSanadEnum.entryDate.ToString(), -1, "", false, false, false, false);
+                    this.entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, transactionSanadEnum.entryDate.ToString(), -1, "", false, false, false, false);
 
-                    this.description = (string)this.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, transactionSanadEnum.description.ToString(), -1, "", false, false, false, false);
+                    this.description = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, transactionSanadEnum.description.ToString(), -1, "", false, false, false, false);
 
-                    this.userID = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.userID.ToString(), -1, "", false, false, false, false);
+                    this.userID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.userID.ToString(), -1, "", false, false, false, false);
 
-                    this.accYearID = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.accYearID.ToString(), -1, "", false, false, false, false);
+                    this.accYearID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.accYearID.ToString(), -1, "", false, false, false, false);
 
-                    this.printCount = (int)this.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.printCount.ToString(), -1, "", false, false, false, false);
+                    this.printCount = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, transactionSanadEnum.printCount.ToString(), -1, "", false, false, false, false);
 
-                    this.trackingCode = (long)this.dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, transactionSanadEnum.trackingCode.ToString(), -1, "", false, false, false, false);
+                    this.trackingCode = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, transactionSanadEnum.trackingCode.ToString(), -1, "", false, false, false, false);
 
-                    this.IsOpening = (bool)this.dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, transactionSanadEnum.IsOpening.ToString(), -1, "", false, false, false, false);
+                    this.IsOpening = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, transactionSanadEnum.IsOpening.ToString(), -1, "", false, false, false, false);
 
                     // Only with initDetail are the referenced factor, order, cash box or bank
                     // account, plus the person, user and year, loaded. Each load reuses this
@@ -455,7 +455,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // return_Sdr_value's handling of an unread reader.
                 if (sdr.HasRows)
                     sdr.Read();
-                return this.dataBaseUtils.return_Sdr_value(tc, sdr, columnName, -1, "", false, false, false, false);
+                return dataBaseUtils.return_Sdr_value(tc, sdr, columnName, -1, "", false, false, false, false);
             }
             catch (Exception ex)
             {
@@ -552,7 +552,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The default date means "now", and the value comes from the database server clock
                 // rather than the client.
                 cmd.Parameters.AddWithValue("@entryDate", _entryDate == default(DateTime) ?
-                this.dataBaseUtils.get_server_current_dateTime(this.con.ConnectionString) : _entryDate);
+                dataBaseUtils.get_server_current_dateTime(this.con.ConnectionString) : _entryDate);
                 cmd.Parameters.AddWithValue("@description", _description);
                 // The user and financial year come from the session globals, not from the
                 // parameters. IsOpening is always inserted as 0.

@@ -2551,6 +2551,17 @@ update transactionSanad set personID = {_newPersonID} where refID={_orderID} AND
 				id = value;
 			}
 		}
+		/// <summary>
+		/// The order's ID under the name the selection list of the orders grid reads.
+		/// </summary>
+		public int OrderID
+		{
+			get { return id; }
+		}
+		/// <summary>
+		/// Whether the order is checked in the orders grid.
+		/// </summary>
+		public bool IsChecked { get; set; }
 		public string FACTOR_ID
 		{
 			get

@@ -1,4 +1,4 @@
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     partial class FrmBlockTree
     {
@@ -251,7 +251,7 @@ namespace BELNOREL.CyteFen
             // 
             // mnuInsert
             // 
-            this.mnuInsert.Image = global::BELNOREL.CyteFen.Properties.Resources.add;
+            this.mnuInsert.Image = global::BELNOREL.ChapyarForms.Properties.Resources.add;
             this.mnuInsert.Name = "mnuInsert";
             this.mnuInsert.Text = "درج";
             this.mnuInsert.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -259,7 +259,7 @@ namespace BELNOREL.CyteFen
             // toolnewBlock
             // 
             this.toolnewBlock.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolnewBlock.Image = global::BELNOREL.CyteFen.Properties.Resources.add_root_node_24_2;
+            this.toolnewBlock.Image = global::BELNOREL.ChapyarForms.Properties.Resources.add_root_node_24_2;
             this.toolnewBlock.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolnewBlock.Name = "toolnewBlock";
             this.toolnewBlock.Size = new System.Drawing.Size(23, 22);
@@ -269,7 +269,7 @@ namespace BELNOREL.CyteFen
             // toolNewGroup
             // 
             this.toolNewGroup.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolNewGroup.Image = global::BELNOREL.CyteFen.Properties.Resources.add_subnode_32;
+            this.toolNewGroup.Image = global::BELNOREL.ChapyarForms.Properties.Resources.add_subnode_32;
             this.toolNewGroup.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolNewGroup.Name = "toolNewGroup";
             this.toolNewGroup.Size = new System.Drawing.Size(23, 22);
@@ -280,7 +280,7 @@ namespace BELNOREL.CyteFen
             // toolEdit
             // 
             this.toolEdit.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolEdit.Image = global::BELNOREL.CyteFen.Properties.Resources.edit4;
+            this.toolEdit.Image = global::BELNOREL.ChapyarForms.Properties.Resources.edit4;
             this.toolEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolEdit.Name = "toolEdit";
             this.toolEdit.Size = new System.Drawing.Size(23, 22);
@@ -291,7 +291,7 @@ namespace BELNOREL.CyteFen
             // toolDelete
             // 
             this.toolDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolDelete.Image = global::BELNOREL.CyteFen.Properties.Resources.delete;
+            this.toolDelete.Image = global::BELNOREL.ChapyarForms.Properties.Resources.delete;
             this.toolDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolDelete.Name = "toolDelete";
             this.toolDelete.Size = new System.Drawing.Size(23, 22);
@@ -302,7 +302,7 @@ namespace BELNOREL.CyteFen
             // toolExpandAll
             // 
             this.toolExpandAll.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolExpandAll.Image = global::BELNOREL.CyteFen.Properties.Resources.expandall;
+            this.toolExpandAll.Image = global::BELNOREL.ChapyarForms.Properties.Resources.expandall;
             this.toolExpandAll.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolExpandAll.Name = "toolExpandAll";
             this.toolExpandAll.Size = new System.Drawing.Size(23, 22);
@@ -312,7 +312,7 @@ namespace BELNOREL.CyteFen
             // toolCollapseAll
             // 
             this.toolCollapseAll.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolCollapseAll.Image = global::BELNOREL.CyteFen.Properties.Resources.collapseall;
+            this.toolCollapseAll.Image = global::BELNOREL.ChapyarForms.Properties.Resources.collapseall;
             this.toolCollapseAll.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolCollapseAll.Name = "toolCollapseAll";
             this.toolCollapseAll.Size = new System.Drawing.Size(23, 22);
@@ -333,7 +333,7 @@ namespace BELNOREL.CyteFen
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = global::BELNOREL.CyteFen.Properties.Resources.cancel2;
+            this.btnCancel.Image = global::BELNOREL.ChapyarForms.Properties.Resources.cancel2;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.Location = new System.Drawing.Point(45, 1);
             this.btnCancel.Name = "btnCancel";
@@ -348,7 +348,7 @@ namespace BELNOREL.CyteFen
             // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSave.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSave.Image = global::BELNOREL.CyteFen.Properties.Resources.ok;
+            this.btnSave.Image = global::BELNOREL.ChapyarForms.Properties.Resources.ok;
             this.btnSave.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSave.Location = new System.Drawing.Point(119, 1);
             this.btnSave.Name = "btnSave";

@@ -10,7 +10,7 @@ using GalrelorHelper.Business.BusinessObject;
 using RenveriaHelper.ValueObject;
 using toolsSpace;
 
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     public partial class FrmBlockTree : Form
     {

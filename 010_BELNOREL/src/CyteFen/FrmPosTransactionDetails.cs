@@ -3,12 +3,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BELNOREL.CyteFen.RelatedUserControls;
+using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.Pos.Infrastructure;
 
 using Telerik.WinControls.UI;
 
-namespace BELNOREL.CyteFen {
+namespace BELNOREL.ChapyarForms {
 
     public class FrmPosTransactionDetails :
         MyRadForm {

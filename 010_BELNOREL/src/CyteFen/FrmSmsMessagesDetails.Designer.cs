@@ -1,4 +1,4 @@
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     partial class FrmSmsMessagesDetails
     {
@@ -83,7 +83,7 @@ namespace BELNOREL.CyteFen
             this.txtBody = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label10 = new System.Windows.Forms.Label();
             this.pnlDGV = new System.Windows.Forms.Panel();
-            this.dgvData = new BELNOREL.CyteFen.RelatedUserControls.MyRadGridView();
+            this.dgvData = new BELNOREL.ChapyarForms.RelatedUserControls.MyRadGridView();
             this.smsMessageClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.lblNotification = new System.Windows.Forms.Label();
             this.windows8Theme1 = new Telerik.WinControls.Themes.Windows8Theme();
@@ -234,7 +234,7 @@ namespace BELNOREL.CyteFen
             this.lblDGVNotification.TabIndex = 0;
             this.lblDGVNotification.Text = "۵۰ پیامک ارسالی/دریافتی آخر نمایش داده می\u200Cشود.";
 
-            this.btnRefreshPage.Image = global::BELNOREL.CyteFen.Properties.Resources.refresh5;
+            this.btnRefreshPage.Image = global::BELNOREL.ChapyarForms.Properties.Resources.refresh5;
             this.btnRefreshPage.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnRefreshPage.Location = new System.Drawing.Point(6, 20);
             this.btnRefreshPage.Name = "btnRefreshPage";
@@ -244,7 +244,7 @@ namespace BELNOREL.CyteFen
 
             this.btnShowSearchPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnShowSearchPanel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnShowSearchPanel.Image = global::BELNOREL.CyteFen.Properties.Resources.search1;
+            this.btnShowSearchPanel.Image = global::BELNOREL.ChapyarForms.Properties.Resources.search1;
             this.btnShowSearchPanel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnShowSearchPanel.Location = new System.Drawing.Point(661, 20);
             this.btnShowSearchPanel.Name = "btnShowSearchPanel";
@@ -284,7 +284,7 @@ namespace BELNOREL.CyteFen
 
             this.btnHideSearchPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnHideSearchPanel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnHideSearchPanel.Image = global::BELNOREL.CyteFen.Properties.Resources.cancel2;
+            this.btnHideSearchPanel.Image = global::BELNOREL.ChapyarForms.Properties.Resources.cancel2;
             this.btnHideSearchPanel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnHideSearchPanel.Location = new System.Drawing.Point(164, 108);
             this.btnHideSearchPanel.Name = "btnHideSearchPanel";
@@ -295,7 +295,7 @@ namespace BELNOREL.CyteFen
             this.btnHideSearchPanel.ThemeName = "Windows8";
 
             this.btnSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSearch.Image = global::BELNOREL.CyteFen.Properties.Resources.search1;
+            this.btnSearch.Image = global::BELNOREL.ChapyarForms.Properties.Resources.search1;
             this.btnSearch.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSearch.Location = new System.Drawing.Point(296, 108);
             this.btnSearch.Name = "btnSearch";
@@ -829,7 +829,7 @@ namespace BELNOREL.CyteFen
             this.radRibbonBar1.OptionsButton.Text = "Options";
             this.radRibbonBar1.RootElement.AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.FitToAvailableSize;
             this.radRibbonBar1.Size = new System.Drawing.Size(799, 157);
-            this.radRibbonBar1.StartButtonImage = global::BELNOREL.CyteFen.Properties.Resources.send5;
+            this.radRibbonBar1.StartButtonImage = global::BELNOREL.ChapyarForms.Properties.Resources.send5;
             this.radRibbonBar1.TabIndex = 0;
             this.radRibbonBar1.Text = "مدیریت پیامک\u200Cها";
             this.radRibbonBar1.ThemeName = "Windows8";
@@ -849,13 +849,13 @@ namespace BELNOREL.CyteFen
             this.radRibbonBarGroup1.Name = "radRibbonBarGroup1";
             this.radRibbonBarGroup1.Text = "صفحه کنترل";
 
-            this.btnStart.Image = global::BELNOREL.CyteFen.Properties.Resources.play3;
+            this.btnStart.Image = global::BELNOREL.ChapyarForms.Properties.Resources.play3;
             this.btnStart.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnStart.Name = "btnStart";
             this.btnStart.Text = "شروع";
             this.btnStart.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
 
-            this.btnStop.Image = global::BELNOREL.CyteFen.Properties.Resources.stop1;
+            this.btnStop.Image = global::BELNOREL.ChapyarForms.Properties.Resources.stop1;
             this.btnStop.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnStop.Name = "btnStop";
             this.btnStop.Text = "توقف";
@@ -866,7 +866,7 @@ namespace BELNOREL.CyteFen
             this.radRibbonBarGroup2.Name = "radRibbonBarGroup2";
             this.radRibbonBarGroup2.Text = "تنظیمات";
 
-            this.btnFrmDbConfig.Image = global::BELNOREL.CyteFen.Properties.Resources.database1;
+            this.btnFrmDbConfig.Image = global::BELNOREL.ChapyarForms.Properties.Resources.database1;
             this.btnFrmDbConfig.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnFrmDbConfig.Name = "btnFrmDbConfig";
             this.btnFrmDbConfig.Text = "پایگاه داده";
@@ -878,14 +878,14 @@ namespace BELNOREL.CyteFen
             this.radRibbonBarGroup3.Name = "radRibbonBarGroup3";
             this.radRibbonBarGroup3.Text = "بستن برنامه";
 
-            this.btnCloseProgram.Image = global::BELNOREL.CyteFen.Properties.Resources.delete;
+            this.btnCloseProgram.Image = global::BELNOREL.ChapyarForms.Properties.Resources.delete;
             this.btnCloseProgram.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCloseProgram.Name = "btnCloseProgram";
             this.btnCloseProgram.Text = "بستن کامل برنامه";
             this.btnCloseProgram.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnCloseProgram.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
 
-            this.btnHideProgram.Image = global::BELNOREL.CyteFen.Properties.Resources.down3;
+            this.btnHideProgram.Image = global::BELNOREL.ChapyarForms.Properties.Resources.down3;
             this.btnHideProgram.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnHideProgram.Name = "btnHideProgram";
             this.btnHideProgram.Text = "مخفی کردن برنامه";
@@ -896,7 +896,7 @@ namespace BELNOREL.CyteFen
             this.radRibbonBarGroup4.Name = "radRibbonBarGroup4";
             this.radRibbonBarGroup4.Text = "چیدمان";
 
-            this.btnDeleteLayout.Image = global::BELNOREL.CyteFen.Properties.Resources.delete_layout_1;
+            this.btnDeleteLayout.Image = global::BELNOREL.ChapyarForms.Properties.Resources.delete_layout_1;
             this.btnDeleteLayout.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnDeleteLayout.Name = "btnDeleteLayout";
             this.btnDeleteLayout.Text = "ریست ویوی صفحات";
@@ -1000,7 +1000,7 @@ namespace BELNOREL.CyteFen
         private Telerik.WinControls.UI.RadStatusStrip radStatusStrip2;
         private System.Windows.Forms.Timer longIntervalTimer;
         private System.Windows.Forms.BindingSource smsStatusEnumManagerBindingSource;
-        private BELNOREL.CyteFen.RelatedUserControls.MyRadGridView dgvData;
+        private BELNOREL.ChapyarForms.RelatedUserControls.MyRadGridView dgvData;
         private System.Windows.Forms.BindingSource smsMessageClassBindingSource;
         private Telerik.WinControls.UI.RadRibbonBarGroup radRibbonBarGroup4;
         private Telerik.WinControls.UI.RadButtonElement btnDeleteLayout;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using BELNOREL.RenveriaBT.BUS;
 using toolsSpace;
-using BELNOREL.CyteFen.Properties;
+using BELNOREL.ChapyarForms.Properties;
 using PriorityHandler;
 using BELNOREL.Enums;
 using System.Diagnostics;
@@ -17,7 +17,7 @@ using BELNOREL.RenveriaBT;
 using BELNOREL.ExceptionHandling;
 using smsTypeEnum = BELNOREL.IRenveriaBT.Enums.smsTypeEnum;
 
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     public partial class FrmSmsMessagesDetails : Telerik.WinControls.UI.RadRibbonForm
     {

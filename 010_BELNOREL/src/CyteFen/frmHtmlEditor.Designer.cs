@@ -1,4 +1,4 @@
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     partial class frmHtmlEditor
     {
@@ -81,7 +81,7 @@ namespace BELNOREL.CyteFen
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = global::BELNOREL.CyteFen.Properties.Resources.cancel2;
+            this.btnCancel.Image = global::BELNOREL.ChapyarForms.Properties.Resources.cancel2;
             this.btnCancel.Location = new System.Drawing.Point(567, 3);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(109, 21);
@@ -92,7 +92,7 @@ namespace BELNOREL.CyteFen
             // btnAccept
             // 
             this.btnAccept.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAccept.Image = global::BELNOREL.CyteFen.Properties.Resources.ok;
+            this.btnAccept.Image = global::BELNOREL.ChapyarForms.Properties.Resources.ok;
             this.btnAccept.Location = new System.Drawing.Point(682, 3);
             this.btnAccept.Name = "btnAccept";
             this.btnAccept.Size = new System.Drawing.Size(109, 23);

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
-using BELNOREL.CyteFen.RelatedUserControls;
+using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.UserControls;
 using Telerik.WinControls.UI;
 
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     public partial class frmHtmlEditor : MyRadForm
     {

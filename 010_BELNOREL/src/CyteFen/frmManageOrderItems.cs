@@ -11,15 +11,15 @@ using RenveriaHelper.ValueObject.Events;
 using RenveriaHelper.ValueObject.OrderItems;
 using BELNOREL.RenveriaBT;
 using BELNOREL.RenveriaBT.BUS;
-using BELNOREL.CyteFen.RelatedUserControls;
-using BELNOREL.CyteFen.RelatedUserControls.MessageUserItems;
-using BELNOREL.CyteFen.RelatedUserControls.OrderItems;
-using BELNOREL.CyteFen.RelatedUserControls.OrderItems.orderItemServices;
-using BELNOREL.CyteFen.RelatedUserControls.OrderItems.worksheetBase;
-using BELNOREL.CyteFen.Warehouse;
+using BELNOREL.ChapyarForms.RelatedUserControls;
+using BELNOREL.ChapyarForms.RelatedUserControls.MessageUserItems;
+using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
+using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.orderItemServices;
+using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.worksheetBase;
+using BELNOREL.ChapyarForms.Warehouse;
 using BELNOREL.ExceptionManager;
 using BELNOREL.FileProcessing;
-using BELNOREL.ICyteFen;
+using BELNOREL.IChapyarForms;
 using BELNOREL.Tools.ThreadTools;
 using FarsiLibrary.Win.Controls;
 using FarsiLibrary.Win.Localization;
@@ -41,7 +41,7 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 using toolsSpace;
 
-namespace BELNOREL.CyteFen;
+namespace BELNOREL.ChapyarForms;
 
 public partial class frmManageOrderItems : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IObserver<SelectionDetails>, IObserver<string>
 {

@@ -19,7 +19,7 @@ using BELNOREL.Controls;
 using RenveriaHelper.IBussinessObject;
 using RenveriaHelper.SharedModels;
 using RenveriaHelper.RenveriaSystem;
-using BELNOREL.ICyteFen;
+using BELNOREL.IChapyarForms;
 using BELNOREL.IRenveriaBT;
 using BELNOREL.RenveriaBT;
 using BELNOREL.CallerID;
@@ -28,12 +28,12 @@ using BELNOREL.Python;
 using BELNOREL.Python.PyObjects;
 using System.Management;
 using RenveriaLib.SMS;
-using BELNOREL.CyteFen.RelatedUserControls;
+using BELNOREL.ChapyarForms.RelatedUserControls;
 
 using RenveriaHelper.ValueObject.CommentAndNotification;
 using RenveriaHelper.Business.CommentAndNotification;
 using RenveriaHelper.IValueObject.CommentAndNotification;
-using BELNOREL.CyteFen.RelatedUserControls.CommentAndNotification;
+using BELNOREL.ChapyarForms.RelatedUserControls.CommentAndNotification;
 
 using RenveriaHelper.IValueObject.Ch4640;
 using RenveriaHelper.Business.Ch4640;
@@ -41,14 +41,14 @@ using RenveriaHelper.RenveriaSystem.Enums.Ch4640;
 using RenveriaHelper.ValueObject.Ch4640;
 using RenveriaHelper.UserControls.Ch4640;
 
-using BELNOREL.CyteFen.ReportManager;
+using BELNOREL.ChapyarForms.ReportManager;
 
 using FarsiLibrary.Win.Docking;
 
 using BELNORELServiceForms = RenveriaLib.BELNORELServices.MainForms;
 
 
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     public partial class frmOrder : MyRadForm , IOrderFormCh4640DiagnosticsHost
     {
@@ -775,7 +775,7 @@ namespace BELNOREL.CyteFen
                                         | AnchorStyles.Right)));
             myTableLayoutPanel4.SetColumnSpan(this.rlvTags, 4);
             this.rlvTags.FullRowSelect = false;
-            listViewDataItem1.Image = global::BELNOREL.CyteFen.Properties.Resources.tag1;
+            listViewDataItem1.Image = global::BELNOREL.ChapyarForms.Properties.Resources.tag1;
             listViewDataItem1.Text = "ListViewItem 1";
             this.rlvTags.Items.AddRange(new Telerik.WinControls.UI.ListViewDataItem[] {
             listViewDataItem1});
@@ -804,7 +804,7 @@ namespace BELNOREL.CyteFen
             this.btnCopyFromTxtOrderItemCaption.Anchor = AnchorStyles.Left;
             this.btnCopyFromTxtOrderItemCaption.AutoSize = true;
             this.btnCopyFromTxtOrderItemCaption.Font = new Font("Tahoma", 8.25F);
-            this.btnCopyFromTxtOrderItemCaption.Image = global::BELNOREL.CyteFen.Properties.Resources.paste1;
+            this.btnCopyFromTxtOrderItemCaption.Image = global::BELNOREL.ChapyarForms.Properties.Resources.paste1;
             this.btnCopyFromTxtOrderItemCaption.ImageAlignment = ContentAlignment.MiddleCenter;
             this.btnCopyFromTxtOrderItemCaption.Location = new Point(144, 23);
             this.btnCopyFromTxtOrderItemCaption.Margin = new Padding(3, 1, 3, 1);
@@ -820,7 +820,7 @@ namespace BELNOREL.CyteFen
             this.btnSearchPersons.Anchor = AnchorStyles.Left;
             this.btnSearchPersons.AutoSize = true;
             this.btnSearchPersons.Font = new Font("Tahoma", 8.25F);
-            this.btnSearchPersons.Image = global::BELNOREL.CyteFen.Properties.Resources.search1;
+            this.btnSearchPersons.Image = global::BELNOREL.ChapyarForms.Properties.Resources.search1;
             this.btnSearchPersons.ImageAlignment = ContentAlignment.MiddleCenter;
             this.btnSearchPersons.Location = new Point(144, 45);
             this.btnSearchPersons.Margin = new Padding(3, 1, 3, 1);
@@ -846,7 +846,7 @@ namespace BELNOREL.CyteFen
             this.btnAddKeyWord.Anchor = AnchorStyles.Left;
             this.btnAddKeyWord.AutoSize = true;
             this.btnAddKeyWord.Font = new Font("Tahoma", 8.25F);
-            this.btnAddKeyWord.Image = global::BELNOREL.CyteFen.Properties.Resources.down2;
+            this.btnAddKeyWord.Image = global::BELNOREL.ChapyarForms.Properties.Resources.down2;
             this.btnAddKeyWord.ImageAlignment = ContentAlignment.MiddleCenter;
             this.btnAddKeyWord.Location = new Point(456, 295);
             this.btnAddKeyWord.Margin = new Padding(3, 1, 3, 1);
@@ -872,7 +872,7 @@ namespace BELNOREL.CyteFen
             this.btnShowAcceptTypes.Anchor = AnchorStyles.Left;
             this.btnShowAcceptTypes.AutoSize = true;
             this.btnShowAcceptTypes.Font = new Font("Tahoma", 8.25F);
-            this.btnShowAcceptTypes.Image = global::BELNOREL.CyteFen.Properties.Resources.search1;
+            this.btnShowAcceptTypes.Image = global::BELNOREL.ChapyarForms.Properties.Resources.search1;
             this.btnShowAcceptTypes.ImageAlignment = ContentAlignment.MiddleCenter;
             this.btnShowAcceptTypes.Location = new Point(460, 1);
             this.btnShowAcceptTypes.Margin = new Padding(3, 1, 3, 1);

@@ -9,18 +9,18 @@ using BELNOREL.RenveriaBT.BUS;
 using System.Drawing.Printing;
 using Telerik.WinControls.Data;
 using System.Windows.Documents;
-using BELNOREL.CyteFen.UserControls;
+using BELNOREL.ChapyarForms.UserControls;
 using NLog;
 using Microsoft.Threading.Tasks;
-using BELNOREL.CyteFen.RenveriaExceptions;
+using BELNOREL.ChapyarForms.RenveriaExceptions;
 using System.Transactions;
-using BELNOREL.CyteFen.RelatedUserControls;
+using BELNOREL.ChapyarForms.RelatedUserControls;
 using RenveriaHelper.RenveriaSystem.Enums;
 using RenveriaHelper.Business.BusinessObject;
-using static BELNOREL.CyteFen.RelatedNonVisualClass.OrderSnapshot;
+using static BELNOREL.ChapyarForms.RelatedNonVisualClass.OrderSnapshot;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
-using static BELNOREL.CyteFen.OrderItemUtil;
+using static BELNOREL.ChapyarForms.OrderItemUtil;
 using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.UI;
 using System.Runtime.CompilerServices;
@@ -28,13 +28,13 @@ using RenveriaHelper.Business.BaseCoreBusinessObject;
 using BELNOREL.RenveriaBT.PercentValueHelper;
 using RenveriaHelper.ValueObject;
 using System.Dynamic;
-using BELNOREL.CyteFen.RelatedUserControls.OrderItems;
-using BELNOREL.CyteFen.UtilLib;
+using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
+using BELNOREL.ChapyarForms.UtilLib;
 using RenveriaHelper.Business;
 using RenveriaHelper.SharedModels.Prices.Vat;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolTip;
 using RenveriaHelper.MIS.ObjectMapper;
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
     {
@@ -203,7 +203,7 @@ namespace BELNOREL.CyteFen
         {
             this.ucOrderItem1.InitEventsAndBindingOnCreateControl();
             this.mainPageView.SelectedPage = pageOrderDetails;
-            this.ucOrderItem1.ActiveateTab(BELNOREL.CyteFen.RelatedUserControls.OrderItems.UCOrderItem.OrderItemTabPage.choosItem);
+            this.ucOrderItem1.ActiveateTab(BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.UCOrderItem.OrderItemTabPage.choosItem);
             this.rlvTags.Items.Clear();
             var currentServerDateTime = dataBaseUtils.get_server_current_dateTime();
             fadpEntryDate.SelectedDate = currentServerDateTime;

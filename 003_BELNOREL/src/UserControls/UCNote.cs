@@ -5,10 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using RenveriaHelper.RenveriaSystem.Enums;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
-using BELNOREL.RenveriaForms;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarForms;
 using BELNOREL.Tools.ThreadTools;
 using BELNOREL.UserControls.InheritedControls;
 using toolsSpace;

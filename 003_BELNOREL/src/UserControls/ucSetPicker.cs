@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
-using RenveriaHelper.RenveriaSystem.Enums;
-using RenveriaHelper.ValueObject;
-using RenveriaHelper.IValueObjectNS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
+using ChapyarHelper.ChapyarSystem.Enums;
+using ChapyarHelper.ValueObject;
+using ChapyarHelper.IValueObjectNS;
 
 namespace BELNOREL.UserControls
 {

@@ -22,7 +22,7 @@ using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.Properties;
 using Telerik.WinControls.UI;
 using BELNOREL.UserControls.MenuClass;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using WelsaNex.ValueObject;
 using Telerik.WinControls.UI.Docking;
 using WelsaNex.UserControls.CostabModels.CostabKalaService;

@@ -25,7 +25,7 @@ using BELNOREL.UserControls.MenuItems;
 using BELNOREL.UserControls.MenuItems.OrderItemActions;
 using ChapyarHelper.ChapyarSystem.Colleaction;
 using ChapyarHelper.ChapyarSystem.Enum;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.OrderItems;
 using Dapper;

@@ -5,17 +5,17 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using toolsSpace;
 using BELNOREL.ChapyarForms.Properties;
 using PriorityHandler;
 using BELNOREL.Enums;
 using System.Diagnostics;
-using RenveriaHelper.Business.BusinessObject;
+using ChapyarHelper.Business.BusinessObject;
 using BELNOREL.SMS;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.ExceptionHandling;
-using smsTypeEnum = BELNOREL.IRenveriaBT.Enums.smsTypeEnum;
+using smsTypeEnum = BELNOREL.IChapyarBT.Enums.smsTypeEnum;
 
 namespace BELNOREL.ChapyarForms
 {
@@ -303,7 +303,7 @@ namespace BELNOREL.ChapyarForms
 
                 GlobalLogHelper.AddLog("[smsManager][FrmSmsMessagesDetails] Loading sms status/type binding sources.");
                 smsStatusEnumManagerBindingSource.DataSource = new smsStatusEnumManager().getList();
-                smsTypeEnumManagerBindingSource.DataSource = new BELNOREL.IRenveriaBT.Enums.smsTypeEnumManager().getList();
+                smsTypeEnumManagerBindingSource.DataSource = new BELNOREL.IChapyarBT.Enums.smsTypeEnumManager().getList();
 
                 searchAndFill();
                 UpdateNowDate();

@@ -1,16 +1,16 @@
-using RenveriaHelper.Business.BusinessObject;
-using RenveriaHelper.SharedModels.bookcaseServices;
-using RenveriaHelper.SharedModels.orderItem.orderItemServices;
-using RenveriaHelper.SharedModels.Path;
-using RenveriaHelper.SharedModels.UITemplate;
-using RenveriaHelper.SharedModels.UITemplateservices;
-using RenveriaHelper.UserControls;
-using RenveriaHelper.UserControls.WarehouseComponents.ucInventoryQuantityUsd;
-using RenveriaHelper.ValueObject;
-using RenveriaHelper.ValueObject.Events;
-using RenveriaHelper.ValueObject.OrderItems;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using ChapyarHelper.Business.BusinessObject;
+using ChapyarHelper.SharedModels.bookcaseServices;
+using ChapyarHelper.SharedModels.orderItem.orderItemServices;
+using ChapyarHelper.SharedModels.Path;
+using ChapyarHelper.SharedModels.UITemplate;
+using ChapyarHelper.SharedModels.UITemplateservices;
+using ChapyarHelper.UserControls;
+using ChapyarHelper.UserControls.WarehouseComponents.ucInventoryQuantityUsd;
+using ChapyarHelper.ValueObject;
+using ChapyarHelper.ValueObject.Events;
+using ChapyarHelper.ValueObject.OrderItems;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls.MessageUserItems;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
@@ -64,8 +64,8 @@ public partial class frmManageOrderItems : RelatedUserControls.MyRadForm, IPrewa
             if (btnDoneOrCorrection.Tag.ToString() == "done")
             {
                 // تغییر وضعیت تهیه شده به در انتظار تحویل
-                if (AuthorizationHelper.CheckAccess( RenveriaBT.BUS.programPartsEnum.ghalam, RenveriaBT.BUS.accessTypeEnum.forDone ) == false ||
-                    AuthorizationHelper.CheckAccess( RenveriaBT.BUS.programPartsEnum.ghalam, RenveriaBT.BUS.accessTypeEnum.forSabtSales, mainDataBase.GlobalUserID ) == false)
+                if (AuthorizationHelper.CheckAccess( ChapyarBT.BUS.programPartsEnum.ghalam, ChapyarBT.BUS.accessTypeEnum.forDone ) == false ||
+                    AuthorizationHelper.CheckAccess( ChapyarBT.BUS.programPartsEnum.ghalam, ChapyarBT.BUS.accessTypeEnum.forSabtSales, mainDataBase.GlobalUserID ) == false)
                 {
                     // Both access checks must pass. If either fails, nothing is asked or changed.
                     return;

@@ -13,33 +13,33 @@ using PersianDate;
 using Newtonsoft.Json;
 using Telerik.WinControls;
 
-using RenveriaHelper.ValueObject;
-using RenveriaHelper.Business;
+using ChapyarHelper.ValueObject;
+using ChapyarHelper.Business;
 using BELNOREL.Controls;
-using RenveriaHelper.IBussinessObject;
-using RenveriaHelper.SharedModels;
-using RenveriaHelper.RenveriaSystem;
+using ChapyarHelper.IBussinessObject;
+using ChapyarHelper.SharedModels;
+using ChapyarHelper.ChapyarSystem;
 using BELNOREL.IChapyarForms;
-using BELNOREL.IRenveriaBT;
-using BELNOREL.RenveriaBT;
+using BELNOREL.IChapyarBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.CallerID;
-using RenveriaHelper.UserControls;
+using ChapyarHelper.UserControls;
 using BELNOREL.Python;
 using BELNOREL.Python.PyObjects;
 using System.Management;
 using RenveriaLib.SMS;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 
-using RenveriaHelper.ValueObject.CommentAndNotification;
-using RenveriaHelper.Business.CommentAndNotification;
-using RenveriaHelper.IValueObject.CommentAndNotification;
+using ChapyarHelper.ValueObject.CommentAndNotification;
+using ChapyarHelper.Business.CommentAndNotification;
+using ChapyarHelper.IValueObject.CommentAndNotification;
 using BELNOREL.ChapyarForms.RelatedUserControls.CommentAndNotification;
 
-using RenveriaHelper.IValueObject.Ch4640;
-using RenveriaHelper.Business.Ch4640;
-using RenveriaHelper.RenveriaSystem.Enums.Ch4640;
-using RenveriaHelper.ValueObject.Ch4640;
-using RenveriaHelper.UserControls.Ch4640;
+using ChapyarHelper.IValueObject.Ch4640;
+using ChapyarHelper.Business.Ch4640;
+using ChapyarHelper.ChapyarSystem.Enums.Ch4640;
+using ChapyarHelper.ValueObject.Ch4640;
+using ChapyarHelper.UserControls.Ch4640;
 
 using BELNOREL.ChapyarForms.ReportManager;
 

@@ -6,7 +6,7 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using ChapyarHelper.ChapyarSystem.Announcement;
 using WelsaNex.ValueObject;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.UserControls.MenuClass

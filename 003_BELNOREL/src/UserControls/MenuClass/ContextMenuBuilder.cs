@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using System.Drawing;
 using WelsaNex.IValueObjectNS;
 using ChapyarHelper.ChapyarSystem.Announcement;

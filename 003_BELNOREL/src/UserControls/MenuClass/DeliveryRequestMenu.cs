@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ChapyarHelper.ChapyarSystem.Announcement;
 using WelsaNex.ValueObject;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.UserControls.MenuClass

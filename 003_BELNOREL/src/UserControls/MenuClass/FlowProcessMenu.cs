@@ -7,7 +7,7 @@ using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.Business.ValueObject;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 

@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using WelsaNex.Business.BusinessObject;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using WelsaNex.IValueObjectNS;
 using ChapyarHelper.ToastNotification;
 using WelsaNex.ValueObject;

@@ -7,7 +7,7 @@ using BELNOREL.ChapyarForms;
 using BELNOREL.UserControls.MenuClass;
 using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using ChapyarHelper.ChapyarSystem.Utilities;
 using Newtonsoft.Json;
 using Telerik.WinControls;

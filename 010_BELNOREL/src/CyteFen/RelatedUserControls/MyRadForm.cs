@@ -19,7 +19,6 @@ using BELNOREL.UserControls;
 using BELNOREL.ChapyarForms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Telerik.WinControls.UI.Docking;
 
 namespace BELNOREL.ChapyarForms.RelatedUserControls
 {

@@ -12,7 +12,7 @@ using ChapyarHelper.IBussinessObject;
 using System.Drawing;
 using BELNOREL.Tools.ThreadTools;
 using BELNOREL.UserControls.MenuClass;
-using ChapyarHelper.ChapyarSystem.Menu;
+using WelsaNex.CalroVel.Menu;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.SharedControls.Gallery;
 using BELNOREL.ChapyarForms.Properties;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using evroRo.Controls;
@@ -12,7 +12,7 @@ using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using System.Linq;
 using gControls = Telerik.WinControls.Primitives;
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using BELNOREL;
 using toolsSpace;
 
@@ -65,7 +65,7 @@ namespace evroRo
       {
           btnMoreDetail.Tag = "collapse";
           btnMoreDetail.Text = "بستن";
-          btnMoreDetail.Image = global::evroRo.Properties.Resources.collapse1;
+          btnMoreDetail.Image = global::mChapyar.Properties.Resources.collapse1;
           (tableLayoutPanel1.RowStyles[11]).Height = 26;
           (tableLayoutPanel1.RowStyles[12]).Height = 28;
           (tableLayoutPanel1.RowStyles[13]).Height = 18;
@@ -78,7 +78,7 @@ namespace evroRo
       {
           btnMoreDetail.Tag = "expand";
           btnMoreDetail.Text = "بیشتر ...";
-          btnMoreDetail.Image = global::evroRo.Properties.Resources.expand1;
+          btnMoreDetail.Image = global::mChapyar.Properties.Resources.expand1;
           (tableLayoutPanel1.RowStyles[11]).Height = 0;
           (tableLayoutPanel1.RowStyles[12]).Height = 0;
           (tableLayoutPanel1.RowStyles[13]).Height = 0;
@@ -300,11 +300,11 @@ namespace evroRo
           case "orderOrderType":
               // The grouped value is an int code; it is cast to the enum and looked up in otems to
               // get its display name.
-              e.FormatString = formatString + otem.getName((evroRo.database_classes.orderTypeEnum)(int)e.Value, otems);
+              e.FormatString = formatString + otem.getName((mChapyar.database_classes.orderTypeEnum)(int)e.Value, otems);
               break;
           case "orderStatus":
           case "orderItemStatus":
-              e.FormatString = formatString + osem.getName((evroRo.database_classes.orderStatusEnum)(int)e.Value, osems);
+              e.FormatString = formatString + osem.getName((mChapyar.database_classes.orderStatusEnum)(int)e.Value, osems);
               break;
           case "orderItemRaste":
               break;

@@ -273,7 +273,7 @@ namespace evroRo
             // btnRefresh
             // 
             this.btnRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnRefresh.Image = global::evroRo.Properties.Resources.refresh3;
+            this.btnRefresh.Image = global::mChapyar.Properties.Resources.refresh3;
             this.btnRefresh.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnRefresh.Location = new System.Drawing.Point(502, 102);
             this.btnRefresh.Name = "btnRefresh";

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using toolsSpace;
-using evroRo.utils_class;
-using evroRo.database_classes;
+using mChapyar.utils_class;
+using mChapyar.database_classes;
 using Telerik.WinControls;
 
 namespace evroRo

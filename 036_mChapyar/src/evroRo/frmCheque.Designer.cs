@@ -224,7 +224,7 @@ namespace evroRo
             // 
             // bankAccountClassBindingSource
             // 
-            this.bankAccountClassBindingSource.DataSource = typeof(evroRo.database_classes.bankAccountClass);
+            this.bankAccountClassBindingSource.DataSource = typeof(mChapyar.database_classes.bankAccountClass);
             // 
             // lblAccountNo
             // 
@@ -1088,7 +1088,7 @@ namespace evroRo
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = global::evroRo.Properties.Resources.cancel2;
+            this.btnCancel.Image = global::mChapyar.Properties.Resources.cancel2;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.Location = new System.Drawing.Point(314, 3);
             this.btnCancel.Name = "btnCancel";
@@ -1102,7 +1102,7 @@ namespace evroRo
             // 
             this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSubmit.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSubmit.Image = global::evroRo.Properties.Resources.ok;
+            this.btnSubmit.Image = global::mChapyar.Properties.Resources.ok;
             this.btnSubmit.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSubmit.Location = new System.Drawing.Point(412, 3);
             this.btnSubmit.Name = "btnSubmit";

@@ -10,10 +10,10 @@ namespace evroRo
     using System.Windows.Forms;
     using BELNOREL.Tools;
     using BELNOREL.Tools.ProcessTools;
-    using evroRo.database_classes;
-    using evroRo.Properties;
+    using mChapyar.database_classes;
+    using mChapyar.Properties;
     using evroRo.user_control;
-    using evroRo.utils_class;
+    using mChapyar.utils_class;
     using Telerik.WinControls;
     using Telerik.WinControls.Data;
     using Telerik.WinControls.UI;

@@ -1,14 +1,14 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using toolsSpace;
 using evroRo.Views.Order;
 using FarsiLibrary.Win;
 using Telerik.WinControls.UI;
 using BELNOREL.apis;
 using telgramBot;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using evroRo.Views.Account;
 using evroRo.CRP.Class;
 using evroRo.CRP.DL;

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using Telerik.WinControls.UI;
 using evroRo.database_access_layer;
 using System.Net.Mail;
 using System.Media;
 using System.Net.NetworkInformation;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using evroRo.SMS;
 
 namespace evroRo
@@ -77,7 +77,7 @@ namespace evroRo
         int thisOrderIndex = 0;
         int thisOrderItemIndex = 0;
         public int pageType = 1;
-        public evroRo.database_classes.usersClass ThisUser = new evroRo.database_classes.usersClass();
+        public mChapyar.database_classes.usersClass ThisUser = new mChapyar.database_classes.usersClass();
         /// <summary>
         /// ID starts at -1 until a value is assigned. Code that checks it must not treat -1 as a
         /// real record id.

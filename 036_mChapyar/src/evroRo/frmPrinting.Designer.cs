@@ -105,7 +105,7 @@ namespace evroRo
             // 
             this.btnConvertTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnConvertTo.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnConvertTo.Image = global::evroRo.Properties.Resources.convert_16x16_1;
+            this.btnConvertTo.Image = global::mChapyar.Properties.Resources.convert_16x16_1;
             this.btnConvertTo.Items.AddRange(new Telerik.WinControls.RadItem[] {
             this.btnConvertToImage,
             this.btnConvertToRTF,
@@ -123,7 +123,7 @@ namespace evroRo
             // btnConvertToImage
             // 
             this.btnConvertToImage.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnConvertToImage.Image = global::evroRo.Properties.Resources.design1;
+            this.btnConvertToImage.Image = global::mChapyar.Properties.Resources.design1;
             this.btnConvertToImage.Name = "btnConvertToImage";
             this.btnConvertToImage.Text = "تبدیل به تصویر";
             this.btnConvertToImage.Click += new System.EventHandler(this.btnConvertToImage_Click);
@@ -131,28 +131,28 @@ namespace evroRo
             // btnConvertToRTF
             // 
             this.btnConvertToRTF.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnConvertToRTF.Image = global::evroRo.Properties.Resources.word_16x16_1;
+            this.btnConvertToRTF.Image = global::mChapyar.Properties.Resources.word_16x16_1;
             this.btnConvertToRTF.Name = "btnConvertToRTF";
             this.btnConvertToRTF.Text = "تبدیل به فایل Word";
             this.btnConvertToRTF.Click += new System.EventHandler(this.btnConvertToRTF_Click);
             // 
             // btnConvertToPDF
             // 
-            this.btnConvertToPDF.Image = global::evroRo.Properties.Resources.pdf1;
+            this.btnConvertToPDF.Image = global::mChapyar.Properties.Resources.pdf1;
             this.btnConvertToPDF.Name = "btnConvertToPDF";
             this.btnConvertToPDF.Text = "تبدیل به PDF";
             this.btnConvertToPDF.Click += new System.EventHandler(this.btnConvertToPDF_Click);
             // 
             // btnConvertToExcel
             // 
-            this.btnConvertToExcel.Image = global::evroRo.Properties.Resources.excel1;
+            this.btnConvertToExcel.Image = global::mChapyar.Properties.Resources.excel1;
             this.btnConvertToExcel.Name = "btnConvertToExcel";
             this.btnConvertToExcel.Text = "تبدیل به Excel";
             this.btnConvertToExcel.Click += new System.EventHandler(this.btnConvertToExcel_Click);
             // 
             // btnExportExcel_DataOnly
             // 
-            this.btnExportExcel_DataOnly.Image = global::evroRo.Properties.Resources.excel1;
+            this.btnExportExcel_DataOnly.Image = global::mChapyar.Properties.Resources.excel1;
             this.btnExportExcel_DataOnly.Name = "btnExportExcel_DataOnly";
             this.btnExportExcel_DataOnly.Text = "تبدیل به Excel (فقط داده)";
             this.btnExportExcel_DataOnly.Click += new System.EventHandler(this.btnExportExcel_DataOnly_Click);
@@ -160,7 +160,7 @@ namespace evroRo
             // btnSendEmail
             // 
             this.btnSendEmail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSendEmail.Image = global::evroRo.Properties.Resources.email1;
+            this.btnSendEmail.Image = global::mChapyar.Properties.Resources.email1;
             this.btnSendEmail.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSendEmail.Location = new System.Drawing.Point(140, 3);
             this.btnSendEmail.Name = "btnSendEmail";
@@ -175,7 +175,7 @@ namespace evroRo
             // 
             // btnPrintingConfiguration
             // 
-            this.btnPrintingConfiguration.Image = global::evroRo.Properties.Resources.config1;
+            this.btnPrintingConfiguration.Image = global::mChapyar.Properties.Resources.config1;
             this.btnPrintingConfiguration.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnPrintingConfiguration.Location = new System.Drawing.Point(3, 3);
             this.btnPrintingConfiguration.Name = "btnPrintingConfiguration";
@@ -190,7 +190,7 @@ namespace evroRo
             // btnPrint
             // 
             this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPrint.Image = global::evroRo.Properties.Resources.print3;
+            this.btnPrint.Image = global::mChapyar.Properties.Resources.print3;
             this.btnPrint.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnPrint.Location = new System.Drawing.Point(705, 3);
             this.btnPrint.Name = "btnPrint";
@@ -205,7 +205,7 @@ namespace evroRo
             // btnPrintImage
             // 
             this.btnPrintImage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPrintImage.Image = global::evroRo.Properties.Resources.print_image_16x16_1;
+            this.btnPrintImage.Image = global::mChapyar.Properties.Resources.print_image_16x16_1;
             this.btnPrintImage.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnPrintImage.Location = new System.Drawing.Point(614, 3);
             this.btnPrintImage.Name = "btnPrintImage";
@@ -221,7 +221,7 @@ namespace evroRo
             // 
             this.btnsendWithTelegram.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnsendWithTelegram.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnsendWithTelegram.Image = global::evroRo.Properties.Resources.telegram_16x16_1;
+            this.btnsendWithTelegram.Image = global::mChapyar.Properties.Resources.telegram_16x16_1;
             this.btnsendWithTelegram.Items.AddRange(new Telerik.WinControls.RadItem[] {
             this.btnSendTelegram_Regular,
             this.btnSendTelegram_AcceptOrNot,

@@ -12,9 +12,9 @@ using FastReport.Export.RichText;
 using FastReport.Export.Pdf;
 using System.IO;
 using System.Drawing.Printing;
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using System.Collections;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using toolsSpace;
 
 using iTextSharp.text.pdf;

@@ -64,7 +64,7 @@ namespace evroRo
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = global::evroRo.Properties.Resources.delete;
+            this.btnCancel.Image = global::mChapyar.Properties.Resources.delete;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCancel.Location = new System.Drawing.Point(419, 4);
             this.btnCancel.Name = "btnCancel";
@@ -78,7 +78,7 @@ namespace evroRo
             // 
             this.btnConfirm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnConfirm.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnConfirm.Image = global::evroRo.Properties.Resources.ok;
+            this.btnConfirm.Image = global::mChapyar.Properties.Resources.ok;
             this.btnConfirm.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.btnConfirm.Location = new System.Drawing.Point(527, 4);
             this.btnConfirm.Name = "btnConfirm";

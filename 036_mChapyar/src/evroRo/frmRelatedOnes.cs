@@ -1,4 +1,4 @@
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -53,7 +53,7 @@ namespace evroRo
         public bool goOn = false;
         private void frmRelatedOnes_Load(object sender, EventArgs e)
         {
-            userBehaviourLogStatic.insert(Properties.Settings.Default.userID, evroRo.database_classes.behaviourTypeEnum.open_form, this.Name, string.Empty);
+            userBehaviourLogStatic.insert(Properties.Settings.Default.userID, mChapyar.database_classes.behaviourTypeEnum.open_form, this.Name, string.Empty);
 
             personClass p = new personClass();
             companyClass c = new companyClass();
@@ -277,7 +277,7 @@ namespace evroRo
 
         private void frmRelatedOnes_FormClosed(object sender, FormClosedEventArgs e)
         {
-            userBehaviourLogStatic.insert(Properties.Settings.Default.userID, evroRo.database_classes.behaviourTypeEnum.close_form, this.Name, string.Empty);
+            userBehaviourLogStatic.insert(Properties.Settings.Default.userID, mChapyar.database_classes.behaviourTypeEnum.close_form, this.Name, string.Empty);
         }
     }
 }

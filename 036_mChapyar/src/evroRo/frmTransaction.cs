@@ -1,8 +1,8 @@
 using FarsiLibrary.Win.Controls;
-using evroRo.database_classes;
-using evroRo.Properties;
+using mChapyar.database_classes;
+using mChapyar.Properties;
 using evroRo.user_control;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,8 +1,8 @@
 using farsiSMS;
-using mRenveria.database_classes;
+using mChapyar.database_classes;
 using mRenveria.ExtendedClasses;
-using mRenveria.Properties;
-using mRenveria.utils_class;
+using mChapyar.Properties;
+using mChapyar.utils_class;
 using System;
 using System.Threading;
 using System.Windows.Forms;

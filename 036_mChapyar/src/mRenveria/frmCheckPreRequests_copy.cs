@@ -1,13 +1,13 @@
 using BELNOREL.Tools;
-using mRenveria.database_classes;
-using mRenveria.utils_class;
+using mChapyar.database_classes;
+using mChapyar.utils_class;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using mRenveria.Properties;
+using mChapyar.Properties;
 using toolsSpace;
 
 

@@ -168,9 +168,9 @@ namespace mRenveria
             // 
             // enumBinder1
             // 
-            this.enumBinder1.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder1.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn1.DataSource = this.enumBinder1;
-            gridViewComboBoxColumn1.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn1.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn1.DisplayMember = "Description";
             gridViewComboBoxColumn1.FieldName = "WIDTH_RELATE_TO";
             gridViewComboBoxColumn1.HeaderText = "WIDTH_RELATE_TO";
@@ -181,9 +181,9 @@ namespace mRenveria
             // 
             // enumBinder2
             // 
-            this.enumBinder2.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder2.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn2.DataSource = this.enumBinder2;
-            gridViewComboBoxColumn2.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn2.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn2.DisplayMember = "Description";
             gridViewComboBoxColumn2.FieldName = "HEIGHT_RELATE_TO";
             gridViewComboBoxColumn2.HeaderText = "HEIGHT_RELATE_TO";
@@ -194,9 +194,9 @@ namespace mRenveria
             // 
             // enumBinder3
             // 
-            this.enumBinder3.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder3.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn3.DataSource = this.enumBinder3;
-            gridViewComboBoxColumn3.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn3.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn3.DisplayMember = "Description";
             gridViewComboBoxColumn3.FieldName = "METRAJ_RELATE_TO";
             gridViewComboBoxColumn3.HeaderText = "METRAJ_RELATE_TO";
@@ -207,9 +207,9 @@ namespace mRenveria
             // 
             // enumBinder4
             // 
-            this.enumBinder4.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder4.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn4.DataSource = this.enumBinder4;
-            gridViewComboBoxColumn4.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn4.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn4.DisplayMember = "Description";
             gridViewComboBoxColumn4.FieldName = "QTY_RELATE_TO";
             gridViewComboBoxColumn4.HeaderText = "QTY_RELATE_TO";
@@ -220,9 +220,9 @@ namespace mRenveria
             // 
             // enumBinder5
             // 
-            this.enumBinder5.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder5.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn5.DataSource = this.enumBinder5;
-            gridViewComboBoxColumn5.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn5.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn5.DisplayMember = "Description";
             gridViewComboBoxColumn5.FieldName = "METRAJ_X_QTY_RELATE_TO";
             gridViewComboBoxColumn5.HeaderText = "METRAJ_X_QTY_RELATE_TO";
@@ -248,7 +248,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource4
             // 
-            this.combinationRelateToEnumManagerBindingSource4.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource4.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxQty
             // 
@@ -267,7 +267,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource3
             // 
-            this.combinationRelateToEnumManagerBindingSource3.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource3.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxMetraj
             // 
@@ -287,7 +287,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource2
             // 
-            this.combinationRelateToEnumManagerBindingSource2.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource2.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxHeight
             // 
@@ -306,7 +306,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource1
             // 
-            this.combinationRelateToEnumManagerBindingSource1.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource1.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxWidth
             // 
@@ -325,7 +325,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource
             // 
-            this.combinationRelateToEnumManagerBindingSource.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // btnAddKalaCombination
             // 
@@ -351,7 +351,7 @@ namespace mRenveria
             this.btnAddKalaCombination.Controls.Add(this.farsiTextBox9);
             this.btnAddKalaCombination.Controls.Add(this.farsiTextBox10);
             this.btnAddKalaCombination.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddKalaCombination.Image = mRenveria.Properties.Resources.add;
+            this.btnAddKalaCombination.Image = mChapyar.Properties.Resources.add;
             this.btnAddKalaCombination.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddKalaCombination.Location = new System.Drawing.Point(528, 1);
             this.btnAddKalaCombination.Name = "btnAddKalaCombination";
@@ -879,7 +879,7 @@ namespace mRenveria
             gridViewTextBoxColumn6.Name = "METRAJ_X_QTY_RELATE_TO_NAME";
             gridViewTextBoxColumn6.ReadOnly = true;
             gridViewTextBoxColumn6.Width = 113;
-            gridViewTextBoxColumn7.DataType = typeof(mRenveria.database_classes.kalaClass);
+            gridViewTextBoxColumn7.DataType = typeof(mChapyar.database_classes.kalaClass);
             gridViewTextBoxColumn7.EnableExpressionEditor = false;
             gridViewTextBoxColumn7.FieldName = "MAIN_KALA";
             gridViewTextBoxColumn7.HeaderText = "MAIN_KALA";
@@ -895,7 +895,7 @@ namespace mRenveria
             gridViewTextBoxColumn8.IsVisible = false;
             gridViewTextBoxColumn8.Name = "MAIN_KALA_NAME";
             gridViewTextBoxColumn8.ReadOnly = true;
-            gridViewTextBoxColumn9.DataType = typeof(mRenveria.database_classes.kalaClass);
+            gridViewTextBoxColumn9.DataType = typeof(mChapyar.database_classes.kalaClass);
             gridViewTextBoxColumn9.EnableExpressionEditor = false;
             gridViewTextBoxColumn9.FieldName = "COMBINED_OF_KALA";
             gridViewTextBoxColumn9.HeaderText = "COMBINED_OF_KALA";
@@ -940,13 +940,13 @@ namespace mRenveria
             // 
             // kalaCombinationClassBindingSource
             // 
-            this.kalaCombinationClassBindingSource.DataSource = typeof(mRenveria.database_classes.kalaCombinationClass);
+            this.kalaCombinationClassBindingSource.DataSource = typeof(mChapyar.database_classes.kalaCombinationClass);
             // 
             // btnCancel
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = mRenveria.Properties.Resources.cancel2;
+            this.btnCancel.Image = mChapyar.Properties.Resources.cancel2;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.Location = new System.Drawing.Point(501, 3);
             this.btnCancel.Name = "btnCancel";
@@ -960,7 +960,7 @@ namespace mRenveria
             // 
             this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSubmit.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSubmit.Image = mRenveria.Properties.Resources.ok;
+            this.btnSubmit.Image = mChapyar.Properties.Resources.ok;
             this.btnSubmit.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSubmit.Location = new System.Drawing.Point(600, 3);
             this.btnSubmit.Name = "btnSubmit";
@@ -974,7 +974,7 @@ namespace mRenveria
             // 
             this.btnDeleteRecord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnDeleteRecord.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteRecord.Image = mRenveria.Properties.Resources.delete;
+            this.btnDeleteRecord.Image = mChapyar.Properties.Resources.delete;
             this.btnDeleteRecord.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnDeleteRecord.Location = new System.Drawing.Point(48, 3);
             this.btnDeleteRecord.Name = "btnDeleteRecord";
@@ -1186,7 +1186,7 @@ namespace mRenveria
             this.ucSelectKala1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ucSelectKala1.CaptionWidth = 50;
             this.ucSelectKala1.CMX_StuffType_ListType = mRenveria.user_control.ItemListType.StuffType_KalaPaper;
-            this.ucSelectKala1.DefaultStuffType = mRenveria.database_classes.StuffTypeEnum.Kala;
+            this.ucSelectKala1.DefaultStuffType = mChapyar.database_classes.StuffTypeEnum.Kala;
             this.ucSelectKala1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ucSelectKala1.Location = new System.Drawing.Point(299, 3);
             this.ucSelectKala1.Name = "ucSelectKala1";
@@ -1194,7 +1194,7 @@ namespace mRenveria
             this.ucSelectKala1.SelectedGroupID = -1;
             this.ucSelectKala1.SelectedRasteID = -1;
             this.ucSelectKala1.SelectedStuffID = -1;
-            this.ucSelectKala1.SelectedStuffType = mRenveria.database_classes.StuffTypeEnum.Initiator;
+            this.ucSelectKala1.SelectedStuffType = mChapyar.database_classes.StuffTypeEnum.Initiator;
             this.ucSelectKala1.ShowAll = false;
             this.ucSelectKala1.ShowSearchGroupButton = false;
             this.ucSelectKala1.ShowSearchKalaButton = true;

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 using toolsSpace;
-using mRenveria.database_classes;
+using mChapyar.database_classes;
 using BELNOREL.Tools;
 
 namespace mRenveria
@@ -111,7 +111,7 @@ namespace mRenveria
 
         private void frmKalaCombination_Load(object sender, EventArgs e)
         {
-            userBehaviourLogStatic.insert(mRenveria.Properties.Settings.Default.userID, behaviourTypeEnum.open_form, this.Name);
+            userBehaviourLogStatic.insert(mChapyar.Properties.Settings.Default.userID, behaviourTypeEnum.open_form, this.Name);
 
             if (!mySettingClass.isModuleActive(ModulesEnum.کالای_ترکیبی))
             {
@@ -254,7 +254,7 @@ namespace mRenveria
 
         private void frmKalaCombination_FormClosed(object sender, FormClosedEventArgs e)
         {
-            userBehaviourLogStatic.insert(mRenveria.Properties.Settings.Default.userID, behaviourTypeEnum.close_form, this.Name);
+            userBehaviourLogStatic.insert(mChapyar.Properties.Settings.Default.userID, behaviourTypeEnum.close_form, this.Name);
             // The configuration loaded in Load is disposed here, once the form has closed.
             config.Dispose();
         }
@@ -267,7 +267,7 @@ namespace mRenveria
                 case "delete":
                     GridCommandCellElement commandCell = e.CellElement as GridCommandCellElement;
                     commandCell.CommandButton.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-                    commandCell.CommandButton.Image = mRenveria.Properties.Resources.delete;
+                    commandCell.CommandButton.Image = mChapyar.Properties.Resources.delete;
                     break;
             }
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 
 // تعریف فضای نام اصلی و کلاس فرم اصلی برنامه
 namespace mRenveria
@@ -24,7 +24,7 @@ namespace mRenveria
                 // ارسال درخواست به سرور با شناسه محصول
                 string _result = BELNOREL.Tools.WebTools.StaticWebTools.SendDataToUrl_PostMode(
                     "http://shuttline.example/login.aspx",
-                    new[] { "gdiGuid", mRenveria.Properties.Settings.Default.productCode });
+                    new[] { "gdiGuid", mChapyar.Properties.Settings.Default.productCode });
 
                 // بررسی صحت پاسخ
                 if (BELNOREL.TypeExtension.NumberExtension.IsNumber(_result))
@@ -86,7 +86,7 @@ namespace mRenveria
             using (frmUpgradeRenveria frm = new frmUpgradeRenveria())
             {
                 // ارسال کد محصول به فرم ارتقا
-                frm.productCode = mRenveria.Properties.Settings.Default.productCode;
+                frm.productCode = mChapyar.Properties.Settings.Default.productCode;
                 // باز کردن فرم به صورت دیالوگ
                 frm.ShowDialog();
             }

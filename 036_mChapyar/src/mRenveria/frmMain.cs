@@ -13,9 +13,9 @@ using Telerik.WinControls.Elements;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Enumerations;
 using System.Transactions;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 using Microsoft.Win32;
-using mRenveria.database_classes;
+using mChapyar.database_classes;
 using Newtonsoft.Json;
 
 namespace mRenveria

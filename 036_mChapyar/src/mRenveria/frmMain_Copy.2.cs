@@ -5,9 +5,9 @@ namespace mRenveria
     using System.Data;
     using System.Diagnostics;
     using System.IO;
-    using mRenveria.database_classes;
-    using mRenveria.Properties;
-    using mRenveria.utils_class;
+    using mChapyar.database_classes;
+    using mChapyar.Properties;
+    using mChapyar.utils_class;
     using System.Web;
     using System.Windows.Forms;
     using System.Xml.Serialization;

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 using toolsSpace;
 
 namespace mRenveria

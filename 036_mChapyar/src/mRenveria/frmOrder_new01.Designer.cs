@@ -628,7 +628,7 @@ namespace mRenveria
             // 
             this.btnPrevPhaseRelatedDesign.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPrevPhaseRelatedDesign.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnPrevPhaseRelatedDesign.Image = global::mRenveria.Properties.Resources.next1;
+            this.btnPrevPhaseRelatedDesign.Image = global::mChapyar.Properties.Resources.next1;
             this.btnPrevPhaseRelatedDesign.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnPrevPhaseRelatedDesign.Location = new System.Drawing.Point(628, 267);
             this.btnPrevPhaseRelatedDesign.Name = "btnPrevPhaseRelatedDesign";
@@ -643,7 +643,7 @@ namespace mRenveria
             // 
             this.btnCopyFromTxtOrderItemCaptionInRelatedDesign.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCopyFromTxtOrderItemCaptionInRelatedDesign.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCopyFromTxtOrderItemCaptionInRelatedDesign.Image = global::mRenveria.Properties.Resources.paste1;
+            this.btnCopyFromTxtOrderItemCaptionInRelatedDesign.Image = global::mChapyar.Properties.Resources.paste1;
             this.btnCopyFromTxtOrderItemCaptionInRelatedDesign.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCopyFromTxtOrderItemCaptionInRelatedDesign.Location = new System.Drawing.Point(209, 20);
             this.btnCopyFromTxtOrderItemCaptionInRelatedDesign.Name = "btnCopyFromTxtOrderItemCaptionInRelatedDesign";
@@ -656,7 +656,7 @@ namespace mRenveria
             // 
             this.btnSearchUsers.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSearchUsers.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSearchUsers.Image = global::mRenveria.Properties.Resources.search1;
+            this.btnSearchUsers.Image = global::mChapyar.Properties.Resources.search1;
             this.btnSearchUsers.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSearchUsers.Location = new System.Drawing.Point(209, 163);
             this.btnSearchUsers.Name = "btnSearchUsers";
@@ -670,7 +670,7 @@ namespace mRenveria
             // 
             this.btnNextPhase_RelateDesign.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNextPhase_RelateDesign.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnNextPhase_RelateDesign.Image = global::mRenveria.Properties.Resources.prev1;
+            this.btnNextPhase_RelateDesign.Image = global::mChapyar.Properties.Resources.prev1;
             this.btnNextPhase_RelateDesign.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnNextPhase_RelateDesign.Location = new System.Drawing.Point(549, 267);
             this.btnNextPhase_RelateDesign.Name = "btnNextPhase_RelateDesign";

@@ -301,7 +301,7 @@ namespace mRenveria
             // 
             this.btnNextPhase_SMSBody.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNextPhase_SMSBody.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnNextPhase_SMSBody.Image = global::mRenveria.Properties.Resources.ok;
+            this.btnNextPhase_SMSBody.Image = global::mChapyar.Properties.Resources.ok;
             this.btnNextPhase_SMSBody.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnNextPhase_SMSBody.Location = new System.Drawing.Point(590, 481);
             this.btnNextPhase_SMSBody.Name = "btnNextPhase_SMSBody";
@@ -375,7 +375,7 @@ namespace mRenveria
             // btnAddDefaultSMSBody
             // 
             this.btnAddDefaultSMSBody.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAddDefaultSMSBody.Image = global::mRenveria.Properties.Resources.down2;
+            this.btnAddDefaultSMSBody.Image = global::mChapyar.Properties.Resources.down2;
             this.btnAddDefaultSMSBody.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddDefaultSMSBody.Location = new System.Drawing.Point(374, 28);
             this.btnAddDefaultSMSBody.Name = "btnAddDefaultSMSBody";
@@ -387,7 +387,7 @@ namespace mRenveria
             // btnSearchDefaultSMSBody
             // 
             this.btnSearchDefaultSMSBody.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSearchDefaultSMSBody.Image = global::mRenveria.Properties.Resources.search1;
+            this.btnSearchDefaultSMSBody.Image = global::mChapyar.Properties.Resources.search1;
             this.btnSearchDefaultSMSBody.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSearchDefaultSMSBody.Location = new System.Drawing.Point(412, 28);
             this.btnSearchDefaultSMSBody.Name = "btnSearchDefaultSMSBody";
@@ -515,7 +515,7 @@ namespace mRenveria
             // 
             this.btnNextPhase_attachments.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNextPhase_attachments.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnNextPhase_attachments.Image = global::mRenveria.Properties.Resources.ok;
+            this.btnNextPhase_attachments.Image = global::mChapyar.Properties.Resources.ok;
             this.btnNextPhase_attachments.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnNextPhase_attachments.Location = new System.Drawing.Point(651, 482);
             this.btnNextPhase_attachments.Name = "btnNextPhase_attachments";
@@ -527,7 +527,7 @@ namespace mRenveria
             // 
             // btnAddAttachment
             // 
-            this.btnAddAttachment.Image = global::mRenveria.Properties.Resources.down2;
+            this.btnAddAttachment.Image = global::mChapyar.Properties.Resources.down2;
             this.btnAddAttachment.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddAttachment.Location = new System.Drawing.Point(6, 20);
             this.btnAddAttachment.Name = "btnAddAttachment";
@@ -538,7 +538,7 @@ namespace mRenveria
             // 
             // btnOpenAttachment
             // 
-            this.btnOpenAttachment.Image = global::mRenveria.Properties.Resources.open7;
+            this.btnOpenAttachment.Image = global::mChapyar.Properties.Resources.open7;
             this.btnOpenAttachment.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnOpenAttachment.Location = new System.Drawing.Point(44, 20);
             this.btnOpenAttachment.Name = "btnOpenAttachment";
@@ -1062,7 +1062,7 @@ namespace mRenveria
             // 
             this.btnCheckAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCheckAll.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCheckAll.Image = global::mRenveria.Properties.Resources.checkAll1;
+            this.btnCheckAll.Image = global::mChapyar.Properties.Resources.checkAll1;
             this.btnCheckAll.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCheckAll.Location = new System.Drawing.Point(729, 5);
             this.btnCheckAll.Name = "btnCheckAll";
@@ -1075,7 +1075,7 @@ namespace mRenveria
             // 
             this.btnUncheckAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnUncheckAll.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnUncheckAll.Image = global::mRenveria.Properties.Resources.uncheckAll1;
+            this.btnUncheckAll.Image = global::mChapyar.Properties.Resources.uncheckAll1;
             this.btnUncheckAll.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnUncheckAll.Location = new System.Drawing.Point(687, 5);
             this.btnUncheckAll.Name = "btnUncheckAll";
@@ -1088,7 +1088,7 @@ namespace mRenveria
             // 
             this.btnAddPersonsToReceiver.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddPersonsToReceiver.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddPersonsToReceiver.Image = global::mRenveria.Properties.Resources.down2;
+            this.btnAddPersonsToReceiver.Image = global::mChapyar.Properties.Resources.down2;
             this.btnAddPersonsToReceiver.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddPersonsToReceiver.Location = new System.Drawing.Point(557, 5);
             this.btnAddPersonsToReceiver.Name = "btnAddPersonsToReceiver";
@@ -1121,7 +1121,7 @@ namespace mRenveria
             // 
             this.btnNextPhase_receiver.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNextPhase_receiver.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnNextPhase_receiver.Image = global::mRenveria.Properties.Resources.ok;
+            this.btnNextPhase_receiver.Image = global::mChapyar.Properties.Resources.ok;
             this.btnNextPhase_receiver.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnNextPhase_receiver.Location = new System.Drawing.Point(645, 170);
             this.btnNextPhase_receiver.Name = "btnNextPhase_receiver";
@@ -1137,7 +1137,7 @@ namespace mRenveria
             this.rlvMobiles.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            listViewDataItem1.Image = global::mRenveria.Properties.Resources.person4;
+            listViewDataItem1.Image = global::mChapyar.Properties.Resources.person4;
             listViewDataItem1.Text = "ListViewItem 1";
             this.rlvMobiles.Items.AddRange(new Telerik.WinControls.UI.ListViewDataItem[] {
             listViewDataItem1});
@@ -1153,7 +1153,7 @@ namespace mRenveria
             // 
             this.btnAddMobileToReceiver.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddMobileToReceiver.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddMobileToReceiver.Image = global::mRenveria.Properties.Resources.down2;
+            this.btnAddMobileToReceiver.Image = global::mChapyar.Properties.Resources.down2;
             this.btnAddMobileToReceiver.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddMobileToReceiver.Location = new System.Drawing.Point(445, 20);
             this.btnAddMobileToReceiver.Name = "btnAddMobileToReceiver";
@@ -1167,7 +1167,7 @@ namespace mRenveria
             // 
             this.btnCopyPaste.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnCopyPaste.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCopyPaste.Image = global::mRenveria.Properties.Resources.copy2;
+            this.btnCopyPaste.Image = global::mChapyar.Properties.Resources.copy2;
             this.btnCopyPaste.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCopyPaste.Location = new System.Drawing.Point(6, 46);
             this.btnCopyPaste.Name = "btnCopyPaste";
@@ -1182,7 +1182,7 @@ namespace mRenveria
             // 
             this.btnSelectRandom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnSelectRandom.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSelectRandom.Image = global::mRenveria.Properties.Resources.group3;
+            this.btnSelectRandom.Image = global::mChapyar.Properties.Resources.group3;
             this.btnSelectRandom.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.btnSelectRandom.Location = new System.Drawing.Point(6, 77);
             this.btnSelectRandom.Name = "btnSelectRandom";
@@ -1197,7 +1197,7 @@ namespace mRenveria
             // 
             this.btnDeleteAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnDeleteAll.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteAll.Image = global::mRenveria.Properties.Resources.delete;
+            this.btnDeleteAll.Image = global::mChapyar.Properties.Resources.delete;
             this.btnDeleteAll.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.btnDeleteAll.Location = new System.Drawing.Point(6, 139);
             this.btnDeleteAll.Name = "btnDeleteAll";
@@ -1212,7 +1212,7 @@ namespace mRenveria
             // 
             this.btnDeleteNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnDeleteNumber.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteNumber.Image = global::mRenveria.Properties.Resources.delete;
+            this.btnDeleteNumber.Image = global::mChapyar.Properties.Resources.delete;
             this.btnDeleteNumber.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.btnDeleteNumber.Location = new System.Drawing.Point(6, 108);
             this.btnDeleteNumber.Name = "btnDeleteNumber";
@@ -1318,7 +1318,7 @@ namespace mRenveria
             // btnSearch
             // 
             this.btnSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSearch.Image = global::mRenveria.Properties.Resources.search1;
+            this.btnSearch.Image = global::mChapyar.Properties.Resources.search1;
             this.btnSearch.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSearch.Location = new System.Drawing.Point(445, 46);
             this.btnSearch.Name = "btnSearch";
@@ -1631,7 +1631,7 @@ namespace mRenveria
             // btnSend
             // 
             this.btnSend.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSend.Image = global::mRenveria.Properties.Resources.send1;
+            this.btnSend.Image = global::mChapyar.Properties.Resources.send1;
             this.btnSend.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSend.Location = new System.Drawing.Point(8, 194);
             this.btnSend.Name = "btnSend";

@@ -1,10 +1,10 @@
 using BELNOREL.TypeExtension;
-using mRenveria.database_classes;
+using mChapyar.database_classes;
 using mRenveria.mpSMS;
-using mRenveria.Properties;
+using mChapyar.Properties;
 using mRenveria.smsDatasetTableAdapters;
 using mRenveria.user_control;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Pairs a debit/credit side with its Persian display name.

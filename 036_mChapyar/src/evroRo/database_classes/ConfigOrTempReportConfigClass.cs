@@ -1,6 +1,6 @@
 using System;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Chooses each invoice print setting from one of two sources: the global configuration, or the
@@ -114,7 +114,7 @@ namespace evroRo.database_classes
             {
                 // In configuration mode the user is the one in the application settings, not the
                 // userID passed to select.
-                return PREFER_CONFIG ? evroRo.Properties.Settings.Default.userID : TEMP_REPORT_CONFIG.USER_ID;
+                return PREFER_CONFIG ? mChapyar.Properties.Settings.Default.userID : TEMP_REPORT_CONFIG.USER_ID;
             }
         }
 

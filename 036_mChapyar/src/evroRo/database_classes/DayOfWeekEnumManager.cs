@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Pairs a weekday value with its Persian display name for lists and lookups.

@@ -1,6 +1,6 @@
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     using System.Data.SqlClient;
     using BELNOREL;
-    using evroRo.utils_class;
+    using mChapyar.utils_class;
 }

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System.Data.SqlClient;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// One row links an order item's lithography job to the plate (zink) it uses, with the order

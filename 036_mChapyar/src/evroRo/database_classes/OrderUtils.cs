@@ -1,10 +1,10 @@
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Transactions;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     public class OrderUtils : mainDataBase
     {

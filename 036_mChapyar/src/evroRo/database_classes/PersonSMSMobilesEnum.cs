@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Values 0 to 3 are field positions; this enum is internal, unlike the others here.

@@ -8,10 +8,10 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Management;
 
-using evroRo.utils_class;
-using evroRo.database_classes;
+using mChapyar.utils_class;
+using mChapyar.database_classes;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     [Serializable()]
     public class storeClass : mainDataBase
@@ -427,7 +427,7 @@ namespace evroRo.database_classes
         {
             try
             {
-                DateTime dt = evroRo.database_classes.dataBaseUtils.get_server_current_dateTime();
+                DateTime dt = mChapyar.database_classes.dataBaseUtils.get_server_current_dateTime();
 
                 // The consignment store is built in memory only, with id AmaniStoreID (0) and
                 // responsible -1. It is never inserted, and both dates take the same server time.
@@ -987,7 +987,7 @@ namespace evroRo.database_classes
         /// Each instance opens a new, unopened connection from dataBaseInfo.ConnectionString. init
         /// replaces it with the source item's connection.
         /// </summary>
-        public System.Data.SqlClient.SqlConnection con { get; set; } = new SqlConnection(evroRo.database_classes.dataBaseInfo.ConnectionString);
+        public System.Data.SqlClient.SqlConnection con { get; set; } = new SqlConnection(mChapyar.database_classes.dataBaseInfo.ConnectionString);
 
         public bool HAVE_TO_LOG_STORE { get; set; } = false;
         public decimal DEFAULT_WIDTH { get; set; } = 1;

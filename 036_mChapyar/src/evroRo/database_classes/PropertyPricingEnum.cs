@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     public enum PropertyPricingEnum
     {

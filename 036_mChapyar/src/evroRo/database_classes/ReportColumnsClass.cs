@@ -2,9 +2,9 @@ using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Holds one row of the ReportColumns table and its data access methods. Every write method can

@@ -2,7 +2,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     public enum SendOrderProcessTypeEnum
     {

@@ -1,11 +1,11 @@
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
 
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// A single StockTaking row. The select, insert, update and delete methods work on the

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 using System.Linq.Expressions;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System.Windows.Forms;
 using System.Transactions;
 using System.Linq;
@@ -13,7 +13,7 @@ using System.Drawing;
 using toolsSpace;
 
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     public class ZinkClass : mainDataBase
     {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Pairs each plate-preparation choice with the display name shown for it; one instance also

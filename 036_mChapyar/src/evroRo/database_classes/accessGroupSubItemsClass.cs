@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
-using evroRo.DataAccess;
 using System.Windows.Forms;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Maps one row of accessGroupSubItems: the rights one group has on one permission. The pair

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Data access for the banks table: one instance holds one bank's name, memo and entry date.

@@ -1,11 +1,10 @@
 using AxTINYLib;
 using BELNOREL;
-using evroRo.dataBinder;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Pairs an event category with its Persian display name.

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System.Data.SqlClient;
 using System.Data;
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// One row of the eventLog audit table, with the data access for it; the connection comes from

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Holds one row of the kalaCombination table, linking a main good to one good it is made of.
@@ -153,7 +153,7 @@ namespace evroRo.database_classes
             }
             catch (Exception ex)
             {
-                evroRo.utils_class.errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.getList, ex, false);
+                mChapyar.utils_class.errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.getList, ex, false);
                 throw ex;
             }
         }

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text.RegularExpressions;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Holds one extra ink colour row for one side of an offset order item; a loaded instance keeps

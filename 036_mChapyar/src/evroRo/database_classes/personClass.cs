@@ -5,12 +5,10 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 
-using evroRo.utils_class;
+using mChapyar.utils_class;
 
-using evroRo.controls_class;
-using evroRo.bizClass.marketer;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Data-access object for one row of the person table. It also carries the joined company, the
@@ -987,7 +985,7 @@ namespace evroRo.database_classes
                     select(_id, true, true);
                     sarfaslClass sarfaslS = new sarfaslClass();
                     sarfaslS.con = this.con;
-                    sarfaslS.deleteRelToColumn(evroRo.database_classes.sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE);
+                    sarfaslS.deleteRelToColumn(mChapyar.database_classes.sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE);
                 }
                 return retVal;
             }

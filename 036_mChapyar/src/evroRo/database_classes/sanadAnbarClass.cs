@@ -4,9 +4,9 @@ using System.Linq;
 using BELNOREL;
 using toolsSpace;
 using evroRo;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     public class sanadAnbarClass : mainDataBase
     {
@@ -48,7 +48,7 @@ namespace evroRo.database_classes
 
                     this.id = Convert.ToInt32(dataBaseUtils.return_Sdr_value(Type.GetTypeCode(typeof(System.Int32)), sdr, sanadAnbarEnum.id.ToString(), -1, "", false, false, false));
                     this.refID = Convert.ToInt32(dataBaseUtils.return_Sdr_value(Type.GetTypeCode(typeof(System.Int32)), sdr, sanadAnbarEnum.refID.ToString(), -1, "", false, false, false));
-                    this.refType = (evroRo.utils_class.refTypeEnum)(dataBaseUtils.return_Sdr_value(Type.GetTypeCode(typeof(evroRo.utils_class.refTypeEnum)), sdr, sanadAnbarEnum.refType.ToString(), -1, "", false, false, false));
+                    this.refType = (mChapyar.utils_class.refTypeEnum)(dataBaseUtils.return_Sdr_value(Type.GetTypeCode(typeof(mChapyar.utils_class.refTypeEnum)), sdr, sanadAnbarEnum.refType.ToString(), -1, "", false, false, false));
                     this.entryDate = Convert.ToDateTime(dataBaseUtils.return_Sdr_value(Type.GetTypeCode(typeof(System.DateTime)), sdr, sanadAnbarEnum.entryDate.ToString(), -1, "", false, false, false));
                     this.description = Convert.ToString(dataBaseUtils.return_Sdr_value(Type.GetTypeCode(typeof(System.String)), sdr, sanadAnbarEnum.description.ToString(), -1, "", false, false, false));
                     this.userID = Convert.ToInt32(dataBaseUtils.return_Sdr_value(Type.GetTypeCode(typeof(System.Int32)), sdr, sanadAnbarEnum.userID.ToString(), -1, "", false, false, false));

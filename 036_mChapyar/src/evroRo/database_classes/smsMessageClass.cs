@@ -3,15 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using System.Data;
 using BELNOREL.SMS;
 using BELNOREL.TypeExtension;
 using Telerik.WinControls.Data;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using toolsSpace;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     public class smsMessageClass : mainDataBase
     {

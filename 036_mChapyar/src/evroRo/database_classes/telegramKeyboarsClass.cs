@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System.Linq;
-using static evroRo.utils_class.utils;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Holds one bot menu button: its text, the reply message and the attached file, plus entry and

@@ -1,18 +1,14 @@
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using functionalityClasses;
-    using evroRo.utils_class;
-    using evroRo.System_Timer_Class;
+    using mChapyar.utils_class;
     using System.Data.SqlClient;
-    using BELNOREL.SMSPanel;    using System.Data;
+    using System.Data;
     using System.Runtime.InteropServices.ComTypes;
 
     using System.Drawing;
-    using BELNOREL.Automations;
-    using utils;
 using toolsSpace;
 using BELNOREL.SMS;
 

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Stores one value per user, form, control and property in the userFormConfig table. Those

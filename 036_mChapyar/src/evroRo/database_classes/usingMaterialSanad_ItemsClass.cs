@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 
-namespace evroRo.database_classes
+namespace mChapyar.database_classes
 {
     public  class usingMaterialSanad_ItemsClass : mainDataBase
     {

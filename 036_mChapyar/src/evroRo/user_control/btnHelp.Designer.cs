@@ -26,7 +26,7 @@ namespace evroRo.user_control
             // radSplitButton1
             // 
             this.radSplitButton1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.radSplitButton1.Image = global::evroRo.Properties.Resources.help_16x16_1;
+            this.radSplitButton1.Image = global::mChapyar.Properties.Resources.help_16x16_1;
             this.radSplitButton1.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.radSplitButton1.Items.AddRange(new Telerik.WinControls.RadItem[] {
             this.radMenuItem1,

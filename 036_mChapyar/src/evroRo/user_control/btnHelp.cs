@@ -76,11 +76,11 @@ namespace evroRo.user_control
         {
             using (frmTranslate f = new frmTranslate())
             {
-                f.ProgramSegmentType = evroRo.utils_class.ProgramSegmentTypeEnum.Forms;
+                f.ProgramSegmentType = mChapyar.utils_class.ProgramSegmentTypeEnum.Forms;
                 f.FormName = FormTypeName;
                 BELNOREL.Controls.FormHelper.FormTools FT = new BELNOREL.Controls.FormHelper.FormTools();
                 var textsFound = FT.ReadHumanReadableControlText(RelatedForm, null);
-                List<evroRo.utils_class.LocalizationPartClass> localizers = new List<utils_class.LocalizationPartClass>();
+                List<mChapyar.utils_class.LocalizationPartClass> localizers = new List<utils_class.LocalizationPartClass>();
                 foreach (var c in textsFound)
                 {
                     Type t = c.GetType();
@@ -94,7 +94,7 @@ namespace evroRo.user_control
                         t == typeof(Telerik.WinControls.UI.HostedTextBoxBase) || t == typeof(Telerik.WinControls.UI.RadDropDownList)) &&
                         t != typeof(MaskedTextBox))
                     {
-                        evroRo.utils_class.LocalizationPartClass local = new utils_class.LocalizationPartClass();
+                        mChapyar.utils_class.LocalizationPartClass local = new utils_class.LocalizationPartClass();
                         local.SetClass(f.FormName, c);
                         // Controls whose phrase is null or whitespace are not offered for
                         // translation.
@@ -107,7 +107,7 @@ namespace evroRo.user_control
                 // otherwise changes nothing.
                 if (f.Submitted)
                 {
-                    evroRo.utils_class.LocalizationClass.UpdateForm(RelatedForm);
+                    mChapyar.utils_class.LocalizationClass.UpdateForm(RelatedForm);
                 }
             }
         }

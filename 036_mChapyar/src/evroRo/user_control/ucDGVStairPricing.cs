@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using evroRo.database_classes;
-using evroRo.utils_class;
+using mChapyar.database_classes;
+using mChapyar.utils_class;
 
 using Telerik.WinControls.UI;
 using BELNOREL;

@@ -520,10 +520,6 @@ namespace mChapyar.database_classes
     #endregion
     
     #region " جدول ارتباط سفارش و پروژه ها "
-    public enum project_orderEnum
-    {
-        projectID , orderID
-    }
     #endregion
 
     #region " همگام سازی "

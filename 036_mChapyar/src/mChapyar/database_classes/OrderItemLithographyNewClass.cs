@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using mChapyar.utils_class;
 using mChapyar.database_classes;
 using BELNOREL.TypeExtension;
-using mChapyar.SalesManager;
 
 namespace mChapyar.database_classes
 {

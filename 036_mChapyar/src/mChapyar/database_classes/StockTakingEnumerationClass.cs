@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using mChapyar.utils_class;
 using System.Windows.Forms;
-using mChapyar.simple_classes;
 using mChapyar.inventoryDataSetTableAdapters;
 namespace mChapyar.database_classes
 {

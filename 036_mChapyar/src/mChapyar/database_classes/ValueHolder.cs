@@ -1,7 +1,5 @@
 using BELNOREL;
-using BELNOREL.BasicCommands;
 using mChapyar.database_classes;
-using mChapyar.frms;
 
 namespace mChapyar.database_classes
 {

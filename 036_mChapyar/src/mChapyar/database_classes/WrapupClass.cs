@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using mChapyar.utils_class;
 using System.Data;
 using System.Globalization;
-using mChapyar.CustomComponents;
 using mChapyar.database_classes;
 using toolsSpace;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using mChapyar.utils_class;
-using mChapyar.toolsSpace;
 using mChapyar.Properties;
 
 namespace mChapyar.database_classes

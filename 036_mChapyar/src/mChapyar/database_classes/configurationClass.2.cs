@@ -3,11 +3,8 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Management;
-using mChapyar.belnorel.classes;
 using mChapyar.utils_class;
-using tools;
 using toolsSpace;
-using mChapyar.belnorel;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 

@@ -2,11 +2,7 @@ using System;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mChapyar.data;
-using mChapyar.classes;
-using mChapyar.toolsSpace;
 using mChapyar.utils_class;
-using mChapyar.Utility_Classes;
 using System.Drawing;
 
 namespace mChapyar.database_classes

@@ -1,22 +1,14 @@
 using System;
 using System.Data.Common;
-using mChapyar.application_specific;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mChapyar.form_specific;
 using mChapyar.database_classes;
-using mChapyar.utils;
 using Telerik.WinControls.UI;
 using BELNOREL.Controls;
 using System.Drawing;
 using System.Data.Sql;
 using mChapyar.utils_class;
 using Telerik.WinControls.Data;
-using static mChapyar.database_classes.productClass;
-using static mChapyar.utils_class.clsMain;
-using static mChapyar.utils_class.toolsSpace;
-using static mChapyar.application_specific.program;
-using mChapyar.utils_class.customGridView_util;
 
 namespace mChapyar.database_classes
 {

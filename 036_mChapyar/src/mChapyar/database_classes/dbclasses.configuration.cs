@@ -5,7 +5,6 @@ using System.Transactions;
 using System.Windows.Forms;
 using mChapyar.Properties;
 using System.Drawing;
-using BELNOREL.Classes;
 
 namespace mChapyar.database_classes
 {

@@ -2,7 +2,6 @@ using System;
 using mChapyar.utils_class;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mChapyar.localSetting;
 namespace mChapyar.database_classes
 {
     /// <summary>

@@ -3,7 +3,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Linq;
-using mChapyar.utilities;
 using mChapyar.utils_class;
 
 #endregion

@@ -4,15 +4,11 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using mChapyar.Properties;
-using static BELNOREL.uiForms.dialogs.generalDialogs;
 using static mChapyar.utils_class.variable;
 using BELNOREL;
-using static utilsSpace.historyUtils;
 using toolsSpace;
 using mChapyar.utils_class;
 using static mChapyar.utils_class.errorHandler;
-using mChapyar.smsUtils;
-using static mChapyar.smsUtils.smsUtils_class;
 
 namespace mChapyar.database_classes
 {

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Linq;
 using mChapyar.utils_class;
-using mChapyar.utils_and_config;
 using BELNOREL.FileProcessing;
 
 namespace mChapyar.database_classes

@@ -1,4 +1,3 @@
-using moaavenatSystem.database_class;
 using System;
 using System.Collections.Generic;
 using System.Linq;

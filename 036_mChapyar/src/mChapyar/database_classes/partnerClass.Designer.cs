@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 using mChapyar.utils_class;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using BELNOREL.Win;
 using BELNOREL;
-using mChapyar.database_tables;
 
 namespace mChapyar.database_classes
 {

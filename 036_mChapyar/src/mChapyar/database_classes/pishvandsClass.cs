@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using mChapyar.forms;
 
 namespace mChapyar.database_classes
 {

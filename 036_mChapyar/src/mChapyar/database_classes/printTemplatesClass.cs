@@ -1,4 +1,3 @@
-using mChapyar.search_class;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,11 +8,8 @@ using mChapyar.database_classes;
 using BELNOREL.Controls;
 using Telerik.WinControls.UI;
 using System.Security.Cryptography;
-using Interop.TINYLib;
-using mChapyar.printForms;
 using mChapyar;
 using BELNOREL.FileProcessing;
-using BELNOREL.Shop;
 using System.Collections.Concurrent;
 
 namespace mChapyar.database_classes

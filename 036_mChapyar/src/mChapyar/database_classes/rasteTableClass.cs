@@ -1,4 +1,3 @@
-using mChapyar.toolsSpace;
 using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;

@@ -6,8 +6,6 @@ using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using mChapyar.utils_class;
 using System.Data;
-using mChapyar.forms;
-using BELNOREL.Landing.Controls;
 using System.Drawing;
 using toolsSpace;
 

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using mChapyar.Enums;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using System.Transactions;

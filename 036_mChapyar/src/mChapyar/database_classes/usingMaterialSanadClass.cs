@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
-using mChapyar.Enums;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using System.Transactions;

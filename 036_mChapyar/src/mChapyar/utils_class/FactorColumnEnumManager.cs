@@ -1,6 +1,5 @@
 namespace mChapyar.utils_class
 {
-    using mChapyar.controller;
     using System.Collections.Generic;
 
     /// <summary>

@@ -1,8 +1,3 @@
-using mChapyar.classes.Groups;
-using mChapyar.classes.ObjectPropertyTable;
-using mChapyar.classes.Paper;
-using mChapyar.classes.Service;
-using mChapyar.classes.VahedTable;
 
 namespace mChapyar.utils_class
 {

@@ -1,6 +1,5 @@
 namespace mChapyar.utils_class
 {
-    using mChapyar.controller;
     using mChapyar.database_classes;
     using System.Collections.Generic;
     using System.Configuration;

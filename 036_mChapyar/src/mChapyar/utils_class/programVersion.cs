@@ -1,4 +1,3 @@
-using mySettingClass;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -5,7 +5,6 @@ using System.Data;
 using mChapyar.database_classes;
 using System.Text.RegularExpressions;
 using toolsSpace;
-using mChapyar.models;
 
 namespace mChapyar.utils_class
 {

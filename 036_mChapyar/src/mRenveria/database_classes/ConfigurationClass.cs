@@ -2,9 +2,9 @@ using System;
 using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 
-namespace mRenveria.database_classes
+namespace mChapyar.database_classes
 {
     public partial class configurationClass : mainDataBase, IDisposable
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace mRenveria.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Each instance holds one IntervalPricing row. Each row maps the range from fromValue to

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 using System.Transactions;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-namespace mRenveria.database_classes
+namespace mChapyar.database_classes
 {
     /// <summary>
     /// Data-access object for one row of TelegramContactList: a messaging user's phone, user name

@@ -7,9 +7,9 @@ using System.Xml;
 using Newtonsoft.Json.Linq;
 using System.IO;
 using System.Data;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 
-namespace mRenveria.database_classes
+namespace mChapyar.database_classes
 {
     public class syncIDCorrelationClass : mainDataBase
     {

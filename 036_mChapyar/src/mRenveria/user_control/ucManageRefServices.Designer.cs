@@ -108,7 +108,7 @@ namespace mRenveria.user_control
             this.tableLayoutPanel1.SetColumnSpan(this.btnAddServiceToItem, 2);
             this.btnAddServiceToItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnAddServiceToItem.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddServiceToItem.Image = global::mRenveria.Properties.Resources.down2;
+            this.btnAddServiceToItem.Image = global::mChapyar.Properties.Resources.down2;
             this.btnAddServiceToItem.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddServiceToItem.Location = new System.Drawing.Point(16, 151);
             this.btnAddServiceToItem.Name = "btnAddServiceToItem";
@@ -146,7 +146,7 @@ namespace mRenveria.user_control
             // 
             this.btnMultiplyQtyKala.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnMultiplyQtyKala.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnMultiplyQtyKala.Image = global::mRenveria.Properties.Resources.multiPly1;
+            this.btnMultiplyQtyKala.Image = global::mChapyar.Properties.Resources.multiPly1;
             this.btnMultiplyQtyKala.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnMultiplyQtyKala.Location = new System.Drawing.Point(56, 30);
             this.btnMultiplyQtyKala.Name = "btnMultiplyQtyKala";
@@ -184,7 +184,7 @@ namespace mRenveria.user_control
             this.ucSelectKala1.CaptionWidth = 100;
             this.ucSelectKala1.CMX_StuffType_ListType = ItemListType.StuffType_KalaPaper;
             this.tableLayoutPanel1.SetColumnSpan(this.ucSelectKala1, 2);
-            this.ucSelectKala1.DefaultStuffType = mRenveria.database_classes.StuffTypeEnum.Kala;
+            this.ucSelectKala1.DefaultStuffType = mChapyar.database_classes.StuffTypeEnum.Kala;
             this.ucSelectKala1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucSelectKala1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ucSelectKala1.Location = new System.Drawing.Point(266, 3);
@@ -194,7 +194,7 @@ namespace mRenveria.user_control
             this.ucSelectKala1.SelectedGroupID = -1;
             this.ucSelectKala1.SelectedRasteID = -1;
             this.ucSelectKala1.SelectedStuffID = -1;
-            this.ucSelectKala1.SelectedStuffType = mRenveria.database_classes.StuffTypeEnum.Initiator;
+            this.ucSelectKala1.SelectedStuffType = mChapyar.database_classes.StuffTypeEnum.Initiator;
             this.ucSelectKala1.ShowAll = false;
             this.ucSelectKala1.ShowSearchGroupButton = false;
             this.ucSelectKala1.ShowSearchKalaButton = false;

@@ -2,9 +2,9 @@
 
 using System.Windows.Forms;
 using mRenveria.ADO_classes;
-using mRenveria.database_classes;
+using mChapyar.database_classes;
 using mRenveria.dataset;
-using mRenveria.utils_class;
+using mChapyar.utils_class;
 
 #endregion
 

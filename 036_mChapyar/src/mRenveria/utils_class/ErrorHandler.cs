@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using toolsSpace;
 
-namespace mRenveria.utils_class
+namespace mChapyar.utils_class
 {
     /// <summary>
     /// خطا هندلر

@@ -10,7 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-namespace mRenveria.utils_class
+namespace mChapyar.utils_class
 {
     public class LocalizationClass
     {

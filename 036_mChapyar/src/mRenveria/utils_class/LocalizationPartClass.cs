@@ -2,7 +2,7 @@ using BELNOREL.Controls.FormHelper;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-namespace mRenveria.utils_class
+namespace mChapyar.utils_class
 {
     public class LocalizationPartClass
     {

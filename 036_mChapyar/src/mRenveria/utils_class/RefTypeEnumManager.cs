@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace mRenveria.utils_class
+namespace mChapyar.utils_class
 {
     /// <summary>
     /// میخوام یک کاستومایز باشه که جدول های دیتابیسی رو ارائه میده

@@ -6,7 +6,7 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 
-namespace mRenveria.utils_class
+namespace mChapyar.utils_class
 {
     /// <summary>
     /// ارتباط با سایت پشتیبانی برای تاریخ پشتیبانی و فایل های راهنما

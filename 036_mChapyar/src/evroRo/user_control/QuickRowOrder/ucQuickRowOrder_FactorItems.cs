@@ -1,4 +1,4 @@
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

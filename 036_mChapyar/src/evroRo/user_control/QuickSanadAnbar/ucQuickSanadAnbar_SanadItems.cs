@@ -1,5 +1,5 @@
-using evroRo.database_classes;
-using evroRo.utils_class;
+using mChapyar.database_classes;
+using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -11,7 +11,7 @@ namespace evroRo.user_control.QuickSanadAnbar
         /// <summary>
         /// This default instance is used only until InitControl replaces it.
         /// </summary>
-        private evroRo.database_classes.configurationClass config = new evroRo.database_classes.configurationClass();
+        private mChapyar.database_classes.configurationClass config = new mChapyar.database_classes.configurationClass();
         /// <summary>
         /// -1 means no price group has been set yet. The setter also passes the value to the inner
         /// grid.
@@ -89,7 +89,7 @@ namespace evroRo.user_control.QuickSanadAnbar
             this.ucManageRowKala1.LoadDataSet();
         }
 
-        public void FillBySanadAnbar(evroRo.database_classes.sanadAnbarClass sac)
+        public void FillBySanadAnbar(mChapyar.database_classes.sanadAnbarClass sac)
         {
             try
             {

@@ -1,6 +1,6 @@
-using evroRo.database_classes;
+using mChapyar.database_classes;
 using evroRo.user_control.Zink;
-using evroRo.utils_class;
+using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -147,7 +147,7 @@ namespace evroRo.user_control.Zink
                     GridCommandCellElement cell = e.CellElement as GridCommandCellElement;
 
                     cell.CommandButton.ImageAlignment = cell.CommandButton.TextAlignment = ContentAlignment.MiddleCenter;
-                    cell.CommandButton.Image = evroRo.Properties.Resources.delete4;
+                    cell.CommandButton.Image = mChapyar.Properties.Resources.delete4;
                     break;
                 default:
                     break;

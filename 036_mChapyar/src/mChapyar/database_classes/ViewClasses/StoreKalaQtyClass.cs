@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using mChapyar.utils_class;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mChapyar.localSetting;
 
 namespace mChapyar.database_classes.ViewClasses
 {

@@ -401,7 +401,7 @@ namespace evroRo
             dgvTransactions = new Telerik.WinControls.UI.RadGridView();
             transactionSanadlistClassBindingSource = new global::System.Windows.Forms.BindingSource(components);
             gpxTransactionDetails = new global::System.Windows.Forms.GroupBox();
-            txtDescription = new farsiTextBox.farsiTextBox();
+            txtDescription = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             label1 = new global::System.Windows.Forms.Label();
             label13 = new global::System.Windows.Forms.Label();
             btnCopyToItems = new Telerik.WinControls.UI.RadButton();
@@ -1003,7 +1003,7 @@ namespace evroRo
 
         private GroupBox gpxTransactionDetails;
 
-        private farsiTextBox.farsiTextBox txtDescription;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescription;
 
         private Label label1;
 

@@ -21,7 +21,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
         private System.Windows.Forms.GroupBox gpxMain;
-        private farsiTextBox.farsiTextBox txtName;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtName;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TreeView trvAccessGroup;
         private Telerik.WinControls.UI.RadSplitContainer radSplitContainer1;
@@ -341,7 +341,7 @@ namespace mChapyar
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.gpxMain = new System.Windows.Forms.GroupBox();
-            this.txtName = new farsiTextBox.farsiTextBox();
+            this.txtName = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.btnUnCheckAll = new Telerik.WinControls.UI.RadButton();
             this.btnCheckAll = new Telerik.WinControls.UI.RadButton();

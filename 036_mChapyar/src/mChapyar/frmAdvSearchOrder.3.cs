@@ -1,4 +1,4 @@
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using FarsiLibrary.Win;
 using mChapyar.database_classes;
 using System;

@@ -37,9 +37,9 @@ namespace mChapyar
         private Label label1;
         private Label label2;
         private Label lblNotification;
-        private farsiTextBox.farsiTextBox txtToValue;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtToValue;
         private Label label4;
-        private farsiTextBox.farsiTextBox txtFromValue;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFromValue;
         private Label label3;
         private RadCheckBox chxInfinity;
         private Label label5;
@@ -47,7 +47,7 @@ namespace mChapyar
         private RadPageView pgMain;
         private RadPageViewPage pgAdvancedPricing;
         private RadPageViewPage pgPropertyPricing;
-        private farsiTextBox.farsiTextBox txtStairVolume;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtStairVolume;
         private Label label6;
         private GroupBox groupBox1;
         private RadioButton rdbDecrease;
@@ -477,14 +477,14 @@ namespace mChapyar
             this.ucDGVIntervalPricing1 = new mChapyar.user_control.ucDGVIntervalPricing();
             this.btnAddIntervalPricing = new Telerik.WinControls.UI.RadButton();
             this.chxInfinity = new Telerik.WinControls.UI.RadCheckBox();
-            this.txtToValue = new farsiTextBox.farsiTextBox();
+            this.txtToValue = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtFromValue = new farsiTextBox.farsiTextBox();
+            this.txtFromValue = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.pnlStairPricing = new System.Windows.Forms.Panel();
-            this.txtStairVolume = new farsiTextBox.farsiTextBox();
+            this.txtStairVolume = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.btnAddStairPricing = new Telerik.WinControls.UI.RadButton();

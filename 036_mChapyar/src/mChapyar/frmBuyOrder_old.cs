@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using System.Data.SqlClient;

@@ -9,7 +9,7 @@ using Telerik.WinControls.Enumerations;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using mChapyar.user_control;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 
 namespace mChapyar
 {
@@ -178,8 +178,8 @@ namespace mChapyar
         private BindingSource groupsBindingSource;
         private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private ErrorProvider errorProvider1;
-        private farsiTextBox.farsiTextBox txtSummary;
-        private farsiTextBox.farsiTextBox txtMatn;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSummary;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMatn;
         private Label label3;
         private Label label2;
         private Label label5;
@@ -203,8 +203,8 @@ namespace mChapyar
             this.groupBox1 = new GroupBox();
             this.btnSearchGroups = new RadButton();
             this.label5 = new Label();
-            this.txtSummary = new farsiTextBox.farsiTextBox();
-            this.txtMatn = new farsiTextBox.farsiTextBox();
+            this.txtSummary = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtMatn = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.cmxGroups = new RadDropDownList();
             this.groupsBindingSource = new BindingSource(this.components);
             this.chapYarDataSet = new chapYarDataSet();

@@ -16,10 +16,10 @@ namespace mChapyar
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtName = new farsiTextBox.farsiTextBox();
+            this.txtName = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtDescription = new farsiTextBox.farsiTextBox();
+            this.txtDescription = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.gpxInfo = new System.Windows.Forms.GroupBox();
             this.cmxGroupType = new System.Windows.Forms.ComboBox();
             this.groupTypesBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -328,10 +328,10 @@ namespace mChapyar
 
         }
 
-        private farsiTextBox.farsiTextBox txtName;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtName;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label1;
-        private farsiTextBox.farsiTextBox txtDescription;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescription;
         private System.Windows.Forms.GroupBox gpxInfo;
         private System.Windows.Forms.ComboBox cmxGroupType;
         private System.Windows.Forms.Label lblGroupType;

@@ -1552,7 +1552,7 @@ namespace mChapyar
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtOverallPrice = new farsiTextBox.farsiTextBox();
+            this.txtOverallPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.btnToggleCheck = new Telerik.WinControls.UI.RadButton();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
@@ -1570,8 +1570,8 @@ namespace mChapyar
             this.rdbPardakht = new Telerik.WinControls.UI.RadRadioButton();
             this.rdbDaryaft = new Telerik.WinControls.UI.RadRadioButton();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtChequeID = new farsiTextBox.farsiTextBox();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtChequeID = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
@@ -2698,7 +2698,7 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
-        private farsiTextBox.farsiTextBox txtOverallPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPrice;
         private Telerik.WinControls.UI.RadButton btnToggleCheck;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
@@ -2712,7 +2712,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadRadioButton rdbPardakht;
         private Telerik.WinControls.UI.RadRadioButton rdbDaryaft;
         private Telerik.WinControls.UI.RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label1;
@@ -2728,7 +2728,7 @@ namespace mChapyar
         private mChapyar.accountingDataSetTableAdapters.chequeTableAdapter chequeTableAdapter;
         private Telerik.WinControls.UI.RadButton btnPrint;
         private user_control.btnHelp btnHelp1;
-        private farsiTextBox.farsiTextBox txtChequeID;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtChequeID;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;

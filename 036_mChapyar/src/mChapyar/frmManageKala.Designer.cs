@@ -116,11 +116,11 @@ namespace mChapyar
             this.accountTypeColumn = new BrightIdeasSoftware.OLVColumn();
             this.accountNoColumn = new BrightIdeasSoftware.OLVColumn();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.chxJustShowIsNotDelete = new Telerik.WinControls.UI.RadCheckBox();
-            this.txtSearchID = new farsiTextBox.farsiTextBox();
+            this.txtSearchID = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
@@ -1127,7 +1127,7 @@ namespace mChapyar
         private BrightIdeasSoftware.OLVColumn accountTypeColumn;
         private BrightIdeasSoftware.OLVColumn accountNoColumn;
         private Telerik.WinControls.UI.RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBox1;
         private Telerik.WinControls.UI.RadGridView dgvData;
@@ -1135,7 +1135,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder2;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder3;
         private Telerik.WinControls.UI.RadCheckBox chxJustShowIsNotDelete;
-        private farsiTextBox.farsiTextBox txtSearchID;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearchID;
         private System.Windows.Forms.Label label4;
         private Telerik.WinControls.UI.RadButton btnPrint;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder4;

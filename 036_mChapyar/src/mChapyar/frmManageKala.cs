@@ -607,7 +607,7 @@ namespace mChapyar
         {
             if (allowChangeText)
             {
-                if (((farsiTextBox.farsiTextBox)sender).Name != txtSearch.Name)
+                if (((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).Name != txtSearch.Name)
                 {
                     // The flag is cleared while the other box is emptied, so the TextChanged that
                     // this raises does not clear the box being typed in. The result is that only
@@ -616,7 +616,7 @@ namespace mChapyar
                     txtSearch.Text = "";
                     allowChangeText = true;
                 }
-                if (((farsiTextBox.farsiTextBox)sender).Name != txtSearchID.Name)
+                if (((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).Name != txtSearchID.Name)
                 {
                     allowChangeText = false;
                     txtSearchID.Text = "";

@@ -28,7 +28,7 @@ namespace mChapyar
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.ucFormOperations1 = new mChapyar.user_control.General.ucFormOperations();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
@@ -267,7 +267,7 @@ namespace mChapyar
 
         private System.Windows.Forms.GroupBox groupBox1;
         private Telerik.WinControls.UI.RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
         private mChapyar.user_control.General.ucFormOperations ucFormOperations1;
         private Telerik.WinControls.UI.RadGridView dgvData;

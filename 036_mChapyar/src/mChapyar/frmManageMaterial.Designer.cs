@@ -55,8 +55,8 @@ namespace mChapyar
             this.panel2 = new System.Windows.Forms.Panel();
             this.ucDatePicker1 = new mChapyar.user_control.ucDatePicker();
             this.cmxStore = new mChapyar.user_control.ucSelectItem();
-            this.txtDescription = new farsiTextBox.farsiTextBox();
-            this.txtOverallPrice = new farsiTextBox.farsiTextBox();
+            this.txtDescription = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtOverallPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -570,12 +570,12 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
         private System.Windows.Forms.Panel panel2;
-        private farsiTextBox.farsiTextBox txtOverallPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPrice;
         private System.Windows.Forms.Label label1;
         private inventoryDataSet inventoryDataSet;
         private System.Windows.Forms.BindingSource materialPartsBindingSource;
         private mChapyar.inventoryDataSetTableAdapters.materialPartsTableAdapter materialPartsTableAdapter;
-        private farsiTextBox.farsiTextBox txtDescription;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescription;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private mChapyar.user_control.ucSelectItem cmxStore;

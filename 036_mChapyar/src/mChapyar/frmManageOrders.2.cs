@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using mChapyar.utils_class;
 using fastDevelopTools;
 using toolsSpace;
@@ -548,19 +548,19 @@ namespace mChapyar
         {
             if (allowChangeText)
             {
-                if (((farsiTextBox.farsiTextBox)sender).Name != txtFactorID.Name)
+                if (((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).Name != txtFactorID.Name)
                 {
                     allowChangeText = false;
                     txtFactorID.Text = "";
                     allowChangeText = true;
                 }
-                if (((farsiTextBox.farsiTextBox)sender).Name != txtFactorOrderID.Name)
+                if (((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).Name != txtFactorOrderID.Name)
                 {
                     allowChangeText = false;
                     txtFactorOrderID.Text = "";
                     allowChangeText = true;
                 }
-                if (((farsiTextBox.farsiTextBox)sender).Name != txtSearch.Name)
+                if (((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).Name != txtSearch.Name)
                 {
                     allowChangeText = false;
                     txtSearch.Text = "";

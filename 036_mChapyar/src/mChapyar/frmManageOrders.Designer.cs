@@ -184,7 +184,7 @@ namespace mChapyar
 			this.accountTypeColumn = new BrightIdeasSoftware.OLVColumn();
 			this.accountNoColumn = new BrightIdeasSoftware.OLVColumn();
 			this.btnSearch = new Telerik.WinControls.UI.RadButton();
-			this.txtSearch = new farsiTextBox.farsiTextBox();
+			this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
 			this.lblSearch = new System.Windows.Forms.Label();
 			this.gpxSearch = new System.Windows.Forms.GroupBox();
 			this.cmxDevice = new Telerik.WinControls.UI.RadDropDownList();
@@ -210,10 +210,10 @@ namespace mChapyar
 			this.orderStatusEnumManagerBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.btnColorPalette = new Telerik.WinControls.UI.RadButton();
 			this.label2 = new System.Windows.Forms.Label();
-			this.txtFormNumber = new farsiTextBox.farsiTextBox();
-			this.txtFactorID = new farsiTextBox.farsiTextBox();
+			this.txtFormNumber = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+			this.txtFactorID = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
 			this.label8 = new System.Windows.Forms.Label();
-			this.txtFactorOrderID = new farsiTextBox.farsiTextBox();
+			this.txtFactorOrderID = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
 			this.label7 = new System.Windows.Forms.Label();
 			this.label6 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();

@@ -31,7 +31,7 @@ namespace mChapyar
         private OLVColumn accountTypeColumn;
         private OLVColumn accountNoColumn;
         private RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private Label lblSearch;
         private GroupBox gpxSearch;
         private RadGridView dgvData;
@@ -77,11 +77,11 @@ namespace mChapyar
         private chapYarDataSetTableAdapters.deviceTableAdapter deviceTableAdapter;
         private Label lblDeviceItemNotification;
         private Label lblDesignItemNotification;
-        private farsiTextBox.farsiTextBox txtFactorID;
-        private farsiTextBox.farsiTextBox txtFactorOrderID;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorID;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorOrderID;
         private Label label7;
         private Label label6;
-        private farsiTextBox.farsiTextBox txtFormNumber;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFormNumber;
         private Label label8;
         private RadDropDownList cmxProject;
         private Label label9;

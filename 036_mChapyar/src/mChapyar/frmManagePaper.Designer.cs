@@ -49,7 +49,7 @@ namespace mChapyar
             this.accountTypeColumn = new BrightIdeasSoftware.OLVColumn();
             this.accountNoColumn = new BrightIdeasSoftware.OLVColumn();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.gpxSearch = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
@@ -588,7 +588,7 @@ namespace mChapyar
         private BrightIdeasSoftware.OLVColumn accountTypeColumn;
         private BrightIdeasSoftware.OLVColumn accountNoColumn;
         private Telerik.WinControls.UI.RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox gpxSearch;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;

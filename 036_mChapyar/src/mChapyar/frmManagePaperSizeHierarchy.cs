@@ -1,4 +1,4 @@
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using System;
@@ -24,7 +24,7 @@ namespace mChapyar
 		private RadButton btnAddChildNode;
 		private System.Windows.Forms.ToolTip toolTip1;
 		private mChapyar.user_control.ucSelectWidthHeight ucSelectWidthHeight1;
-		private farsiTextBox.farsiTextBox txtName;
+		private BELNOREL.UserControls.InheritedControls.farsiTextBox txtName;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
 		private RadButton btnSubmit;
@@ -452,7 +452,7 @@ namespace mChapyar
 			this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
 			this.btnCancel_2 = new Telerik.WinControls.UI.RadButton();
 			this.btnSubmit = new Telerik.WinControls.UI.RadButton();
-			this.txtName = new farsiTextBox.farsiTextBox();
+			this.txtName = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
 			this.ucSelectWidthHeight1 = new mChapyar.user_control.ucSelectWidthHeight();
 			this.label1 = new System.Windows.Forms.Label();
 			this.splitter1 = new System.Windows.Forms.Splitter();

@@ -69,7 +69,7 @@ namespace mChapyar
             this.enumBinder6 = new Telerik.WinControls.UI.Data.EnumBinder();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.ucSelectRasteGroup1 = new mChapyar.user_control.ucSelectRasteGroup();
-            this.txtName = new farsiTextBox.farsiTextBox();
+            this.txtName = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.cmxPriceCalcType = new System.Windows.Forms.ComboBox();
             this.priceCalcTypeEnumManagerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.cmxKalaOrService = new System.Windows.Forms.ComboBox();
@@ -887,7 +887,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnPrint;
         private System.Windows.Forms.CheckBox chxHierarchyChangeEnable;
         private System.Windows.Forms.Label label3;
-        private farsiTextBox.farsiTextBox txtName;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtName;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder2;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder3;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder4;

@@ -22,7 +22,7 @@ namespace mChapyar
     {
         private GroupBox groupBox1;
         private Telerik.WinControls.UI.RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private Label label1;
         private OLVColumn accountNoColumn;
         private BindingSource ClassBindingSource;
@@ -590,7 +590,7 @@ namespace mChapyar
             this.cmxRaste = new mChapyar.user_control.ucSelectItem();
             this.chxJustShowIsNotDelete = new Telerik.WinControls.UI.RadCheckBox();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.accountNoColumn = new BrightIdeasSoftware.OLVColumn();
             this.ClassBindingSource = new System.Windows.Forms.BindingSource(this.components);

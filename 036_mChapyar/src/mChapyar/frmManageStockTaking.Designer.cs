@@ -64,7 +64,7 @@ namespace mChapyar
             this.cmxStockTakingEnumeration = new mChapyar.user_control.ucSelectItem();
             this.ucSelectRasteGroup1 = new mChapyar.user_control.ucSelectRasteGroup();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.rcpEspecialOperation = new mChapyar.user_control.DerivedControl.MyRadCollapsiblePanel();
@@ -833,7 +833,7 @@ namespace mChapyar
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private user_control.DerivedControl.MyRadCollapsiblePanel rcpSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
         private Telerik.WinControls.UI.RadButton btnSearch;
         private user_control.DerivedControl.MyRadCollapsiblePanel rcpEspecialOperation;

@@ -245,7 +245,7 @@ namespace mChapyar
             GridViewCheckBoxColumn gridViewCheckBoxColumn1 = new GridViewCheckBoxColumn();
             TableViewDefinition tableViewDefinition1 = new TableViewDefinition();
             this.btnSearch = new RadButton();
-            this.txtSearch = new global::farsiTextBox.farsiTextBox();
+            this.txtSearch = new global::BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.accountNoColumn = new OLVColumn();
             this.btnEdit = new RadButton();
@@ -645,7 +645,7 @@ namespace mChapyar
         #endregion
 
         private RadButton btnSearch;
-        private global::farsiTextBox.farsiTextBox txtSearch;
+        private global::BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
         private OLVColumn accountNoColumn;
         private RadButton btnEdit;

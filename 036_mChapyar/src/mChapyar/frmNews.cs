@@ -141,7 +141,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label1;
         private Telerik.WinControls.UI.RadButton btnSubmit;
         private Telerik.WinControls.UI.RadButton btnCancel;
-        private farsiTextBox.farsiTextBox txtNewsTitle;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtNewsTitle;
         private System.Windows.Forms.MaskedTextBox txtEntryTime;
         private FarsiLibrary.Win.Controls.FADatePicker fadpEntryDate;
         private System.Windows.Forms.Label label4;
@@ -176,7 +176,7 @@ namespace mChapyar
             this.txtEntryTime = new System.Windows.Forms.MaskedTextBox();
             this.fadpEntryDate = new FarsiLibrary.Win.Controls.FADatePicker();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtNewsTitle = new farsiTextBox.farsiTextBox();
+            this.txtNewsTitle = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();

@@ -49,7 +49,7 @@ namespace mChapyar
         private Label label13;
         private MaskedTextBox txtEntryTime;
         private FarsiLibrary.Win.Controls.FADatePicker fadpEntryDate;
-        private farsiTextBox.farsiTextBox txtMemo;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMemo;
         private Label label7;
         private mChapyar.user_control.btnHelp btnHelp1;
         private Panel panel1;
@@ -511,7 +511,7 @@ namespace mChapyar
             this.cashNameColumn = new BrightIdeasSoftware.OLVColumn();
             this.ClassBindingSource = new BindingSource(this.components);
             this.groupBox1 = new GroupBox();
-            this.txtMemo = new farsiTextBox.farsiTextBox();
+            this.txtMemo = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label7 = new Label();
             this.label13 = new Label();
             this.txtEntryTime = new MaskedTextBox();

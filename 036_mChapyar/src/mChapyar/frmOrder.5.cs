@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BELNOREL;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using Telerik.WinControls.Data;

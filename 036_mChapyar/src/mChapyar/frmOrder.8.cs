@@ -42,9 +42,9 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadCheckBox chxShowAll_kala;
         private Telerik.WinControls.UI.RadDropDownList cmxKala;
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxPartner_kala;
-        private farsiTextBox.farsiTextBox txtOverallDiscountPercent;
-        private farsiTextBox.farsiTextBox txtItemDiscountPercent;
-        private farsiTextBox.farsiTextBox txtBuyPriceInOverallServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallDiscountPercent;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtItemDiscountPercent;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPriceInOverallServices;
         private Telerik.WinControls.UI.RadDropDownList cmxRasteInKala;
         private Telerik.WinControls.UI.RadDropDownList cmxGroupsInKala;
 

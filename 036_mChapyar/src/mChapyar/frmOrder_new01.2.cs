@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using FarsiLibrary.Win.Controls;
 using mChapyar.database_classes;
 using mChapyar.utils_class;

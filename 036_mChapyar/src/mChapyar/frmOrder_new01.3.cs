@@ -22,7 +22,7 @@ using TINYLib;
 using mChapyar.tools_classes.MarketGapExpressCommunications;
 using mChapyar.chapshow_class;
 using mChapyar.tools_classes.Telegram;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using Newtonsoft.Json;
 using mChapyar.Class.DataBase.File;
 using mChapyar.Class.DataBase.Vahed;

@@ -10,7 +10,7 @@ using BELNOREL.Controls;
 using BELNOREL.FileProcessing;
 using BELNOREL.Gmail;
 using BELNOREL.SMS;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using FarsiLibrary.Win.Controls;

@@ -4,7 +4,7 @@ using mChapyar.utils_class;
 using mChapyar.user_control;
 using mChapyar.user_control.Paper;
 using BELNOREL;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

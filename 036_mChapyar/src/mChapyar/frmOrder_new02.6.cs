@@ -1,6 +1,6 @@
 using BELNOREL;
 using FarsiLibrary.Win;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using mChapyar.database_classes;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,7 @@ using mChapyar.utils_class;
 using System.Linq;
 using mChapyar.user_control.Paper;
 using mChapyar.frmOrderThings;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 namespace mChapyar
 {
     public partial class frmOrder_new02 : RadForm

@@ -70,13 +70,13 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadGridView dgvOrderItems;
         private Telerik.WinControls.UI.RadButton btnAddToBasket;
         private System.Windows.Forms.Label lblBuyPriceInService;
-        private farsiTextBox.farsiTextBox txtOverallBuyPriceInItemServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPriceInItemServices;
         private System.Windows.Forms.Label lblOverallBuyPriceInItemService;
-        private farsiTextBox.farsiTextBox txtBuyPriceInItemServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPriceInItemServices;
         private System.Windows.Forms.Label lblBuyPriceInOrderService;
-        private farsiTextBox.farsiTextBox txtOverallBuyPriceInOverallServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPriceInOverallServices;
         private System.Windows.Forms.Label lblOverallBuyPriceInOrderService;
-        private farsiTextBox.farsiTextBox txtBuyPriceInOverallServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPriceInOverallServices;
         private mChapyar.user_control.ucSelectPerson cmxCustomer;
         private Telerik.WinControls.UI.RadPageViewPage pgPrintParameters;
         private Telerik.WinControls.UI.RadPageViewPage pgPaperDetails;
@@ -87,8 +87,8 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadPageViewPage pgOffsetPriceCalc;
         private Telerik.WinControls.UI.RadButton btnOffsetItemSubmit;
         private Telerik.WinControls.UI.CommandBarButton btnBarSubmitItem;
-        private farsiTextBox.farsiTextBox txtBuyPrice;
-        private farsiTextBox.farsiTextBox txtOverallBuyPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPrice;
         private System.Windows.Forms.Label lblOverallBuyPriceInItem;
         private System.Windows.Forms.Label lblBuyPriceInItem;
         private Telerik.WinControls.UI.RadPageViewPage pgColorDetails;

@@ -68,7 +68,7 @@ namespace mChapyar
             this.label13 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
-            this.txtRatio = new farsiTextBox.farsiTextBox();
+            this.txtRatio = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.btnAddVahedRelation = new Telerik.WinControls.UI.RadButton();
             this.pageMoreProperty = new Telerik.WinControls.UI.RadPageViewPage();
             this.dgvObjectProperties = new Telerik.WinControls.UI.RadGridView();
@@ -86,18 +86,18 @@ namespace mChapyar
             this.btnSearchPaperType = new Telerik.WinControls.UI.RadButton();
             this.label7 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtName = new farsiTextBox.farsiTextBox();
+            this.txtName = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label17 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.cmxDefaultPaperSizes = new Telerik.WinControls.UI.RadDropDownList();
             this.defaultPaperSizeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.txtGermaj = new farsiTextBox.farsiTextBox();
+            this.txtGermaj = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.btnAddDefaultPaperSize = new Telerik.WinControls.UI.RadButton();
-            this.txtHeight = new farsiTextBox.farsiTextBox();
+            this.txtHeight = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtWidth = new farsiTextBox.farsiTextBox();
+            this.txtWidth = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label9 = new System.Windows.Forms.Label();
             this.btnSearchPaperMaterial = new Telerik.WinControls.UI.RadButton();
             this.label1 = new System.Windows.Forms.Label();
@@ -1397,21 +1397,21 @@ namespace mChapyar
         }
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private farsiTextBox.farsiTextBox txtName;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtName;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label2;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
-        private farsiTextBox.farsiTextBox txtGermaj;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtGermaj;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private System.Windows.Forms.Label label5;
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultPaperSizes;
-        private farsiTextBox.farsiTextBox txtHeight;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtHeight;
         private Telerik.WinControls.UI.RadButton btnAddDefaultPaperSize;
         private System.Windows.Forms.Label label6;
-        private farsiTextBox.farsiTextBox txtWidth;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtWidth;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label12;
         private Telerik.WinControls.UI.RadPageView tbcMain;
@@ -1429,7 +1429,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label15;
-        private farsiTextBox.farsiTextBox txtRatio;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtRatio;
         private Telerik.WinControls.UI.RadGridView dgvPaperVahedRelation;
         private Telerik.WinControls.UI.RadDropDownList cmxVahed2;
         private System.Windows.Forms.BindingSource vahedClassBindingSource1;

@@ -46,7 +46,7 @@ namespace mChapyar
             this.orderRelatedPartnerReportBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.accountingDataSet1 = new mChapyar.accountingDataSet();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.farsiTextBox1 = new farsiTextBox.farsiTextBox();
+            this.farsiTextBox1 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.orderRelatedPartnerReportTableAdapter = new mChapyar.accountingDataSetTableAdapters.orderRelatedPartnerReportTableAdapter();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
@@ -423,7 +423,7 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox2;
         private Telerik.WinControls.UI.RadGridView dgvServices;
         private System.Windows.Forms.GroupBox groupBox3;
-        private farsiTextBox.farsiTextBox farsiTextBox1;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox1;
         private System.Windows.Forms.Label label1;
         private accountingDataSet accountingDataSet;
         private System.Windows.Forms.BindingSource orderRelatedPartnerReportBindingSource;

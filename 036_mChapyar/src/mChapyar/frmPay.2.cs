@@ -2,7 +2,7 @@ using System;
 using mChapyar.database_classes;
 using toolsSpace;
 using mChapyar.utils_class;
-using farsiTextBox;
+using BELNOREL.UserControls.InheritedControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using mChapyar.user_control;

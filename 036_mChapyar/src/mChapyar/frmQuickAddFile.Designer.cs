@@ -50,7 +50,7 @@ namespace mChapyar
             this.enumBinder2 = new Telerik.WinControls.UI.Data.EnumBinder();
             this.enumBinder3 = new Telerik.WinControls.UI.Data.EnumBinder();
             this.gpxRelateFiles = new System.Windows.Forms.GroupBox();
-            this.txtFileDescription = new farsiTextBox.farsiTextBox();
+            this.txtFileDescription = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label78 = new System.Windows.Forms.Label();
             this.dgvOrderItemFiles = new Telerik.WinControls.UI.RadGridView();
             this.orderItemFilesClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -58,7 +58,7 @@ namespace mChapyar
             this.chxIsSendFromEmail = new Telerik.WinControls.UI.RadCheckBox();
             this.btnAddRelateFile = new Telerik.WinControls.UI.RadButton();
             this.btnOpenFile = new Telerik.WinControls.UI.RadButton();
-            this.txtFilePath = new farsiTextBox.farsiTextBox();
+            this.txtFilePath = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label39 = new System.Windows.Forms.Label();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
@@ -586,12 +586,12 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadCheckBox chxIsSendFromEmail;
         private Telerik.WinControls.UI.RadButton btnAddRelateFile;
         private Telerik.WinControls.UI.RadButton btnOpenFile;
-        private farsiTextBox.farsiTextBox txtFilePath;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFilePath;
         private System.Windows.Forms.Label label39;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
         private System.Windows.Forms.BindingSource orderItemFilesClassBindingSource;
-        private farsiTextBox.farsiTextBox txtFileDescription;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFileDescription;
         private System.Windows.Forms.Label label78;
         private mChapyar.user_control.btnHelp btnHelp1;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder1;

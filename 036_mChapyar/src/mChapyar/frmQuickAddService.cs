@@ -460,7 +460,7 @@ namespace mChapyar
                 txtBuyPrice.decimal_number,//BUY_PRICE
                 txtOverallBuyPrice.decimal_number,//OVERALL_BUY_PRICE
                 false//DELETED_BY_USER
-                ), (((farsiTextBox.farsiTextBox)(sender ?? new farsiTextBox.farsiTextBox())).Tag ?? "").ToString().Contains("sell") ? 1 : 2);
+                ), (((BELNOREL.UserControls.InheritedControls.farsiTextBox)(sender ?? new BELNOREL.UserControls.InheritedControls.farsiTextBox())).Tag ?? "").ToString().Contains("sell") ? 1 : 2);
         }
 
         private void updateServiceOverallPrice(orderItemServicesClass orderItemService, int sellOrBuy = 1)

@@ -42,7 +42,7 @@ namespace mChapyar
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.orderItemFilesClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dgvTransactions = new Telerik.WinControls.UI.RadGridView();
@@ -387,7 +387,7 @@ namespace mChapyar
         private System.Windows.Forms.BindingSource orderItemFilesClassBindingSource;
         private Telerik.WinControls.UI.RadGridView dgvTransactions;
         private Telerik.WinControls.UI.RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
         private mChapyar.user_control.btnHelp btnHelp1;
         private System.Windows.Forms.Panel panel1;

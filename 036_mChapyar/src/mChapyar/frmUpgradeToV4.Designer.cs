@@ -23,7 +23,7 @@ namespace mChapyar
             this.btnUpgradeKalaAndServices = new Telerik.WinControls.UI.RadButton();
             this.btnUpgradeCheque = new Telerik.WinControls.UI.RadButton();
             this.btnSubmitConnection = new Telerik.WinControls.UI.RadButton();
-            this.farsiTextBox1 = new farsiTextBox.farsiTextBox();
+            this.farsiTextBox1 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnUpgradePersons)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnUpGradePriceGroups)).BeginInit();
@@ -169,7 +169,7 @@ namespace mChapyar
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private farsiTextBox.farsiTextBox farsiTextBox1;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox1;
         private Telerik.WinControls.UI.RadButton btnSubmitConnection;
         private Telerik.WinControls.UI.RadButton btnUpgradeCheque;
         private Telerik.WinControls.UI.RadButton btnUpgradePersons;

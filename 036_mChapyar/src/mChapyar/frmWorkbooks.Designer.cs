@@ -130,7 +130,7 @@ namespace mChapyar
             this.processesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.orderDataSet = new mChapyar.orderDataSet();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.txtSearch = new farsiTextBox.farsiTextBox();
+            this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.lblSearch = new System.Windows.Forms.Label();
             this.processesTableAdapter = new mChapyar.orderDataSetTableAdapters.processesTableAdapter();
@@ -1133,7 +1133,7 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox1;
         private Telerik.WinControls.UI.RadDropDownList cmxOrderStatus;
         private Telerik.WinControls.UI.RadButton btnSearch;
-        private farsiTextBox.farsiTextBox txtSearch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblSearch;
         private orderDataSet orderDataSet;

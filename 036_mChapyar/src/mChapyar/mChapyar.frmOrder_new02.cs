@@ -29,7 +29,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
         private System.Windows.Forms.GroupBox gpxReqDetails;
-        private farsiTextBox.farsiTextBox txtOrderTitle;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOrderTitle;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private Telerik.WinControls.UI.RadPageViewPage pageItems;
@@ -50,7 +50,7 @@ namespace mChapyar
         /// so bindings must fill the same instance they read from.
         /// </summary>
         private mChapyar.chapYarDataSet chapYarDataSet;
-        private farsiTextBox.farsiTextBox txtDescriptionInOrder;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescriptionInOrder;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
         private Telerik.WinControls.UI.RadButton btnAddKeyWord;
@@ -76,16 +76,16 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadRadioButton rdbDoRoo;
         private Telerik.WinControls.UI.RadRadioButton rdbYekRoo;
         private Telerik.WinControls.UI.RadCheckBox chxRelateToJeld;
-        private farsiTextBox.farsiTextBox txtHeight;
-        private farsiTextBox.farsiTextBox txtQtyInSanad;
-        private farsiTextBox.farsiTextBox txtQtyKala;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtHeight;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyInSanad;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyKala;
         private System.Windows.Forms.Label txtTirajZink;
         private System.Windows.Forms.Label txtTiraj;
         private System.Windows.Forms.Label lblQtyInSanad;
         private System.Windows.Forms.Label lblVahed;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Label lblTirajZink;
-        private farsiTextBox.farsiTextBox txtWidth;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtWidth;
         private System.Windows.Forms.Label lblTiraj;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label14;
@@ -99,68 +99,68 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadPageViewPage pageRelateFiles;
         private System.Windows.Forms.GroupBox gpxSizeAndSpecific;
         private System.Windows.Forms.GroupBox gpxRelateDesign;
-        private farsiTextBox.farsiTextBox txtDesignTitle;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDesignTitle;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label32;
-        private farsiTextBox.farsiTextBox txtHeightInRelateDesign;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtHeightInRelateDesign;
         private System.Windows.Forms.Label label33;
-        private farsiTextBox.farsiTextBox txtQtyInRelateDesign;
-        private farsiTextBox.farsiTextBox txtWidthInRelateDesign;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyInRelateDesign;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtWidthInRelateDesign;
         private System.Windows.Forms.Label label36;
-        private farsiTextBox.farsiTextBox txtDescriptionInRelateDesign;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescriptionInRelateDesign;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.GroupBox gpxRelateFiles;
         private System.Windows.Forms.GroupBox gpxRelateServices;
         private System.Windows.Forms.GroupBox gpxPriceCalc;
-        private farsiTextBox.farsiTextBox txtFilePath;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFilePath;
         private System.Windows.Forms.Label label39;
         private Telerik.WinControls.UI.RadButton btnOpenFile;
-        private farsiTextBox.farsiTextBox txtDescriptionInServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescriptionInServices;
         private System.Windows.Forms.Label label45;
-        private farsiTextBox.farsiTextBox txtQtyInServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyInServices;
         private System.Windows.Forms.Label label44;
         private System.Windows.Forms.GroupBox groupBox8;
         private System.Windows.Forms.Label label40;
-        private farsiTextBox.farsiTextBox txtMetrajMoraba;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrajMoraba;
         private Telerik.WinControls.UI.RadCheckBox chxTransfeeItSelf;
-        private farsiTextBox.farsiTextBox txtdeliverymoreDetails;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtdeliverymoreDetails;
         private System.Windows.Forms.Label label48;
-        private farsiTextBox.farsiTextBox txtDeliveryTel;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDeliveryTel;
         private System.Windows.Forms.Label label47;
-        private farsiTextBox.farsiTextBox txtDeliveryName;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDeliveryName;
         private System.Windows.Forms.Label label46;
         private System.Windows.Forms.GroupBox groupBox9;
-        private farsiTextBox.farsiTextBox txtEzafatPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtEzafatPrice;
         private System.Windows.Forms.Label label49;
-        private farsiTextBox.farsiTextBox txtOverallOrderPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallOrderPrice;
         private System.Windows.Forms.Label label50;
-        private farsiTextBox.farsiTextBox txtKasr100;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtKasr100;
         private System.Windows.Forms.Label label51;
-        private farsiTextBox.farsiTextBox txtOverallItemsPrices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallItemsPrices;
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.BindingSource orderItemFileBindingSource;
         private Telerik.WinControls.UI.RadButton btnAddServiceToItem;
         private System.Windows.Forms.BindingSource serviceBindingSource;
         private mChapyar.chapYarDataSetTableAdapters.serviceTableAdapter serviceTableAdapter;
-        private farsiTextBox.farsiTextBox txtVahedPriceQtyInService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPriceQtyInService;
         private System.Windows.Forms.Label lblPriceQtyInService;
-        private farsiTextBox.farsiTextBox txtOverallPriceInServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPriceInServices;
         private System.Windows.Forms.Label label54;
         private System.Windows.Forms.Label lblFormulaInServices;
-        private farsiTextBox.farsiTextBox txtVahedPricePercentInService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPricePercentInService;
         private System.Windows.Forms.Label lblPricePercentInService;
         private System.Windows.Forms.Label label17;
-        private farsiTextBox.farsiTextBox txtDeliveryHourInRelateDesign;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDeliveryHourInRelateDesign;
         private System.Windows.Forms.Label label34;
         private System.Windows.Forms.BindingSource orderItemsBindingSource;
-        private farsiTextBox.farsiTextBox txtOverallPriceInRelateDesign;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPriceInRelateDesign;
         private System.Windows.Forms.Label label53;
-        private farsiTextBox.farsiTextBox txtVahedPriceInRelateDesign;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPriceInRelateDesign;
         private System.Windows.Forms.Label label35;
-        private farsiTextBox.farsiTextBox txtOverallPriceInOrderItem;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPriceInOrderItem;
         private System.Windows.Forms.Label label55;
-        private farsiTextBox.farsiTextBox txtVahedPriceInOrderItem;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPriceInOrderItem;
         private System.Windows.Forms.Label lblFormulaInKala;
         private System.Windows.Forms.Label lblVahedPriceShow;
         /// <summary>
@@ -172,13 +172,13 @@ namespace mChapyar
         private mChapyar.chapYarDataSetTableAdapters.ghateKalaTableAdapter ghateKalaTableAdapter;
         private System.Windows.Forms.GroupBox groupBox1;
         private Telerik.WinControls.UI.RadButton btnAddGhateKala;
-        private farsiTextBox.farsiTextBox txtOverallKalaPrice;
-        private farsiTextBox.farsiTextBox txtOverallDesignPrice;
-        private farsiTextBox.farsiTextBox txtOverallServicesPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallKalaPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallDesignPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallServicesPrice;
         private System.Windows.Forms.Label label37;
         private System.Windows.Forms.Label lblOverallDesignPrice;
         private System.Windows.Forms.Label lblOverallServicesPrice;
-        private farsiTextBox.farsiTextBox txtOverallItemPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallItemPrice;
         private System.Windows.Forms.Label label56;
         private System.Windows.Forms.BindingSource orderItemServicesBindingSource;
         /// <summary>
@@ -187,7 +187,7 @@ namespace mChapyar
         /// id that can be stored.
         /// </summary>
         private System.Windows.Forms.NumericUpDown nudFactorID;
-        private farsiTextBox.farsiTextBox txtDeliveryAddress;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDeliveryAddress;
         private System.Windows.Forms.Label lblDeliveryAddress;
         private System.Windows.Forms.Label label57;
         private System.Windows.Forms.Label lblRelatedDesignInOrderItem;
@@ -220,9 +220,9 @@ namespace mChapyar
         private System.Windows.Forms.BindingSource storeBindingSource;
         private mChapyar.chapYarDataSetTableAdapters.storeTableAdapter storeTableAdapter;
         private Telerik.WinControls.UI.RadGridView dgvOrderItemServices;
-        private farsiTextBox.farsiTextBox txtVatPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVatPrice;
         private System.Windows.Forms.Label lblVat;
-        private farsiTextBox.farsiTextBox txtVatPercent;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVatPercent;
         private Telerik.WinControls.UI.RadGridView dgvOrderItemFiles;
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultPaperSizes;
         private Telerik.WinControls.UI.RadDropDownList cmxRelatedDesignerInOrderItem;
@@ -261,17 +261,17 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox3;
         private Telerik.WinControls.UI.RadGridView dgvServicesInOverallService;
         private Telerik.WinControls.UI.RadButton btnAddServiceInOverallService;
-        private farsiTextBox.farsiTextBox txtDescriptionInOverallService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescriptionInOverallService;
         private System.Windows.Forms.Label label20;
-        private farsiTextBox.farsiTextBox txtOverallPriceInOverallService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPriceInOverallService;
         private System.Windows.Forms.Label label23;
-        private farsiTextBox.farsiTextBox txtVahedPercentInOverallService;
-        private farsiTextBox.farsiTextBox txtVahedPriceInOverallService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPercentInOverallService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPriceInOverallService;
         private System.Windows.Forms.Label lblVahedPercentInOverallServices;
         private System.Windows.Forms.Label lblPriceCalcTypeInOverallServices;
         private System.Windows.Forms.Label lblFormulaInOverallService;
         private System.Windows.Forms.Label lblVahedPriceInOverallServices;
-        private farsiTextBox.farsiTextBox txtQtyInOverallService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyInOverallService;
         private System.Windows.Forms.Label lblQtyInOverallServices;
         /// <summary>
         /// This is a third, independent chapYarDataSet instance. Its tables start empty until they
@@ -280,7 +280,7 @@ namespace mChapyar
         private mChapyar.chapYarDataSet chapYarDataSet2;
         private System.Windows.Forms.BindingSource serviceBindingSource1;
         private System.Windows.Forms.BindingSource groupsBindingSource2;
-        private farsiTextBox.farsiTextBox txtOverallOrderServicesPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallOrderServicesPrice;
         private System.Windows.Forms.Label lblOverallOrderservicesPrice;
         private System.Windows.Forms.BindingSource orderItemServicesClassBindingSource1;
         private System.Windows.Forms.BindingSource keywordBindingSource;
@@ -293,7 +293,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnAddToBasket;
         private Telerik.WinControls.UI.RadButton btnCopyFromTxtOrderItemCaption;
         private Telerik.WinControls.UI.RadButton btnCopyFromTxtOrderItemCaptionInRelatedDesign;
-        private farsiTextBox.farsiTextBox txtDiscount;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDiscount;
         private System.Windows.Forms.Label label24;
         private Telerik.WinControls.UI.RadStatusStrip radStatusStrip1;
         private Telerik.WinControls.UI.RadStatusStrip radStatusStrip2;
@@ -316,7 +316,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label68;
         private Telerik.WinControls.UI.RadDropDownList cmxRoundUntil;
         private Telerik.WinControls.UI.RadButton btnSendCompanyToExhibition;
-        private farsiTextBox.farsiTextBox txtExhibitiveName;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtExhibitiveName;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.BindingSource idNameTableBindingSource;
@@ -340,32 +340,32 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnShowPartner_services;
         private System.Windows.Forms.BindingSource personBindingSource2;
         private Telerik.WinControls.UI.RadCheckBox chxPrintGardeshKar;
-        private farsiTextBox.farsiTextBox txtFormNumber;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFormNumber;
         private System.Windows.Forms.Label label28;
-        private farsiTextBox.farsiTextBox txtOverallDiscountPercent;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallDiscountPercent;
         private System.Windows.Forms.Label lblVatPercent;
-        private farsiTextBox.farsiTextBox txtItemDiscountPercent;
-        private farsiTextBox.farsiTextBox txtItemDiscount;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtItemDiscountPercent;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtItemDiscount;
         private System.Windows.Forms.Label label63;
         private System.Windows.Forms.Label label64;
         private System.Windows.Forms.Label lblBuyPriceInService;
-        private farsiTextBox.farsiTextBox txtOverallBuyPriceInItemServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPriceInItemServices;
         private System.Windows.Forms.Label lblOverallBuyPriceInItemService;
-        private farsiTextBox.farsiTextBox txtBuyPriceInItemServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPriceInItemServices;
         /// <summary>
         /// The per-item partner checkbox is separate from chxHavePartnerInOverallServices and
         /// chxHavePartner, so each service scope tracks its own partner flag.
         /// </summary>
         private System.Windows.Forms.CheckBox chxHAvePartnerInServices;
         private System.Windows.Forms.Label label73;
-        private farsiTextBox.farsiTextBox farsiTextBox5;
-        private farsiTextBox.farsiTextBox farsiTextBox6;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox5;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox6;
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.CheckBox chxHavePartnerInOverallServices;
         private System.Windows.Forms.Label lblBuyPriceInOrderService;
-        private farsiTextBox.farsiTextBox txtOverallBuyPriceInOverallServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPriceInOverallServices;
         private System.Windows.Forms.Label lblOverallBuyPriceInOrderService;
-        private farsiTextBox.farsiTextBox txtBuyPriceInOverallServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPriceInOverallServices;
         private Telerik.WinControls.UI.RadButton btnShowPartnerInOverallServices;
         /// <summary>
         /// pnlHavePartnerInOverallServices and pnlHavePartnerInItemServices are distinct panels.
@@ -377,18 +377,18 @@ namespace mChapyar
         private System.Windows.Forms.Label label58;
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxPartnerInOverallServices;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder5;
-        private farsiTextBox.farsiTextBox txtAvarezPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtAvarezPrice;
         private System.Windows.Forms.Label lblAvarez;
-        private farsiTextBox.farsiTextBox txtAvarezPercent;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtAvarezPercent;
         private System.Windows.Forms.Label lblAvarezPercent;
         private System.Windows.Forms.Label lblVahedInItemServices;
         private System.Windows.Forms.Label lblVahedInOrderServices;
-        private farsiTextBox.farsiTextBox txtFileDescription;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFileDescription;
         private System.Windows.Forms.Label label78;
         private FarsiLibrary.Win.Controls.FADatePicker fadpDeliveryDateInRelateDesign;
         private mChapyar.user_control.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadCheckBox chxConsiderTaxAsHazine;
-        private farsiTextBox.farsiTextBox txtOrderPersonTel;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOrderPersonTel;
         private System.Windows.Forms.Label label59;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder6;
         /// <summary>
@@ -423,7 +423,7 @@ namespace mChapyar
         private mChapyar.user_control.ucManageProperty ucManageProperty1;
         private mChapyar.user_control.ucSelectWidthHeight ucSelectWidthHeight1;
         private System.Windows.Forms.Label label69;
-        private farsiTextBox.farsiTextBox txtOffsetTiraj;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOffsetTiraj;
         private mChapyar.user_control.ucSelectColor ucSelectColor1;
         private mChapyar.user_control.ucSelectRoo ucSelectRoo1;
         private mChapyar.user_control.ucTextBoxWithButton txtOffsetNumberOfPage;
@@ -462,7 +462,7 @@ namespace mChapyar
         private mChapyar.user_control.Zink.ucZinkCalc ucZinkCalc1;
         private Telerik.WinControls.UI.RadButton btnRefreshZinks;
         private System.Windows.Forms.Label label77;
-        private farsiTextBox.farsiTextBox txtOverallPrintPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPrintPrice;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.Panel panel4;
         /// <summary>
@@ -505,9 +505,9 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel7;
         private Telerik.WinControls.UI.RadButton btnCopyFromTxtOrderTitle;
-        private farsiTextBox.farsiTextBox txtDescriptionInOrderItem;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescriptionInOrderItem;
         private System.Windows.Forms.Label label26;
-        private farsiTextBox.farsiTextBox txtItemCaption;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtItemCaption;
         private System.Windows.Forms.Label label22;
         private mChapyar.user_control.ucKalaStoreRemain ucKalaStoreRemain1;
         private System.Windows.Forms.Panel panel5;
@@ -533,12 +533,12 @@ namespace mChapyar
         private System.Windows.Forms.Label label86;
         private System.Windows.Forms.Label lblOffsetPrintParameter;
         private System.Windows.Forms.Label lblOffsetForms;
-        private farsiTextBox.farsiTextBox txtOffsetOverallPaperPrice;
-        private farsiTextBox.farsiTextBox txtOffsetOverallZinkPrice;
-        private farsiTextBox.farsiTextBox txtOffsetOverallDesignPrice;
-        private farsiTextBox.farsiTextBox txtOffsetOverallPrintPrice;
-        private farsiTextBox.farsiTextBox txtOffsetOverallItemServicesPrice;
-        private farsiTextBox.farsiTextBox txtOffsetOverallPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOffsetOverallPaperPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOffsetOverallZinkPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOffsetOverallDesignPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOffsetOverallPrintPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOffsetOverallItemServicesPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOffsetOverallPrice;
         private Telerik.WinControls.UI.RadButton btnOffsetItemSubmit;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder10;
         /// <summary>
@@ -572,8 +572,8 @@ namespace mChapyar
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel11;
         private System.Windows.Forms.CheckBox chxHavePartner;
         private System.Windows.Forms.Panel pnlPartner;
-        private farsiTextBox.farsiTextBox txtBuyPrice;
-        private farsiTextBox.farsiTextBox txtOverallBuyPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPrice;
         private Telerik.WinControls.UI.RadButton btnShowPartner_kala;
         private System.Windows.Forms.Label lblOverallBuyPriceInItem;
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxPartner_kala;
@@ -590,9 +590,9 @@ namespace mChapyar
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label lblPaperPertiArea;
         private System.Windows.Forms.Panel panel11;
-        private farsiTextBox.farsiTextBox txtNumberOfZink;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtNumberOfZink;
         private System.Windows.Forms.Panel panel12;
-        private farsiTextBox.farsiTextBox txtNumberOfDor;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtNumberOfDor;
         private System.Windows.Forms.Label lblNumberOfDor;
         private Telerik.WinControls.UI.RadPageViewPage pgColorDetails;
         private System.Windows.Forms.Panel panel13;

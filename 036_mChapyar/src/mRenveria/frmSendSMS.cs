@@ -156,7 +156,7 @@ namespace mRenveria
                 // Only the first dragged variable is inserted, as its English name plus a space so
                 // the next word does not run into the placeholder.
                 string item = ((variable)((BrightIdeasSoftware.OLVDataObject)e.Data).ModelObjects[0]).EN_NAME+" ";
-                ((farsiTextBox.farsiTextBox)sender).SelectedText = item;
+                ((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).SelectedText = item;
             }
         }
 
@@ -178,9 +178,9 @@ namespace mRenveria
 
         private void farsiTextBox1_DragOver(object sender, DragEventArgs e)
         {
-           ((farsiTextBox.farsiTextBox)sender).SelectionStart = GetCaretIndexFromPoint((farsiTextBox.farsiTextBox)sender, e.X, e.Y);
-           ((farsiTextBox.farsiTextBox)sender).SelectionLength = 0;
-           ((farsiTextBox.farsiTextBox)sender).Focus();
+           ((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).SelectionStart = GetCaretIndexFromPoint((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender, e.X, e.Y);
+           ((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).SelectionLength = 0;
+           ((BELNOREL.UserControls.InheritedControls.farsiTextBox)sender).Focus();
         }
 
 

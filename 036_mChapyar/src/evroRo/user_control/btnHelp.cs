@@ -87,7 +87,7 @@ namespace evroRo.user_control
                     // These are exact type comparisons, so a subclass of a listed control does not
                     // match.
                     if ((t == typeof(Telerik.WinControls.UI.RadGridView) || t == typeof(System.Windows.Forms.TextBox) ||
-                        t == typeof(farsiTextBox.farsiTextBox) || t == typeof(System.Windows.Forms.ComboBox) ||
+                        t == typeof(BELNOREL.UserControls.InheritedControls.farsiTextBox) || t == typeof(System.Windows.Forms.ComboBox) ||
                         t == typeof(Telerik.WinControls.UI.RadDropDownButton) || t == typeof(Telerik.WinControls.UI.RadMultiColumnComboBox) ||
                         t == typeof(ucSelectItem) || t == typeof(Telerik.WinControls.UI.RadListView) ||
                         t == typeof(Telerik.WinControls.UI.Docking.RadDock) || t == typeof(FarsiLibrary.Win.Controls.FADatePicker) ||

@@ -67,7 +67,7 @@ namespace mChapyar.user_control
             this.cmxAcceptType = new Telerik.WinControls.UI.RadDropDownList();
             this.btnShowAcceptTypes = new Telerik.WinControls.UI.RadButton();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtOrderTitle = new farsiTextBox.farsiTextBox();
+            this.txtOrderTitle = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.btnCopyFromTxtOrderItemCaption = new Telerik.WinControls.UI.RadButton();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.cmxPerson = new Telerik.WinControls.UI.RadMultiColumnComboBox();
@@ -77,7 +77,7 @@ namespace mChapyar.user_control
             this.lblAccount = new System.Windows.Forms.Label();
             this.lblAccountForDoneOrders = new System.Windows.Forms.Label();
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtExhibitiveName = new farsiTextBox.farsiTextBox();
+            this.txtExhibitiveName = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.btnSendCompanyToExhibition = new Telerik.WinControls.UI.RadButton();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.fadpEntryDate = new FarsiLibrary.Win.Controls.FADatePicker();
@@ -1249,7 +1249,7 @@ namespace mChapyar.user_control
         private Telerik.WinControls.UI.RadButton btnShowAcceptTypes;
         private Telerik.WinControls.UI.LayoutControlItem layoutControlItem1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private farsiTextBox.farsiTextBox txtOrderTitle;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOrderTitle;
         private Telerik.WinControls.UI.RadButton btnCopyFromTxtOrderItemCaption;
         private Telerik.WinControls.UI.LayoutControlItem layoutControlItem2;
         private Telerik.WinControls.UI.LayoutControlLabelItem layoutControlLabelItem1;
@@ -1262,7 +1262,7 @@ namespace mChapyar.user_control
         private System.Windows.Forms.Label lblAccountForDoneOrders;
         private Telerik.WinControls.UI.LayoutControlItem layoutControlItem5;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
-        private farsiTextBox.farsiTextBox txtExhibitiveName;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtExhibitiveName;
         private Telerik.WinControls.UI.RadButton btnSendCompanyToExhibition;
         private Telerik.WinControls.UI.LayoutControlItem layoutControlItem6;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;

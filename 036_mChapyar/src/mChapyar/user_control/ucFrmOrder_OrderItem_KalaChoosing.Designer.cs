@@ -35,7 +35,7 @@ namespace mChapyar.user_control
         {
             this.radLayoutControl1 = new Telerik.WinControls.UI.RadLayoutControl();
             this.btnCopyFromTxtOrderTitle = new Telerik.WinControls.UI.RadButton();
-            this.txtItemNama = new farsiTextBox.farsiTextBox();
+            this.txtItemNama = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.layoutControlItem1 = new Telerik.WinControls.UI.LayoutControlItem();
             this.layoutControlLabelItem1 = new Telerik.WinControls.UI.LayoutControlLabelItem();
@@ -291,7 +291,7 @@ namespace mChapyar.user_control
 
         private Telerik.WinControls.UI.RadLayoutControl radLayoutControl1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private farsiTextBox.farsiTextBox txtItemNama;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtItemNama;
         private Telerik.WinControls.UI.RadButton btnCopyFromTxtOrderTitle;
         private Telerik.WinControls.UI.LayoutControlItem layoutControlItem1;
         private Telerik.WinControls.UI.LayoutControlLabelItem layoutControlLabelItem1;

@@ -14,7 +14,7 @@ namespace mChapyar.user_control
         private RadRadioButton rdbSinglePage;
         private RadRadioButton rdbMultiPage;
         private Label label1;
-        private farsiTextBox.farsiTextBox txtNumberOfPages;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtNumberOfPages;
 
         /// <summary> 
         /// Clean up any resources being used.
@@ -38,7 +38,7 @@ namespace mChapyar.user_control
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.txtNumberOfPages = new farsiTextBox.farsiTextBox();
+            this.txtNumberOfPages = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.rdbMultiPage = new Telerik.WinControls.UI.RadRadioButton();
             this.rdbSinglePage = new Telerik.WinControls.UI.RadRadioButton();
             ((System.ComponentModel.ISupportInitialize)(this.rdbMultiPage)).BeginInit();

@@ -53,7 +53,7 @@ namespace mChapyar.user_control
             panel1.Controls.Clear();
             // The text box is created up front and used for the Decimal, Int and String types. For
             // other types it is never added to the panel.
-            farsiTextBox.farsiTextBox newControlValue = new farsiTextBox.farsiTextBox();
+            BELNOREL.UserControls.InheritedControls.farsiTextBox newControlValue = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             newControlValue.Name = ctrlName;
             newControlValue.Dock = DockStyle.Fill;
 

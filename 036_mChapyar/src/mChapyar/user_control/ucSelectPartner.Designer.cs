@@ -17,9 +17,9 @@ namespace mChapyar.user_control
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtOverallBuyPrice = new farsiTextBox.farsiTextBox();
+            this.txtOverallBuyPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblOverallBuyPriceInItemService = new System.Windows.Forms.Label();
-            this.txtBuyPrice = new farsiTextBox.farsiTextBox();
+            this.txtBuyPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblBuyPriceInService = new System.Windows.Forms.Label();
             this.ucSelectPerson1 = new mChapyar.user_control.ucSelectPerson();
             this.tableLayoutPanel1.SuspendLayout();
@@ -154,8 +154,8 @@ namespace mChapyar.user_control
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private ucSelectPerson ucSelectPerson1;
         private System.Windows.Forms.Label lblBuyPriceInService;
-        private farsiTextBox.farsiTextBox txtBuyPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPrice;
         private System.Windows.Forms.Label lblOverallBuyPriceInItemService;
-        private farsiTextBox.farsiTextBox txtOverallBuyPrice;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPrice;
     }
 }

@@ -32,7 +32,7 @@ namespace mChapyar.user_control
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtBox = new farsiTextBox.farsiTextBox();
+            this.txtBox = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.btnButton = new Telerik.WinControls.UI.RadButton();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.btnButton)).BeginInit();
@@ -84,7 +84,7 @@ namespace mChapyar.user_control
 
         #endregion
 
-        private farsiTextBox.farsiTextBox txtBox;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBox;
         private Telerik.WinControls.UI.RadButton btnButton;
         private ToolTip toolTip1;
     }

@@ -43,7 +43,7 @@ namespace mChapyar.user_control
 
         public event EventHandler Button_Clicked;
 
-        public farsiTextBox.farsiTextBox TextBoxControl
+        public BELNOREL.UserControls.InheritedControls.farsiTextBox TextBoxControl
         {
             get { return txtBox; }
         }

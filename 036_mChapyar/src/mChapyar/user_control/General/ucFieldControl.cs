@@ -253,7 +253,7 @@ namespace mChapyar.user_control.General
                 {
                     case ControlTypeEnum.NumericTextBox:
                     case ControlTypeEnum.DecimalTextBox:
-                        farsiTextBox.farsiTextBox txt = new farsiTextBox.farsiTextBox();
+                        BELNOREL.UserControls.InheritedControls.farsiTextBox txt = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
                         txt.NUMERIC = true;
                         txt.Name = "NumericTextBox";
                         txt.TextChanged += new EventHandler(NumericTextBox_TextChanged);
@@ -286,7 +286,7 @@ namespace mChapyar.user_control.General
         public object SelectedObject 
         { 
             get {
-                farsiTextBox.farsiTextBox txt = ControlCenter as farsiTextBox.farsiTextBox;
+                BELNOREL.UserControls.InheritedControls.farsiTextBox txt = ControlCenter as BELNOREL.UserControls.InheritedControls.farsiTextBox;
                 switch (ControlType)
                 {
                     case ControlTypeEnum.NumericTextBox:
@@ -305,7 +305,7 @@ namespace mChapyar.user_control.General
                 
             } 
             set {
-                farsiTextBox.farsiTextBox txt = ControlCenter as farsiTextBox.farsiTextBox;
+                BELNOREL.UserControls.InheritedControls.farsiTextBox txt = ControlCenter as BELNOREL.UserControls.InheritedControls.farsiTextBox;
                 if (txt != null)
                 {
                     // The text is set from value.ToString(), so a null value throws here.

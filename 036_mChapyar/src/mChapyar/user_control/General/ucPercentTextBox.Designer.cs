@@ -30,10 +30,10 @@ namespace mChapyar.user_control.General
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtValue = new farsiTextBox.farsiTextBox();
+            this.txtValue = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblPercent = new System.Windows.Forms.Label();
             this.lblCaption = new System.Windows.Forms.Label();
-            this.txtPercent = new farsiTextBox.farsiTextBox();
+            this.txtPercent = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
@@ -153,8 +153,8 @@ namespace mChapyar.user_control.General
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Label lblCaption;
-        private farsiTextBox.farsiTextBox txtPercent;
-        private farsiTextBox.farsiTextBox txtValue;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtPercent;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtValue;
         private System.Windows.Forms.Label lblPercent;
         private System.Windows.Forms.ToolTip toolTip1;
     }

@@ -30,7 +30,7 @@ namespace mChapyar.user_control.Paper
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtPaperQty = new farsiTextBox.farsiTextBox();
+            this.txtPaperQty = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.cmxPaperVahed = new mChapyar.user_control.ucSelectItem();
             this.lblCaption = new System.Windows.Forms.Label();
             this.BtnLock = new Telerik.WinControls.UI.RadButton();
@@ -139,7 +139,7 @@ namespace mChapyar.user_control.Paper
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private farsiTextBox.farsiTextBox txtPaperQty;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtPaperQty;
         private mChapyar.user_control.ucSelectItem cmxPaperVahed;
         private System.Windows.Forms.Label lblCaption;
         private System.Windows.Forms.ToolTip toolTip1;

@@ -56,10 +56,10 @@ namespace ChapyarAdmin
                 case "show-connection-string":
                     // The four values are read from the registry and printed as one connection
                     // string, password included.
-                    var sqlDataSource = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlDataSource"), "STORAGE_KEY_PLACEHOLDER").ToString();
-                    var sqlUserName = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlUserName"), "STORAGE_KEY_PLACEHOLDER").ToString();
-                    var sqlPassword = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlPassword"), "STORAGE_KEY_PLACEHOLDER").ToString();
-                    var sqlDatabaseName = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlCatalog"), "STORAGE_KEY_PLACEHOLDER").ToString();
+                    var sqlDataSource = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlDataSource"), "PHAB").ToString();
+                    var sqlUserName = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlUserName"), "PHAB").ToString();
+                    var sqlPassword = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlPassword"), "PHAB").ToString();
+                    var sqlDatabaseName = toolsSpace.tools.getRegistery(GetDatabaseConfigStorageKey("msSqlCatalog"), "PHAB").ToString();
                     Console.WriteLine($"server={sqlDataSource};dataBase={sqlDatabaseName};User = {sqlUserName};Password={sqlPassword}");
                     break;
                 case "compare-dll":

@@ -710,7 +710,7 @@ public partial class FrmTaxCollectorDetails : MyRadForm
     private static string BuildLastExecutionText(DateTime? lastExecutionTime)
     {
         string formattedLastExecution = lastExecutionTime.HasValue
-            ? tools.miladiToShamsiString(lastExecutionTime.Value, truncateDateTime: true, convertNumbersToPersian: true)
+            ? tools.miladiToShamsiString(lastExecutionTime.Value, convertNumbersToPersian: true)
             : "نامشخص";
 
         return $"آخرین اجرا: {formattedLastExecution}";

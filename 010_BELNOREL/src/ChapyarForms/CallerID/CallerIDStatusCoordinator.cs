@@ -52,7 +52,7 @@ namespace BELNOREL.ChapyarForms.CallerID
                 string accountBalance = relatedPerson.GetPersonAccountBalanceString(relatedPerson.ID, ref accountBalanceValue, -1);
                 string caption = GetCaption(clc);
                 string displayName = GetDisplayName(relatedPerson, clc);
-                string eventLogDescription = caption + ": " + displayName + "\r\n" + tools.miladiToShamsiString(clc.ENTRY_DATE, truncateDateTime: false, showSeconds: true);
+                string eventLogDescription = caption + ": " + displayName + "\r\n" + tools.miladiToShamsiString(clc.ENTRY_DATE, isTimeMustShown: true);
                 LogCallerID("Ensuring main event log and caller-id history. callLogID=" + clc.ID);
                 new callLogHistoryClass().EnsureMainEventLog(clc.ID, eventLogDescription, _host.CurrentUserID, relatedPerson.ID, refTypeEnum.personTel, eventTypeEnum.callLogs, clc.CALL_TYPE == callTypeEnum.ورودی ? subEventTypeEnum.تماس_ورودی : subEventTypeEnum.تماس_خروجی, clc.NUMBER);
                 LogCallerID("Main event log and caller-id history ensured. callLogID=" + clc.ID);

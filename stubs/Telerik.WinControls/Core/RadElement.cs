@@ -30,6 +30,19 @@ namespace Telerik.WinControls
         public RadElement()
         {
             children = new RadElementCollection(this);
+            CreateChildElements();
+        }
+
+        /// <summary>Builds the element's own children; called once, when the element is made.</summary>
+        protected virtual void CreateChildElements() { }
+
+        /// <summary>The nearest parent of the given type, or null.</summary>
+        public T FindAncestor<T>() where T : RadElement
+        {
+            for (RadElement e = Parent; e != null; e = e.Parent)
+                if (e is T)
+                    return (T)e;
+            return null;
         }
 
         public string Name { get; set; }

@@ -16,7 +16,8 @@ namespace Telerik.WinControls.UI
 
     public class RadLabelElement : LightVisualElement
     {
-        public Image LabelImage { get { return Image; } set { Image = value; } }
+        public RadLabelElement() { Children.Add(LabelImage); }
+        public Primitives.ImagePrimitive LabelImage { get; } = new Primitives.ImagePrimitive();
         public bool BorderVisible { get; set; }
     }
 

@@ -101,6 +101,24 @@ namespace Telerik.WinControls
 
         public RadElement GetChildAt(int index) { return children[index]; }
 
+        /// <summary>Places the element in its final rectangle, in the coordinates of its control.</summary>
+        public void Arrange(RectangleF finalRect)
+        {
+            Bounds = Rectangle.Round(finalRect);
+            ArrangeOverride(finalRect.Size);
+        }
+
+        /// <summary>Places the children in the given size; by default each child takes the whole of it.</summary>
+        protected virtual SizeF ArrangeOverride(SizeF finalSize)
+        {
+            foreach (RadElement child in children)
+                child.Arrange(new RectangleF(Bounds.Location, finalSize));
+            return finalSize;
+        }
+
+        /// <summary>Frees what the element holds; called once, when it is disposed.</summary>
+        protected virtual void DisposeManagedResources() { }
+
         /// <summary>The type whose theme the element takes.</summary>
         protected virtual Type ThemeEffectiveType { get { return GetType(); } }
 
@@ -142,8 +160,11 @@ namespace Telerik.WinControls
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
+                DisposeManagedResources();
                 foreach (RadElement child in children)
                     child.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

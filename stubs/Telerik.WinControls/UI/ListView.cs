@@ -493,15 +493,5 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class CardViewEditorItem : LightVisualElement
-    {
-        public IInputEditor Editor { get; set; }
-    }
-
-    public interface IInputEditor
-    {
-        object Value { get; set; }
-        void BeginEdit();
-        bool EndEdit();
-    }
+    public class CardViewEditorItem : LightVisualElement { }
 }

@@ -44,7 +44,7 @@ namespace Telerik.WinControls.UI
         private static ToolStripItem Create(RadItem item)
         {
             ToolStripItem strip;
-            if (item is RadMenuSeparatorItem || item is CommandBarSeparator || item is RadRibbonBarGroupSeparator)
+            if (item is RadMenuSeparatorItem || item is CommandBarSeparator || item is RadRibbonBarGroupSeparator || item is SeparatorElement)
                 return new ToolStripSeparator { Name = item.Name, Tag = item };
             if (item is RadMenuItemBase)
             {
@@ -151,6 +151,33 @@ namespace Telerik.WinControls.UI
     }
 
     public class RadMenuSeparatorItem : RadMenuItemBase { }
+
+    public class SeparatorElement : LightVisualElement
+    {
+        public Orientation Orientation { get; set; }
+    }
+
+    /// <summary>What can give a context menu, such as a grid cell.</summary>
+    public interface IContextMenuProvider
+    {
+        RadContextMenu MergeMenus(IContextMenuManager contextMenuManager, params object[] parameters);
+    }
+
+    public interface IContextMenuManager { }
+
+    public class ContextMenuOpeningEventArgs : System.ComponentModel.CancelEventArgs
+    {
+        public ContextMenuOpeningEventArgs(IContextMenuProvider contextMenuProvider, RadDropDownMenu contextMenu)
+        {
+            ContextMenuProvider = contextMenuProvider;
+            ContextMenu = contextMenu;
+        }
+
+        public IContextMenuProvider ContextMenuProvider { get; }
+        public RadDropDownMenu ContextMenu { get; set; }
+    }
+
+    public delegate void ContextMenuOpeningEventHandler(object sender, ContextMenuOpeningEventArgs e);
 
     public class RadMenu : MenuStrip, RadControl, ISupportInitialize
     {

@@ -353,3 +353,34 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 }
+
+namespace Telerik.WinControls.UI
+{
+    /// <summary>The element of a number editor: a value between a minimum and a maximum.</summary>
+    public class RadSpinEditorElement : LightVisualElement
+    {
+        private decimal value;
+
+        public decimal Value
+        {
+            get { return value; }
+            set
+            {
+                value = Math.Max(Minimum, Math.Min(Maximum, value));
+                if (this.value == value)
+                    return;
+                this.value = value;
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public decimal Minimum { get; set; }
+        public decimal Maximum { get; set; } = 100m;
+        public decimal Step { get; set; } = 1m;
+        public int DecimalPlaces { get; set; }
+        public bool ThousandsSeparator { get; set; }
+        public bool ShowUpDownButtons { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public event EventHandler ValueChanged;
+    }
+}

@@ -63,6 +63,7 @@ namespace Telerik.WinControls.UI
         }
 
         public RadButtonElement(string text) : this() { Text = text; }
+        public RadButtonElement(string text, Image image) : this() { Text = text; Image = image; }
 
         public FillPrimitive ButtonFillElement { get; } = new FillPrimitive();
         public BorderPrimitive BorderElement { get; } = new BorderPrimitive();
@@ -124,6 +125,7 @@ namespace Telerik.WinControls.UI
         public bool EnableAnalytics { get; set; }
         public bool TextWrap { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
         public DisplayStyle DisplayStyle { get { return element.DisplayStyle; } set { element.DisplayStyle = value; } }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public void BeginInit() { }
@@ -152,6 +154,7 @@ namespace Telerik.WinControls.UI
         public bool EnableAnalytics { get; set; }
         public bool TextWrap { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
         public bool IsChecked { get { return Checked; } set { ToggleState = value ? ToggleState.On : ToggleState.Off; } }
         public bool IsThreeState { get { return ThreeState; } set { ThreeState = value; } }
 
@@ -230,6 +233,7 @@ namespace Telerik.WinControls.UI
         public bool EnableAnalytics { get; set; }
         public bool TextWrap { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
         public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { ToggleState = Toggle.From(value); } }
         public bool IsChecked { get { return Checked; } set { ToggleState = value ? ToggleState.On : ToggleState.Off; } }
 

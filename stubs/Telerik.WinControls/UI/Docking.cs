@@ -46,7 +46,7 @@ namespace Telerik.WinControls.UI.Docking
                     return;
                 PreviousDockState = dockState;
                 dockState = value;
-                (Parent as TabStripPanel)?.RefreshWindow(this);
+                DockTabStrip?.RefreshWindow(this);
                 DockManager?.OnDockStateChanged(this);
             }
         }
@@ -55,7 +55,7 @@ namespace Telerik.WinControls.UI.Docking
         public AllowedDockState AllowedDockState { get; set; } = AllowedDockState.All;
         public DockWindowCloseAction CloseAction { get; set; } = DockWindowCloseAction.CloseAndDispose;
         public string Caption { get { return Text; } set { Text = value; } }
-        public RadDock DockManager { get { for (Control c = Parent; c != null; c = c.Parent) if (c is RadDock) return (RadDock)c; return null; } }
+        public RadDock DockManager { get { for (Control c = (Control)DockTabStrip ?? Parent; c != null; c = c.Parent) if (c is RadDock) return (RadDock)c; return null; } }
         public TabStripPanel DockTabStrip { get; internal set; }
         public void EnsureVisible() { DockManager?.DisplayWindow(this); }
         public void Close() { DockManager?.RemoveWindow(this); }
@@ -93,7 +93,7 @@ namespace Telerik.WinControls.UI.Docking
 
         public DockWindow ActiveWindow
         {
-            get { return DockWindows.FirstOrDefault(w => w.Parent is TabControl && ((TabControl)w.Parent).SelectedTab == w && w.ContainsFocus) ?? DockWindows.FirstOrDefault(w => w.Parent is TabControl && ((TabControl)w.Parent).SelectedTab == w); }
+            get { return DockWindows.FirstOrDefault(w => w.DockTabStrip?.SelectedTab == w && w.ContainsFocus) ?? DockWindows.FirstOrDefault(w => w.DockTabStrip?.SelectedTab == w); }
             set
             {
                 if (value == null)
@@ -107,14 +107,12 @@ namespace Telerik.WinControls.UI.Docking
         {
             foreach (Control child in control.Controls)
             {
-                if (child is DockWindow)
-                    yield return (DockWindow)child;
                 if (child is TabStripPanel)
-                    foreach (DockWindow hidden in ((TabStripPanel)child).AllWindows)
-                        if (!child.Controls.Contains(hidden))
-                            yield return hidden;
-                foreach (DockWindow inner in Windows(child))
-                    yield return inner;
+                    foreach (DockWindow window in ((TabStripPanel)child).AllWindows)
+                        yield return window;
+                else
+                    foreach (DockWindow inner in Windows(child))
+                        yield return inner;
             }
         }
 
@@ -122,7 +120,7 @@ namespace Telerik.WinControls.UI.Docking
         {
             if (window.DockState == DockState.Hidden)
                 window.DockState = window.PreviousDockState == DockState.Hidden ? (window is DocumentWindow ? DockState.TabbedDocument : DockState.Docked) : window.PreviousDockState;
-            var strip = window.DockTabStrip;
+            TabStripPanel strip = window.DockTabStrip;
             if (strip != null && strip.TabPages.Contains(window))
                 strip.SelectedTab = window;
         }
@@ -161,7 +159,7 @@ namespace Telerik.WinControls.UI.Docking
                 DockWindows.Select(w => new XElement("DockWindow",
                     new XAttribute("Name", w.Name ?? string.Empty),
                     new XAttribute("DockState", w.DockState),
-                    new XAttribute("Selected", w.Parent is TabControl && ((TabControl)w.Parent).SelectedTab == w)))));
+                    new XAttribute("Selected", w.DockTabStrip?.SelectedTab == w)))));
         }
 
         private void Apply(XDocument layout)
@@ -206,52 +204,78 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    /// <summary>A tab control that is a panel of a split container; a dock window whose state is Hidden leaves its tabs.</summary>
-    public class TabStripPanel : TabControl, RadControl, ISupportInitialize
+    /// <summary>A panel of a split container that shows its dock windows as tabs; a window whose state is Hidden leaves the tabs.</summary>
+    public class TabStripPanel : SplitPanel
     {
         internal readonly List<DockWindow> AllWindows = new List<DockWindow>();
+        private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
 
-        public SplitPanelSizeInfo SizeInfo { get; } = new SplitPanelSizeInfo();
-        public RootRadElement RootElement { get { return ElementTree.RootElement; } }
-        public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
-        public string ThemeName { get; set; }
-        public bool EnableAnalytics { get; set; }
-        public bool CanUpdateChildIndex { get; set; }
-        public bool Collapsed { get { return !Visible; } set { Visible = !value; } }
-        public void BeginInit() { }
-        public void EndInit() { }
-
-        protected override void OnControlAdded(ControlEventArgs e)
+        public TabStripPanel()
         {
-            base.OnControlAdded(e);
-            var window = e.Control as DockWindow;
-            if (window != null && !AllWindows.Contains(window))
-            {
+            ((WindowControlCollection)Controls).AddBase(tabs);
+            tabs.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, e);
+        }
+
+        public bool CanUpdateChildIndex { get; set; }
+        public TabControl.TabPageCollection TabPages { get { return tabs.TabPages; } }
+        public int SelectedIndex { get { return tabs.SelectedIndex; } set { if (value < tabs.TabCount) tabs.SelectedIndex = value; } }
+        public TabPage SelectedTab { get { return tabs.SelectedTab; } set { tabs.SelectedTab = value; } }
+        public TabAlignment TabStripAlignment { get { return tabs.Alignment; } set { tabs.Alignment = value; } }
+        public event EventHandler SelectedIndexChanged;
+
+        protected override Control.ControlCollection CreateControlsInstance() { return new WindowControlCollection(this); }
+
+        private void AddWindow(DockWindow window)
+        {
+            if (!AllWindows.Contains(window))
                 AllWindows.Add(window);
-                window.DockTabStrip = this;
-                if (window.DockState == DockState.Hidden)
-                    BeginInvoke(new Action(() => RefreshWindow(window)));
-            }
+            window.DockTabStrip = this;
+            RefreshWindow(window);
         }
 
         internal void RefreshWindow(DockWindow window)
         {
             bool show = window.DockState != DockState.Hidden;
-            if (show && !TabPages.Contains(window))
+            if (show && !tabs.TabPages.Contains(window))
             {
-                int index = AllWindows.Where(w => TabPages.Contains(w) && AllWindows.IndexOf(w) < AllWindows.IndexOf(window)).Count();
-                TabPages.Insert(index, window);
+                int index = AllWindows.Where(w => tabs.TabPages.Contains(w) && AllWindows.IndexOf(w) < AllWindows.IndexOf(window)).Count();
+                tabs.TabPages.Insert(index, window);
             }
-            else if (!show && TabPages.Contains(window))
-                TabPages.Remove(window);
-            Visible = TabPages.Count > 0;
+            else if (!show && tabs.TabPages.Contains(window))
+                tabs.TabPages.Remove(window);
+            Visible = tabs.TabPages.Count > 0 || AllWindows.Count == 0;
         }
 
         internal void ForgetWindow(DockWindow window)
         {
             AllWindows.Remove(window);
-            TabPages.Remove(window);
-            Visible = TabPages.Count > 0;
+            tabs.TabPages.Remove(window);
+            Visible = tabs.TabPages.Count > 0;
+        }
+
+        private class WindowControlCollection : Control.ControlCollection
+        {
+            private readonly TabStripPanel owner;
+
+            public WindowControlCollection(TabStripPanel owner) : base(owner) { this.owner = owner; }
+
+            public override void Add(Control value)
+            {
+                if (value is DockWindow)
+                    owner.AddWindow((DockWindow)value);
+                else
+                    base.Add(value);
+            }
+
+            public override void Remove(Control value)
+            {
+                if (value is DockWindow)
+                    owner.ForgetWindow((DockWindow)value);
+                else
+                    base.Remove(value);
+            }
+
+            internal void AddBase(Control value) { base.Add(value); }
         }
     }
 
@@ -268,7 +292,7 @@ namespace Telerik.WinControls.UI
 
         private static SplitPanelSizeInfo SizeInfoOf(Control control)
         {
-            return (control as SplitPanel)?.SizeInfo ?? (control as TabStripPanel)?.SizeInfo;
+            return (control as SplitPanel)?.SizeInfo;
         }
 
         protected override void OnLayout(LayoutEventArgs e)

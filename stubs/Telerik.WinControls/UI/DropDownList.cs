@@ -45,7 +45,11 @@ namespace Telerik.WinControls.UI
 
         public object Value { get { return GetValue(ValueProperty); } set { SetValue(ValueProperty, value); } }
         public bool Selected { get { return Get<bool>(SelectedProperty); } set { SetValue(SelectedProperty, value); } }
-        public object DataBoundItem { get; set; }
+        public object DataBoundItem { get; private set; }
+
+        /// <summary>Ties the item to its row of the data source.</summary>
+        protected internal virtual void SetDataBoundItem(bool dataBinding, object value) { DataBoundItem = value; }
+
         public RadDropDownListElement Owner { get; internal set; }
         public int RowIndex { get { return Owner == null ? -1 : Owner.Items.IndexOf(this); } }
         public bool Active { get; set; }
@@ -172,7 +176,7 @@ namespace Telerik.WinControls.UI
         public SelectionMode SelectionMode { get; set; } = SelectionMode.One;
     }
 
-    public class RadDropDownTextBoxElement : RadItem
+    public class RadDropDownTextBoxElement : LightVisualElement
     {
         public RadTextBoxItem TextBoxItem { get; } = new RadTextBoxItem();
         public string NullText { get; set; }
@@ -330,7 +334,8 @@ namespace Telerik.WinControls.UI
             {
                 foreach (object row in list)
                 {
-                    var item = new RadListDataItem { DataBoundItem = row };
+                    var item = new RadListDataItem();
+                    item.SetDataBoundItem(true, row);
                     FillItem(item, row);
                     items.Add(item);
                     ItemDataBound?.Invoke(this, new ListItemDataBoundEventArgs(item));
@@ -413,6 +418,7 @@ namespace Telerik.WinControls.UI
         public bool SelectNextOnDoubleClick { get { return element.SelectNextOnDoubleClick; } set { element.SelectNextOnDoubleClick = value; } }
         public bool AutoSizeItems { get { return element.ListElement.AutoSizeItems; } set { element.ListElement.AutoSizeItems = value; } }
         public bool IsPopupOpen { get { return DroppedDown; } }
+        public bool AutoScroll { get; set; }
 
         public new RadDropDownStyle DropDownStyle
         {

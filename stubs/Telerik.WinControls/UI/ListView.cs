@@ -58,6 +58,7 @@ namespace Telerik.WinControls.UI
         }
 
         public void AddRange(params ListViewDataItem[] items) { foreach (ListViewDataItem item in items) Add(item); }
+        public void ForEach(Action<ListViewDataItem> action) { foreach (ListViewDataItem item in this.ToList()) action(item); }
         public void AddRange(IEnumerable<ListViewDataItem> items) { foreach (ListViewDataItem item in items) Add(item); }
 
         protected override void InsertItem(int index, ListViewDataItem item) { base.InsertItem(index, item); owner.OnItemAdded(index, item); }
@@ -114,8 +115,8 @@ namespace Telerik.WinControls.UI
 
     public class DetailListViewDataCellElement : LightVisualElement
     {
-        public DetailListViewDataCellElement(DetailListViewVisualItem row, ListViewDetailColumn column) { Row = row; Data = column; }
-        public DetailListViewVisualItem Row { get; }
+        public DetailListViewDataCellElement(ListViewDataItem row, ListViewDetailColumn column) { Row = row; Data = column; }
+        public ListViewDataItem Row { get; }
         public ListViewDetailColumn Data { get; }
     }
 
@@ -297,6 +298,12 @@ namespace Telerik.WinControls.UI
 
         public ListViewDataItem FindItemByKey(object key) { return Items.FirstOrDefault(i => Equals(i.Key, key) || i.Key != null && key != null && i.Key.ToString() == key.ToString()); }
 
+        public void Select(params ListViewDataItem[] items)
+        {
+            foreach (ListViewDataItem item in items)
+                Select(item, true);
+        }
+
         public void Select(ListViewDataItem item, bool selected)
         {
             ListViewItem shownItem;
@@ -385,7 +392,7 @@ namespace Telerik.WinControls.UI
             for (int i = 1; i < Columns.Count; i++)
             {
                 object value = item[Columns[i].Name] ?? (item.InitialValues != null && i - 1 < item.InitialValues.Length ? item.InitialValues[i - 1] : null);
-                var cell = new DetailListViewDataCellElement(visual, Columns[i]) { Text = Convert.ToString(value) };
+                var cell = new DetailListViewDataCellElement(item, Columns[i]) { Text = Convert.ToString(value) };
                 CellCreating?.Invoke(this, new ListViewCellElementCreatingEventArgs(cell));
                 CellFormatting?.Invoke(this, new ListViewCellFormattingEventArgs(cell));
                 shownItem.SubItems.Add(cell.Text);

@@ -66,12 +66,14 @@ namespace Telerik.WinControls.UI
                 item.RadPropertyChanged += (s, e) => Update(split, item);
                 return split;
             }
-            else if (item is RadDropDownButtonElement)
+            else if (item is RadDropDownButtonElement || item is CommandBarDropDownButton)
             {
                 var dropDown = new ToolStripDropDownButton();
-                Link(((RadDropDownButtonElement)item).Items, dropDown.DropDownItems);
+                Link((item as RadDropDownButtonElement)?.Items ?? ((CommandBarDropDownButton)item).Items, dropDown.DropDownItems);
                 strip = dropDown;
             }
+            else if (item is CommandBarLabel)
+                strip = new ToolStripStatusLabel();
             else if (item is RadButtonItem)
                 strip = new ToolStripButton();
             else
@@ -380,7 +382,7 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    public class RadCommandBarBaseItem : RadButtonItem
+    public class RadCommandBarBaseItem : RadButtonElement
     {
         public bool VisibleInStrip { get; set; } = true;
     }
@@ -390,7 +392,11 @@ namespace Telerik.WinControls.UI
     public class CommandBarLabel : RadCommandBarBaseItem { }
     public class CommandBarSeparator : RadCommandBarBaseItem { }
 
-    public class CommandBarDropDownButton : RadDropDownButtonElement { }
+    public class CommandBarDropDownButton : RadCommandBarBaseItem
+    {
+        public CommandBarDropDownButton() { Items = new RadItemCollection(this); }
+        public RadItemCollection Items { get; }
+    }
 
     public class RadCommandBarGrip : RadItem { }
     public class RadCommandBarOverflowButton : RadItem { }

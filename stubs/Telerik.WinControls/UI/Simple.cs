@@ -36,6 +36,8 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
         public bool EnableAnalytics { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
+        public TextImageRelation TextImageRelation { get; set; }
         public bool TextWrap { get; set; }
         public bool BorderVisible { get; set; }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
@@ -177,16 +179,17 @@ namespace Telerik.WinControls.UI
         public Rectangle OwnerBoundsCache { get; set; }
         public RadHorizontalAlignment HorizontalHeaderAlignment { get; set; }
         public string HeaderText { get { return header.Text; } set { header.Text = value; } }
-        public bool IsExpanded { get; private set; } = true;
+        public bool IsExpanded { get { return expanded; } set { if (value) Expand(); else Collapse(); } }
+        private bool expanded = true;
 
         public event EventHandler Expanded;
         public event EventHandler Collapsed;
 
         public void Expand()
         {
-            if (IsExpanded)
+            if (expanded)
                 return;
-            IsExpanded = true;
+            expanded = true;
             PanelContainer.Visible = true;
             Height = expandedHeight;
             Expanded?.Invoke(this, EventArgs.Empty);
@@ -194,10 +197,10 @@ namespace Telerik.WinControls.UI
 
         public void Collapse()
         {
-            if (!IsExpanded)
+            if (!expanded)
                 return;
             expandedHeight = Height;
-            IsExpanded = false;
+            expanded = false;
             PanelContainer.Visible = false;
             Height = header.Height;
             Collapsed?.Invoke(this, EventArgs.Empty);

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 namespace Telerik.WinControls.UI
 {
     public enum TreeLineStyle { Solid, Dash, Dot, DashDot, DashDotDot }
+    public enum CheckType { None, CheckBox, RadioButton }
 
     public class RadTreeNode : TreeNode, INotifyPropertyChanged
     {
@@ -33,6 +34,7 @@ namespace Telerik.WinControls.UI
         public Image Image { get; set; }
         public object Value { get; set; }
         public object DataBoundItem { get; set; }
+        public CheckType CheckType { get; set; }
         public RadTreeNode RootNode { get { RadTreeNode node = this; while (node.Parent != null) node = node.Parent; return node; } }
 
         public void OnNotifyPropertyChanged(string propertyName) { PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -117,14 +119,14 @@ namespace Telerik.WinControls.UI
 
     public class TreeViewContextMenuOpeningEventArgs : CancelEventArgs
     {
-        public TreeViewContextMenuOpeningEventArgs(RadTreeNode node, RadDropDownMenu menu, RadTreeView treeView)
+        public TreeViewContextMenuOpeningEventArgs(RadTreeNode node, RadContextMenu menu, RadTreeView treeView)
         {
             Node = node;
             Menu = menu;
             TreeView = treeView;
         }
         public RadTreeNode Node { get; }
-        public RadDropDownMenu Menu { get; set; }
+        public RadContextMenu Menu { get; set; }
         public RadTreeView TreeView { get; }
     }
 
@@ -342,7 +344,7 @@ namespace Telerik.WinControls.UI
             if (e.Button != MouseButtons.Right)
                 return;
             var node = GetNodeAt(e.Location) as RadTreeNode;
-            var args = new TreeViewContextMenuOpeningEventArgs(node, RadContextMenu?.DropDown ?? new RadDropDownMenu(), this);
+            var args = new TreeViewContextMenuOpeningEventArgs(node, RadContextMenu ?? (RadContextMenu = new RadContextMenu()), this);
             ContextMenuOpening?.Invoke(this, args);
             if (!args.Cancel && args.Menu != null && args.Menu.Items.Count > 0)
                 args.Menu.Show(this, e.Location);

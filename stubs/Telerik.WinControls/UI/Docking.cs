@@ -198,6 +198,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool Collapsed { get { return !Visible; } set { Visible = !value; } }
         public void BeginInit() { }

@@ -129,6 +129,16 @@ namespace Telerik.WinControls.UI
 
     public delegate void ListItemDataBoundEventHandler(object sender, ListItemDataBoundEventArgs args);
 
+    public class ListItemDataBindingEventArgs : EventArgs
+    {
+        public ListItemDataBindingEventArgs(object dataBoundItem) { DataBoundItem = dataBoundItem; }
+        public object DataBoundItem { get; }
+        /// <summary>The item made for the row; a handler may give one of its own type.</summary>
+        public RadListDataItem NewItem { get; set; }
+    }
+
+    public delegate void ListItemDataBindingEventHandler(object sender, ListItemDataBindingEventArgs args);
+
     public class RadListVisualItem : LightVisualElement
     {
         public RadListDataItem Data { get; set; }
@@ -219,6 +229,7 @@ namespace Telerik.WinControls.UI
         public event PositionChangedEventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         public event ListItemDataBoundEventHandler ItemDataBound;
+        public event ListItemDataBindingEventHandler ItemDataBinding;
 
         public object DataSource
         {
@@ -334,7 +345,9 @@ namespace Telerik.WinControls.UI
             {
                 foreach (object row in list)
                 {
-                    var item = new RadListDataItem();
+                    var binding = new ListItemDataBindingEventArgs(row);
+                    ItemDataBinding?.Invoke(this, binding);
+                    RadListDataItem item = binding.NewItem ?? new RadListDataItem();
                     item.SetDataBoundItem(true, row);
                     FillItem(item, row);
                     items.Add(item);
@@ -386,6 +399,7 @@ namespace Telerik.WinControls.UI
             element.SelectedIndexChanged += ElementSelectedIndexChanged;
             element.SelectedValueChanged += (s, e) => { syncing = true; try { OnSelectedValueChanged(e); } finally { syncing = false; } };
             element.ItemDataBound += (s, e) => ItemDataBound?.Invoke(this, e);
+            element.ItemDataBinding += (s, e) => ItemDataBinding?.Invoke(this, e);
             base.DropDownStyle = ComboBoxStyle.DropDown;
         }
 
@@ -396,6 +410,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
 
         public new RadListDataItemCollection Items { get { return element.Items; } }
@@ -433,6 +448,7 @@ namespace Telerik.WinControls.UI
         public new event PositionChangedEventHandler SelectedIndexChanged;
         public event PositionChangingEventHandler SelectedIndexChanging;
         public event ListItemDataBoundEventHandler ItemDataBound;
+        public event ListItemDataBindingEventHandler ItemDataBinding;
         public event CancelEventHandler PopupOpening;
         public event EventHandler PopupOpened;
         public event RadPopupClosedEventHandler PopupClosed;

@@ -191,6 +191,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -362,6 +363,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public event RadStatusBarClickEvenHandler StatusBarClick;
 
@@ -451,6 +453,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool CanUserClose { get; set; }
 
@@ -540,6 +543,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
 
         internal TabPage PageOf(RibbonTab tab)

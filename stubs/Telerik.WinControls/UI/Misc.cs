@@ -185,6 +185,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool DrawBorder { get; set; }
         public void BeginInit() { }

@@ -34,6 +34,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
         public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
@@ -76,6 +77,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public string NullText { get; set; }
         public bool ShowClearButton { get; set; }
@@ -101,6 +103,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public string NullText { get; set; }
         public object AutoCompleteDataSource { get { return autoCompleteDataSource; } set { autoCompleteDataSource = value; FillAutoComplete(); } }
@@ -136,6 +139,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public ContentAlignment TextAlignment { get; set; }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
@@ -148,6 +152,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public string HeaderText { get { return Text; } set { Text = value; } }
         public ContentAlignment HeaderAlignment { get; set; }
@@ -174,6 +179,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool EnableAnimation { get; set; }
         public Rectangle OwnerBoundsCache { get; set; }
@@ -263,6 +269,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public int Value1 { get { return ProgressBarElement.Value1; } set { ProgressBarElement.Minimum = Minimum; ProgressBarElement.Maximum = Maximum; ProgressBarElement.Value1 = value; } }
         public int Value2 { get { return ProgressBarElement.Value2; } set { ProgressBarElement.Value2 = value; } }
@@ -279,6 +286,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public new float Value { get { return base.Value; } set { base.Value = (int)value; } }
         public new float Maximum { get { return base.Maximum; } set { base.Maximum = (int)value; } }
@@ -333,6 +341,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool ShowText { get; set; }
         public bool IsWaiting { get { return WaitingBarElement.IsWaiting; } }

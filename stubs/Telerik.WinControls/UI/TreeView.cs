@@ -223,10 +223,10 @@ namespace Telerik.WinControls.UI
 
         protected virtual RadTreeViewElement CreateTreeViewElement() { return new RadTreeViewElement(); }
 
-        public virtual string ThemeClassName { get { return typeof(RadTreeView).FullName; } set { } }
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public new RadTreeNodeCollection Nodes { get { return nodes ?? (nodes = new RadTreeNodeCollection(base.Nodes)); } }
         public new RadTreeNode SelectedNode { get { return base.SelectedNode as RadTreeNode; } set { base.SelectedNode = value; } }

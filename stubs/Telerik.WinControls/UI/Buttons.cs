@@ -71,7 +71,7 @@ namespace Telerik.WinControls.UI
         public event EventHandler ButtonClick { add { Click += value; } remove { Click -= value; } }
 
         /// <summary>The button control that shows this element, if any: a click on the element clicks it.</summary>
-        internal Button Host { get; set; }
+        internal RadButtonBase Host { get; set; }
 
         public override void PerformClick()
         {
@@ -115,6 +115,9 @@ namespace Telerik.WinControls.UI
             base.OnClick(e);
             element.OnClick(e);
         }
+
+        /// <summary>Clicks the button, shown or not.</summary>
+        public new void PerformClick() { OnClick(EventArgs.Empty); }
 
         protected virtual RadButtonElement CreateButtonElement() { return new RadButtonElement(); }
 
@@ -198,10 +201,26 @@ namespace Telerik.WinControls.UI
             base.OnClick(e);
         }
 
+        private ToggleState reported;
+
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            ReportToggleState();
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            ReportToggleState();
+        }
+
+        private void ReportToggleState()
+        {
+            if (reported == ToggleState)
+                return;
+            reported = ToggleState;
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(reported));
         }
 
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }

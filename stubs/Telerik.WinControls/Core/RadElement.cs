@@ -273,8 +273,8 @@ namespace Telerik.WinControls
 
     public class RootRadElement : VisualElement
     {
-        /// <summary>Gives the control the shape of its root; the stand-in keeps the control rectangular.</summary>
-        public void ApplyShapeToControl() { }
+        /// <summary>Whether the control takes the shape of its root; the control stays rectangular.</summary>
+        public bool ApplyShapeToControl { get; set; }
 
         protected override void OnPropertyChanged(RadPropertyChangedEventArgs e)
         {

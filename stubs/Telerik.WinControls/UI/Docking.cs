@@ -291,6 +291,66 @@ namespace Telerik.WinControls.UI
         public bool IsCleanUpTarget { get; set; }
         public bool EnableCollapsing { get; set; }
 
+        private Control dragBefore, dragAfter;
+        private int dragStart;
+
+        private List<Control> Panels() { return Controls.Cast<Control>().Where(c => c.Visible && SizeInfoOf(c) != null).ToList(); }
+
+        private int Along(Point p) { return orientation == Orientation.Vertical ? p.X : p.Y; }
+
+        private int Length(Control c) { return orientation == Orientation.Vertical ? c.Width : c.Height; }
+
+        /// <summary>A press in the gap between two panels starts moving that splitter.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            List<Control> panels = Panels();
+            for (int i = 0; i + 1 < panels.Count; i++)
+            {
+                int gapStart = orientation == Orientation.Vertical ? panels[i].Right : panels[i].Bottom;
+                if (Along(e.Location) >= gapStart && Along(e.Location) <= gapStart + splitterWidth)
+                {
+                    dragBefore = panels[i];
+                    dragAfter = panels[i + 1];
+                    dragStart = Along(e.Location);
+                    Capture = true;
+                    return;
+                }
+            }
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            Cursor = orientation == Orientation.Vertical ? Cursors.VSplit : Cursors.HSplit;
+            if (dragBefore == null)
+                return;
+            int delta = Along(e.Location) - dragStart;
+            int before = Length(dragBefore) + delta, after = Length(dragAfter) - delta;
+            if (before < 20 || after < 20)
+                return;
+            dragStart = Along(e.Location);
+            SetAbsolute(dragBefore, before);
+            SetAbsolute(dragAfter, after);
+            PerformLayout();
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            dragBefore = dragAfter = null;
+            Capture = false;
+        }
+
+        private void SetAbsolute(Control panel, int length)
+        {
+            SplitPanelSizeInfo info = SizeInfoOf(panel);
+            if (info.SizeMode == SplitPanelSizeMode.Fill)
+                return;
+            info.SizeMode = SplitPanelSizeMode.Absolute;
+            info.AbsoluteSize = orientation == Orientation.Vertical ? new Size(length, info.AbsoluteSize.Height) : new Size(info.AbsoluteSize.Width, length);
+        }
+
         private static SplitPanelSizeInfo SizeInfoOf(Control control)
         {
             return (control as SplitPanel)?.SizeInfo;

@@ -527,6 +527,18 @@ namespace Telerik.WinControls.UI
             PopupClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.Mouse));
         }
 
+        /// <summary>Text typed into the box selects the item of that text when the box is left.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (base.DropDownStyle != ComboBoxStyle.DropDownList && (SelectedItem == null || SelectedItem.Text != Text))
+            {
+                RadListDataItem typed = FindItemExact(Text, false);
+                if (typed != null)
+                    SelectedItem = typed;
+            }
+            base.OnLeave(e);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);

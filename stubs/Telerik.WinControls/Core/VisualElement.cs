@@ -51,11 +51,14 @@ namespace Telerik.WinControls
 
         public virtual void PerformClick() { OnClick(EventArgs.Empty); }
 
+        /// <summary>The control that shows an item which is not in a control's element tree (a menu item shown on a tool strip).</summary>
+        internal static Func<RadItem, Control> HostOfShownItem;
+
         void IShortcutProvider.OnPartialShortcut(PartialShortcutEventArgs e) { e.Handled = true; }
 
         void IShortcutProvider.OnShortcut(ShortcutEventArgs e)
         {
-            Control control = ElementTree?.Control;
+            Control control = ElementTree?.Control ?? HostOfShownItem?.Invoke(this);
             if (control == null || !Enabled || !control.Enabled || !control.Visible || control.FindForm() != Form.ActiveForm)
                 return;
             PerformClick();

@@ -16,6 +16,20 @@ namespace Telerik.WinControls.UI
     {
         private static readonly ConditionalWeakTable<RadItem, ToolStripItem> mirrors = new ConditionalWeakTable<RadItem, ToolStripItem>();
 
+        static ToolStripMirror()
+        {
+            RadItem.HostOfShownItem = item =>
+            {
+                ToolStripItem shown;
+                if (!mirrors.TryGetValue(item, out shown))
+                    return null;
+                ToolStrip top = shown.Owner;
+                while (top is ToolStripDropDown && ((ToolStripDropDown)top).OwnerItem != null)
+                    top = ((ToolStripDropDown)top).OwnerItem.Owner;
+                return (top as ContextMenuStrip)?.SourceControl ?? top;
+            };
+        }
+
         /// <summary>The ToolStripItem that shows the element, made on first use.</summary>
         public static ToolStripItem For(RadItem item)
         {

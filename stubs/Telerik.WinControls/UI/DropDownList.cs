@@ -419,7 +419,7 @@ namespace Telerik.WinControls.UI
         public new string ValueMember { get { return element.ValueMember; } set { element.ValueMember = value; } }
         public new object SelectedValue { get { return element.SelectedValue; } set { element.SelectedValue = value; } }
         public new RadListDataItem SelectedItem { get { return element.SelectedItem; } set { element.SelectedItem = value; } }
-        public override int SelectedIndex { get { return element.SelectedIndex; } set { element.SelectedIndex = value; } }
+        public new int SelectedIndex { get { return element.SelectedIndex; } set { element.SelectedIndex = value; } }
         public IReadOnlyCollection<RadListDataItem> SelectedItems { get { return element.SelectedItems; } }
         public new AutoCompleteMode AutoCompleteMode { get { return element.AutoCompleteMode; } set { element.AutoCompleteMode = value; } }
         public string AutoCompleteDisplayMember { get; set; }

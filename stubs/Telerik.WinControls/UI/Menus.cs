@@ -519,9 +519,16 @@ namespace Telerik.WinControls.UI
         public string Title { get { return Text; } set { Text = value; } }
         public bool IsSelected
         {
-            get { return Owner != null && Owner.SelectedTab == Owner.PageOf(this); }
-            set { if (value && Owner != null) Owner.SelectedTab = Owner.PageOf(this); }
+            get { return Owner != null ? Owner.SelectedTab == Owner.PageOf(this) : selectionWanted; }
+            set
+            {
+                selectionWanted = value;
+                if (value && Owner != null)
+                    Owner.SelectedTab = Owner.PageOf(this);
+            }
         }
+
+        internal bool selectionWanted;
         internal RadRibbonBar Owner { get; set; }
     }
 
@@ -576,7 +583,7 @@ namespace Telerik.WinControls.UI
                 if (!pages.TryGetValue(tab, out page))
                 {
                     page = new TabPage();
-                    var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, RightToLeft = RightToLeft };
+                    var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, RightToLeft = RightToLeft, ImageScalingSize = new Size(32, 32) };
                     page.Controls.Add(strip);
                     tab.Items.CollectionChanged += (s, e) => FillTab(tab, strip);
                     FillTab(tab, strip);
@@ -586,6 +593,9 @@ namespace Telerik.WinControls.UI
                 page.Text = tab.Text;
                 TabPages.Add(page);
             }
+            RibbonTab wanted = commandTabs.OfType<RibbonTab>().LastOrDefault(t => t.selectionWanted);
+            if (wanted != null)
+                SelectedTab = PageOf(wanted);
         }
 
         private void FillTab(RibbonTab tab, ToolStrip strip)
@@ -599,11 +609,16 @@ namespace Telerik.WinControls.UI
                     group.Items.CollectionChanged += (s, e) => FillTab(tab, strip);
                 foreach (RadItem item in group.Items)
                 {
-                    if (item is RadRibbonBarButtonGroup)
-                        foreach (RadItem inner in ((RadRibbonBarButtonGroup)item).Items)
-                            strip.Items.Add(ToolStripMirror.For(inner));
-                    else
+                    var buttons = item as RadRibbonBarButtonGroup;
+                    if (buttons == null)
+                    {
                         strip.Items.Add(ToolStripMirror.For(item));
+                        continue;
+                    }
+                    if (watched.Add(buttons.Items))
+                        buttons.Items.CollectionChanged += (s, e) => FillTab(tab, strip);
+                    foreach (RadItem inner in buttons.Items)
+                        strip.Items.Add(ToolStripMirror.For(inner));
                 }
             }
         }

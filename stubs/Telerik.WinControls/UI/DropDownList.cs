@@ -58,6 +58,13 @@ namespace Telerik.WinControls.UI
         public int Height { get; set; }
 
         public override string ToString() { return Text ?? string.Empty; }
+
+        protected override void OnPropertyChanged(RadPropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            if (e.Property == TextProperty)
+                Owner?.OnItemTextChanged();
+        }
     }
 
     public class DescriptionTextListDataItem : RadListDataItem
@@ -312,6 +319,8 @@ namespace Telerik.WinControls.UI
                 return false;
             return a.ToString() == b.ToString();
         }
+
+        internal void OnItemTextChanged() { OnItemsChanged(); }
 
         protected virtual void OnItemsChanged()
         {

@@ -281,7 +281,7 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    public class RadTrackBar : TrackBar, RadControl, ISupportInitialize
+    public class RadTrackBar : TrackBar, RadControl
     {
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
@@ -298,8 +298,6 @@ namespace Telerik.WinControls.UI
         }
         public int LargeTickFrequency { get { return LargeChange; } set { LargeChange = value; } }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class WaitingBarSeparatorElement : LightVisualElement

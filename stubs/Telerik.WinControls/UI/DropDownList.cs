@@ -430,7 +430,17 @@ namespace Telerik.WinControls.UI
         public new RadListDataItem SelectedItem { get { return element.SelectedItem; } set { element.SelectedItem = value; } }
         public new int SelectedIndex { get { return element.SelectedIndex; } set { element.SelectedIndex = value; } }
         public IReadOnlyCollection<RadListDataItem> SelectedItems { get { return element.SelectedItems; } }
-        public new AutoCompleteMode AutoCompleteMode { get { return element.AutoCompleteMode; } set { element.AutoCompleteMode = value; } }
+        /// <summary>Completion of typed text from the items (by prefix: the WinForms combo box's own completion).</summary>
+        public new AutoCompleteMode AutoCompleteMode
+        {
+            get { return element.AutoCompleteMode; }
+            set
+            {
+                element.AutoCompleteMode = value;
+                base.AutoCompleteSource = AutoCompleteSource.ListItems;
+                base.AutoCompleteMode = value;
+            }
+        }
         public string AutoCompleteDisplayMember { get; set; }
         public string AutoCompleteValueMember { get; set; }
         public object AutoCompleteDataSource { get; set; }

@@ -2,6 +2,7 @@
 // hands one to its formatting events for each cell and row it paints, and paints what the handlers set.
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
@@ -149,6 +150,9 @@ namespace Telerik.WinControls.UI
         }
 
         public GridViewTemplate ViewTemplate { get { return GridControl.MasterTemplate; } }
+        public RadScrollBarElement HScrollBar { get { return hScrollBar ?? (hScrollBar = new RadScrollBarElement(GridControl, ScrollOrientation.HorizontalScroll)); } }
+        public RadScrollBarElement VScrollBar { get { return vScrollBar ?? (vScrollBar = new RadScrollBarElement(GridControl, ScrollOrientation.VerticalScroll)); } }
+        RadScrollBarElement hScrollBar, vScrollBar;
         public GridViewInfo ViewInfo { get { return GridControl.MasterView; } }
 
         /// <summary>Repaints the rows after their data or state changed.</summary>
@@ -162,6 +166,54 @@ namespace Telerik.WinControls.UI
         public void ScrollToRow(GridViewRowInfo row) { row?.EnsureVisible(); }
         public void ScrollToRow(int index) { if (index >= 0 && index < GridControl.Rows.Count) GridControl.Rows[index].EnsureVisible(); }
     }
+
+    /// <summary>A scroll bar of the grid.</summary>
+    public class RadScrollBarElement : LightVisualElement
+    {
+        readonly RadGridView grid;
+        readonly ScrollOrientation orientation;
+
+        internal RadScrollBarElement(RadGridView grid, ScrollOrientation orientation)
+        {
+            this.grid = grid;
+            this.orientation = orientation;
+            Visibility = ElementVisibility.Collapsed;
+            grid.Scroll += (s, e) => Refresh();
+            grid.Resize += (s, e) => Refresh();
+            grid.RowsAdded += (s, e) => Refresh();
+            grid.RowsRemoved += (s, e) => Refresh();
+            grid.ColumnWidthChanged += (s, e) => Refresh();
+        }
+
+        void Refresh()
+        {
+            var bar = grid.Controls.OfType<ScrollBar>().FirstOrDefault(b => orientation == ScrollOrientation.HorizontalScroll ? b is HScrollBar : b is VScrollBar);
+            Visibility = bar != null && bar.Visible ? ElementVisibility.Visible : ElementVisibility.Collapsed;
+        }
+
+        public void PerformLast()
+        {
+            if (orientation == ScrollOrientation.VerticalScroll && grid.GridRows.Count > 0) grid.FirstDisplayedScrollingRowIndex = grid.GridRows.Count - 1;
+        }
+
+        public void PerformFirst()
+        {
+            if (orientation == ScrollOrientation.VerticalScroll && grid.GridRows.Count > 0) grid.FirstDisplayedScrollingRowIndex = 0;
+        }
+    }
+
+    public class PrintCellFormattingEventArgs : EventArgs
+    {
+        public PrintCellFormattingEventArgs(GridViewRowInfo row, GridViewColumn column, CellPrintElement printCell) { Row = row; Column = column; PrintCell = printCell; }
+        public GridViewRowInfo Row { get; }
+        public GridViewColumn Column { get; }
+        public CellPrintElement PrintCell { get; }
+    }
+
+    public delegate void PrintCellFormattingEventHandler(object sender, PrintCellFormattingEventArgs e);
+
+    /// <summary>A cell as it is printed.</summary>
+    public class CellPrintElement : LightVisualElement { }
 
     public class RadGridViewElement : GridVisualElement
     {

@@ -18,7 +18,7 @@ namespace Telerik.WinControls.UI
     public enum EditMode { OnValueChange, OnValidate }
     public enum GridViewFilteringMode { ValueMember, DisplayMember }
 
-    public abstract class GridViewColumn : INotifyPropertyChanged
+    public abstract class GridViewColumn : RadObject, INotifyPropertyChanged
     {
         DataGridViewColumn gridColumn;
         int maxWidth;
@@ -41,6 +41,7 @@ namespace Telerik.WinControls.UI
         protected virtual DataGridViewColumn CreateGridColumn() { return new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.Automatic }; }
 
         public event PropertyChangedEventHandler PropertyChanged;
+        public RadObjectType RadObjectType { get { return RadObjectType.FromSystemType(GetType()); } }
         protected void OnPropertyChanged(string name) { PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name)); }
 
         public string Name { get { return GridColumn.Name; } set { GridColumn.Name = value; } }

@@ -155,6 +155,7 @@ namespace Telerik.WinControls.UI
         public GridViewTemplate ViewTemplate { get; }
         public GridViewRowInfo ParentRow { get; internal set; }
         public IList<GridViewRowInfo> ChildRows { get { return ViewTemplate.ChildRows; } }
+        public IList<GridViewSummaryRowItem> SummaryRows { get { return ViewTemplate.SummaryRowsTop.Concat(ViewTemplate.SummaryRowsBottom).ToList(); } }
         public IList<GridViewRowInfo> Rows { get { return ViewTemplate.Rows; } }
         public GridViewRowInfo CurrentRow { get { return ViewTemplate.Grid?.CurrentRow; } }
         public void Refresh() { ViewTemplate.Refresh(); }
@@ -259,16 +260,17 @@ namespace Telerik.WinControls.UI
             return Grid.AddNewRow(null);
         }
 
-        public GridViewRowInfo Add(params object[] values)
+        /// <summary>Adds a row with these values, in column order; gives its index.</summary>
+        public int Add(params object[] values)
         {
             if (Grid == null)
             {
                 var r = NewRow();
                 for (int i = 0; i < values.Length && i < Owner.Columns.Count; i++) r.OwnValues[Owner.Columns[i].Name ?? ""] = values[i];
                 own.Add(r);
-                return r;
+                return own.Count - 1;
             }
-            return Grid.AddNewRow(values);
+            return Grid.AddNewRow(values)?.Index ?? -1;
         }
 
         public void Add(GridViewRowInfo item) { Insert(Count, item); }

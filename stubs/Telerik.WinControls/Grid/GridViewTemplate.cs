@@ -109,6 +109,7 @@ namespace Telerik.WinControls.UI
         public int BestFitMaxRowsCount { get; set; }
         public SystemRowPosition AddNewRowPosition { get; set; }
         public SystemRowPosition SearchRowPosition { get; set; }
+        public bool SelectLastAddedRow { get; set; } = true;
 
         public int RowCount { get { return Rows.Count; } }
         public int ColumnCount { get { return Columns.Count; } }
@@ -166,6 +167,7 @@ namespace Telerik.WinControls.UI
         public GridViewHierarchyDataProvider() { }
         public GridViewHierarchyDataProvider(GridViewTemplate template) { Template = template; }
         public GridViewTemplate Template { get; }
+        public GridViewRowInfo GetParent(GridViewRowInfo row) { return row?.Parent; }
     }
 
     public class GridViewEventDataProvider : GridViewHierarchyDataProvider
@@ -213,6 +215,7 @@ namespace Telerik.WinControls.UI
     {
         public int MinHeight { get; set; }
         public List<string> ColumnNames { get; } = new List<string>();
+        public List<GridViewColumn> Columns { get; } = new List<GridViewColumn>();
     }
 
     public class GridViewRelation
@@ -279,6 +282,7 @@ namespace Telerik.WinControls.UI
         public GridViewSummaryRowItem(GridViewSummaryItem[] items) { foreach (var i in items) Add(i); }
         public bool IsPinned { get; set; }
         public PinnedRowPosition PinPosition { get; set; }
+        public bool IsVisible { get; set; } = true;
         public GridViewSummaryItem this[string name] { get { return this.FirstOrDefault(i => i.Name == name); } }
         public void AddRange(params GridViewSummaryItem[] items) { foreach (var i in items) Add(i); }
     }

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls
 {
-    public class RadElement : RadObject
+    public class RadElement : RadObject, ISupportDrag, ISupportDrop
     {
         public static readonly RadProperty VisibilityProperty = RadProperty.Register("Visibility", typeof(ElementVisibility), typeof(RadElement), new RadElementPropertyMetadata(ElementVisibility.Visible));
         public static readonly RadProperty EnabledProperty = RadProperty.Register("Enabled", typeof(bool), typeof(RadElement), new RadElementPropertyMetadata(true));
@@ -30,6 +30,19 @@ namespace Telerik.WinControls
         public RadElement()
         {
             children = new RadElementCollection(this);
+            CreateChildElements();
+        }
+
+        /// <summary>Builds the element's own children; called once, when the element is made.</summary>
+        protected virtual void CreateChildElements() { }
+
+        /// <summary>The nearest parent of the given type, or null.</summary>
+        public T FindAncestor<T>() where T : RadElement
+        {
+            for (RadElement e = Parent; e != null; e = e.Parent)
+                if (e is T)
+                    return (T)e;
+            return null;
         }
 
         public string Name { get; set; }
@@ -88,6 +101,30 @@ namespace Telerik.WinControls
 
         public RadElement GetChildAt(int index) { return children[index]; }
 
+        /// <summary>Places the element in its final rectangle, in the coordinates of its control.</summary>
+        public void Arrange(RectangleF finalRect)
+        {
+            Bounds = Rectangle.Round(finalRect);
+            ArrangeOverride(finalRect.Size);
+        }
+
+        /// <summary>Places the children in the given size; by default each child takes the whole of it.</summary>
+        protected virtual SizeF ArrangeOverride(SizeF finalSize)
+        {
+            foreach (RadElement child in children)
+                child.Arrange(new RectangleF(Bounds.Location, finalSize));
+            return finalSize;
+        }
+
+        /// <summary>Frees what the element holds; called once, when it is disposed.</summary>
+        protected virtual void DisposeManagedResources() { }
+
+        /// <summary>The type whose theme the element takes.</summary>
+        protected virtual Type ThemeEffectiveType { get { return GetType(); } }
+
+        /// <summary>A service of the control that shows this element, such as its drag and drop service.</summary>
+        public T GetService<T>() where T : RadService { return ElementTree?.GetService<T>(); }
+
         public Rectangle GetClientRectangle(SizeF finalSize)
         {
             Padding p = Padding;
@@ -123,8 +160,11 @@ namespace Telerik.WinControls
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
+                DisposeManagedResources();
                 foreach (RadElement child in children)
                     child.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
@@ -186,6 +226,49 @@ namespace Telerik.WinControls
         public Control Control { get; }
         public RootRadElement RootElement { get; }
         public string ThemeName { get; set; }
+
+        private readonly System.Collections.Generic.List<RadService> services = new System.Collections.Generic.List<RadService>();
+
+        public void RegisterService(RadService service) { services.Add(service); }
+
+        public T GetService<T>() where T : RadService
+        {
+            foreach (RadService service in services)
+                if (service is T)
+                    return (T)service;
+            return null;
+        }
+
+        /// <summary>The deepest visible element whose bounds (in the control's coordinates) hold the point.</summary>
+        public RadElement GetElementAtPoint(Point point)
+        {
+            return Find(RootElement, point);
+        }
+
+        private static RadElement Find(RadElement element, Point point)
+        {
+            for (int i = element.Children.Count - 1; i >= 0; i--)
+            {
+                RadElement child = element.Children[i];
+                if (child.Visibility != ElementVisibility.Visible)
+                    continue;
+                RadElement found = Find(child, point);
+                if (found != null)
+                    return found;
+                if (child.Bounds.Contains(point))
+                    return child;
+            }
+            return null;
+        }
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, ComponentThemableElementTree> trees =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Control, ComponentThemableElementTree>();
+
+        /// <summary>The element tree of a control, made on first use.</summary>
+        public static ComponentThemableElementTree Of(Control control)
+        {
+            return trees.GetValue(control, c => new ComponentThemableElementTree(c, new RootRadElement()));
+        }
     }
 
     public class RootRadElement : VisualElement
@@ -237,5 +320,39 @@ namespace Telerik.WinControls
     {
         public System.Drawing.Image Image { get; set; }
         public System.Windows.Forms.Padding Margins { get; set; }
+    }
+}
+
+namespace Telerik.WinControls
+{
+    /// <summary>Shows on a WinForms control what is set on the element that stands for it
+    /// (text, colours, font, image, enabled, visibility); a reset value gives the control its default back.</summary>
+    public static class ElementMirror
+    {
+        public static void Bind(Control control, RadElement element, bool whole = true)
+        {
+            element.RadPropertyChanged += (sender, e) =>
+            {
+                RadProperty p = e.Property;
+                if (p == RadItem.TextProperty)
+                    control.Text = (string)e.NewValue;
+                else if (p == VisualElement.ForeColorProperty)
+                    control.ForeColor = (Color)e.NewValue;
+                else if (p == VisualElement.BackColorProperty)
+                    control.BackColor = (Color)e.NewValue;
+                else if (p == VisualElement.FontProperty)
+                    control.Font = (Font)e.NewValue;
+                else if (p == RadElement.EnabledProperty && whole)
+                    control.Enabled = (bool)e.NewValue;
+                else if (p == RadElement.VisibilityProperty && whole)
+                    control.Visible = (ElementVisibility)e.NewValue == ElementVisibility.Visible;
+                else if (p == RadElement.RightToLeftProperty)
+                    control.RightToLeft = (bool)e.NewValue ? System.Windows.Forms.RightToLeft.Yes : System.Windows.Forms.RightToLeft.No;
+                else if (p == UI.LightVisualElement.ImageProperty && control is ButtonBase)
+                    ((ButtonBase)control).Image = (Image)e.NewValue;
+                else if (p == Primitives.ImagePrimitive.ImageProperty && control is ButtonBase)
+                    ((ButtonBase)control).Image = (Image)e.NewValue;
+            };
+        }
     }
 }

@@ -62,26 +62,48 @@ namespace Telerik.WinControls.UI
         public HorizontalAlignment TextAlign { get; set; }
     }
 
-    public class RadDropDownListEditorElement : LightVisualElement
-    {
-        public AutoCompleteMode AutoCompleteMode { get; set; }
-        public object SelectedValue { get; set; }
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; }
-        public string ValueMember { get; set; }
-    }
+    public class RadDropDownListEditorElement : RadDropDownListElement { }
 
+    /// <summary>What the grid does with the mouse over its rows, by the type of the row.</summary>
     public class BaseGridBehavior
     {
-        public void RegisterBehavior(Type key, GridRowBehavior behavior) { }
-        public void UnregisterBehavior(Type key) { }
+        readonly System.Collections.Generic.Dictionary<Type, GridRowBehavior> behaviors = new System.Collections.Generic.Dictionary<Type, GridRowBehavior>();
+
+        internal RadGridView Grid { get; set; }
+
+        public void RegisterBehavior(Type key, GridRowBehavior behavior)
+        {
+            behavior.GridViewElement = Grid?.GridViewElement;
+            behaviors[key] = behavior;
+        }
+
+        public void UnregisterBehavior(Type key) { behaviors.Remove(key); }
+
+        internal GridRowBehavior For(GridViewRowInfo row)
+        {
+            for (var type = row?.GetType(); type != null; type = type.BaseType)
+            {
+                GridRowBehavior behavior;
+                if (behaviors.TryGetValue(type, out behavior)) return behavior;
+            }
+            return null;
+        }
     }
 
     public class GridRowBehavior
     {
         public RadGridViewElement GridViewElement { get; internal set; }
         protected virtual bool OnMouseDownLeft(MouseEventArgs e) { return false; }
-        public GridRowElement GetRowAtPoint(System.Drawing.Point point) { return null; }
+        internal bool MouseDownLeft(MouseEventArgs e) { return OnMouseDownLeft(e); }
+
+        /// <summary>The element of the row under the point, in the grid's coordinates.</summary>
+        public GridRowElement GetRowAtPoint(System.Drawing.Point point)
+        {
+            var grid = GridViewElement?.GridControl;
+            if (grid == null) return null;
+            int index = grid.HitTest(point.X, point.Y).RowIndex;
+            return index < 0 || index >= grid.GridRows.Count || grid.GridRows[index].IsNewRow ? null : grid.GetRowElement(grid.GetRowInfo(grid.GridRows[index]));
+        }
     }
 
     public class GridDataRowBehavior : GridRowBehavior { }

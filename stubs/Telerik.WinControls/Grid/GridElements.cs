@@ -56,9 +56,10 @@ namespace Telerik.WinControls.UI
         protected virtual void CreateChildElements() { }
     }
 
-    public class GridDataCellElement : GridCellElement
+    public class GridDataCellElement : GridCellElement, IContextMenuProvider
     {
         public GridDataCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { }
+        public RadContextMenu MergeMenus(IContextMenuManager contextMenuManager, params object[] parameters) { return null; }
         public IInputEditor Editor { get { return GridControl?.ActiveEditor; } }
     }
 
@@ -72,7 +73,7 @@ namespace Telerik.WinControls.UI
         public GridCommandCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { }
 
         /// <summary>The button the cell shows; its settings are the cell's.</summary>
-        public LightVisualElement CommandButton { get; } = new LightVisualElement();
+        public RadButtonElement CommandButton { get; } = new RadButtonElement();
     }
 
     public class GridCheckBoxCellElement : GridDataCellElement
@@ -99,6 +100,12 @@ namespace Telerik.WinControls.UI
     {
         public GridGroupExpanderCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { }
         public GridExpanderItem Expander { get; } = new GridExpanderItem();
+    }
+
+    public class GridDetailViewCellElement : GridCellElement
+    {
+        public GridDetailViewCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { }
+        public RadPageViewElement PageViewElement { get; } = new RadPageViewElement();
     }
 
     public class GridExpanderItem : LightVisualElement
@@ -202,6 +209,12 @@ namespace Telerik.WinControls.UI
         }
     }
 
+    public class RadGridViewDragDropService : RadDragDropService
+    {
+        public bool AllowAutoScrollColumnsWhileDragging { get; set; } = true;
+        public bool AllowAutoScrollRowsWhileDragging { get; set; } = true;
+    }
+
     public class PrintCellFormattingEventArgs : EventArgs
     {
         public PrintCellFormattingEventArgs(GridViewRowInfo row, GridViewColumn column, CellPrintElement printCell) { Row = row; Column = column; PrintCell = printCell; }
@@ -220,7 +233,9 @@ namespace Telerik.WinControls.UI
         public RadGridViewElement() { }
         internal RadGridViewElement(RadGridView grid) { GridControl = grid; }
         public MasterGridViewTemplate Template { get { return GridControl?.MasterTemplate; } }
-        public T GetService<T>() where T : class { return GridControl?.GridBehavior as T; }
+        /// <summary>The grid's drag and drop service or its behavior, whichever is a T.</summary>
+        public new T GetService<T>() where T : class { return DragDropService as T ?? GridControl?.GridBehavior as T; }
+        internal RadGridViewDragDropService DragDropService { get; } = new RadGridViewDragDropService();
 
         /// <summary>Makes the template of the grid that this element belongs to.</summary>
         protected virtual MasterGridViewTemplate CreateTemplate() { return new MasterGridViewTemplate(); }

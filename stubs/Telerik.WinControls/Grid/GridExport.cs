@@ -51,23 +51,8 @@ namespace Telerik.WinControls.UI.Export
         }
     }
 
-    public class PdfExportRenderer { }
-
-    public class GridViewPdfExport : GridExportBase
-    {
-        public GridViewPdfExport(RadGridView grid) : base(grid) { FileExtension = ".pdf"; }
-
-        public void RunExport(string fileName, PdfExportRenderer renderer)
-        {
-            var columns = ExportedColumns();
-            var lines = new List<string> { string.Join(" | ", columns.Select(c => c.HeaderText)) };
-            lines.AddRange(ExportedRows(columns).Select(r => string.Join(" | ", r.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)))));
-            File.WriteAllBytes(fileName, PlainPdf.Write(lines));
-        }
-    }
-
     /// <summary>A PDF of text lines, fifty to a page, in a standard font.</summary>
-    static class PlainPdf
+    internal static class PlainPdf
     {
         internal static byte[] Write(IList<string> lines)
         {
@@ -103,6 +88,21 @@ namespace Telerik.WinControls.UI.Export
 
 namespace Telerik.WinControls.Export
 {
+    public class PdfExportRenderer { }
+
+    public class GridViewPdfExport : GridExportBase
+    {
+        public GridViewPdfExport(RadGridView grid) : base(grid) { FileExtension = ".pdf"; }
+
+        public void RunExport(string fileName, PdfExportRenderer renderer)
+        {
+            var columns = ExportedColumns();
+            var lines = new List<string> { string.Join(" | ", columns.Select(c => c.HeaderText)) };
+            lines.AddRange(ExportedRows(columns).Select(r => string.Join(" | ", r.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)))));
+            File.WriteAllBytes(fileName, PlainPdf.Write(lines));
+        }
+    }
+
     public class SpreadExportRenderer { }
 
     public class GridViewSpreadExport : GridExportBase

@@ -2,22 +2,6 @@
 // sets its own provider to show them in its language.
 using System.Collections.Generic;
 
-namespace Telerik.WinControls.Localization
-{
-    public abstract class LocalizationProvider<T> where T : LocalizationProvider<T>, new()
-    {
-        static T current;
-
-        public static T CurrentProvider
-        {
-            get { return current ?? (current = new T()); }
-            set { current = value; }
-        }
-
-        public abstract string GetLocalizedString(string id);
-    }
-}
-
 namespace Telerik.WinControls.UI.Localization
 {
     public static class RadGridStringId

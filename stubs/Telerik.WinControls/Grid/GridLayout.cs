@@ -23,7 +23,7 @@ namespace Telerik.WinControls.UI
         };
         static readonly string[] columnSettings =
         {
-            "Name", "FieldName", "HeaderText", "Width", "MinWidth", "MaxWidth", "IsVisible", "VisibleInColumnChooser", "ReadOnly", "AllowSort",
+            "Name", "FieldName", "HeaderText", "DataType", "Width", "MinWidth", "MaxWidth", "IsVisible", "VisibleInColumnChooser", "ReadOnly", "AllowSort",
             "AllowResize", "AllowHide", "AllowReorder", "AllowGroup", "AllowFiltering", "IsPinned", "PinPosition", "SortOrder", "FormatString",
             "TextAlignment", "HeaderTextAlignment", "WrapText", "EditMode", "ThreeState", "DecimalPlaces", "DefaultText", "UseDefaultText"
         };

@@ -303,11 +303,14 @@ namespace Telerik.WinControls.UI
         public int IndexOf(string name) { var c = this[name]; return c == null ? -1 : IndexOf(c); }
         public bool Remove(string name) { var c = this[name]; return c != null && Remove(c); }
 
+        /// <summary>Moves a column to another place; the grid shows the columns in this order.</summary>
         public void Move(int oldIndex, int newIndex)
         {
             var c = this[oldIndex];
-            RemoveAt(oldIndex);
-            Insert(newIndex, c);
+            Items.RemoveAt(oldIndex);
+            Items.Insert(newIndex, c);
+            for (int i = 0; i < Count; i++)
+                if (this[i].GridColumn.DataGridView != null) this[i].GridColumn.DisplayIndex = Math.Min(i, this[i].GridColumn.DataGridView.Columns.Count - 1);
         }
 
         public GridViewDataColumn GetColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }

@@ -211,13 +211,13 @@ namespace Telerik.WinControls.UI
 
         public GridViewCellInfo this[int index] { get { return this[Columns[index]]; } }
 
+        /// <summary>The cell of the column with that name; null when the template has no such column.</summary>
         public GridViewCellInfo this[string name]
         {
             get
             {
                 var column = Columns[name];
-                if (column == null) throw new ArgumentException("There is no column with the name " + name);
-                return this[column];
+                return column == null ? null : this[column];
             }
         }
 

@@ -118,7 +118,7 @@ namespace Telerik.WinControls.UI
         public GridRowElement(GridViewRowInfo rowInfo, RadGridView grid) { RowInfo = rowInfo; GridControl = grid; }
         public GridViewRowInfo RowInfo { get; internal set; }
         public GridViewRowInfo Data { get { return RowInfo; } }
-        public bool IsSelected { get { return RowInfo != null && RowInfo.IsSelected; } }
+        public bool IsSelected { get { return RowInfo != null && RowInfo.IsSelected; } set { if (RowInfo != null) RowInfo.IsSelected = value; } }
         public bool IsCurrent { get { return RowInfo != null && RowInfo.IsCurrent; } }
         public bool IsOdd { get { return RowInfo != null && RowInfo.Index % 2 == 1; } }
         internal System.Collections.Generic.Dictionary<GridViewColumn, GridCellElement> Cells { get; } = new System.Collections.Generic.Dictionary<GridViewColumn, GridCellElement>();
@@ -157,6 +157,19 @@ namespace Telerik.WinControls.UI
         }
 
         public GridViewTemplate ViewTemplate { get { return GridControl.MasterTemplate; } }
+
+        /// <summary>The elements of the rows on screen.</summary>
+        public System.Collections.Generic.IList<GridRowElement> VisualRows
+        {
+            get
+            {
+                var rows = new System.Collections.Generic.List<GridRowElement>();
+                int first = GridControl.FirstDisplayedScrollingRowIndex;
+                for (int i = Math.Max(first, 0); first >= 0 && i < GridControl.GridRows.Count && rows.Count < GridControl.DisplayedRowCount(true); i++)
+                    if (GridControl.GridRows[i].Visible && !GridControl.GridRows[i].IsNewRow) rows.Add(GridControl.GetRowElement(GridControl.GetRowInfo(GridControl.GridRows[i])));
+                return rows;
+            }
+        }
         public RadScrollBarElement HScrollBar { get { return hScrollBar ?? (hScrollBar = new RadScrollBarElement(GridControl, ScrollOrientation.HorizontalScroll)); } }
         public RadScrollBarElement VScrollBar { get { return vScrollBar ?? (vScrollBar = new RadScrollBarElement(GridControl, ScrollOrientation.VerticalScroll)); } }
         RadScrollBarElement hScrollBar, vScrollBar;

@@ -159,7 +159,14 @@ namespace Telerik.WinControls.UI
         internal GridDataView(GridViewTemplate template) { this.template = template; }
         public GridViewRowInfo this[int index] { get { return template.ChildRows[index]; } }
         public int Count { get { return template.ChildRows.Count; } }
-        public IList<GridViewRowInfo> Indexer { get { return template.ChildRows; } }
+        public GridDataViewIndexer Indexer { get { return new GridDataViewIndexer(template.ChildRows); } }
+    }
+
+    /// <summary>The rows of a data view in their shown order.</summary>
+    public class GridDataViewIndexer
+    {
+        internal GridDataViewIndexer(IList<GridViewRowInfo> items) { Items = items; }
+        public IList<GridViewRowInfo> Items { get; }
     }
 
     public class GridViewHierarchyDataProvider
@@ -226,8 +233,8 @@ namespace Telerik.WinControls.UI
         public string RelationName { get; set; }
         public GridViewTemplate ParentTemplate { get; set; }
         public GridViewTemplate ChildTemplate { get; set; }
-        public List<string> ParentColumnNames { get; } = new List<string>();
-        public List<string> ChildColumnNames { get; } = new List<string>();
+        public System.Collections.Specialized.StringCollection ParentColumnNames { get; set; } = new System.Collections.Specialized.StringCollection();
+        public System.Collections.Specialized.StringCollection ChildColumnNames { get; set; } = new System.Collections.Specialized.StringCollection();
     }
 
     public class GridViewRelationCollection : Collection<GridViewRelation>

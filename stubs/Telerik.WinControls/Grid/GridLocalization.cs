@@ -13,6 +13,8 @@ namespace Telerik.WinControls.UI.Localization
         public const string NoDataText = "NoDataText";
         public const string AddNewRowString = "AddNewRowString";
         public const string DeleteRowMessage = "DeleteRowMessage";
+        public const string ColumnChooserMenuItem = "ColumnChooserMenuItem";
+        public const string ColumnChooserFormCaption = "ColumnChooserFormCaption";
     }
 
     public class RadGridLocalizationProvider : Telerik.WinControls.Localization.LocalizationProvider<RadGridLocalizationProvider>
@@ -26,6 +28,8 @@ namespace Telerik.WinControls.UI.Localization
             { RadGridStringId.NoDataText, "No data to display" },
             { RadGridStringId.AddNewRowString, "Click here to add a new row" },
             { RadGridStringId.DeleteRowMessage, "Delete the selected rows?" },
+            { RadGridStringId.ColumnChooserMenuItem, "Column Chooser" },
+            { RadGridStringId.ColumnChooserFormCaption, "Column Chooser" },
         };
 
         public override string GetLocalizedString(string id)

@@ -167,10 +167,25 @@ namespace Telerik.WinControls.UI
         public GridViewColumnChooser ColumnChooser { get; }
     }
 
-    /// <summary>The window that lists the hidden columns of a grid.</summary>
+    /// <summary>The window that lists the columns of a grid that the user may show or hide.</summary>
     public class GridViewColumnChooser : Form
     {
         public GridViewColumnChooser() { }
+
+        internal GridViewColumnChooser(RadGridView grid)
+        {
+            Text = Telerik.WinControls.UI.Localization.RadGridLocalizationProvider.CurrentProvider.GetLocalizedString(Telerik.WinControls.UI.Localization.RadGridStringId.ColumnChooserFormCaption);
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            StartPosition = FormStartPosition.CenterParent;
+            ShowInTaskbar = false;
+            RightToLeft = grid.RightToLeft;
+            Size = new System.Drawing.Size(220, 300);
+            var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+            var columns = grid.Columns.Where(c => c.VisibleInColumnChooser && c.AllowHide).ToList();
+            foreach (var column in columns) list.Items.Add(string.IsNullOrEmpty(column.HeaderText) ? column.Name : column.HeaderText, column.IsVisible);
+            list.ItemCheck += (s, e) => columns[e.Index].IsVisible = e.NewValue == CheckState.Checked;
+            Controls.Add(list);
+        }
     }
 
     public class GridViewFilteringEventArgs : CancelEventArgs { }

@@ -92,9 +92,11 @@ namespace Telerik.WinControls.UI
         public bool AllowSearchRow { get; set; }
         public bool EnableGrouping { get; set; } = true;
         public bool EnableSorting { get; set; } = true;
-        public bool EnableFiltering { get; set; }
+        public bool EnableFiltering { get { return enableFiltering; } set { enableFiltering = value; Grid?.ApplyTemplateOptions(); Grid?.ApplyView(); } }
+        bool enableFiltering;
         public bool EnableCustomFiltering { get; set; }
-        public bool ShowFilteringRow { get; set; } = true;
+        public bool ShowFilteringRow { get { return showFilteringRow; } set { showFilteringRow = value; Grid?.ApplyTemplateOptions(); } }
+        bool showFilteringRow = true;
         public bool ShowHeaderCellButtons { get; set; }
         public bool EnableAlternatingRowColor { get; set; }
         public bool EnablePaging { get; set; }

@@ -14,7 +14,6 @@ using BELNOREL.ServiceTools;
 using System.Runtime.CompilerServices;
 using BELNOREL.ExceptionHandling.Properties;
 using BELNOREL.StaticClasses;
-using CS_SQLite3;
 
 namespace BELNOREL.ExceptionHandling
 {

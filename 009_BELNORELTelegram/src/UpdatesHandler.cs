@@ -12,7 +12,6 @@ using System.Runtime.Remoting.Messaging;
 using System.Diagnostics;
 using System.Timers;
 using static BELNOREL.ExceptionHandling.ErrorHandler;
-using Telegram.Td.Api.ErrorUtils;
 using System.Net.NetworkInformation;
 using static BELNOREL.ChapyarSystem.GlobalLogHelper.LogHelper;
 

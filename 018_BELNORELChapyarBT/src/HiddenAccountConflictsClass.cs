@@ -1,5 +1,3 @@
-using Adr;
-using Business_Tier;
 using BELNOREL.ExceptionHandling;
 using DapperExtensions;
 using System;
@@ -7,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ChapyarBT.dataAccess;
 using System.Data.SqlClient;
-using Priority_Microsys;
 using System.Data.SqlTypes;
 using System.Data;
 using ChapyarBT.DataBaseClasses.IVC_Classes;

@@ -31,7 +31,6 @@ using System.Text.Json;
 using System.IO;
 using Newtonsoft.Json;
 using Telegram.Td.Api;
-using SecureStorage;
 using smsManager.Strategies.Infrastructure;
 using BELNOREL.Telegram;
 using System.Threading;

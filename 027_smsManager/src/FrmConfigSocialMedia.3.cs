@@ -22,8 +22,6 @@ using StringExtension = BELNOREL.StringExtension;
 using Telerik.WinControls.UI;
 using NLog;
 using Station;
-using Station.EitaaAgent;
-using Station.EitaaAgent.UI;
 using BELNOREL.Windows.Theme;
 using smsManager.Strategies.Infrastructure;
 using smsManager.Strategies.Services;

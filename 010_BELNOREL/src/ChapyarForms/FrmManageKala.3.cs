@@ -18,7 +18,6 @@ using BELNOREL.ReportLib;
 using BELNOREL.ChapyarForms.Report;
 using Newtonsoft.Json;
 using BELNOREL.IChapyarForms;
-using Microsoft.Threading.Tasks;
 using System.Reflection;
 using Telerik.WinControls.Data;
 using System.Diagnostics.Contracts;

@@ -23,7 +23,6 @@ using BELNOREL.UserControls;
 using BELNOREL.UserControls.InheritedControls;
 using ChapyarHelper.ToastNotification;
 using FarsiLibrary.Win;
-using Infotech.OGHAT;
 using Newtonsoft.Json;
 using toolsSpace;
 using Telerik.WinControls;

@@ -33,7 +33,6 @@ using BELNOREL.WinformHtmlEditor;
 using static BELNOREL.AuthorizationLoard;
 using static BELNOREL.ChapyarBT.accountingReportPageTypeEnum;
 using BELNOREL.ChapyarForms.RelatedUserControls.TelerikExtensions;
-using DotNet.Windows.SynchronizationBlockingQueue.Core;
 using ChapyarHelper.SharedModels.UiActionTask;
 using ChapyarHelper.SharedModels.UiActionTask.Specific;
 using static BELNOREL.ChapyarBT.BUS.Accounting.Models.SanadReportModels;

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using FastReport.Barcode;
 using System.Transactions;
 using System.Drawing;
 using Telerik.WinControls.UI;

@@ -25,7 +25,6 @@ namespace BELNOREL.ChapyarForms
     using Telerik.WinControls.UI.Localization;
     using ChapyarHelper.ShortCut;
     using ChapyarHelper.ChapyarSystem.Enums;
-    using Microsoft.Threading.Tasks;
     using ChapyarHelper.Messaging;
     using BELNOREL.Pos;
     using Telerik.WinControls.UI.Docking;

@@ -48,7 +48,6 @@ using static BELNOREL.ChapyarBT.BUS.systemProgramsEnum;
 using static BELNOREL.ChapyarFormProject.OrderProcessForms.frmMotherOrder;
 using static BELNOREL.ChapyarForms.OrderProcessForms.frmManageOrderHhr;
 using static BELNOREL.ChapyarForms.RelatedUserControls.ucOrderCategoryTree;
-using static FastReport.Preview.FormBase;
 namespace BELNOREL.ChapyarForms
 {
     public partial class frmManageOrderItems : MyRadForm, IPrewarmRefreshable, System.IObserver<SelectionDetails>, System.IObserver<string>

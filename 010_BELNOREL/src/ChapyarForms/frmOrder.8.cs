@@ -39,7 +39,6 @@ using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using tools;
 using toolsSpace;
-using ToastNotifications;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
 using BELNOREL.UserControls.Persons;

@@ -23,7 +23,6 @@ using BELNOREL.ReportLib;
 using BELNOREL.SharedControls;
 using BELNOREL.SMS;
 using ExceptionHandling;
-using JsonPrinter;
 using Newtonsoft.Json;
 using PriorityHandler;
 using Telerik.WinControls.UI;

@@ -66,7 +66,6 @@ using System.Management;
 using static toolsSpace.tools;
 
 using Microsoft;
-using Microsoft.Threading.Tasks;
 using ChapyarHelper.IBussinessObject;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderFormControls;
 

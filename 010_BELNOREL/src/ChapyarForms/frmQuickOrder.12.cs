@@ -26,8 +26,6 @@ using BELNOREL.ReportLib.Barcode;
 using BELNOREL.ReportLib.MaxReportLib;
 using BELNOREL.SharedControls;
 using BELNOREL.SMS;
-using Factory.SharedUtilities;
-using OfflineAppLiteForWindow;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
@@ -35,7 +33,6 @@ using WelsaNex.Business.ParamsObject;
 using ChapyarHelper.SharedModels.FactorTotalCalculator;
 using static SharedControls.GraphicsRelated.BELNOREL.ChapyarForms.ProfnamaForms.frmColorSelector;
 using static SharedControls.GraphicsRelated.BELNOREL.ChapyarForms.frmGraphicsSelector;
-using Factory.SharedUtilities.FactoryTelerikHelpers;
 
 using BELNOREL.ChapyarForms.RelatedUserControls;
 

@@ -22,8 +22,6 @@ using BELNOREL.FileProcessing;
 using BELNOREL.ICyteFen;
 using BELNOREL.Tools.ThreadTools;
 using FarsiLibrary.Win.Controls;
-using FarsiLibrary.Win.Localization;
-using FarsiLibrary.Win.Localization.Items;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

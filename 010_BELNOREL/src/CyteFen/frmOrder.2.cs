@@ -7,9 +7,6 @@ using System.Drawing.Imaging;
 using Microsoft.Win32;
 using Telerik.WinControls.UI;
 using FarsiLibrary.Win;
-using EricPhelps;
-using GSM;
-using PersianDate;
 using Newtonsoft.Json;
 using Telerik.WinControls;
 
@@ -27,7 +24,6 @@ using RenveriaHelper.UserControls;
 using BELNOREL.Python;
 using BELNOREL.Python.PyObjects;
 using System.Management;
-using RenveriaLib.SMS;
 using BELNOREL.CyteFen.RelatedUserControls;
 
 using RenveriaHelper.ValueObject.CommentAndNotification;
@@ -43,7 +39,6 @@ using RenveriaHelper.UserControls.Ch4640;
 
 using BELNOREL.CyteFen.ReportManager;
 
-using FarsiLibrary.Win.Docking;
 
 using BELNORELServiceForms = RenveriaLib.BELNORELServices.MainForms;
 

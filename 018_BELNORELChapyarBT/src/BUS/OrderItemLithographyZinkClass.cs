@@ -5,7 +5,6 @@ namespace BELNOREL.ChapyarBT.BUS
     using System.Data.SqlClient;
     using System.Linq;
     using BELNOREL.ExceptionHandling;
-    using FCNPR;
 
     public class ZinkPreparationTypeEnumManager
     {

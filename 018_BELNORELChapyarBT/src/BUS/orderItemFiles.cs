@@ -6,14 +6,12 @@ namespace BELNOREL.ChapyarBT.BUS
     using System.Collections.Generic;
     using System.Data;
     using System.Drawing;
-    using CHAPARLib;
     using toolsSpace;
 
     using dbOperationSpace;
 
     using BELNOREL.ExceptionHandling;
     using BELNOREL.FileProcessing;
-    using glassParameterLib;
     using System.Linq;
     using System.Drawing.Imaging;
     using Newtonsoft.Json;

@@ -12,7 +12,6 @@ using BELNOREL.ControlsSpace;
 
 using toolsSpace;
 
-using ObjectListView;
 using mChapyar.Reports;
 using BELNOREL.Tools.Updatetools;
 using BELNOREL.Tools.FormTools;
@@ -20,7 +19,6 @@ using FastReport;
 using BELNOREL.Tools.UI.Progress;
 using BELNOREL.Finger.FingerControler;
 using Telerik.WinControls.Themes;
-using AutomaticUpdater;
 using BELNOREL.Tools.FileProcessing;
 using mChapyar.CRM;
 using System.Web.UI;
@@ -29,7 +27,6 @@ using System.Web.UI.WebControls;
 using BELNOREL.Telegram;
 
 using System.Net.Mail;
-using ObjectListView.Implementations;
 using Telerik.WinControls.UI.Export;
 using mChapyar.UI.Pardakht;
 using System.Transactions;

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 
 using System.Drawing.Printing;
 
-using CnPersian;
 
 using BELNOREL.database_class_helper;
 
-using MIREZA.database_classes;
 
 using mChapyar.BelnoRelGmail;
 using mChapyar.database_classes;
@@ -27,7 +25,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Localization;
 using System.Security.AccessControl;
-using MIREZA;
 using mChapyar.BelnoRelPrintTemplate;
 using mChapyar.database_classes.ComplexClasses;
 using mChapyar.BELNOREL_Module.WebService;

@@ -17,7 +17,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using System.Transactions;
 using System.Resources;
-using AxTINYLib;
 using TINYLib;
 using mChapyar.tools_classes.MarketGapExpressCommunications;
 using mChapyar.chapshow_class;

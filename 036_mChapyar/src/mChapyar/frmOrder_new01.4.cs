@@ -17,7 +17,6 @@ using Telerik.WinControls.UI;
 
 using mChapyar.database_classes;
 using mChapyar.deliveryCalcul;
-using RIPLocker;
 using mChapyar.report;
 using mChapyar.utils_class;
 

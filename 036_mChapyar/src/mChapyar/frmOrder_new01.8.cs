@@ -22,7 +22,6 @@ using System.Xml.Serialization;
 using BrightIdeasSoftware;
 using mChapyar.user_control;
 using mChapyar.utilities;
-using AutomaticUpdater.DatabaseInteraction;
 using System.ComponentModel.Design;
 using System.Timers;
 using System.Web;

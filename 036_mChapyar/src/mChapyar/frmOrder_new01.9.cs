@@ -14,8 +14,6 @@ using mChapyar.chp;
 using FastReport;
 using mChapyar.Classes.FastReport;
 using mChapyar.print.new_print;
-using CNSearcher.Searcher;
-using CNPublicTools;
 using mChapyar.chp.standard;
 using Telerik.WinControls.UI;
 namespace mChapyar

@@ -1,6 +1,5 @@
 using BELNOREL;
 using Telerik.WinControls.Themes;
-using FastReport.Export.Html;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using Newtonsoft.Json;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using System.Drawing.Printing;
-using FastReport.Export.Email;
 using FastReport.Utils;
 
 namespace mChapyar

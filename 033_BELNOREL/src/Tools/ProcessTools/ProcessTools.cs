@@ -10,7 +10,6 @@ using System.Security.Principal;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using FindService;
 
 namespace BELNOREL.Tools.ProcessTools
 {

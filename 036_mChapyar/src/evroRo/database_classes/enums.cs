@@ -1,4 +1,3 @@
-using AxTINYLib;
 using BELNOREL;
 using evroRo.dataBinder;
 using evroRo.utils_class;

@@ -9,7 +9,6 @@ using mChapyar.database_classes;
 using BELNOREL.Controls;
 using Telerik.WinControls.UI;
 using System.Security.Cryptography;
-using Interop.TINYLib;
 using mChapyar.printForms;
 using mChapyar;
 using BELNOREL.FileProcessing;

@@ -1,8 +1,9 @@
 // Stand-in for FastReport .NET: the report objects (pages, bands, text, pictures, check boxes, tables) that the
 // code finds by name and sets; nothing is rendered.
 using System;
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Windows.Forms;
 using FastReport.Format;
 
 namespace FastReport
@@ -47,22 +48,44 @@ namespace FastReport
         All = 65535
     }
 
+    public class BorderLine
+    {
+        public Color Color { get; set; } = Color.Black;
+        public float Width { get; set; } = 1;
+    }
+
     public class Border
     {
         public BorderLines Lines { get; set; }
         public Color Color { get; set; } = Color.Black;
         public float Width { get; set; } = 1;
+        public BorderLine LeftLine { get; } = new BorderLine();
+        public BorderLine RightLine { get; } = new BorderLine();
     }
 
-    public class ObjectCollection : List<Base>
+    /// <summary>The child objects of a report object; an object added here gets its owner as parent.</summary>
+    public class ObjectCollection : Collection<Base>
     {
+        private readonly Base owner;
+
+        public ObjectCollection(Base owner = null)
+        {
+            this.owner = owner;
+        }
+
+        protected override void InsertItem(int index, Base item)
+        {
+            if (owner != null)
+                item.Parent = owner;
+            base.InsertItem(index, item);
+        }
     }
 
     public class Base : IDisposable
     {
         public Base()
         {
-            ChildObjects = new ObjectCollection();
+            ChildObjects = new ObjectCollection(this);
         }
 
         public string Name { get; set; }
@@ -89,7 +112,8 @@ namespace FastReport
                 foreach (Base child in ChildObjects)
                 {
                     all.Add(child);
-                    all.AddRange(child.AllObjects);
+                    foreach (Base descendant in child.AllObjects)
+                        all.Add(descendant);
                 }
                 return all;
             }
@@ -105,8 +129,22 @@ namespace FastReport
 
         public virtual void AddChild(Base child)
         {
-            child.Parent = this;
             ChildObjects.Add(child);
+        }
+
+        /// <summary>Names the object after its type with the first number that no object of the report has.</summary>
+        public void CreateUniqueName()
+        {
+            Base root = (Base)Report ?? this;
+            while (root.Parent != null)
+                root = root.Parent;
+            var names = new System.Collections.Generic.HashSet<string>();
+            foreach (Base item in root.AllObjects)
+                names.Add(item.Name);
+            int number = 1;
+            while (names.Contains(GetType().Name + number))
+                number++;
+            Name = GetType().Name + number;
         }
 
         public virtual void Dispose()
@@ -122,6 +160,7 @@ namespace FastReport
         public float Height { get; set; }
         public bool Visible { get; set; } = true;
         public bool Printable { get; set; } = true;
+        public DockStyle Dock { get; set; }
         public float Right => Left + Width;
         public float Bottom => Top + Height;
         public RectangleF Bounds
@@ -222,6 +261,7 @@ namespace FastReport
 
         public float PaperWidth { get; set; } = 210;
         public float PaperHeight { get; set; } = 297;
+        public int RawPaperSize { get; set; }
         public bool Landscape { get; set; }
         public float LeftMargin { get; set; } = 10;
         public float RightMargin { get; set; } = 10;
@@ -230,23 +270,20 @@ namespace FastReport
         public bool PrintOnPreviousPage { get; set; }
         public bool StartOnOddPage { get; set; }
 
-        public ReportTitleBand ReportTitle => Find<ReportTitleBand>();
-        public PageHeaderBand PageHeader => Find<PageHeaderBand>();
-        public PageFooterBand PageFooter => Find<PageFooterBand>();
-        public ReportSummaryBand ReportSummary => Find<ReportSummaryBand>();
-        public ColumnHeaderBand ColumnHeader => Find<ColumnHeaderBand>();
-
-        public ObjectCollection Bands
+        public PageHeaderBand PageHeader
         {
-            get
-            {
-                var bands = new ObjectCollection();
-                foreach (Base child in ChildObjects)
-                    if (child is BandBase)
-                        bands.Add(child);
-                return bands;
-            }
+            get { return Find<PageHeaderBand>(); }
+            set { Replace(value); }
         }
+
+        public ReportSummaryBand ReportSummary
+        {
+            get { return Find<ReportSummaryBand>(); }
+            set { Replace(value); }
+        }
+
+        /// <summary>The bands of the page, which are its child objects.</summary>
+        public ObjectCollection Bands => ChildObjects;
 
         private T Find<T>() where T : BandBase
         {
@@ -256,11 +293,20 @@ namespace FastReport
             return null;
         }
 
+        private void Replace<T>(T band) where T : BandBase
+        {
+            T old = Find<T>();
+            if (old != null)
+                ChildObjects.Remove(old);
+            if (band != null)
+                ChildObjects.Add(band);
+        }
+
         internal void OnStartPage() => StartPage?.Invoke(this, EventArgs.Empty);
         internal void OnFinishPage() => FinishPage?.Invoke(this, EventArgs.Empty);
     }
 
-    public class PageCollection : List<PageBase>
+    public class PageCollection : System.Collections.Generic.List<PageBase>
     {
     }
 }

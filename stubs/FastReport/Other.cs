@@ -29,11 +29,12 @@ namespace FastReport.Preview
 
 namespace FastReport.Export
 {
-    public class ExportBase
+    public class ExportBase : IDisposable
     {
         public PageRange PageRange { get; set; }
         public string PageNumbers { get; set; }
         public bool OpenAfterExport { get; set; }
+        public bool AllowOpenAfter { get; set; } = true;
         public List<string> GeneratedFiles { get; } = new List<string>();
 
         public void Export(Report report, string fileName)
@@ -45,6 +46,10 @@ namespace FastReport.Export
         }
 
         public virtual void Export(Report report, Stream stream)
+        {
+        }
+
+        public void Dispose()
         {
         }
     }
@@ -67,7 +72,11 @@ namespace FastReport.Export.Image
 
 namespace FastReport.Export.OoXML
 {
-    public class Excel2007Export : ExportBase { }
+    public class Excel2007Export : ExportBase
+    {
+        public bool DataOnly { get; set; }
+        public bool PageBreaks { get; set; } = true;
+    }
 
     public class Word2007Export : ExportBase { }
 }

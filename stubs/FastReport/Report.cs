@@ -35,6 +35,12 @@ namespace FastReport
         public float PageWidth { get; internal set; }
         public float PageHeight { get; internal set; }
         public float FreeSpace { get; internal set; }
+
+        public void StartNewPage()
+        {
+            PageNo++;
+            FreeSpace = PageHeight;
+        }
         public bool FirstPass { get; internal set; }
         public bool FinalPass { get; internal set; } = true;
         public int PageNo { get; internal set; } = 1;
@@ -60,6 +66,7 @@ namespace FastReport
         }
 
         public string FileName { get; set; }
+        public string BaseReport { get; set; }
         public PageCollection Pages { get; }
         public ReportEngine Engine { get; }
         public PreviewControl Preview { get; set; }
@@ -95,7 +102,13 @@ namespace FastReport
         {
             if (!objectTypes.TryGetValue(element.Name.LocalName, out Type type) || type == typeof(Report))
                 return;
-            var item = (Base)Activator.CreateInstance(type);
+            string name = (string)element.Attribute("Name");
+            Base item = null;
+            foreach (Base child in parent.ChildObjects)
+                if (name != null && child.Name == name && child.GetType() == type)
+                    item = child;
+            bool inherited = item != null;
+            item = item ?? (Base)Activator.CreateInstance(type);
             foreach (XAttribute attribute in element.Attributes())
             {
                 var property = type.GetProperty(attribute.Name.LocalName);
@@ -111,9 +124,12 @@ namespace FastReport
                 else if (propertyType.IsEnum && Enum.IsDefined(propertyType, attribute.Value))
                     property.SetValue(item, Enum.Parse(propertyType, attribute.Value));
             }
-            parent.AddChild(item);
-            if (item is PageBase page && parent is Report)
-                Pages.Add(page);
+            if (!inherited)
+            {
+                parent.AddChild(item);
+                if (item is PageBase page && parent is Report)
+                    Pages.Add(page);
+            }
             foreach (XElement child in element.Elements())
                 ReadObject(child, item);
         }
@@ -164,8 +180,14 @@ namespace FastReport
         /// <summary>Runs the report and page start events over the loaded pages; nothing is laid out.</summary>
         public bool Prepare()
         {
+            return Prepare(false);
+        }
+
+        /// <summary>Runs the report and page start events; appending keeps the pages counted before.</summary>
+        public bool Prepare(bool append)
+        {
             StartReport?.Invoke(this, EventArgs.Empty);
-            Engine.TotalPages = Pages.Count;
+            Engine.TotalPages = (append ? Engine.TotalPages : 0) + Pages.Count;
             foreach (ReportPage page in Pages.OfType<ReportPage>())
             {
                 Engine.PageWidth = (page.Landscape ? page.PaperHeight : page.PaperWidth) * UnitsPerMillimetre;

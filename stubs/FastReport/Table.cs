@@ -13,11 +13,13 @@ namespace FastReport.Table
     public class TableColumn : ComponentBase
     {
         public bool AutoSize { get; set; }
+        public float MaxWidth { get; set; } = 5000;
     }
 
     public class TableRow : ComponentBase
     {
         public bool AutoSize { get; set; }
+        public float MaxHeight { get; set; } = 1000;
         public List<TableCell> Cells { get; } = new List<TableCell>();
 
         public override void AddChild(Base child)
@@ -64,5 +66,21 @@ namespace FastReport.Table
     public class TableResult : TableBase
     {
         public event EventHandler AfterCalcBounds;
+
+        public float CalcWidth()
+        {
+            float width = 0;
+            foreach (TableColumn column in Columns)
+                width += column.Width;
+            return width;
+        }
+
+        public float CalcHeight()
+        {
+            float height = 0;
+            foreach (TableRow row in Rows)
+                height += row.Height;
+            return height;
+        }
     }
 }

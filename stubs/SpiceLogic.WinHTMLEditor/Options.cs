@@ -60,6 +60,7 @@ namespace SpiceLogic.HtmlEditorControl.Domain.BOs.UserOptions
     public class SpellCheckOptions
     {
         public string CurlyUnderlineImageFilePath { get; set; }
+        public string InlineSpellCheckMisSpelledWordCSS { get; set; }
         public DesignTime.DictionaryFileInfo DictionaryFile { get; set; }
         public string NHunspellDllFolderPath { get; set; }
         public string WaitAlertMessage { get; set; }

@@ -574,7 +574,7 @@ namespace Telegram.Td.Api
     public class PingProxy : Function
     {
         public PingProxy() { }
-        public PingProxy(int proxyId) { ProxyId = proxyId; }
+        public PingProxy(int proxy_id) { ProxyId = proxy_id; }
         public int ProxyId { get; set; }
     }
 

@@ -109,7 +109,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.GetList<ActionVO>(Predicates.Field<ActionVO>(f => f.Id, DapperExtensions.Operator.Eq, propertyID))
+                var result = DisposableConnection.GetList<ActionVO>(Predicates.Field<ActionVO>(f => f.Id, Operator.Eq, propertyID))
                     .ToList();
                 return result;
             }

@@ -66,7 +66,7 @@ namespace mRenveria
             this.label25 = new System.Windows.Forms.Label();
             this.label26 = new System.Windows.Forms.Label();
             this.radDropDownList8 = new Telerik.WinControls.UI.RadDropDownList();
-            this.farsiTextBox6 = new farsiTextBox.farsiTextBox();
+            this.farsiTextBox6 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label27 = new System.Windows.Forms.Label();
             this.radDropDownList7 = new Telerik.WinControls.UI.RadDropDownList();
             this.label28 = new System.Windows.Forms.Label();
@@ -74,17 +74,17 @@ namespace mRenveria
             this.radDropDownList6 = new Telerik.WinControls.UI.RadDropDownList();
             this.label30 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
-            this.farsiTextBox7 = new farsiTextBox.farsiTextBox();
+            this.farsiTextBox7 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label32 = new System.Windows.Forms.Label();
-            this.farsiTextBox8 = new farsiTextBox.farsiTextBox();
+            this.farsiTextBox8 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label33 = new System.Windows.Forms.Label();
-            this.farsiTextBox9 = new farsiTextBox.farsiTextBox();
-            this.farsiTextBox10 = new farsiTextBox.farsiTextBox();
+            this.farsiTextBox9 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.farsiTextBox10 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.renveRiaDataSet = new renveRiaDataSet();
-            this.txtMetrajXQtyProportion = new farsiTextBox.farsiTextBox();
-            this.txtQtyProportion = new farsiTextBox.farsiTextBox();
+            this.txtMetrajXQtyProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtQtyProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtMetrajProportion = new farsiTextBox.farsiTextBox();
+            this.txtMetrajProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.dgvKalaCombination = new Telerik.WinControls.UI.RadGridView();
             this.kalaCombinationClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
@@ -95,27 +95,27 @@ namespace mRenveria
             this.label1 = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
-            this.txtWidthProportion = new farsiTextBox.farsiTextBox();
+            this.txtWidthProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label16 = new System.Windows.Forms.Label();
             this.label17 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
             this.label20 = new System.Windows.Forms.Label();
-            this.txtHeightProportion = new farsiTextBox.farsiTextBox();
+            this.txtHeightProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label22 = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
             this.ucSelectKala1 = new mRenveria.user_control.ucSelectKala();
             this.rdbQtyMetrProportion = new Telerik.WinControls.UI.RadRadioButton();
-            this.txtQtyMetrProportion = new farsiTextBox.farsiTextBox();
+            this.txtQtyMetrProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblQtyMetrProportion = new System.Windows.Forms.Label();
             this.rdbQtyQtProportion = new Telerik.WinControls.UI.RadRadioButton();
-            this.txtQtyQtyPropportion = new farsiTextBox.farsiTextBox();
+            this.txtQtyQtyPropportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblQtyQtyProportion = new System.Windows.Forms.Label();
             this.rdbMetrQtyProportion = new Telerik.WinControls.UI.RadRadioButton();
-            this.txtMetrQtyProportion = new farsiTextBox.farsiTextBox();
+            this.txtMetrQtyProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblMetrQtyProportion = new System.Windows.Forms.Label();
             this.rdbMetrMetrProportion = new Telerik.WinControls.UI.RadRadioButton();
-            this.txtMetrMetrProportion = new farsiTextBox.farsiTextBox();
+            this.txtMetrMetrProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblMetrMetrProportion = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
@@ -168,9 +168,9 @@ namespace mRenveria
             // 
             // enumBinder1
             // 
-            this.enumBinder1.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder1.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn1.DataSource = this.enumBinder1;
-            gridViewComboBoxColumn1.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn1.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn1.DisplayMember = "Description";
             gridViewComboBoxColumn1.FieldName = "WIDTH_RELATE_TO";
             gridViewComboBoxColumn1.HeaderText = "WIDTH_RELATE_TO";
@@ -181,9 +181,9 @@ namespace mRenveria
             // 
             // enumBinder2
             // 
-            this.enumBinder2.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder2.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn2.DataSource = this.enumBinder2;
-            gridViewComboBoxColumn2.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn2.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn2.DisplayMember = "Description";
             gridViewComboBoxColumn2.FieldName = "HEIGHT_RELATE_TO";
             gridViewComboBoxColumn2.HeaderText = "HEIGHT_RELATE_TO";
@@ -194,9 +194,9 @@ namespace mRenveria
             // 
             // enumBinder3
             // 
-            this.enumBinder3.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder3.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn3.DataSource = this.enumBinder3;
-            gridViewComboBoxColumn3.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn3.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn3.DisplayMember = "Description";
             gridViewComboBoxColumn3.FieldName = "METRAJ_RELATE_TO";
             gridViewComboBoxColumn3.HeaderText = "METRAJ_RELATE_TO";
@@ -207,9 +207,9 @@ namespace mRenveria
             // 
             // enumBinder4
             // 
-            this.enumBinder4.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder4.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn4.DataSource = this.enumBinder4;
-            gridViewComboBoxColumn4.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn4.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn4.DisplayMember = "Description";
             gridViewComboBoxColumn4.FieldName = "QTY_RELATE_TO";
             gridViewComboBoxColumn4.HeaderText = "QTY_RELATE_TO";
@@ -220,9 +220,9 @@ namespace mRenveria
             // 
             // enumBinder5
             // 
-            this.enumBinder5.Source = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            this.enumBinder5.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn5.DataSource = this.enumBinder5;
-            gridViewComboBoxColumn5.DataType = typeof(mRenveria.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn5.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
             gridViewComboBoxColumn5.DisplayMember = "Description";
             gridViewComboBoxColumn5.FieldName = "METRAJ_X_QTY_RELATE_TO";
             gridViewComboBoxColumn5.HeaderText = "METRAJ_X_QTY_RELATE_TO";
@@ -248,7 +248,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource4
             // 
-            this.combinationRelateToEnumManagerBindingSource4.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource4.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxQty
             // 
@@ -267,7 +267,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource3
             // 
-            this.combinationRelateToEnumManagerBindingSource3.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource3.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxMetraj
             // 
@@ -287,7 +287,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource2
             // 
-            this.combinationRelateToEnumManagerBindingSource2.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource2.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxHeight
             // 
@@ -306,7 +306,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource1
             // 
-            this.combinationRelateToEnumManagerBindingSource1.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource1.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // cmxWidth
             // 
@@ -325,7 +325,7 @@ namespace mRenveria
             // 
             // combinationRelateToEnumManagerBindingSource
             // 
-            this.combinationRelateToEnumManagerBindingSource.DataSource = typeof(mRenveria.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
             // 
             // btnAddKalaCombination
             // 
@@ -351,7 +351,7 @@ namespace mRenveria
             this.btnAddKalaCombination.Controls.Add(this.farsiTextBox9);
             this.btnAddKalaCombination.Controls.Add(this.farsiTextBox10);
             this.btnAddKalaCombination.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddKalaCombination.Image = mRenveria.Properties.Resources.add;
+            this.btnAddKalaCombination.Image = mChapyar.Properties.Resources.add;
             this.btnAddKalaCombination.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddKalaCombination.Location = new System.Drawing.Point(528, 1);
             this.btnAddKalaCombination.Name = "btnAddKalaCombination";
@@ -879,7 +879,7 @@ namespace mRenveria
             gridViewTextBoxColumn6.Name = "METRAJ_X_QTY_RELATE_TO_NAME";
             gridViewTextBoxColumn6.ReadOnly = true;
             gridViewTextBoxColumn6.Width = 113;
-            gridViewTextBoxColumn7.DataType = typeof(mRenveria.database_classes.kalaClass);
+            gridViewTextBoxColumn7.DataType = typeof(mChapyar.database_classes.kalaClass);
             gridViewTextBoxColumn7.EnableExpressionEditor = false;
             gridViewTextBoxColumn7.FieldName = "MAIN_KALA";
             gridViewTextBoxColumn7.HeaderText = "MAIN_KALA";
@@ -895,7 +895,7 @@ namespace mRenveria
             gridViewTextBoxColumn8.IsVisible = false;
             gridViewTextBoxColumn8.Name = "MAIN_KALA_NAME";
             gridViewTextBoxColumn8.ReadOnly = true;
-            gridViewTextBoxColumn9.DataType = typeof(mRenveria.database_classes.kalaClass);
+            gridViewTextBoxColumn9.DataType = typeof(mChapyar.database_classes.kalaClass);
             gridViewTextBoxColumn9.EnableExpressionEditor = false;
             gridViewTextBoxColumn9.FieldName = "COMBINED_OF_KALA";
             gridViewTextBoxColumn9.HeaderText = "COMBINED_OF_KALA";
@@ -940,13 +940,13 @@ namespace mRenveria
             // 
             // kalaCombinationClassBindingSource
             // 
-            this.kalaCombinationClassBindingSource.DataSource = typeof(mRenveria.database_classes.kalaCombinationClass);
+            this.kalaCombinationClassBindingSource.DataSource = typeof(mChapyar.database_classes.kalaCombinationClass);
             // 
             // btnCancel
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = mRenveria.Properties.Resources.cancel2;
+            this.btnCancel.Image = mChapyar.Properties.Resources.cancel2;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.Location = new System.Drawing.Point(501, 3);
             this.btnCancel.Name = "btnCancel";
@@ -960,7 +960,7 @@ namespace mRenveria
             // 
             this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSubmit.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSubmit.Image = mRenveria.Properties.Resources.ok;
+            this.btnSubmit.Image = mChapyar.Properties.Resources.ok;
             this.btnSubmit.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSubmit.Location = new System.Drawing.Point(600, 3);
             this.btnSubmit.Name = "btnSubmit";
@@ -974,7 +974,7 @@ namespace mRenveria
             // 
             this.btnDeleteRecord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnDeleteRecord.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteRecord.Image = mRenveria.Properties.Resources.delete;
+            this.btnDeleteRecord.Image = mChapyar.Properties.Resources.delete;
             this.btnDeleteRecord.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnDeleteRecord.Location = new System.Drawing.Point(48, 3);
             this.btnDeleteRecord.Name = "btnDeleteRecord";
@@ -1186,7 +1186,7 @@ namespace mRenveria
             this.ucSelectKala1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ucSelectKala1.CaptionWidth = 50;
             this.ucSelectKala1.CMX_StuffType_ListType = mRenveria.user_control.ItemListType.StuffType_KalaPaper;
-            this.ucSelectKala1.DefaultStuffType = mRenveria.database_classes.StuffTypeEnum.Kala;
+            this.ucSelectKala1.DefaultStuffType = mChapyar.database_classes.StuffTypeEnum.Kala;
             this.ucSelectKala1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ucSelectKala1.Location = new System.Drawing.Point(299, 3);
             this.ucSelectKala1.Name = "ucSelectKala1";
@@ -1194,7 +1194,7 @@ namespace mRenveria
             this.ucSelectKala1.SelectedGroupID = -1;
             this.ucSelectKala1.SelectedRasteID = -1;
             this.ucSelectKala1.SelectedStuffID = -1;
-            this.ucSelectKala1.SelectedStuffType = mRenveria.database_classes.StuffTypeEnum.Initiator;
+            this.ucSelectKala1.SelectedStuffType = mChapyar.database_classes.StuffTypeEnum.Initiator;
             this.ucSelectKala1.ShowAll = false;
             this.ucSelectKala1.ShowSearchGroupButton = false;
             this.ucSelectKala1.ShowSearchKalaButton = true;
@@ -1528,12 +1528,12 @@ namespace mRenveria
         private Telerik.WinControls.UI.RadGridView dgvKalaCombination;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
-        private farsiTextBox.farsiTextBox txtQtyProportion;
-        private farsiTextBox.farsiTextBox txtMetrajProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrajProportion;
         private Telerik.WinControls.UI.RadButton btnAddKalaCombination;
         private Telerik.WinControls.UI.RadDropDownList cmxWidth;
         private renveRiaDataSet renveRiaDataSet;
-        private farsiTextBox.farsiTextBox txtMetrajXQtyProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrajXQtyProportion;
         private System.Windows.Forms.Label label12;
         private Telerik.WinControls.UI.RadDropDownList cmxMetrajXQty;
         private Telerik.WinControls.UI.RadDropDownList cmxQty;
@@ -1556,13 +1556,13 @@ namespace mRenveria
         private Telerik.WinControls.UI.RadCollapsiblePanel radCollapsiblePanel1;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label15;
-        private farsiTextBox.farsiTextBox txtWidthProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtWidthProportion;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label20;
-        private farsiTextBox.farsiTextBox txtHeightProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtHeightProportion;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
@@ -1572,7 +1572,7 @@ namespace mRenveria
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label26;
         private Telerik.WinControls.UI.RadDropDownList radDropDownList8;
-        private farsiTextBox.farsiTextBox farsiTextBox6;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox6;
         private System.Windows.Forms.Label label27;
         private Telerik.WinControls.UI.RadDropDownList radDropDownList7;
         private System.Windows.Forms.Label label28;
@@ -1580,27 +1580,27 @@ namespace mRenveria
         private Telerik.WinControls.UI.RadDropDownList radDropDownList6;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.Label label31;
-        private farsiTextBox.farsiTextBox farsiTextBox7;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox7;
         private System.Windows.Forms.Label label32;
-        private farsiTextBox.farsiTextBox farsiTextBox8;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox8;
         private System.Windows.Forms.Label label33;
-        private farsiTextBox.farsiTextBox farsiTextBox9;
-        private farsiTextBox.farsiTextBox farsiTextBox10;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox9;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox farsiTextBox10;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Panel panel3;
         private Telerik.WinControls.UI.RadRadioButton rdbQtyMetrProportion;
-        private farsiTextBox.farsiTextBox txtQtyMetrProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyMetrProportion;
         private System.Windows.Forms.Label lblQtyMetrProportion;
         private Telerik.WinControls.UI.RadRadioButton rdbQtyQtProportion;
-        private farsiTextBox.farsiTextBox txtQtyQtyPropportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyQtyPropportion;
         private System.Windows.Forms.Label lblQtyQtyProportion;
         private Telerik.WinControls.UI.RadRadioButton rdbMetrQtyProportion;
-        private farsiTextBox.farsiTextBox txtMetrQtyProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrQtyProportion;
         private System.Windows.Forms.Label lblMetrQtyProportion;
         private Telerik.WinControls.UI.RadRadioButton rdbMetrMetrProportion;
-        private farsiTextBox.farsiTextBox txtMetrMetrProportion;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrMetrProportion;
         private System.Windows.Forms.Label lblMetrMetrProportion;
         private mRenveria.user_control.ucSelectKala ucSelectKala1;
     }

@@ -26,17 +26,17 @@ namespace mRenveria.user_control
             this.ucSelectPartner1 = new ucSelectPartner();
             this.ucSelectKala1 = new ucSelectKala();
             this.label45 = new System.Windows.Forms.Label();
-            this.txtDescriptionInServices = new farsiTextBox.farsiTextBox();
-            this.txtVahedPricePercentInService = new farsiTextBox.farsiTextBox();
+            this.txtDescriptionInServices = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtVahedPricePercentInService = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label18 = new System.Windows.Forms.Label();
-            this.txtVahedPriceQtyInService = new farsiTextBox.farsiTextBox();
+            this.txtVahedPriceQtyInService = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label44 = new System.Windows.Forms.Label();
             this.lblQtyInKalaInServices = new System.Windows.Forms.Label();
             this.lblPricePercentInService = new System.Windows.Forms.Label();
-            this.txtQtyInServices = new farsiTextBox.farsiTextBox();
+            this.txtQtyInServices = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblPriceQtyInService = new System.Windows.Forms.Label();
             this.label54 = new System.Windows.Forms.Label();
-            this.txtOverallPriceInServices = new farsiTextBox.farsiTextBox();
+            this.txtOverallPriceInServices = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblFormulaInServices = new System.Windows.Forms.Label();
             this.gpxRelateServices = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel1.SuspendLayout();
@@ -108,7 +108,7 @@ namespace mRenveria.user_control
             this.tableLayoutPanel1.SetColumnSpan(this.btnAddServiceToItem, 2);
             this.btnAddServiceToItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnAddServiceToItem.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddServiceToItem.Image = global::mRenveria.Properties.Resources.down2;
+            this.btnAddServiceToItem.Image = global::mChapyar.Properties.Resources.down2;
             this.btnAddServiceToItem.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddServiceToItem.Location = new System.Drawing.Point(16, 151);
             this.btnAddServiceToItem.Name = "btnAddServiceToItem";
@@ -146,7 +146,7 @@ namespace mRenveria.user_control
             // 
             this.btnMultiplyQtyKala.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnMultiplyQtyKala.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnMultiplyQtyKala.Image = global::mRenveria.Properties.Resources.multiPly1;
+            this.btnMultiplyQtyKala.Image = global::mChapyar.Properties.Resources.multiPly1;
             this.btnMultiplyQtyKala.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnMultiplyQtyKala.Location = new System.Drawing.Point(56, 30);
             this.btnMultiplyQtyKala.Name = "btnMultiplyQtyKala";
@@ -184,7 +184,7 @@ namespace mRenveria.user_control
             this.ucSelectKala1.CaptionWidth = 100;
             this.ucSelectKala1.CMX_StuffType_ListType = ItemListType.StuffType_KalaPaper;
             this.tableLayoutPanel1.SetColumnSpan(this.ucSelectKala1, 2);
-            this.ucSelectKala1.DefaultStuffType = mRenveria.database_classes.StuffTypeEnum.Kala;
+            this.ucSelectKala1.DefaultStuffType = mChapyar.database_classes.StuffTypeEnum.Kala;
             this.ucSelectKala1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucSelectKala1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ucSelectKala1.Location = new System.Drawing.Point(266, 3);
@@ -194,7 +194,7 @@ namespace mRenveria.user_control
             this.ucSelectKala1.SelectedGroupID = -1;
             this.ucSelectKala1.SelectedRasteID = -1;
             this.ucSelectKala1.SelectedStuffID = -1;
-            this.ucSelectKala1.SelectedStuffType = mRenveria.database_classes.StuffTypeEnum.Initiator;
+            this.ucSelectKala1.SelectedStuffType = mChapyar.database_classes.StuffTypeEnum.Initiator;
             this.ucSelectKala1.ShowAll = false;
             this.ucSelectKala1.ShowSearchGroupButton = false;
             this.ucSelectKala1.ShowSearchKalaButton = false;
@@ -430,17 +430,17 @@ namespace mRenveria.user_control
         private ucSelectPartner ucSelectPartner1;
         private ucSelectKala ucSelectKala1;
         private System.Windows.Forms.Label label45;
-        private farsiTextBox.farsiTextBox txtDescriptionInServices;
-        private farsiTextBox.farsiTextBox txtVahedPricePercentInService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescriptionInServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPricePercentInService;
         private System.Windows.Forms.Label label18;
-        private farsiTextBox.farsiTextBox txtVahedPriceQtyInService;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtVahedPriceQtyInService;
         private System.Windows.Forms.Label label44;
         private System.Windows.Forms.Label lblQtyInKalaInServices;
         private System.Windows.Forms.Label lblPricePercentInService;
-        private farsiTextBox.farsiTextBox txtQtyInServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtQtyInServices;
         private System.Windows.Forms.Label lblPriceQtyInService;
         private System.Windows.Forms.Label label54;
-        private farsiTextBox.farsiTextBox txtOverallPriceInServices;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallPriceInServices;
         private System.Windows.Forms.Label lblFormulaInServices;
         private System.Windows.Forms.GroupBox gpxRelateServices;
     }

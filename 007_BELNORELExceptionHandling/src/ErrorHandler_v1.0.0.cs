@@ -13,8 +13,6 @@ using NLog;
 using BELNOREL.ServiceTools;
 using System.Runtime.CompilerServices;
 using BELNOREL.ExceptionHandling.Properties;
-using BELNOREL.StaticClasses;
-using CS_SQLite3;
 
 namespace BELNOREL.ExceptionHandling
 {

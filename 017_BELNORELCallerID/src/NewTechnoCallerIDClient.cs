@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using NLog;
+using BELNOREL.ExceptionTools;
 
 namespace BELNOREL.CallerID
 {

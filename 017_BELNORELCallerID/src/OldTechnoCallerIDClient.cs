@@ -1,4 +1,5 @@
 using NLog;
+using BELNOREL.ExceptionTools;
 using System;
 using System.Collections.Generic;
 using System.Linq;

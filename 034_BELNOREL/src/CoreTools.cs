@@ -13,18 +13,6 @@ namespace BELNOREL
         public const float CentimeterToPixel = 37.7952F;
     }
 
-    /// <summary>
-    /// Values are explicit, so they can be stored or compared as numbers; Unknown is -1.
-    /// </summary>
-    public enum InsertEditDeleteEum
-    {
-        Unknown = -1,
-        Insert = 1,
-        Edit = 2,
-        Delete = 3,
-        None = 4
-    }
-
     public enum MathOperationTypeEnum
     {
         UnKnown = -1,

@@ -2,13 +2,13 @@ using System;
 
 namespace BELNOREL.ExceptionTools
 {
-    public class ExceptionHelper
+    public static class ExceptionHelper
     {
         /// <summary>
         /// Joins the message of each nested inner exception on its own line, labelled with its type
         /// name. A null exception gives an empty string.
         /// </summary>
-        public static string GetMessageWithInnerExceptions(Exception ex)
+        public static string GetMessageWithInnerExceptions(this Exception ex)
         {
             if (ex == null) return "";
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using SP.Tools.Classes;
 
 namespace BELNOREL.Ipc
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using SP.Tools.Classes;
 
 namespace BELNOREL.Ipc
 {

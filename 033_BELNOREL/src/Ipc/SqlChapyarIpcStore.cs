@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using BELNOREL.Connection;
-using BELNOREL.LogTools;
 
 namespace BELNOREL.Ipc
 {
@@ -325,7 +323,7 @@ WHERE id = @id;",
                 {
                     command.Parameters.AddWithValue("@id", messageId);
                     command.Parameters.AddWithValue("@status", (byte)(succeeded
-                        ? ChapyarIpcMessageStatus.Succeeded
+                        ? ChapyarIpcMessageStatus.Done
                         : ChapyarIpcMessageStatus.Failed));
                     // Results longer than 1024 characters are cut to 1024 before storing. Null or
                     // whitespace results are stored as NULL.

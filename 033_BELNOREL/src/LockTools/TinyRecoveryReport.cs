@@ -34,7 +34,7 @@ namespace BELNOREL.LockTools
                     return LocalRestart != null && LocalRestart.Succeeded;
                 // Cooldown counts as applied, since a recent restart is assumed to be already in
                 // effect.
-                return ServerOutcome == ChapyarIpcSendOutcome.Sent || ServerOutcome == ChapyarIpcSendOutcome.Cooldown;
+                return ServerOutcome == ChapyarIpcSendOutcome.Acked || ServerOutcome == ChapyarIpcSendOutcome.Cooldown;
             }
         }
 

@@ -1,6 +1,5 @@
 using BELNOREL.Tools;
 using BELNOREL.Tools.ProcessTools;
-using BELNOREL.Tools.StringTools;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.ServiceProcess;
-using FindService;
 
 namespace BELNOREL.ServiceTools
 {

@@ -13,7 +13,7 @@ namespace BELNOREL.Tools
             int rawMode = RegistryClass.GetInt(RegistryVariables.MainRibbonCollapseMode.ToString(), 0);
             return Enum.IsDefined(typeof(MainRibbonCollapseMode), rawMode)
                 ? (MainRibbonCollapseMode)rawMode
-                : MainRibbonCollapseMode.AlwaysOpen;
+                : MainRibbonCollapseMode.Expandable;
         }
 
         public static void ApplyTo(RadRibbonBar ribbon)

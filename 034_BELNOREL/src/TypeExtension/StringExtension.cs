@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace BELNOREL.TypeExtension
+namespace BELNOREL
 {
     public static class StringExtension
     {
@@ -22,7 +22,7 @@ namespace BELNOREL.TypeExtension
         /// A comma or other visible separator is followed by a space, e.g. "a" plus "b" gives "a,
         /// b"; a blank added item leaves the set unchanged.
         /// </summary>
-        public static string AddToSet(string mainString, string addedString, string seperator = ",")
+        public static string AddToSet(this string mainString, string addedString, string seperator = ",")
         {
             if (!string.IsNullOrWhiteSpace(mainString) && !string.IsNullOrWhiteSpace(addedString))
             {
@@ -41,7 +41,7 @@ namespace BELNOREL.TypeExtension
         /// Only the separator's first character splits; the result is always rejoined with ", "
         /// whatever separator was given.
         /// </summary>
-        public static string RemoveFromSet(string mainString, string RemoveString, string seperator = ",")
+        public static string RemoveFromSet(this string mainString, string RemoveString, string seperator = ",")
         {
             if (mainString != "")
             {
@@ -69,7 +69,7 @@ namespace BELNOREL.TypeExtension
         /// Blank items are skipped, and a null item throws on ToString; with an empty separator
         /// items are simply concatenated.
         /// </summary>
-        public static string Join(string seperator, params object[] strings)
+        public static string Join(this string seperator, params object[] strings)
         {
             var result = "";
 
@@ -81,7 +81,7 @@ namespace BELNOREL.TypeExtension
             return result;
         }
 
-        public static string Join(string seperator, System.Collections.Generic.IEnumerable<string> strings)
+        public static string Join(this string seperator, System.Collections.Generic.IEnumerable<string> strings)
         {
             var result = "";
 
@@ -95,7 +95,7 @@ namespace BELNOREL.TypeExtension
 
 		#endregion sets
 
-		public static bool IS_MobileNumber(string input)
+		public static bool IS_MobileNumber(this string input)
 		{
 			input = GetTelephonFormat(input);
 
@@ -106,7 +106,7 @@ namespace BELNOREL.TypeExtension
 		/// Normalises to a leading-zero local form, e.g. "+989121234567" and "00989121234567" both
 		/// become "09121234567".
 		/// </summary>
-		public static string GetTelephonFormat(string input, bool InsertZeroToNotStartWithZero = true)
+		public static string GetTelephonFormat(this string input, bool InsertZeroToNotStartWithZero = true)
 		{
 			if (string.IsNullOrEmpty(input))
 				return "";
@@ -141,7 +141,7 @@ namespace BELNOREL.TypeExtension
 		/// Drops two characters when the text ends in a space, else one, to remove a trailing ", "
 		/// or single separator.
 		/// </summary>
-		public static string RemoveExtraSeperator(string input)
+		public static string RemoveExtraSeperator(this string input)
 		{
 			if (string.IsNullOrEmpty(input))
 				return "";
@@ -160,6 +160,43 @@ namespace BELNOREL.TypeExtension
 
 			var dt = DateTime.ParseExact(input, format, System.Globalization.CultureInfo.InvariantCulture);
 			return dt;
+		}
+
+		/// <summary>
+		/// A mobile number in the local form "09xxxxxxxxx", from any of the forms that
+		/// GetTelephonFormat reads; false, with "", when it is no mobile number.
+		/// </summary>
+		public static bool TryNormalizeTelegramMobileNumber(string input, out string normalized)
+		{
+			normalized = GetTelephonFormat(new string((input ?? "").Where(c => char.IsDigit(c) || c == '+').ToArray()));
+			if (IS_MobileNumber(normalized))
+				return true;
+			normalized = "";
+			return false;
+		}
+
+		/// <summary>
+		/// null, DBNull or blank text is 0; anything else goes through Convert.ToInt32.
+		/// </summary>
+		public static int ToInt(this object value)
+		{
+			if (value == null || value == DBNull.Value || string.IsNullOrWhiteSpace(value.ToString()))
+				return 0;
+			return Convert.ToInt32(value);
+		}
+
+		/// <summary>
+		/// "True" in any case, or "1", is true; anything else is false.
+		/// </summary>
+		public static bool ToBoolean(this string value)
+		{
+			return (value ?? "").Trim() == "1" || string.Equals((value ?? "").Trim(), "true", StringComparison.OrdinalIgnoreCase);
+		}
+
+		public static float ToFloat(this string value, float defaultValue = 0)
+		{
+			float result;
+			return float.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out result) ? result : defaultValue;
 		}
 
         public static string getHumanReadableTime(TimeSpan t)

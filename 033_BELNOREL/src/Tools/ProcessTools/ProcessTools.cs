@@ -10,7 +10,6 @@ using System.Security.Principal;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using FindService;
 
 namespace BELNOREL.Tools.ProcessTools
 {
@@ -406,7 +405,7 @@ namespace BELNOREL.Tools.ProcessTools
 
         private static string ResolveChapyarUpdaterPath()
         {
-            string managerPath = Constants.ChapyarUpdaterFullPath;
+            string managerPath = Constants.RenveriaUpdaterFullPath;
 
             string directory = Path.GetDirectoryName(managerPath);
             // The folder is created even when no updater exists yet, so a later download has
@@ -442,7 +441,7 @@ namespace BELNOREL.Tools.ProcessTools
             Version version = GetChapyarUpdaterVersion(updaterPath);
             // The comparison is strictly greater, so a file exactly at the minimum version is
             // rejected.
-            return version != null && version > Constants.MinimumSupportedChapyarUpdaterVersion;
+            return version != null && version > Constants.MinimumSupportedRenveriaUpdaterVersion;
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
+using BELNOREL.ExceptionTools;
 
 namespace BELNOREL.Tools.ThreadTools
 {

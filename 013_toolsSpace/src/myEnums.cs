@@ -47,7 +47,16 @@ namespace toolsSpace
         sendSmsInterval,
         chapyarPath,
         receiveSMSPath,
-        smsUserName
+        smsUserName,
+        guest,
+        user,
+        registered,
+        email,
+        username,
+        stamp,
+        product,
+        expbyexp,
+        company
 
     }
     public enum priceSituation

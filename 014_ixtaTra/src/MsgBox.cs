@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using BELNOREL.MultiLanguage;
 
 namespace ixtaTra
 {
@@ -25,6 +26,7 @@ namespace ixtaTra
         private readonly FlowLayoutPanel plCheckboxes;
         private readonly FlowLayoutPanel plButtons;
         private readonly List<Button> buttons = new List<Button>();
+        private readonly Dictionary<Keys, Button> shortcuts = new Dictionary<Keys, Button>();
 
         /// <summary>
         /// The answer chosen; None until a button is clicked.
@@ -69,6 +71,12 @@ namespace ixtaTra
             Controls.SetChildIndex(lblMessage, 0);
 
             FormClosed += (s, e) => MessageBoxManager.Instance.UnSubscribe(this);
+            KeyDown += (s, e) =>
+            {
+                Button b;
+                if (shortcuts.TryGetValue(e.KeyData, out b) && b.Enabled)
+                    b.PerformClick();
+            };
         }
 
         public void SetMessage(string message, RightToLeft rtl)
@@ -92,20 +100,25 @@ namespace ixtaTra
         {
             foreach (Button b in buttons) plButtons.Controls.Remove(b);
             buttons.Clear();
+            shortcuts.Clear();
             switch (kind)
             {
-                case Buttons.OKCancel: AddButton("تایید", DialogResult.OK); AddButton("انصراف", DialogResult.Cancel); break;
-                case Buttons.YesNo: AddButton("بله", DialogResult.Yes); AddButton("خیر", DialogResult.No); break;
-                case Buttons.YesNoCancel: AddButton("بله", DialogResult.Yes); AddButton("خیر", DialogResult.No); AddButton("انصراف", DialogResult.Cancel); break;
-                case Buttons.RetryCancel: AddButton("تلاش مجدد", DialogResult.Retry); AddButton("انصراف", DialogResult.Cancel); break;
-                default: AddButton("تایید", DialogResult.OK); break;
+                case Buttons.OKCancel: AddButton(stringEnum.OK_F2, DialogResult.OK, Keys.F2); AddButton(stringEnum.Cancel_ESC, DialogResult.Cancel, Keys.Escape); break;
+                case Buttons.YesNo: AddButton(stringEnum.Yes_F2, DialogResult.Yes, Keys.F2); AddButton(stringEnum.No_Alt_o, DialogResult.No, Keys.Alt | Keys.O); break;
+                case Buttons.YesNoCancel: AddButton(stringEnum.Yes_F2, DialogResult.Yes, Keys.F2); AddButton(stringEnum.No_Alt_o, DialogResult.No, Keys.Alt | Keys.O); AddButton(stringEnum.Cancel_ESC, DialogResult.Cancel, Keys.Escape); break;
+                case Buttons.RetryCancel: AddButton(stringEnum.Retry_F5, DialogResult.Retry, Keys.F5); AddButton(stringEnum.Cancel_ESC, DialogResult.Cancel, Keys.Escape); break;
+                default: AddButton(stringEnum.OK_F2, DialogResult.OK, Keys.F2); break;
             }
             AcceptButton = PrimaryButton;
         }
 
-        private void AddButton(string text, DialogResult result)
+        /// <summary>
+        /// The caption comes from the program's button texts, with the key that also presses it.
+        /// </summary>
+        private void AddButton(stringEnum caption, DialogResult result, Keys shortcut)
         {
-            Button b = new Button { Text = text, Tag = result, Width = 90, Height = 30, UseVisualStyleBackColor = true };
+            Button b = new Button { Text = StringTools.stringDict[caption], DialogResult = result, Width = 110, Height = 30, UseVisualStyleBackColor = true };
+            shortcuts[shortcut] = b;
             b.Click += (s, e) =>
             {
                 // A ticked "do it for all" hands the same answer to every open box of this tag.
@@ -135,15 +148,15 @@ namespace ixtaTra
         }
 
         /// <summary>
-        /// Answers as the given button did: the button of this box with the same answer, or else
-        /// the same caption, is clicked.
+        /// Answers as the given button did: the button of this box with the same answer is
+        /// clicked.
         /// </summary>
         public void RaiseClickEvent(Button btn)
         {
             foreach (Button b in buttons)
-                if (Equals(b.Tag, btn.Tag) || b.Text == btn.Text)
+                if (b.DialogResult == btn.DialogResult)
                 {
-                    Answer((DialogResult)b.Tag);
+                    Answer(b.DialogResult);
                     return;
                 }
         }

@@ -104,11 +104,11 @@ namespace BELNOREL {
 		}
 
 		public static void AddLog(string _log, DateTime _logEntryDate = default(DateTime),
-			VerbosityLevelEnum ThisVerbosityLvel = VerbosityLevelEnum.FATAL) {
+			VerbosityLevelEnum verbosityLevel = VerbosityLevelEnum.FATAL) {
 			try {
 				// Lower enum values are more severe; an entry is kept only when its level is at or
 				// below the global level.
-				if (ThisVerbosityLvel <= VerbosityLevel) {
+				if (verbosityLevel <= VerbosityLevel) {
 					logger.AddLog(_log, _logEntryDate);
 				}
 			} catch (Exception) {

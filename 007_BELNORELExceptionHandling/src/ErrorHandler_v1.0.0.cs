@@ -13,7 +13,6 @@ using NLog;
 using BELNOREL.ServiceTools;
 using System.Runtime.CompilerServices;
 using BELNOREL.ExceptionHandling.Properties;
-using BELNOREL.StaticClasses;
 
 namespace BELNOREL.ExceptionHandling
 {

@@ -12,7 +12,6 @@ using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionManager;
 using BELNOREL.Tools;
 using toolsSpace;
-using BELNOREL.Telegram.Bridge;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.ChapyarSystem.Enums;
 using System.Net;

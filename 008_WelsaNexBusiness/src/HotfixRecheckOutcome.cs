@@ -1,10 +1,7 @@
 using BELNOREL;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.constants;
-using BELNOREL.ChapyarBT.mainDataBase.SqlServer.Dapper;
 using Dapper;
 using System.Data.SqlClient;
-using WelsaNex.Business.SqlServer.Dapper;
 
 namespace WelsaNex.Business
 {

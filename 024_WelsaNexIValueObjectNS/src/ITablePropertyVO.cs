@@ -1,6 +1,6 @@
 namespace WelsaNex.IValueObjectNS
 {
-    using WelsaNex.RenveriaSystem.Enums;
+    using ChapyarHelper.ChapyarSystem.Enums;
 
     /// <summary>
     /// Property attached to a table, with a default stored as bytes.

@@ -1,6 +1,6 @@
 namespace WelsaNex.IValueObjectNS
 {
-    using WelsaNex.RenveriaSystem.Enums;
+    using ChapyarHelper.ChapyarSystem.Enums;
 
     /// <summary>
     /// Price of a combined property; AddType selects how it is calculated.

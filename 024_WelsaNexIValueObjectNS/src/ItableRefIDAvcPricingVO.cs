@@ -1,6 +1,6 @@
 namespace WelsaNex.IValueObjectNS
 {
-    using WelsaNex.RenveriaSystem.Enums;
+    using ChapyarHelper.ChapyarSystem.Enums;
 
     /// <summary>
     /// Price for a value range of the referenced record; limits are float while the price is

@@ -1,11 +1,10 @@
 using System;
-using WelsaNex.RenveriaSystem.Configuration;
 using ChapyarHelper.IBussinessObject;
 using BELNOREL;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using BELNOREL.RenveriaBT.BUS;
-using WelsaNex.RenveriaSystem.Enums;
+using BELNOREL.ChapyarBT.BUS;
+using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.IValueObjectNS;
 
 namespace WelsaNex.ValueObject

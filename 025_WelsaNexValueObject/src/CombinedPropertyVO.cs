@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WelsaNex.RenveriaSystem.Helper;
 using BELNOREL;
 using DapperExtensions.Mapper;
 using WelsaNex.IValueObjectNS;
 using ChapyarHelper.IBussinessObject;
 using System.ComponentModel;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using System.Runtime.CompilerServices;
 using BELNOREL.ExceptionHandling;
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using System.Data.SqlClient;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using System.Collections.Concurrent;
 
 namespace WelsaNex.ValueObject

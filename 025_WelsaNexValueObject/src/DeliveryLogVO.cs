@@ -1,4 +1,4 @@
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using BELNOREL;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using BELNOREL.IRenveriaBT.Enums;
-using WelsaNex.RenveriaSystem.Enums;
+using BELNOREL.IChapyarBT.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace WelsaNex.ValueObject
 {

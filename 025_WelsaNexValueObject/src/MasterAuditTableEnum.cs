@@ -2,8 +2,8 @@ using System.Reflection.Emit;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using BELNOREL;
-using BELNOREL.IRenveriaBT;
-using WelsaNex.RenveriaSystem.Enums;
+using BELNOREL.IChapyarBT;
+using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 namespace WelsaNex.ValueObject

@@ -1,4 +1,4 @@
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

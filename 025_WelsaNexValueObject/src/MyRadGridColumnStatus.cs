@@ -1,4 +1,3 @@
-using WelsaNex.SharedModels;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using DapperExtensions.Mapper;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;

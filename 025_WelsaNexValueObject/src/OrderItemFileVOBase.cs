@@ -1,13 +1,13 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
-using WelsaNex.RenveriaSystem.Enums;
+using BELNOREL.ChapyarBT;
+using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DapperExtensions.Mapper;
 using ChapyarHelper.IBussinessObject;
 using System.Drawing;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 namespace WelsaNex.ValueObject
 {
     /// <summary>

@@ -4,7 +4,7 @@ using BELNOREL;
 
 namespace WelsaNex.ValueObject
 {
-    using IBussinessObject;
+    using ChapyarHelper.IBussinessObject;
     using IValueObjectNS;
 
     /// <summary>

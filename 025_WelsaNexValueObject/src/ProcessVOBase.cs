@@ -7,7 +7,7 @@ using BELNOREL.ChapyarBT.BUS;
 
 namespace WelsaNex.ValueObject
 {
-    using IBussinessObject;
+    using ChapyarHelper.IBussinessObject;
 
     /// <summary>
     /// Base record for a workflow step. It can be filled from a DataRow. Unlike the other records

@@ -6,7 +6,7 @@ using BELNOREL;
 
 namespace WelsaNex.ValueObject
 {
-    using IBussinessObject;
+    using ChapyarHelper.IBussinessObject;
     using IValueObjectNS;
     
     /// <summary>

@@ -6,7 +6,7 @@ using BELNOREL;
 namespace WelsaNex.ValueObject
 {
     using IValueObjectNS;
-    using IBussinessObject;
+    using ChapyarHelper.IBussinessObject;
 
 
 

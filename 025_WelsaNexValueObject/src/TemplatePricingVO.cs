@@ -1,6 +1,5 @@
 using ChapyarHelper.IBussinessObject;
 using BELNOREL;
-using BELNOREL.Data;
 using DapperExtensions.Mapper;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using ChapyarHelper.IBussinessObject;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.Utility;
 using DapperExtensions.Mapper;
 using System;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
-using ChapyarHelper.BussinessObject;
+using ChapyarHelper.IBussinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.IValueObjectNS;
-using Chapyar.ChapyarSystem.Localization;
 using BELNOREL.Enums;
 using DapperExtensions.Mapper;
 using System;

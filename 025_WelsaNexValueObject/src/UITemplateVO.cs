@@ -1,7 +1,6 @@
-using ChapyarHelper.BussinessObject;
+using ChapyarHelper.IBussinessObject;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
-using BELNOREL.DataBaseManager;
 using DapperExtensions;
 using DapperExtensions.Mapper;
 using System.ComponentModel;

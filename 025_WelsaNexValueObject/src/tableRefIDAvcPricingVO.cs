@@ -1,7 +1,6 @@
 using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.IBussinessObject;
 using BELNOREL;
-using BELNOREL.Data;
 using DapperExtensions.Mapper;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using System;
-using WelsaNex.CalroVel.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace WelsaNex.CalroVel
 {

@@ -7,7 +7,6 @@ using BELNOREL;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.IChapyarBT;
-using BELNOREL.IChapyarBT.BUS;
 using System.Data.SqlClient;
 
 namespace WelsaNex.Business.Accounting

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using BELNOREL;
 using BELNOREL.Enums;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.constants;
-using BELNOREL.ChapyarBT.mainDataBase;
 
 namespace WelsaNex.Business.Accounting
 {

@@ -14,7 +14,6 @@ using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.Accounting;
 using System.Data.SqlClient;
 using System.Text;
-using WelsaNex.ValueObject.Factor;
 
 namespace WelsaNex.Business.Accounting;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using Dapper;
 using NLog;
-using BELNOREL.ChapyarBT.mainDataBase;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;

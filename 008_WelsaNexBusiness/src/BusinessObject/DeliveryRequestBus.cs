@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using WelsaNex.DataAccess.Classess;
 
 using ChapyarHelper.IBussinessObject;
-using BELNOREL.RenveriaBT.mainDataBase;
-using BELNOREL.RenveriaBT.BUS;
-using BELNOREL.RenveriaSystem.Enums;
+using BELNOREL.ChapyarBT.BUS;
+using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.Enums;
-using BELNOREL.ShopUtilityFunctions;
 namespace WelsaNex.Business.BusinessObject
 {
     /// <summary>

@@ -4,8 +4,6 @@ using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
-using BELNOREL.Commons;
-using BELNOREL.ExceptionHandling.BusinessLogic.BusinessLogicException;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

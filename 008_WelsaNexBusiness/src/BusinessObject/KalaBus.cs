@@ -17,7 +17,6 @@ using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.IChapyarBT.Enums;
 using Dapper;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.SMS.Class_Files;
 
 #endregion
 

@@ -2,7 +2,6 @@
 
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.ValueObject;
-using BELNOREL.ChapyarBT.mainDataBase;
 using BELNOREL.Enums;
 using BELNOREL.SMS;
 using Dapper;

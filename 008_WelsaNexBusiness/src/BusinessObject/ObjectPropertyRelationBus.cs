@@ -1,6 +1,5 @@
 using System;
 using BELNOREL;
-using BELNOREL.ChapyarBT.mainDataBase;
 using Dapper;
 using WelsaNex.DataAccess.Classess;
 using WelsaNex.ValueObject;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BELNOREL;
-using BELNOREL.ChapyarBT.mainDataBase;
 using Dapper;
 using WelsaNex.DataAccess.Classess;
 using WelsaNex.ValueObject;

@@ -1,10 +1,10 @@
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using Dapper;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
-using WelsaNex.ValueObject.OrderItemFile;
 using System;
 
 namespace WelsaNex.Business.BusinessObject

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using BELNOREL;
-using BELNOREL.ChapyarBT.mainDataBase;
 using WelsaNex.Business.ValueObject;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;

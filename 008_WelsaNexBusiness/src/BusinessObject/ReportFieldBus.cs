@@ -4,8 +4,6 @@ using WelsaNex.ValueObject;
 using WelsaNex.DataAccess.Classess;
 using WelsaNex.IValueObjectNS;
 using ChapyarHelper.IBussinessObject;
-using WelsaNex.Business.PropertiesModel.ReportingPropertyModel;
-using WelsaNex.Business.PropertiesModel;
 
 namespace WelsaNex.Business.BusinessObject
 {

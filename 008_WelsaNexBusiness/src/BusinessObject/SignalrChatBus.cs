@@ -6,12 +6,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using BELNOREL.ChapyarBT.mainDataBase;
 
 using System.Reflection;
 using WelsaNex.Business.ValueObject;
 using WelsaNex.DataAccess;
-using ChapyarHelper.SharedModels;
 
 namespace WelsaNex.Business.BusinessObject
 {

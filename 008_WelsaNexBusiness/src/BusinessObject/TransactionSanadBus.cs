@@ -5,7 +5,6 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.SharedModels;
 using WelsaNex.ValueObject.Accounting;
 using Dapper;
 using NLog;

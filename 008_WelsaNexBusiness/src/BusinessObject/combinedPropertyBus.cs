@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.mainDataBase;
-using BELNOREL.ChapyarBT.DataModels.mainDataBase.Miscellaneous;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.ValueObject;

@@ -3,7 +3,6 @@ using BELNOREL.ChapyarBT;
 using WelsaNex.Business.BusinessObject;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
-using ChapyarHelper.DialogForms;
 using BELNOREL;
 using WelsaNex.ValueObject;
 using Telerik.WinControls.UI;

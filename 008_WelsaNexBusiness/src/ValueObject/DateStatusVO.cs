@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using WelsaNex.ValueObject;
 using WelsaNex.Business;
-using WelsaNex.Business.Bus;
 using WelsaNex.DataAccess;
 using BELNOREL.ChapyarBT;
 using WelsaNex.IValueObjectNS;

@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.constants;
 
 namespace WelsaNex.Business.ValueObject
 {

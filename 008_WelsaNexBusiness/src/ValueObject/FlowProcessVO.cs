@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using WelsaNex.ValueObject;
-using WelsaNex.Business.Bus;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.DataAccess;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using WelsaNex.DataAccess;
 using WelsaNex.ValueObject;
-using WelsaNex.Business.Bus;
 using WelsaNex.Business.BusinessObject;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,4 @@
 using WelsaNex.Business.BusinessObject;
-using WelsaNex.Business.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data;

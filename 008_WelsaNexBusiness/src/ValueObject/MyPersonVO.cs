@@ -5,7 +5,6 @@ using WelsaNex.Business.BusinessObject;
 using BELNOREL.ChapyarBT;
 using BELNOREL;
 using ChapyarHelper.ChapyarSystem.Enums;
-using WelsaNex.Business.DA;
 
 
 namespace WelsaNex.Business.ValueObject {

@@ -4,9 +4,7 @@ using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Helpers;
 using BELNOREL.ChapyarBT.DataAccess;
-using BELNOREL.ChapyarBT.General;
 
 namespace WelsaNex.DataAccess.Classess
 {

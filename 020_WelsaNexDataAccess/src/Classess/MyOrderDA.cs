@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.Helpers;
 
 namespace WelsaNex.DataAccess.Classess
 {

@@ -9,7 +9,6 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.ValueObject;
 using System.Data.SqlClient;
 using System.Data;
-using ChapyarHelper.SharedModels;
 using Dapper;
 using System.Diagnostics;
 using BELNOREL.IChapyarBT.Enums;

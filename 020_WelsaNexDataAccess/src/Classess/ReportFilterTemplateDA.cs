@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.DataAccess;
-using BELNOREL.ChapyarBT.SqlHelpers;
 using System.Data.SqlClient;
 using System.Data;
-using BELNOREL.ChapyarBT.Helpers;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.ValueObject;
 using WelsaNex.IValueObjectNS;
-using ChapyarHelper.SharedModels;
 using ChapyarHelper.ChapyarSystem.Enums;
 using System.Linq;
 using System.Linq.Expressions;

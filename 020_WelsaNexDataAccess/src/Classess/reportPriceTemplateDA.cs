@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.DataAccess;
-using BELNOREL.ChapyarBT.SqlHelpers;
 using System.Data.SqlClient;
-using BELNOREL.ChapyarBT.Helpers;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.ValueObject;
 using WelsaNex.IValueObjectNS;
-using ChapyarHelper.SharedModels;
 using DapperExtensions;
 
 namespace WelsaNex.DataAccess.Classess

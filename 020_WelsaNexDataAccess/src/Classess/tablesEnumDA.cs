@@ -3,11 +3,9 @@ using System.Linq;
 using DapperExtensions;
 using Dapper;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.Exceptions;
 using BELNOREL.ChapyarBT.DataAccess;
 using WelsaNex.ValueObject;
 using P = DapperExtensions.Predicates;
-using ChapyarHelper.SharedModels.Chapyar_Models;
 
 namespace WelsaNex.DataAccess.Classess
 {

@@ -2,7 +2,6 @@ using System.Reflection.Emit;
 using System.Linq.Expressions;
 using BELNOREL;
 using BELNOREL.ExceptionHandling;
-using WelsaNex.SharedModels;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 

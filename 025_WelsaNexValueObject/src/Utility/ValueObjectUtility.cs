@@ -1,5 +1,4 @@
 using ChapyarHelper.ChapyarSystem.Enums;
-using Chapyar.ChapyarSystem.Localization;
 using System;
 
 namespace WelsaNex.ValueObject.Utility

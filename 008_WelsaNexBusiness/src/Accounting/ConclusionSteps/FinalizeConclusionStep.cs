@@ -1,5 +1,4 @@
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.mainDataBase;
 
 namespace WelsaNex.Business.Accounting.ConclusionSteps
 {

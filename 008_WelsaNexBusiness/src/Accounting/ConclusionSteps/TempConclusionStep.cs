@@ -1,5 +1,4 @@
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.Common;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT.BUS;

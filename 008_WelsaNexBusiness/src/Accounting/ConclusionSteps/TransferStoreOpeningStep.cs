@@ -2,7 +2,6 @@ using BELNOREL;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.ViewClasses;
-using BELNOREL.ChapyarBT.mainDataBase;
 using ChapyarHelper.ChapyarSystem.Enums;
 using System;
 using System.Collections.Generic;

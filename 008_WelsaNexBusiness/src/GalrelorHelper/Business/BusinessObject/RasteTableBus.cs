@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using BELNOREL;
-using BELNOREL.ChapyarBT.mainDataBase;
 
 namespace GalrelorHelper.Business.BusinessObject
 {

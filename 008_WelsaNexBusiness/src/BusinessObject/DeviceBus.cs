@@ -1,4 +1,3 @@
-using ChapyarHelper.ChapyarSystem.Globals;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;

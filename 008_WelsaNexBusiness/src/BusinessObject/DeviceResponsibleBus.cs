@@ -1,5 +1,4 @@
 using BELNOREL;
-using ChapyarHelper.ChapyarSystem.Globals;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;

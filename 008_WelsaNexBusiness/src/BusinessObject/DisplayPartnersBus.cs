@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WelsaNex.DataAccess.Classess;
-using ChapyarHelper.ChapyarSystem.Globals;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.Business;
 using WelsaNex.Business.BusinessObject;
-using ChapyarHelper.ChapyarSystem.Utilities;
+using WelsaNex.CalroVel.Utilities;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionManager;
 using Newtonsoft.Json;

@@ -54,12 +54,12 @@ namespace BELNOREL.ChapyarForms
             }
             set { cmxDeliveryType.SelectedValue = value; }
         }
-        public ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum FormMode
+        public BELNOREL.InsertEditDeleteEum FormMode
         {
             get { return __formMode; }
             set { __formMode = value; }
         }
-        private ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum __formMode;
+        private BELNOREL.InsertEditDeleteEum __formMode;
 
         /// <summary>
         /// Builds the pricing control from the person's price group and the delivery service. In

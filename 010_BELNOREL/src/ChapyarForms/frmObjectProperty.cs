@@ -22,7 +22,7 @@ namespace BELNOREL.ChapyarForms
         {
             Insert, Update, Copy
         }
-        ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum _FormMode;
+        BELNOREL.InsertEditDeleteEum _FormMode;
 
 
         public PropertyFormModeEnum CurrentFormMode { get; set; }
@@ -65,7 +65,7 @@ namespace BELNOREL.ChapyarForms
         }
 
 
-        public ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum FormMode
+        public BELNOREL.InsertEditDeleteEum FormMode
         {
             get
             {

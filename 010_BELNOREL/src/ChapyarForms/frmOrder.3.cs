@@ -280,7 +280,7 @@ namespace BELNOREL.ChapyarForms
         {
             orderClass order;
 
-            if (CurrentFormMode == ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum.View)
+            if (CurrentFormMode == BELNOREL.InsertEditDeleteEum.View)
             {
                 toolsSpace.tools.showMessageBox("خطا", "امکان ذخیره در حالت بازبینی وجود ندارد",
                     false, "", RightToLeft.Yes);
@@ -396,7 +396,7 @@ namespace BELNOREL.ChapyarForms
 
                 // An item still open in edit mode in the item control has not been stored in the
                 // order yet, so saving now would leave that edit out.
-                if (ucOrderItem1.InsertEditMode == ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum.Edit)
+                if (ucOrderItem1.InsertEditMode == BELNOREL.InsertEditDeleteEum.Edit)
                 {
                     toolsSpace.tools.showMessageBox("خطا", "آخرین آیتمِ ویرایش شده، تایید نشده است. در قسمت آیتم‌های موجود، با کلیک بر روی دکمه‌ی «ویرایش»، آیتم را تایید کنید.",
                         false, "", RightToLeft.Yes);

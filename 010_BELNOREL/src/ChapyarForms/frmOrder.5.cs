@@ -67,7 +67,7 @@ namespace BELNOREL.ChapyarForms
             if (this.IsForosh && !this.isBargasht && this.config.ALWAYS_PREPARING_STATUS_AT_FIRST && this.rdbIsFactor.IsChecked)
             {
                 // On insert, every item is new, so every item gets the status.
-                if (this.CurrentFormMode == ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum.Insert)
+                if (this.CurrentFormMode == BELNOREL.InsertEditDeleteEum.Insert)
                     defaultFlowProcess = frmOrder.UpdateDefaultFlowProcess.AllItems;
                 else
                 {

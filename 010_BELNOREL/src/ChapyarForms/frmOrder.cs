@@ -83,7 +83,7 @@ namespace BELNOREL.ChapyarForms
         /// This is the index used by the CurrentOrderItem setter when no item ID is being edited.
         /// </summary>
         int thisOrderItemIndex = 0;
-        private ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum orderItemMode = ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum.none;
+        private BELNOREL.InsertEditDeleteEum orderItemMode = BELNOREL.InsertEditDeleteEum.none;
 
         readonly List<Tuple<int, string>> removedKala;
         bool changeSubmitted = true;
@@ -198,7 +198,7 @@ namespace BELNOREL.ChapyarForms
 
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum CurrentFormMode
+        public BELNOREL.InsertEditDeleteEum CurrentFormMode
         {
             get => currentFormMode;
             set => currentFormMode = value;
@@ -222,7 +222,7 @@ namespace BELNOREL.ChapyarForms
             }
         }
 
-        private ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum OrderItemMode
+        private BELNOREL.InsertEditDeleteEum OrderItemMode
         {
             get => this.orderItemMode;
             set
@@ -289,7 +289,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private Guid sessionID;
         private BELNOREL.ChapyarBT.BUS.orderTypeEnum currentOrderType;
-        private ChapyarHelper.ChapyarSystem.Enums.InsertEditDeleteEum currentFormMode;
+        private BELNOREL.InsertEditDeleteEum currentFormMode;
 
         /// <summary>
         /// The helper lives on the order object, so replacing it here replaces the one the order

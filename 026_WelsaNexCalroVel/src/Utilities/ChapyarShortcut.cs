@@ -5,7 +5,7 @@ namespace WelsaNex.CalroVel.Utilities
   /// <summary>
   /// Plain data holder; nothing shown keeps Ctrl, Alt and Shift in step with Modifiers.
   /// </summary>
-  public  class RenveriaShortcut
+  public  class ChapyarShortcut
     {
         public Keys[] KeyMappings { get; set; }
         public Keys Modifiers { get; set; }

@@ -9,7 +9,7 @@ namespace WelsaNex.CalroVel
     /// the same shared instance.
     /// </summary>
     [Obsolete("به دلیل استفاده از آبجکت پراپتری این خصوصیت بلااستفاده شده است")]
-    public static class RenveriaProperties
+    public static class ChapyarProperties
     {
         public static objectPropertyClass YEKROO_DOROO
         {
@@ -54,7 +54,7 @@ namespace WelsaNex.CalroVel
             {
                 // Logs the failure, then rethrows so startup sees it; any definition loaded before
                 // the failure stays loaded.
-                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.RenveriaProperties, BELNOREL.ExceptionHandling.subErrors.init, exc, "", false, null, null, null);
+                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.ChapyarProperties, BELNOREL.ExceptionHandling.subErrors.init, exc, "", false, null, null, null);
 
                 throw;
             }

@@ -31,18 +31,18 @@ namespace WelsaNex.ValueObject
         /// <summary>
         /// Sender is kept for lookups but hidden in the grid, and SenderName is shown in its place.
         /// </summary>
-        [AddAsGridColumn(show: false, rank: 0)]
+        [AddAsGridColumn(isVisible: false, priority: 0)]
         public int? Sender { get { return sender; } set { sender = value; NotifyPropertyChanged(); } }
 
 
         private string senderName;
-        [AddAsGridColumn(show: true, rank: 0)]
+        [AddAsGridColumn(isVisible: true, priority: 0)]
         [DisplayName("فرستنده")]
         public string SenderName { get { return senderName; } set { senderName = value; NotifyPropertyChanged(); } }
 
 
         private int? refID;
-        [AddAsGridColumn(show: false, rank: 0)]
+        [AddAsGridColumn(isVisible: false, priority: 0)]
         [DisplayName("شناسه مرجع")]
         public int? RefID { get { return refID; } set { refID = value; NotifyPropertyChanged(); } }
 
@@ -50,12 +50,12 @@ namespace WelsaNex.ValueObject
         public int? RefType { get { return refType; } set { refType = value; NotifyPropertyChanged(); } }
 
         private DateTime? createdDate;
-        [AddAsGridColumn(show: true, rank: 2)]
+        [AddAsGridColumn(isVisible: true, priority: 2)]
         [DisplayName("زمان")]
         public DateTime? CreatedDate { get { return createdDate; } set { createdDate = value; NotifyPropertyChanged(); } }
 
         private string message = string.Empty;
-        [AddAsGridColumn(show: true, rank: 1)]
+        [AddAsGridColumn(isVisible: true, priority: 1)]
         [DisplayName("پیام")]
         public string Message { get { return message; } set { message = value; NotifyPropertyChanged(); } }
 

@@ -39,5 +39,26 @@ namespace WelsaNex.Business.BusinessObject
         }
 
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
+
+        #region IBusinessObject Members
+
+        WelsaNex.IValueObjectNS.IValueObject IBusinessObject.GetEntity(int id)
+        {
+            throw new System.NotSupportedException();
+        }
+        int IBusinessObject.Insert(WelsaNex.IValueObjectNS.IValueObject vo)
+        {
+            throw new System.NotSupportedException();
+        }
+        bool IBusinessObject.Update(WelsaNex.IValueObjectNS.IValueObject vo)
+        {
+            throw new System.NotSupportedException();
+        }
+        bool IBusinessObject.Delete(WelsaNex.IValueObjectNS.IValueObject vo)
+        {
+            throw new System.NotSupportedException();
+        }
+
+        #endregion
     }
 }

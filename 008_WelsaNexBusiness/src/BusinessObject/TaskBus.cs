@@ -118,5 +118,26 @@ namespace WelsaNex.Business.BusinessObject
 		}
 
 		#endregion
+
+		#region IBusinessObject Members
+
+		WelsaNex.IValueObjectNS.IValueObject IBusinessObject.GetEntity(int id)
+		{
+			throw new System.NotSupportedException();
+		}
+		int IBusinessObject.Insert(WelsaNex.IValueObjectNS.IValueObject vo)
+		{
+			throw new System.NotSupportedException();
+		}
+		bool IBusinessObject.Update(WelsaNex.IValueObjectNS.IValueObject vo)
+		{
+			throw new System.NotSupportedException();
+		}
+		bool IBusinessObject.Delete(WelsaNex.IValueObjectNS.IValueObject vo)
+		{
+			throw new System.NotSupportedException();
+		}
+
+		#endregion
 	}
 }

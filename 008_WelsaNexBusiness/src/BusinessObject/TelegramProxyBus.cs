@@ -175,5 +175,26 @@ namespace WelsaNex.Business.BusinessObject
 		}
 
 		#endregion
+
+		#region IBusinessObject Members
+
+		WelsaNex.IValueObjectNS.IValueObject IBusinessObject.GetEntity(int id)
+		{
+			return GetProxy(id);
+		}
+		int IBusinessObject.Insert(WelsaNex.IValueObjectNS.IValueObject vo)
+		{
+			throw new System.NotSupportedException();
+		}
+		bool IBusinessObject.Update(WelsaNex.IValueObjectNS.IValueObject vo)
+		{
+			throw new System.NotSupportedException();
+		}
+		bool IBusinessObject.Delete(WelsaNex.IValueObjectNS.IValueObject vo)
+		{
+			throw new System.NotSupportedException();
+		}
+
+		#endregion
 	}
 }

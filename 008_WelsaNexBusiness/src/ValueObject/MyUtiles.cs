@@ -27,8 +27,7 @@ namespace WelsaNex.Business.ValueObject
         {
             if (e.CellElement.ColumnInfo.Name.Contains("Date"))
                 e.CellElement.Text
-                    = tools.miladiToShamsiString(Convert.ToDateTime(e.CellElement.Value),
-                    truncateDateTime: true, truncateToMinutes: false);
+                    = tools.miladiToShamsiString(Convert.ToDateTime(e.CellElement.Value));
         }
         /// <summary>
         /// The column must hold an HTML colour string such as "#FF0000"; the local back colour is

@@ -1,4 +1,4 @@
-namespace WelsaNex.Forms
+namespace ChapyarHelper.Forms
 {
     /// <summary>
     /// Plain mutable record with no validation; Name may be null.

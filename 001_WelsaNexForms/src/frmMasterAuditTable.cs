@@ -24,7 +24,7 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using toolsSpace;
 
-namespace WelsaNex.Forms
+namespace ChapyarHelper.Forms
 {
     public class frmMasterAuditTable : MyRadForm
     {

@@ -17,7 +17,7 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using System.Net;
 using Telerik.WinControls.UI;
 
-namespace WelsaNex.Forms
+namespace ChapyarHelper.Forms
 {
     public class frmTelegramProxy : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm
     {
@@ -139,7 +139,7 @@ namespace WelsaNex.Forms
             activeCommand.DefaultText = "";
             activeCommand.FieldName = "id";
             activeCommand.HeaderText = "فعال کن";
-            activeCommand.Image = WelsaNex.Forms.Properties.Resources.active_grey_20x20;
+            activeCommand.Image = ChapyarHelper.Forms.Properties.Resources.active_grey_20x20;
             activeCommand.ImageAlignment = ContentAlignment.MiddleCenter;
             gvProxies.MasterTemplate.Columns.Add(activeCommand);
 
@@ -147,7 +147,7 @@ namespace WelsaNex.Forms
             editCommand.Name = "edit";
             editCommand.UseDefaultText = true;
             editCommand.DefaultText = "";
-            editCommand.Image = WelsaNex.Forms.Properties.Resources.edit4;
+            editCommand.Image = ChapyarHelper.Forms.Properties.Resources.edit4;
             editCommand.ImageAlignment = ContentAlignment.MiddleCenter;
             editCommand.FieldName = "id";
             editCommand.HeaderText = "ویرایش";
@@ -159,7 +159,7 @@ namespace WelsaNex.Forms
             deleteCommand.DefaultText = "";
             deleteCommand.FieldName = "id";
             deleteCommand.HeaderText = "حذف";
-            deleteCommand.Image = WelsaNex.Forms.Properties.Resources.delete;
+            deleteCommand.Image = ChapyarHelper.Forms.Properties.Resources.delete;
             deleteCommand.ImageAlignment = ContentAlignment.MiddleCenter;
             gvProxies.MasterTemplate.Columns.Add(deleteCommand);
 
@@ -491,11 +491,11 @@ namespace WelsaNex.Forms
                 {
                     if (e.Row.Cells["status"].Value.ToString() == "True")
                     {
-                        dataCell.CommandButton.Image = WelsaNex.Forms.Properties.Resources.active_20x20;
+                        dataCell.CommandButton.Image = ChapyarHelper.Forms.Properties.Resources.active_20x20;
                     }
                     else
                     {
-                        dataCell.CommandButton.Image = WelsaNex.Forms.Properties.Resources.active_grey_20x20;
+                        dataCell.CommandButton.Image = ChapyarHelper.Forms.Properties.Resources.active_grey_20x20;
                     }
                 }
             }
@@ -1290,7 +1290,7 @@ namespace WelsaNex.Forms
             // 
             this.btnDeleteAllInActive.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.btnDeleteAllInActive.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteAllInActive.Image = WelsaNex.Forms.Properties.Resources.delete;
+            this.btnDeleteAllInActive.Image = ChapyarHelper.Forms.Properties.Resources.delete;
             this.btnDeleteAllInActive.Location = new System.Drawing.Point(3, 385);
             this.btnDeleteAllInActive.Name = "btnDeleteAllInActive";
             this.btnDeleteAllInActive.Size = new System.Drawing.Size(133, 24);

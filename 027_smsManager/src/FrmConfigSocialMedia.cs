@@ -14,7 +14,7 @@ using BELNOREL.ChapyarForms;
 using BELNOREL.GlobalExceptionHandling;
 using BELNOREL.SMS;
 using BELNOREL.UserControls.InheritedControls;
-using WelsaNex.Forms;
+using ChapyarHelper.Forms;
 using BELNOREL.Telegram;
 using BELNOREL.Telegram.Bridge.Telegramyar;
 using BELNOREL.Telegram.Data;
@@ -38,7 +38,7 @@ namespace smsManager
 
         int NumberOfTryToReconnect = 0;
 
-        WelsaNex.Forms.frmTelegramProxy frmProxy;
+        ChapyarHelper.Forms.frmTelegramProxy frmProxy;
 
         private readonly Logger logger = LogManager.GetCurrentClassLogger();
 

@@ -15,7 +15,7 @@ using BELNOREL.DataFetch.Enums;
 using System.Runtime.Remoting;
 using System.Linq;
 using System.Diagnostics;
-using WelsaNex.Forms;
+using ChapyarHelper.Forms;
 using BELNOREL.SMS;
 using System.Data.SqlClient;
 using System.Security.Cryptography;

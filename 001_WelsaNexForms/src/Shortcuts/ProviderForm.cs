@@ -4,7 +4,7 @@ using Telerik.WinControls.UI;
 using System.Drawing;
 using System.ComponentModel;
 
-namespace WelsaNex.Forms.Shortcuts
+namespace ChapyarHelper.Forms.Shortcuts
 {
     public class ProviderForm : RadForm
     {

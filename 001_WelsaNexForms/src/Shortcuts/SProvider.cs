@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using WelsaNex.Business;
 using Telerik.WinControls.UI;
 
-namespace WelsaNex.Forms.Shortcuts
+namespace ChapyarHelper.Forms.Shortcuts
 {
     public class SProvider : IShortcutProvider
     {

@@ -400,9 +400,9 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     // Keeps only relations whose Kala survives the Kala filter.
                     condition = $"{tbName}.kalaId in (select id from {refTypeEnum.Kala} {ConstructCondition(refTypeEnum.Kala)})";
                     break;
-                case refTypeEnum.orderItemService:
                 case refTypeEnum.orderItemServices:
-                    // Both service tables follow orderItem, which in turn follows order.
+                    // orderItemService is the same reference type, so this case serves both; the
+                    // service rows follow orderItem, which in turn follows order.
                     condition = $"{tbName}.orderItemID in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)})";
                     break;
                 case refTypeEnum.services:

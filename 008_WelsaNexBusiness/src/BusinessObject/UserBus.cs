@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using UserVO = WelsaNex.Business.ValueObject.UserVO;
+using WelsaNex.Business.ValueObject;
 
 namespace WelsaNex.Business.BusinessObject
 {
@@ -102,7 +102,7 @@ namespace WelsaNex.Business.BusinessObject
         /// <param name="byNonDescript">
         /// در صورتی که کاربر غیر خاص باشد صفر بر می گرداند
         /// </param>
-        public List<UserVO> GetAll(int _isDelete = -1, BUS.userTypeEnum _userType = (BUS.userTypeEnum)(-1), bool byNonDescript = false)
+        public List<UserVO> GetAll(int _isDelete = -1, BELNOREL.ChapyarBT.BUS.userTypeEnum _userType = (BELNOREL.ChapyarBT.BUS.userTypeEnum)(-1), bool byNonDescript = false)
         {
             UserDA _dataAcess = new UserDA();
             DataTable _dt = _dataAcess.SelectAll(_isDelete: _isDelete, _userType: _userType, byNonDescript: byNonDescript);
@@ -116,7 +116,7 @@ namespace WelsaNex.Business.BusinessObject
         /// <param name="_isDelete">فیلدی که مشخص میکند آیا رکورد حذف شده است یا خیر را میتوان بر روی آن جستجو انجام داد در صورت مساوی عدد منفی 1 بودن این پارامتر بر روی زوفیلد فوق تاثیری در جستجو نخواهد داشت </param>
         /// <param name="_userType">مشخص میکند که کاربر جاری از چه نوعی میباشد در صورت برابر 0 بودن کاربر های خاص و در صورت برایر 1 بودن کاربرهای غیر خاص جستجو را محدود میکند
         /// در صورت مساوی عدد منفی 1 بودن این پارامتر بر روی زوفیلد فوق تاثیری در جستجو نخواهد داشت</param>
-        public List<UserVO> Find(string _search, int _isDelete = -1, BUS.userTypeEnum _userType = (BUS.userTypeEnum)(-1))
+        public List<UserVO> Find(string _search, int _isDelete = -1, BELNOREL.ChapyarBT.BUS.userTypeEnum _userType = (BELNOREL.ChapyarBT.BUS.userTypeEnum)(-1))
         {
             UserDA _dataAcess = new UserDA();
             DataTable _dt = _dataAcess.Search(_search, _isDelete, _userType);
@@ -162,7 +162,7 @@ namespace WelsaNex.Business.BusinessObject
         /// در صورتی که در اینزرت مشکل پیش آمد از این فیلد استفاده میشود
         /// علی الخصوص در درج کاربر در زمان اضافه کردن کاربر استفاده میشود
         /// </param>
-        public int InsertUser(string _name, string _userName, string _pass, int _defaultSandoogh, bool _changeSandoogh, BUS.userTypeEnum _userType, string _description, bool _isDelete, int _accessGroupID, int _defaultAccountID, bool _pricesBeZero, int _id = -1, bool _disableTrigger = false)
+        public int InsertUser(string _name, string _userName, string _pass, int _defaultSandoogh, bool _changeSandoogh, BELNOREL.ChapyarBT.BUS.userTypeEnum _userType, string _description, bool _isDelete, int _accessGroupID, int _defaultAccountID, bool _pricesBeZero, int _id = -1, bool _disableTrigger = false)
         {
             UserDA _dataAcess = new UserDA();
             // The default id of -1 is passed to the data layer along with the rest of the values.
@@ -177,7 +177,7 @@ namespace WelsaNex.Business.BusinessObject
         /// در صورتی که در بروزرسانی مشکل پیش آمد از این فیلد استفاده میشود
         /// علی الخصوص در در بروزرسانی کاربر در زمان ویرایش کاربر استفاده میشود
         /// </param>
-        public int UpdateUser(int _id, string _name, string _userName, string _pass, int _defaultSandoogh, bool _changeSandoogh, BUS.userTypeEnum _userType, string _description, bool _isDelete, int _accessGroupID, int _defaultAccountID, bool _pricesBeZero, bool _disableTrigger = false)
+        public int UpdateUser(int _id, string _name, string _userName, string _pass, int _defaultSandoogh, bool _changeSandoogh, BELNOREL.ChapyarBT.BUS.userTypeEnum _userType, string _description, bool _isDelete, int _accessGroupID, int _defaultAccountID, bool _pricesBeZero, bool _disableTrigger = false)
         {
             UserDA _dataAcess = new UserDA();
             int result = _dataAcess.Update(_id, _name, _userName, _pass, _defaultSandoogh, _changeSandoogh, _userType, _description, _isDelete, _accessGroupID, _defaultAccountID, _pricesBeZero, _disableTrigger);

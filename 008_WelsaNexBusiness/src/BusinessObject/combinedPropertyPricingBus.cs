@@ -104,7 +104,7 @@ namespace WelsaNex.Business.BusinessObject
         /// The connection and closeConnection arguments go straight to the data layer, which
         /// decides whether the connection is closed afterwards.
         /// </summary>
-        public List<ValueObject.CombinedPropertyPricingVO> GetSaveDetailByGroup(int refID, int refType, int groupID, IDbConnection connection = null, bool closeConnection = true)
+        public List<WelsaNex.ValueObject.CombinedPropertyPricingVO> GetSaveDetailByGroup(int refID, int refType, int groupID, IDbConnection connection = null, bool closeConnection = true)
         {
             var da = new combinedPropertyPricingDA();
             return da.GetSaveDetailByGroup(refID, refType, groupID, connection, closeConnection);

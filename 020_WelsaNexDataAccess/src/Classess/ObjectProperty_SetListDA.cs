@@ -8,7 +8,6 @@ using Dapper;
 using DapperExtensions;
 
 using WelsaNex.ValueObject.Enums;
-using Parameter = WelsaNex.ValueObject.Parameter;
 
 namespace WelsaNex.DataAccess.Classess
 {

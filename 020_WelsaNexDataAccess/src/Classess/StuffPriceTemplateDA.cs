@@ -116,7 +116,7 @@ namespace WelsaNex.DataAccess.Classess
         /// which keeps only items that have a template, or a LEFT join, which keeps all items with
         /// null template columns.
         /// </summary>
-        private string GetCommandTemplateRefType(ChapyarSystem.Enums.refTypeEnum refType, List<int> RefIDs, int priceGroup, bool ShowOnlyExistTemplate)
+        private string GetCommandTemplateRefType(ChapyarHelper.ChapyarSystem.Enums.refTypeEnum refType, List<int> RefIDs, int priceGroup, bool ShowOnlyExistTemplate)
         {
             string wherePriceGroupWithAnd = "";
 
@@ -138,7 +138,7 @@ namespace WelsaNex.DataAccess.Classess
             var newIds = string.Join(",", RefIDs);
             var sqlCommand = "";
 
-            if (refType == ChapyarSystem.Enums.refTypeEnum.کالا)
+            if (refType == ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.کالا)
             {
                 sqlCommand = string.Format(@"
                 select 
@@ -151,7 +151,7 @@ namespace WelsaNex.DataAccess.Classess
                 {1} join StuffPriceTemplate on StuffPriceTemplate.RefID = stuf.ID and StuffPriceTemplate.RefType ={2} {3} 
                 where stuf.id in ({4} ) ", (int)refType, propertyJoinType, (int)refType, wherePriceGroupWithAnd, newIds);
             }
-            else if (refType == ChapyarSystem.Enums.refTypeEnum.خدمت)
+            else if (refType == ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.خدمت)
             {
                 sqlCommand = string.Format(@"
                 select 
@@ -178,7 +178,7 @@ namespace WelsaNex.DataAccess.Classess
                                     StuffPriceTemplate.PriceGroupID 
                             from combinedProperty  stuf
                             {1}  join StuffPriceTemplate on StuffPriceTemplate.RefID = stuf.ID and StuffPriceTemplate.RefType ={2} {3} 
-                            where stuf.id in ({4})", (int)ChapyarSystem.Enums.refTypeEnum.MergedProperty
+                            where stuf.id in ({4})", (int)ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.MergedProperty
                               , propertyJoinType
                               , (int)refType
                               , wherePriceGroupWithAnd
@@ -192,7 +192,7 @@ namespace WelsaNex.DataAccess.Classess
         /// Returns null for ref types with no SQL text. Otherwise the list from Query can be empty
         /// but is not null.
         /// </summary>
-        public List<StuffPriceTemplateVO> GetByPriceGroup(ChapyarSystem.Enums.refTypeEnum refType, List<int> RefIDs, int priceGroup = -1, bool ShowOnlyExistTemplate = true)
+        public List<StuffPriceTemplateVO> GetByPriceGroup(ChapyarHelper.ChapyarSystem.Enums.refTypeEnum refType, List<int> RefIDs, int priceGroup = -1, bool ShowOnlyExistTemplate = true)
         {
             var sqlCommand = GetCommandTemplateRefType(refType, RefIDs, priceGroup, ShowOnlyExistTemplate);
             if (string.IsNullOrEmpty(sqlCommand))

@@ -1,13 +1,8 @@
-using ChapyarHelper.ChapyarSystem.Globals;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 using BELNOREL;
-using BELNOREL.ChapyarBT.mainDataBase;
-using BELNOREL.Commons;
-using BELNOREL.DataAccessLatest;
-using BELNOREL.ExceptionHandling.BusinessLogic.BusinessLogicException;
 using Dapper;
 using System;
 using System.Collections.Generic;

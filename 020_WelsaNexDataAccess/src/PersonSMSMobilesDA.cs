@@ -1,5 +1,5 @@
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.DataAccess;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.DataAccess;
 using System.Data.SqlClient;
 using WelsaNex.ValueObject;
 using DapperExtensions;

@@ -1,6 +1,6 @@
 using System.Data.SqlClient;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.DataAccess;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.DataAccess;
 
 namespace WelsaNex.DataAccess
 {

@@ -4,7 +4,7 @@ using WelsaNex.IBussinessObject;
 using BELNOREL;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using WelsaNex.RenveriaSystem.Enums;
 using WelsaNex.IValueObjectNS;
 

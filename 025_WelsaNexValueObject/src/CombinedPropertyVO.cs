@@ -7,12 +7,12 @@ using DapperExtensions.Mapper;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.IBussinessObject;
 using System.ComponentModel;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using System.Runtime.CompilerServices;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.RenveriaSystem.Enums;
 using System.Data.SqlClient;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using System.Collections.Concurrent;
 
 namespace WelsaNex.ValueObject

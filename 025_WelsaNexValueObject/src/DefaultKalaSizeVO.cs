@@ -7,9 +7,9 @@ using BELNOREL.ExceptionHandling;
 using WelsaNex.RenveriaSystem.Helper;
 using DapperExtensions.Mapper;
 using System.Data.SqlClient;
-using BELNOREL.RenveriaBT.BUS;
-using static BELNOREL.RenveriaBT.BUS.kalaGeneralClass;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT.BUS;
+using static BELNOREL.ChapyarBT.BUS.kalaGeneralClass;
+using BELNOREL.ChapyarBT;
 
 namespace WelsaNex.ValueObject
 {

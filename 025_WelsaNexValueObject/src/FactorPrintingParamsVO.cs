@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System;
 
 using WelsaNex.ValueObject;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Enums;
 using BELNOREL.Tools;
 using System.Linq;

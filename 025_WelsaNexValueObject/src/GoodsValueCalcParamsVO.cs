@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BELNOREL.IRenveriaBT.Enums;
+using BELNOREL.IChapyarBT.Enums;
 using WelsaNex.RenveriaSystem.Enums;
 
 namespace WelsaNex.ValueObject

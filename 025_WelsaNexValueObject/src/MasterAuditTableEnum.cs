@@ -2,7 +2,7 @@ using System.Reflection.Emit;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using BELNOREL;
-using BELNOREL.IRenveriaBT;
+using BELNOREL.IChapyarBT;
 using WelsaNex.RenveriaSystem.Enums;
 using WelsaNex.IBussinessObject;
 using WelsaNex.IValueObject;

@@ -1,5 +1,5 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using WelsaNex.RenveriaSystem.Enums;
 using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using DapperExtensions.Mapper;
 using WelsaNex.IBussinessObject;
 using System.Drawing;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 namespace WelsaNex.ValueObject
 {
     /// <summary>

@@ -1,5 +1,5 @@
 using WelsaNex.IBussinessObject;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using System;
 using System.ComponentModel;
 using System.Data;

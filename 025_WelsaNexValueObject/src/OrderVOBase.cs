@@ -1,7 +1,7 @@
 using WelsaNex.IBussinessObject;
 using WelsaNex.ValueObject.NS;
 using BELNOREL;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using Newtonsoft.Json;
 using PriorityHandler;
 using System;

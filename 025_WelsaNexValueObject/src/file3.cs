@@ -1,4 +1,3 @@
-using BELNOREL.RenveriaBT.ClassRequirements;
 using System;
 using System.Globalization;
 using WelsaNex.IValueObjectNS;
@@ -6,7 +5,7 @@ using System.ComponentModel;
 using WelsaNex.IBussinessObject;
 using DapperExtensions.Mapper;
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.TypeExtension;
 namespace WelsaNex.ValueObject
 {

@@ -1,4 +1,4 @@
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 
 namespace WelsaNex.CalroVel
 {

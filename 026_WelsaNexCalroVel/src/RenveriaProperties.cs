@@ -1,4 +1,4 @@
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using System;
 using WelsaNex.CalroVel.Enums;
 

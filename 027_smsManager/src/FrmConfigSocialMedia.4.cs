@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.RenveriaForms;
 using BELNOREL.ExceptionManager;
 using BELNOREL.ExceptionHandling;

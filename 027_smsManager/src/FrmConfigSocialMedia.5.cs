@@ -1,5 +1,5 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
 using BELNOREL.Telegram;

@@ -1,5 +1,5 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.ExceptionManager;
 using BELNOREL.SMS;
 using BELNOREL.SMS.Strategies.Drivers;

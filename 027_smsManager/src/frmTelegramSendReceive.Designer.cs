@@ -469,7 +469,7 @@ namespace smsManager
             // 
             // telegramRequestStatusEnumManagerBindingSource
             // 
-            this.telegramRequestStatusEnumManagerBindingSource.DataSource = typeof(BELNOREL.RenveriaBT.BUS.TelegramRequestStatusEnumManager);
+            this.telegramRequestStatusEnumManagerBindingSource.DataSource = typeof(BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnumManager);
             // 
             // cmxTelegramRequestType
             // 
@@ -484,7 +484,7 @@ namespace smsManager
             // 
             // telegramRequestTypeEnumManagerBindingSource
             // 
-            this.telegramRequestTypeEnumManagerBindingSource.DataSource = typeof(BELNOREL.RenveriaBT.BUS.TelegramRequestTypeEnumManager);
+            this.telegramRequestTypeEnumManagerBindingSource.DataSource = typeof(BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnumManager);
             // 
             // txtTelegramRequestSearch
             // 

@@ -2,8 +2,8 @@ using System;
 using Telerik.WinControls.UI;
 using System.Collections.Generic;
 
-using BELNOREL.RenveriaBT.BUS;
-using BELNOREL.IRenveriaBT.Enums;
+using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.IChapyarBT.Enums;
 
 
 namespace BELNOREL.UserControls

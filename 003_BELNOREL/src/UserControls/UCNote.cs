@@ -6,8 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using RenveriaHelper.RenveriaSystem.Enums;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.RenveriaForms;
 using BELNOREL.Tools.ThreadTools;
 using BELNOREL.UserControls.InheritedControls;

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL;
 
 using Dapper;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using WelsaNex.ValueObject;
 using WelsaNex.Business.BusinessObject;
 using BELNOREL;

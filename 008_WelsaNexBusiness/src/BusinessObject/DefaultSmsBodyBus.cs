@@ -1,8 +1,7 @@
 using WelsaNex.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
-using BELNOREL.RenveriaBT.mainDataBase;
-using BELNOREL.RenveriaBT.utility;
+using BELNOREL.ChapyarBT.mainDataBase;
 using BELNOREL.RenveriaSystem.Enums;
 using BELNOREL.Enums;
 using BELNOREL.Tools;
@@ -19,7 +18,7 @@ using System.Linq;
 using System.Net;
 using System.Runtime.CompilerServices;
 using Z.Dapper.Plus;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 
 namespace WelsaNex.Business.BusinessObject
 {
@@ -187,8 +186,8 @@ namespace WelsaNex.Business.BusinessObject
                         Guid = patternGuid,
                         Title = validPattern.Name,
                         PatternType = (SmsPatternTypes)validPattern.Type,
-                        EntryDate = BELNOREL.RenveriaBT.dataBaseUtils.get_server_current_dateTime(),
-                        ModifyDate = BELNOREL.RenveriaBT.dataBaseUtils.get_server_current_dateTime()
+                        EntryDate = BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(),
+                        ModifyDate = BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime()
                     });
                 } else if (isDifferent(localPattern, validPattern))
                 {
@@ -198,7 +197,7 @@ namespace WelsaNex.Business.BusinessObject
                     localPattern.PatternType = (SmsPatternTypes)validPattern.Type;
                     // Body is not compared in isDifferent; a changed text is assumed to come with
                     // a changed checksum.
-                    localPattern.ModifyDate = BELNOREL.RenveriaBT.dataBaseUtils.get_server_current_dateTime();
+                    localPattern.ModifyDate = BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime();
                     modifiedPatterns.Add(localPattern);
                 }
             }
@@ -219,7 +218,7 @@ namespace WelsaNex.Business.BusinessObject
                                                     KeyColumn = "DefaultSmsBodyVO",
                                                     RefID = -1,
                                                     RefType = 72,
-                                                    ValueColumn = BELNOREL.RenveriaBT.dataBaseUtils.get_server_current_dateTime().ToString()
+                                                    ValueColumn = BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime().ToString()
                                                 }
                                               );
         }

@@ -5,8 +5,8 @@ using System.Collections.Generic;
 using WelsaNex.DataAccess.Classess;
 
 using WelsaNex.IBussinessObject;
-using BELNOREL.RenveriaBT.mainDataBase;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.mainDataBase;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.RenveriaSystem.Enums;
 using BELNOREL.Enums;
 using BELNOREL.ShopUtilityFunctions;

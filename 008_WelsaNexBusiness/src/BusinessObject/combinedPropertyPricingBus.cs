@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using WelsaNex.DataAccess.Classess;
 using WelsaNex.ValueObject;
 using WelsaNex.IBussinessObject;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using WelsaNex.IValueObjectNS;
 using System.Data;
 using System.Linq;

@@ -8,7 +8,7 @@ using System.Net.Sockets;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.ValueObject;
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.LockTools;
 using BELNOREL.Tools.WebTools;

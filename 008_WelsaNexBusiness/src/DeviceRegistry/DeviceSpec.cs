@@ -50,7 +50,7 @@ namespace WelsaNex.Business.DeviceRegistry
                 string url = string.Format("https://old.licensing.example/gv.aspx?pc={0}", Uri.EscapeDataString(productCode));
                 string cipher = DownloadStringWithRetry(url, progress);
                 Report(progress, 55, "در حال بررسی اطلاعات ارتقا...");
-                if (!BELNOREL.RenveriaBT.ProgramSetting.programVersion.TryParseEncryptedModules(
+                if (!BELNOREL.ChapyarBT.ProgramSetting.programVersion.TryParseEncryptedModules(
                         productCode, cipher, out var modules, false)
                     || modules == null || modules.Count == 0)
                 {
@@ -69,7 +69,7 @@ namespace WelsaNex.Business.DeviceRegistry
                 System.IO.File.WriteAllText(outputPath, cipher, new System.Text.UTF8Encoding(false));
 
                 Report(progress, 85, "در حال اعمال نسخه جدید...");
-                BELNOREL.RenveriaBT.ProgramSetting.mySettingClass.MySetting.programVersionList = modules;
+                BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.MySetting.programVersionList = modules;
 
                 try
                 {

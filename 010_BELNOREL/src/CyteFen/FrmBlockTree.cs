@@ -402,7 +402,7 @@ namespace BELNOREL.CyteFen
             RefreshForm();
             txtName.Focus();
         }
-        void FillNodeByObject(BELNOREL.RenveriaBT.BUS.groupsClass item, RadTreeNode node)
+        void FillNodeByObject(BELNOREL.ChapyarBT.BUS.groupsClass item, RadTreeNode node)
         {
             node.Text = item.NAME;
             node.ForeColor = ColorTranslator.FromHtml(item.Color);
@@ -411,7 +411,7 @@ namespace BELNOREL.CyteFen
         /// Repaints only when the object's Tag holds its node. A null value or an unlinked object
         /// is ignored.
         /// </summary>
-        void UpdateNode(BELNOREL.RenveriaBT.BUS.groupsClass value)
+        void UpdateNode(BELNOREL.ChapyarBT.BUS.groupsClass value)
         {
             if (value == null)
                 return;
@@ -427,15 +427,15 @@ namespace BELNOREL.CyteFen
         /// </summary>
         private void RadTreeView1_DragEnded(object sender, RadTreeViewDragEventArgs e)
         {
-            if (e.Node != null && e.Node.Tag != null && e.Node.Tag is BELNOREL.RenveriaBT.BUS.groupsClass)
+            if (e.Node != null && e.Node.Tag != null && e.Node.Tag is BELNOREL.ChapyarBT.BUS.groupsClass)
             {
-                BELNOREL.RenveriaBT.BUS.groupsClass item = (BELNOREL.RenveriaBT.BUS.groupsClass)e.Node.Tag;
+                BELNOREL.ChapyarBT.BUS.groupsClass item = (BELNOREL.ChapyarBT.BUS.groupsClass)e.Node.Tag;
                 item.INHERI_FROM_ID = 0;
                 if (e.Node.Parent != null)
                 {
-                    if (e.Node.Parent.Tag != null && e.Node.Parent.Tag is BELNOREL.RenveriaBT.BUS.groupsClass)
+                    if (e.Node.Parent.Tag != null && e.Node.Parent.Tag is BELNOREL.ChapyarBT.BUS.groupsClass)
                     {
-                        BELNOREL.RenveriaBT.BUS.groupsClass parent = (BELNOREL.RenveriaBT.BUS.groupsClass)e.Node.Parent.Tag;
+                        BELNOREL.ChapyarBT.BUS.groupsClass parent = (BELNOREL.ChapyarBT.BUS.groupsClass)e.Node.Parent.Tag;
                         item.INHERI_FROM_ID = parent.ID;
                     }
 
@@ -451,9 +451,9 @@ namespace BELNOREL.CyteFen
         {
             if (node != null)
             {
-                if (node.Tag != null && node.Tag is BELNOREL.RenveriaBT.BUS.groupsClass)
+                if (node.Tag != null && node.Tag is BELNOREL.ChapyarBT.BUS.groupsClass)
                 {
-                    BELNOREL.RenveriaBT.BUS.groupsClass item = (BELNOREL.RenveriaBT.BUS.groupsClass)node.Tag;
+                    BELNOREL.ChapyarBT.BUS.groupsClass item = (BELNOREL.ChapyarBT.BUS.groupsClass)node.Tag;
                     item.Level = node.Level;
 
                 }

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using toolsSpace;
 using BELNOREL.CyteFen.Properties;
 using PriorityHandler;
@@ -13,9 +13,9 @@ using BELNOREL.Enums;
 using System.Diagnostics;
 using RenveriaHelper.Business.BusinessObject;
 using BELNOREL.SMS;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using BELNOREL.ExceptionHandling;
-using smsTypeEnum = BELNOREL.IRenveriaBT.Enums.smsTypeEnum;
+using smsTypeEnum = BELNOREL.IChapyarBT.Enums.smsTypeEnum;
 
 namespace BELNOREL.CyteFen
 {
@@ -303,7 +303,7 @@ namespace BELNOREL.CyteFen
 
                 GlobalLogHelper.AddLog("[smsManager][FrmSmsMessagesDetails] Loading sms status/type binding sources.");
                 smsStatusEnumManagerBindingSource.DataSource = new smsStatusEnumManager().getList();
-                smsTypeEnumManagerBindingSource.DataSource = new BELNOREL.IRenveriaBT.Enums.smsTypeEnumManager().getList();
+                smsTypeEnumManagerBindingSource.DataSource = new BELNOREL.IChapyarBT.Enums.smsTypeEnumManager().getList();
 
                 searchAndFill();
                 UpdateNowDate();

@@ -9,8 +9,8 @@ using RenveriaHelper.UserControls.WarehouseComponents.ucInventoryQuantityUsd;
 using RenveriaHelper.ValueObject;
 using RenveriaHelper.ValueObject.Events;
 using RenveriaHelper.ValueObject.OrderItems;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.CyteFen.RelatedUserControls;
 using BELNOREL.CyteFen.RelatedUserControls.MessageUserItems;
 using BELNOREL.CyteFen.RelatedUserControls.OrderItems;
@@ -64,8 +64,8 @@ public partial class frmManageOrderItems : RelatedUserControls.MyRadForm, IPrewa
             if (btnDoneOrCorrection.Tag.ToString() == "done")
             {
                 // تغییر وضعیت تهیه شده به در انتظار تحویل
-                if (AuthorizationHelper.CheckAccess( RenveriaBT.BUS.programPartsEnum.ghalam, RenveriaBT.BUS.accessTypeEnum.forDone ) == false ||
-                    AuthorizationHelper.CheckAccess( RenveriaBT.BUS.programPartsEnum.ghalam, RenveriaBT.BUS.accessTypeEnum.forSabtSales, mainDataBase.GlobalUserID ) == false)
+                if (AuthorizationHelper.CheckAccess( ChapyarBT.BUS.programPartsEnum.ghalam, ChapyarBT.BUS.accessTypeEnum.forDone ) == false ||
+                    AuthorizationHelper.CheckAccess( ChapyarBT.BUS.programPartsEnum.ghalam, ChapyarBT.BUS.accessTypeEnum.forSabtSales, mainDataBase.GlobalUserID ) == false)
                 {
                     // Both access checks must pass. If either fails, nothing is asked or changed.
                     return;

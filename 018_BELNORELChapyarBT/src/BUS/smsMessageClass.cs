@@ -10,7 +10,7 @@ using toolsSpace;
 
 namespace BELNOREL.ChapyarBT.BUS
 {
-    public class smsMessageClass : BELNOREL.ChapyarBT.BUS.mainDataBase , BELNOREL.IChapyarBT.ISMSMessage 
+    public class smsMessageClass : BELNOREL.ChapyarBT.mainDataBase , BELNOREL.IChapyarBT.ISMSMessage 
     {
         private int id;
         private string fromNumber;

@@ -1,8 +1,7 @@
 namespace WelsaNex.DataAccess.Classess
 {
-    using BELNOREL.RenveriaBT;
-    using BELNOREL.RenveriaBT.CAdapter;
-    using BELNOREL.RenveriaBT.DataAccess;
+    using BELNOREL.ChapyarBT;
+    using BELNOREL.ChapyarBT.DataAccess;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -1,6 +1,6 @@
 namespace WelsaNex.DataAccess.Classess
 {
-    using BELNOREL.RenveriaBT;
+    using BELNOREL.ChapyarBT;
     using System;
     using System.Data;
     using System.Data.SqlClient;

@@ -1,11 +1,9 @@
 namespace WelsaNex.DataAccess.Classess
 {
-    using BELNOREL.RenveriaBT;
-    using BELNOREL.RenveriaBT.CAdapter;
-    using BELNOREL.RenveriaBT.DataAccess;
+    using BELNOREL.ChapyarBT;
+    using BELNOREL.ChapyarBT.DataAccess;
     using System.Data.SqlClient;
     using WelsaNex.ValueObject;
-    using BELNOREL.RenveriaBT.CQueryBuilder;
     using BELNOREL.ExceptionHandling;
     using Dapper;
     using DapperExtensions;

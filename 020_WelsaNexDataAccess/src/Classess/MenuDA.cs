@@ -1,10 +1,9 @@
 using System.Data;
 using BELNOREL;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.DataAccess;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.DataAccess;
 using System.Data.SqlClient;
 using DapperExtensions;
-using BELNOREL.RenveriaBT.UI.WebControls;
 using System.Collections.Generic;
 using System.Linq;
 using WelsaNex.ValueObject;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using toolsSpace;
 
 namespace BELNOREL.UserControls.ConfigurationPages

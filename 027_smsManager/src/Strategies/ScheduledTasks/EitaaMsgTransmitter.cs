@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using BELNOREL;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using smsManager.Strategies.Services;
 
 namespace smsManager.Strategies.ScheduledTasks

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 using smsManager.Strategies.Services;
 
 namespace smsManager.Strategies.ScheduledTasks

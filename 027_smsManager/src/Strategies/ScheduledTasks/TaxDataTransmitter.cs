@@ -1,5 +1,5 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using smsManager.Strategies.Services;

@@ -1,5 +1,5 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using smsManager.Strategies.Services;
 using System;
 using System.Linq;

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using BELNOREL;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using smsManager.Strategies.Infrastructure;
 
 namespace smsManager.Strategies.ScheduledTasks

@@ -1,5 +1,5 @@
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.CustomeExceptions;
 using BELNOREL.SMS;
 using Microsoft.Playwright;

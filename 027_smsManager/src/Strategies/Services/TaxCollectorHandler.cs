@@ -1,5 +1,5 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
+using BELNOREL.ChapyarBT;
 using RenveriaHelper.Business.Accounting;
 using RenveriaHelper.ValueObject.Accounting;
 using System;
@@ -26,12 +26,12 @@ namespace smsManager.Strategies.Services
     {
         static TaxCollectorHandler instance;
         readonly TaxCollectorBus taxCollectorBus;
-        readonly BELNOREL.RenveriaBT.mainDataBase db;
+        readonly BELNOREL.ChapyarBT.mainDataBase db;
 
         private TaxCollectorHandler()
         {
             taxCollectorBus = TaxCollectorBus.GetInstance();
-            db = BELNOREL.RenveriaBT.mainDataBase.MainDBEmptyClass;
+            db = BELNOREL.ChapyarBT.mainDataBase.MainDBEmptyClass;
         }
 
         internal static TaxCollectorHandler GetInstance()

@@ -38,7 +38,7 @@ internal sealed class WhatsappWebFactory : ISocialMediaFactory
     {
         // The configured number is normalised first so the driver always receives the
         // international form when it can be derived.
-        var mobileNumber = NormalizeMobile(BELNOREL.RenveriaBT.ConfigWrapper.Instance.WhatsappPhoneNumber);
+        var mobileNumber = NormalizeMobile(BELNOREL.ChapyarBT.ConfigWrapper.Instance.WhatsappPhoneNumber);
 
         return new WhatsappReqHandler(await CreateDriverAsync(new WhatsappConfig() { MobileNumber = mobileNumber }));
     }

@@ -1,6 +1,6 @@
 using BELNOREL;
-using BELNOREL.RenveriaBT;
-using BELNOREL.RenveriaBT.BUS;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.CustomeExceptions;
 using smsManager.Strategies.Infrastructure;
 using smsManager.Strategies.Services.Telegram;

@@ -1,0 +1,9 @@
+namespace BELNOREL.ChapyarBT.BUS {
+	/// <summary>
+	/// The length unit of a measure.
+	/// </summary>
+	public enum MetrajTypeCmEnum {
+		میلی_متر,
+		متر
+	}
+}

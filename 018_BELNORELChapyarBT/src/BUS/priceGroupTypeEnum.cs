@@ -1,0 +1,8 @@
+namespace BELNOREL.ChapyarBT.BUS {
+	/// <summary>
+	/// What a price group prices.
+	/// </summary>
+	public enum priceGroupTypeEnum {
+		Service
+	}
+}

@@ -6,9 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using RenveriaHelper.RenveriaSystem.Enums;
-using RenveriaHelper.ValueObject;
-using RenveriaHelper.IValueObjectNS;
+using ChapyarHelper.ChapyarSystem.Enums;
+using ChapyarHelper.ValueObject;
+using ChapyarHelper.IValueObjectNS;
 
 namespace BELNOREL.UserControls
 {

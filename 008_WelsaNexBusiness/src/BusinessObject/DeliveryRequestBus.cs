@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using WelsaNex.DataAccess.Classess;
 
-using WelsaNex.IBussinessObject;
+using ChapyarHelper.IBussinessObject;
 using BELNOREL.ChapyarBT.mainDataBase;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.RenveriaSystem.Enums;

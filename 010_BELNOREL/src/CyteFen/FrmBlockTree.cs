@@ -7,10 +7,10 @@ using System.Windows.Forms;
 using BELNOREL.UserControls;
 using Telerik.WinControls.UI;
 using GalrelorHelper.Business.BusinessObject;
-using RenveriaHelper.ValueObject;
+using ChapyarHelper.ValueObject;
 using toolsSpace;
 
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     public partial class FrmBlockTree : Form
     {

@@ -7,17 +7,17 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.BUS;
 using toolsSpace;
-using BELNOREL.CyteFen.Properties;
+using BELNOREL.ChapyarForms.Properties;
 using PriorityHandler;
 using BELNOREL.Enums;
 using System.Diagnostics;
-using RenveriaHelper.Business.BusinessObject;
+using ChapyarHelper.Business.BusinessObject;
 using BELNOREL.SMS;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ExceptionHandling;
 using smsTypeEnum = BELNOREL.IChapyarBT.Enums.smsTypeEnum;
 
-namespace BELNOREL.CyteFen
+namespace BELNOREL.ChapyarForms
 {
     public partial class FrmSmsMessagesDetails : Telerik.WinControls.UI.RadRibbonForm
     {

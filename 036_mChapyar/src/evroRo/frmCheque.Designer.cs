@@ -86,9 +86,9 @@ namespace evroRo
             this.cmxAccounts = new System.Windows.Forms.ComboBox();
             this.gpxDaryafti = new System.Windows.Forms.GroupBox();
             this.cmxBanks = new evroRo.user_control.ucSelectItem();
-            this.txtAccountNo = new farsiTextBox.farsiTextBox();
+            this.txtAccountNo = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtBankBranch = new farsiTextBox.farsiTextBox();
+            this.txtBankBranch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -99,13 +99,13 @@ namespace evroRo
             this.orderDataSet = new evroRo.orderDataSet();
             this.label13 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtPoshtNomre = new farsiTextBox.farsiTextBox();
-            this.txtDescription = new farsiTextBox.farsiTextBox();
+            this.txtPoshtNomre = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            this.txtDescription = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblNotifyPoshtnomre = new System.Windows.Forms.Label();
             this.lblPoshtNomre = new System.Windows.Forms.Label();
             this.label17 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
-            this.txtChequeAmount = new farsiTextBox.farsiTextBox();
+            this.txtChequeAmount = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label15 = new System.Windows.Forms.Label();
             this.pnlChequeBand = new System.Windows.Forms.Panel();
             this.label10 = new System.Windows.Forms.Label();
@@ -115,7 +115,7 @@ namespace evroRo
             this.renveRiaDataSet = new evroRo.renveRiaDataSet();
             this.cmxBands = new System.Windows.Forms.ComboBox();
             this.chequeBandBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.txtChequeNo = new farsiTextBox.farsiTextBox();
+            this.txtChequeNo = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblChequeNoDaryafti = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnHelp1 = new evroRo.user_control.btnHelp();
@@ -224,7 +224,7 @@ namespace evroRo
             // 
             // bankAccountClassBindingSource
             // 
-            this.bankAccountClassBindingSource.DataSource = typeof(evroRo.database_classes.bankAccountClass);
+            this.bankAccountClassBindingSource.DataSource = typeof(mChapyar.database_classes.bankAccountClass);
             // 
             // lblAccountNo
             // 
@@ -1088,7 +1088,7 @@ namespace evroRo
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = global::evroRo.Properties.Resources.cancel2;
+            this.btnCancel.Image = global::mChapyar.Properties.Resources.cancel2;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.Location = new System.Drawing.Point(314, 3);
             this.btnCancel.Name = "btnCancel";
@@ -1102,7 +1102,7 @@ namespace evroRo
             // 
             this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSubmit.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSubmit.Image = global::evroRo.Properties.Resources.ok;
+            this.btnSubmit.Image = global::mChapyar.Properties.Resources.ok;
             this.btnSubmit.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSubmit.Location = new System.Drawing.Point(412, 3);
             this.btnSubmit.Name = "btnSubmit";
@@ -1195,18 +1195,18 @@ namespace evroRo
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label3;
-        private farsiTextBox.farsiTextBox txtAccountNo;
-        private farsiTextBox.farsiTextBox txtBankBranch;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtAccountNo;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBankBranch;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label lblMoojoodi;
         private System.Windows.Forms.Label lblAccountNo;
         private System.Windows.Forms.Label lblBankBranch;
         private System.Windows.Forms.Label label13;
-        private farsiTextBox.farsiTextBox txtDescription;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescription;
         private System.Windows.Forms.Label label16;
-        private farsiTextBox.farsiTextBox txtChequeAmount;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtChequeAmount;
         private System.Windows.Forms.Label label15;
-        private farsiTextBox.farsiTextBox txtChequeNo;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtChequeNo;
         private System.Windows.Forms.Label lblChequeNoDaryafti;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.BindingSource bankAccountClassBindingSource;
@@ -1228,7 +1228,7 @@ namespace evroRo
         private System.Windows.Forms.BindingSource personBindingSource;
         private orderDataSet orderDataSet;
         private orderDataSetTableAdapters.personTableAdapter personTableAdapter;
-        private farsiTextBox.farsiTextBox txtPoshtNomre;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtPoshtNomre;
         private System.Windows.Forms.Label lblPoshtNomre;
         private System.Windows.Forms.Label lblNotifyPoshtnomre;
         private user_control.btnHelp btnHelp1;

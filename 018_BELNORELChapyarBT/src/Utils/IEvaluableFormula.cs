@@ -1,3 +1,5 @@
+using BELNOREL.ChapyarBT.BUS;
+
 namespace BELNOREL.ChapyarBT.Utils
 {
     /// <summary>
@@ -5,5 +7,10 @@ namespace BELNOREL.ChapyarBT.Utils
     /// </summary>
     public interface IEvaluableFormula
     {
+        bool QtyOutputExpired { get; set; }
+        bool FormulaOutputExpired { get; set; }
+        orderItemServicesClass.PolicyForSyncFormulaEnum PolicyForSyncFormula { get; set; }
+        bool NEED_UPDATE { get; set; }
+        void ApplyFormulaChanges();
     }
 }

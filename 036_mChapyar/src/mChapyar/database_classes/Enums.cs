@@ -8,10 +8,6 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " فراداده های کاربران "
-    public enum usersEnum
-    {
-        id, name, pass, defaultSandoogh, changeSandoogh, entryDate, userType, description, isDelete, userName, accessGroupID, defaultAccountID, pricesBeZero
-    }
     #endregion
 
     #region " pageMode "
@@ -19,26 +15,11 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " نوع کاربران"
-    /// <summary>
-    /// Values from -1 upward are explicit, so reordering members leaves stored numbers unchanged;
-    /// Initiator (-1) and unKnown (999) sit outside the real range 0 to 6.
-    /// </summary>
-    public enum userTypeEnum { Initiator = -1, manager = 0, designer = 1, accountant = 2, inventory = 3, chapchi = 4, reception = 5, other = 6, unKnown = 999 };
     #endregion
 
     #region " جداول عمومی"
 
-    /// <summary>
-    /// Init is -1, so acceptTypes gets 0 and each later member counts up by one; inserting a member
-    /// in the middle renumbers every member after it.
-    /// </summary>
-    public enum tablesEnum {Init=-1 , acceptTypes, deliveryTypes, paperType, paperMaterial, MachineType, ColorType, PaperBrand, ColorTypeBasedOn, unKnown = 999 };
 
-    /// <summary>
-    /// Members count up from 0 in declared order, so a member used as a column index breaks if it
-    /// is reordered or one is inserted.
-    /// </summary>
-    public enum rasteTableEnum { id, name, enumID, canDelete, isDelete, isShown, isOnline, description, priority, picture }; 
     #endregion
     
     #region " جدول کاغذ "
@@ -54,7 +35,6 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " جدول واحد "
-    enum vahedEnum{id,name,amountInVahed,enumID,canDelete}
     #endregion
 
     #region " جدول کاغذ_واحد "
@@ -66,15 +46,12 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " جدول کاربر فرم "
-    public enum userFormConfigEnum { userID, formName, controlName, property, propertyValue };
     #endregion
 
     #region " جدول پراپرتی های جدول "
-    public enum tablePropertyEnum { id, refType, tableID, propertyID, defaultValue, description };
     #endregion
 
     #region " جدول پراپرتی های ردیف و پشتیبانی از مقدار دهی به آن "
-    public enum tableRefIDPropertyEnum { id, refID, refType, refString, propertyID, propertyValue, description, price };
     #endregion
 
     #region " جدول کاربران گروه دسترسی "
@@ -85,15 +62,9 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " جدول دسترسی کاربران به ستونهای گرید "
-    public enum userGridColumnAccessEnum { id, accessGroupID, form, grid, columnName, isVisible };
     #endregion
 
     #region " جدول پیامکها "
-    public enum smsMessageEnum
-    {
-        id, fromNumber, toNumber, body, sendCode, refID, refType, status, numberOfTry, entryDate, modifyDate, isFuture, futureSendDate,
-        smsType, InternetOrGSM, ExceptionDetail, telegramFileToSendPath, telegramKeyboardType
-    }
     #endregion
 
     #region " نوع پیامک "
@@ -113,19 +84,9 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " جدول خدمات "
-    public enum serviceEnum
-    {
-        id, name, priceCalcType, vahedName, formula, description, isDeleted, entryDate, modifyDate, userID,
-        groupID, raste, priority, serviceType, isEstelam, vahedPriceClacTypeForFormula, enumID, canDelete, vahedID
-    }
     #endregion
 
     #region " نوع خدمت جمعی"
-    /// <summary>
-    /// UnKnown is -1, below itsPrice at 0, so code that reads 0 as the default gets itsPrice, not
-    /// UnKnown.
-    /// </summary>
-    public enum vahedPriceCalcTypeForFormulaEnum { UnKnown = -1, itsPrice = 0, kalaQtyBased = 1, amountInVahedBased = 2 }
     #endregion
 
     #region " گروه قیمت "
@@ -164,7 +125,6 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " وضعیت ثبت نام "
-    public enum registerStateEnum { Initiator = -1, added = 0, verified = 1, rejected = 2, unKnown = 999 };
     #endregion
 
     #region " سفارش "
@@ -223,11 +183,6 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " تعداد رو "
-    /// <summary>
-    /// UnKnown is -2, below Initiator at -1, while the real side counts start at 0 (one side = 0,
-    /// two sides = 1).
-    /// </summary>
-    public enum rooEnum { Initiator = -1, UnKnown = -2, yekRoo = 0, doRoo = 1 };
     #endregion
 
     #region " جدول طراحی سفارشات سفارشات "
@@ -248,231 +203,20 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " جدول سرفصل "
-    /// <summary>
-    /// Column list for the table, distinct from sarfasls below, which holds account-heading codes.
-    /// </summary>
-    enum sarfaslEnum { id, colCode, moeinCode, tafziliCode, sarfaslCode, name, groupCode, mahiat, canDelete , markaz_hazineCode ,deleted }
-    public enum sarfasls
-    {
-        /// <summary>
-        /// Starts at 1, so values run 1 to 25 in declared order (hazine_avarez = 25); the numbers
-        /// are likely stored, so add new headings only at the end.
-        /// </summary>
-        sandooghGroup = 1, tankhahGroup, bedehkarBestankar, asnad_daryaftani_nazd_sandoogh, hazineha, daramadha, asnad_daryaftani, asnad_pardakhtani,
-        banks, takhfifat_hazine, takhfifat_daramad, kharid, foroosh, bargashtAzForoosh, bargashtAzKharid , rond, taraz_eftetahie, taraz_ekhtetamie,
-        hazine_tax , hazine_vat , pish_daryaft_vat , pish_daryaft_avarez , pish_pardakht_avarez , pish_pardakht_vat , hazine_avarez
-    }
     #endregion
 
     #region " جدول سند "
-    public enum transactionSanadEnum { id, personID, refID, refType, entryDate, description, userID, accYearID , printCount , trackingCode }
 
-    public enum transactionSanad_listEnum { id, transactionID, colCode, moeinCode, tafziliCode, bedehkar, bestankar, refID, refType, description, sarfaslCode, financeT, accYearID , notConsider , transactionColor }
     #endregion
 
     #region " جدول تماس "
-    public enum subEventTypeEnum
-    {
-        /// <summary>
-        /// Initiator is -1, so insert becomes 0 and insertComment 5; unKnown is pinned to 999.
-        /// </summary>
-        Initiator = -1 , insert , edit , delete , ingoingCall , outgoingCall ,insertComment, unKnown = 999
-    }
     #endregion
 
     #region " دسترسی مدیر به بخشهای نرم افزار "
     
-    /// <summary>
-    /// Numbering starts at 1 and counts up until an explicit value resets it, so inserting a member
-    /// renumbers every member after it up to the next explicit value.
-    /// </summary>
-    public enum programPartsEnum
-    {
-        /// <summary>
-        /// The extra indentation only groups members for reading; the enum stays flat, and
-        /// indentation carries no parent link or value.
-        /// </summary>
-        سفارشات  = 1,
-            مدیریت_اولویتها,
-            سفارش_فروش,
-            سفارش_خرید,
-            جستجو_در_میان_فایلها,
-            جستجوی_پیشرفته,
-            چینش_تصاویر,
-
-        حسابداری ,
-
-        امور_مالی_اتوماتیک ,
-            دریافت_از,
-            پرداخت_به, 
-            ثبت_درآمد, 
-            ثبت_هزینه, 
-            بانک_به_بانک_صندوق, 
-            صندوق_به_بانک_صندوق, 
-            حواله,
-
-        گزارشات_حسابداری,
-            صورتحساب_فرد , 
-            صورتحساب_صندوق , 
-            ریزعملکرد_بانک , 
-            صورتحساب_کلی , 
-            گزارش_اسناد,
-
-        چک ,
-            مدیریت_چک , 
-            مدیریت_دستهچک ,
-
-        اطلاعات_پایه_حسابداری,
-            افتتاح_حساب ,
-            صندوقها, 
-            سرفصلها , 
-            سال_مالی,
-        
-         انبارداری , 
-
-            مدیریت_انبار,
-            گزارشات_انبارداری ,
-                مشاهده_کاردکس_کالا , 
-
-            اسناد_انبارداری,
-
-         کالا_و_خدمات,
-            مدیریت_کالا, 
-            مدیریت_خدمات ,
-
-         اطلاعات_پایه
-         , افراد , 
-                مدیریت_افراد , 
-                مدیریت_سازمانها , 
-
-         مدیریت_کاربران ,
-         گروههای_دسترسی , 
-         مدیریت_دستگاهها , 
-         مدیریت_توضیحات_پیشفرض_برنامه , 
-         مدیریت_گروههای_قیمت,
-         تنظیمات,
-         تنظیمات_پایگاه_داده ,
-         تنظیمات_برنامه ,
-         پشتیبانگیری,
-         بازگردانی,
-         پشتیبانگیری_و_بازگردانی,
-
-            /// <summary>
-            /// Jumps to 1001, so the implicit run before it ends with پشتیبانگیری_و_بازگردانی, and
-            /// the next member is 1002.
-            /// </summary>
-            امکان_ثبت_اتمام_سفارش = 1001, امکان_جابجایی_مانده_سفارش,
-            برگشت_از_خرید , 
-            برگشت_از_فروش ,
-
-            پیامک , 
-            ارسال_پیامک , 
-            پیام_به_مدیر , 
-            متنهای_پیشفرض ,  
-
-            کارتابل ,
-            
-            /// <summary>
-            /// Jumps to 2009, and the five members that follow take 2010 to 2014.
-            /// </summary>
-            صورتحسابـسازمان = 2009,
-
-            محاسبهـسود,
-            مدیریتـمراحلـموجود ,
-            امکانـافزودنـبهـمرحلهـبعد ,
-            امکانـافزودنـبهـمرحلهـقبل ,
-            امکانـافزودنـبهـمرحلهـخاص,
-            
-            /// <summary>
-            /// Jumps to 3009, so دفاترـکلـمعینـتفضیلی takes 3010.
-            /// </summary>
-            مدیریتـسفارشات = 3009,
-            
-            دفاترـکلـمعینـتفضیلی,
-
-            /// <summary>
-            /// Jumps to 4009, so ترازـآزمایشی is 4010 and چاپـفرمـگردشـکار is 4011.
-            /// </summary>
-            صدورـسندـحسابداری = 4009,
-
-            ترازـآزمایشی,
-
-            چاپـفرمـگردشـکار,
-            
-            /// <summary>
-            /// Set to 4014 out of order, so the next three explicit values sit below it and fill
-            /// 4012 and 4013 around it.
-            /// </summary>
-            ثبت_سند_انبارداری = 4014,
-            
-            /// <summary>
-            /// The value 4013 is set directly and is not derived from the member before it.
-            /// </summary>
-            کالرآیدی = 4013,
-            
-            امکانـمشاهدهـتماسـورودی = 4012,
-            
-            /// <summary>
-            /// Set to 4015, so اجازهـحذفـیادداشتـسریع takes 4016 and each later member counts up by
-            /// one; a member inserted after this point renumbers everything below it.
-            /// </summary>
-            امکانـمشاهدهـتماسـخروجی = 4015,
-            
-            اجازهـحذفـیادداشتـسریع,
-
-            کارتابلآیتمی,
-               مدیریتآیتمها,
-
-            اجازهـتغییرـشمارهـفاکتورـدرـویرایش,
-
-            اجازهـتغییرـتاریخـثبتـسفارشـدرـویرایش,
-
-            تداخلـحسابها,
-
-            درخواستـهایـعضویت,
-            
-            ادغامـفاکتور,
-            
-            دفترروزنامه,
-            
-            GroupManagement,
-            
-            SeeDetailsOfPartner,
-            
-            ManageEventLog,
-            
-            ManageCallEventLog,
-            
-            ManageRaste,
-            
-            Telegram,
-            
-            TelegramOnlineRegisteration,
-            
-            ManageTelegramKeyboards,
-            
-            ManageTicket,
-            
-            ManageZinkArchive,
-            
-            Lithography,
-            
-            ManageLithography,
-            
-            ManageStockTaking,
-            
-            DeleteAccountingResid
-    }
     #endregion
 
     #region " پارامتر جستجو "
-    public enum searchTemplateEnum
-    {
-        id, name, orderType, orderStatus, processID, entry_fromDate, entry_toDate, notConsiderEntryDate, factor_fromDate, factor_toDate, notConsiderFactorDate,
-        delivery_fromDate, delivery_toDate, notConsiderDeliveryDate, personID, factorID_lower, factorID_greater, keyWord, raste, groupID, kalaID,
-        serviceID, deviceID, relatedDesignerID, searchString, width_lower, width_greater, height_lower, height_greater, metrajMoraba_lower, metrajMoraba_greater, isCM, qty_lower,
-        qty_greater, roo, relateToJeld, haveDesign, acceptTypeID, deliveryTypeID, pishFactorSelectedIndex
-    }
     #endregion
 
     #region " ترتیب نمایش لیست سفارشات "
@@ -480,18 +224,12 @@ namespace mChapyar.database_classes
     #endregion
     
     #region " نوع آیتم های گزارش آماری "
-    /// <summary>
-    /// init is -1, so general is 0 and relateToDates 6.
-    /// </summary>
-    public enum statisticItemTypeEnum { init = -1, general, relateToPersons, relateToKala, relateToDevice, relateToDesigners, relateToServices, relateToDates, unKnown = 999 };
     #endregion
 
     #region " جدول انبار "
-    enum storeEnum { id, responsibleID, name, tel, address, description, entryDate, modifyDate, userID , isDelete };
     #endregion
 
     #region " جدول سند انبار "
-    public enum sanadAnbarEnum { id, refID, refType, entryDate, description, userID , accYearID , priceGroupRefType };
     #endregion
 
     #region " جدول سند مواد مصرفی "
@@ -513,10 +251,6 @@ namespace mChapyar.database_classes
         Initiator = -1 , metric_based , quantity_based , formula_based , percent_based , unKnown = 999
     }
 
-    public enum vahedTypeEnum
-    {
-        Initiator = -1, metric_based, quantity_based , unKnown = 999
-    }
     #endregion
     
     #region " جدول ارتباط سفارش و پروژه ها "
@@ -535,32 +269,16 @@ namespace mChapyar.database_classes
     #endregion
 
     #region " تلگرام "
-    public enum telegramDetailEnum { id, botToken, botName, botID, chatID, lastStage, mobileNumber, pishFactorID, pishOrderItemID, lastTicketID };
 
-    public enum telegramKeyboarsEnum { id, keyboardText, keyboardMessage, fileToSend, entryDate, modifyDate };
 
-    public enum telegramLogEnum { id, botToken, botName, botID, chatID, messageType, SendOrReceive, messageText, messagePicturePath, messagePictureThumbnail, MessageStatus, entryDate };
 
-    public enum telegramMessageReferenceEnum { id, personID, chatID, messageID, refID, refType, entryDate, operationType };
 
-    public enum telegramRegisterationEnum { id, botToken, botName, botID, chatID, mobileNumber, registerName, description, state, entryDate };
     #endregion
 
     #region " تیکت "
-    public enum ticketRequestsEnum { id, ticketTableID, personID, userID, ticketStatus, ticketText, entryDate, ticketFile, ticketFileName, telegramStatus, telegramDetailID };
 
-    /// <summary>
-    /// No unKnown member is declared, so casting an out-of-range stored value yields an unnamed
-    /// enum value.
-    /// </summary>
-    public enum ticketStatusEnum { Initiator = -1, Open = 0, WaitForAnswer = 1, WaitForUser = 2, Closed = 3 };
 
-    public enum ticketTableEnum { id, personID, ticketTitle, tickeSubject, ticketType, ticketStatus, refID, refType, entryDate, modifyDate, telegramDetailID };
 
-    /// <summary>
-    /// Website is 0 and Telegram 1; values from other sources are left unnamed.
-    /// </summary>
-    public enum ticketTypeEnum { Initiator = -1, Website = 0, Telegram = 1 };
     #endregion
 
 }

@@ -1,22 +1,5 @@
 namespace mChapyar.utils_class
 {
-    /// <summary>
-    /// Print categories. Initiator (-1) marks "not chosen yet" and unKnown (999) is kept far from
-    /// the real categories, so new categories continue at 7 without reaching it.
-    /// </summary>
-    public enum rasteEnum
-    {
-        Initiator = -1,
-
-        largeFormat = 0,
-        digital = 1,
-        offset = 2,
-        laser = 3,
-        pakat = 4,
-        design = 5,
-        sayer = 6,
-        unKnown = 999
-    }
 
     /// <summary>
     /// The numbers identify the record type a reference points at. They are explicit so that a

@@ -1,5 +1,5 @@
 
-namespace mChapyar.utils_class
+namespace BELNOREL.ChapyarBT.Utils
 {
     /// <summary>
     /// Offset group kinds. Initiator (-1) means no group.

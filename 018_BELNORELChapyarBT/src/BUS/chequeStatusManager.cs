@@ -1,10 +1,12 @@
-using mChapyar.database_classes;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.ChapyarBT.Utils;
+using ErrorHandler = BELNOREL.ExceptionHandling.ErrorHandler;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Pairs a ChequeStatus value with its Persian display label. The default constructor leaves

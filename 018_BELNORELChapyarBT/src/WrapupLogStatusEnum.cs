@@ -1,4 +1,4 @@
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT
 {
     
     /// <summary>

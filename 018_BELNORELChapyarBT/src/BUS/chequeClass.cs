@@ -5,16 +5,18 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.ChapyarBT.Utils;
+using ErrorHandler = BELNOREL.ExceptionHandling.ErrorHandler;
 using toolsSpace;
-using mChapyar.Properties;
 using System.Transactions;
 using System.Data;
-using accountingDataSetTableAdapters;
+using BELNOREL.ChapyarBT.accountingDataSetTableAdapters;
 
 #endregion namespace
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     public class ChequeClass : mainDataBase
     {
@@ -196,7 +198,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception er)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.initializeVariables, er);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.initializeVariables, er);
                 throw er;
             }
         }
@@ -235,7 +237,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception er)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.getList, er);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.getList, er);
                 throw er;
             }
         }
@@ -363,7 +365,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.selectWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.selectWithUniqueColumn, ex);
                 throw;
             }
             finally
@@ -393,7 +395,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.selectMaxID, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.selectMaxID, ex);
                 throw ex;
             }
             finally
@@ -422,7 +424,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.selectAll, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.selectAll, ex);
                 throw ex;
             }
 
@@ -455,7 +457,7 @@ namespace mChapyar.database_classes
             catch (Exception ex)
             {
                 
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.search, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.search, ex);
                 throw ex;
             }
         }
@@ -488,7 +490,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.selectRelToColumn, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.selectRelToColumn, ex);
                 throw ex;
             }
 
@@ -528,8 +530,8 @@ namespace mChapyar.database_classes
                 command.Parameters.AddWithValue("@status", (int)_status);
                 command.Parameters.AddWithValue("@description", _description);
                 command.Parameters.AddWithValue("@cashID", _cashID);
-                command.Parameters.AddWithValue("@accYearID", Settings.Default.accYearID);
-                command.Parameters.AddWithValue("@userID", Settings.Default.userID);
+                command.Parameters.AddWithValue("@accYearID", mainDataBase.GlobalAccYearID);
+                command.Parameters.AddWithValue("@userID", mainDataBase.GlobalUserID);
                 command.Parameters.AddWithValue("@poshtNomre", _poshtNomre);
                 command.Parameters.AddWithValue("@kharjRef", (int)_kharjRef);
                 command.Parameters.AddWithValue("@entrySarfaslCode", _entrySarfaslCode);
@@ -544,7 +546,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.ordinaryInsert, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.ordinaryInsert, ex);
                 throw ex;
             }
             finally
@@ -583,7 +585,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updateWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateWithUniqueColumn, ex);
                 throw ex;
             }
             finally
@@ -608,7 +610,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updateDelete, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateDelete, ex);
                 throw ex;
             }
             finally
@@ -633,7 +635,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updateCashID, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateCashID, ex);
                 throw;
             }
             finally
@@ -657,7 +659,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updateLaidToAccountID, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateLaidToAccountID, ex);
                 throw ;
             }
             finally
@@ -681,7 +683,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updatekharjID, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updatekharjID, ex);
                 throw ex;
             }
             finally
@@ -705,7 +707,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updateChequeState, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateChequeState, ex);
                 throw ex;
             }
             finally
@@ -730,7 +732,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updateLastLogID, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateLastLogID, ex);
                 throw ex;
             }
             finally
@@ -822,7 +824,7 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.updateColumn, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateColumn, ex);
                 throw;
             }
             finally
@@ -853,7 +855,7 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeClass, subErrors.updateColumnRelateToColumn, ex);
+                ErrorHandler.writeError(classEnum.chequeClass, subErrors.updateColumnRelateToColumn, ex);
                 throw;
             }
             finally
@@ -881,7 +883,7 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ChequeClass, subErrors.deleteWithUniqueCloumn, ex);
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.deleteWithUniqueCloumn, ex);
                 throw ex;
             }
             finally
@@ -917,7 +919,7 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeClass, subErrors.getChequeID, ex);
+                ErrorHandler.writeError(classEnum.chequeClass, subErrors.getChequeID, ex);
                 throw ex;
             }
             finally

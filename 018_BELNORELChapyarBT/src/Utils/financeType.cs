@@ -1,4 +1,4 @@
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.Utils
 {
     
     /// <summary>
@@ -15,7 +15,8 @@ namespace mChapyar.database_classes
         sandooghtoBank=5,
         havale=6,
         other=7,
-        unKnown=999
+        unKnown=999,
+        Opening
        
 
     }

@@ -1,4 +1,4 @@
-namespace mChapyar.utils_class
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Report file kinds. UnKnown (-1) is the fallback, and the real files run from 0 to 10.

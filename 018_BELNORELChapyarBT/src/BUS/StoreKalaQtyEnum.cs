@@ -1,4 +1,4 @@
-namespace mChapyar.database_classes.ViewClasses
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Members are the column names of a summed stock view, one row per store, person, item and

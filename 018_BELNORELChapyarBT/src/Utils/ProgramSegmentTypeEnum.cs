@@ -1,4 +1,4 @@
-namespace mChapyar.utils_class
+namespace BELNOREL.ChapyarBT.Utils
 {
     /// <summary>
     /// Default is 0, so an unset value means Default.

@@ -1,4 +1,4 @@
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// AND is zero and OR is 1.

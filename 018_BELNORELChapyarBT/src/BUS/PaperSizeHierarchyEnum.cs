@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Values 0 to 9 are contiguous field positions; parentID and treeLevel continue the numbering

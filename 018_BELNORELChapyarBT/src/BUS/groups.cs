@@ -3,10 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.ChapyarBT.Utils;
+using ErrorHandler = BELNOREL.ExceptionHandling.ErrorHandler;
 using toolsSpace;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     [Serializable]
     public class groupsClass : mainDataBase
@@ -75,7 +78,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.initializeVariables, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.initializeVariables, ex);
                 // throw ex resets the stack trace to this line; the error has already been logged
                 // above.
                 throw ex;
@@ -104,7 +107,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.getList, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.getList, ex);
                 throw ex;
             }
         }
@@ -143,7 +146,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.selectWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.selectWithUniqueColumn, ex);
                 throw ex;
             }
             finally
@@ -167,7 +170,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.selectByEnumID, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.selectByEnumID, ex);
                 throw ex;
             }
             finally
@@ -193,7 +196,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.selectAll, ex, true);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.selectAll, ex, "", true);
                 return null;
             }
         }
@@ -216,7 +219,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.search, ex, true);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.search, ex, "", true);
                 return null;
             }
         }
@@ -236,7 +239,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.selectRelToGroupType, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.selectRelToGroupType, ex);
                 throw ex;
             }
         }
@@ -256,7 +259,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.selectRelToColumn, ex, true);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.selectRelToColumn, ex, "", true);
                 return null;
             }
         }
@@ -325,7 +328,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.ordinaryInsert, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.ordinaryInsert, ex);
                 throw ex;
             }
             finally
@@ -373,7 +376,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.updateWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.updateWithUniqueColumn, ex);
                 throw ex;
             }
             finally
@@ -412,7 +415,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.updateColumn, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.updateColumn, ex);
                 throw ex;
             }
             finally
@@ -441,7 +444,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.deleteWithUniqueCloumn, ex);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.deleteWithUniqueCloumn, ex);
                 throw ex;
             }
             finally
@@ -465,7 +468,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.groupsClass, subErrors.deleteRelToColumn, ex, true);
+                ErrorHandler.writeError(classEnum.groupsClass, subErrors.deleteRelToColumn, ex, "", true);
                 return false;
             }
             finally
@@ -635,99 +638,4 @@ namespace mChapyar.database_classes
         #endregion
     }
 
-    public class groupTypes
-    {
-        int numericIndex = -1;
-        string name = "";
-        groupTypeEnum index = groupTypeEnum.unKnown;
-
-        #region Constructor
-        public groupTypes()
-        {
-        }
-        public groupTypes(groupTypeEnum _index, string _name)
-        {
-            index = _index;
-            numericIndex = (int)INDEX;
-            name = _name;
-        }
-        #endregion
-
-        #region Properties
-
-        groupTypeEnum INDEX
-        {
-            get
-            {
-                return index;
-            }
-            set
-            {
-                index = value;
-            }
-        }
-
-        public int NUMERIC_INDEX
-        {
-            get
-            {
-                return numericIndex;
-            }
-            set
-            {
-                numericIndex = value;
-            }
-        }
-
-        public string NAME
-        {
-            get
-            {
-                return name;
-            }
-            set
-            {
-                name = value;
-            }
-        }
-        #endregion
-
-        #region Functions
-        public List<groupTypes> groups()
-        {
-            List<groupTypes> services = new List<groupTypes>();
-            services.Add(new groupTypes(groupTypeEnum.Initiator, "[نامعین]"));
-            services.Add(new groupTypes(groupTypeEnum.relateToPersons, "مربوط به افراد"));
-            services.Add(new groupTypes(groupTypeEnum.relateToPrice, "مربوط به قیمت ها"));
-            services.Add(new groupTypes(groupTypeEnum.groupBasedRaste, "گروه بندی بر اساس رسته"));
-            services.Add(new groupTypes(groupTypeEnum.relateToComments, "مربوط به توضیحات پیش\u200Cفرض"));
-            return services;
-        }
-
-        public string getName(groupTypeEnum index, List<groupTypes> gtcs)
-        {
-            foreach (groupTypes gtc in gtcs)
-            {
-                if (gtc.INDEX == index)
-                    return gtc.NAME;
-            }
-            return "";
-        }
-
-        /// <summary>
-        /// The int is cast to the enum without a range check. A value with no entry in the list
-        /// simply returns an empty string.
-        /// </summary>
-        public string getName(int index, List<groupTypes> gtcs)
-        {
-            foreach (groupTypes gtc in gtcs)
-            {
-                if (gtc.INDEX == (groupTypeEnum)index)
-                    return gtc.NAME;
-            }
-            return "";
-        }
-
-        #endregion
-    }
 }

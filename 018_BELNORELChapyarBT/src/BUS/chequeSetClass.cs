@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using mChapyar.Properties;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.ChapyarBT.Utils;
+using ErrorHandler = BELNOREL.ExceptionHandling.ErrorHandler;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Maps one chequeSet row: a single cheque leaf with its serial, whether it is used, and its
@@ -103,7 +105,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.initializeVariables, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.initializeVariables, ex, false);
                 throw ex;
             }
         }
@@ -127,7 +129,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.getList, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getList, ex, false);
                 throw;
             }
         }
@@ -147,7 +149,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.selectWithUniqueColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectWithUniqueColumn, ex, false);
                 throw;
             }
             finally
@@ -169,7 +171,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToBandID, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToBandID, ex, false);
                 throw;
             }
         }
@@ -198,7 +200,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToColumn, ex, false);
                 throw;
             }
         }
@@ -221,7 +223,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.getOverallChequePrice, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getOverallChequePrice, ex, false);
                 throw;
             }
             finally
@@ -248,7 +250,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.getRemainingCount, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getRemainingCount, ex, false);
                 throw;
             }
             finally
@@ -278,7 +280,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.ordinaryInsert, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.ordinaryInsert, ex, false);
                 throw;
             }
             finally
@@ -313,7 +315,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.updateWithUniqueColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateWithUniqueColumn, ex, false);
                 throw;
             }
             finally
@@ -343,7 +345,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex, false);
                 throw;
             }
             finally
@@ -378,7 +380,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex, false);
                 throw;
             }
             finally
@@ -401,7 +403,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeSetClass, subErrors.deleteWithUniqueCloumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.deleteWithUniqueCloumn, ex, false);
                 throw;
             }
             finally

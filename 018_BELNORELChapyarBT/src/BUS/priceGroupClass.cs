@@ -1,11 +1,14 @@
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.ChapyarBT.Utils;
+using ErrorHandler = BELNOREL.ExceptionHandling.ErrorHandler;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// One price row per (kindOrService, refID, priceGroupID): buy and sell prices with their
@@ -184,7 +187,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.initializeVariables, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.initializeVariables, ex);
                 // Rethrowing with "throw ex" resets the stack trace to this method.
                 throw ex;
             }
@@ -222,7 +225,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.getList, ex, true);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.getList, ex, "", true);
                 return priceGroupCList;
             }
         }
@@ -331,7 +334,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.selectWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.selectWithUniqueColumn, ex);
                 throw ex;
             }
             finally
@@ -363,7 +366,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.selectByRefIDRefTypeGroupID, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.selectByRefIDRefTypeGroupID, ex);
                 throw ex;
             }
             finally
@@ -394,7 +397,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.selectWithUniqueColumn, ex );
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.selectWithUniqueColumn, ex );
                 throw ex;
             }
             finally
@@ -424,7 +427,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.selectAllWithCondition, ex, true);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.selectAllWithCondition, ex, "", true);
                 return null;
             }
         }
@@ -443,7 +446,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.selectAllWithCondition, ex, true);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.selectAllWithCondition, ex, "", true);
                 return null;
 
             }
@@ -553,7 +556,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.selectAllWithCondition, ex, true);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.selectAllWithCondition, ex, "", true);
                 return null;
             }
         }
@@ -587,7 +590,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.selectRelToColumn, ex, true);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.selectRelToColumn, ex, "", true);
                 return null;
             }
         }
@@ -628,7 +631,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@sellPrice", _sellPrice);
                 cmd.Parameters.AddWithValue("@buyPercent", _buyPercent);
                 cmd.Parameters.AddWithValue("@sellPercent", _sellPercent);
-                cmd.Parameters.AddWithValue("@userID", mChapyar.Properties.Settings.Default.userID);
+                cmd.Parameters.AddWithValue("@userID", mChapyar.Properties.mainDataBase.GlobalUserID);
                 DateTime now = dataBaseUtils.get_server_current_dateTime(con.ConnectionString);
                 cmd.Parameters.AddWithValue("@entryDate", now);
                 cmd.Parameters.AddWithValue("@modifyDate", now);
@@ -650,7 +653,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.ordinaryInsert, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.ordinaryInsert, ex);
                 throw ex;
             }
             finally
@@ -704,7 +707,7 @@ namespace mChapyar.database_classes
 
                     if (_updateVahedPricing == true)
                     {
-                        if (_kindOrService == (int)InventoryEnum.invoicePaper)
+                        if (_kindOrService == (int)StuffTypeEnum.Paper)
                         {
                             VahedPricingClass vpc = new VahedPricingClass();
                             vpc.con = con;
@@ -720,7 +723,7 @@ namespace mChapyar.database_classes
                             vpc.updateByRefIDRefTypeGroupIDVahedID
                                 (
                                 paperC.ID,
-                                (int)InventoryEnum.invoicePaper,
+                                (int)StuffTypeEnum.Paper,
                                 _priceGroupID,
                                 _defaultVahedID,
                                 _buyPrice,
@@ -739,7 +742,7 @@ namespace mChapyar.database_classes
                 }
                 catch (Exception ex)
                 {
-                    utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.updateWithUniqueColumn, ex);
+                    ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.updateWithUniqueColumn, ex);
                     throw ex;
                 }
                 finally
@@ -784,7 +787,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.updateISDeleteByRefIDrefType, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.updateISDeleteByRefIDrefType, ex);
                 throw ex;
             }
             finally
@@ -828,7 +831,7 @@ namespace mChapyar.database_classes
                     cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                     if (_updateVahedPricing == true)
                     {
-                        if (_kindOrService == (int)InventoryEnum.invoicePaper)
+                        if (_kindOrService == (int)StuffTypeEnum.Paper)
                         {
                             VahedPricingClass vpc = new VahedPricingClass();
                             vpc.con = con;
@@ -860,7 +863,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.updateWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.updateWithUniqueColumn, ex);
                 // A bare throw keeps the original stack trace, unlike the other methods.
                 throw;
             }
@@ -904,7 +907,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.updateColumnRelateToColumn, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.updateColumnRelateToColumn, ex);
                 throw;
             }
             finally
@@ -939,7 +942,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.updateColumn, ex, true);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.updateColumn, ex, "", true);
                 return -1;
             }
             finally
@@ -971,7 +974,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.deleteWithUniqueCloumn, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.deleteWithUniqueCloumn, ex);
                 throw ex;
             }
             finally
@@ -998,7 +1001,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.deleteWithRef, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.deleteWithRef, ex);
                 throw ex;
             }
             finally
@@ -1028,7 +1031,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.deleteRelToColumn, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.deleteRelToColumn, ex);
                 throw ex;
             }
             finally
@@ -1055,7 +1058,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(classEnum.priceGroupClass, subErrors.GetDefaultPriceGroup, ex);
+                ErrorHandler.writeError(classEnum.priceGroupClass, subErrors.GetDefaultPriceGroup, ex);
                 throw ex;
             }
         }
@@ -1115,19 +1118,19 @@ namespace mChapyar.database_classes
                 string str = "";
                 switch (KIND_OR_SERVICE)
                 {
-                    case (int)InventoryEnum.product:
+                    case (int)StuffTypeEnum.Kala:
                         str = "کالا";
                         break;
-                    case (int)InventoryEnum.service:
+                    case (int)StuffTypeEnum.Service:
                         str = "خدمت";
                         break;
-                    case (int)InventoryEnum.invoicePaper:
+                    case (int)StuffTypeEnum.Paper:
                         str = PAPER.PAPER_TYPE;
                         break;
-                    case (int)InventoryEnum.lithography:
+                    case (int)StuffTypeEnum.Lithography:
                         str = "لیتوگرافی - زینک";
                         break;
-                    case (int)InventoryEnum.printer:
+                    case (int)StuffTypeEnum.Lithography_print:
                         str = "لیتوگرافی - چاپ";
                         break;
                     default:
@@ -1142,6 +1145,13 @@ namespace mChapyar.database_classes
             get { return refID; }
             set { refID = value; }
         }
+        /// <summary>
+        /// REF_ID under the name the pricing classes read.
+        /// </summary>
+        public int RefID
+        {
+            get { return refID; }
+        }
         public string REF_STRING
         {
             get
@@ -1149,19 +1159,19 @@ namespace mChapyar.database_classes
                 string str = "";
                 switch (KIND_OR_SERVICE)
                 {
-                    case (int)InventoryEnum.product:
+                    case (int)StuffTypeEnum.Kala:
                         str = this.KALA.NAME;
                         break;
-                    case (int)InventoryEnum.service:
+                    case (int)StuffTypeEnum.Service:
                         str = this.SERVICE.NAME;
                         break;
-                    case (int)InventoryEnum.invoicePaper:
+                    case (int)StuffTypeEnum.Paper:
                         str = this.PAPER.NAME;
                         break;
-                    case (int)InventoryEnum.lithography:
+                    case (int)StuffTypeEnum.Lithography:
                         str = this.LithographyZink.NAME;
                         break;
-                    case (int)InventoryEnum.printer:
+                    case (int)StuffTypeEnum.Lithography_print:
                         str = this.LithographyPrint.NAME;
                         break;
                     default:
@@ -1282,6 +1292,13 @@ namespace mChapyar.database_classes
         {
             get { return buyPercent; }
             set { buyPercent = value; }
+        }
+        /// <summary>
+        /// BUY_PERCENT under the name the pricing classes read.
+        /// </summary>
+        public decimal BuyPercent
+        {
+            get { return buyPercent; }
         }
 
         public decimal SELL_PERCENT

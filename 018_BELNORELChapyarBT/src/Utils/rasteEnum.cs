@@ -1,0 +1,20 @@
+namespace BELNOREL.ChapyarBT.Utils
+{
+    /// <summary>
+    /// Print categories. Initiator (-1) marks "not chosen yet" and unKnown (999) is kept far from
+    /// the real categories, so new categories continue at 7 without reaching it.
+    /// </summary>
+    public enum rasteEnum
+    {
+        Initiator = -1,
+
+        largeFormat = 0,
+        digital = 1,
+        offset = 2,
+        laser = 3,
+        pakat = 4,
+        design = 5,
+        sayer = 6,
+        unKnown = 999
+    }
+}

@@ -1,5 +1,7 @@
 using System;
 
+using BELNOREL.ChapyarBT.BUS;
+
 namespace BELNOREL.ChapyarBT
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using static BELNOREL.ChapyarBT.OffsetDataSet;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

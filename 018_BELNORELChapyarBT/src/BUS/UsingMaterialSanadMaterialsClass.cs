@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using BELNOREL.ExceptionHandling;
 using System.Windows.Forms;
-using static BELNOREL.ChapyarBT.BUS.dataBaseUtils;
+using static BELNOREL.ChapyarBT.dataBaseUtils;
 
 namespace BELNOREL.ChapyarBT.BUS
 {
@@ -78,18 +78,18 @@ namespace BELNOREL.ChapyarBT.BUS
 	        			sdr.Read();
 		        	// Column names come from the enum's member names, so renaming an enum member
 		        	// breaks the lookup unless the table column is renamed with it.
-		        	ID=(int)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.ID.ToString());
-		        	UsingMaterialSanadID=(int)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.UsingMaterialSanadID.ToString());
-		        	KalaID=(int)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.KalaID.ToString());
-		        	MaterialPartID=(int)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.MaterialPartID.ToString());
-		        	Width=(decimal)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Width.ToString());
-		        	Height=(decimal)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Height.ToString());
-		        	IsCm=(bool)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Boolean,sdr,UsingMaterialSanadMaterialsEnum.IsCm.ToString());
-		        	Qty=(decimal)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Qty.ToString());
-		        	Percent=(decimal)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Percent.ToString());
-		        	Price=(decimal)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Price.ToString());
-		        	EntryDate=(DateTime)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.DateTime,sdr,UsingMaterialSanadMaterialsEnum.EntryDate.ToString());
-		        	Perti=(decimal)BELNOREL.ChapyarBT.BUS.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Perti.ToString());
+		        	ID=(int)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.ID.ToString());
+		        	UsingMaterialSanadID=(int)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.UsingMaterialSanadID.ToString());
+		        	KalaID=(int)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.KalaID.ToString());
+		        	MaterialPartID=(int)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Int32,sdr,UsingMaterialSanadMaterialsEnum.MaterialPartID.ToString());
+		        	Width=(decimal)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Width.ToString());
+		        	Height=(decimal)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Height.ToString());
+		        	IsCm=(bool)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Boolean,sdr,UsingMaterialSanadMaterialsEnum.IsCm.ToString());
+		        	Qty=(decimal)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Qty.ToString());
+		        	Percent=(decimal)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Percent.ToString());
+		        	Price=(decimal)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Price.ToString());
+		        	EntryDate=(DateTime)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.DateTime,sdr,UsingMaterialSanadMaterialsEnum.EntryDate.ToString());
+		        	Perti=(decimal)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(System.TypeCode.Decimal,sdr,UsingMaterialSanadMaterialsEnum.Perti.ToString());
 		        	return true;        
 	        	}
 	        	this.ID=0;

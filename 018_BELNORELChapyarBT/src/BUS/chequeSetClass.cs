@@ -105,7 +105,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.initializeVariables, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.initializeVariables, ex);
                 throw ex;
             }
         }
@@ -129,7 +129,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getList, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getList, ex);
                 throw;
             }
         }
@@ -149,7 +149,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectWithUniqueColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectWithUniqueColumn, ex);
                 throw;
             }
             finally
@@ -171,7 +171,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToBandID, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToBandID, ex);
                 throw;
             }
         }
@@ -200,7 +200,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.selectRelToColumn, ex);
                 throw;
             }
         }
@@ -223,7 +223,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getOverallChequePrice, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getOverallChequePrice, ex);
                 throw;
             }
             finally
@@ -250,7 +250,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getRemainingCount, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.getRemainingCount, ex);
                 throw;
             }
             finally
@@ -280,7 +280,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.ordinaryInsert, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.ordinaryInsert, ex);
                 throw;
             }
             finally
@@ -315,7 +315,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateWithUniqueColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateWithUniqueColumn, ex);
                 throw;
             }
             finally
@@ -345,7 +345,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex);
                 throw;
             }
             finally
@@ -380,7 +380,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.updateColumn, ex);
                 throw;
             }
             finally
@@ -403,7 +403,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.deleteWithUniqueCloumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeSetClass, subErrors.deleteWithUniqueCloumn, ex);
                 throw;
             }
             finally

@@ -12,6 +12,7 @@ using WelsaNex.IValueObjectNS;
 using BELNOREL.IChapyarBT;
 using ChapyarHelper.ChapyarSystem.Enums;
 using System.ComponentModel;
+using BELNOREL.ChapyarBT.Utils;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

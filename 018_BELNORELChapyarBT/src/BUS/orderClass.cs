@@ -1952,7 +1952,7 @@ delete from tableRefIDProperty where refID = {2} and refType = 0;
 		/// </summary>
 		public decimal getOverallQuantity(priceCalcTypeEnum pcte,
 			bool isCM, decimal _width, decimal _height, bool roundToOneMeter, decimal roundDimensionToValue, 
-			decimal _percent, decimal mainQTY, configurationClass config, OrderItemOffsetParameterClass oiopc)
+			decimal _percent, decimal mainQTY, configurationClass config, OrderItemOffsetParameterClass oiopc = null)
 		{
 			GetDimensionsByConfigs(isCM, _width, _height, mainQTY, roundToOneMeter, roundDimensionToValue, out _, out _, out _,
 				out decimal qtyMultiplyMetraj);

@@ -709,13 +709,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendType_Telegramyar)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Telegramyar_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Telegramyar_Text,
                                     "ارسال پیام خوش‌آمدگویی - " + msgText,
                                     sendOrder.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     sendOrder.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -732,13 +732,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaWhatsapp)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Whatsapp_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Whatsapp_Text,
                                     "ارسال پیام خوش‌آمدگویی - " + msgText,
                                     sendOrder.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     sendOrder.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -754,13 +754,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaEitaa)
                             {   
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Eitaa_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Eitaa_Text,
                                     "ارسال پیام خوش‌آمدگویی - " + msgText,
                                     sendOrder.PERSON.NAME,
                                     GetMobileNumber(mobileClass),                                    
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     sendOrder.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -776,13 +776,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaBale && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Bale))
                             {   
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Bale_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Bale_Text,
                                     "ارسال پیام خوش‌آمدگویی - " + msgText,
                                     sendOrder.PERSON.NAME,
                                     GetMobileNumber(mobileClass),                                    
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     sendOrder.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -798,13 +798,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaRubika && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Rubika))
                             {   
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Rubika_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Rubika_Text,
                                     "ارسال پیام خوش‌آمدگویی - " + msgText,
                                     sendOrder.PERSON.NAME,
                                     GetMobileNumber(mobileClass),                                    
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     sendOrder.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -945,13 +945,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (Configuration.SEND_TYPE_BOT )
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Robot_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Robot_Text,
                                     "ارسال پیام تغییر مرحله- " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -967,13 +967,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (Configuration.SEND_TYPE_TELEGRAMYAR)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Telegramyar_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Telegramyar_Text,
                                     "ارسال پیام تغییر مرحله- " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -989,13 +989,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaWhatsapp)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Whatsapp_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Whatsapp_Text,
                                     "ارسال پیام تغییر مرحله- " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1011,13 +1011,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaEitaa)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Eitaa_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Eitaa_Text,
                                     "ارسال پیام تغییر مرحله- " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1033,13 +1033,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaBale && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Bale))
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Bale_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Bale_Text,
                                     "ارسال پیام تغییر مرحله- " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1055,13 +1055,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaRubika && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Rubika))
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Rubika_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Rubika_Text,
                                     "ارسال پیام تغییر مرحله- " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1208,13 +1208,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendType_Telegramyar)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Telegramyar_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Telegramyar_Text,
                                     "ارسال پیام ثبت سفارش - " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1230,13 +1230,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaWhatsapp)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Whatsapp_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Whatsapp_Text,
                                     "ارسال پیام ثبت سفارش - " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1252,13 +1252,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaEitaa)
                             {   
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Eitaa_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Eitaa_Text,
                                     "ارسال پیام ثبت سفارش - " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1274,13 +1274,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaBale && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Bale))
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Bale_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Bale_Text,
                                     "ارسال پیام ثبت سفارش - " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1296,13 +1296,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaRubika && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Rubika))
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Rubika_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Rubika_Text,
                                     "ارسال پیام ثبت سفارش - " + msgText,
                                     GetContactName(Order),
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1558,13 +1558,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendType_Telegramyar)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Telegramyar_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Telegramyar_Text,
                                     "ارسال  پیام تراکنش حسابداری - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1581,13 +1581,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaWhatsapp)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Whatsapp_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Whatsapp_Text,
                                     "ارسال  پیام تراکنش حسابداری - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1603,13 +1603,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaEitaa)
                             {   
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Eitaa_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Eitaa_Text,
                                     "ارسال  پیام تراکنش حسابداری - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                   
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1625,13 +1625,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaBale && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Bale))
                             {   
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Bale_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Bale_Text,
                                     "ارسال  پیام تراکنش حسابداری - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,                                    
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1647,13 +1647,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaRubika && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Rubika))
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Rubika_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Rubika_Text,
                                     "ارسال  پیام تراکنش حسابداری - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1763,13 +1763,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendType_Telegramyar)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Telegramyar_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Telegramyar_Text,
                                     "ارسال  پیام تشکر تماس - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1785,13 +1785,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaWhatsapp)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Whatsapp_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Whatsapp_Text,
                                     "ارسال  پیام تشکر تماس - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1807,13 +1807,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaEitaa)
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Eitaa_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Eitaa_Text,
                                     "ارسال  پیام تشکر تماس - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1829,13 +1829,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaBale && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Bale))
                             {   
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Bale_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Bale_Text,
                                     "ارسال  پیام تشکر تماس - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1851,13 +1851,13 @@ namespace BELNOREL.ChapyarBT.BUS
                             if (ConfigWrapper.Instance.SendViaRubika && BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Rubika))
                             {  
                                 telegramRequestClass.insert(
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Rubika_Text,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Rubika_Text,
                                     "ارسال  پیام تشکر تماس - " + msgText,
                                     Order.PERSON.NAME,
                                     GetMobileNumber(mobileClass),
                                     dest,
                                     msgText,                                    
-                                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                     Order.PERSON.ID,
                                     "",
                                     BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1932,7 +1932,7 @@ namespace BELNOREL.ChapyarBT.BUS
                         if (ConfigWrapper.Instance.SendType_Telegramyar)
                         {  
                             telegramRequestClass.insert(
-                                BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Telegramyar_Text,
+                                BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Telegramyar_Text,
                                 "ارسال  پیام تشکر تماس - " + msgText,
                                 Order.PERSON.NAME,
                                 _number.Substring(
@@ -1941,7 +1941,7 @@ namespace BELNOREL.ChapyarBT.BUS
                                 ),
                                 dest,
                                 msgText,
-                                BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                                BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                                 Order.PERSON.ID,
                                 "",
                                 BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
@@ -1979,13 +1979,13 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 var telegramRequestClass = new TelegramRequestsClass();
                 telegramRequestClass.insert(
-                    BELNOREL.IChapyarBT.Enums.TelegramRequestTypeEnum.Send_Robot_Document,
+                    BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.Send_Robot_Document,
                     "ارسال داده - " + _caption,
                     Person.NAME,
                     "",
                     "",
                     _caption,
-                    BELNOREL.IChapyarBT.Enums.TelegramRequestStatusEnum.Added,
+                    BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Added,
                     _personID,
                     _filePath,
                     keyboard,

@@ -246,7 +246,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@ticketText", _ticketText);
                 // The entry date always comes from the server clock, so no caller can set it here;
                 // update takes it as a parameter instead.
-                cmd.Parameters.AddWithValue("@entryDate", BELNOREL.ChapyarBT.BUS.dataBaseUtils.get_server_current_dateTime()); //hard coding By Technical instructions
+                cmd.Parameters.AddWithValue("@entryDate", BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime()); //hard coding By Technical instructions
                 cmd.Parameters.AddWithValue("@ticketFile", _ticketFile);
                 cmd.Parameters.AddWithValue("@ticketFileName", _ticketFileName);
                 cmd.Parameters.AddWithValue("@telegramStatus", _telegramStatus);

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using BELNOREL.ExceptionHandling;
-using static BELNOREL.ChapyarBT.BUS.mainDataBase;
-using static BELNOREL.ChapyarBT.BUS.dataBaseUtils;
+using static BELNOREL.ChapyarBT.mainDataBase;
+using static BELNOREL.ChapyarBT.dataBaseUtils;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

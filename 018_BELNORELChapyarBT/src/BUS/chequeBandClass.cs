@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.ChapyarBT.Utils;
+using ErrorHandler = BELNOREL.ExceptionHandling.ErrorHandler;
 using System.ComponentModel;
-using mChapyar.Properties;
 
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Maps one chequeBand row (a cheque book) and raises PropertyChanged from its public setters
@@ -126,7 +128,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.initializeVariables, ex, false);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.initializeVariables, ex);
                 // Rethrows after logging, so getList and select see the failure. Note that "throw
                 // ex" resets the stack trace to this line.
                 throw ex;
@@ -158,7 +160,7 @@ namespace mChapyar.database_classes
             {
                 // On failure the rows built so far are returned instead of an exception, so a
                 // short list can mean an error that was logged.
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.getList, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.getList, ex, "", true);
                 return _chequeBandClassList;
             }
         }
@@ -197,7 +199,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.selectWithUniqueColumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.selectWithUniqueColumn, ex, "", true);
                 return false;
             }
             finally
@@ -225,7 +227,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.selectAll, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.selectAll, ex, "", true);
                 return null;
             }
         }
@@ -259,7 +261,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.search, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.search, ex, "", true);
                 return null;
             }
         }
@@ -296,7 +298,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.selectRelToColumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.selectRelToColumn, ex, "", true);
                 return null;
             }
         }
@@ -326,7 +328,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@description", _description);
                 // The owner of the record is the signed-in user from the settings, not a
                 // parameter.
-                cmd.Parameters.AddWithValue("@userID", Settings.Default.userID);
+                cmd.Parameters.AddWithValue("@userID", mainDataBase.GlobalUserID);
                 cmd.Parameters.AddWithValue("@isActive", _isActive);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
@@ -337,7 +339,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.ordinaryInsert, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.ordinaryInsert, ex, "", true);
                 return -1;
             }
             finally
@@ -380,7 +382,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.updateWithUniqueColumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.updateWithUniqueColumn, ex, "", true);
                 return -1;
             }
             finally
@@ -408,7 +410,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.updateIsActive, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.updateIsActive, ex, "", true);
                 return -1;
             }
             finally
@@ -443,7 +445,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.updateColumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.updateColumn, ex, "", true);
                 return -1;
             }
             finally
@@ -467,7 +469,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.deleteWithUniqueCloumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.deleteWithUniqueCloumn, ex, "", true);
                 return false;
             }
             finally
@@ -493,7 +495,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeBandClass, subErrors.deleteRelToColumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeBandClass, subErrors.deleteRelToColumn, ex, "", true);
                 return false;
             }
             finally

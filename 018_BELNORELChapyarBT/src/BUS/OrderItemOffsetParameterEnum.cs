@@ -1,7 +1,5 @@
-using System.Data.SqlClient;
-using System.Windows.Forms;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Each member's value is treated as a zero-based field position, so the values run 0 to 67

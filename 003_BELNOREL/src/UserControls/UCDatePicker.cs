@@ -28,7 +28,7 @@ namespace BELNOREL.UserControls
         /// <summary>
         /// Raised when the user changes the date or the time, with the value as BytesValue gives it.
         /// </summary>
-        public event ucSetPicker.ChangeValueDelage OnChangeValue;
+        public event Action<object, IObjectProperty, byte[]> OnChangeValue;
 
         public UCDatePicker()
         {

@@ -9,7 +9,6 @@ using WelsaNex.IValueObjectNS;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using System.Windows.Forms;
-using BELNOREL.Diagnostics;
 namespace BELNOREL.UserControls
 {
     public class ucProperty : UserControl

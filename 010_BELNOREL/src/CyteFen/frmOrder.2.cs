@@ -7,9 +7,6 @@ using System.Drawing.Imaging;
 using Microsoft.Win32;
 using Telerik.WinControls.UI;
 using FarsiLibrary.Win;
-using EricPhelps;
-using GSM;
-using PersianDate;
 using Newtonsoft.Json;
 using Telerik.WinControls;
 
@@ -24,10 +21,7 @@ using BELNOREL.IChapyarBT;
 using BELNOREL.ChapyarBT;
 using BELNOREL.CallerID;
 using ChapyarHelper.UserControls;
-using BELNOREL.Python;
-using BELNOREL.Python.PyObjects;
 using System.Management;
-using RenveriaLib.SMS;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 
 using ChapyarHelper.ValueObject.CommentAndNotification;
@@ -45,7 +39,6 @@ using BELNOREL.ChapyarForms.ReportManager;
 
 using FarsiLibrary.Win.Docking;
 
-using BELNORELServiceForms = RenveriaLib.BELNORELServices.MainForms;
 
 
 namespace BELNOREL.ChapyarForms

@@ -25,7 +25,7 @@ using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.UI;
 using System.Runtime.CompilerServices;
 using ChapyarHelper.Business.BaseCoreBusinessObject;
-using BELNOREL.ChapyarBT.PercentValueHelper;
+using static BELNOREL.ChapyarBT.PercentValueHelper;
 using ChapyarHelper.ValueObject;
 using System.Dynamic;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
-using Chapyar;
 using WelsaNex.ValueObject;
 using Telerik.WinControls.UI;
 

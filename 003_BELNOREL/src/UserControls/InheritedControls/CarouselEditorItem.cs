@@ -7,7 +7,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Layouts;
 using Telerik.WinControls.UI;
-using Chapyar;
 using WelsaNex.ValueObject;
 
 namespace BELNOREL.UserControls.InheritedControls

@@ -9,7 +9,6 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using System.Globalization;
 using System.Threading;
 using ChapyarHelper;
-using Chapyar;
 
 namespace BELNOREL.UserControls.InheritedControls
 {

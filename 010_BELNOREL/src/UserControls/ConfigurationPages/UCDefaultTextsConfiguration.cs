@@ -1,5 +1,5 @@
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Utils.variable;
+using static BELNOREL.ChapyarBT.Utils.variable;
 using System;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;

@@ -9,7 +9,7 @@ using BELNOREL.IChapyarBT.Enums;
 using System.Data;
 using BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 using BELNOREL.Enums;
-using ChapyarHelper.IValueObject;
+using WelsaNex.IValueObjectNS;
 using BELNOREL.ExceptionManager;
 using WelsaNex.Business.BusinessObject;
 

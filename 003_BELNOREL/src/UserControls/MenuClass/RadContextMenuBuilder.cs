@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WelsaNex.CalroVel.Menu;
-using ChapyarHelper.ChapyarSystem.Utilities;
+using WelsaNex.CalroVel.Utilities;
 using Newtonsoft.Json;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;

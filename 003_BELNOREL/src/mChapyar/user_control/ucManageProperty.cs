@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ChapyarHelper.ChapyarSystem;
+using WelsaNex.CalroVel;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.RelatedUserControls;

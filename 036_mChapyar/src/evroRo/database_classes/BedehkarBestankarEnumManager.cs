@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BELNOREL.IChapyarBT.Enums;
 
 namespace mChapyar.database_classes
 {

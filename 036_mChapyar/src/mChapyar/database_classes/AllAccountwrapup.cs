@@ -1,5 +1,7 @@
 using mChapyar.database_classes;
-using mChapyar.orderDataSetTableAdapters;
+using BELNOREL.IChapyarBT.Enums;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 using System;
 using System.Collections.Generic;
 using System.Data;

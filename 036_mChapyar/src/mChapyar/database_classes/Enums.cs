@@ -563,4 +563,24 @@ namespace mChapyar.database_classes
     public enum ticketTypeEnum { Initiator = -1, Website = 0, Telegram = 1 };
     #endregion
 
+    #region " فرم مادر، زینک لیتوگرافی، مغایرت‌های پنهان حساب "
+    public enum MotherFormEnum { id, caption, entryDate, width, height, description };
+
+    public enum OrderItemLithographyZinkEnum { id, orderID, orderItemID, orderItemLithographyID, zinkID };
+
+    public enum HiddenAccountConflictsEnum { id, conflictType, refID, refType, personID };
+    #endregion
+
+    #region " نام جدول و نوع خواندن مقدار "
+    /// <summary>
+    /// نام جدول، برای ستون‌هایی که با پیشوند نام جدول خوانده می‌شوند
+    /// </summary>
+    public enum tableEnum { sarfasl };
+
+    /// <summary>
+    /// مقدار با نام ستون از SqlDataReader خوانده می‌شود
+    /// </summary>
+    public enum SdrType { column };
+    #endregion
+
 }

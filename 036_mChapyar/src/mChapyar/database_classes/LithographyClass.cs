@@ -1,6 +1,7 @@
 #region
 
 using System;
+using BELNOREL.ChapyarBT;
 using System.Data.SqlClient;
 using System.Linq;
 using mChapyar.utils_class;
@@ -672,7 +673,7 @@ public class LithographyClass : mainDataBase, IStoreStuff
 
     public int GROUP_ID
     {
-        get { return ChapyarGroups.OFFSET_LITOGRAPHY.ID; }
+        get { return BELNOREL.ChapyarBT.Utils.ChapyarGroups.OFFSET_LITOGRAPHY.ID; }
         set {}
     }
 
@@ -693,6 +694,13 @@ public class LithographyClass : mainDataBase, IStoreStuff
     public bool DefaultIsCM { get => true; set {} }
     public int DEFAULT_SIZE_ID { get => -1; set {} }
     public int DELIVERY_DELAY { get => 0; set {} }
+    public string RASTE_STRING => throw new NotImplementedException();
+    public string GROUP_NAME => throw new NotImplementedException();
+    public priceCalcTypeEnum PRICE_CALC_TYPE { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+    public vahedPriceCalcTypeForFormulaEnum VAHED_PRICE_CALC_TYPE_FOR_FORMULA { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+    public decimal AMOUNT_IN_VAHED { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+    public bool ADD_COMBINATION_AFTER_ORDER_ADDED => throw new NotImplementedException();
+    public string FORMULA { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
     #endregion
 
     #region public properties

@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
@@ -6,7 +7,6 @@ using System.Windows.Forms;
 
 using BELNOREL.TypeExtension;
 using mChapyar.utils_class;
-using OffsetDataSetTableAdapters;
 
 namespace mChapyar.database_classes
 {

@@ -1,11 +1,11 @@
 using System;
+using BELNOREL.ChapyarBT;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 using mChapyar.utils_class;
 using System.Windows.Forms;
-using mChapyar.inventoryDataSetTableAdapters;
 namespace mChapyar.database_classes
 {
     /// <summary>

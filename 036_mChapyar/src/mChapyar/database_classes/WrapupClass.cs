@@ -1,4 +1,6 @@
 using System;
+using BELNOREL.ChapyarBT;
+using BELNOREL.IChapyarBT.Enums;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;

@@ -1,6 +1,7 @@
 #region namespace
 
 using System;
+using BELNOREL.ChapyarBT;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
@@ -10,7 +11,6 @@ using toolsSpace;
 using mChapyar.Properties;
 using System.Transactions;
 using System.Data;
-using accountingDataSetTableAdapters;
 
 #endregion namespace
 

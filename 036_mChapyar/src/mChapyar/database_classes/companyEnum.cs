@@ -14,6 +14,7 @@ namespace mChapyar.database_classes
         description,
         modifyDate,
         isDelete,
+        company,
 
     }
 

@@ -106,6 +106,10 @@ namespace mChapyar.database_classes
                 return false;
             }
         }
+        public static object return_Sdr_value(TypeCode type, SqlDataReader Sdr, string column, SdrType sdrType)
+        {
+            return return_Sdr_value(type, Sdr, column);
+        }
         /// <summary>
         /// Reads one column and converts it by TypeCode. Byte means decode an Image, SByte means
         /// raw bytes, and Empty with one flag set means Guid or one of the enums; flags are checked

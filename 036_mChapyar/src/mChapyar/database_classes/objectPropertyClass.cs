@@ -1,4 +1,6 @@
 using System.Data;
+using BELNOREL.ChapyarBT;
+using WelsaNex.IValueObjectNS;
 using System.Data.SqlClient;
 using mChapyar.utils_class;
 using System;

@@ -1,4 +1,5 @@
 using BELNOREL;
+using BELNOREL.ChapyarBT;
 using BELNOREL.TypeExtension;
 using System;
 using System.Collections.Generic;

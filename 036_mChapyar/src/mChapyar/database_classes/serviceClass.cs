@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace mChapyar.database_classes
 {
-    public class serviceClass : mainDataBase , mainDataBase.IStoreStuff
+    public class serviceClass : mainDataBase , IStoreStuff
     {
         int id;
         string name;

@@ -2254,7 +2254,7 @@ namespace mChapyar.utils_class
             }
         }
         
-        public static void preparePrintAllAccount(orderDataSet orderDataSet, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, int _pageType)
+        public static void preparePrintAllAccount(BELNOREL.ChapyarBT.orderDataSet orderDataSet, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, int _pageType)
         {
             using (frmPrinting f = new frmPrinting())
             {
@@ -2270,7 +2270,7 @@ namespace mChapyar.utils_class
             }
         }
 
-        public static void printAllAccount(orderDataSet orderDataSet, FastReport.Preview.PreviewControl previewControl, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, bool designMode = false, int _pageType = -1)
+        public static void printAllAccount(BELNOREL.ChapyarBT.orderDataSet orderDataSet, FastReport.Preview.PreviewControl previewControl, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, bool designMode = false, int _pageType = -1)
         {
             try
             {
@@ -2326,7 +2326,7 @@ namespace mChapyar.utils_class
         }
 
 
-        public static void preparePrintAccount(accountingDataSet ads, decimal overallBedehkari, decimal overallBestankari, string tashkhis, decimal mande, int _personID, string _condition = "", string _reportTitle = "گزارش صورت‌حساب", bool printUserDescription = true)
+        public static void preparePrintAccount(BELNOREL.ChapyarBT.accountingDataSet ads, decimal overallBedehkari, decimal overallBestankari, string tashkhis, decimal mande, int _personID, string _condition = "", string _reportTitle = "گزارش صورت‌حساب", bool printUserDescription = true)
        {
            using (frmPrinting f = new frmPrinting())
            {
@@ -2344,7 +2344,7 @@ namespace mChapyar.utils_class
            }
        }
 
-        public static void printAccount(accountingDataSet ads, FastReport.Preview.PreviewControl previewControl, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, decimal mande, bool designMode = false, string _condition = "", string _reportTitle = "گزارش صورت‌حساب", bool printUserDescription = true)
+        public static void printAccount(BELNOREL.ChapyarBT.accountingDataSet ads, FastReport.Preview.PreviewControl previewControl, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, decimal mande, bool designMode = false, string _condition = "", string _reportTitle = "گزارش صورت‌حساب", bool printUserDescription = true)
         {
             try
             {
@@ -2404,7 +2404,7 @@ namespace mChapyar.utils_class
 			}
 		}
 		
-		public static void printAccountNoe1(accountingDataSet ads, FastReport.Report rpt, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, bool designMode = false, string _condition = "", string _reportTitle = "گزارش صورت‌حساب", bool printUserDescription = true, AccountReportNoe1Properties properties = null)
+		public static void printAccountNoe1(BELNOREL.ChapyarBT.accountingDataSet ads, FastReport.Report rpt, decimal overallBedehkari, decimal overallBestankari, decimal overallAccount, string tashkhis, bool designMode = false, string _condition = "", string _reportTitle = "گزارش صورت‌حساب", bool printUserDescription = true, AccountReportNoe1Properties properties = null)
 		{
 			try
 			{
@@ -2412,8 +2412,8 @@ namespace mChapyar.utils_class
                 // then be non-null.
                 if(ads==null)
 				{
-					ads = new accountingDataSet();
-					accountingDataSetTableAdapters.AccountReportNoe1TableAdapter da_accountReportNoe1TableAdapter = new accountingDataSetTableAdapters.AccountReportNoe1TableAdapter();
+					ads = new BELNOREL.ChapyarBT.accountingDataSet();
+					BELNOREL.ChapyarBT.accountingDataSetTableAdapters.AccountReportNoe1TableAdapter da_accountReportNoe1TableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.AccountReportNoe1TableAdapter();
 					da_accountReportNoe1TableAdapter.SetTimeOut(0);
 					da_accountReportNoe1TableAdapter.Fill(ads.dtAccountReportNoe1, properties.nc_date, properties.sarfaslCode, properties.nc_fromDate, properties.fromDate, properties.nc_toDate, properties.toDate, properties.companyID, properties.selectMandeBefore, properties.printPayDetail);
 				}

@@ -1,3 +1,4 @@
+using static mChapyar.utils_class.mySettingClass;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
@@ -164,7 +165,7 @@ namespace mChapyar.database_classes
         /// Fills a typed dataset row from the given instance, including fields taken from its
         /// property definition. The row's id is not set here.
         /// </summary>
-        public void init(tableRefIDPropertyClass tableRefIDPropertyC, renveRiaDataSet.tableRefIDPropertyRow trpr)
+        public void init(tableRefIDPropertyClass tableRefIDPropertyC, chapYarDataSet.tableRefIDPropertyRow trpr)
         {
 
             trpr.refID = tableRefIDPropertyC.refID;

@@ -569,6 +569,26 @@ namespace mChapyar.database_classes
     public enum OrderItemLithographyZinkEnum { id, orderID, orderItemID, orderItemLithographyID, zinkID };
 
     public enum HiddenAccountConflictsEnum { id, conflictType, refID, refType, personID };
+
+    public enum DeviceResponsibleEnum { deviceID, userID };
+
+    public enum ChequeEnum { id, serial, price, chequeDate, status, personID, isDaryafti, accountID, bankID, bankAccountNo, bankBranch, cashID, laidToAccountID, kharjID, kharjRef, lastLogID, poshtNomre, isDelete, description, entryDate, accYearID, userID, entrySarfaslCode, finance, chequeBandID, chequeSetID };
+
+    public enum MotherFormDetailsEnum { id, MotherFormID, orderItemID, formName, numberOfPages, pageWidth, pageHeight, numberOfDuplication, width, height, qty, RooMode, doRooType, description, entryDate };
+
+    public enum IntervalPricingEnum { id, priceGroupID, refID, refType, groupID, fromValue, toValue, buyPrice, buyPercent, sellPrice, sellPercent };
+
+    public enum LithographyNewEnum { id, name, width, height, vahedID, vahedName, printVahedID, description, entryDate, modifyDate };
+
+    /// <summary>
+    /// نوع قلم گروه قیمت (kindOrService)، با همان شماره‌های StuffTypeEnum
+    /// </summary>
+    public enum InventoryEnum { product = 1, service = 2, invoicePaper = 3, lithography = 4, printer = 5 };
+
+    /// <summary>
+    /// نوع مرجع قیمت‌گذاری واحد، با همان شماره‌های StuffTypeEnum
+    /// </summary>
+    public enum refTypeBy { kala = 1, paper = 3 };
     #endregion
 
     #region " نام جدول و نوع خواندن مقدار "

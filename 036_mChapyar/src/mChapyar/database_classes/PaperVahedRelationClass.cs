@@ -217,7 +217,7 @@ namespace mChapyar.database_classes
                 // the three detail selects.
                 if (_vahedID1 == _vahedID2)
                 {
-                    init(new paperVahedRelationClass(-1, _paperID, _vahedID1, _vahedID2, 1, MathOperationTypeEnum.multiplied));
+                    init(new paperVahedRelationClass(-1, _paperID, _vahedID1, _vahedID2, 1, MathOperationTypeEnum.Multiplication));
                     return true;
                 }
 

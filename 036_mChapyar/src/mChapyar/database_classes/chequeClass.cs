@@ -1208,7 +1208,7 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
 
         public string FinanceString
         {
-            get { return financeTypeManager.getNameStatic(FINANCE); }
+            get { return BELNOREL.ChapyarBT.Utils.financeTypeManager.getNameStatic((BELNOREL.ChapyarBT.Utils.financeType)FINANCE); }
         }
         
         public int CHEQUE_BAND_ID

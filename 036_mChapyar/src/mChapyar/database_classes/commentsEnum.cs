@@ -9,7 +9,8 @@ namespace mChapyar.database_classes
         id,
         matn,
         groupID,
-        summary
+        summary,
+        comments
     }
 
 }

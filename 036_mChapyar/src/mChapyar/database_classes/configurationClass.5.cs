@@ -3,6 +3,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using mChapyar.utils_class;
+using toolsSpace;
 using System.Drawing;
 
 namespace mChapyar.database_classes

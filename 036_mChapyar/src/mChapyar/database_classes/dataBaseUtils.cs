@@ -111,6 +111,17 @@ namespace mChapyar.database_classes
             return return_Sdr_value(type, Sdr, column);
         }
         /// <summary>
+        /// The same read with the fallback named defaultValue, or with the type code passed as a number.
+        /// </summary>
+        public static object return_Sdr_value(TypeCode type, SqlDataReader Sdr, string column, int defaultValue)
+        {
+            return return_Sdr_value(type, Sdr, column, defaultValue, "");
+        }
+        public static object return_Sdr_value(int type, SqlDataReader Sdr, string column, int defaultValue = -1, string default_string_ret = "", bool guid = false)
+        {
+            return return_Sdr_value((TypeCode)type, Sdr, column, defaultValue, default_string_ret, guid);
+        }
+        /// <summary>
         /// Reads one column and converts it by TypeCode. Byte means decode an Image, SByte means
         /// raw bytes, and Empty with one flag set means Guid or one of the enums; flags are checked
         /// in the order guid, cheque status, ref type, finance type.

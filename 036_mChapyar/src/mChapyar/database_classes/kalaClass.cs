@@ -1503,7 +1503,7 @@ namespace mChapyar.database_classes
             }
             set
             {
-                this.KALA_TYPE = value == true ? kalaOrServiceTypeEnum.online : kalaOrServiceTypeEnum.offline;
+                this.KALA_TYPE = value == true ? kalaOrServiceTypeEnum.online : kalaOrServiceTypeEnum.notOnline;
             }
         }
         #endregion

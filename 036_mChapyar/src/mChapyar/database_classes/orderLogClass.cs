@@ -467,7 +467,7 @@ namespace mChapyar.database_classes
             {
                 orderStatusEnumManager osem = new orderStatusEnumManager();
                 orderLogClass olc = new orderLogClass();
-                olc.insert(ID, rte, ose, -1, (rte == refTypeEnum.Order ? "سفارش" : "آیتم") + " به شماره " + ID.ToString() + " در وضعیت " + osem.getName(ose, osem.getList()) + " قرار گرفت", Properties.Settings.Default.userID);
+                olc.insert(ID, rte, ose, -1, (rte == refTypeEnum.factorOrder ? "سفارش" : "آیتم") + " به شماره " + ID.ToString() + " در وضعیت " + osem.getName(ose, osem.getList()) + " قرار گرفت", Properties.Settings.Default.userID);
             }
             catch (Exception ex)
             {

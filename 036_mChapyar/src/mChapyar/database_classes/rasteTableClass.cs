@@ -1,4 +1,5 @@
 using mChapyar.utils_class;
+using toolsSpace;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;

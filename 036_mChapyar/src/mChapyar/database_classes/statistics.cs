@@ -255,7 +255,7 @@ FROM (SELECT * FROM factorOrder WHERE id in (SELECT factorOrderID FROM (" + sele
 
                 rdr = inputCommand.ExecuteReader();
                 // One personClass instance is reused, and select reloads it for every row.
-                personClass personClass = new personClass();
+                personClass personClass = new database_classes.personClass();
                 if (rdr.HasRows)
                 {
 
@@ -331,7 +331,7 @@ FROM (" + selectClause + ") AS t GROUP BY kalaID ORDER BY SUM(CASE orderOrderTyp
                 openConnection();
 
                 rdr = inputCommand.ExecuteReader();
-                kalaClass kalaClass = new kalaClass();
+                kalaClass kalaClass = new database_classes.kalaClass();
                 if (rdr.HasRows)
                 {
 

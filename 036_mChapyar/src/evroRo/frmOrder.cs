@@ -820,7 +820,7 @@ namespace evroRo
                                            ID,
                                            refTypeEnum.factorOrder,
                                            isBargasht,
-                                           (frmOrder_new02.pageTypeEnum)pageType,
+                                           (BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum)pageType,
                                            width,
                                            height,
                                            oc.METRAJ_MORABA,

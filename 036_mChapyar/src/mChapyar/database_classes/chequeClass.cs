@@ -1,7 +1,6 @@
 #region namespace
 
 using System;
-using BELNOREL.ChapyarBT;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
@@ -11,6 +10,7 @@ using toolsSpace;
 using mChapyar.Properties;
 using System.Transactions;
 using System.Data;
+using accountingDataSetTableAdapters;
 
 #endregion namespace
 
@@ -1208,7 +1208,7 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
 
         public string FinanceString
         {
-            get { return BELNOREL.ChapyarBT.Utils.financeTypeManager.getNameStatic((BELNOREL.ChapyarBT.Utils.financeType)FINANCE); }
+            get { return financeTypeManager.getNameStatic(FINANCE); }
         }
         
         public int CHEQUE_BAND_ID

@@ -1,5 +1,4 @@
 using mChapyar.utils_class;
-using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

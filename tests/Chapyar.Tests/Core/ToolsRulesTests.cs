@@ -15,7 +15,7 @@ namespace Chapyar.Tests.Core
         [Fact]
         public void MoneyTextBox_GroupsDigits_AndReadsItsValueBack()
         {
-            using (var box = new farsiTextBox.farsiTextBox { NUMERIC = true, MONEY = true })
+            using (var box = new BELNOREL.UserControls.InheritedControls.farsiTextBox { NUMERIC = true, MONEY = true })
             {
                 box.Text = "1234567";
                 Assert.Equal("1,234,567", box.Text);

@@ -1,11 +1,8 @@
-using ChapyarHelper.ChapyarSystem.Globals;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 using BELNOREL;
-using BELNOREL.Commons;
-using BELNOREL.ExceptionHandling.BusinessLogic.BusinessLogicException;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

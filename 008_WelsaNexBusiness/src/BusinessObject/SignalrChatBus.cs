@@ -6,12 +6,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using BELNOREL.ChapyarBT.mainDataBase;
 
 using System.Reflection;
 using WelsaNex.Business.ValueObject;
 using WelsaNex.DataAccess;
-using ChapyarHelper.SharedModels;
 
 namespace WelsaNex.Business.BusinessObject
 {
@@ -446,5 +444,26 @@ namespace WelsaNex.Business.BusinessObject
             SignalrChatDA dal = new SignalrChatDA();
             dal.UpdateToSeen(reciever, sender);
         }
+
+        #region IBusinessObject Members
+
+        WelsaNex.IValueObjectNS.IValueObject IBusinessObject.GetEntity(int id)
+        {
+            throw new System.NotSupportedException();
+        }
+        int IBusinessObject.Insert(WelsaNex.IValueObjectNS.IValueObject vo)
+        {
+            throw new System.NotSupportedException();
+        }
+        bool IBusinessObject.Update(WelsaNex.IValueObjectNS.IValueObject vo)
+        {
+            throw new System.NotSupportedException();
+        }
+        bool IBusinessObject.Delete(WelsaNex.IValueObjectNS.IValueObject vo)
+        {
+            throw new System.NotSupportedException();
+        }
+
+        #endregion
     }
 }

@@ -45,7 +45,11 @@ namespace Telerik.WinControls.UI
 
         public object Value { get { return GetValue(ValueProperty); } set { SetValue(ValueProperty, value); } }
         public bool Selected { get { return Get<bool>(SelectedProperty); } set { SetValue(SelectedProperty, value); } }
-        public object DataBoundItem { get; set; }
+        public object DataBoundItem { get; private set; }
+
+        /// <summary>Ties the item to its row of the data source.</summary>
+        protected internal virtual void SetDataBoundItem(bool dataBinding, object value) { DataBoundItem = value; }
+
         public RadDropDownListElement Owner { get; internal set; }
         public int RowIndex { get { return Owner == null ? -1 : Owner.Items.IndexOf(this); } }
         public bool Active { get; set; }
@@ -54,6 +58,13 @@ namespace Telerik.WinControls.UI
         public int Height { get; set; }
 
         public override string ToString() { return Text ?? string.Empty; }
+
+        protected override void OnPropertyChanged(RadPropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            if (e.Property == TextProperty)
+                Owner?.OnItemTextChanged();
+        }
     }
 
     public class DescriptionTextListDataItem : RadListDataItem
@@ -125,6 +136,16 @@ namespace Telerik.WinControls.UI
 
     public delegate void ListItemDataBoundEventHandler(object sender, ListItemDataBoundEventArgs args);
 
+    public class ListItemDataBindingEventArgs : EventArgs
+    {
+        public ListItemDataBindingEventArgs(object dataBoundItem) { DataBoundItem = dataBoundItem; }
+        public object DataBoundItem { get; }
+        /// <summary>The item made for the row; a handler may give one of its own type.</summary>
+        public RadListDataItem NewItem { get; set; }
+    }
+
+    public delegate void ListItemDataBindingEventHandler(object sender, ListItemDataBindingEventArgs args);
+
     public class RadListVisualItem : LightVisualElement
     {
         public RadListDataItem Data { get; set; }
@@ -172,7 +193,7 @@ namespace Telerik.WinControls.UI
         public SelectionMode SelectionMode { get; set; } = SelectionMode.One;
     }
 
-    public class RadDropDownTextBoxElement : RadItem
+    public class RadDropDownTextBoxElement : LightVisualElement
     {
         public RadTextBoxItem TextBoxItem { get; } = new RadTextBoxItem();
         public string NullText { get; set; }
@@ -215,6 +236,7 @@ namespace Telerik.WinControls.UI
         public event PositionChangedEventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         public event ListItemDataBoundEventHandler ItemDataBound;
+        public event ListItemDataBindingEventHandler ItemDataBinding;
 
         public object DataSource
         {
@@ -298,6 +320,8 @@ namespace Telerik.WinControls.UI
             return a.ToString() == b.ToString();
         }
 
+        internal void OnItemTextChanged() { OnItemsChanged(); }
+
         protected virtual void OnItemsChanged()
         {
             if (selectedIndex >= items.Count)
@@ -330,7 +354,10 @@ namespace Telerik.WinControls.UI
             {
                 foreach (object row in list)
                 {
-                    var item = new RadListDataItem { DataBoundItem = row };
+                    var binding = new ListItemDataBindingEventArgs(row);
+                    ItemDataBinding?.Invoke(this, binding);
+                    RadListDataItem item = binding.NewItem ?? new RadListDataItem();
+                    item.SetDataBoundItem(true, row);
                     FillItem(item, row);
                     items.Add(item);
                     ItemDataBound?.Invoke(this, new ListItemDataBoundEventArgs(item));
@@ -381,6 +408,7 @@ namespace Telerik.WinControls.UI
             element.SelectedIndexChanged += ElementSelectedIndexChanged;
             element.SelectedValueChanged += (s, e) => { syncing = true; try { OnSelectedValueChanged(e); } finally { syncing = false; } };
             element.ItemDataBound += (s, e) => ItemDataBound?.Invoke(this, e);
+            element.ItemDataBinding += (s, e) => ItemDataBinding?.Invoke(this, e);
             base.DropDownStyle = ComboBoxStyle.DropDown;
         }
 
@@ -391,6 +419,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
 
         public new RadListDataItemCollection Items { get { return element.Items; } }
@@ -399,9 +428,19 @@ namespace Telerik.WinControls.UI
         public new string ValueMember { get { return element.ValueMember; } set { element.ValueMember = value; } }
         public new object SelectedValue { get { return element.SelectedValue; } set { element.SelectedValue = value; } }
         public new RadListDataItem SelectedItem { get { return element.SelectedItem; } set { element.SelectedItem = value; } }
-        public override int SelectedIndex { get { return element.SelectedIndex; } set { element.SelectedIndex = value; } }
+        public new int SelectedIndex { get { return element.SelectedIndex; } set { element.SelectedIndex = value; } }
         public IReadOnlyCollection<RadListDataItem> SelectedItems { get { return element.SelectedItems; } }
-        public new AutoCompleteMode AutoCompleteMode { get { return element.AutoCompleteMode; } set { element.AutoCompleteMode = value; } }
+        /// <summary>Completion of typed text from the items (by prefix: the WinForms combo box's own completion).</summary>
+        public new AutoCompleteMode AutoCompleteMode
+        {
+            get { return element.AutoCompleteMode; }
+            set
+            {
+                element.AutoCompleteMode = value;
+                base.AutoCompleteSource = AutoCompleteSource.ListItems;
+                base.AutoCompleteMode = value;
+            }
+        }
         public string AutoCompleteDisplayMember { get; set; }
         public string AutoCompleteValueMember { get; set; }
         public object AutoCompleteDataSource { get; set; }
@@ -413,6 +452,7 @@ namespace Telerik.WinControls.UI
         public bool SelectNextOnDoubleClick { get { return element.SelectNextOnDoubleClick; } set { element.SelectNextOnDoubleClick = value; } }
         public bool AutoSizeItems { get { return element.ListElement.AutoSizeItems; } set { element.ListElement.AutoSizeItems = value; } }
         public bool IsPopupOpen { get { return DroppedDown; } }
+        public bool AutoScroll { get; set; }
 
         public new RadDropDownStyle DropDownStyle
         {
@@ -427,6 +467,7 @@ namespace Telerik.WinControls.UI
         public new event PositionChangedEventHandler SelectedIndexChanged;
         public event PositionChangingEventHandler SelectedIndexChanging;
         public event ListItemDataBoundEventHandler ItemDataBound;
+        public event ListItemDataBindingEventHandler ItemDataBinding;
         public event CancelEventHandler PopupOpening;
         public event EventHandler PopupOpened;
         public event RadPopupClosedEventHandler PopupClosed;
@@ -503,6 +544,18 @@ namespace Telerik.WinControls.UI
         {
             base.OnDropDownClosed(e);
             PopupClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.Mouse));
+        }
+
+        /// <summary>Text typed into the box selects the item of that text when the box is left.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (base.DropDownStyle != ComboBoxStyle.DropDownList && (SelectedItem == null || SelectedItem.Text != Text))
+            {
+                RadListDataItem typed = FindItemExact(Text, false);
+                if (typed != null)
+                    SelectedItem = typed;
+            }
+            base.OnLeave(e);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

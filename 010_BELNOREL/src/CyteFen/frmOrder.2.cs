@@ -21,8 +21,6 @@ using BELNOREL.IChapyarBT;
 using BELNOREL.ChapyarBT;
 using BELNOREL.CallerID;
 using ChapyarHelper.UserControls;
-using BELNOREL.Python;
-using BELNOREL.Python.PyObjects;
 using System.Management;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 
@@ -40,7 +38,6 @@ using ChapyarHelper.UserControls.Ch4640;
 using BELNOREL.ChapyarForms.ReportManager;
 
 
-using BELNORELServiceForms = RenveriaLib.BELNORELServices.MainForms;
 
 
 namespace BELNOREL.ChapyarForms

@@ -30,6 +30,19 @@ namespace Telerik.WinControls
         public RadElement()
         {
             children = new RadElementCollection(this);
+            CreateChildElements();
+        }
+
+        /// <summary>Builds the element's own children; called once, when the element is made.</summary>
+        protected virtual void CreateChildElements() { }
+
+        /// <summary>The nearest parent of the given type, or null.</summary>
+        public T FindAncestor<T>() where T : RadElement
+        {
+            for (RadElement e = Parent; e != null; e = e.Parent)
+                if (e is T)
+                    return (T)e;
+            return null;
         }
 
         public string Name { get; set; }
@@ -88,6 +101,24 @@ namespace Telerik.WinControls
 
         public RadElement GetChildAt(int index) { return children[index]; }
 
+        /// <summary>Places the element in its final rectangle, in the coordinates of its control.</summary>
+        public void Arrange(RectangleF finalRect)
+        {
+            Bounds = Rectangle.Round(finalRect);
+            ArrangeOverride(finalRect.Size);
+        }
+
+        /// <summary>Places the children in the given size; by default each child takes the whole of it.</summary>
+        protected virtual SizeF ArrangeOverride(SizeF finalSize)
+        {
+            foreach (RadElement child in children)
+                child.Arrange(new RectangleF(Bounds.Location, finalSize));
+            return finalSize;
+        }
+
+        /// <summary>Frees what the element holds; called once, when it is disposed.</summary>
+        protected virtual void DisposeManagedResources() { }
+
         /// <summary>The type whose theme the element takes.</summary>
         protected virtual Type ThemeEffectiveType { get { return GetType(); } }
 
@@ -129,8 +160,11 @@ namespace Telerik.WinControls
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
+                DisposeManagedResources();
                 foreach (RadElement child in children)
                     child.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
@@ -239,8 +273,8 @@ namespace Telerik.WinControls
 
     public class RootRadElement : VisualElement
     {
-        /// <summary>Gives the control the shape of its root; the stand-in keeps the control rectangular.</summary>
-        public void ApplyShapeToControl() { }
+        /// <summary>Whether the control takes the shape of its root; the control stays rectangular.</summary>
+        public bool ApplyShapeToControl { get; set; }
 
         protected override void OnPropertyChanged(RadPropertyChangedEventArgs e)
         {

@@ -1,4 +1,6 @@
 using mChapyar.utils_class;
+using toolsSpace;
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.Linq;

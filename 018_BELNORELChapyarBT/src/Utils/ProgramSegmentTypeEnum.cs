@@ -1,0 +1,11 @@
+namespace BELNOREL.ChapyarBT.Utils
+{
+    /// <summary>
+    /// Default is 0, so an unset value means Default.
+    /// </summary>
+    public enum ProgramSegmentTypeEnum
+    {
+        Default=0,
+        Forms=1,
+    }
+}

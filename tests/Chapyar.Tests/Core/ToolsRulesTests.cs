@@ -8,6 +8,9 @@ using BELNOREL.Tools;
 using toolsSpace;
 using Xunit;
 
+// The tests share the program's registry key and open modal windows, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Chapyar.Tests.Core
 {
     public class MoneyTests
@@ -15,7 +18,7 @@ namespace Chapyar.Tests.Core
         [Fact]
         public void MoneyTextBox_GroupsDigits_AndReadsItsValueBack()
         {
-            using (var box = new farsiTextBox.farsiTextBox { NUMERIC = true, MONEY = true })
+            using (var box = new BELNOREL.Controls.RadFarsiTextBox { NUMERIC = true, MONEY = true })
             {
                 box.Text = "1234567";
                 Assert.Equal("1,234,567", box.Text);

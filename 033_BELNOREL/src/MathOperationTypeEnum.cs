@@ -9,6 +9,20 @@ namespace BELNOREL
         Multiplication = 1,
         Division = 2,
         Addition = 3,
-        Subtraction = 4
+        Subtraction = 4,
+        /// <summary>
+        /// The names callers give the same operations.
+        /// </summary>
+        None = UnKnown,
+        none = UnKnown,
+        Nothing = UnKnown,
+        Multiply = Multiplication,
+        Multiple = Multiplication,
+        multiplication = Multiplication,
+        division = Division,
+        ADD = Addition,
+        plus = Addition,
+        sum = Addition,
+        SUB = Subtraction
     };
 }

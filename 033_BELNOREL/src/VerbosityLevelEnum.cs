@@ -12,6 +12,23 @@ namespace BELNOREL
         WARNING = 2,
         INFORMATION = 3,
         DEBUG = 4,
-        VERBOSE_DEBUG = 5
+        VERBOSE_DEBUG = 5,
+        /// <summary>
+        /// The names callers give the same levels.
+        /// </summary>
+        Critical = FATAL,
+        High = ERROR,
+        Priority = ERROR,
+        ErrorOnly = ERROR,
+        Warning = WARNING,
+        Information = INFORMATION,
+        Informative = INFORMATION,
+        Normal = INFORMATION,
+        NormalReport = INFORMATION,
+        Debug = DEBUG,
+        _4_Debug = DEBUG,
+        Stuff = DEBUG,
+        MoreDetailsNeeded = VERBOSE_DEBUG,
+        تفصیلی = VERBOSE_DEBUG
     };
 }

@@ -53,7 +53,19 @@ namespace BELNOREL.Tools
         MainRibbonCollapseMode,
         LastSyncedTinyNtUser,
         DefaultKalaID,
-        DefaultServiceID
+        DefaultServiceID,
+        BackupFileNameLimit,
+        Current_USER_SQLCMD_PATH,
+        ForceConfigurationUpdate,
+        IS_CALLER_ID_SERVER,
+        LAST_STOCK_TAKING_ENUMERATION_SELECTED_ID,
+        Language,
+        TARGET_STORE_ID,
+        TelegramNativeSuspended,
+        TelegramyarDelayInSeconds,
+        help_path,
+        isCallerIdServer,
+        shouldShowOrderItemServicePropertyInTreeView
     }
 
 }

@@ -16,6 +16,20 @@ namespace Telerik.WinControls.UI
     {
         private static readonly ConditionalWeakTable<RadItem, ToolStripItem> mirrors = new ConditionalWeakTable<RadItem, ToolStripItem>();
 
+        static ToolStripMirror()
+        {
+            RadItem.HostOfShownItem = item =>
+            {
+                ToolStripItem shown;
+                if (!mirrors.TryGetValue(item, out shown))
+                    return null;
+                ToolStrip top = shown.Owner;
+                while (top is ToolStripDropDown && ((ToolStripDropDown)top).OwnerItem != null)
+                    top = ((ToolStripDropDown)top).OwnerItem.Owner;
+                return (top as ContextMenuStrip)?.SourceControl ?? top;
+            };
+        }
+
         /// <summary>The ToolStripItem that shows the element, made on first use.</summary>
         public static ToolStripItem For(RadItem item)
         {
@@ -44,7 +58,7 @@ namespace Telerik.WinControls.UI
         private static ToolStripItem Create(RadItem item)
         {
             ToolStripItem strip;
-            if (item is RadMenuSeparatorItem || item is CommandBarSeparator || item is RadRibbonBarGroupSeparator)
+            if (item is RadMenuSeparatorItem || item is CommandBarSeparator || item is RadRibbonBarGroupSeparator || item is SeparatorElement)
                 return new ToolStripSeparator { Name = item.Name, Tag = item };
             if (item is RadMenuItemBase)
             {
@@ -66,12 +80,14 @@ namespace Telerik.WinControls.UI
                 item.RadPropertyChanged += (s, e) => Update(split, item);
                 return split;
             }
-            else if (item is RadDropDownButtonElement)
+            else if (item is RadDropDownButtonElement || item is CommandBarDropDownButton)
             {
                 var dropDown = new ToolStripDropDownButton();
-                Link(((RadDropDownButtonElement)item).Items, dropDown.DropDownItems);
+                Link((item as RadDropDownButtonElement)?.Items ?? ((CommandBarDropDownButton)item).Items, dropDown.DropDownItems);
                 strip = dropDown;
             }
+            else if (item is CommandBarLabel)
+                strip = new ToolStripStatusLabel();
             else if (item is RadButtonItem)
                 strip = new ToolStripButton();
             else
@@ -152,6 +168,33 @@ namespace Telerik.WinControls.UI
 
     public class RadMenuSeparatorItem : RadMenuItemBase { }
 
+    public class SeparatorElement : LightVisualElement
+    {
+        public Orientation Orientation { get; set; }
+    }
+
+    /// <summary>What can give a context menu, such as a grid cell.</summary>
+    public interface IContextMenuProvider
+    {
+        RadContextMenu MergeMenus(IContextMenuManager contextMenuManager, params object[] parameters);
+    }
+
+    public interface IContextMenuManager { }
+
+    public class ContextMenuOpeningEventArgs : System.ComponentModel.CancelEventArgs
+    {
+        public ContextMenuOpeningEventArgs(IContextMenuProvider contextMenuProvider, RadDropDownMenu contextMenu)
+        {
+            ContextMenuProvider = contextMenuProvider;
+            ContextMenu = contextMenu;
+        }
+
+        public IContextMenuProvider ContextMenuProvider { get; }
+        public RadDropDownMenu ContextMenu { get; set; }
+    }
+
+    public delegate void ContextMenuOpeningEventHandler(object sender, ContextMenuOpeningEventArgs e);
+
     public class RadMenu : MenuStrip, RadControl, ISupportInitialize
     {
         private readonly RadItemCollection items = new RadItemCollection();
@@ -162,6 +205,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -333,6 +377,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public event RadStatusBarClickEvenHandler StatusBarClick;
 
@@ -353,7 +398,7 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    public class RadCommandBarBaseItem : RadButtonItem
+    public class RadCommandBarBaseItem : RadButtonElement
     {
         public bool VisibleInStrip { get; set; } = true;
     }
@@ -363,7 +408,11 @@ namespace Telerik.WinControls.UI
     public class CommandBarLabel : RadCommandBarBaseItem { }
     public class CommandBarSeparator : RadCommandBarBaseItem { }
 
-    public class CommandBarDropDownButton : RadDropDownButtonElement { }
+    public class CommandBarDropDownButton : RadCommandBarBaseItem
+    {
+        public CommandBarDropDownButton() { Items = new RadItemCollection(this); }
+        public RadItemCollection Items { get; }
+    }
 
     public class RadCommandBarGrip : RadItem { }
     public class RadCommandBarOverflowButton : RadItem { }
@@ -418,6 +467,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool CanUserClose { get; set; }
 
@@ -469,9 +519,16 @@ namespace Telerik.WinControls.UI
         public string Title { get { return Text; } set { Text = value; } }
         public bool IsSelected
         {
-            get { return Owner != null && Owner.SelectedTab == Owner.PageOf(this); }
-            set { if (value && Owner != null) Owner.SelectedTab = Owner.PageOf(this); }
+            get { return Owner != null ? Owner.SelectedTab == Owner.PageOf(this) : selectionWanted; }
+            set
+            {
+                selectionWanted = value;
+                if (value && Owner != null)
+                    Owner.SelectedTab = Owner.PageOf(this);
+            }
         }
+
+        internal bool selectionWanted;
         internal RadRibbonBar Owner { get; set; }
     }
 
@@ -507,6 +564,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
 
         internal TabPage PageOf(RibbonTab tab)
@@ -525,7 +583,7 @@ namespace Telerik.WinControls.UI
                 if (!pages.TryGetValue(tab, out page))
                 {
                     page = new TabPage();
-                    var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, RightToLeft = RightToLeft };
+                    var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, RightToLeft = RightToLeft, ImageScalingSize = new Size(32, 32) };
                     page.Controls.Add(strip);
                     tab.Items.CollectionChanged += (s, e) => FillTab(tab, strip);
                     FillTab(tab, strip);
@@ -535,6 +593,9 @@ namespace Telerik.WinControls.UI
                 page.Text = tab.Text;
                 TabPages.Add(page);
             }
+            RibbonTab wanted = commandTabs.OfType<RibbonTab>().LastOrDefault(t => t.selectionWanted);
+            if (wanted != null)
+                SelectedTab = PageOf(wanted);
         }
 
         private void FillTab(RibbonTab tab, ToolStrip strip)
@@ -548,11 +609,16 @@ namespace Telerik.WinControls.UI
                     group.Items.CollectionChanged += (s, e) => FillTab(tab, strip);
                 foreach (RadItem item in group.Items)
                 {
-                    if (item is RadRibbonBarButtonGroup)
-                        foreach (RadItem inner in ((RadRibbonBarButtonGroup)item).Items)
-                            strip.Items.Add(ToolStripMirror.For(inner));
-                    else
+                    var buttons = item as RadRibbonBarButtonGroup;
+                    if (buttons == null)
+                    {
                         strip.Items.Add(ToolStripMirror.For(item));
+                        continue;
+                    }
+                    if (watched.Add(buttons.Items))
+                        buttons.Items.CollectionChanged += (s, e) => FillTab(tab, strip);
+                    foreach (RadItem inner in buttons.Items)
+                        strip.Items.Add(ToolStripMirror.For(inner));
                 }
             }
         }

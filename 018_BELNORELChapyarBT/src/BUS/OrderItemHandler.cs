@@ -1,6 +1,4 @@
-using BELNOREL.ChapyarBT.SharedModels;
 using WelsaNex.Business.BusinessObject;
-using ChapyarHelper.SharedModels.BaseModels;
 using ProcessHandler;
 using System;
 using System.Collections.Generic;

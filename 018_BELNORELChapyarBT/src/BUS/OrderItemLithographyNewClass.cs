@@ -1,3 +1,4 @@
+using BELNOREL.TypeExtension;
 using static BELNOREL.ChapyarBT.OffsetDataSet;
 using System;
 using System.Collections.Generic;

@@ -1,10 +1,5 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.BUS.Common;
-using BELNOREL.ChapyarBT.DAL;
-using BELNOREL.ChapyarBT.Models;
-using BELNOREL.ChapyarBT.Models.ReadOnly;
-using BELNOREL.Common;
 using BELNOREL.ExceptionHandling;
 using DapperExtensions;
 using Newtonsoft.Json;

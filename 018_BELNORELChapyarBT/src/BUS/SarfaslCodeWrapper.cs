@@ -1,12 +1,8 @@
-using BELNOREL.ChapyarBT.DAL;
 using ChapyarTemplate;
 using System.Data.SqlClient;
 using System.Transactions;
-using BELNOREL.Utilities;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT;
-using BELNOREL.UsedModels;
-using ChapyarHelper.SharedModels;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

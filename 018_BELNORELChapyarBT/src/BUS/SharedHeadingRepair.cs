@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ChapyarTemplate;
-using BELNOREL.ChapyarBT.DAL;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using PriorityHandler;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.ChapyarSystem.Models;
 using BELNOREL.IChapyarBT.Enums;
 
 namespace BELNOREL.ChapyarBT.BUS

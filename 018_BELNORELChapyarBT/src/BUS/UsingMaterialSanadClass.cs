@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.BUS.Enums;
 using BELNOREL.ExceptionHandling;
 using System;
 using System.Collections.Generic;

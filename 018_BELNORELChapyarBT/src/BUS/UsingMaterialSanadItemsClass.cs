@@ -6,10 +6,8 @@ using BELNOREL.ExceptionHandling;
 using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarSystem.Classes;
 using System.Web.Script.Serialization;
-using ChapyarHelper.ChapyarSystem.Methods;
 using MaterialSanadItemsEnum = BELNOREL.ChapyarBT.BUS.MaterialSanadItemsClass.MaterialSanadItemsEnum;
 using System.Transactions;
-using ChapyarHelper.ChapyarSystem.InterFaces;
 
 
 namespace BELNOREL.ChapyarBT.BUS

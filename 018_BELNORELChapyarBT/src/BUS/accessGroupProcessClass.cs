@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ChapyarBT.Helper;
-using BELNOREL.ChapyarBT.Constant;
 using Telerik.WinControls.UI;
 
 namespace BELNOREL.ChapyarBT.BUS

@@ -5,8 +5,6 @@ using System.IO;
 using System.Xml;
 using System.Linq;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarBT.BUS.BasicDataShareClasses;
-using BELNOREL.ChapyarBT.BUS.SharedDataBaseObjects;
 
 
 namespace BELNOREL.ChapyarBT.BUS

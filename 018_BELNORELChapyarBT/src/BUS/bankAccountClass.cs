@@ -8,7 +8,6 @@ using System.Data.Sql;
 using System.Data.SqlTypes;
 using System.Linq;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarBT.DAL;
 
 #endregion
 

@@ -5,9 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.SysEventLog;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.MainValuesSettingHelper;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -3,10 +3,6 @@ namespace BELNOREL.ChapyarBT.BUS
     using BELNOREL.ExceptionHandling;
     using BELNOREL.FileProcessing;
     using BELNOREL.Gmail;
-    using BELNOREL.IChapyarBT.BUS;
-    using ChapyarHelper.IValueObject.Interface;
-    using ChapyarHelper.IValueObject.Model;
-    using ChapyarHelper.SharedModels.Classes;
     using Dapper;
     using DapperExtensions;
     using System;

@@ -1,16 +1,10 @@
 using System;
 using System.Data.SqlClient;
-using ChapyarHelper.ChapyarSystem.Models.SharedModels;
-using ChapyarHelper.ChapyarSystem.Models.SharedModels.AdminAreaClasses;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.PersonClasses.Models;
-using BELNOREL.Bank.Models;
 using System.Drawing;
-using BELNOREL.EscapersClasses.Models;
 using ChapyarBT_Mojparts.layouts;
 using PriorityHandler;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.SignalRModels;
 using BELNOREL.Enums;
 
 namespace BELNOREL.ChapyarBT.BUS

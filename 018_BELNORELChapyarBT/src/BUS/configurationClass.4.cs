@@ -3,7 +3,6 @@ namespace BELNOREL.ChapyarBT.BUS
     using BELNOREL.ChapyarBT.Utils;
     using BELNOREL.ExceptionHandling;
     using ChapyarHelper.ChapyarSystem.Enums;
-    using ChapyarHelper.SharedModels;
     using Dapper;
     using System;
     using System.Data;

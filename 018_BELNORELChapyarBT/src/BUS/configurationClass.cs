@@ -4,11 +4,7 @@ using toolsSpace;
 using Dapper;
 using System.Data.SqlClient;
 using BELNOREL.Telegram;
-using BELNOREL.SMSServiceProvider.Helper;
-using BELNOREL.ChapyarDomain.Entities;
 using WelsaNex.IValueObjectNS;
-using ChapyarHelper.SharedModels.Params;
-using ChapyarHelper.SharedModels.Responses;
 using BELNOREL.Enums;
 using System.Drawing;
 

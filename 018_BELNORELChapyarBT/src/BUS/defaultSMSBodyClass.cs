@@ -4,9 +4,7 @@ using System.Data.SqlClient;
 using BELNOREL.ExceptionHandling;
 using System.Linq;
 using System.Data;
-using ChapyarHelper.SharedModels;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.ChapyarBT.BUS.SharedModelsExtension;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -3,7 +3,6 @@ using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Tools;
 using System.Data.SqlClient;
 using NLog;
-using BELNOREL.ChapyarBT.DAL;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -1,9 +1,7 @@
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.IDAL;
 using PriorityHandler;
 using System;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.Utilities;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using Ionic.Zip;
@@ -11,7 +9,6 @@ using System.Drawing.Printing;
 using System.Data;
 using System.Data.SqlClient;
 
-using BELNOREL.ChapyarBT.DAL;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using BELNOREL.ExceptionHandling;
 using System.Data.SqlClient;
 using System.Data;
-using BELNOREL.DataBase;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarBT.BUS;
 

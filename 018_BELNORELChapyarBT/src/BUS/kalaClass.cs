@@ -1,8 +1,5 @@
-using BELNOREL.ChapyarSystem.Tools;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.IChapyarBT.Enums;
-using BELNOREL.IValueObject;
-using BELNOREL.SharedModels.Models;
 using ChapyarHelper.ChapyarSystem.Enums;
 using Dapper;
 using DapperExtensions;

@@ -7,13 +7,9 @@ using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using System.Data;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarBT.BUS.SanadAnbarRelated;
-using BELNOREL.IChapyarBT.ComparisonClasses;
 using BELNOREL.IChapyarBT.Enums;
-using BELNOREL.DatabaseOperations;
 using ChapyarHelper.ChapyarSystem.Enums;
 using Dapper;
-using BELNOREL.IChapyarBT.SharedModels;
 using BELNOREL.ChapyarBT.Utils;
 using System.Data.Common;
 

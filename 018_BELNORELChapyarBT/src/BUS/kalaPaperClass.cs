@@ -1,6 +1,4 @@
-using BELNOREL.BShahna.BUS;
 using BELNOREL.ChapyarBT.Utils;
-using BELNOREL.DataBase;
 using BELNOREL.ExceptionHandling;
 using System;
 using System.Collections.Generic;

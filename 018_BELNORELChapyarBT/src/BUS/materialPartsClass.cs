@@ -1,10 +1,8 @@
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarSystem.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
-using BELNOREL.IChapyarBT.BUS;
 using BELNOREL.ExceptionHandling;
 
 namespace BELNOREL.ChapyarBT.BUS

@@ -1,3 +1,4 @@
+using BELNOREL.TypeExtension;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -2587,12 +2588,12 @@ update transactionSanad set personID = {_newPersonID} where refID={_orderID} AND
 		
 		public string ORDER_TYPE_STRING
 		{
-			get => BELNOREL.IChapyarBT.Enums.orderTypeEnumManager.GetOrderTypeTitle(ORDER_TYPE);
+			get => BELNOREL.ChapyarBT.BUS.orderTypeEnumManager.GetOrderTypeTitle(ORDER_TYPE);
 		}
 		
 		public string ORDER_TYPE_STRING_2
 		{
-			get => (IS_PISH_FACTOR ? "پیش فاکتور " : "فاکتور ") + BELNOREL.IChapyarBT.Enums.orderTypeEnumManager.GetOrderTypeTitle(ORDER_TYPE);
+			get => (IS_PISH_FACTOR ? "پیش فاکتور " : "فاکتور ") + BELNOREL.ChapyarBT.BUS.orderTypeEnumManager.GetOrderTypeTitle(ORDER_TYPE);
 		}
 		public bool IS_PISH_FACTOR
 		{
@@ -3195,7 +3196,7 @@ update transactionSanad set personID = {_newPersonID} where refID={_orderID} AND
 		
 		public string ORDER_STATUS_STRING
 		{
-			get => BELNOREL.IChapyarBT.Enums.orderStatusEnumManager.GetOrderStatusTitle(STATUS);
+			get => BELNOREL.ChapyarBT.BUS.orderStatusEnumManager.GetOrderStatusTitle(STATUS);
 		}
 		
 		public int ACC_YEAR_ID

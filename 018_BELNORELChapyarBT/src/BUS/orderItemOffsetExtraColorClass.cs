@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DapperExtensions;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.Basic;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -1,3 +1,4 @@
+using BELNOREL.TypeExtension;
 using BELNOREL.ChapyarBT.Utils;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.IValueObjectNS;

@@ -18,8 +18,6 @@ using WelsaNex.IValueObjectNS;
 using BELNOREL.ChapyarBT.Utils;
 using GalrelorHelper.Business.BusinessObject;
 using WelsaNex.Business.BusinessObject;
-using BELNOREL.ChapyarBT.BusinessObject;
-using BELNOREL.ChapyarBT.WS;
 
 #endregion
 

@@ -1,3 +1,4 @@
+using BELNOREL.TypeExtension;
 using System;
 using System.Collections.Generic;
 using System.Linq;

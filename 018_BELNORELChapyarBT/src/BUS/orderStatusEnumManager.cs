@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.SharedModels;
 using System.Collections.Generic;
 using System.Linq;
 

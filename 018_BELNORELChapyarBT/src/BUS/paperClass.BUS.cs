@@ -1,5 +1,6 @@
 namespace BELNOREL.ChapyarBT.BUS
 {
+    using BELNOREL.TypeExtension;
     using adsString = BELNOREL.FileProcessing.adsString;
     using System;
     using System.Net.Mail;
@@ -11,14 +12,11 @@ namespace BELNOREL.ChapyarBT.BUS
     using System.Collections.Generic;
     using BELNOREL.ChapyarBT;
     using BELNOREL.ChapyarBT.BUS;
-    using BELNOREL.ChapyarBT.asha;
     using System.ComponentModel;
     using System.Linq;
     using System.Transactions;
     using ChapyarHelper.ChapyarSystem.Enums;
     using System.Xml.Serialization;
-    using ChapyarHelper.SharedModels;
-    using ChapyarHelper.SharedModels.OutSideCommunication;
     using WelsaNex.IValueObjectNS;
     using Newtonsoft.Json;
 

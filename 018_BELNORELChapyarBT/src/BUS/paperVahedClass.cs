@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using BELNOREL.Common;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.Gmail;
 using Ionic.Zip;

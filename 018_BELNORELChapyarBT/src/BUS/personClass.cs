@@ -1,13 +1,12 @@
+using BELNOREL.TypeExtension;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using BELNOREL.Controllers;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
-using BELNOREL.ChapyarBT.Model;
 using BELNOREL.ExceptionHandling;
 using System.Transactions;
 using toolsSpace;

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Web;
 using System.Transactions;
-using ChapyarHelper.ChapyarSystem.Log;
-using ChapyarHelper.SharedModels;
 using Newtonsoft.Json;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,11 +1,9 @@
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarSystem.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using BELNOREL.IChapyarBT.BUS;
 using BELNOREL.ExceptionHandling;
 
 namespace BELNOREL.ChapyarBT.BUS

@@ -5,11 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
-using BELNOREL.ChapyarBT.Enums;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.IChapyarBT.Enums;
-using BELNOREL.IChapyarBT.Models;
-using ChapyarHelper.IValueObject.ProjectModels.ServicesModels.ChapyarBT;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using BELNOREL.ChapyarBT.Globals;
-using BELNOREL.ChapyarBT.GUI.configuration;
-using BELNOREL.ChapyarBT.GUI.data;
-using BELNOREL.ChapyarBT.GUI.search;
 using BELNOREL.ExceptionHandling;
 
 namespace BELNOREL.ChapyarBT.BUS

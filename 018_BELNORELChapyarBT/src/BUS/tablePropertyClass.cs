@@ -7,12 +7,10 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using BELNOREL;
-using BELNOREL.ChapyarBT.BUS.Taxonomy;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.IValueObjectNS;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.VO;
 using Newtonsoft.Json;
 using PriorityHandler;
 

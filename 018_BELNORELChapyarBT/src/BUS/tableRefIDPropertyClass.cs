@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.DbSchema;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.IValueObjectNS;
 using System;

@@ -12,7 +12,6 @@ using Ionic.Zip;
 using System.Web;
 using span = BELNOREL.IChapyarBT.span;
 using Newtonsoft.Json;
-using BELNOREL.IChapyarBT.telegram.Update;
 using BELNOREL.Enums;
 using System.Drawing;
 

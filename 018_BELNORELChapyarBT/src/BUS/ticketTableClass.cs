@@ -7,7 +7,6 @@ using System.Data.Common;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL;
 
-using ChapyarHelper.SharedModels;
 using System.Transactions;
 using BELNOREL.FileProcessing;
 using Newtonsoft.Json;

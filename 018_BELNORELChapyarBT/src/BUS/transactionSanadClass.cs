@@ -16,10 +16,6 @@ using PriorityHandler;
 using NLog;
 using Dapper;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.IChapyarBT.ValueObject;
-using ChapyarHelper.IValueObject.TransactionsMng;
-using ChapyarHelper.SharedModels;
-using BELNOREL.IChapyarBT.BLL;
 using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarBT.BUS

@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.CustomExceptions;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.Enums;

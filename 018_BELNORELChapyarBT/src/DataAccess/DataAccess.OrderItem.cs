@@ -10,8 +10,6 @@ using System.Transactions;
 using Dapper;
 using System.Linq;
 
-using ChapyarHelper.SharedModels;
-using ChapyarHelper.ChapyarCore.Services.Tasis;
 using BELNOREL.ChapyarBT.BUS;
 using Priority_HandlerNS;
 using WelsaNex.IValueObjectNS.User;

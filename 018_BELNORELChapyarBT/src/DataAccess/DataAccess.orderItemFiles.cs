@@ -5,8 +5,6 @@ using System.Transactions;
 
 using Dapper;
 
-using ChapyarHelper.SharedModels;
-using ChapyarHelper.ChapyarCore.Services.Tasis;
 using BELNOREL.ChapyarBT.BUS;
 using Priority_HandlerNS;
 using WelsaNex.IValueObjectNS.User;

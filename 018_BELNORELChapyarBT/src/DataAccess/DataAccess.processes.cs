@@ -6,8 +6,6 @@ using System.Transactions;
 
 using Dapper;
 
-using ChapyarHelper.SharedModels;
-using ChapyarHelper.ChapyarCore.Services.Tasis;
 using BELNOREL.ChapyarBT.BUS;
 
 using WelsaNex.IValueObjectNS.User;

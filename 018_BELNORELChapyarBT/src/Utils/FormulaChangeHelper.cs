@@ -3,10 +3,8 @@ using toolsSpace;
 using System.Linq;
 using System.Collections.Generic;
 using System;
-using BELNOREL.ChapyarBT.DAL;
 using System.Windows.Forms;
 using WelsaNex.IValueObjectNS;
-using ChapyarHelper.ChapyarSystem.SharedModels;
 using System.Diagnostics;
 
 namespace BELNOREL.ChapyarBT.Utils

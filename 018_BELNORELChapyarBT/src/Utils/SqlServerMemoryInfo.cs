@@ -2,7 +2,6 @@ namespace BELNOREL.ChapyarBT.Utils
 {
     using System;
     using System.Data.SqlClient;
-    using ChapyarHelper;
 
     /// <summary>
     /// Reads host and SQL Server memory figures and raises the server's max server memory setting

@@ -8,7 +8,7 @@ using System.Threading;
 using System.IO;
 using System.Threading.Tasks;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarBT.Utills;
+using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.Tools.WebTools;

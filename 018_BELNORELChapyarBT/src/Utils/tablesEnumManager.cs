@@ -2,6 +2,8 @@ using BELNOREL.Gmail;
 using BELNOREL.FileProcessing;
 using System.Collections.Generic;
 
+using BELNOREL.ChapyarBT.BUS;
+
 namespace BELNOREL.ChapyarBT.Utils
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WelsaNex.RenveriaSystem.Helper;
 using BELNOREL;
 using DapperExtensions.Mapper;
 using WelsaNex.IValueObjectNS;
@@ -10,7 +9,7 @@ using System.ComponentModel;
 using BELNOREL.ChapyarBT.BUS;
 using System.Runtime.CompilerServices;
 using BELNOREL.ExceptionHandling;
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using System.Data.SqlClient;
 using BELNOREL.ChapyarBT;
 using System.Collections.Concurrent;

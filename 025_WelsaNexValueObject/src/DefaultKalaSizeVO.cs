@@ -4,7 +4,6 @@ using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using BELNOREL.ExceptionHandling;
-using WelsaNex.RenveriaSystem.Helper;
 using DapperExtensions.Mapper;
 using System.Data.SqlClient;
 using BELNOREL.ChapyarBT.BUS;

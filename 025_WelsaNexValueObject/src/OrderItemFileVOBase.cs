@@ -1,6 +1,6 @@
 using BELNOREL;
 using BELNOREL.ChapyarBT;
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.IValueObjectNS;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,4 @@
 using ChapyarHelper.IBussinessObject;
-using WelsaNex.ValueObject.NS;
 using BELNOREL;
 using BELNOREL.ChapyarBT.BUS;
 using Newtonsoft.Json;

@@ -3,7 +3,7 @@ using System.Linq.Expressions;
 
 using BELNOREL;
 using BELNOREL.IChapyarBT;
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 namespace WelsaNex.ValueObject

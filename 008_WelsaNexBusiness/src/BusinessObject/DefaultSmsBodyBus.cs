@@ -1,8 +1,7 @@
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
-using BELNOREL.ChapyarBT.mainDataBase;
-using BELNOREL.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.Enums;
 using BELNOREL.Tools;
 using BELNOREL.Tools.WebTools;

@@ -1,8 +1,7 @@
-using WelsaNex.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
-using WelsaNex.IValueObjectNS.Order;
 using WelsaNex.IValueObjectNS.OrderItem;
 using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.OrderItems;

@@ -1,5 +1,4 @@
 using WelsaNex.Business.BusinessObject;
-using ProcessHandler;
 using System;
 using System.Collections.Generic;
 

@@ -37,7 +37,6 @@ using ChapyarHelper.UserControls.Ch4640;
 
 using BELNOREL.ChapyarForms.ReportManager;
 
-using FarsiLibrary.Win.Docking;
 
 
 

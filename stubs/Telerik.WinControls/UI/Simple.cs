@@ -16,7 +16,8 @@ namespace Telerik.WinControls.UI
 
     public class RadLabelElement : LightVisualElement
     {
-        public Image LabelImage { get { return Image; } set { Image = value; } }
+        public RadLabelElement() { Children.Add(LabelImage); }
+        public Primitives.ImagePrimitive LabelImage { get; } = new Primitives.ImagePrimitive();
         public bool BorderVisible { get; set; }
     }
 
@@ -33,8 +34,11 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
+        public TextImageRelation TextImageRelation { get; set; }
         public bool TextWrap { get; set; }
         public bool BorderVisible { get; set; }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
@@ -73,6 +77,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public string NullText { get; set; }
         public bool ShowClearButton { get; set; }
@@ -98,6 +103,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public string NullText { get; set; }
         public object AutoCompleteDataSource { get { return autoCompleteDataSource; } set { autoCompleteDataSource = value; FillAutoComplete(); } }
@@ -133,6 +139,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public ContentAlignment TextAlignment { get; set; }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
@@ -145,6 +152,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public string HeaderText { get { return Text; } set { Text = value; } }
         public ContentAlignment HeaderAlignment { get; set; }
@@ -171,21 +179,23 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool EnableAnimation { get; set; }
         public Rectangle OwnerBoundsCache { get; set; }
         public RadHorizontalAlignment HorizontalHeaderAlignment { get; set; }
         public string HeaderText { get { return header.Text; } set { header.Text = value; } }
-        public bool IsExpanded { get; private set; } = true;
+        public bool IsExpanded { get { return expanded; } set { if (value) Expand(); else Collapse(); } }
+        private bool expanded = true;
 
         public event EventHandler Expanded;
         public event EventHandler Collapsed;
 
         public void Expand()
         {
-            if (IsExpanded)
+            if (expanded)
                 return;
-            IsExpanded = true;
+            expanded = true;
             PanelContainer.Visible = true;
             Height = expandedHeight;
             Expanded?.Invoke(this, EventArgs.Empty);
@@ -193,10 +203,10 @@ namespace Telerik.WinControls.UI
 
         public void Collapse()
         {
-            if (!IsExpanded)
+            if (!expanded)
                 return;
             expandedHeight = Height;
-            IsExpanded = false;
+            expanded = false;
             PanelContainer.Visible = false;
             Height = header.Height;
             Collapsed?.Invoke(this, EventArgs.Empty);
@@ -259,6 +269,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public int Value1 { get { return ProgressBarElement.Value1; } set { ProgressBarElement.Minimum = Minimum; ProgressBarElement.Maximum = Maximum; ProgressBarElement.Value1 = value; } }
         public int Value2 { get { return ProgressBarElement.Value2; } set { ProgressBarElement.Value2 = value; } }
@@ -270,11 +281,12 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    public class RadTrackBar : TrackBar, RadControl, ISupportInitialize
+    public class RadTrackBar : TrackBar, RadControl
     {
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public new float Value { get { return base.Value; } set { base.Value = (int)value; } }
         public new float Maximum { get { return base.Maximum; } set { base.Maximum = (int)value; } }
@@ -286,8 +298,6 @@ namespace Telerik.WinControls.UI
         }
         public int LargeTickFrequency { get { return LargeChange; } set { LargeChange = value; } }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class WaitingBarSeparatorElement : LightVisualElement
@@ -329,6 +339,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool ShowText { get; set; }
         public bool IsWaiting { get { return WaitingBarElement.IsWaiting; } }
@@ -350,5 +361,36 @@ namespace Telerik.WinControls.UI
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public void BeginInit() { }
         public void EndInit() { }
+    }
+}
+
+namespace Telerik.WinControls.UI
+{
+    /// <summary>The element of a number editor: a value between a minimum and a maximum.</summary>
+    public class RadSpinEditorElement : LightVisualElement
+    {
+        private decimal value;
+
+        public decimal Value
+        {
+            get { return value; }
+            set
+            {
+                value = Math.Max(Minimum, Math.Min(Maximum, value));
+                if (this.value == value)
+                    return;
+                this.value = value;
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public decimal Minimum { get; set; }
+        public decimal Maximum { get; set; } = 100m;
+        public decimal Step { get; set; } = 1m;
+        public int DecimalPlaces { get; set; }
+        public bool ThousandsSeparator { get; set; }
+        public bool ShowUpDownButtons { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public event EventHandler ValueChanged;
     }
 }

@@ -8,7 +8,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalrelorHelper.Business;
-using ChapyarHelper.ChapyarSystem;
+using WelsaNex.CalroVel;
 using GalrelorHelper.Business.BusinessObject;
 using WelsaNex.ValueObject;
 using Telerik.WinControls.UI;

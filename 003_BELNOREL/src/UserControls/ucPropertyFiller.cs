@@ -14,7 +14,7 @@ using BELNOREL.ChapyarBT.Mapper;
 using BELNOREL.IChapyarBT.BUS;
 using BELNOREL.IChapyarBT.Mapper;
 using BELNOREL.IUserControls;
-using ChapyarHelper.ChapyarSystem;
+using WelsaNex.CalroVel;
 using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.UserControls

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Controls;
-using ChapyarHelper.ChapyarSystem;
+using WelsaNex.CalroVel;
 using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.UserControls

@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.ValueObject;
-using ChapyarHelper.IValueObjectNS;
+using WelsaNex.ValueObject;
+using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.UserControls
 {

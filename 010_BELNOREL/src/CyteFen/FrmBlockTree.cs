@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using BELNOREL.UserControls;
 using Telerik.WinControls.UI;
 using GalrelorHelper.Business.BusinessObject;
-using ChapyarHelper.ValueObject;
+using WelsaNex.ValueObject;
 using toolsSpace;
 
 namespace BELNOREL.ChapyarForms

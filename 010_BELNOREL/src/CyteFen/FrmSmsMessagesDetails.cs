@@ -11,7 +11,7 @@ using BELNOREL.ChapyarForms.Properties;
 using PriorityHandler;
 using BELNOREL.Enums;
 using System.Diagnostics;
-using ChapyarHelper.Business.BusinessObject;
+using WelsaNex.Business.BusinessObject;
 using BELNOREL.SMS;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ExceptionHandling;

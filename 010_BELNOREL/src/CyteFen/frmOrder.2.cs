@@ -10,30 +10,29 @@ using FarsiLibrary.Win;
 using Newtonsoft.Json;
 using Telerik.WinControls;
 
-using ChapyarHelper.ValueObject;
-using ChapyarHelper.Business;
+using WelsaNex.ValueObject;
+using WelsaNex.Business;
 using BELNOREL.Controls;
 using ChapyarHelper.IBussinessObject;
-using ChapyarHelper.SharedModels;
-using ChapyarHelper.ChapyarSystem;
+using WelsaNex.CalroVel;
 using BELNOREL.IChapyarForms;
 using BELNOREL.IChapyarBT;
 using BELNOREL.ChapyarBT;
 using BELNOREL.CallerID;
-using ChapyarHelper.UserControls;
+using WelsaNex.UserControls;
 using System.Management;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 
-using ChapyarHelper.ValueObject.CommentAndNotification;
-using ChapyarHelper.Business.CommentAndNotification;
-using ChapyarHelper.IValueObject.CommentAndNotification;
+using WelsaNex.ValueObject.CommentAndNotification;
+using WelsaNex.Business.CommentAndNotification;
+using WelsaNex.IValueObjectNS.CommentAndNotification;
 using BELNOREL.ChapyarForms.RelatedUserControls.CommentAndNotification;
 
-using ChapyarHelper.IValueObject.Ch4640;
-using ChapyarHelper.Business.Ch4640;
+using WelsaNex.IValueObjectNS.Ch4640;
+using WelsaNex.Business.Ch4640;
 using ChapyarHelper.ChapyarSystem.Enums.Ch4640;
-using ChapyarHelper.ValueObject.Ch4640;
-using ChapyarHelper.UserControls.Ch4640;
+using WelsaNex.ValueObject.Ch4640;
+using WelsaNex.UserControls.Ch4640;
 
 using BELNOREL.ChapyarForms.ReportManager;
 

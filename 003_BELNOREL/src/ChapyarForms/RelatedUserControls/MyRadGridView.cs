@@ -9,9 +9,8 @@ using ChapyarHelper;
 using WelsaNex.Business;
 using WelsaNex.Business.BusinessObject;
 
-using ChapyarHelper.ChapyarSystem;
+using WelsaNex.CalroVel;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.SharedModels;
 using WelsaNex.ValueObject;
 using System;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Linq;
 using BELNOREL.ChapyarForms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using ChapyarHelper.ChapyarSystem.Announcement;
 using WelsaNex.ValueObject;
 using WelsaNex.CalroVel.Menu;
 using WelsaNex.IValueObjectNS;

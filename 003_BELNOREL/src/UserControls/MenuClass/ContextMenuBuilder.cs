@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using WelsaNex.CalroVel.Menu;
 using System.Drawing;
 using WelsaNex.IValueObjectNS;
-using ChapyarHelper.ChapyarSystem.Announcement;
 
 namespace BELNOREL.UserControls.MenuClass
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ChapyarHelper.ChapyarSystem.Announcement;
 using WelsaNex.ValueObject;
 using WelsaNex.CalroVel.Menu;
 using WelsaNex.IValueObjectNS;

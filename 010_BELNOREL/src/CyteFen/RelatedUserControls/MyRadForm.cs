@@ -250,7 +250,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
 
         private bool IsRequired()
         {
-            return ChapyarHelper.Business.BelnorelRegistryState.IsEnforcementDue();
+            return WelsaNex.Business.BelnorelRegistryState.IsEnforcementDue();
         }
 
         private void HandleHotfixPreCheckBlock()
@@ -325,7 +325,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                         return;
                     subErrors errorType = default(subErrors);
                     string message = null;
-                    ChapyarHelper.Business.BelnorelRegistryState.GetWindowsNtMaskedError(ref errorType, ref message);
+                    WelsaNex.Business.BelnorelRegistryState.GetWindowsNtMaskedError(ref errorType, ref message);
                     throw new WindowsNTException(message);
                 case CRTypes.postcheckHotfix:
                     // The prerequisite form loads with module -1, so it is blocked here even
@@ -363,7 +363,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                         return;
                     try
                     {
-                        ChapyarHelper.Business.DynCR.GetInstance().Up();
+                        WelsaNex.Business.DynCR.GetInstance().Up();
                     }
                     catch
                     {
@@ -502,10 +502,10 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             {
                 subErrors subError = default(subErrors);
                 string maskedMessage = null;
-                ChapyarHelper.Business.BelnorelRegistryState.GetWindowsNtMaskedError(
+                WelsaNex.Business.BelnorelRegistryState.GetWindowsNtMaskedError(
                     ref subError,
                     ref maskedMessage);
-                string classCode = ChapyarHelper.Business.BelnorelRegistryState.GetFormErrorClassCode(Name);
+                string classCode = WelsaNex.Business.BelnorelRegistryState.GetFormErrorClassCode(Name);
                 // The error class comes from the form Name and, if that is not a classEnum member,
                 // from the type name; if both fail it stays at the enum default.
                 if (!System.Enum.TryParse(Name, true, out classEnum errorClass))

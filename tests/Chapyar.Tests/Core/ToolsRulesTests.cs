@@ -9,7 +9,6 @@ using toolsSpace;
 using Xunit;
 
 // The tests share the program's registry key and open modal windows, so they run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Chapyar.Tests.Core
 {

@@ -128,6 +128,21 @@ namespace Telerik.WinControls.UI
         protected override void ClearItems() { foreach (RadListDataItem i in this) i.Owner = null; base.ClearItems(); Changed(); }
     }
 
+    /// <summary>A list that can be read but not changed.</summary>
+    public class ReadOnlyItems<T> : Telerik.WinControls.Data.IReadOnlyCollection<T>
+    {
+        private readonly IList<T> list;
+
+        public ReadOnlyItems(IList<T> list) { this.list = list; }
+
+        public int Count { get { return list.Count; } }
+        public T this[int index] { get { return list[index]; } }
+        public bool Contains(T value) { return list.Contains(value); }
+        public int IndexOf(T value) { return list.IndexOf(value); }
+        public IEnumerator<T> GetEnumerator() { return list.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
     public class ListItemDataBoundEventArgs : EventArgs
     {
         public ListItemDataBoundEventArgs(RadListDataItem newItem) { NewItem = newItem; }
@@ -295,9 +310,9 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        public IReadOnlyCollection<RadListDataItem> SelectedItems
+        public Telerik.WinControls.Data.IReadOnlyCollection<RadListDataItem> SelectedItems
         {
-            get { return items.Where(i => i.Selected).ToList().AsReadOnly(); }
+            get { return new ReadOnlyItems<RadListDataItem>(items.Where(i => i.Selected).ToList()); }
         }
 
         /// <summary>The first item whose text is the given text, or null.</summary>
@@ -429,7 +444,7 @@ namespace Telerik.WinControls.UI
         public new object SelectedValue { get { return element.SelectedValue; } set { element.SelectedValue = value; } }
         public new RadListDataItem SelectedItem { get { return element.SelectedItem; } set { element.SelectedItem = value; } }
         public new int SelectedIndex { get { return element.SelectedIndex; } set { element.SelectedIndex = value; } }
-        public IReadOnlyCollection<RadListDataItem> SelectedItems { get { return element.SelectedItems; } }
+        public Telerik.WinControls.Data.IReadOnlyCollection<RadListDataItem> SelectedItems { get { return element.SelectedItems; } }
         /// <summary>Completion of typed text from the items (by prefix: the WinForms combo box's own completion).</summary>
         public new AutoCompleteMode AutoCompleteMode
         {

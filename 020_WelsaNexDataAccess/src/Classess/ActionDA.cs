@@ -1,8 +1,7 @@
 namespace WelsaNex.DataAccess.Classess
 {
-    using BELNOREL.RenveriaBT;
-    using BELNOREL.RenveriaBT.CAdapter;
-    using BELNOREL.RenveriaBT.DataAccess;
+    using BELNOREL.ChapyarBT;
+    using BELNOREL.ChapyarBT.DataAccess;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -109,7 +108,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.GetList<ActionVO>(Predicates.Field<ActionVO>(f => f.Id, DapperExtensions.Operator.Eq, propertyID))
+                var result = DisposableConnection.GetList<ActionVO>(Predicates.Field<ActionVO>(f => f.Id, Operator.Eq, propertyID))
                     .ToList();
                 return result;
             }

@@ -63,6 +63,7 @@ namespace Telerik.WinControls.UI
         }
 
         public RadButtonElement(string text) : this() { Text = text; }
+        public RadButtonElement(string text, Image image) : this() { Text = text; Image = image; }
 
         public FillPrimitive ButtonFillElement { get; } = new FillPrimitive();
         public BorderPrimitive BorderElement { get; } = new BorderPrimitive();
@@ -70,7 +71,7 @@ namespace Telerik.WinControls.UI
         public event EventHandler ButtonClick { add { Click += value; } remove { Click -= value; } }
 
         /// <summary>The button control that shows this element, if any: a click on the element clicks it.</summary>
-        internal Button Host { get; set; }
+        internal RadButtonBase Host { get; set; }
 
         public override void PerformClick()
         {
@@ -115,15 +116,20 @@ namespace Telerik.WinControls.UI
             element.OnClick(e);
         }
 
+        /// <summary>Clicks the button, shown or not.</summary>
+        public new void PerformClick() { OnClick(EventArgs.Empty); }
+
         protected virtual RadButtonElement CreateButtonElement() { return new RadButtonElement(); }
 
         public RadButtonElement ButtonElement { get { return element; } }
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool TextWrap { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
         public DisplayStyle DisplayStyle { get { return element.DisplayStyle; } set { element.DisplayStyle = value; } }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public void BeginInit() { }
@@ -149,9 +155,11 @@ namespace Telerik.WinControls.UI
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public RadToggleButtonElement ButtonElement { get { return (RadToggleButtonElement)RootElement.Children[0]; } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool TextWrap { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
         public bool IsChecked { get { return Checked; } set { ToggleState = value ? ToggleState.On : ToggleState.Off; } }
         public bool IsThreeState { get { return ThreeState; } set { ThreeState = value; } }
 
@@ -193,10 +201,26 @@ namespace Telerik.WinControls.UI
             base.OnClick(e);
         }
 
+        private ToggleState reported;
+
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            ReportToggleState();
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            ReportToggleState();
+        }
+
+        private void ReportToggleState()
+        {
+            if (reported == ToggleState)
+                return;
+            reported = ToggleState;
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(reported));
         }
 
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
@@ -227,9 +251,11 @@ namespace Telerik.WinControls.UI
         public ComponentThemableElementTree ElementTree { get { return ComponentThemableElementTree.Of(this); } }
         public RadRadioButtonElement ButtonElement { get { return (RadRadioButtonElement)RootElement.Children[0]; } }
         public string ThemeName { get; set; }
+        public virtual string ThemeClassName { get { return GetType().FullName; } set { } }
         public bool EnableAnalytics { get; set; }
         public bool TextWrap { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
         public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { ToggleState = Toggle.From(value); } }
         public bool IsChecked { get { return Checked; } set { ToggleState = value ? ToggleState.On : ToggleState.Off; } }
 

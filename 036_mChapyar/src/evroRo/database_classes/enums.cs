@@ -1,4 +1,3 @@
-using AxTINYLib;
 using BELNOREL;
 using mChapyar.utils_class;
 using System.Collections.Generic;

@@ -1,0 +1,35 @@
+namespace BELNOREL.ChapyarBT.BUS
+{
+    /// <summary>
+    /// Report file kinds. UnKnown (-1) is the fallback, and the real files run from 0 to 10.
+    /// </summary>
+    public enum reportFilesEnum
+    {
+        UnKnown=-1,
+        factorOrder = 0,
+        allAccountReport = 1,
+        accountReport = 2,
+        accountReportNoe1 = 3,
+        gardeshKar = 4,
+        tablePrint = 5,
+        payResid = 6,
+        printSanad = 7,
+        factorOrder_new=8,
+        printProfit=9,
+        printThumbnails=10
+    }
+
+    /// <summary>
+    /// The numbering starts at 1, so the default value 0 matches no member. New types are appended
+    /// after 5, as the note on factorOrder asks.
+    /// </summary>
+    public enum reportTypesEnum
+    {
+        Initiator = -1,
+        factorOrder = 1,                    // If you want to add more types add it to back
+        factorOrder_new=2,
+        factorOrder_welnoria_1=3,
+        factorOrder_dalvelix_1=4,
+        factorOrder_rasmi=5
+    }
+}

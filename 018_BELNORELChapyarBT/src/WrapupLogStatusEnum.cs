@@ -1,0 +1,14 @@
+namespace BELNOREL.ChapyarBT
+{
+    
+    /// <summary>
+    /// UnKnown is -1, so Added is zero and Sent is 2.
+    /// </summary>
+    public enum WrapupLogStatusEnum
+    {
+        UnKnown = -1,
+        Added,
+        Prepared,
+        Sent
+    }
+}

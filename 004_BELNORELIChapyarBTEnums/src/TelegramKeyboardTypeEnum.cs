@@ -10,6 +10,16 @@ namespace BELNOREL.IChapyarBT.Enums
         AcceptedOrNot = 1,
         YesOrNo_inline = 2,
         AcceptedOrNot_inline = 3,
-        HelpKeyBoard = 4
+        HelpKeyBoard = 4,
+        /// <summary>
+        /// The names callers give the same keyboards; None is no keyboard.
+        /// </summary>
+        None = Initiator,
+        none = Initiator,
+        YesNokeyboard = YesOrNo,
+        YesNokeyboard_inline = YesOrNo_inline,
+        AcceptOrNotkeyboard = AcceptedOrNot,
+        AcceptOrNotkeyboard_inline = AcceptedOrNot_inline,
+        acceptOrNot = AcceptedOrNot
     }
 }

@@ -9,6 +9,14 @@ namespace BELNOREL.IChapyarBT.Enums
         Initiator = -1,
 
         Vorood = 1,
-        Khorooj = 2
+        Khorooj = 2,
+        /// <summary>
+        /// The names callers give the same directions; Empty is the undetermined one.
+        /// </summary>
+        Voroodi = Vorood,
+        voroodi = Vorood,
+        VOROOD = Vorood,
+        khorooji = Khorooj,
+        Empty = Initiator
     }
 }

@@ -618,7 +618,7 @@ namespace BELNOREL.ChapyarBT
 
                 GlobalLogHelper.AddLog("args for backup is: " + args);
 
-                Process proc = ProcessTools.ProcessTools.GetProcess("ChapyarManager.exe", args);
+                Process proc = BELNOREL.Tools.ProcessTools.ProcessTools.GetProcess("ChapyarManager.exe", args);
                 proc.StartInfo.UseShellExecute = false;
                 proc.StartInfo.RedirectStandardOutput = true;
                 proc.StartInfo.RedirectStandardError = true;

@@ -6,11 +6,9 @@ using System.Data;
 using System.Transactions;
 using toolsSpace;
 using ChapyarHelper.ChapyarSystem.Enums;
-using dataBaseUtils=BELNOREL.ChapyarBT.Utils.dataBaseUtils;
-using telegramOrderService=BELNOREL.ChapyarBT.Utils.telegramOrderService;
+using dataBaseUtils=BELNOREL.ChapyarBT.dataBaseUtils;
 using project_orderClass=BELNOREL.ChapyarBT.BUS.project_orderClass;
 using orderLogClass=BELNOREL.ChapyarBT.BUS.orderLogClass;
-using static BELNOREL.ChapyarBT.BUS.config;
 using BELNOREL.ExceptionHandling;
 using System.Linq;
 

@@ -25,7 +25,7 @@ namespace BELNOREL.ChapyarBT.BUS
     /// </summary>
     public enum rasteTableEnum { id, name, enumID, canDelete, isDelete, isShown, isOnline, description, priority, picture, ShowInSiteMenu, Summary, defaultFlowID }; 
 
-    enum vahedEnum{id,name,amountInVahed,enumID,canDelete}
+    public enum vahedEnum{id,name,amountInVahed,enumID,canDelete}
 
     public enum userFormConfigEnum { userID, formName, controlName, property, propertyValue };
 
@@ -70,7 +70,7 @@ namespace BELNOREL.ChapyarBT.BUS
     /// <summary>
     /// Column list for the table, distinct from sarfasls below, which holds account-heading codes.
     /// </summary>
-    enum sarfaslEnum { id, colCode, moeinCode, tafziliCode, sarfaslCode, name, groupCode, mahiat, canDelete , markaz_hazineCode ,deleted }
+    public enum sarfaslEnum { id, colCode, moeinCode, tafziliCode, sarfaslCode, name, groupCode, mahiat, canDelete , markaz_hazineCode ,deleted }
 
     public enum sarfasls
     {
@@ -304,7 +304,7 @@ namespace BELNOREL.ChapyarBT.BUS
     /// </summary>
     public enum statisticItemTypeEnum { init = -1, general, relateToPersons, relateToKala, relateToDevice, relateToDesigners, relateToServices, relateToDates, unKnown = 999 };
 
-    enum storeEnum { id, responsibleID, name, tel, address, description, entryDate, modifyDate, userID , isDelete };
+    public enum storeEnum { id, responsibleID, name, tel, address, description, entryDate, modifyDate, userID , isDelete };
 
     public enum sanadAnbarEnum { id, refID, refType, entryDate, description, userID , accYearID , priceGroupRefType, IsOpening };
 

@@ -10,6 +10,11 @@ namespace BELNOREL.Enums
         ATL = 1,
         ADF = 2,
         LFA = 3,
-        AEP = 4
+        AEP = 4,
+        windowsNT = 5,
+        postcheckHotfix = 6,
+        midDbResetHotfix = 7,
+        precheckHotfix = 8,
+        dynCR = 9
     };
 }

@@ -12,7 +12,7 @@ using mChapyar.utils_class;
 using mChapyar.database_classes;
 using BELNOREL.Tools;
 using System.Globalization;
-using mChapyar.user_control.ConfigurationPages;
+using BELNOREL.UserControls.ConfigurationPages;
 using BELNOREL.TypeExtension;
 
 namespace mChapyar

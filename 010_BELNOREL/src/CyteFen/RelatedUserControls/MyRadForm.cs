@@ -250,7 +250,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
 
         private bool IsRequired()
         {
-            return WelsaNex.Business.BelnorelRegistryState.IsEnforcementDue();
+            return ChapyarHelper.Business.BelnorelRegistryState.IsEnforcementDue();
         }
 
         private void HandleHotfixPreCheckBlock()
@@ -325,7 +325,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                         return;
                     subErrors errorType = default(subErrors);
                     string message = null;
-                    WelsaNex.Business.BelnorelRegistryState.GetWindowsNtMaskedError(ref errorType, ref message);
+                    ChapyarHelper.Business.BelnorelRegistryState.GetWindowsNtMaskedError(ref errorType, ref message);
                     throw new WindowsNTException(message);
                 case CRTypes.postcheckHotfix:
                     // The prerequisite form loads with module -1, so it is blocked here even
@@ -363,7 +363,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                         return;
                     try
                     {
-                        WelsaNex.Business.DynCR.GetInstance().Up();
+                        ChapyarHelper.Business.DynCR.GetInstance().Up();
                     }
                     catch
                     {
@@ -502,10 +502,10 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             {
                 subErrors subError = default(subErrors);
                 string maskedMessage = null;
-                WelsaNex.Business.BelnorelRegistryState.GetWindowsNtMaskedError(
+                ChapyarHelper.Business.BelnorelRegistryState.GetWindowsNtMaskedError(
                     ref subError,
                     ref maskedMessage);
-                string classCode = WelsaNex.Business.BelnorelRegistryState.GetFormErrorClassCode(Name);
+                string classCode = ChapyarHelper.Business.BelnorelRegistryState.GetFormErrorClassCode(Name);
                 // The error class comes from the form Name and, if that is not a classEnum member,
                 // from the type name; if both fail it stays at the enum default.
                 if (!System.Enum.TryParse(Name, true, out classEnum errorClass))

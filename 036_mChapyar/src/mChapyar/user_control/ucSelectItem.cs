@@ -18,7 +18,7 @@ using mChapyar.OffsetDataSetTableAdapters;
 using System.Data.SqlClient;
 using BELNOREL;
 using BELNOREL.Controls;
-using mChapyar.user_control.ConfigurationPages;
+using BELNOREL.UserControls.ConfigurationPages;
 
 namespace mChapyar.user_control
 {

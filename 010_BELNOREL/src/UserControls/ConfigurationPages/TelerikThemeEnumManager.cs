@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace mChapyar.user_control.ConfigurationPages
+namespace BELNOREL.UserControls.ConfigurationPages
 {
     public class TelerikThemeEnumManager
     {

@@ -1,4 +1,4 @@
-namespace mChapyar.user_control.ConfigurationPages
+namespace BELNOREL.UserControls.ConfigurationPages
 {
     /// <summary>
     /// Theme choices. None (-1) applies no named theme, and the real themes run from 0 to 18.

@@ -3,9 +3,8 @@ using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.ProgramSetting;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.GlobalLog;
 using BELNOREL.IChapyarForms;
-using BELNOREL.IChapyarBT.DataAccess;
+using BELNOREL.ChapyarBT.DataAccess;
 using BELNOREL.Tools;
 using BELNOREL.Tools.ProcessTools;
 using System;
@@ -21,7 +20,6 @@ using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarBT.ProgramSetting;
 using toolsSpace;
 using static toolsSpace.tools;
-using BELNOREL.ChapyarForms.ReportForms;
 using BELNOREL.ReportLib;
 using BELNOREL.ChapyarBT.Utils;
 

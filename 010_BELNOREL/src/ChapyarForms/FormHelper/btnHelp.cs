@@ -1,6 +1,5 @@
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.IChapyarForms;
-using ChapyarHelper.SharedModels;
 using System.ComponentModel;
 using System;
 using System.Windows.Forms;

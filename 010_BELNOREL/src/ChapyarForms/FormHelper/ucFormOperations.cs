@@ -2,18 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BELNOREL.Tools;
-using WelsaNex.Business.ChapyarSystem;
-using ChapyarHelper.ChapyarSystem;
-using ChapyarHelper.IValueObject.ChapyarSystem;
-using WelsaNex.ValueObject.ChapyarSystem;
-using ChapyarHelper.Language;
+using WelsaNex.CalroVel;
 using BELNOREL.IChapyarForms;
 using System.ComponentModel.Design;
 using BELNOREL.BridgeClasses;
 using BELNOREL.ChapyarBT;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.Tools.PrintHelpers.Reports;
-using ChapyarHelper.IValueObject.Globals;
 
 namespace BELNOREL.ChapyarForms.FormHelper
 {

@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT.BUS;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;

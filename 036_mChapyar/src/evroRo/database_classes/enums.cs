@@ -1,4 +1,6 @@
 using BELNOREL;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using BELNOREL.ChapyarBT.BUS;
 using mChapyar.utils_class;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -10,6 +10,7 @@ namespace mChapyar.database_classes
 
     using System.Drawing;
 using toolsSpace;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.SMS;
 
     public class telegramLogClass : mainDataBase

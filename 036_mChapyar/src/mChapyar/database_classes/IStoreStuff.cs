@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using BELNOREL.ChapyarBT.BUS;
 
 namespace mChapyar.database_classes
 {

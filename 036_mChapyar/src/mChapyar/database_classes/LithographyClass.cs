@@ -1,6 +1,8 @@
 #region
 
 using System;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT;
 using System.Data.SqlClient;
 using System.Linq;

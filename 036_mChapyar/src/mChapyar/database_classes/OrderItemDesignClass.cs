@@ -1,6 +1,7 @@
 #region NameSpaceSection
 
 using System;
+using BELNOREL.ChapyarBT.BUS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;

@@ -1,4 +1,5 @@
 using mChapyar.database_classes;
+using BELNOREL.ChapyarBT.BUS;
 using mChapyar.utils_class;
 using System;
 using System.IO;

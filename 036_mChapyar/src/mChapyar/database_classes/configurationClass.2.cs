@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT.BUS;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT.BUS;
 using System.Drawing;
 using System.Windows.Forms;
 using FarsiLibrary.Utils;

@@ -1,4 +1,6 @@
 using System;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ChapyarBT.BUS;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
@@ -206,7 +208,7 @@ namespace mChapyar.database_classes
                         }
                         else if (_financeType)
                         {
-                            var refType = Sdr[column] == DBNull.Value ? database_classes.financeType.unKnown : (database_classes.financeType)Enum.Parse(typeof(database_classes.financeType), Sdr[column].ToString());
+                            var refType = Sdr[column] == DBNull.Value ? financeType.unKnown : (financeType)Enum.Parse(typeof(financeType), Sdr[column].ToString());
                             return refType;
                         }
                         else
@@ -253,7 +255,7 @@ namespace mChapyar.database_classes
                         }
                         else if (_financeType)
                         {
-                            return database_classes.financeType.unKnown;
+                            return financeType.unKnown;
                         }
                         else
                         {

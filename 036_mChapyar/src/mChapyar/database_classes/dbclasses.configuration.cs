@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT.BUS;
 using toolsSpace;
 using System.Data.SqlClient;
 using System.Transactions;

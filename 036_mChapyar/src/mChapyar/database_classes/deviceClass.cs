@@ -1,4 +1,5 @@
 using System;
+using rasteEnum = BELNOREL.ChapyarBT.Utils.rasteEnum;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;

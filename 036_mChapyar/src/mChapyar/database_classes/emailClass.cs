@@ -1,4 +1,6 @@
 using System;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using BELNOREL.ChapyarBT.BUS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;

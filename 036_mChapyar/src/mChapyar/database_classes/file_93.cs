@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BELNOREL.ChapyarBT.BUS;
 using System.Data.SqlClient;
 using Telerik.WinControls.Data;
 

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT.BUS;
 namespace mChapyar.database_classes
 {
     using System;

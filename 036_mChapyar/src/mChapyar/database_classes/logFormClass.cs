@@ -1,6 +1,7 @@
 #region
 
 using System;
+using BELNOREL.ChapyarBT.BUS;
 using System.Data.SqlClient;
 using System.Linq;
 using mChapyar.utils_class;

@@ -1,4 +1,5 @@
 using System.Data;
+using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarBT;
 using WelsaNex.IValueObjectNS;
 using System.Data.SqlClient;

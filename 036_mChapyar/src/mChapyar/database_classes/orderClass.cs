@@ -1,4 +1,6 @@
 using BELNOREL.TypeExtension;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using BELNOREL.ChapyarBT.BUS;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

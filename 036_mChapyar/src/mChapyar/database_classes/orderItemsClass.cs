@@ -1,4 +1,6 @@
 using BELNOREL.TypeExtension;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ChapyarBT.BUS;
 using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using BELNOREL;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT;
 using BELNOREL.TypeExtension;
 using System;

@@ -1,4 +1,5 @@
 using mChapyar.utils_class;
+using BELNOREL.ChapyarBT.BUS;
 using toolsSpace;
 using BELNOREL.ChapyarBT;
 using System;

@@ -1,4 +1,6 @@
 using System;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ChapyarBT.BUS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;

@@ -1,4 +1,5 @@
 using mChapyar.utils_class;
+using BELNOREL.ChapyarBT.BUS;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

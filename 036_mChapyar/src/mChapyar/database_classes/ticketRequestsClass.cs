@@ -1,4 +1,5 @@
 using System.Linq;
+using BELNOREL.ChapyarBT.BUS;
 
 namespace mChapyar.database_classes
 {

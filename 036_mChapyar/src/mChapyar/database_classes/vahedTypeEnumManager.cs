@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BELNOREL.ChapyarBT.BUS;
 
 namespace mChapyar.database_classes
 {

@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT.Utils;
 
 namespace mChapyar.utils_class
 {

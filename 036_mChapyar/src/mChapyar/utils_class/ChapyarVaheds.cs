@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT.Utils;
 using System.Collections.Generic;
 using mChapyar.database_classes;
 

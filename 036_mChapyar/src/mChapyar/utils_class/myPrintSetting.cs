@@ -1,4 +1,10 @@
 using System;
+using BELNOREL.ChapyarBT;
+using vahedTypeEnum = BELNOREL.ChapyarBT.BUS.vahedTypeEnum;
+using vahedPriceCalcTypeForFormulaEnum = BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum;
+using transactionSanad_listEnum = BELNOREL.ChapyarBT.BUS.transactionSanad_listEnum;
+using transactionSanadEnum = BELNOREL.ChapyarBT.BUS.transactionSanadEnum;
+using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

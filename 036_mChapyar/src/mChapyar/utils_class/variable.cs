@@ -1,4 +1,6 @@
 using System;
+using BELNOREL.ChapyarBT.Utils;
+using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;

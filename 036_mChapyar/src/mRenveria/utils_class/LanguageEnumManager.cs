@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BELNOREL.ChapyarBT.Utils;
 
 namespace mChapyar.utils_class
 {

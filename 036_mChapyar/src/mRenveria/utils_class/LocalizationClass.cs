@@ -1,4 +1,5 @@
 using BELNOREL.Controls.FormHelper;
+using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.Tools;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,4 +1,5 @@
 using BELNOREL.Controls.FormHelper;
+using BELNOREL.ChapyarBT.Utils;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 

@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarBT.BUS;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using mChapyar.utils_class;

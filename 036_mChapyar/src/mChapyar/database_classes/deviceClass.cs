@@ -19,7 +19,7 @@ namespace mChapyar.database_classes
     {
         private int id;
         private string name;
-        private mChapyar.utils_class.rasteEnum raste;
+        private rasteEnum raste;
         private int responsibleID;
         private string description;
         private bool isDelete;
@@ -76,7 +76,7 @@ namespace mChapyar.database_classes
                     name = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, deviceEnum.name.ToString(), -1, "", false, false, false, false, false);
                     // The column is read as Int32 and cast to rasteEnum, so a stored number with
                     // no matching member still yields an enum value.
-                    raste = (mChapyar.utils_class.rasteEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, deviceEnum.raste.ToString(), -1, "", false, false, false, false, false);
+                    raste = (rasteEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, deviceEnum.raste.ToString(), -1, "", false, false, false, false, false);
                     responsibleID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, deviceEnum.responsibleID.ToString(), -1, "", false, false, false, false, false);
                     description = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, deviceEnum.description.ToString(), -1, "", false, false, false, false, false);
                     isDelete = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, deviceEnum.isDelete.ToString(), -1, "", false, false, false, false, false);
@@ -125,7 +125,7 @@ namespace mChapyar.database_classes
         /// Builds an instance from values only. No connection is set and user and responsibles keep
         /// their defaults.
         /// </summary>
-        public deviceClass(int _id, string _name, mChapyar.utils_class.rasteEnum _raste, int _responsibleID, string _description, bool _isDelete, int _userID, DateTime _entryDate, DateTime _modifyDate, string _responsibleNames)
+        public deviceClass(int _id, string _name, rasteEnum _raste, int _responsibleID, string _description, bool _isDelete, int _userID, DateTime _entryDate, DateTime _modifyDate, string _responsibleNames)
         {
             id = _id;
             name = _name;
@@ -546,7 +546,7 @@ namespace mChapyar.database_classes
             }
         }
 
-        public mChapyar.utils_class.rasteEnum RASTE
+        public rasteEnum RASTE
         {
             get
             {

@@ -7,10 +7,17 @@ namespace BELNOREL.IChapyarBT.Enums
     {
         None = -1,
         PersonAccount = 1,
+        Person = PersonAccount,
+        PersonReport = PersonAccount,
         CashReport =2,
         BankAcounts = 3,
         CompanyAccount = 4,
         BankCash = 5,
-        ForooshKharid = 6
+        CashBankReport = BankCash,
+        ForooshKharid = 6,
+        BuySellReport = ForooshKharid,
+        Dastmozd = 7,
+        Hazineh = 8,
+        Customer = 9
     }
 }

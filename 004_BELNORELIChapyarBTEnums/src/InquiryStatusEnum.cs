@@ -6,6 +6,7 @@ namespace BELNOREL.IChapyarBT.Enums
     public enum InquiryStatusEnum
     {
         Initiator = -1,
+        unKnown = Initiator,
         WaitingForCustomerApproval = 0,
         WaitingForCompanyToAnnounce = 1,
         InquiryApproved=2,

@@ -4,8 +4,12 @@ namespace BELNOREL.IChapyarBT.Enums {
     /// </summary>
     public enum LastOrAvgPriceTypeEnum {
         None = -1,
+        none = None,
         LastPrice =0,
+        Last = LastPrice,
+        last = LastPrice,
         AveragePrice = 1,
+        average = AveragePrice,
         MainPrice =2,
         MovingAveragePrice=3
     }

@@ -15,6 +15,7 @@ namespace BELNOREL.IChapyarBT.Enums
         /// The names callers give the same keyboards; None is no keyboard.
         /// </summary>
         None = Initiator,
+        UnKnown = Initiator,
         none = Initiator,
         YesNokeyboard = YesOrNo,
         YesNokeyboard_inline = YesOrNo_inline,

@@ -17,6 +17,8 @@ namespace BELNOREL.IChapyarBT.Enums
         voroodi = Vorood,
         VOROOD = Vorood,
         khorooji = Khorooj,
+        voroodOnly = Vorood,
+        KhoroojOnly = Khorooj,
         Empty = Initiator
     }
 }

@@ -7,10 +7,13 @@ namespace BELNOREL.IChapyarBT.Enums
     {
         Initiator=-1,
         send = 0,
+        SMS_Panel = send,
         receive = 1,
+        GSM_Received = receive,
         sendWithTelegram_Text = 2,
         sendWithTelegram_Data = 3,
         receiveFromTelegram = 4,
-        unKnown =999
+        unKnown =999,
+        unknownType = unKnown
     }
 }

@@ -219,6 +219,27 @@ namespace BELNOREL.ExceptionHandling
             
         }
 
+        /// <summary>
+        /// The same report, for callers that name the parameters classEnum, subError and exp.
+        /// </summary>
+        public static string writeError(classEnum classEnum, subErrors subError, Exception exp)
+        {
+            return writeError(classEnum, subError, exp, "");
+        }
+
+        /// <summary>
+        /// The same report, for callers that pass the class and the sub-error as their numbers.
+        /// </summary>
+        public static string writeError(classEnum _class, int _subErr, Exception _ex, string _programmerHelperString = "")
+        {
+            return writeError(_class, (subErrors)_subErr, _ex, _programmerHelperString);
+        }
+
+        public static string writeError(int _class, int _subErr, Exception _ex, string _programmerHelperString = "")
+        {
+            return writeError((classEnum)_class, (subErrors)_subErr, _ex, _programmerHelperString);
+        }
+
         public static string writeError(Exception _ex, string _programmerHelperString = "",
             [CallerMemberName] string callerName = "", [CallerFilePath] string filePath = "", [CallerLineNumber] int lineNumber = 0)
         {

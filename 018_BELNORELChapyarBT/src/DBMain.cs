@@ -334,12 +334,12 @@ namespace BELNOREL.ChapyarBT
         /// <summary>
         /// The same read with the type code passed as a number and the fallback named defaultValue.
         /// </summary>
-        public static object return_Sdr_value(int type, SqlDataReader Sdr, string column, int defaultValue)
+        public static object return_Sdr_value(int type, SqlDataReader Sdr, string column, int defaultValue = -1)
         {
             return return_Sdr_value((TypeCode)type, Sdr, column, defaultValue);
         }
 
-        public static object return_Sdr_value(TypeCode type, SqlDataReader Sdr, string column, int default_int_ret = -1, string default_string_ret = "", bool guid = false, bool _chequeStatus = false, bool _refType = false, bool _financeType = false, bool _dontConvertArabicToFarsi = false)
+        public static object return_Sdr_value(TypeCode type, SqlDataReader Sdr, string column, int default_int_ret = -1, string default_string_ret = "", bool guid = false, bool _chequeStatus = false, bool _refType = false, bool _financeType = false, bool _dontConvertArabicToFarsi = false, bool initWithDefaultValue = false)
         {
             // When there are no rows or the column is absent, fixed fallbacks are used instead of
             // default_int_ret and default_string_ret. Double and Decimal give 0 there, but give
@@ -445,6 +445,9 @@ namespace BELNOREL.ChapyarBT
             }
             else
             {
+                // With initWithDefaultValue an absent column gives the caller's own defaults.
+                if (initWithDefaultValue && type == TypeCode.String) return default_string_ret;
+                if (initWithDefaultValue && (type == TypeCode.Int32 || type == TypeCode.Int16)) return default_int_ret;
                 switch (type)
                 {
                     case TypeCode.Boolean:

@@ -3,11 +3,9 @@ using DapperExtensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ChapyarBT.dataAccess;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data;
-using ChapyarBT.DataBaseClasses.IVC_Classes;
 
 namespace BELNOREL.ChapyarBT
 {

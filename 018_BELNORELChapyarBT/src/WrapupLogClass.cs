@@ -302,7 +302,7 @@ namespace BELNOREL.ChapyarBT
                 // column with = NULL.
                 cmd.Parameters.AddWithValue("@s", (setValue == null ? DBNull.Value : setValue));
                 cmd.Parameters.AddWithValue("@w", (whereValue == null ? DBNull.Value : whereValue));
-                cmd.Parameters.AddWithValue("@modifyDate", BELNOREL.IChapyarBT.dataBaseUtils.get_server_current_dateTime());
+                cmd.Parameters.AddWithValue("@modifyDate", BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime());
                 openConnection();
                 int result = cmd.ExecuteNonQuery();
                 return result;

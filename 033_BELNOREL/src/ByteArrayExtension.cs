@@ -36,6 +36,16 @@ namespace BELNOREL
             return bytes == null || bytes.Length == 0 ? null : tools.ConvertByteArrayToImage(bytes);
         }
 
+        public static Image ConvertByteArrayToImage(this byte[] bytes)
+        {
+            return tools.ConvertByteArrayToImage(bytes);
+        }
+
+        public static Image GetImageFromData(this byte[] bytes)
+        {
+            return bytes.ToImageOrDefault();
+        }
+
         public static byte[] ToByteArray(this Image image)
         {
             return tools.ConvertImageToByteArray(image, ImageFormat.Png);

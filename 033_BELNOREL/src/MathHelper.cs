@@ -23,7 +23,7 @@ namespace BELNOREL {
 			}
 		}
 
-		public static decimal AI_Round(decimal number, int places, decimal threshold) {
+		public static decimal AI_Round(decimal number, int places, decimal threshold = 0.0005m) {
 			decimal rounded = Math.Round(number, places);
 			decimal truncated = Math.Truncate(rounded);
 			// The result snaps to the whole number when the rounded fraction is within threshold,

@@ -3,6 +3,7 @@ using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 using BELNOREL;
+using static BELNOREL.ChapyarBT.mainDataBase;
 using Dapper;
 using System;
 using System.Collections.Generic;

@@ -38,7 +38,7 @@ namespace BELNOREL.ChapyarBT.BUS
     public enum smsMessageEnum
     {
         id, fromNumber, toNumber, body, sendCode, refID, refType, status, numberOfTry, entryDate, modifyDate, isFuture, futureSendDate,
-        smsType, InternetOrGSM, ExceptionDetail, telegramFileToSendPath, telegramKeyboardType
+        smsType, InternetOrGSM, ExceptionDetail, telegramFileToSendPath, telegramKeyboardType, checksum
     }
 
     public enum serviceEnum
@@ -98,7 +98,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// <summary>
         /// Initiator is -1, so insert becomes 0 and insertComment 5; unKnown is pinned to 999.
         /// </summary>
-        Initiator = -1 , insert , edit , delete , ingoingCall , outgoingCall ,insertComment, unKnown = 999
+        Initiator = -1 , insert , edit , delete , ingoingCall , outgoingCall ,insertComment, accountMismatch, unKnown = 999
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace BELNOREL.ChapyarBT.BUS
     /// <summary>
     /// An item that can be kept in store and sold: goods, paper, a service, a print template.
     /// </summary>
-    public interface IStoreStuff
+    public interface IStoreStuff : System.ICloneable
     {
         SqlConnection con { get; set; }
         int ID { get; }
@@ -33,7 +33,7 @@ namespace BELNOREL.ChapyarBT.BUS
         int DEFAULT_SIZE_ID { get; }
         int DELIVERY_DELAY { get; }
         bool IsLatBased { get; }
-        string OfficialStuffId { get; }
+        string OfficialStuffId { get; set; }
         bool UseVatPercentInSettings { get; }
         decimal VatPercent { get; }
         LatTypeEnum LatType { get; }

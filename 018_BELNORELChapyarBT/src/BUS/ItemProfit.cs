@@ -1,6 +1,5 @@
 using System;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Helper;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

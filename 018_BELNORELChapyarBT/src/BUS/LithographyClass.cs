@@ -307,8 +307,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@description", _description);
                 // entryDate and modifyDate come from separate server calls, so the two values are
                 // not guaranteed to be equal.
-                cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime(type: 30));
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(type: 30));
+                cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
                 cmd.Parameters.AddWithValue("@printVahedID", _printVahedID);
                 openConnection();
                 var identityRetObj = cmd.ExecuteScalar();
@@ -348,7 +348,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@vahedID", _vahedID);
                 cmd.Parameters.AddWithValue("@vahedName", _vahedName);
                 cmd.Parameters.AddWithValue("@description", _description);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(type: 30));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
                 cmd.Parameters.AddWithValue("@printVahedID", _printVahedID);
                 openConnection();
                 int i = cmd.ExecuteNonQuery();
@@ -379,7 +379,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSql, con);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(type: 30));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
                 openConnection();
                 int i = cmd.ExecuteNonQuery();
                 return i;
@@ -413,7 +413,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // rows in SQL Server.
                 cmd.Parameters.AddWithValue("@s", setValue == null ? DBNull.Value : setValue);
                 cmd.Parameters.AddWithValue("@w", whereValue == null ? DBNull.Value : whereValue);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(type: 30));
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
                 openConnection();
                 int i = cmd.ExecuteNonQuery();
                 return i;

@@ -8,15 +8,11 @@ using System.Drawing.Design;
 using System.Linq;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ChapyarBT.BUS;
-using FileProcessing;
 using Newtonsoft.Json;
-using OffsetDataSet;
 using Telerik.WinControls.UI;
 using System.CodeDom;
 using System.Windows.Forms;
 using Telerik.WinControls.Data;
-using FileProcessing.DesignClasses;
-using ChapyarDataBaseMetaDataHandler;
 
 
 namespace BELNOREL.ChapyarBT.BUS

@@ -1,13 +1,10 @@
 using Dapper;
-using PriorityHandler.Mag.Log;
-using PriorityHandler.Priority;
 using Svg;
 using WelsaNex.IValueObjectNS;
 using System.Data.SqlClient;
 using Ionic.Zip;
 using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
-using chapar.DataAccessLayer.BS;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -1,4 +1,3 @@
-using ChapyarTemplate;
 using System.Data.SqlClient;
 using System.Transactions;
 using Telerik.WinControls.UI;

@@ -6,6 +6,7 @@ namespace BELNOREL.ChapyarBT.BUS
 	public enum SendOrderProcessTypeEnum
     {
         Initiator = -1,
+        AllDisabled = 0,
         SendToAll = 1,
         SendJustItsProcesses
     }

@@ -6,7 +6,7 @@ namespace BELNOREL.ChapyarBT.BUS
     /// </summary>
     public enum StoreKalaQtyEnum
     {
-        storeID, personID, kalaID, paperID,
+        storeID, personID, kalaID, paperID, vahedType,
         sumWidth, sumHeight, sumMetrajMoraba, sumVahedQty, sumAmountInVahed, sumOverallQty, sumVahedPrice,
         sumOverallPrice, sumQtyMultiplyMetraj, sumQtyByDefaultVahed
     };

@@ -8,6 +8,7 @@ namespace BELNOREL.ChapyarBT.BUS
         UnKnown=-2,
         Initiator = -1,
         Kala = 1,
+        kala = Kala,
         Service,
         Paper,
         Lithography,

@@ -5,6 +5,7 @@ namespace BELNOREL.ChapyarBT.BUS {
 	public enum TasvyeTypeEnum {
 		None = -1,
 		Manual,
-		Automatic
+		Automatic,
+		Auto = Automatic
 	}
 }

@@ -12,7 +12,9 @@ namespace BELNOREL.ChapyarBT.BUS
         WaitForExecution,
         Executing,
         Done,
-        Error
+        Error,
+        ReadyToSendImage,
+        UploadFile
 
     }
 }

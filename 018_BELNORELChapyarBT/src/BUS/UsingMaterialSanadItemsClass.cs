@@ -4,9 +4,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using BELNOREL.ExceptionHandling;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarSystem.Classes;
 using System.Web.Script.Serialization;
-using MaterialSanadItemsEnum = BELNOREL.ChapyarBT.BUS.MaterialSanadItemsClass.MaterialSanadItemsEnum;
 using System.Transactions;
 
 

@@ -1,6 +1,5 @@
 namespace BELNOREL.ChapyarBT.BUS
 {
-    using BELNOREL.ChapyarBT.Helpers;
     using BELNOREL.ExceptionHandling;
     using BELNOREL.IChapyarBT.Enums;
     using System;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarBT.Helper;
 using Telerik.WinControls.UI;
 
 namespace BELNOREL.ChapyarBT.BUS
@@ -55,21 +54,21 @@ namespace BELNOREL.ChapyarBT.BUS
                     #region initialize member variables
                     if(isSingle) sdr.Read();
 
-                    defaultallow_edit_order = (bool)Helper.dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.defaultallow_edit_order.ToString());
-                    defaultSendAlert = (bool)Helper.dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.defaultSendAlert.ToString());
+                    defaultallow_edit_order = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.defaultallow_edit_order.ToString());
+                    defaultSendAlert = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.defaultSendAlert.ToString());
 
-                    accessGroupID =  (System.Int32)Helper.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, accessGroupProcessEnum.accessGroupID.ToString());
-                    processID =  (System.Int32)Helper.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, accessGroupProcessEnum.processID.ToString());
-                    flowID = (Int32)BELNOREL.ChapyarBT.Helper.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, accessGroupProcessEnum.flowID.ToString());
-                    allow_edit_order = (bool)Helper.dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.allow_edit_order.ToString());
+                    accessGroupID =  (System.Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, accessGroupProcessEnum.accessGroupID.ToString());
+                    processID =  (System.Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, accessGroupProcessEnum.processID.ToString());
+                    flowID = (Int32)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, accessGroupProcessEnum.flowID.ToString());
+                    allow_edit_order = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.allow_edit_order.ToString());
                     // This goes through the property, so binding listeners are notified, unlike
                     // the plain field writes above.
-                    SENDALERT = (bool)Helper.dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.SendAlert.ToString());
-                    processName = (String)BELNOREL.ChapyarBT.Helper.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.processName.ToString());
-                    flowName = (String)BELNOREL.ChapyarBT.Helper.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.flowName.ToString());
-                    accessGroupName = (String)BELNOREL.ChapyarBT.Helper.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.accessGroupName.ToString());
-                    Choosed = (bool)Helper.dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.choosed.ToString());
-                    ProcessColor = (string)BELNOREL.ChapyarBT.Helper.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.processColor.ToString());
+                    SENDALERT = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.SendAlert.ToString());
+                    processName = (String)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.processName.ToString());
+                    flowName = (String)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.flowName.ToString());
+                    accessGroupName = (String)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.accessGroupName.ToString());
+                    Choosed = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, accessGroupProcessEnum.choosed.ToString());
+                    ProcessColor = (string)BELNOREL.ChapyarBT.dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, accessGroupProcessEnum.processColor.ToString());
                     return true;
                     #endregion
                 }

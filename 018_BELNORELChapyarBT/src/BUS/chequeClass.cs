@@ -18,8 +18,16 @@ using BELNOREL.ChapyarBT.accountingDataSetTableAdapters;
 
 namespace BELNOREL.ChapyarBT.BUS
 {
-    public class ChequeClass : mainDataBase
+    public class ChequeClass : mainDataBase, ICloneable
     {
+        /// <summary>
+        /// A shallow copy: the copy shares this cheque's connection and loaded objects.
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+
         public bool CHOOSED { get; set; }
 
         private int id = -1;

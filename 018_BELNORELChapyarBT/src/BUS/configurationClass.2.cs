@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using ChapyarHelper.ChapyarSystem.Enums;
 using System.Drawing;
-using ChapyarBT_Mojparts.layouts;
 using PriorityHandler;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.Enums;

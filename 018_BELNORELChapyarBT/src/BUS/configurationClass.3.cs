@@ -5,8 +5,6 @@ namespace BELNOREL.ChapyarBT.BUS
     using System;
 	using System.Collections.Generic;
 	using System.Data.SqlClient;
-	using ChapyarSystem;
-	using IValueObject;
     
     public partial class configurationClass : mainDataBase, IDisposable
     {

@@ -134,6 +134,14 @@ namespace BELNOREL.ChapyarBT.BUS
         /// </summary>
         public bool select(int _id, bool _dontClose = false)
         {
+            return select(_id, true, _dontClose);
+        }
+
+        /// <summary>
+        /// A group row has no detail objects to load, so _initDetail changes nothing.
+        /// </summary>
+        public bool select(int _id, bool _initDetail, bool _dontClose)
+        {
             try
             {
                 string query = "SELECT * FROM groups WHERE id=@id";

@@ -6,6 +6,7 @@ namespace BELNOREL.ChapyarBT.BUS
     public enum messageType
     {
         orderAdded,
+        autoOrderAdded = orderAdded,
         transaction,
         wellcome,
         cheque

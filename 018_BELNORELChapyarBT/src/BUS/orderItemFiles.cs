@@ -8,7 +8,6 @@ namespace BELNOREL.ChapyarBT.BUS
     using System.Drawing;
     using toolsSpace;
 
-    using dbOperationSpace;
 
     using BELNOREL.ExceptionHandling;
     using BELNOREL.FileProcessing;

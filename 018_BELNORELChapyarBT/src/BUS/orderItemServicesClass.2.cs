@@ -5,7 +5,6 @@ using WelsaNex.IValueObjectNS;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BELNOREL.ChapyarBT.Utils.Enums;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -250,12 +250,12 @@ namespace BELNOREL.ChapyarBT.BUS
                         // This needs the owning order loaded, and MUTUAL_ORDER returns null for
                         // any refType other than order or orderItem.
                         this.MUTUAL_ORDER.PERSON.con = this.con;
-                        this.MUTUAL_ORDER.PERSON.select(this.MUTUAL_ORDER.PERSON_ID, false, loadSubItems: true);
+                        this.MUTUAL_ORDER.PERSON.select(this.MUTUAL_ORDER.PERSON_ID, false);
                         var priceGroupId = this.MUTUAL_ORDER.PERSON.PRICE_GROUP_ID;
                         CombinedPricingList = combinedPropertyPricingBus.GetSaveDetailByGroupInterface(this.id, (int)refTypeEnum.orderItemService, priceGroupId, con, false);
 
                         #endregion
-                        var tableRefIDAvcPricingBus = new tableRefIDAvcPricingBus();
+                        var tableRefIDAvcPricingBus = new GalrelorHelper.Business.BusinessObject.tableRefIDAvcPricingBus();
                         var lst = tableRefIDAvcPricingBus.GetList(ID, (int)refTypeEnum.orderItemService, con, loadCollateralObjects: true);
                         // IntervalList is left untouched when the lookup returns null or an empty
                         // list.

@@ -1967,7 +1967,7 @@ delete from tableRefIDProperty where refID = {3} and refType = 9;
             var propTupleString = CombinedPricingList == null ? "<null>" : String.Join(" | ", CombinedPricingList.Select(x => $"cp={x.CombinedPropertyID},add={x.AddType},sell={x.SellPrice},displaySell={x.DisplaySellPrice},buy={x.BuyPrice},displayBuy={x.DisplayBuyPrice}"));
 
             // Diagnostic log line that records every input and result of the comparison.
-            BELNOREL.ChapyarBT.Utils.GlobalLogHelper.AddLog($"[QuickOrderDiag] OrderItemProcessFormulaChanges: itemID={this.ID},kalaID={this.KALA_ID},qty={this.QTY},tiraj={this.TIRAJ},storedVahed={this.VAHED_PRICE},propertyItem={propPricesPerItem},formulaVahed={totalPropPricePerQty},sellPercent={priceGroupTemp.SELL_PERCENT},storedFormulaValue={visibleItemPrice},recalculated={calculatedTotalPrice},discount={this.DISCOUNT_AMOUNT},policy={this.PolicyForSyncFormula},combined={propTupleString}");
+            BELNOREL.GlobalLogHelper.AddLog($"[QuickOrderDiag] OrderItemProcessFormulaChanges: itemID={this.ID},kalaID={this.KALA_ID},qty={this.QTY},tiraj={this.TIRAJ},storedVahed={this.VAHED_PRICE},propertyItem={propPricesPerItem},formulaVahed={totalPropPricePerQty},sellPercent={priceGroupTemp.SELL_PERCENT},storedFormulaValue={visibleItemPrice},recalculated={calculatedTotalPrice},discount={this.DISCOUNT_AMOUNT},policy={this.PolicyForSyncFormula},combined={propTupleString}");
             if (calculatedTotalPrice != visibleItemPrice)
             {
                 if (PolicyForSyncFormula == orderItemServicesClass.PolicyForSyncFormulaEnum.EvaluateEveryChange)

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using PriorityHandler.BUS;
 using ChapyarHelper.ChapyarSystem.Enums;
 
 

@@ -8,8 +8,11 @@ namespace BELNOREL.ChapyarBT.BUS
         Initiator = -1,
         added = 0,
         preparing = 1,
+        InWorking = preparing,
         deleted = 2,
         done = 3,
+        sendCompleted = done,
+        sendCompletedWithReturn = done,
         unKnown = 999
     }
 }

@@ -1,7 +1,6 @@
 namespace BELNOREL.ChapyarBT.BUS
 {
     using BELNOREL.TypeExtension;
-    using adsString = BELNOREL.FileProcessing.adsString;
     using System;
     using System.Net.Mail;
     using System.Net.Security;

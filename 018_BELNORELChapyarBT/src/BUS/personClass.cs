@@ -1213,9 +1213,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 tempPC.select(personID);
                 transactionSanad_listClass transactionSanad_list = new transactionSanad_listClass();
                 // The balance covers both ledger codes, joined by a comma as in
-                // BothSarfaslCodeString. Default dates and -1, None and empty values are passed
+                // BothSarfaslCodeString. Default dates and -1, 0 (nothing left out) and empty values are passed
                 // for the remaining filters.
-                decimal overAll = transactionSanad_list.getOverall(tempPC.BothSarfaslCodeString, new DateTime(), new DateTime(), -1, type, financeConductTypeSanad.None, -1, -1, "",null,null);
+                decimal overAll = transactionSanad_list.getOverall(tempPC.BothSarfaslCodeString, new DateTime(), new DateTime(), -1, type, 0, -1, -1, "",null,null);
                 return overAll;
             }
             catch (Exception ex)

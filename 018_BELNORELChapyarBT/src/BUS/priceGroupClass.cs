@@ -346,7 +346,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// Looks up a row by its natural key. The refType argument is matched against the
         /// kindOrService column.
         /// </summary>
-        public bool selectByRefIDRefTypeGroupID(int _refID, int _refType, int _groupID)
+        public bool selectByRefIDRefTypeGroupID(int _refID, StuffTypeEnum _refType, int _groupID)
         {
             try
             {
@@ -354,7 +354,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand cmd = GetSqlCommand(query);
                 cmd.Parameters.Add("@refID", System.Data.SqlDbType.Int).Value = _refID;
-                cmd.Parameters.Add("@refType", System.Data.SqlDbType.Int).Value = _refType;
+                cmd.Parameters.Add("@refType", System.Data.SqlDbType.Int).Value = (int)_refType;
                 cmd.Parameters.Add("@groupID", System.Data.SqlDbType.Int).Value = _groupID;
 
                 openConnection();
@@ -631,7 +631,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@sellPrice", _sellPrice);
                 cmd.Parameters.AddWithValue("@buyPercent", _buyPercent);
                 cmd.Parameters.AddWithValue("@sellPercent", _sellPercent);
-                cmd.Parameters.AddWithValue("@userID", mChapyar.Properties.mainDataBase.GlobalUserID);
+                cmd.Parameters.AddWithValue("@userID", mainDataBase.GlobalUserID);
                 DateTime now = dataBaseUtils.get_server_current_dateTime(con.ConnectionString);
                 cmd.Parameters.AddWithValue("@entryDate", now);
                 cmd.Parameters.AddWithValue("@modifyDate", now);

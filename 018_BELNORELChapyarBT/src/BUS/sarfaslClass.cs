@@ -383,7 +383,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
-        public int insert(string _colCode, string _moeinCode, string _tafziliCode, string _sarfaslCode, string _name, int _groupCode, int _mahiat, bool _canDelete, int _markaz_hazineCode, bool _deleted
+        public int insert(string _colCode, string _moeinCode, string _tafziliCode, string _sarfaslCode, string _name, int _groupCode, int _mahiat, bool _canDelete = true, int _markaz_hazineCode = -1, bool _deleted = false
             , int _id = -1, bool _disableTrigger = false)
         {
             try
@@ -605,7 +605,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// </summary>
         /// 
         public int automaticIncrementedInsertSarfasl(string _colCode, string _moeinCode, string _tafziliCode, string _name,
-            bool _canDelete)
+            bool _canDelete = true)
         {
             try
             {

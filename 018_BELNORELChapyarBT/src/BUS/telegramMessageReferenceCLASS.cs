@@ -10,7 +10,6 @@ using toolsSpace;
 using BELNOREL.ExceptionHandling;
 using Ionic.Zip;
 using System.Web;
-using span = BELNOREL.IChapyarBT.span;
 using Newtonsoft.Json;
 
 namespace BELNOREL.ChapyarBT.BUS

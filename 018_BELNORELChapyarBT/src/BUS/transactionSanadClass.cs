@@ -11,7 +11,6 @@ using BELNOREL.IChapyarBT;
 using System.ComponentModel;
 using WelsaNex.IValueObjectNS;
 using System.Transactions;
-using PriorityHandler.LogSpace;
 using PriorityHandler;
 using NLog;
 using Dapper;

@@ -859,7 +859,7 @@ WHERE tsl.id=@id";
                 List<string> sarfaslCodes = _sarfaslCode != "" ? SplitSarfaslCodes(_sarfaslCode) : null;
                 string commandText = "select sum(bestankar-bedehkar) " +
                     "from transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl ON (ts.id = tsl.transactionID) " +
-                    "INNER JOIN factorOrder AS o ON (ts.refID=o.id AND ts.refType=" + ((int)refTypeEnum.order).ToString() + " AND (o.status!=" + ((int)orderStatus.sendCompleted).ToString() + " AND o.status!=" + ((int)orderStatus.sendCompletedWithReturn).ToString() + ")) " +
+                    "INNER JOIN factorOrder AS o ON (ts.refID=o.id AND ts.refType=" + ((int)refTypeEnum.order).ToString() + " AND (o.status!=" + ((int)orderStatusEnum.sendCompleted).ToString() + " AND o.status!=" + ((int)orderStatusEnum.sendCompletedWithReturn).ToString() + ")) " +
                     "WHERE 1=1 " + (sarfaslCodes != null ? " AND sarfaslCode in (" + SarfaslCodePlaceholders(sarfaslCodes.Count) + ") " : "") +
                     (_fromDate != default(DateTime) ? " AND ts.entryDate>=@fromDate " : "") +
                     (_toDate != default(DateTime) ? " AND ts.entryDate<=@toDate " : "") +

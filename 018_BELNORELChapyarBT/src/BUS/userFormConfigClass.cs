@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using BELNOREL.ExceptionHandling;
-using ChapyarSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarBT.BUS
 {

@@ -11,8 +11,6 @@ using Dapper;
 using System.Linq;
 
 using BELNOREL.ChapyarBT.BUS;
-using Priority_HandlerNS;
-using WelsaNex.IValueObjectNS.User;
 using DapperExtensions;
 using WelsaNex.IValueObjectNS.OrderItem;
 

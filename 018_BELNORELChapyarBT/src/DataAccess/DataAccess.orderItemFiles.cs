@@ -6,8 +6,6 @@ using System.Transactions;
 using Dapper;
 
 using BELNOREL.ChapyarBT.BUS;
-using Priority_HandlerNS;
-using WelsaNex.IValueObjectNS.User;
 
 
 namespace BELNOREL.ChapyarBT.DataAccess

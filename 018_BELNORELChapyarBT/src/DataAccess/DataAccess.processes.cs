@@ -8,7 +8,6 @@ using Dapper;
 
 using BELNOREL.ChapyarBT.BUS;
 
-using WelsaNex.IValueObjectNS.User;
 
 namespace BELNOREL.ChapyarBT.DataAccess
 {

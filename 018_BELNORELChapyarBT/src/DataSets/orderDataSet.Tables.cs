@@ -17877,6 +17877,14 @@ namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
             return returnValue;
         }
         
+        /// <summary>
+        /// The bank/cash fill in the order the wrap-up report passes it: both date flags first,
+        /// then both dates, the settled-rows flag, and the two balance thresholds.
+        /// </summary>
+        public virtual int FillByBankCash(orderDataSet.allAccountReportDataTable dataTable, global::System.Nullable<bool> nc_fromDate, global::System.Nullable<bool> nc_toDate, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<global::System.DateTime> toDate, global::System.Nullable<bool> showTasvie, global::System.Nullable<decimal> minBedehkar, global::System.Nullable<bool> nc_minBedehkar, global::System.Nullable<decimal> minBestankar, global::System.Nullable<bool> nc_minBestankar) {
+            return this.FillByBankCash(dataTable, nc_fromDate, fromDate, nc_toDate, toDate, minBedehkar, nc_minBedehkar, minBestankar, nc_minBestankar, showTasvie);
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByBankCash(orderDataSet.allAccountReportDataTable dataTable, global::System.Nullable<bool> nc_fromDate, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<bool> nc_toDate, global::System.Nullable<global::System.DateTime> toDate, global::System.Nullable<decimal> minBedehkar, global::System.Nullable<bool> nc_minBedehkar, global::System.Nullable<decimal> minBestankar, global::System.Nullable<bool> nc_minBestankar, global::System.Nullable<bool> showTasvie) {

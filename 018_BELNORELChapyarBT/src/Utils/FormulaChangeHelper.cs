@@ -129,7 +129,7 @@ namespace BELNOREL.ChapyarBT.Utils
             // is not formula based.
             if ((_Service.PRICE_CALC_TYPE == priceCalcTypeEnum.formula_based
                 && priceGroup.DEFAULT_ADVANCED_PRICING_TYPE != AdvancedPricingTypeEnum.StairPricing) ||
-                orderService.LockQtyToProduct != LockTypeEnum.Lock)
+                orderService.LockQtyToProduct != LockQtyToProductEnum.LockToQty)
             {
                 // The out arguments overwrite both flags on every call, so they reflect only the
                 // last service processed.

@@ -13,10 +13,10 @@ namespace BELNOREL.ChapyarBT.Utils
         public static ImageList GetImageCollection()
    {
             ImageList imageList1 = new ImageList();
-            imageList1.Images.Add(ImageNameEnum.Col.ToString(), Resources.Col);
-            imageList1.Images.Add(ImageNameEnum.Moein.ToString(), Resources.Moein);
-            imageList1.Images.Add(ImageNameEnum.Tafzili.ToString(), Resources.Tafzili);
-            imageList1.Images.Add(ImageNameEnum.UnKnown.ToString(), Resources.UnKnown);
+            imageList1.Images.Add(ImageNameEnum.Col.ToString(), Properties.Resources.Col);
+            imageList1.Images.Add(ImageNameEnum.Moein.ToString(), Properties.Resources.Moein);
+            imageList1.Images.Add(ImageNameEnum.Tafzili.ToString(), Properties.Resources.Tafzili);
+            imageList1.Images.Add(ImageNameEnum.UnKnown.ToString(), Properties.Resources.UnKnown);
             return imageList1;
         }
         

@@ -23,6 +23,7 @@ namespace BELNOREL.ChapyarBT.Utils
     public enum ChapyarPropertyEnum
     {
         Initiator = -1,
+        NULL = Initiator,
 
         YekrooDoroo=0,
         Colors=1,

@@ -7,8 +7,10 @@ namespace BELNOREL.Enums
     public enum smsStatusEnum
     {
         unKnown = 999,
+        unknownStatus = unKnown,
         Initiator = -1,
         added_or_notSent_tryAgain = 0,
+        Added = added_or_notSent_tryAgain,
         sent = 1,
         received = 2,
         wrongNumber = 3,
@@ -33,5 +35,10 @@ namespace BELNOREL.Enums
         NotSent,
         Phone_number_Charge_end,
         InProgress,
+        OutboxPending,
+        InboxPending,
+        Failed = NotSent,
+        Pending = InProgress,
+        Errored = FATAL_ERROR,
     }
 }

@@ -193,6 +193,15 @@ namespace BELNOREL
 			return (value ?? "").Trim() == "1" || string.Equals((value ?? "").Trim(), "true", StringComparison.OrdinalIgnoreCase);
 		}
 
+		/// <summary>
+		/// Blank text is 0; "/" and "٫" are read as the decimal point, so Persian text parses too.
+		/// </summary>
+		public static decimal ToDecimal(this string value)
+		{
+			if (string.IsNullOrWhiteSpace(value)) return 0;
+			return decimal.Parse(value.Trim().Replace('/', '.').Replace('٫', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
 		public static float ToFloat(this string value, float defaultValue = 0)
 		{
 			float result;

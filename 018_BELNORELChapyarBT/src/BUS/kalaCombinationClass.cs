@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
 
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Holds one row of the kalaCombination table, linking a main good to one good it is made of.
@@ -99,7 +99,7 @@ namespace mChapyar.database_classes
             {
                 // The error is logged and then rethrown, so callers of this method and of getList
                 // still see the failure.
-                errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.initializeVariables, ex, false);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.initializeVariables, ex);
                 throw ex;
             }
         }
@@ -153,7 +153,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                mChapyar.utils_class.errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.getList, ex, false);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.getList, ex);
                 throw ex;
             }
         }
@@ -210,7 +210,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.selectWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.selectWithUniqueColumn, ex);
                 return false;
             }
             finally
@@ -253,7 +253,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.selectRelToColumn, ex, false);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.selectRelToColumn, ex);
                 throw ex;
             }
         }
@@ -312,7 +312,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.ordinaryInsert, ex);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.ordinaryInsert, ex);
                 return -1;
             }
             finally
@@ -354,7 +354,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.updateColumn, ex);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.updateColumn, ex);
                 return -1;
             }
             finally
@@ -396,7 +396,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.updateColumnRelateToColumn, ex);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.updateColumnRelateToColumn, ex);
                 return -1;
             }
             finally
@@ -429,7 +429,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.kalaCombinationClass, subErrors.deleteRelToColumn, ex);
+                ErrorHandler.writeError(classEnum.kalaCombinationClass, subErrors.deleteRelToColumn, ex);
                 return false;
             }
             finally

@@ -65,7 +65,12 @@ namespace BELNOREL.Tools
         TelegramyarDelayInSeconds,
         help_path,
         isCallerIdServer,
-        shouldShowOrderItemServicePropertyInTreeView
+        shouldShowOrderItemServicePropertyInTreeView,
+        Version,
+        // frmCheckPreRequists shows as the version what Program writes under Version
+        ApplicationVersion = Version,
+        ApplicationTheme_SelectIndex,
+        Chapyar_Version
     }
 
 }

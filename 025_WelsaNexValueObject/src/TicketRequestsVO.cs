@@ -1,4 +1,5 @@
 using ChapyarHelper.IBussinessObject;
+using WelsaNex.IValueObjectNS;
 using BELNOREL.ChapyarBT.BUS;
 using DapperExtensions.Mapper;
 using System;

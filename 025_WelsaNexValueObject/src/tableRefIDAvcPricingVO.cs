@@ -1,6 +1,7 @@
 using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.IBussinessObject;
 using BELNOREL;
+using WelsaNex.IValueObjectNS;
 using DapperExtensions.Mapper;
 using System;
 using System.ComponentModel;

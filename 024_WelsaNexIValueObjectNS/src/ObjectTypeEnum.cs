@@ -33,9 +33,43 @@ namespace WelsaNex.IValueObjectNS
         /// <summary>
         /// <see cref="Image"/>
         /// </summary>
-        Image = 5
+        Image = 5,
+        /// <summary>
+        /// فایل
+        /// </summary>
+        File = 6,
+        /// <summary>
+        /// مجموعه عکس
+        /// </summary>
+        ListOfImages = 7,
+        /// <summary>
+        /// بارکد
+        /// </summary>
+        Barcode = 8,
+        /// <summary>
+        /// متن چند خطی
+        /// </summary>
+        MultilineText = 9,
+        /// <summary>
+        /// An item of a list shown by its description.
+        /// </summary>
+        DashedList = 10,
+        CustomPropertyType = 11,
+        /// <summary>
+        /// خدمت
+        /// </summary>
+        Service = 12,
+        بولین = 13,
 
-
+        // Other spellings callers use for the same types.
+        notDefined = unKnown, Unknown = unKnown, UnKnown = unKnown, NULL = unKnown, NotSet = unKnown,
+        int32 = Int, @int = Int, INT = Int, Integer = Int, Number = Int, عدد = Int,
+        float32 = Decimal, @float = Decimal, DECIMAL = Decimal, Real = Decimal, Money = Decimal, اعشاری = Decimal,
+        set = Set, SetObject = Set, LIST = Set, List = Set, SetList = Set, IntSetList = Set, UseSet = Set, Choice = Set, مجموعه = Set,
+        str = String, Text = String, TEXT = String, حروف = String,
+        DATE = Date, DateTime = Date, Datetime = Date, datetime = Date, زمان = Date,
+        image = Image, IMAGE = Image, Picture = Image,
+        BarCode = Barcode
     }
 
     public class ObjectTypeHelper

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 namespace WelsaNex.ValueObject
 {
-    using Chapyar;
     public class InboxVO : ValueObjectBase, INotifyPropertyChanged, IValueObjectNS.IInboxVO
     {
         #region PropertyChanged

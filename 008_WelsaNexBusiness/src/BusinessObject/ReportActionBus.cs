@@ -52,7 +52,7 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public int InsertRange(IEnumerable<ReportActionVO> vo)
         {
-            return dal.InsertRange(vo);
+            return Convert.ToInt32(dal.InsertRange(vo));
         }
 
         public bool Update(ReportActionVO vo)

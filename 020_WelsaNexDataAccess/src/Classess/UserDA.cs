@@ -105,7 +105,7 @@
               }
           }
 
-        public DataTable SelectAll(int _isDelete = -1, userTypeEnum _userType = userTypeEnum.unknown, bool byNonDescript = false)
+        public DataTable SelectAll(int _isDelete = -1, userTypeEnum _userType = userTypeEnum.unKnown, bool byNonDescript = false)
         {
           string q = string.Empty;
               try
@@ -148,7 +148,7 @@
               }
           }
 
-        public DataTable Search(string _search, int _isDelete = -1, userTypeEnum _userType = userTypeEnum.unknown)
+        public DataTable Search(string _search, int _isDelete = -1, userTypeEnum _userType = userTypeEnum.unKnown)
         {
               try
               {

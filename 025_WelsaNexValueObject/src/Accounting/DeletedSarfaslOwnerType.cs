@@ -16,6 +16,7 @@ namespace WelsaNex.ValueObject.Accounting
         Unknown =0,
         Person = 1,
         BankAccount = 2,
-        Cash = 3
+        Cash = 3,
+        Bank = BankAccount
     }
 }

@@ -7,7 +7,6 @@ using BELNOREL.ExceptionHandling;
 using DapperExtensions.Mapper;
 using System.Data.SqlClient;
 using BELNOREL.ChapyarBT.BUS;
-using static BELNOREL.ChapyarBT.BUS.kalaGeneralClass;
 using BELNOREL.ChapyarBT;
 
 namespace WelsaNex.ValueObject

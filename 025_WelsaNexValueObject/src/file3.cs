@@ -7,6 +7,7 @@ using DapperExtensions.Mapper;
 using BELNOREL;
 using BELNOREL.ChapyarBT;
 using BELNOREL.TypeExtension;
+using toolsSpace;
 namespace WelsaNex.ValueObject
 {
     #region ObjectProperty_SetListVO
@@ -194,7 +195,7 @@ namespace WelsaNex.ValueObject
             get
             {
                 if (ObjectType == ObjectTypeEnum.File)
-                    return SetValue.GetImageFromData();
+                    return SetValue.ToImageOrDefault();
                 return null;
             }
 
@@ -218,7 +219,7 @@ namespace WelsaNex.ValueObject
                                  System.Globalization.DateTimeStyles.None,
                                  out date))
                     {
-                        return date.GetShamsiDate(false, true, false, true, false);
+                        return date.miladiToShamsiString(false, true, false);
                     }
                 }
                 return SetValue.GetUnicodeString();

@@ -95,7 +95,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
 
     public List<IValueObject> Calculate()
     {
-        var profitAndLoss = new ValueObject.Accounting.ProfitAndLossVO();
+        var profitAndLoss = new WelsaNex.ValueObject.Accounting.ProfitAndLossVO();
         profitAndLoss.CalculatedHeadings = GetProfitHeadingsBalance();
         profitAndLoss.InventoryValues = GetGoodsInventoryValue();
 
@@ -140,7 +140,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
             // Purchase and sales-return balances are stored as magnitudes. Sales and
             // purchase-return balances keep their sign.
             calculatedProfitHeadingsVO.KharidBalance = Math.Abs(transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
                 colCode: kharidColCode,
                 kalaInt: _goodsValueCalcParams.KalaId,
                 storeID: _goodsValueCalcParams.StoreId,
@@ -149,7 +149,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
                 sanad_kind: 0));
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.ForooshBalance =  transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
                 colCode: foroshColCode,
                 kalaInt: _goodsValueCalcParams.KalaId,
                 storeID: _goodsValueCalcParams.StoreId,
@@ -158,7 +158,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
                 sanad_kind: 0);
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.BargashtKharidBalance = transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
                 colCode: bargashtAzKharidColCode,
                 kalaInt: _goodsValueCalcParams.KalaId,
                 storeID: _goodsValueCalcParams.StoreId,
@@ -167,7 +167,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
                 sanad_kind: 0);
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.BargashtForooshBalance = Math.Abs(transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
                 colCode: bargashtAzForooshColCode,
                 kalaInt: _goodsValueCalcParams.KalaId,
                 storeID: _goodsValueCalcParams.StoreId,
@@ -178,7 +178,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
             // Income and expense are read across all items and stores, not limited to the selected
             // item or store.
             calculatedProfitHeadingsVO.Daramad = transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
                 colCode: daramadhaColCode,
                 kalaInt: -1,
                 storeID: -1,
@@ -187,7 +187,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
                 sanad_kind: 0);
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.Hazine = transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
                 colCode: hazinehaColCode,
                 kalaInt: -1,
                 storeID: -1,
@@ -222,7 +222,7 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
             {
                 _token.ThrowIfCancellationRequested();
                 var balance = transactionSanadListBus.getBalance(
-                    refTypesEnum: ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                    refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
                     colCode: sarfasl.COL_CODE,
                     kalaInt: -1,
                     storeID: -1,

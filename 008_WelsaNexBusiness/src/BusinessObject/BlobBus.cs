@@ -47,7 +47,7 @@ namespace WelsaNex.Business.BusinessObject
 
                 if (blv.BlobValue.GetMimeFromBytes().StartsWith("image"))
                 {
-                    return blv.BlobValue.ToImage();
+                    return blv.BlobValue.ToImageOrDefault();
                 }
 
                 return null;

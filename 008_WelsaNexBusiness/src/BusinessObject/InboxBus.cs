@@ -35,7 +35,7 @@ namespace WelsaNex.Business.BusinessObject
                                     inner join ticketTable t on (t.id = i.RefID and t.refType = {0})
                                     Left join users u on u.id = i.Sender
                                     Left join person p on p.id = t.personID
-                                    where 1=1 ", (int)ChapyarSystem.Enums.refTypeEnum.TTInboxRefType) + criteria + " order by i.CreatedDate";
+                                    where 1=1 ", (int)ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.TTInboxRefType) + criteria + " order by i.CreatedDate";
 
             using (SqlConnection conn = DisposableConnection)
             {
@@ -110,7 +110,7 @@ namespace WelsaNex.Business.BusinessObject
         {
             // Limits the result to messages whose own RefType is TT, on top of the ticket join
             // filter.
-            string criteria = string.Format(" and i.RefType = {0}", (int)ChapyarSystem.Enums.refTypeEnum.TT);
+            string criteria = string.Format(" and i.RefType = {0}", (int)ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.TT);
             return getTicketMessages(criteria).ToList<IInboxVO>();
         }
 

@@ -71,7 +71,7 @@ namespace BELNOREL.UserControls
             if (this.CurrentObjectProperty.SetType == ObjectTypeEnum.Image && obj.Id > 0)
             {
                 dataBoundItem.TextImageRelation = TextImageRelation.ImageBeforeText;
-                dataBoundItem.Image = obj.SetValue?.GetImageFromData();
+                dataBoundItem.Image = obj.SetValue?.ToImageOrDefault();
             }
 
             // The font is applied per item because list items carry their own Font and do not

@@ -1568,7 +1568,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             Image image = bindingSource as Image;
             if (image == null && bindingSource is byte[] rawBytes)
             {
-                image = rawBytes.GetImageFromData();
+                image = rawBytes.ToImageOrDefault();
             }
 
             ((LightVisualElement)e.CellElement).Image = image;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.Controls.FormHelper;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
@@ -105,7 +106,7 @@ namespace BELNOREL.ChapyarForms.FormHelper
         {
             LocalizationPartClass newLocalization = new LocalizationPartClass();
             newLocalization.Language = LocalizationClass.GetLanguageReg();
-            newLocalization.ProgramSegmentType = ProgramSegmentTypeEnum.General;
+            newLocalization.ProgramSegmentType = ProgramSegmentTypeEnum.Forms;
             newLocalization.ProgramSegment = programSegment;
             // A null control returns a fresh object without the language and segment set above.
             if (control == null) return new LocalizationPartClass();

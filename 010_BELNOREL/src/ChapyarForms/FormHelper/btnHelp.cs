@@ -139,7 +139,7 @@ namespace BELNOREL.ChapyarForms.FormHelper
                 TranslateForm = new frmTranslate();
             }
 
-            TranslateForm.SetProgramSegmentType(ProgramSegmentTypeEnum.General);
+            ((frmTranslate)TranslateForm).ProgramSegmentType = ProgramSegmentTypeEnum.Forms;
             // The type name is used as the segment because UpdateForm looks translations up by
             // frm.GetType().Name, not by the form's Name.
             TranslateForm.FormName = FormTypeName;

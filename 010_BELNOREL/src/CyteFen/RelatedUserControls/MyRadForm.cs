@@ -27,7 +27,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
         private ErrorProvider _errorProvider;
         private readonly StyledToolTipManager toolTipManager;
 
-        public PermissionListEnum PermissionNeeded { get; set; } = PermissionListEnum.Null;
+        public PermissionListEnum PermissionNeeded { get; set; } = PermissionListEnum.None;
         public ModulesEnum ModuleNeeded { get; set; } = ModulesEnum.AllModules;
 
         static readonly System.Collections.Generic.HashSet<string> excludedForms = new System.Collections.Generic.HashSet<string>()
@@ -510,7 +510,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                 // from the type name; if both fail it stays at the enum default.
                 if (!System.Enum.TryParse(Name, true, out classEnum errorClass))
                     System.Enum.TryParse(GetType().Name, true, out errorClass);
-                ErrorManager.writeError(errorClass, subError, ex, true, classCode: classCode, nameForm: Name);
+                ErrorManager.writeError(errorClass, subError, ex, true, formClassCode: classCode, formClassLabel: Name);
                 SafeClose();
             }
             catch (HotfixPreCheckBlockedException)

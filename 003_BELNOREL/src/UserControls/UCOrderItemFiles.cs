@@ -2,7 +2,6 @@ using WelsaNex.Business;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
-using BELNOREL.FileProcessing;
 using BELNOREL.Tools;
 using BELNOREL.Tools.ThreadTools;
 using BELNOREL.UserControls.InheritedControls;

@@ -1,9 +1,6 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Mapper;
 using BELNOREL.ExceptionManager;
-using BELNOREL.IChapyarBT.BUS;
-using BELNOREL.IChapyarBT.Mapper;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -7,12 +7,9 @@ using WelsaNex.Business.ValueObject;
 using WelsaNex.ValueObject;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.UserControls;
-using BELNOREL.UserControls.Interface;
-using BELNOREL.Controls.Class;
 using Telerik.WinControls.UI.Localization;
 using BELNOREL.UserControls.Properties;
 using WelsaNex.DataAccess;
-using WelsaNex.Business.Utilities;
 
 
 namespace mChapyar.user_control

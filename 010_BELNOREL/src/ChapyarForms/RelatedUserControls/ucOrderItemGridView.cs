@@ -12,7 +12,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using toolsSpace;
-using BELNOREL.RTAD;
 using BELNOREL.TypeExtension;
 #endregion
 

@@ -11,7 +11,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.BUS;
 using WelsaNex.Business.BusinessObject;
-using BELNOREL.RTAD;
 using WelsaNex.Business.ValueObject;
 using WelsaNex.IValueObjectNS;
 using BELNOREL;

@@ -1,5 +1,4 @@
 using BELNOREL.ExceptionManager;
-using BELNOREL.Tools.PrintHelpers.Reports;
 using System.Windows.Forms;
 using toolsSpace;
 using BELNOREL.Tools;

@@ -5,7 +5,6 @@ using System;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using WelsaNex.ValueObject;
-using BELNOREL.ChapyarForms.DocumentManagment;
 
 namespace BELNOREL.ChapyarForms.UtilLib
 {

@@ -1,6 +1,5 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.BUS.Pattern;
 using toolsSpace;
 using System;
 using System.Collections.Generic;

@@ -18,13 +18,11 @@ using WelsaNex.ValueObject.OrderItems;
 using BELNOREL.Tools.ThreadTools;
 
 using ChapyarHelper.ChapyarSystem;
-using ChapyarHelper.SharedModels;
 using WelsaNex.ValueObject;
 using System.Collections.Concurrent;
 using BELNOREL.Tools;
 using System.Windows.Forms.VisualStyles;
 using BELNOREL.ReportLib;
-using WelsaNex.ValueObject.Orders;
 
 
 #endregion

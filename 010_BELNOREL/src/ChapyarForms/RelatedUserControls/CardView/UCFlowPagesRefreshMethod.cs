@@ -12,7 +12,6 @@ using BELNOREL.ExceptionManager;
 using BELNOREL.Tools.ThreadTools;
 using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.SharedModels;
 using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.OrderItems;
 using Telerik.WinControls.UI;

@@ -1,14 +1,11 @@
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms;
-using BELNOREL.ChapyarSystem.BUS;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ReportLibrary.Models;
 using BELNOREL.Tools.ThreadTools;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.Business.ValueObject;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.ValueObject.OrderItems;
-using BELNOREL.ChapServices.Queue;
 using ChapyarHelper.ToastNotification;
 using WelsaNex.ValueObject;
 using System;
@@ -18,8 +15,6 @@ using System.Linq;
 using System.Windows.Forms;
 using toolsSpace;
 using Telerik.WinControls.UI;
-using BELNOREL.EventModels;
-using ChapyarHelper.SharedModels;
 
 namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
 {

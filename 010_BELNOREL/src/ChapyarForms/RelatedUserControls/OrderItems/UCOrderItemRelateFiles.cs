@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT.BUS;
 using System.IO;
 using BELNOREL.ExceptionManager;
-using BELNOREL.FileProcessing;
 using System.Drawing.Imaging;
 using BELNOREL.ChapyarForms.Properties;
 using toolsSpace;
-using BELNOREL.IChapyarForms.IRelatedUserControls.IOrderItems;
 using BELNOREL.ExceptionHandling;
 
 namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems

@@ -3,7 +3,6 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
     using BELNOREL.ChapyarBT;
     using BELNOREL.ChapyarBT.BUS;
     using BELNOREL.ExceptionHandling;
-    using BELNOREL.Pos.classes;
     using BELNOREL.UserControls.InheritedControls;
     using BELNOREL.ChapyarForms.Properties;
     using GalrelorHelper.Business.BusinessObject;

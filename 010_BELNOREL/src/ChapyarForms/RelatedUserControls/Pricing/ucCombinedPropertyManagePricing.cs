@@ -1,14 +1,10 @@
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT.BUS;
-using ChapyarHelper.RadExtentions;
 using BELNOREL.UserControls.InheritedControls;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BELNOREL.IChapyarForms.Interfaces;
-using BELNOREL.ChapyarForms.Source.Services;
 using Telerik.WinControls.Enumerations;
-using BELNOREL.ChapyarForms.Source.Utility;
 using Telerik.WinControls.UI;
 
 namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing

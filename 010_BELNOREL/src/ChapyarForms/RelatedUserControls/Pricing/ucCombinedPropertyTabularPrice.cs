@@ -1,4 +1,3 @@
-using ChapyarHelper.RadExtentions;
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT.BUS;
 using System;

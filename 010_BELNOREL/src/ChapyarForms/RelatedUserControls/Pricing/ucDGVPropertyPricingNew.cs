@@ -14,11 +14,9 @@ using WelsaNex.IValueObjectNS;
 using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.ToastNotification;
 using BELNOREL.UserControls.InheritedControls;
-using ChapyarHelper.Enums;
 using ChapyarHelper.IBussinessObject;
 using BELNOREL.UserControls;
 using BELNOREL.ExceptionHandling;
-using ChapyarHelper.HelperClass;
 using toolsSpace;
 using BELNOREL.ChapyarForms.Properties;
 namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing

@@ -1,7 +1,5 @@
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.userAuditLogData;
-using BELNOREL.GlobalLog;
-using BELNOREL.SMSAuditLog;
 using BELNOREL.Tools.ThreadTools;
 using BELNOREL.UserControls;
 using BELNOREL.UserControls.InheritedControls;

@@ -9,8 +9,6 @@ namespace BELNOREL.ChapyarForms
 {
     public partial class FrmAdvSearchOrder : RelatedUserControls.MyRadForm
     {
-        private RadDropDownList cmxChangeProcess;
-
         /// <summary>
         /// One switch wires every handler when true and unwires the same set when false, so any
         /// handler added to one branch must be added to the other. Otherwise a second subscribe

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BELNOREL.ChapyarBT.MainFormClasses;
-using BELNOREL.ChapyarBT.Utilities;
 using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.UtilLib;
-using BELNOREL.BELNOREL_1;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
 using BELNOREL.ReportLib;

@@ -1,9 +1,7 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarFA;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionManager;
-using BELNOREL.GlobalResource;
 using BELNOREL.UserControls;
 using System;
 using BELNOREL.ChapyarForms.UtilLib;
@@ -20,10 +18,7 @@ using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.Enums;
 using System.Data;
 using WelsaNex.ValueObject.OrderItems;
-using WelsaNex.Business.ValueObjectInterfaceImplementations.FileSharings;
 using BELNOREL.Enums;
-using BELNOREL.ChapyarFA.IBusinessObject.Interfaces.Searches;
-using BELNOREL.ChapyarFA.IBusinessObject.Managers;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -4,30 +4,20 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.LogEnums;
 using BELNOREL.ChapyarForms.FormHelper;
-using BELNOREL.ChapyarForms.ParamTypes;
-using BELNOREL.ChapyarForms.ParamTypes.OrderServiceManagement;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.UtilLib;
-using BELNOREL.ChapyarFormsResource.Properties;
-using BELNOREL.BELNORELPartener;
-using BELNOREL.CommonLib;
-using BELNOREL.ExcelHandling;
 using BELNOREL.ReportLib;
 using BELNOREL.SMS;
 using BELNOREL.UserControls;
 using BELNOREL.UserControls.InheritedControls;
 using WelsaNex.ValueObject.OrderItems;
-using ChapyarResourceManager;
 using FarsiLibrary.Win;
 using FarsiLibrary.Win.Controls;
 using Telerik.WinControls.UI;
 using NLog;
-using ChapyarHelper.ChapyarSystem.SwitchConfig;
 using BELNOREL.Controls;
 using BELNOREL.ExceptionHandling;
-using WelsaNex.ValueObject.OrderItemServices;
 
 namespace BELNOREL.ChapyarForms
 {

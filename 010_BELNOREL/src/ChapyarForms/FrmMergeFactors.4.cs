@@ -13,12 +13,6 @@ namespace BELNOREL.ChapyarForms
 {
     public partial class FrmMergeFactors : MyRadForm
     {
-        /// <summary>
-        /// Only builds the layout; customer data, totals and event-handler behavior come from the
-        /// other partial-class files.
-        /// </summary>
-        public FrmMergeFactors() => InitializeComponent();
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

@@ -132,12 +132,6 @@ namespace BELNOREL.ChapyarForms
             }
         }
 
-        public enum EnumManageOrderItemFormMode
-        {
-            None,
-            OpenForChoosOrderItem
-        }
-
         public enum GotoFlowProcessTypeOperation
         {
             Next,

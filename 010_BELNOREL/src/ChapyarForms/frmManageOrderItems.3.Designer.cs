@@ -17,22 +17,17 @@ namespace BELNOREL.ChapyarForms
     using System.Drawing;
     using System.Windows.Forms;
     using System.Collections.Generic;
-    using BELNOREL.ChapyarBT.VO;
     using BELNOREL.ChapyarBT;
     using BELNOREL.ChapyarBT.BUS;
     using BELNOREL.UserControls;
     using WelsaNex.ValueObject;
     using Telerik.WinControls.UI.Localization;
-    using ChapyarHelper.ShortCut;
     using ChapyarHelper.ChapyarSystem.Enums;
-    using ChapyarHelper.Messaging;
     using BELNOREL.Pos;
     using Telerik.WinControls.UI.Docking;
-    using BELNOREL.Color;
     using ChapyarHelper;
     using ChapyarHelper.ChapyarSystem;
     using BELNOREL.CallerID;
-    using Chapyar.ResourceManager;
     partial class frmManageOrderItems
     {
         private void InitializeComponentPart5()

@@ -25,8 +25,6 @@ using BELNOREL.ExceptionManager;
 using BELNOREL.ExceptionHandling;
 using AuthorizationHelper = BELNOREL.ChapyarBT.BUS.AuthorizationHelper;
 using ChapyarHelper.ToastNotification;
-using ChapyarHelper.SharedModels;
-using WelsaNex.ValueObject.Extensions;
 
 namespace BELNOREL.ChapyarForms
 {

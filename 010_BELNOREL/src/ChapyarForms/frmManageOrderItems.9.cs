@@ -7,13 +7,10 @@ using System.Linq;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.BUS.CompanySpace.Person;
-using BELNOREL.CommonMethods;
 using BELNOREL.ExceptionManager;
 using BELNOREL.SharedControls;
 using WelsaNex.Business;
 using WelsaNex.Business.BusinessObject;
-using ChapyarHelper.Models;
 using WelsaNex.UserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using System.Runtime.CompilerServices;
@@ -22,7 +19,6 @@ using System.Net.Http;
 using BELNOREL.IChapyarForms;
 using ChapyarHelper.ToastNotification;
 using ChapyarHelper.ChapyarSystem.Enums;
-using SMS;
 using Telerik.WinControls.UI;
 
 #endregion

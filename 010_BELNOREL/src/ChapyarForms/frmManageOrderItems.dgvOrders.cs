@@ -1,12 +1,8 @@
 using BELNOREL;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Span;
 using BELNOREL.ChapyarForms.FormHelper;
-using BELNOREL.ChapyarForms.FormOrder;
-using BELNOREL.ChapyarForms.FormPerson;
 using BELNOREL.ChapyarForms.Properties;
-using BELNOREL.ChapyarForms.ReportFilters;
 using BELNOREL.ChapyarForms.UtilLib;
 using BELNOREL.ExceptionManager;
 using BELNOREL.ExceptionHandling;
@@ -14,14 +10,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.Data.Order;
-using WelsaNex.ValueObject.Orders;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Drawing;
 using toolsSpace;
-using BELNOREL.ChapyarForms.FormOnlineOrder;
-using BELNOREL.ChapyarForms.SMS;
 using ChapyarHelper.ToastNotification;
 
 namespace BELNOREL.ChapyarForms

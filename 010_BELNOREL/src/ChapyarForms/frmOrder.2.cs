@@ -17,29 +17,11 @@ using BELNOREL.ChapyarForms.RelatedUserControls;
 using toolsSpace;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.orderItemServices;
-using WelsaNex.ValueObject.SalesInvoice;
-using WelsaNex.Business.Sales;
-using BELNOREL.ChapyarBT.BUS.WORKFLOW;
 using BELNOREL.SharedControls;
-using BELNOREL.ChapyarBT.BUS.Prices;
 using Newtonsoft.Json;
-using BELNOREL.SMS.Models;
 using BELNOREL.ExceptionManager;
-using BELNOREL.ChapyarBT.BUS.ViewModel;
-using BELNOREL.FileProcessing;
-using BELNOREL.ChapyarForms.Payments;
-using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.Factors;
-using BELNOREL.ChapyarForms.Helper;
-using BELNOREL.ChapyarForms.Helper.DayCalculators;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.ExceptionManagment;
-using BELNOREL.ChapyarForms.Reports;
-using BELNOREL.ReportLib.Reports;
-using BELNOREL.ChapyarBT.BUS.PrintSetting;
-using ChapyarHelper.SharedModels.MovableTreeView;
-using ChapyarHelperNLog;
 using ChapyarHelper;
-using ChapyarHelper.ChapyarSystem.Roles;
 
 #endregion
 

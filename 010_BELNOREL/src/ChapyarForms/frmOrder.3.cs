@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
-using BELNOREL.ChapyarForms.Controls;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.orderItemServices;
@@ -23,16 +22,11 @@ using BELNOREL.Tools;
 using FastReport;
 using Newtonsoft.Json;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.ChapyarSystem.SystemObjects;
-using ChapyarHelper.ChapyarSystem.SystemObjects.SharedModels;
-using ChapyarHelper.SharedModels;
 using FarsiLibrary.Utils;
 using toolsSpace;
 using BELNOREL.ExceptionHandling;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.ValueObject;
-using ChapyarHelper.ChapyarSystem.Models;
-using BELNOREL.ChapyarBT.Helpers;
 
 #region Telerik
 

@@ -13,22 +13,11 @@ using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarForms.Properties;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
-using BELNOREL.ChapyarForms.RelatedUserControls.Orders;
-using BELNOREL.ChapyarForms.RelatedUserControls.Reserves;
-using BELNOREL.ChapyarForms.RelatedUserControls.Stock;
-using BELNOREL.ChapyarForms.RelatedUserControls.Tables;
-using BELNOREL.ChapyarForms.RelatedUserControls.tax;
-using BELNOREL.ChapyarForms.solution2;
 using BELNOREL.Controls;
-using BELNOREL.FileProcessing;
 using BELNOREL.IChapyarForms;
-using BELNOREL.OrderAndOrderItemsValidation;
 using BELNOREL.UserControls;
-using BELNOREL.UserControls.States;
-using BELNOREL.UserControls.StrimsoftUserControls;
 using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.ToastNotification;
-using BELNOREL.ChapyarBT.Utils.Logging.ChapyarLogging;
 using WelsaNex.Business.BusinessObject;
 using GalrelorHelper.Business.BusinessObject;
 using WelsaNex.IValueObjectNS;
@@ -37,13 +26,9 @@ using PriorityHandler;
 using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using tools;
 using toolsSpace;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
-using BELNOREL.UserControls.Persons;
-using BELNOREL.ChapyarBT.Utils.AvarezVat;
-using BELNOREL.ChapyarBT.Utils.Logging.ChapyarHrcLogger;
 
 
 namespace BELNOREL.ChapyarForms

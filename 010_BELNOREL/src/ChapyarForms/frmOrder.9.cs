@@ -1,28 +1,16 @@
 using WelsaNex.Business;
-using WelsaNex.Business.BusinessObject.CZ;
 using ChapyarHelper.ChapyarSystem;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.Controls;
-using ChapyarHelper.Excel;
 using WelsaNex.IValueObjectNS;
-using ChapyarHelper.SharedManager;
-using ChapyarHelper.SharedModels;
-using WelsaNex.UserControls.BaseControlsNS;
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Enums;
-using BELNOREL.ChapyarBT.OrderHelperClasses;
 using BELNOREL.ChapyarBT.userAuditLogData;
-using BELNOREL.ChapyarForms.Design;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.IChapyarForms.Common.DateTimes;
-using BELNOREL.IChapyarForms.PrintingArea;
 using BELNOREL.Pos;
 using BELNOREL.ReportLib;
 using BELNOREL.SharedControls;
 using BELNOREL.SMS;
-using ExceptionHandling;
 using Newtonsoft.Json;
 using PriorityHandler;
 using Telerik.WinControls.UI;
@@ -34,14 +22,6 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using BELNOREL.ChapyarBT.OrderHelperClasses.Services;
-using BELNOREL.ChapyarBT.OrderHelperClasses.Deliveries;
-using WelsaNex.ValueObject.CZ;
-using WelsaNex.ValueObject.tableRefIDAvcPricingBase.tableRefIDAvcPricingPrepareScopeOfWork;
-using static BELNOREL.ChapyarBT.BUS.TableRefIDAvcPricingBus;
-using WelsaNex.ValueObject.tableRefIDAvcPricingBase.tableRefIDAvcPricingOrderView;
-using BELNOREL.ChapyarForms.Order.FormHandlers.Enums;
-using BELNOREL.ChapyarForms.Order.FormHandlers;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -1,8 +1,6 @@
+using System;
 using BELNOREL.UserControls;
-using BELNOREL.GlobalSystemModels;
-using BELNOREL.ChapyarForms.fileProcessors;
 using BELNOREL.ChapyarForms.FormHelper;
-using BELNOREL.ChapyarForms.IForms;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.orderItemServices;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
@@ -10,36 +8,10 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.ChapyarSystem;
-using BELNOREL.ChapyarSystem;
 using WelsaNex.Business;
-using ChapyarHelper.BussinessObject;
-using ChapyarHelper.SharedModels.Models;
-using ChapyarHelper.SharedModels.Models.File;
-using ChapyarHelper.SharedModels.Report;
-using ChapyarHelper.SharedModels.TaskServices;
 using ChapyarHelper.ToastNotification;
-using BELNOREL.ChapyarForms.Forms.Accounting.ManualRowForm;
-using BELNOREL.ChapyarForms.Forms.Business;
-using BELNOREL.ChapyarForms.Forms.Business.AskReqNumber;
-using BELNOREL.ChapyarForms.Forms.Business.Persons;
-using BELNOREL.ChapyarForms.Forms.CallerID;
-using BELNOREL.ChapyarForms.Forms.ChapyarSystem;
-using BELNOREL.ChapyarForms.Forms.Consts;
-using BELNOREL.ChapyarForms.Forms.HR;
-using BELNOREL.ChapyarForms.Forms.Methods;
-using BELNOREL.ChapyarForms.Forms.Production;
-using BELNOREL.ChapyarForms.Forms.SANAD;
-using BELNOREL.ChapyarForms.Forms.SANAD.MaterialSanad;
-using BELNOREL.ChapyarForms.Forms.SqlHelping;
-using GlobalListHelper;
 using toolsSpace;
-using toolsSpace.TestNS;
 using BELNOREL;
-using BELNOREL.FileProcessing;
-using BELNOREL.SharedControls.Forms.FormHelper;
-using ChapyarHelper.Common.Extensions.WinForms;
-using ChapyarHelper.Common;
-using ChapyarHelper.SharedModels.Report.Properties;
 using static BELNOREL.ChapyarBT.BUS.orderItemServicesClass;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
@@ -67,7 +39,6 @@ using static toolsSpace.tools;
 
 using Microsoft;
 using ChapyarHelper.IBussinessObject;
-using BELNOREL.ChapyarForms.RelatedUserControls.OrderFormControls;
 
 namespace BELNOREL.ChapyarForms
 {

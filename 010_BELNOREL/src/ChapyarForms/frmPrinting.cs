@@ -16,7 +16,6 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.ProgramSetting;
 using WelsaNex.ValueObject;
 using Telerik.WinControls;
-using BELNOREL.FileProcessing;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.Tools;
 using BELNOREL.ChapyarForms.UtilLib;

@@ -8,12 +8,7 @@ using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using toolsSpace;
-using BELNOREL.ChapyarBT.newConfig;
 using BELNOREL.Tools;
-using WelsaNex.ValueObject.Forms.ReportSettings;
-using BELNOREL.ChapyarBT.NewBUS;
-using BELNOREL.ChapyarBT.ReportLib.Reporting;
-using BELNOREL.ChapyarBT.ReportLib;
 
 namespace BELNOREL.ChapyarForms
 {

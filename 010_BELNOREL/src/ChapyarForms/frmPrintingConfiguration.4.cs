@@ -1,12 +1,9 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.Controls.Utils;
-using BELNOREL.CoreClasses.HelperClasses;
 using BELNOREL.Pos;
 using BELNOREL.ReportLib;
 using BELNOREL.Tools;
 using BELNOREL.UserControls;
-using BELNOREL.UserControls.Utils;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

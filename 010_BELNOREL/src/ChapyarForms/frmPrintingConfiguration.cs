@@ -16,41 +16,26 @@ using FastReport.Data;
 
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.ACC;
-using BELNOREL.ChapyarForms.DataSetExtentions;
-using IcBELNORELSmsChapyarBT.MSG;
-using IcBELNORELSmsChapyarBT.MSG.BUS;
 using System.Web.Services;
-using BELNOREL.UserControls.ComboboxSearching;
 using BELNOREL.UserControls;
-using BELNOREL.ChapyarForms.DataSetExtentions;
 using System.Data.SqlClient;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 
-using BELNOREL.ChapyarForms.SharedForms;
-using BELNOREL.ChapyarForms.DataSetExtentions;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.ValueObject;
 using WelsaNex.Business;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarForms.SharedForms;
 using System.Transactions;
-using BELNOREL.ChapyarBT.Caching;
-using Chapyar.ResourceManager;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarBT.ACC;
-using BELNOREL.UserControls.ComboboxSearching;
 using BELNOREL.Enums;
 using WelsaNex.ValueObject;
-using ChapyarHelper.Com;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.Business;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using BELNOREL.ChapyarForms.SharedForms;
 using BELNOREL.ChapyarForms.FormHelper;
 
 namespace BELNOREL.ChapyarForms

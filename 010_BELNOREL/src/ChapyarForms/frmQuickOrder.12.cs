@@ -1,38 +1,17 @@
-using ChapyarHelper.SharedModels.AppState;
-using ChapyarHelper.SharedModels.AppState.Interfaces;
-using ChapyarHelper.SharedModels.AppState.State;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.AddressableData;
-using BELNOREL.ChapyarBT.ProductData;
-using BELNOREL.BELNOREL.ChapyarBT.OrderData;
-using BELNOREL.ChapyarBT.Validators;
-using BELNOREL.Controls.GraphicsRelated;
-using BELNOREL.Controls.Profnama;
-using BELNOREL.Controls.RelatedUserControls;
-using BELNOREL.Controls.Typar;
-using BELNOREL.FileProcessing;
 using BELNOREL.IChapyarBT;
-using BELNOREL.IChapyarBT.OutResourceData;
 using BELNOREL.IChapyarForms;
 using BELNOREL.Pos;
-using BELNOREL.RelatedObjects;
-using BELNOREL.Report;
-using BELNOREL.ReportLib.Barcode;
-using BELNOREL.ReportLib.MaxReportLib;
 using BELNOREL.SharedControls;
 using BELNOREL.SMS;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using WelsaNex.Business.ParamsObject;
-using ChapyarHelper.SharedModels.FactorTotalCalculator;
-using static SharedControls.GraphicsRelated.BELNOREL.ChapyarForms.ProfnamaForms.frmColorSelector;
-using static SharedControls.GraphicsRelated.BELNOREL.ChapyarForms.frmGraphicsSelector;
 
 using BELNOREL.ChapyarForms.RelatedUserControls;
 

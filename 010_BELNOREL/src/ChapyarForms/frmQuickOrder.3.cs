@@ -1,7 +1,5 @@
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.ChapyarSystem.ReportSystem;
 using WelsaNex.ValueObject;
-using WelsaNex.ValueObject.Order;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.RelatedUserControls;

@@ -1,12 +1,7 @@
-using ChapyarHelper.MainStorage;
-using ChapyarHelper.MainStorageConsts;
-using ChapyarHelper.ProgramSanaManager;
 using ChapyarHelper.ToastNotification;
-using ChapyarHelper.Utils;
 using BELNOREL.ExceptionManager;
 using toolsSpace;
 using ChapyarHelper.ChapyarSystem.Enums;
-using WelsaNex.UserControls.SmartTextBox;
 using WelsaNex.ValueObject;
 using BELNOREL;
 using BELNOREL.ChapyarBT;
@@ -25,7 +20,6 @@ using BELNOREL.IChapyarForms;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.IValueObjectNS;
 
-using ReportLib;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -36,7 +30,6 @@ using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using BELNOREL.SMS;
 using BELNOREL.Enums;
-using SharedControls;
 namespace BELNOREL.ChapyarForms
 {
     public partial class frmQuickOrder : IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost

@@ -5,10 +5,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.RelatedUserControls.Order;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.DataClasses;
 using BELNOREL.ChapyarBT.userAuditLogData;
 using toolsSpace;
 using BELNOREL.ChapyarBT;
@@ -20,7 +18,6 @@ using WelsaNex.IValueObjectNS;
 using BELNOREL.Tools;
 using System.Transactions;
 using Telerik.WinControls.UI;
-using BELNOREL.ChapyarBT.BUS.MasterOrder;
 using BELNOREL.ChapyarForms.RelatedUserControls.Pricing;
 
 namespace BELNOREL.ChapyarForms

@@ -1,18 +1,12 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.DAL;
 using BELNOREL.ChapyarBT.Utils;
-using BELNOREL.ChapyarForms.Classes;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
 using BELNOREL.ChapyarForms.RelatedUserControls.Pricing;
-using BELNOREL.ChapyarForms.SelectionAndReport;
-using BELNOREL.ChapyarForms.Settings;
-using BELNOREL.ChapyarForms.payment;
 
 using BELNOREL.ExceptionHandling;
 using BELNOREL.IChapyarForms;
-using BELNOREL.IChapyarForms.OrderFormCoordinators;
 using BELNOREL.UserControls.InheritedControls;
 using System;
 using System.Collections.Generic;
@@ -30,7 +24,6 @@ using Telerik.WinControls.Enumerations;
 using WelsaNex.ValueObject;
 using WelsaNex.IValueObjectNS;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.ChapyarForms.RelatedUserControls.Helpers;
 namespace BELNOREL.ChapyarForms
 {
 	public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost

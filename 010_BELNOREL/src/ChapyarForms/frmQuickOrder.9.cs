@@ -5,21 +5,15 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarSystem.GlobalVariables;
-using BELNOREL.ChapyarBT.PersianDateTimeBus;
 using BELNOREL.ChapyarForms;
-using BELNOREL.ChapyarForms.Model;
-using BELNOREL.ChapyarUserControls.CustomUserControls;
 using BELNOREL.Enums;
 using System.Linq;
-using BELNOREL.ChapyarForms.Shared;
 using System.Data.SqlClient;
 using System.Data;
 using WelsaNex.ValueObject;
 using WelsaNex.Business.BusinessObject;
 using GalrelorHelper.Business.BusinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.ChapyarForms.Shared.Helpers;
 
 
 namespace BELNOREL.ChapyarForms

@@ -2,18 +2,13 @@
 
 using WelsaNex.IValueObjectNS;
 using ChapyarHelper.ToastNotification;
-using ChapyarHelper.ToastNotification.Model;
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.DataSetBank;
-using BELNOREL.ChapyarForms.FacturFactory;
 using BELNOREL.ChapyarForms.FormHelper;
-using BELNOREL.ChapyarForms.FormHelper.Costing;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls.Pricing;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.GlobalVariables;
 using BELNOREL.IChapyarForms;
 using BELNOREL.UserControls.InheritedControls;
 using System;

@@ -7,17 +7,14 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls;
-using BELNOREL.ChapyarBT.DLL;
 using WelsaNex.Business.BusinessObject;
 using BELNOREL.ChapyarBT.BUS;
 using WelsaNex.ValueObject;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.SharedModels;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using static ChapyarHelper.SharedModels.SharedMethods;
 
 
 namespace BELNOREL.ChapyarForms

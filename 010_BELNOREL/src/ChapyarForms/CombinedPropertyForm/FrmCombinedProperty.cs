@@ -11,8 +11,6 @@ using System.Windows.Forms;
 using BrightIdeasSoftware;
 using GalrelorHelper.Business.BusinessObject;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarForms.CombinedPropertyForm.StuffPricingForm;
-using BELNOREL.ChapyarForms.CombinedPropertyForm.TemplateForm;
 using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.ChapyarForms.Properties;
 using BELNOREL.ChapyarForms.RelatedUserControls;

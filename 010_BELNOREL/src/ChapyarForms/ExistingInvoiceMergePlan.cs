@@ -34,6 +34,22 @@ namespace BELNOREL.ChapyarForms
         public bool IsConcludedYear { get; set; }
     }
 
+    /// <summary>
+    /// The charges of a source invoice that moves whole into the destination, with the rows and
+    /// services they came from.
+    /// </summary>
+    public sealed class ExistingInvoiceMergeCharge
+    {
+        public int SourceOrderId { get; set; }
+        public decimal Ezafat { get; set; }
+        public decimal Discount { get; set; }
+        public decimal Avarez { get; set; }
+        public decimal Vat { get; set; }
+        public decimal ServicesPrice { get; set; }
+        public List<int> ItemIds { get; } = new List<int>();
+        public List<int> ServiceIds { get; } = new List<int>();
+    }
+
     public sealed class ExistingInvoiceMergeBatch
     {
         public List<ExistingInvoiceMergeCandidate> Accepted { get; } = new List<ExistingInvoiceMergeCandidate>();
@@ -76,7 +92,7 @@ namespace BELNOREL.ChapyarForms
         /// so those reasons win. A zero or negative destination id or customer id turns off that
         /// check.
         /// </summary>
-        public static string ItemRejectReason(ExistingInvoiceMergeCandidate item, int destinationOrderId, int requiredPersonId, ICollection<int> alreadyStagedItemIds)
+        public static string ItemRejectReason(ExistingInvoiceMergeCandidate item, int destinationOrderId, int requiredPersonId, ICollection<int> alreadyStagedItemIds = null)
         {
             if (item == null) return "آیتمی برای ادغام انتخاب نشده است";
             if (item.HostIsConcludedYear) return "سال مختومه قابل ادغام نیست";

@@ -9,7 +9,6 @@ using BELNOREL.ReportLib;
 using BELNOREL.UserControls;
 using System.Windows.Forms.DataVisualization.Charting;
 using ExceptionManager = BELNOREL.ExceptionManager.ErrorManager;
-using KnownUsers = BELNOREL.Utils.KnownUsers;
 using Telerik.WinControls.UI;
 using System;
 using System.Collections.Generic;

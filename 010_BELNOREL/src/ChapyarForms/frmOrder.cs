@@ -15,7 +15,6 @@ using BELNOREL;
 using static BELNOREL.ChapyarBT.BUS.orderItemServicesClass;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Controls = ChapyarHelper.Common.Extensions.WinForms.Controls;
 using Telerik.WinControls.Data;
 using BrightIdeasSoftware;
 using Telerik.WinControls.Primitives;

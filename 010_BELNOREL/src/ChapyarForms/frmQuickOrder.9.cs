@@ -6,6 +6,7 @@ using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms;
+using BELNOREL.IChapyarForms;
 using BELNOREL.Enums;
 using System.Linq;
 using System.Data.SqlClient;

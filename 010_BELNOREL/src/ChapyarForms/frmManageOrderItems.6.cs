@@ -160,7 +160,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     //دریافت مانده سفارش
 
-                    using (frmReceivedAmount frmR = new frmReceivedAmount(CurrentRowOrderType))
+                    using (frmPay frmR = new frmPay(CurrentRowOrderType))
                     {                        
                         frmR.overallAmount = GetOrderRemainAccount();
                         frmR.refID = _orderID;

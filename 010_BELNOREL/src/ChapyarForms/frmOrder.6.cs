@@ -101,7 +101,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                using (var frm = new frmReceivedAmount(getPageOrderTypeEnum()))
+                using (var frm = new frmPay(getPageOrderTypeEnum()))
                 {
                     // The finance type depends on direction and return flag. A sale gets paid by
                     // the customer, a purchase gets paid to the supplier, and a return reverses

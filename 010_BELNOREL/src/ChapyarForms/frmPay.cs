@@ -24,7 +24,7 @@ namespace BELNOREL.ChapyarForms
         BindingList<sarfaslClass> scs;
 
         public financeType pageFinance = (financeType)999;
-        public decimal amount = 0;
+        public decimal overallAmount = 0;
 
         public int refID = -1; //اکسترنال
         public refTypeEnum refType = (refTypeEnum)999; //اکسترنال
@@ -123,7 +123,7 @@ namespace BELNOREL.ChapyarForms
                         gpxFinanceType.Enabled = false;
                         txtAmountInDaryaftPardakht.ReadOnly = true;
                     }
-                    txtAmountInDaryaftPardakht.Text = amount.ToString();
+                    txtAmountInDaryaftPardakht.Text = overallAmount.ToString();
                     txtBabateInDaryaftPardakht.Text = comment;
                 }
                 else

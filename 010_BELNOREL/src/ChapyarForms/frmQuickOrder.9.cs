@@ -340,7 +340,7 @@ namespace BELNOREL.ChapyarForms
 		{
 			try
 			{
-				using (frmReceivedAmount f = new frmReceivedAmount(orderTypeEnum.Registery))
+				using (frmPay f = new frmPay(orderTypeEnum.Registery))
 				{
 					// A sell uses Cash and a buy uses Commitment. A return reverses these.
 					f.pageFinance = isBargasht ? (pageType == (int)orderTypesEnum.sells ? financeType.Commitment : financeType.Cash) : (pageType == (int)orderTypesEnum.sells ? financeType.Cash : financeType.Commitment);

@@ -199,6 +199,12 @@ namespace BELNOREL.ChapyarForms
             }
         }
 
+        private enum FormState
+        {
+            New,
+            Edit
+        }
+
         private void SetFormState(FormState state)
         {
             switch (state)

@@ -23,18 +23,8 @@ using WelsaNex.UserControls;
 using System.Management;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 
-using WelsaNex.ValueObject.CommentAndNotification;
-using WelsaNex.Business.CommentAndNotification;
-using WelsaNex.IValueObjectNS.CommentAndNotification;
-using BELNOREL.ChapyarForms.RelatedUserControls.CommentAndNotification;
 
-using WelsaNex.IValueObjectNS.Ch4640;
-using WelsaNex.Business.Ch4640;
-using ChapyarHelper.ChapyarSystem.Enums.Ch4640;
-using WelsaNex.ValueObject.Ch4640;
-using WelsaNex.UserControls.Ch4640;
 
-using BELNOREL.ChapyarForms.ReportManager;
 
 
 

@@ -8,21 +8,16 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using System.Drawing.Printing;
 using Telerik.WinControls.Data;
-using BELNOREL.ChapyarForms.UserControls;
 using NLog;
-using BELNOREL.ChapyarForms.RenveriaExceptions;
 using System.Transactions;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.Business.BusinessObject;
-using static BELNOREL.ChapyarForms.RelatedNonVisualClass.OrderSnapshot;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
-using static BELNOREL.ChapyarForms.OrderItemUtil;
 using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.UI;
 using System.Runtime.CompilerServices;
-using WelsaNex.Business.BaseCoreBusinessObject;
 using static BELNOREL.ChapyarBT.PercentValueHelper;
 using WelsaNex.ValueObject;
 using System.Dynamic;
@@ -30,7 +25,6 @@ using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
 using BELNOREL.ChapyarForms.UtilLib;
 using WelsaNex.Business;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolTip;
-using ChapyarHelper.MIS.ObjectMapper;
 namespace BELNOREL.ChapyarForms
 {
     public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost

@@ -105,7 +105,7 @@ namespace BELNOREL.ChapyarForms
             args.SessionID = SessionID;
             args.CurrentOrderItem = CurrentOrderItem;
             string methodSignature = AuditLogOperationInfo.getMethodSignaturs();
-            AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.SAVE, CurrentOrderItem.ID, (int)AuditLogEntityTypeEnum.OrderItem, args, SessionID, methodSignature);
+            AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.SAVE, CurrentOrderItem.ID, (int)refTypeEnum.OrderItem, args, SessionID, methodSignature);
             UpdateKalaAndServiceCaption();
         }
         private decimal getValue(IntervalPricingClass p)
@@ -130,7 +130,7 @@ namespace BELNOREL.ChapyarForms
             {
                 // F6 adds a new item in create mode and saves the edited item in any other page
                 // mode.
-                if (pageMode == frmOrderPageMode.Create)
+                if (pageMode == ccFormMode.SABT)
                     btnAddToBasket_Click(null, null);
                 else btnEditItem_Click(null, null);
             }

@@ -42,7 +42,7 @@ namespace BELNOREL.ChapyarForms
 				// depends on sells versus buy and on whether this is a return. Sells without
 				// return and buy with return share one mapping, and the other two cases share the
 				// opposite mapping.
-				if (pageType == (int)orderTypesEnum.sells)
+				if (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder)
 				{
 					if (!isBargasht)
 					{
@@ -187,10 +187,10 @@ namespace BELNOREL.ChapyarForms
 				// The factor account depends on both the page type and the return flag: sell
 				// factor, buy account, return-sell factor or return-buy factor.
 				var factor = DefaultSarfasl.GetSarfaslCode(!isBargasht ?
-					(pageType == (int)orderTypesEnum.sells ? sarfasls.order_sell_factor : sarfasls.counter_buy_account)
-					: (pageType == (int)orderTypesEnum.sells ? sarfasls.order_return_sell_factor : sarfasls.order_return_buy_factor));
-				var prepayment = DefaultSarfasl.GetSarfaslCode(pageType == (int)orderTypesEnum.sells ? sarfasls.prepayment_costumer : sarfasls.prepayment_supplier);
-				var taxesAccount = DefaultSarfasl.GetSarfaslCode(pageType == (int)orderTypesEnum.sells ? sarfasls.tax_on_value_added_account_billing : sarfasls.tax_on_value_added_account_paid);
+					(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.order_sell_factor : sarfasls.counter_buy_account)
+					: (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.order_return_sell_factor : sarfasls.order_return_buy_factor));
+				var prepayment = DefaultSarfasl.GetSarfaslCode(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.prepayment_costumer : sarfasls.prepayment_supplier);
+				var taxesAccount = DefaultSarfasl.GetSarfaslCode(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.tax_on_value_added_account_billing : sarfasls.tax_on_value_added_account_paid);
 				var round = DefaultSarfasl.GetSarfaslCode(sarfasls.order_round_account);
 				// Registry and repair orders use their own base account for the discount line.
 				// Every other order type uses the counter-sell account.
@@ -343,7 +343,7 @@ namespace BELNOREL.ChapyarForms
 				using (frmPay f = new frmPay(orderTypeEnum.Registery))
 				{
 					// A sell uses Cash and a buy uses Commitment. A return reverses these.
-					f.pageFinance = isBargasht ? (pageType == (int)orderTypesEnum.sells ? financeType.Commitment : financeType.Cash) : (pageType == (int)orderTypesEnum.sells ? financeType.Cash : financeType.Commitment);
+					f.pageFinance = isBargasht ? (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? financeType.Commitment : financeType.Cash) : (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? financeType.Cash : financeType.Commitment);
 					f.refID = OrderID;
 					f.refType = refTypeEnum.order;
 					f.overallAmount = amount;
@@ -426,7 +426,7 @@ namespace BELNOREL.ChapyarForms
 					p.insertValues(oi.PropertyValueList, refTypeEnum.order_items, oi.ID);
 					tableRefIDAvcPricingBus avc = new tableRefIDAvcPricingBus();
 					avc.InsertUpdate(oi.IntervalList, refTypeEnum.order_items, oi.ID);
-					BELNOREL.ChapyarForms.Shared.Helpers.Order.OrderItemCP.OrderItemCPPricingEntityManager oCpRepo = new Shared.Helpers.Order.OrderItemCP.OrderItemCPPricingEntityManager();
+					WelsaNex.Business.BusinessObject.CombinedPropertyRefIDPricingBus oCpRepo = new WelsaNex.Business.BusinessObject.CombinedPropertyRefIDPricingBus();
 					oCpRepo.Save(oi.ID, (int)refTypeEnum.order_items, oi.CombinedPricingList);
 					#endregion
 
@@ -434,12 +434,12 @@ namespace BELNOREL.ChapyarForms
 					orderLogClass.insertOrderLog(tmpOrderItemID, refTypeEnum.order_items, orderStatusEnum.wait_to_approve);
 					// Workflow and preparing-status logic runs only for sells that are not
 					// returns. A checked pre-invoice box skips both.
-					if (pageType == (int)orderTypesEnum.sells && !isBargasht)
+					if (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder && !isBargasht)
 					{
 						// When a SellInvoice workflow exists and this is not a return invoice, the
 						// workflow starts. Otherwise the default preparing status is applied, but
 						// only if the config requires it.
-						if (WorkFlowFacade.GetInstance().workFlowIsExist(WorkFlowConstant.SellInvoice) && !inRetInvoice && (pageType == (int)orderTypesEnum.sells))
+						if (WorkFlowFacade.GetInstance().workFlowIsExist(WorkFlowConstant.SellInvoice) && !inRetInvoice && (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder))
 						{
 							if (!chxPishFactor.Checked)
 							{

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using tools = toolsSpace.tools;
+using static ChapyarHelper.SharedModels.AccountingSharedModels.Enums;
 using System.Transactions;
 using System.Data.SqlClient;
 using ChapyarHelper.ChapyarSystem;

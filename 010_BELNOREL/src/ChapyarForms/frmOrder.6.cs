@@ -6,24 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.utils.commonUtils;
 using Telerik.WinControls.UI;
 using BELNOREL.Controls;
-using BELNOREL.ChapyarBT.utils;
-using BELNOREL.ChapyarBT.handlers;
 using Telerik.WinControls.Primitives;
 using WelsaNex.Business.BusinessObject;
 using BELNOREL.ChapyarBT.userAuditLogData;
 using ChapyarHelper.ChapyarSystem.Enums;
-using WelsaNex.UserControls.Extentions;
-using WelsaNex.DataAccess.Repository.Impl;
-using WelsaNex.DataAccess.Repository.Context;
 using WelsaNex.ValueObject;
-using BELNOREL.SharedControls.Telegram.Controls;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.IChapyarBT.Enums;
-using WelsaNex.DataAccess.Repository.SPs;
-using WelsaNex.DataAccess.Repository.SPs.Models;
 using System.Diagnostics.SymbolStore;
 using System.Windows.Forms.VisualStyles;
 using System.Diagnostics.Contracts;
@@ -110,7 +101,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                using (var frm = new frmReceivedAmount(getPageOrderTypeEnum()))
+                using (var frm = new frmPay(getPageOrderTypeEnum()))
                 {
                     // The finance type depends on direction and return flag. A sale gets paid by
                     // the customer, a purchase gets paid to the supplier, and a return reverses

@@ -6,8 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using BELNOREL.ChapyarBT.Toolib;
-using BELNOREL.ChapyarForms.CodingHelper;
 using BELNOREL.Enums;
 using BELNOREL.ExceptionManager;
 using BELNOREL.IChapyarBT.Enums;

@@ -2,15 +2,12 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.RelatedUserControls.DashboardControls;
-using BELNOREL.ChapyarForms.StaticClasses;
 using BELNOREL.UserControls.InheritedControls;
 using System;
 using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using Chapyar;
 using toolsSpace;
 
 namespace BELNOREL.ChapyarForms

@@ -6,7 +6,6 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.UtilLib;
-using BELNOREL.ChapyarBT.mainDataBase;
 using BELNOREL.ChapyarForms.Properties;
 using BELNOREL.ExceptionManager;
 using BELNOREL.Tools;

@@ -10,17 +10,11 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Export;
 using Telerik.WinControls;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.InheritedControls;
-using BELNOREL.ChapyarForms.RelatedForms;
-using BELNOREL.ChapyarForms.Additional;
-using BELNOREL.ChapyarBT.BUS_SYSTEM;
-using BELNOREL.ChapyarForms.GlobalClasses;
 using BELNOREL.UserControls;
 using WelsaNex.Business.BusinessObject;
 using BELNOREL.UserControls.InheritedControls;
 using BELNOREL.ChapyarBT;
 using System.Linq.Expressions;
-using WelsaNex.ValueObject.SystemClass;
 
 // ReSharper disable once CheckNamespace
 namespace BELNOREL.ChapyarForms

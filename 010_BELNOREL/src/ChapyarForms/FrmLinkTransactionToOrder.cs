@@ -8,7 +8,6 @@ using BELNOREL.Enums;
 using BELNOREL.UserControls.InheritedControls;
 using toolsSpace;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.UserControls.InheritedForms;
 using System.Windows.Threading;
 using BELNOREL.ChapyarBT;
 

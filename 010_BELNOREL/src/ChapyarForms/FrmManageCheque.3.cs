@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Enums;
-using BELNOREL.EventsHandler;
 using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
 using toolsSpace;

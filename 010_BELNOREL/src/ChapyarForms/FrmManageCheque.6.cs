@@ -1,24 +1,10 @@
-using BELNOREL.Business;
-using BELNOREL.Business.Account;
-using BELNOREL.Business.Cheque;
-using BELNOREL.ChapyarForms.PersonnelControl;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.RtmDesigner;
-using BELNOREL.ChapyarForms.SharedUserControls;
-using BELNOREL.ChapyarForms.Utilities;
-using BELNOREL.ChapyarHelper;
-using BELNOREL.BelnorelEnums.ReportEnums;
-using BELNOREL.ExceptionHandling.CustomExceptions;
-using BELNOREL.FileProcessing;
-using BELNOREL.Shared.Models.ShareModels;
-using BELNOREL.ValueObject;
-using BELNOREL.ValueObject.Account;
 using NLog;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
-using static BELNOREL.ChapyarForms.FrmReportViewer;
+using System;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -107,7 +107,6 @@ namespace BELNOREL.ChapyarForms
         private RadRadioButton rdbEntryDate;
         private RadRadioButton rdbChequeDate;
 
-        private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.ToolTip ChequeOperationLockStyledToolTip
         {

@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using toolsSpace;
 using PriorityHandler;
-using ChapyarHelper.RefType;
-using BELNOREL.Auto.Db;
 using BELNOREL.ChapyarBT.ProgramSetting;
-using BELNOREL.ChapyarForms._Common;
 using BELNOREL.ChapyarForms.CombinedPropertyForm;
-using BELNOREL.ChapyarForms.Indexer;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.SearchForms;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ExceptionHandling.SupportClasses;
 using BELNOREL.UserControls;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
@@ -23,31 +17,20 @@ using BELNOREL.ReportLib;
 using Telerik.WinControls.Layouts;
 using System.Windows.Forms.VisualStyles;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.FixedData;
 using BELNOREL.ChapyarForms.Properties;
-using BELNOREL.ChapyarForms.RelatedForms;
-using KalaType = BELNOREL.ChapyarBT.FixedData.KalaTypeEnum;
 using Telerik.WinControls.UI.Localization;
 using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.ComponentModel;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarForms.BaseForms;
-using BELNOREL.ChapyarForms.ReportControls;
-using BELNOREL.IChapyarForms.ChapyarSystem;
-using BELNOREL.Pos.BUS;
-using BELNOREL.ReportLib.New;
 using Telerik.WinControls.UI.Docking;
-using ApplicationRelatedForm = BELNOREL.ChapyarBT.BUS.ApplicationRelatedForm;
-using BarcodePrinterCls = BELNOREL.ChapyarBT.BarcodePrinterCls;
 
 
 namespace BELNOREL.ChapyarForms
 {
     public partial class FrmManageKala : MyRadForm, IPrewarmRefreshable
     {
-        private static readonly Image PropertyIcon;
 
         private void ChangePriorityByDirection(PriorityDirectionEnum direction)
         {

@@ -15,14 +15,12 @@ using BELNOREL.UserControls.InheritedControls;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using FastReport;
 using BELNOREL.ReportLib;
-using BELNOREL.ChapyarForms.Report;
 using Newtonsoft.Json;
 using BELNOREL.IChapyarForms;
 using System.Reflection;
 using Telerik.WinControls.Data;
 using System.Diagnostics.Contracts;
-using static ChapyarHelper.ChapyarSystem.Enums;
-using static ChapyarHelper.ChapyarSystem.CommonConst;
+using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarForms
 {

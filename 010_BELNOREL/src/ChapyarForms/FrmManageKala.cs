@@ -1,10 +1,8 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarForms.ClassDetail;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.UtilLib;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ReportLib.PrintTable;
 using BELNOREL.Tools.ThreadTools;
 using BELNOREL.UserControls.InheritedControls;
 using WelsaNex.Business.Accounting;
@@ -24,7 +22,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using toolsSpace;
-using toolsSpace.BindingListWork;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -6,18 +6,12 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.ProgramSetting;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.Search;
 using BELNOREL.ChapyarForms.UtilLib;
-using BELNOREL.ChapyarForms.UtilLib.Authorization;
-using BELNOREL.ChapyarForms.UtilLib.Configurations;
-using BELNOREL.ChapyarForms.UtilLib.Sms;
-using BELNOREL.ChapyarForms.UtilLib.UserControls;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
 using BELNOREL.IChapyarForms;
 using BELNOREL.Tools;
 using toolsSpace;
-using ChapyarHelper.SharedModels;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 

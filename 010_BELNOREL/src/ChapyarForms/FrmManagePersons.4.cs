@@ -1,7 +1,5 @@
 using WelsaNex.Business.BusinessObject;
-using BELNOREL.Chapyar.BLL;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.SharedClasses;
 using BELNOREL.IChapyarForms;
 using Telerik.WinControls.UI;
 using System;
@@ -9,24 +7,11 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Transactions;
 using System.Windows.Forms;
-using ChapyarHelper.SharedModels.ExtentionMethod;
-using ChapyarHelper.Classes.Hepler;
-using WelsaNex.Business.Helper;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.Db.Interface;
-using ChapyarHelper.Db.Model;
-using ChapyarHelper.Enum;
-using ChapyarHelper.PubClass;
-using ChapyarHelper.Win.Programming.Structs;
-using ChapyarHelper.Win.UserControl;
 using WelsaNex.ValueObject;
-using BELNOREL.ChapyarBT.Hepler;
-using BELNOREL.ChapyarBT.UserConfig;
-using ChapyarHelper.SharedModels;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
-using static ChapyarHelper.ChapyarSystem.Enums.System;
 
 namespace BELNOREL.ChapyarForms
 {

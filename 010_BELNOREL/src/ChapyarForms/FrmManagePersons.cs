@@ -8,14 +8,11 @@ using System.Reflection;
 using BrightIdeasSoftware;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Enums;
 using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.Services.CodeProviderService;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.IChapyarBT;
-using BELNOREL.IChapyarBT.Interfaces;
 using BELNOREL.IChapyarForms;
 using BELNOREL.ReportLib;
 using BELNOREL.SMS;
@@ -28,23 +25,8 @@ using toolsSpace;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Localization;
-using BELNOREL.ChapyarDataAccess;
-using BELNOREL.IChapyarForms.UiActions;
-using BELNOREL.ChapyarDataAccess.BusinessLogic;
-using BELNOREL.ChapyarDataAccess.DataBaseLogic;
-using ChapyarHelper.SharedHelpers.Helpers;
-using BELNOREL.ChapyarBT.CryptoMan;
-using BELNOREL.UserControls.Constants;
 using Dapper;
-using BELNOREL.ChapyarBT.Enums.BELNOREL.Data.ChapyarBT;
-using ftp;
 
-using Chapyar.ResourceManager;
-using ChapyarHelper.Services.AuthenticationHelper;
-using ChapyarHelper.SharedHelpers.Services.AuthenticationHelpers;
-using WelsaNex.ValueObject.EntityModels;
-using chapyarTelegram;
-using TableCaptions = Chapyar.ResourceManager.TableCaptions;
 
 namespace BELNOREL.ChapyarForms
 {

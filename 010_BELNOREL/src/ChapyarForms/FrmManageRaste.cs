@@ -25,12 +25,8 @@ using BELNOREL.UserControls.MenuClass;
 using WelsaNex.CalroVel.Menu;
 using WelsaNex.ValueObject;
 using Telerik.WinControls.UI.Docking;
-using WelsaNex.UserControls.CostabModels.CostabKalaService;
-using ChapyarHelper.SharedModels.MyReport2;
 using WelsaNex.Business.ValueObject;
 using WelsaNex.Business.Accounting;
-using WelsaNex.Business.BusinessObject.BaseData.FlowManagement;
-using WelsaNex.Business.ValueObject.BaseData.FlowMetaData;
 
 namespace BELNOREL.ChapyarForms
 {

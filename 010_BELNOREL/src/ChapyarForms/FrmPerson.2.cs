@@ -1,5 +1,4 @@
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarForms.MyControls;
 using BELNOREL.ExceptionManager;
 using System;
 using System.Collections;
@@ -15,11 +14,8 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using toolsSpace;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarForms.Extentions;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarForms.Interfaces;
 using BELNOREL.ChapyarBT.Utils;
-using BELNOREL.ChapyarFormsUtils;
 using WelsaNex.Business.Accounting;
 using ChapyarHelper.ChapyarSystem.Enums;
 using Dapper;

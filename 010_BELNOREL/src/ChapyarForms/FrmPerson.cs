@@ -1,13 +1,9 @@
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.BTCommon;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.Properties;
 using BELNOREL.ExceptionManager;
-using BELNOREL.Helpers;
 using BELNOREL.UserControls;
 using BELNOREL.UserControls.InheritedControls;
-using OrdinaryFilters;
-using ChapyarHelper.SharedModels;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -18,12 +14,9 @@ using System.Linq;
 using System.Transactions;
 using System.Windows.Forms;
 using WelsaNex.Business.Accounting;
-using ChapyarHelper.Helpers;
-using ChapyarHelper.Interfaces;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using static ChapyarHelper.ChapyarSystem.Enums.ExceptionHandling;
 
 namespace BELNOREL.ChapyarForms
 {
@@ -181,7 +174,6 @@ namespace BELNOREL.ChapyarForms
 
         public long ChatID { get; set; } = -1;
 
-        private IContainer components = null;
 
         public FrmPerson()
         {

@@ -7,18 +7,15 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.FormHelper;
-using BELNOREL.ChapyarForms.ReportViewer;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionManager;
 using BELNOREL.Tools;
 using ChapyarHelper.ToastNotification;
-using static chapyarBusinessObject.chapyarpersons;
 using toolsSpace;
 using BELNOREL.ChapyarForms.UtilLib;
 using BELNOREL.ExceptionHandling;
 using System.Data.SqlClient;
 using ChapyarHelper.ChapyarSystem.Enums;
-using static ChapyarHelper.values.accYearValues;
 using Telerik.WinControls.UI;
 
 namespace BELNOREL.ChapyarForms

@@ -10,7 +10,6 @@ using BELNOREL.ExceptionManager;
 using BELNOREL.Tools;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using DataTable = System.Data.DataTable;
-using BELNOREL.ChapyarBT.BUS.ChapyarConfigs;
 using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarForms

@@ -10,8 +10,6 @@ using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionManager;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.Business.Accounting;
-using WelsaNex.Business.Authorizations;
-using WelsaNex.UserControls.SharedControls.RadComponents;
 using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.Accounting;
 using Telerik.WinControls.UI;

@@ -11,6 +11,14 @@ using BUS = BELNOREL.ChapyarBT.BUS;
 
 namespace BELNOREL.ChapyarForms
 {
+    /// <summary>What a card move ended in: no roll use needed, a roll use saved, or the move refused.</summary>
+    public enum RollMoveResult
+    {
+        Passthrough,
+        Saved,
+        Blocked
+    }
+
     /// <summary>
     /// Glue between the roll stock module and the board.
     /// </summary>

@@ -8,6 +8,7 @@ using BELNOREL.UserControls.InheritedControls;
 using toolsSpace;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarForms.UtilLib;
+using BUS = BELNOREL.ChapyarBT.BUS;
 
 namespace BELNOREL.ChapyarForms
 {

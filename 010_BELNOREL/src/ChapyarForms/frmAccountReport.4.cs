@@ -16,7 +16,6 @@ using BELNOREL.UserControls.InheritedControls;
 using WelsaNex.ValueObject;
 using BELNOREL.Enums;
 using BELNOREL.ReportLib;
-using WelsaNex.UserControls.EntityControls;
 using BELNOREL.IChapyarBT.Enums;
 using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.ToastNotification;

@@ -9,7 +9,6 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
-using BELNOREL.ChapyarForms.CNPath;
 using BELNOREL.ChapyarForms.Properties;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.UtilLib;

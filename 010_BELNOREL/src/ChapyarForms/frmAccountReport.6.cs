@@ -12,30 +12,16 @@ using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.Utils;
 using ChapyarHelper.ChapyarSystem;
 using Telerik.WinControls.Data;
-using ChapyarHelper.Extra;
 using WelsaNex.Business.BusinessObject;
-using ExcelHelper;
 using BELNOREL.ReportLib;
-using BELNOREL.ChapyarForms.secondryControls;
 using ChapyarHelper.ChapyarSystem.Enums;
-using ChapyarHelper.Excel;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Enums;
-using BELNOREL.Pos.classes.manageConfiguration;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using Telerik.WinControls.Primitives;
-using ChapyarHelper.SharedModels;
 using static BELNOREL.StringExtension;
-using static BELNOREL.ChapyarForms.HelperMethod;
-using ChapyarHelper.Extension;
-using static BELNOREL.AuthorizationHelper;
-using BELNOREL.WinformHtmlEditor;
-using static BELNOREL.AuthorizationLoard;
-using static BELNOREL.ChapyarBT.accountingReportPageTypeEnum;
-using BELNOREL.ChapyarForms.RelatedUserControls.TelerikExtensions;
-using ChapyarHelper.SharedModels.UiActionTask;
-using ChapyarHelper.SharedModels.UiActionTask.Specific;
-using static BELNOREL.ChapyarBT.BUS.Accounting.Models.SanadReportModels;
+using static BELNOREL.ChapyarBT.BUS.AuthorizationHelper;
+using BELNOREL.ChapyarBT;
 
 namespace BELNOREL.ChapyarForms
 {

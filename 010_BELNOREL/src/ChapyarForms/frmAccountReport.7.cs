@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ChapyarHelper;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarForms.CRUDForms;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using Telerik.WinControls;
 using Telerik.WinControls.UI.Export;

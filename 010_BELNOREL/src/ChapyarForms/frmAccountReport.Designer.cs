@@ -2,7 +2,6 @@ using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.Controls;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.FileProcessing;
 using BELNOREL.IChapyarForms;
 using BELNOREL.ReportLib;
 using BELNOREL.UserControls.InheritedControls;

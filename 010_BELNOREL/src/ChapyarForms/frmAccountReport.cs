@@ -14,22 +14,18 @@ using FarsiLibrary.Utils;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Chapyar.OperationResult;
 using WelsaNex.Business;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.Controls.InputValueControls;
-using BELNOREL.Controls.Node;
-using BELNOREL.Controls.OrderItem;
 using BELNOREL.ReportLib;
 using BELNOREL.UserControls;
 using toolsSpace;
-using OrderItemBus = BELNOREL.ChapyarBT.BUS.OrderItemBus;
-using PersonBus = BELNOREL.ChapyarBT.BUS.PersonBus;
-using SettingsPages = BELNOREL.ChapyarForms.SettingsForm.SettingsPages;
+using chapYarDataSetTableAdapters = BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
+using orderDataSetTableAdapters = BELNOREL.ChapyarBT.orderDataSetTableAdapters;
+using accountingDataSetTableAdapters = BELNOREL.ChapyarBT.accountingDataSetTableAdapters;
 #endregion
 namespace BELNOREL.ChapyarForms
 {

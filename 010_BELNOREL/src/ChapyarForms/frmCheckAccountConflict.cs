@@ -13,9 +13,7 @@ using Telerik.WinControls.UI;
 using ChapyarHelper.ChapyarSystem.Enums;
 using toolsSpace;
 using BELNOREL.IChapyarBT.Enums;
-using BELNOREL.IChapyarBT.Business;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.ExtraFunctions;
 using BELNOREL.ExceptionHandling;
 namespace BELNOREL.ChapyarForms
 {

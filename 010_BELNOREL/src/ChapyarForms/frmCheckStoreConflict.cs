@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using WelsaNex.Business.BusinessObject;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.DTO.facility;
 using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.ChapyarForms.Properties;
 using BELNOREL.ChapyarForms.RelatedUserControls;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.IChapyarBT;
 using BELNOREL.IChapyarBT.Enums;
-using BELNOREL.ChapyarBT.Enums;
 using BELNOREL.Tools;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ChapyarBT.BUS;

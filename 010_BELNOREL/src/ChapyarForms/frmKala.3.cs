@@ -1,9 +1,6 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.Business;
 using BELNOREL.ChapyarBT.Utils;
-using BELNOREL.ChapyarForms.ManageChildForms;
-using BELNOREL.ChapyarForms.MyAttributes;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.Tools;
@@ -19,17 +16,9 @@ using Telerik.WinControls.UI;
 using toolsSpace;
 using MyRadMessageBox = toolsSpace.tools;
 using BELNOREL.ChapyarForms;
-using static BELNOREL.ChapyarForms.RelatedUserControls.uc_aks;
-using BELNOREL.ChapyarForms.MyExtenders.MyNumericExtender;
 using ChapyarHelper.ChapyarSystem.Enums;
-using BELNOREL.ChapyarForms.reports;
 using Newtonsoft.Json;
-using BELNOREL.ChapyarBT.Business.TalaKedmat;
-using WelsaNex.ValueObject.JsonClassProvider;
-using ChapyarHelper.SharedModels.SharedModels;
-using static BELNOREL.ChapyarForms.RelatedUserControls.uc_seller;
 using ChapyarHelper.ChapyarSystem;
-using BELNOREL.ChapyarBT.Business.Shared;
 
 namespace BELNOREL.ChapyarForms
 {

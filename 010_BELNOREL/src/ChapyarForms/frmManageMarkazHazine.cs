@@ -12,6 +12,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using accountingDataSetTableAdapters = BELNOREL.ChapyarBT.accountingDataSetTableAdapters;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -14,7 +14,6 @@ using BELNOREL.ExceptionHandling;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Tools;
 using BELNOREL.UserControls;
-using BELNOREL.ChapyarForms.ReportsDataModel;
 using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.BridgeClasses;
 

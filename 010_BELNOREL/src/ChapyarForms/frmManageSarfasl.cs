@@ -15,7 +15,6 @@ using BELNOREL.ChapyarBT;
 using FarsiLibrary.Win.Controls;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ChapyarForms.Properties;
-using BELNOREL.FileProcessing;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Dynamic;

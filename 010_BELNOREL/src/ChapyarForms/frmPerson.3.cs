@@ -6,7 +6,6 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.IChapyarBT.Enums;
 using BELNOREL.ChapyarForms;
-using ChapyarHelper.EventArgs;
 using BELNOREL.ExceptionManager;
 using BELNOREL.ExceptionHandling;
 using Telerik.WinControls.UI;

@@ -13,7 +13,6 @@ using BELNOREL.ChapyarBT.BUS;
 using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ExceptionManager;
 using WelsaNex.ValueObject;
-using BELNOREL.GlobalViewService;
 using BELNOREL.UserControls;
 using Telerik.WinControls;
 

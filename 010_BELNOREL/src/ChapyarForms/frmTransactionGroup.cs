@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using toolsSpace;
-using ChapyarHelper.Utilities.System.Collections.Generic;
 using ChapyarHelper.ChapyarSystem.Enums;
 using Telerik.WinControls;
 

@@ -25,6 +25,7 @@ using System.Drawing;
 using System.ComponentModel;
 using BELNOREL.ChapyarBT;
 using Telerik.WinControls.UI.Docking;
+using ChapyarHelper.ChapyarSystem.Enums;
 
 
 namespace BELNOREL.ChapyarForms

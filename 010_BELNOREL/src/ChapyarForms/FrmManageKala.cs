@@ -22,11 +22,303 @@ using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using System.Diagnostics;
+using BELNOREL.Tools;
+using BELNOREL.ExceptionManager;
+using BELNOREL.UserControls;
 
 namespace BELNOREL.ChapyarForms
 {
     public partial class FrmManageKala : RelatedUserControls.MyRadForm, IChapyarForms.IPrewarmRefreshable
     {
+        #region Fields and Properties
+
+        private readonly kalaClass _fromKalaClass = new kalaClass();
+        private readonly BackGroundWorkerHelper _bgwHelper = new BackGroundWorkerHelper();
+        private readonly ToastManager _toastHelper = new ToastManager();
+        private readonly Stopwatch _perfWatch = new Stopwatch();
+        private CopyInfo _currentClipBorad;
+        private bool AllowChangeText = true;
+        private List<serviceClass> _serviceComboList;
+        private List<objectPropertyClass> _propertyComboList;
+        private bool _serviceComboDataLoaded;
+        private bool _propertyComboDataLoaded;
+        private GridViewSearchableComboBoxColumn _propertyNameColumn;
+
+        /// <summary>The form returns the chosen item in SelectedID (or the ticked ones in SelectedKalaIDList).</summary>
+        public bool SelectMode { get; set; }
+        /// <summary>In select mode a hidden or deleted item cannot be chosen.</summary>
+        public bool BlockHiddenOrDeletedOnSelect { get; set; }
+        /// <summary>In select mode the ticked rows are returned in SelectedKalaIDList.</summary>
+        public bool OpenForSelectMultipleRow { get; set; }
+        public int SelectedID { get; set; } = -1;
+        public List<int> SelectedKalaIDList { get; set; } = new List<int>();
+
+        #endregion
+
+        public FrmManageKala()
+        {
+            InitializeComponent();
+            FilProperty();
+            // Templates are cleared first so each child template is added once; their captions are
+            // what dgvData_RowSourceNeeded matches.
+            dgvData.MasterTemplate.Templates.Clear();
+            GenerateServicesTemplate();
+            GeneratePropertiesTemplate();
+        }
+
+        #region Search and Rows
+
+        /// <summary>
+        /// Runs the search with the text, number, state, property, category and group filters and
+        /// binds the result. caller names who asked (user, prewarm) for the log.
+        /// </summary>
+        public void Search(string caller)
+        {
+            _perfWatch.Restart();
+            int searchID = (int)txtSearchID.decimal_number;
+            KalaStateEnum kalaState = cmxKalaState.SelectedIndex < 0 ? KalaStateEnum.UnKnown : (KalaStateEnum)cmxKalaState.SelectedIndex;
+            DataTable table = _fromKalaClass.searchWithObjectProperty(txtSearch.Text, searchID > 0 ? searchID : -1, kalaState,
+                (cmxProperty.SelectedValue ?? -1).ToInt(), ucSelectRaste.SelectedKey, ucSelectGroup.SelectedKey);
+            dgvData.FillColumnWithProperties(refTypeEnum.kala1);
+            EnsureRollBasedColumn();
+            FillBindingSource(table, caller);
+            PerfLog("Search(" + caller + "): rows bound.");
+            LogUiIdleAfter("Search(" + caller + ")", _perfWatch);
+        }
+
+        public void RefreshDatabaseOnly()
+        {
+            Search("prewarm");
+        }
+
+        /// <summary>
+        /// Reads the item again and copies its values into the current row, so filters and position
+        /// are kept.
+        /// </summary>
+        private void UpdateCurrentRow(int id)
+        {
+            DataTable table = _fromKalaClass.searchWithObjectProperty("", id, KalaStateEnum.All);
+            if (table != null && table.Rows.Count > 0 && ClassBindingSource.Current is DataRowView view)
+            {
+                if (RollMoveCoordinator.ModuleIsActive()) ApplyRollBasedColumn(table);
+                DataRow row = view.Row;
+                foreach (DataColumn column in table.Columns)
+                    if (row.Table.Columns.Contains(column.ColumnName))
+                        row[column.ColumnName] = table.Rows[0][column];
+            }
+            // Moving away and back makes the bound controls read the copied values.
+            ClassBindingSource.MoveNext();
+            ClassBindingSource.MovePrevious();
+        }
+
+        private static bool RowHasProperty(GridViewRowInfo row)
+        {
+            object value = row.Cells["HasProperty"]?.Value;
+            return value != null && value != DBNull.Value && Convert.ToBoolean(value);
+        }
+
+        private void RefreshHasPropertyFlag(int kalaId)
+        {
+            DataTable dataSource = ClassBindingSource.DataSource as DataTable;
+            if (kalaId <= 0 || dataSource == null || !dataSource.Columns.Contains("HasProperty"))
+                return;
+            DataTable table = _fromKalaClass.searchWithObjectProperty("", kalaId, KalaStateEnum.All);
+            if (table == null || table.Rows.Count == 0 || !table.Columns.Contains("HasProperty"))
+                return;
+            object hasProperty = table.Rows[0]["HasProperty"];
+            foreach (DataRow row in dataSource.Rows)
+                if (row.RowState != DataRowState.Deleted && Convert.ToInt32(row["id"]) == kalaId && !Equals(row["HasProperty"], hasProperty))
+                    row["HasProperty"] = hasProperty;
+        }
+
+        #endregion
+
+        private void frmManageKala_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!AuthorizationHelper.CheckAccess(programPartsEnum.kala1, accessTypeEnum.Show, true))
+                {
+                    SafeClose();
+                    return;
+                }
+                dgvData.LoadLayout("");
+                btnSelect.Visible = SelectMode;
+                dgvData.ShowChooseColumn = dgvData.ShowChooseColumn || OpenForSelectMultipleRow;
+                ucSelectRaste.Bind(UCSelectItem2.TableNameEnum.rasteTable, "isnull(isDelete,0)", "0", "priority");
+                if (cmxKalaState.SelectedIndex < 0)
+                    cmxKalaState.SelectedIndex = 0;
+                Search("user");
+                // Tag holds the column name without underscores; an edited cell writes to that
+                // column.
+                foreach (var column in dgvData.Columns)
+                    column.Tag = column.Name.Replace("_", "");
+                accessGroupUtils.setColumnVisible(-1, Name, dgvData, mainDataBase.GlobalUserID);
+                txtSearch.Focus();
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true, "");
+                SafeClose();
+            }
+        }
+
+        private void frmManageKala_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (SelectMode && DialogResult == DialogResult.OK)
+            {
+                SelectedID = GetSelectedID();
+                if (OpenForSelectMultipleRow)
+                    SelectedKalaIDList = dgvData.ChoosedIDs;
+            }
+            dgvData.SaveLayout("");
+            UnregisterEvents();
+        }
+
+        private void UcSelectRaste_OnSelectedValueChange(int key, string value)
+        {
+            ucSelectGroup.Bind(UCSelectItem2.TableNameEnum.groups, "raste = " + key + " and isnull(isDelete,0) = 0", "priority");
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            Search("user");
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            using (FrmKala frm = new FrmKala())
+            {
+                frm.ShowDialog();
+                if (frm.Submitted)
+                {
+                    // The new item is searched by its number, so it shows even if it does not
+                    // match the current filters.
+                    DataTable table = _fromKalaClass.searchWithObjectProperty("", frm.ID, KalaStateEnum.All);
+                    if (table != null && table.Rows.Count > 0 && ClassBindingSource.DataSource is DataTable dataSource)
+                    {
+                        if (RollMoveCoordinator.ModuleIsActive()) ApplyRollBasedColumn(table);
+                        dataSource.Merge(table, false, MissingSchemaAction.Ignore);
+                    }
+                }
+            }
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (ClassBindingSource.Current == null)
+                return;
+            using (FrmKala frm = new FrmKala())
+            {
+                frm.ID = GetSelectedID();
+                frm.ShowDialog();
+                if (frm.Submitted)
+                    UpdateCurrentRow(frm.ID);
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.kala1, accessTypeEnum.Delete, true) || ClassBindingSource.Current == null)
+                return;
+            int id = GetSelectedID();
+            if (tools.showMessageBox("سوال", "آیا مایل به حذف این سطر هستید؟ \r\n  توجه داشته باشید که اسنادانبارداری مرتبط نیز حذف خواهند شد") != DialogResult.Yes)
+                return;
+            // Soft delete: only IS_DELETED is set, so the item can be restored from the trash.
+            _fromKalaClass.updateColumn(id, kalaEnum.IS_DELETED.ToString(), true);
+            if (chxJustShowIsNotDelete.Checked)
+                ClassBindingSource.RemoveCurrent();
+            else
+                UpdateCurrentRow(id);
+        }
+
+        private void dgvData_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        {
+            if (!(e.Row is GridViewDataRowInfo) || dgvData.CheckCurrentRowIsChildRow())
+                return;
+            if (!SelectMode)
+            {
+                btnEdit_Click(null, null);
+                return;
+            }
+            if (BlockHiddenOrDeletedOnSelect && ClassBindingSource.Current is DataRowView view &&
+                (Convert.ToBoolean(view[kalaEnum.IS_DELETED.ToString()]) || !Convert.ToBoolean(view[kalaEnum.IsShown.ToString()])))
+            {
+                tools.showMessageBox("خطا", "کالای حذف شده یا مخفی قابل انتخاب نیست");
+                return;
+            }
+            DialogResult = DialogResult.OK;
+        }
+
+        private void dgvData_CellValueChanged(object sender, GridViewCellEventArgs e)
+        {
+            // Only edits of a product row's own columns are written; the choose column and child
+            // rows are not database columns of the product.
+            if (!(e.Row is GridViewDataRowInfo) || e.Column == null || e.Column.Tag == null ||
+                e.Column.Name == dgvData.ChooseColumnName || dgvData.CheckCurrentRowIsChildRow())
+                return;
+            int id = Convert.ToInt32(e.Row.Cells["id"].Value);
+            _fromKalaClass.updateColumn(id, e.Column.Tag.ToString(), e.Value);
+        }
+
+        private void frmManageKala_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape && !e.Alt && !e.Control && !e.Shift)
+            {
+                // Escape first clears the focused search box and searches again; otherwise it
+                // closes the form.
+                if (txtSearch.Focused)
+                {
+                    txtSearch.Text = "";
+                    Search("user");
+                }
+                else if (txtSearchID.Focused)
+                {
+                    txtSearchID.Text = "";
+                    Search("user");
+                }
+                else
+                    Close();
+            }
+            else if (e.KeyCode == Keys.Return && !e.Alt && !e.Control && !e.Shift)
+            {
+                if (txtSearch.Focused || txtSearchID.Focused)
+                    Search("user");
+            }
+            else if (e.KeyCode == Keys.F && !e.Alt && e.Control && !e.Shift)
+            {
+                txtSearch.Focus();
+                txtSearch.SelectAll();
+            }
+            else if (e.KeyCode == Keys.W && !e.Shift && e.Alt && e.Control)
+            {
+                accessGroupUtils.writeColumnsData(Name, dgvData, "مدیریت کالاها", "کالاها");
+            }
+            else if (KeyTools.IsKey(Keys.Insert, e))
+            {
+                btnAdd_Click(null, null);
+            }
+            else if (KeyTools.IsKey(Keys.Delete, e))
+            {
+                if (dgvData.ContainsFocus)
+                    btnDelete_Click(null, null);
+            }
+            else if (KeyTools.IsKey(Keys.F2, e))
+            {
+                if (dgvData.ContainsFocus)
+                    btnEdit_Click(null, null);
+            }
+            else if (KeyTools.IsControlKey(Keys.P, e))
+            {
+                btnPrint_Click(null, null);
+            }
+            else if (e.KeyCode == Keys.C && e.Control && e.Shift && !e.Alt)
+            {
+                btnCopyKalaDetail_Click(null, null);
+            }
+        }
+
         #region Event Methods
 
         private void dgvData_ContextMenuOpening(object sender, ContextMenuOpeningEventArgs e)
@@ -277,7 +569,7 @@ namespace BELNOREL.ChapyarForms
                 // than being rethrown, so failure shows only as the error toast, with nothing
                 // logged.
                 _bgwHelper.GetBackGroundWorker(
-                    bgw_Task:() =>
+                    runAction:() =>
                     {
                         try
                         {
@@ -289,7 +581,7 @@ namespace BELNOREL.ChapyarForms
                             return false;
                         }
                     },
-                    runWorkerSuccessed: (x, b) =>
+                    completeAction: (x, b) =>
                     {
                         // The form may be closing by the time the worker finishes; touching its
                         // controls then would fail.

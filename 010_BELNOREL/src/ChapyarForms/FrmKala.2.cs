@@ -341,7 +341,7 @@ namespace BELNOREL.ChapyarForms
             cmxLatType.ValueMember = "NumericIndex";
             cmxLatType.DataSource = LatTypeEnumManager.GetList();
             // New items start with Lat as the lat type; an item being edited replaces this later.
-            cmxLatType.SelectedValue = (int)LatType.Lat;
+            cmxLatType.SelectedValue = (int)LatTypeEnum.Lat;
         }
 
         private void frmKala_Load(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using ChapyarHelper.ChapyarSystem.Enums;
 namespace BELNOREL.ChapyarForms;
 
 using System.Collections.Generic;
@@ -456,5 +457,154 @@ public partial class FrmKala : MyRadForm
         // The quantity grid uses the same item type as the size grid, but through its own binding
         // source, so the two lists stay separate.
         defaultKalaSizeClassTedadBindingSource.DataSource = typeof(defaultKalaSizeClass);
+    }
+
+    private void btnCancel_Click(object sender, System.EventArgs e)
+    {
+        Submitted = false;
+        Close();
+    }
+
+    /// <summary>
+    /// Checks the required fields, then inserts the item (ID -1 or a copy) or updates it, saves
+    /// its default flow, new default sizes and roll settings, and closes with Submitted set.
+    /// </summary>
+    private void btnSubmit_Click(object sender, System.EventArgs e)
+    {
+        ValidateChildren();
+        int raste = (int?)cmxRaste.SelectedValue ?? -1;
+        if (string.IsNullOrWhiteSpace(txtName.Text))
+        {
+            toolsSpace.tools.showMessageBox("خطا", "نام کالا را مشخص نکرده‌اید", false);
+            txtName.Focus();
+            return;
+        }
+        if (raste == -1)
+        {
+            toolsSpace.tools.showMessageBox("خطا", "نام رسته را مشخص نکرده‌اید", false);
+            cmxRaste.Focus();
+            return;
+        }
+        if (((int?)cmxGroups.SelectedValue ?? -1) == -1)
+        {
+            toolsSpace.tools.showMessageBox("خطا", "نام گروه را مشخص نکرده‌اید", false);
+            cmxGroups.Focus();
+            return;
+        }
+        if (((int?)cmxRelatedVahed.SelectedValue ?? -1) == -1)
+        {
+            toolsSpace.tools.showMessageBox("خطا", "واحد را مشخص نکرده‌اید", false);
+            cmxRelatedVahed.Focus();
+            return;
+        }
+        if (cmxPriceCalcType.SelectedValue == null || cmxPartnerPriceCalcType.SelectedValue == null)
+        {
+            toolsSpace.tools.showMessageBox("خطا", "نحوه محاسبه قیمت را مشخص نکرده‌اید", false);
+            cmxPriceCalcType.Focus();
+            return;
+        }
+        var priceCalcType = (priceCalcTypeEnum)(int)cmxPriceCalcType.SelectedValue;
+        var partnerPriceCalcType = (priceCalcTypeEnum)(int)cmxPartnerPriceCalcType.SelectedValue;
+        bool hasFormula = priceCalcType == priceCalcTypeEnum.formula || partnerPriceCalcType == priceCalcTypeEnum.formula;
+        if (hasFormula && string.IsNullOrWhiteSpace(ucFormula1.Formula))
+        {
+            toolsSpace.tools.showMessageBox("خطا", "فرمول را مشخص نکرده‌اید", false);
+            return;
+        }
+        if (hasFormula && !FormulaIsMatchWithConfig(ucFormula1.Formula))
+            return;
+
+        // The weight fields of the large-format page serve raste 0 and those of the offset page
+        // raste 2, as InitFormInUpdateMode reads them back.
+        decimal weight = raste == 0 ? txtWeight.decimal_number : raste == 2 ? txtWeightOffset.decimal_number : 0;
+        string weightPasvand = raste == 0 ? txtWeightPasvand.Text : raste == 2 ? txtWeightPasvandOffset.Text : "";
+        ServiceShowTypeEnum serviceShowType = rdoShowKalaGroupServices.Checked ? ServiceShowTypeEnum.kalaGroup
+            : rdoShowRasteServices.Checked ? ServiceShowTypeEnum.raste : ServiceShowTypeEnum.selectedItem;
+        kalaOrServiceTypeEnum kalaType = _kalaIsOnline ? kalaOrServiceTypeEnum.online : kalaOrServiceTypeEnum.notOnline;
+        byte[] cutTemplate = Kc.CutTemplate?.ToByteArray();
+
+        if (ID == -1)
+        {
+            ID = Kc.insert((int)nudID.Value, txtName.Text, raste, (int)cmxGroups.SelectedValue, (int?)cmxRelatedPaper.SelectedValue ?? -1,
+                txtDescription.Text, (vahedTypeEnum)(int)cmxVahedType.SelectedValue, (int)cmxRelatedVahed.SelectedValue, cmxRelatedVahed.Text,
+                txtAmountInVahed.decimal_number, rdbDefaultCM.IsChecked ? 2 : 1, (int?)cmxDefaultPaperSizes.SelectedValue ?? -1,
+                txtWidth.decimal_number, txtHeight.decimal_number, txtDefaultQty.decimal_number, (int)txtDelay.decimal_number,
+                priceCalcType, partnerPriceCalcType, txtDefaultPass.decimal_number, weight, weightPasvand, rdbYesItsPaper.IsChecked,
+                hasFormula ? ucFormula1.Formula.Replace(" ", "") : "", txtPass3time.decimal_number, txtFormulaInTime.Text,
+                false, kalaType, _kalaIsEstelam, chxCustomSize.Checked, chxCustomQty.Checked, chxHaveToLogStore.Checked,
+                GetVahedPriceCalcTypeForFormula(), false, _kalaIsPriceShow,
+                txtMinWidth.decimal_number, txtMaxWidth.decimal_number, txtMinHeight.decimal_number, txtMaxHeight.decimal_number,
+                txtMinCount.decimal_number, txtMaxCount.decimal_number, SizeMode, Kc.Image_path, Kc.ImageBytes, chkIsLatBased.Checked,
+                (float)txtBaseHeight.decimal_number, (float)txtBaseWidth.decimal_number, _dimensionThresholdPercent, _resolutionThresholdPercent,
+                _kalaColorMode, cutTemplate, _kalaShowArbitraryFile, _kalaShowSize, _kalaShowQty, serviceShowType, _defaultBaseResolution,
+                _resolutionThresholdValue, _dimensionThresholdValue, _kalaQtyAllowFloatingPoint, _kalaSummary,
+                (LatTypeEnum)(int)(cmxLatType.SelectedValue ?? (int)LatTypeEnum.Lat), RoundDimensionTo, ucStuffTaxSettings.OfficialStuffId,
+                ucStuffTaxSettings.UseVatPercentInSettings, ucStuffTaxSettings.VatPercent);
+        }
+        else
+        {
+            Kc.update(ID, txtName.Text, raste, (int)cmxGroups.SelectedValue, (int?)cmxRelatedPaper.SelectedValue ?? -1,
+                txtDescription.Text, (vahedTypeEnum)(int)cmxVahedType.SelectedValue, (int)cmxRelatedVahed.SelectedValue, cmxRelatedVahed.Text,
+                txtAmountInVahed.decimal_number, rdbDefaultCM.IsChecked ? 2 : 1, (int?)cmxDefaultPaperSizes.SelectedValue ?? -1,
+                txtWidth.decimal_number, txtHeight.decimal_number, txtDefaultQty.decimal_number, (int)txtDelay.decimal_number,
+                priceCalcType, partnerPriceCalcType, txtDefaultPass.decimal_number, weight, weightPasvand, rdbYesItsPaper.IsChecked,
+                hasFormula ? ucFormula1.Formula.Replace(" ", "") : "", txtPass3time.decimal_number, txtFormulaInTime.Text,
+                kalaType, _kalaIsEstelam, chxCustomSize.Checked, chxCustomQty.Checked, chxHaveToLogStore.Checked,
+                GetVahedPriceCalcTypeForFormula(), _kalaIsPriceShow,
+                txtMinWidth.decimal_number, txtMaxWidth.decimal_number, txtMinHeight.decimal_number, txtMaxHeight.decimal_number,
+                txtMinCount.decimal_number, txtMaxCount.decimal_number, SizeMode, Kc.Image_path, Kc.ImageBytes, chkIsLatBased.Checked,
+                (float)txtBaseHeight.decimal_number, (float)txtBaseWidth.decimal_number, _dimensionThresholdPercent, _resolutionThresholdPercent,
+                _kalaColorMode, cutTemplate, _kalaShowArbitraryFile, _kalaShowSize, _kalaShowQty, serviceShowType, _defaultBaseResolution,
+                _resolutionThresholdValue, _dimensionThresholdValue, _kalaQtyAllowFloatingPoint, _kalaSummary,
+                (LatTypeEnum)(int)(cmxLatType.SelectedValue ?? (int)LatTypeEnum.Lat), RoundDimensionTo, ucStuffTaxSettings.OfficialStuffId,
+                ucStuffTaxSettings.UseVatPercentInSettings, ucStuffTaxSettings.VatPercent);
+        }
+        if (ID == -1)
+            return;
+
+        Kc.updateColumn(ID, kalaEnum.default_flow.ToString(), cmbDefault_flow.SelectedValue ?? -1);
+        SaveNewDefaultSizes(defaultKalaSizeClassBindingSource, defaultKalaSizeTypeEnum.abad);
+        SaveNewDefaultSizes(defaultKalaSizeClassTedadBindingSource, defaultKalaSizeTypeEnum.tedad);
+        if (_chkRollBased != null)
+            new RollKalaStore().SaveKala(ID, _chkRollBased.Checked, _txtSpoolTitle.Text, _lstRollProcesses.SelectedFlowProcessIds);
+        if (CopyMode)
+            Kc.KalaInsertRelatedStuff(ID, true, mainDataBase.GlobalUserID, refTypeEnum.kala1, CopyID, true, true, true, true, true);
+
+        Submitted = true;
+        Close();
+    }
+
+    /// <summary>Rows added to a default size list in this form (id -1) are stored for the item.</summary>
+    private void SaveNewDefaultSizes(BindingSource source, defaultKalaSizeTypeEnum type)
+    {
+        foreach (object item in source.List)
+            if (item is defaultKalaSizeClass size && size.ID == -1)
+                new defaultKalaSizeClass().insert(ID, size.WIDTH, size.HEIGHT, size.IS_CM, size.QTY, size.ENTRY_DATE, size.NAME, type, ID, refTypeEnum.kala1);
+    }
+
+    /// <summary>The roll tab is added only while the roll module is active.</summary>
+    private void AddRollTab()
+    {
+        if (!RollMoveCoordinator.ModuleIsActive())
+            return;
+        _lstRollProcesses = new ucSelectFlowProcesses();
+        RollKalaTabLayout layout = RollKalaTabLayout.Create(_lstRollProcesses);
+        _chkRollBased = layout.RollBased;
+        _txtSpoolTitle = layout.SpoolTitle;
+        var page = new RadPageViewPage { Text = "مصرف رول", Name = "pageRoll" };
+        page.Controls.Add(layout.Table);
+        mainPageView.Pages.Add(page);
+    }
+
+    /// <summary>Shows the roll settings of the item, or of the copied item.</summary>
+    private void LoadRollTab()
+    {
+        if (_chkRollBased == null)
+            return;
+        int kalaId = CopyMode ? CopyID : ID;
+        RollKalaSnapshot snapshot = kalaId == -1 ? new RollKalaSnapshot() : new RollKalaStore().GetKala(kalaId);
+        _chkRollBased.Checked = snapshot.IsRollBased;
+        _txtSpoolTitle.Text = snapshot.SpoolTitle ?? "";
+        _lstRollProcesses.LoadSelection(snapshot.ConsumerFlowProcessIds);
     }
 }

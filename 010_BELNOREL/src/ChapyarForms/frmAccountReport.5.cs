@@ -58,7 +58,7 @@ namespace BELNOREL.ChapyarForms
             orderClass oc = new orderClass();
             oc.select((int)newDgvTransaction.SelectedRows[0].Cells["tsRefID"].Value, false, false);
 
-            using (frmReceivedAmount _frmReceivedAmount = new frmReceivedAmount(oc.ORDER_TYPE))
+            using (frmPay _frmReceivedAmount = new frmPay(oc.ORDER_TYPE))
             {
                 // The amount offered is the order's remaining balance. A zero or negative
                 // remainder means it is settled, so the dialog is not shown.

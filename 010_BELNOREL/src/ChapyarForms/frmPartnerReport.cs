@@ -81,7 +81,7 @@ namespace BELNOREL.ChapyarForms
                 var sarfaslCode = DefaultSarfasl.GetSarfaslCode(sarfasls.BPReceivable);
                 sarfaslClass sarfasl = new sarfaslClass();
                 sarfasl.selectBySarfaslCode(sarfaslCode, false);
-                using (frmReceivedAmount f = new frmReceivedAmount(orderTypeEnum.Customer))
+                using (frmPay f = new frmPay(orderTypeEnum.Customer))
                 {
                     BELNOREL.ChapyarBT.BUS.orderItemsClass bzClass = new orderItemsClass();
                     bzClass.select(Convert.ToInt32(e.Row.Cells["id"].Value), true, false);
@@ -118,7 +118,7 @@ namespace BELNOREL.ChapyarForms
                 var sarfaslCode = DefaultSarfasl.GetSarfaslCode(sarfasls.BPReceivable);
                 sarfaslClass sarfasl = new sarfaslClass();
                 sarfasl.selectBySarfaslCode(sarfaslCode, false);
-                using (frmReceivedAmount f = new frmReceivedAmount(orderTypeEnum.Customer))
+                using (frmPay f = new frmPay(orderTypeEnum.Customer))
                 {
                     orderItemServicesClass bzClass = new orderItemServicesClass();
                     bzClass.select(Convert.ToInt32(e.Row.Cells["id"].Value));

@@ -14,7 +14,7 @@ namespace BELNOREL.Pos.Services
     {
         private readonly IPosConfig posConfig;
 
-        private readonly Transaction transaction;
+        private readonly POS_PC_v3.Transaction transaction;
 
 
         public BpmService(IPosConfig posConfig)
@@ -22,7 +22,7 @@ namespace BELNOREL.Pos.Services
             this.posConfig = posConfig;
             // Only the exact string "LAN" selects TCP/IP; any other value, including null, falls
             // back to serial on the configured port name.
-            var connection = new Transaction.Connection
+            var connection = new POS_PC_v3.Transaction.Connection
             {
                 CommunicationType = posConfig.ConnectionType == "LAN" ? "TCP/IP" : "SERIAL",
                 POS_IP = posConfig.IPAddress,
@@ -31,7 +31,7 @@ namespace BELNOREL.Pos.Services
                 PC_PORT_Name = posConfig.Port,
                 PC_PORT_BaudRate = 115200
             };
-            transaction = new Transaction(connection);
+            transaction = new POS_PC_v3.Transaction(connection);
         }
 
         public string Provider { get => "BPM"; }

@@ -453,7 +453,7 @@ namespace BELNOREL.SMS
             {
                 try
                 {
-                    byte[] bytes = message.StringToByteArray();
+                    byte[] bytes = StringExtension.StringToByteArray(message);
                     return new string(System.Text.Encoding.BigEndianUnicode.GetChars(bytes));
                 }
                 catch (Exception)

@@ -1,6 +1,7 @@
 using BELNOREL.IUserControls;
 using BELNOREL.UserControls;
 using WelsaNex.Business.BusinessObject;
+using WelsaNex.Business.ValueObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 using System;

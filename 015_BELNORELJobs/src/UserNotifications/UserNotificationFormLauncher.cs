@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using BELNOREL.ChapyarBT.mainDataBase;
 using BELNOREL.Enums;
 using Newtonsoft.Json.Linq;
 

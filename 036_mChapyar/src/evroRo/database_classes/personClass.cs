@@ -986,7 +986,7 @@ namespace mChapyar.database_classes
                     select(_id, true, true);
                     sarfaslClass sarfaslS = new sarfaslClass();
                     sarfaslS.con = this.con;
-                    sarfaslS.deleteRelToColumn(mChapyar.database_classes.sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE);
+                    sarfaslS.deleteRelToColumn(BELNOREL.ChapyarBT.BUS.sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE);
                 }
                 return retVal;
             }

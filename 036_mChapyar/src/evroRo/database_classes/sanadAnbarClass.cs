@@ -599,7 +599,7 @@ namespace mChapyar.database_classes
                     ,MOTOutput = (BELNOREL.MathOperationTypeEnum)(-1);
 
                 decimal metraj_morabaInput = 0, metraj_morabaOutput = 0, kalaAmountForPartner = 0, kalaOverallAmountForPartner = 0;
-                if (order.ORDER_TYPE == orderTypeEnum.sellFactor || order.ORDER_TYPE == orderTypeEnum.buy)
+                if (order.ORDER_TYPE == orderTypeEnum.sell || order.ORDER_TYPE == orderTypeEnum.buy)
                 {
                     if (order.ORDER_TYPE == orderTypeEnum.buy)
                     {
@@ -612,7 +612,7 @@ namespace mChapyar.database_classes
                         keyVahedPriceInput = _orderItem.VAHED_PRICE;
                         keyOverallPriceInput = _orderItem.OVERALL_KALA_PRICE;
 
-                        MOTInput = MathOperationTypeEnum.add;
+                        MOTInput = MathOperationTypeEnum.Addition;
                         keyOverallAmountInVahedInput = amountInVahedInput;
                         kalaAmountForPartner = keyOverallPriceInput;
                     }
@@ -627,7 +627,7 @@ namespace mChapyar.database_classes
                         keyVahedPriceOutput = _orderItem.VAHED_PRICE;
                         keyOverallPriceOutput = _orderItem.OVERALL_KALA_PRICE;
 
-                        MOTOutput = MathOperationTypeEnum.add;
+                        MOTOutput = MathOperationTypeEnum.Addition;
                         keyOverallAmountInVahedOutput = amountInVahedOutput;
                         kalaOverallAmountForPartner = keyOverallPriceOutput;
                     }
@@ -647,7 +647,7 @@ namespace mChapyar.database_classes
                         keyVahedPriceOutput = _orderItem.VAHED_PRICE;
                         keyOverallPriceOutput = _orderItem.OVERALL_KALA_PRICE;
 
-                        MOTOutput = MathOperationTypeEnum.add;
+                        MOTOutput = MathOperationTypeEnum.Addition;
                         keyOverallAmountInVahedOutput = amountInVahedOutput;
                         kalaOverallAmountForPartner = keyOverallPriceOutput;
                     }
@@ -662,7 +662,7 @@ namespace mChapyar.database_classes
                         keyVahedPriceInput = _orderItem.VAHED_PRICE;
                         keyOverallPriceInput = _orderItem.OVERALL_KALA_PRICE;
 
-                        MOTInput = MathOperationTypeEnum.add;
+                        MOTInput = MathOperationTypeEnum.Addition;
                         keyOverallAmountInVahedInput = amountInVahedInput;
                         kalaAmountForPartner = keyOverallPriceInput;
                     }
@@ -699,7 +699,7 @@ namespace mChapyar.database_classes
                 // always false and the page type is always buyFactor.
                 if (_orderItem.KALA.ADD_COMBINATION_AFTER_ORDER_ADDED && order.ORDER_TYPE == orderTypeEnum.sell)
                 {
-                    kl.insertCombinedKalas(_orderItem, order.PERSON_ID, _orderItem.STORE_ID, _orderItem.KALA_ID, ID, refTypeEnum.factorOrder, (order.ORDER_TYPE == orderTypeEnum.bargashtSell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy), (order.ORDER_TYPE == orderTypeEnum.sellFactor ? BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder : BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.BuyOrder),width,height,_orderItem.METRAJ_MORABA,_orderItem.QTY,kala.AMOUNT_IN_VAHED, _orderItem.QTY*kala.AMOUNT_IN_VAHED,_orderItem.VAHED_PRICE,_orderItem.OVERALL_KALA_PRICE,entryDate:_orderItem.ENTRY_DATE==default(DateTime)?entryDate:_orderItem.ENTRY_DATE);
+                    kl.insertCombinedKalas(_orderItem, order.PERSON_ID, _orderItem.STORE_ID, _orderItem.KALA_ID, ID, refTypeEnum.factorOrder, (order.ORDER_TYPE == orderTypeEnum.bargashtSell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy), (order.ORDER_TYPE == orderTypeEnum.sell ? BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder : BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.BuyOrder),width,height,_orderItem.METRAJ_MORABA,_orderItem.QTY,kala.AMOUNT_IN_VAHED, _orderItem.QTY*kala.AMOUNT_IN_VAHED,_orderItem.VAHED_PRICE,_orderItem.OVERALL_KALA_PRICE,entryDate:_orderItem.ENTRY_DATE==default(DateTime)?entryDate:_orderItem.ENTRY_DATE);
                 }
             }
             // If no main row was written, the voucher is deleted with its rows and null is

@@ -9,6 +9,7 @@ using mChapyar.database_classes;
 using System.Data;
 using BELNOREL.SMS;
 using BELNOREL.TypeExtension;
+using BELNOREL;
 using Telerik.WinControls.Data;
 using mChapyar.utils_class;
 using toolsSpace;

@@ -98,7 +98,7 @@ namespace mChapyar.database_classes
                         // The store object is chosen by stuffType and then loaded with the same
                         // id, so stuffType must be set before this call.
                         storeStuff = StoreStuffHelper.GetStoreStuff(stuffType);
-                        storeStuff.select(id, isSelectForBaseClass: true, initDetail: false);
+                        storeStuff.select(id, initDetail: false);
                     }
                     return true;
                 }
@@ -204,7 +204,7 @@ namespace mChapyar.database_classes
             // needs a usable connection.
             vahed.select(vahedID, false);
             storeStuff = StoreStuffHelper.GetStoreStuff(stuffType);
-            storeStuff.select(id, isSelectForBaseClass: true, initDetail: false);
+            storeStuff.select(id, initDetail: false);
         }
         /// <summary>
         /// Builds one item per row. progress is optional, and progressLength caps how far the bar
@@ -292,7 +292,7 @@ namespace mChapyar.database_classes
             isDeleted = AllStuffC.isDeleted;
             vahed.select(vahedID, false);
             storeStuff = StoreStuffHelper.GetStoreStuff(stuffType);
-            storeStuff.select(id, isSelectForBaseClass: true, initDetail: false);
+            storeStuff.select(id, initDetail: false);
         }
         #endregion
 

@@ -161,7 +161,7 @@ namespace mChapyar.database_classes
     /// Explicit values allow a stored status to be cast back; done is 3, after deleted at 2, so a
     /// numeric "less than done" test also catches deleted.
     /// </summary>
-    public enum orderStatusEnum { Initiator = -1, added = 0 , preparing = 1, deleted = 2, done = 3, unKnown = 999 };
+    public enum orderStatusEnum { Initiator = -1, added = 0 , preparing = 1, deleted = 2, done = 3, unchecked_ = 4, checked_ = 5, canceled = deleted, unKnown = 999 };
     #endregion
 
     #region " جدول سفارشات "

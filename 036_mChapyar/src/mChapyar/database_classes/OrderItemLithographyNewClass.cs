@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using mChapyar.utils_class;
 using mChapyar.database_classes;
 using BELNOREL.TypeExtension;
+using BELNOREL;
 
 namespace mChapyar.database_classes
 {

@@ -161,7 +161,7 @@ namespace mChapyar.database_classes
             ppr.refType = PropertyPricingC.refType;
             ppr.groupID = PropertyPricingC.groupID;
             ppr.propertyID = PropertyPricingC.propertyID;
-            ppr.propertyValue = PropertyPricingC.propertyValue;
+            ppr.propertyValue = PropertyPricingC.propertyValue == null ? null : System.Text.Encoding.UTF8.GetBytes(PropertyPricingC.propertyValue);
             ppr.addOrDecrease = PropertyPricingC.addOrDecrease;
             ppr.buyPrice = PropertyPricingC.buyPrice;
             ppr.buyPercent = PropertyPricingC.buyPercent;

@@ -7,6 +7,7 @@ namespace mChapyar.database_classes
     {
         UnKnown=-2,
         Initiator = -1,
+        None = Initiator,
         Kala = 1,
         Service=2,
         Paper = 3,

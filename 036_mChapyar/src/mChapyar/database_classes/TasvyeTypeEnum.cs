@@ -7,6 +7,7 @@ namespace mChapyar.database_classes
     {
         None = -1,
         Manual = 0,
-        Automatic=1
+        Automatic=1,
+        Circular = 2
     }
 }

@@ -825,7 +825,7 @@ namespace mChapyar.database_classes {
                 // The caller-ID server flag is written to the registry only after the database
                 // call has succeeded. If the insert throws, this line is skipped and the registry
                 // keeps its earlier value.
-                BELNOREL.Tools.RegistryClass.SetRegistry(RegistryVariables.callerIDServerSeted, _isCallerIDServer);
+                BELNOREL.Tools.RegistryClass.SetRegistry(RegistryVariables.IsCallerIDServer, _isCallerIDServer);
                 // The registry write above runs before the return, and the finally block still
                 // closes the connection afterwards.
                 return returnID;

@@ -10,6 +10,7 @@ using System.Drawing;
 using System.Data.Sql;
 using mChapyar.utils_class;
 using Telerik.WinControls.Data;
+using toolsSpace;
 
 namespace mChapyar.database_classes
 {

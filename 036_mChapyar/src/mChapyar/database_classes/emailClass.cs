@@ -78,7 +78,7 @@ namespace mChapyar.database_classes
 
                 switch (_type)
                 {
-                    case messageType.orderAddedEmail:
+                    case messageType.orderAdded:
 
                         
 

@@ -93,7 +93,7 @@ namespace mChapyar.database_classes
             {
                 try
                 {
-                    object value = RegistryClass.GetRegistry(RegistryVariables.SelfnormalNumber);
+                    object value = RegistryClass.GetRegistry(RegistryVariables.IsCallerIDServer);
                     int ans = 0;
                     if (int.TryParse(value.ToString(), out ans))
                     {

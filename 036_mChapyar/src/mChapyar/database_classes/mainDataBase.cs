@@ -44,6 +44,10 @@ namespace mChapyar.database_classes
         {
             con = new SqlConnection(dataBaseInfo.ConnectionString);
         }
+        public mainDataBase(string _connectionString)
+        {
+            con = new SqlConnection(_connectionString);
+        }
         public void openConnection()
         {
             try

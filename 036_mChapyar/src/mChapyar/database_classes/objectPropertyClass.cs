@@ -142,7 +142,7 @@ namespace mChapyar.database_classes
             opr.objectType = (int)objectPropertyC.objectType;
             opr.numberOfFloatingNumbers = objectPropertyC.numberOfFloatingNumbers;
             opr.stringOfWords = objectPropertyC.stringOfWords;
-            opr.defaultValue = objectPropertyC.defaultValue;
+            opr.defaultValue = objectPropertyC.defaultValue == null ? null : System.Text.Encoding.UTF8.GetBytes(objectPropertyC.defaultValue);
             opr.entryDate = objectPropertyC.entryDate;
             opr.description = objectPropertyC.description;
             opr.canDelete = objectPropertyC.canDelete;

@@ -1951,7 +1951,7 @@ namespace mChapyar.database_classes
             // Sales and purchase returns both use the sales-invoice discount account. Purchases
             // and sales returns use the purchase-invoice discount account.
             string c_takhfifFactorForoosh = defaultSarfasl.sarfaslCode((order.ORDER_TYPE == orderTypeEnum.sell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy) ?
-                                                sarfasls.takhfifFactorForoosh : sarfasls.takhfifFactorKharid);
+                                                sarfasls.takhfifat_hazine : sarfasls.takhfifat_daramad);
 
             sarfaslClass cc_s = new sarfaslClass();
             cc_s.selectBySarfaslCode(s, false);
@@ -1983,20 +1983,20 @@ namespace mChapyar.database_classes
             // total equal to the credit total.
             int sl1 = tslc1.insert(tID, cc_s.COL_CODE, cc_s.MOEIN_CODE, cc_s.TAFZILI_CODE, s,
                                                 bede + bede2 + bede3, best + best2 + best3, ID, utils_class.refTypeEnum.factorOrder,
-                                                person.NAME + " - " + order.ORDER_TYPE_STRING + " شماره " + ID, auxiliaryUtils.financeType.other, false, false);
+                                                person.NAME + " - " + order.ORDER_TYPE_STRING + " شماره " + ID, financeType.other, false, false);
             transactionSanad_listClass tslc2 = new transactionSanad_listClass();
             // The customer line swaps best and bede compared with the type-account line.
             int sl2 = tslc2.insert(tID, person.SARFASL.COL_CODE, person.SARFASL.MOEIN_CODE, person.SARFASL.TAFZILI_CODE, person.SARFASL.SARFASL_CODE
                                                                         , best, bede, ID, utils_class.refTypeEnum.factorOrder,
-                                                                        " فاکتور " + order.ORDER_TYPE_STRING + " شماره " + ID, auxiliaryUtils.financeType.other, false, false);
+                                                                        " فاکتور " + order.ORDER_TYPE_STRING + " شماره " + ID, financeType.other, false, false);
             transactionSanad_listClass tslc3 = new transactionSanad_listClass();
             int sl3 = tslc3.insert(tID, cc_rond.COL_CODE, cc_rond.MOEIN_CODE, cc_rond.TAFZILI_CODE, cc_rond.SARFASL_CODE,
                                                 best2, bede2, ID, utils_class.refTypeEnum.factorOrder,
-                                                " گردنمودن فاکتور " + order.ORDER_TYPE_STRING + " شماره " + ID, auxiliaryUtils.financeType.other, false, false);
+                                                " گردنمودن فاکتور " + order.ORDER_TYPE_STRING + " شماره " + ID, financeType.other, false, false);
             transactionSanad_listClass tslc4 = new transactionSanad_listClass();
             int sl4 = tslc4.insert(tID, cc_takhfifFactorForoosh.COL_CODE, cc_takhfifFactorForoosh.MOEIN_CODE, cc_takhfifFactorForoosh.TAFZILI_CODE, cc_takhfifFactorForoosh.SARFASL_CODE,
                                                 best3, bede3, ID, utils_class.refTypeEnum.factorOrder,
-                                                " تخفیف بابت فاکتور شماره " + ID, auxiliaryUtils.financeType.other, false, false);
+                                                " تخفیف بابت فاکتور شماره " + ID, financeType.other, false, false);
 
             return tID;
         }

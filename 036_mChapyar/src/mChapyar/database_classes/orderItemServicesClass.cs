@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using BELNOREL.TypeExtension;
+using BELNOREL;
 using mChapyar.utils_class;
 
 namespace mChapyar.database_classes

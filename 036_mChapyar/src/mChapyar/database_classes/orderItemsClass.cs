@@ -1,4 +1,5 @@
 using BELNOREL.TypeExtension;
+using BELNOREL;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarBT.BUS;
 using mChapyar.utils_class;

@@ -10,7 +10,6 @@ using BELNOREL.Controls;
 using Telerik.WinControls.UI;
 using System.Security.Cryptography;
 using mChapyar;
-using BELNOREL.FileProcessing;
 using System.Collections.Concurrent;
 
 namespace mChapyar.database_classes

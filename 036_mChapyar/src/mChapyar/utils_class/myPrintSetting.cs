@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI;
 using BELNOREL.TypeExtension;
+using BELNOREL;
 
 namespace mChapyar.utils_class
 {
@@ -1465,7 +1466,7 @@ namespace mChapyar.utils_class
 			database_classes.orderItemsClass orderItem = new database_classes.orderItemsClass();
 			database_classes.orderItemServicesClass orderService = new database_classes.orderItemServicesClass();
 			database_classes.orderItemDesignClass orderDesign = new database_classes.orderItemDesignClass();
-			database_classes.OrderItemOffsetParameterClass orderOffsetPrint = new database_classes.OrderItemOffsetParameterClass();
+			BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass orderOffsetPrint = new BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass();
 			database_classes.OrderItemLithographyNewClass orderLith = new database_classes.OrderItemLithographyNewClass();
 			decimal maliatValue = 0;
 			decimal avarezPrice = 0;
@@ -1522,9 +1523,9 @@ namespace mChapyar.utils_class
 				}
 				meterTitle = orderDesign.IS_CM ? "س م" : "متر";
 			}
-			else if (o is database_classes.OrderItemOffsetParameterClass)
+			else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 			{
-				orderOffsetPrint = o as database_classes.OrderItemOffsetParameterClass;
+				orderOffsetPrint = o as BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass;
 				orderItemLastprice = orderOffsetPrint.OVERALL_PAPER_PRICE;
 				if (orderOffsetPrint.ORDER.NEW_VAT_PERCENT > 0)
 				{
@@ -1574,7 +1575,7 @@ namespace mChapyar.utils_class
 							// Quantity-based goods show no size unless
 							// PRINT_SIZE_FOR_QUANTITY_BASED_THINGS is on. The Width and
 							// WidthXHeight cases follow the same rule.
-							if (orderItem.KALA.VAHED_TYPE == database_classes.vahedTypeEnum.quantity_based && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
+							if (orderItem.KALA.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
 								tempValue = defaultIfValueZero;
 							else
 								tempValue = orderItem.HEIGHT + " " + meterTitle;
@@ -1587,7 +1588,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.HEIGHT + " " + meterTitle;
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.FINAL_HEIGHT + " " + meterTitle;
 						}
@@ -1609,7 +1610,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.GROUP_NAME;
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.Paper.GROUP_NAME;
 						}
@@ -1634,7 +1635,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = "61";
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = "3" + orderOffsetPrint.PAPER_ID;
 						}
@@ -1663,7 +1664,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = newConfig.DEFAULT_FACTOR_DESIGN_NAME;
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.Paper.NAME;
 						}
@@ -1692,7 +1693,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.RASTE_STRING;
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.Paper.RASTE_STRING;
 						}
@@ -1722,7 +1723,7 @@ namespace mChapyar.utils_class
 							// design with QTY 2 gives 1.5 × 2 × 2 = 6.
 							tempValue = (((orderDesign.IS_CM ? orderDesign.HEIGHT / 100 : orderDesign.HEIGHT) * (orderDesign.IS_CM ? orderDesign.WIDTH / 100 : orderDesign.WIDTH)) * orderDesign.QTY).ToString();
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -1744,7 +1745,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.CAPTION;
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.ORDER_ITEM_CAPTION;
 						}
@@ -1766,7 +1767,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderDesign.OVERALL_PRICE, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.OVERALL_PAPER_PRICE, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
@@ -1795,7 +1796,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderDesign.OVERALL_PRICE + (maliatValue + avarezPrice), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.OVERALL_PAPER_PRICE + (maliatValue + avarezPrice), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
@@ -1825,7 +1826,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderDesign.OVERALL_PRICE, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.OVERALL_PAPER_PRICE - orderOffsetPrint.PAPER_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
@@ -1854,7 +1855,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.QTY.ToString();
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.PAPER_PLUS_PERTI_COUNT.ToString();
 						}
@@ -1875,9 +1876,9 @@ namespace mChapyar.utils_class
 						{
 							// Metric goods show area times quantity; every other kind of goods
 							// shows quantity alone.
-							if (orderItem.KALA.VAHED_TYPE == database_classes.vahedTypeEnum.metric_based)
+							if (orderItem.KALA.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.metric_based)
 								tempValue = (orderItem.METRAJ_MORABA * orderItem.QTY).ToString();
-							else if (orderItem.KALA.VAHED_TYPE == database_classes.vahedTypeEnum.quantity_based)
+							else if (orderItem.KALA.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based)
 								tempValue = orderItem.QTY.ToString();
 							else tempValue = orderItem.QTY.ToString();
 						}
@@ -1889,7 +1890,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.QTY.ToString();
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.PAPER_PLUS_PERTI_COUNT.ToString();
 						}
@@ -1922,7 +1923,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = "0";
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.PAPER_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
@@ -1951,7 +1952,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = "طرح";
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.SELECTED_PAPER_VAHED_NAME;
 						}
@@ -1975,11 +1976,11 @@ namespace mChapyar.utils_class
 							decimal itemPrice = orderItemLastprice + orderItem.DISCOUNT_AMOUNT;
 							if (orderItem.KALA.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.formula_based)
 							{
-								if (orderItem.KALA.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == database_classes.vahedPriceCalcTypeForFormulaEnum.amountInVahedBased)
+								if (orderItem.KALA.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum.amountInVahedBased)
 									vahedPrice = itemPrice / orderItem.KALA.AMOUNT_IN_VAHED;
-								else if (orderItem.KALA.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == database_classes.vahedPriceCalcTypeForFormulaEnum.itsPrice)
+								else if (orderItem.KALA.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum.itsPrice)
 									vahedPrice = orderItem.VAHED_PRICE;
-								else if (orderItem.KALA.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == database_classes.vahedPriceCalcTypeForFormulaEnum.kalaQtyBased)
+								else if (orderItem.KALA.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum.kalaQtyBased)
 									vahedPrice = itemPrice / orderItem.QTY;
 							}
 							else if ((!newConfig.PRINT_ITEM_DESIGN_ON_FACTOR && orderItem.ORDER_ITEM_DESIGNS.Count > 0) ||
@@ -1988,8 +1989,8 @@ namespace mChapyar.utils_class
 								// A unit type that is neither metric nor quantity based divides by
 								// 1.
 								decimal count = 1;
-								if (orderItem.KALA.VAHED_TYPE == database_classes.vahedTypeEnum.metric_based) count = orderItem.METRAJ_MORABA_REAL;
-								else if (orderItem.KALA.VAHED_TYPE == database_classes.vahedTypeEnum.quantity_based) count = orderItem.QTY;
+								if (orderItem.KALA.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.metric_based) count = orderItem.METRAJ_MORABA_REAL;
+								else if (orderItem.KALA.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based) count = orderItem.QTY;
 								vahedPrice = itemPrice / count;
 
 							}
@@ -2002,9 +2003,9 @@ namespace mChapyar.utils_class
 							if (orderService.SERVICE.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.formula_based)
 							{
 								decimal itemPrice = orderService.OVERALL_PRICE;
-								if (orderService.SERVICE.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == database_classes.vahedPriceCalcTypeForFormulaEnum.itsPrice)
+								if (orderService.SERVICE.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum.itsPrice)
 									vahedPrice = orderService.VAHED_PRICE;
-								else if (orderService.SERVICE.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == database_classes.vahedPriceCalcTypeForFormulaEnum.kalaQtyBased)
+								else if (orderService.SERVICE.VAHED_PRICE_CALC_TYPE_FOR_FORMULA == BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum.kalaQtyBased)
 									vahedPrice = itemPrice / orderService.QTY;
 							}
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(Math.Round(vahedPrice, newConfig.CONFIG.SCALE_DIGITS),
@@ -2016,7 +2017,7 @@ namespace mChapyar.utils_class
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(Math.Round(vahedPrice, newConfig.CONFIG.SCALE_DIGITS),
 																		(int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(Math.Round(orderOffsetPrint.PAPER_VAHED_PRICE, newConfig.CONFIG.SCALE_DIGITS),
 																		(int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
@@ -2038,7 +2039,7 @@ namespace mChapyar.utils_class
 					case FactorColumnEnum.Width:
 						if (o is database_classes.orderItemsClass)
 						{
-							if (orderItem.KALA.VAHED_TYPE == database_classes.vahedTypeEnum.quantity_based && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
+							if (orderItem.KALA.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
 								tempValue = defaultIfValueZero;
 							else
 								tempValue = orderItem.WIDTH + " " + meterTitle;
@@ -2051,7 +2052,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.WIDTH + " " + meterTitle;
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.FINAL_WIDTH + " " + meterTitle;
 						}
@@ -2063,7 +2064,7 @@ namespace mChapyar.utils_class
 					case FactorColumnEnum.WidthXHeight:
 						if (o is database_classes.orderItemsClass)
 						{
-							if (orderItem.KALA.VAHED_TYPE == database_classes.vahedTypeEnum.quantity_based && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
+							if (orderItem.KALA.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
 								tempValue = defaultIfValueZero;
 							else
 								tempValue = orderItem.WIDTH + " * " + orderItem.HEIGHT + " " + meterTitle;
@@ -2076,7 +2077,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderDesign.WIDTH + " * " + orderDesign.HEIGHT + " " + meterTitle;
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = orderOffsetPrint.FINAL_WIDTH + " * " + orderOffsetPrint.FINAL_HEIGHT + " " + meterTitle;
 						}
@@ -2098,7 +2099,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.miladiToShamsiString(orderDesign.DELIVERY_DATE, false, false, false);
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -2121,7 +2122,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.miladiToShamsiString(orderDesign.DELIVERY_DATE, false, false, false) + " - ساعت " + orderDesign.DELIVERY_DATE.ToString("HH");
 						}
-						else if (o is database_classes.OrderItemOffsetParameterClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -2814,7 +2815,7 @@ namespace mChapyar.utils_class
                 conditions.Add(" tsl.refType=" + 2);
                 tslc.openConnection();
                 List<database_classes.transactionSanad_listClass> tsd = tslc.getList(
-                    tslc.selectRelToColumn(database_classes.transactionSanad_listEnum.transactionID.ToString(), _transactionSanadID, new DateTime(), new DateTime(), -1, -1, "",
+                    tslc.selectRelToColumn(BELNOREL.ChapyarBT.BUS.transactionSanad_listEnum.transactionID.ToString(), _transactionSanadID, new DateTime(), new DateTime(), -1, -1, "",
                     "", 0, conditions),
                     int.MaxValue, decimal.Zero, null, true
                     );
@@ -2854,7 +2855,7 @@ namespace mChapyar.utils_class
                 // The voucher is reloaded after printing to read the current PRINT_COUNT before
                 // adding 1. Previewing, printing and designing all count.
                 ts.select(_transactionSanadID);
-                ts.updateColumnRelateToColumn(database_classes.transactionSanadEnum.printCount.ToString(), database_classes.transactionSanadEnum.id.ToString(), ts.PRINT_COUNT + 1, _transactionSanadID);
+                ts.updateColumnRelateToColumn(BELNOREL.ChapyarBT.BUS.transactionSanadEnum.printCount.ToString(), BELNOREL.ChapyarBT.BUS.transactionSanadEnum.id.ToString(), ts.PRINT_COUNT + 1, _transactionSanadID);
             }
             catch (Exception er)
             {
@@ -2877,7 +2878,7 @@ namespace mChapyar.utils_class
                 database_classes.transactionSanad_listClass tslc = new database_classes.transactionSanad_listClass();
                 database_classes.transactionSanadClass ts = new database_classes.transactionSanadClass();
                 tslc.openConnection();
-                List<database_classes.transactionSanad_listClass> tsd = tslc.getList(tslc.selectRelToColumn(database_classes.transactionSanad_listEnum.transactionID.ToString(), _transactionSanadID, new DateTime(), new DateTime(), -1, -1), int.MaxValue, decimal.Zero, null, false);
+                List<database_classes.transactionSanad_listClass> tsd = tslc.getList(tslc.selectRelToColumn(BELNOREL.ChapyarBT.BUS.transactionSanad_listEnum.transactionID.ToString(), _transactionSanadID, new DateTime(), new DateTime(), -1, -1), int.MaxValue, decimal.Zero, null, false);
                 tslc.closeConnection();
                 FastReport.Report rpt = new FastReport.Report();
                 if (previewControl != null)
@@ -2909,7 +2910,7 @@ namespace mChapyar.utils_class
                 }
                 else
                     rpt.Design();
-                ts.updateColumnRelateToColumn(database_classes.transactionSanadEnum.printCount.ToString(), database_classes.transactionSanadEnum.id.ToString(), ts.PRINT_COUNT + 1, _transactionSanadID);
+                ts.updateColumnRelateToColumn(BELNOREL.ChapyarBT.BUS.transactionSanadEnum.printCount.ToString(), BELNOREL.ChapyarBT.BUS.transactionSanadEnum.id.ToString(), ts.PRINT_COUNT + 1, _transactionSanadID);
             }
             catch (Exception er)
             {

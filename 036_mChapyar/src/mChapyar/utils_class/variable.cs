@@ -608,7 +608,7 @@ namespace mChapyar.utils_class
                             str = str.Replace(item.EN_NAME, _cheque.DESCRIPTION);
                             break;
                         case "[نوع-تراکنش]":
-                            financeTypeManager ftm = new financeTypeManager();
+                            BELNOREL.ChapyarBT.Utils.financeTypeManager ftm = new BELNOREL.ChapyarBT.Utils.financeTypeManager();
                             // Cheque and transaction tokens read from whatever cheque, type and
                             // amount the caller passed. Templates that contain them need a cheque
                             // object for the cheque fields.

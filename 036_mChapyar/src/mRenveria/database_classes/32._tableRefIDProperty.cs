@@ -173,7 +173,7 @@ namespace mChapyar.database_classes
             trpr.refType = (int)tableRefIDPropertyC.refType;
             trpr.refString = tableRefIDPropertyC.refString;
             trpr.propertyID = tableRefIDPropertyC.propertyID;
-            trpr.propertyValue = tableRefIDPropertyC.propertyValue;
+            trpr.propertyValue = tableRefIDPropertyC.propertyValue == null ? null : System.Text.Encoding.UTF8.GetBytes(tableRefIDPropertyC.propertyValue);
             trpr.description = tableRefIDPropertyC.description;
             trpr.price = tableRefIDPropertyC.price;
             

@@ -64,7 +64,7 @@ namespace mChapyar.utils_class
         /// <returns></returns>
         static public LanguageEnum GetLanguageReg()
         {
-            var intLang = RegistryClass.GetInt(RegistryVariables.CultureCurrency.ToString(), -1);
+            var intLang = RegistryClass.GetInt(RegistryVariables.Language.ToString(), -1);
 
             if (intLang == -1)
                 return LanguageEnum.Persian;
@@ -107,7 +107,7 @@ namespace mChapyar.utils_class
             {
                 switch (FormTools.GetControlType(o))
                 {
-                    case ControlTypeEnum.Control:
+                    case ControlTypeEnum.Regular:
                         var o1 = (o as Control);
                         var j1 = StaticLocalizationParts.Find(x => x.ControlName == o1.Name & x.ProgramSegment == frm.GetType().Name);
                         if (j1 != null)
@@ -125,7 +125,7 @@ namespace mChapyar.utils_class
                                 o2.Text = j2.Translation;
                         }
                         break;
-                    case ControlTypeEnum.RadGridView_Column:
+                    case ControlTypeEnum.GridViewColumn:
                         var o3 = (o as GridViewColumn);
                         var j3 = StaticLocalizationParts.Find(x => x.ControlName == o3.Name & x.ProgramSegment == frm.GetType().Name);
                         if (j3 != null)

@@ -692,7 +692,7 @@ namespace mChapyar.database_classes
                     kl.insert(sanad_anbar_id, _orderItem.KALA_ID, _orderItem.STORE_ID,ID, refTypeEnum.factorOrder, width, height, _orderItem.METRAJ_MORABA
                         , _orderItem.QTY, kala.AMOUNT_IN_VAHED, (_orderItem.QTY * kala.AMOUNT_IN_VAHED), _orderItem.BUY_PRICE, _orderItem.OVERALL_BUY_PRICE, 0, 0, 0, 0, 0, 0
                         , 0, 0, tafsiliID: -1, tafsiliType: StuffTypeEnum.Kala, unitID: -1, vahedID: kala.VAHED_ID, user_kalaID: _orderItem.KALA_ID,keyOverallAmountInVahedInput: kala.AMOUNT_IN_VAHED, keyOverallAmountInVahedOutput:0
-                        ,kalaLogMathOperationTypeInput:MathOperationTypeEnum.add, kalaLogMathOperationTypeOutput:(MathOperationTypeEnum)(-1),overallAmountForKeyKalaInput:_orderItem.QTY*kala.AMOUNT_IN_VAHED,overallAmountForKeyKalaOutput:0,entryDate:_orderItem.ENTRY_DATE);
+                        ,kalaLogMathOperationTypeInput:MathOperationTypeEnum.Addition, kalaLogMathOperationTypeOutput:(MathOperationTypeEnum)(-1),overallAmountForKeyKalaInput:_orderItem.QTY*kala.AMOUNT_IN_VAHED,overallAmountForKeyKalaOutput:0,entryDate:_orderItem.ENTRY_DATE);
                 }
                 // Combined products are added only for sell orders, and only when the product asks
                 // for it. Inside this branch the order type is always sell, so the return flag is

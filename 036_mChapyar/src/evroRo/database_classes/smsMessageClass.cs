@@ -242,7 +242,7 @@ namespace mChapyar.database_classes
                 // is more than 15 days old. Example: with server time on day 20, immediate rows
                 // entered from day 13 on are picked, and scheduled rows dated day 5 through day
                 // 20.
-                string str = "SELECT * FROM smsMessage WHERE smsType<>" + ((int)smsTypeEnum.received) + " AND status in (" + ((int)smsStatusEnum.Waiting1) + "," + ((int)smsStatusEnum.Waiting3) + "," + ((int)smsStatusEnum.Waiting2) + "," + ((int)smsStatusEnum.Waiting4) + ") AND ((isFuture = 0 AND entryDate >= @fromDate) OR (isFuture = 1 AND (futureSendDate <= @futureSednDate AND futureSendDate >= @fromDate2)))";
+                string str = "SELECT * FROM smsMessage WHERE smsType<>" + ((int)smsTypeEnum.receive) + " AND status in (" + ((int)smsStatusEnum.Waiting1) + "," + ((int)smsStatusEnum.Waiting3) + "," + ((int)smsStatusEnum.Waiting2) + "," + ((int)smsStatusEnum.Waiting4) + ") AND ((isFuture = 0 AND entryDate >= @fromDate) OR (isFuture = 1 AND (futureSendDate <= @futureSednDate AND futureSendDate >= @fromDate2)))";
                 SqlCommand cmd = GetSqlCommand(str);
                 // Each of these three parameters reads the server clock separately, so the bounds
                 // come from the database server and not from this workstation's clock.

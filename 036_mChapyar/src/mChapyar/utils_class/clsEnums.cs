@@ -80,6 +80,7 @@ namespace mChapyar.utils_class
 
         // the names the sync tables go by: the same references under their table names
         Orders = factorOrder,
+        order = factorOrder,
         Transactions = transactionSanad,
         Personalis = person,
         companies = company,

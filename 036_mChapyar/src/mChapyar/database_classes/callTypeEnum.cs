@@ -8,6 +8,10 @@ namespace mChapyar.database_classes
         Initiator=-1,
         inGoing = 0,
         outGoing = 1, 
+        Arrival = inGoing,
+        daryaft = inGoing,
+        Departure = outGoing,
+        pardakht = outGoing,
         unKnown = 999
     }
 }

@@ -3,7 +3,7 @@ using System.Drawing;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmAccountReport
     {

@@ -5,7 +5,6 @@ using System.Drawing;
 using mChapyar.utils_class;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using evroRo.Controls;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
@@ -16,7 +15,7 @@ using mChapyar.database_classes;
 using BELNOREL;
 using toolsSpace;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmAdvSearchOrder : Telerik.WinControls.UI.RadForm
     {

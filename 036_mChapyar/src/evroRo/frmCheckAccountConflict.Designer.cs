@@ -1,4 +1,5 @@
-namespace evroRo
+using BELNOREL.ChapyarBT;
+namespace mChapyar
 {
     partial class frmCheckAccountConflict
     {
@@ -68,23 +69,23 @@ namespace evroRo
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition2 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvMain = new Telerik.WinControls.UI.RadGridView();
             this.checkAccountConflictBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountingDataSet = new evroRo.accountingDataSet();
+            this.accountingDataSet = new BELNOREL.ChapyarBT.accountingDataSet();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.chxShowHidden = new Telerik.WinControls.UI.RadCheckBox();
             this.chxNCDate = new Telerik.WinControls.UI.RadCheckBox();
-            this.ucdpTo = new evroRo.user_control.ucDatePicker();
-            this.ucdpFrom = new evroRo.user_control.ucDatePicker();
+            this.ucdpTo = new BELNOREL.UserControls.UCDatePicker();
+            this.ucdpFrom = new BELNOREL.UserControls.UCDatePicker();
             this.btnRefresh = new Telerik.WinControls.UI.RadButton();
             this.cmxPerson = new Telerik.WinControls.UI.RadMultiColumnComboBox();
             this.personBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new evroRo.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.checkAccountConflictTableAdapter = new evroRo.accountingDataSetTableAdapters.checkAccountConflictTableAdapter();
-            this.personTableAdapter = new evroRo.orderDataSetTableAdapters.personTableAdapter();
-            this.btnHelp1 = new evroRo.user_control.btnHelp();
+            this.checkAccountConflictTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.checkAccountConflictTableAdapter();
+            this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
+            this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMain.MasterTemplate)).BeginInit();
@@ -786,16 +787,16 @@ namespace evroRo
         private System.Windows.Forms.Label label1;
         private accountingDataSet accountingDataSet;
         private System.Windows.Forms.BindingSource checkAccountConflictBindingSource;
-        private evroRo.accountingDataSetTableAdapters.checkAccountConflictTableAdapter checkAccountConflictTableAdapter;
+        private BELNOREL.ChapyarBT.accountingDataSetTableAdapters.checkAccountConflictTableAdapter checkAccountConflictTableAdapter;
         private System.Windows.Forms.Label label2;
         private Telerik.WinControls.UI.RadButton btnRefresh;
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxPerson;
         private System.Windows.Forms.BindingSource personBindingSource;
         private orderDataSet orderDataSet;
-        private evroRo.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
-        private evroRo.user_control.btnHelp btnHelp1;
-        private evroRo.user_control.ucDatePicker ucdpTo;
-        private evroRo.user_control.ucDatePicker ucdpFrom;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.UserControls.UCDatePicker ucdpTo;
+        private BELNOREL.UserControls.UCDatePicker ucdpFrom;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
         private Telerik.WinControls.UI.RadCheckBox chxNCDate;

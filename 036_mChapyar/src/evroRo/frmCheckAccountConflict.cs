@@ -10,7 +10,7 @@ using mChapyar.utils_class;
 using mChapyar.database_classes;
 using Telerik.WinControls;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmCheckAccountConflict : Telerik.WinControls.UI.RadForm
     {

@@ -1,4 +1,5 @@
-namespace evroRo
+using BELNOREL.ChapyarBT;
+namespace mChapyar
 {
     partial class frmCheque
     {
@@ -85,18 +86,18 @@ namespace evroRo
             this.label3 = new System.Windows.Forms.Label();
             this.cmxAccounts = new System.Windows.Forms.ComboBox();
             this.gpxDaryafti = new System.Windows.Forms.GroupBox();
-            this.cmxBanks = new evroRo.user_control.ucSelectItem();
+            this.cmxBanks = new mChapyar.user_control.ucSelectItem();
             this.txtAccountNo = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.txtBankBranch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.fadpChequeDate = new evroRo.user_control.ucDatePicker();
-            this.fadpEntryDate = new evroRo.user_control.ucDatePicker();
+            this.fadpChequeDate = new BELNOREL.UserControls.UCDatePicker();
+            this.fadpEntryDate = new BELNOREL.UserControls.UCDatePicker();
             this.cmxPerson = new Telerik.WinControls.UI.RadMultiColumnComboBox();
             this.personBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new evroRo.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.label13 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.txtPoshtNomre = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
@@ -112,19 +113,19 @@ namespace evroRo
             this.label9 = new System.Windows.Forms.Label();
             this.cmxSets = new System.Windows.Forms.ComboBox();
             this.chequeSetBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.renveRiaDataSet = new evroRo.renveRiaDataSet();
+            this.renveRiaDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.cmxBands = new System.Windows.Forms.ComboBox();
             this.chequeBandBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.txtChequeNo = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblChequeNoDaryafti = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnHelp1 = new evroRo.user_control.btnHelp();
+            this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.chequeBandTableAdapter = new evroRo.renveRiaDataSetTableAdapters.chequeBandTableAdapter();
-            this.chequeSetTableAdapter = new evroRo.renveRiaDataSetTableAdapters.chequeSetTableAdapter();
-            this.personTableAdapter = new evroRo.orderDataSetTableAdapters.personTableAdapter();
+            this.chequeBandTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.chequeBandTableAdapter();
+            this.chequeSetTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.chequeSetTableAdapter();
+            this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
             this.flowLayoutPanel1.SuspendLayout();
             this.gpxPardakhti.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bankAccountClassBindingSource)).BeginInit();
@@ -319,7 +320,7 @@ namespace evroRo
             this.cmxBanks.CaptionWidth = 50;
             this.cmxBanks.HelperValue1 = null;
             this.cmxBanks.HelperValue2 = null;
-            this.cmxBanks.ListType = evroRo.user_control.ItemListType.Banks;
+            this.cmxBanks.ListType = mChapyar.user_control.ItemListType.Banks;
             this.cmxBanks.Location = new System.Drawing.Point(221, 22);
             this.cmxBanks.Name = "cmxBanks";
             this.cmxBanks.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1232,8 +1233,8 @@ namespace evroRo
         private System.Windows.Forms.Label lblPoshtNomre;
         private System.Windows.Forms.Label lblNotifyPoshtnomre;
         private user_control.btnHelp btnHelp1;
-        private user_control.ucDatePicker fadpChequeDate;
-        private user_control.ucDatePicker fadpEntryDate;
+        private BELNOREL.UserControls.UCDatePicker fadpChequeDate;
+        private BELNOREL.UserControls.UCDatePicker fadpEntryDate;
         private user_control.ucSelectItem cmxBanks;
     }
 }

@@ -12,7 +12,7 @@ using BELNOREL.Tools;
 using BELNOREL;
 using System.Transactions;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmCheque : RadForm
     {

@@ -1,4 +1,5 @@
-namespace evroRo
+using BELNOREL.ChapyarBT;
+namespace mChapyar
 {
     using System;
     using System.Collections.Generic;
@@ -12,7 +13,7 @@ namespace evroRo
     using BELNOREL.Tools.ProcessTools;
     using mChapyar.database_classes;
     using mChapyar.Properties;
-    using evroRo.user_control;
+    using mChapyar.user_control;
     using mChapyar.utils_class;
     using Telerik.WinControls;
     using Telerik.WinControls.Data;

@@ -20,7 +20,7 @@ using System.Data.SqlClient;
 using BELNOREL.Printing;
 using Newtonsoft.Json;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmManageOrderItems_new : RadForm
     {

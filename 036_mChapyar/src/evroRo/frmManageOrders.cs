@@ -3,19 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using mChapyar.database_classes;
 using toolsSpace;
-using evroRo.Views.Order;
 using FarsiLibrary.Win;
 using Telerik.WinControls.UI;
-using BELNOREL.apis;
-using telgramBot;
 using mChapyar.utils_class;
-using evroRo.Views.Account;
-using evroRo.CRP.Class;
-using evroRo.CRP.DL;
 using Microsoft.VisualBasic;
 using System.Runtime.CompilerServices;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmManageOrders : Telerik.WinControls.UI.RadForm
     {

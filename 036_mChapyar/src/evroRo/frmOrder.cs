@@ -5,22 +5,15 @@ using Telerik.WinControls.UI;
 using BELNOREL;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
-using final_report;
 using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using evroRo.utils;
-using evroRo.autoCompleteTxtBox;
-using evroRo.Forms;
-using Tools;
-using evroRo.Forms.utils;
 using Telerik.WinControls.Enumerations;
-using evroRo.screenClasses;
 using Telerik.WinControls.UI.Export;
 using System.Runtime.CompilerServices;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmOrder : RadForm
     {

@@ -12,7 +12,7 @@ using System.Net.NetworkInformation;
 using mChapyar.utils_class;
 using evroRo.SMS;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmOrder_new01 : Telerik.WinControls.UI.RadForm
     {

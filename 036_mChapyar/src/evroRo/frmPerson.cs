@@ -1,4 +1,4 @@
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmPerson : Telerik.WinControls.UI.RadForm
     {

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,17 +25,16 @@ using Telerik.WinControls.Data;
 using System.Drawing;
 
 using FastReport.Utils;
-using evroRo.user_control;
+using mChapyar.user_control;
 using BELNOREL.Controls;
 using BELNOREL.Tools.ProcessTools;
 using BELNOREL;
 using BELNOREL.TypeExtension;
 using FastReport.Export.OoXML;
-using BELNOREL.FileProcessing;
 using Rectangle = iTextSharp.text.Rectangle;
 using Image = System.Drawing.Image;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmPrinting : RadForm
     {

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Data.SqlClient;
 using BELNOREL.Tools;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class frmRelatedOnes : Telerik.WinControls.UI.RadForm
     {

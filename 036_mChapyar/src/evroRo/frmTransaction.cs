@@ -1,7 +1,7 @@
 using FarsiLibrary.Win.Controls;
 using mChapyar.database_classes;
 using mChapyar.Properties;
-using evroRo.user_control;
+using mChapyar.user_control;
 using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using toolsSpace;
 
-namespace evroRo
+namespace mChapyar
 {
     public class frmTransaction : RadForm
     {

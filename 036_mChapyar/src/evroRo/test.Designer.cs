@@ -1,4 +1,4 @@
-namespace evroRo
+namespace mChapyar
 {
     partial class test
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace evroRo
+namespace mChapyar
 {
     public partial class test : Form
     {

@@ -14,6 +14,7 @@ using BELNOREL.Tools;
 using System.Globalization;
 using BELNOREL.UserControls.ConfigurationPages;
 using BELNOREL.TypeExtension;
+using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace mChapyar
 {

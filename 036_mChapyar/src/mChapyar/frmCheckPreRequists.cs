@@ -2,6 +2,8 @@ using BELNOREL.ServiceTools;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using System;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ChapyarForms;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using System;
 using System.Data;
 using System.Drawing;
@@ -176,7 +177,7 @@ namespace mChapyar
         private Label label1;
         private chapYarDataSet chapYarDataSet;
         private BindingSource groupsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private ErrorProvider errorProvider1;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSummary;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMatn;
@@ -211,7 +212,7 @@ namespace mChapyar
             this.label3 = new Label();
             this.label2 = new Label();
             this.label1 = new Label();
-            this.groupsTableAdapter = new mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter();
+            this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.errorProvider1 = new ErrorProvider(this.components);
             this.btnCancel = new RadButton();
             this.btnSubmit = new RadButton();

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     public partial class frmConfiguration : Telerik.WinControls.UI.RadForm
@@ -97,9 +98,9 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox13;
         private chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource accessGroupBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.accessGroupTableAdapter accessGroupTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.accessGroupTableAdapter accessGroupTableAdapter;
         private System.Windows.Forms.BindingSource groupsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtManagerMobile;
         private System.Windows.Forms.Label label27;
         private Telerik.WinControls.UI.RadCheckBox chxNotSendAutomaticSMS;
@@ -153,7 +154,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label53;
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultPishvand;
         private System.Windows.Forms.BindingSource pishvandsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.pishvandsTableAdapter pishvandsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.pishvandsTableAdapter pishvandsTableAdapter;
         private System.Windows.Forms.GroupBox groupBox16;
         private Telerik.WinControls.UI.RadCheckBox chxSendTransactionSMS;
         private Telerik.WinControls.UI.RadCheckBox chxSendWelcomeSMS;
@@ -164,7 +165,7 @@ namespace mChapyar
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtLoadNumber;
         private System.Windows.Forms.Label label54;
         private System.Windows.Forms.BindingSource storeBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.storeTableAdapter storeTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.storeTableAdapter storeTableAdapter;
         private Telerik.WinControls.UI.RadButton btnSearchPishvands;
         private Telerik.WinControls.UI.RadButton btnSearchPriceGroups;
         private Telerik.WinControls.UI.RadButton btnSearchAccessGroups;
@@ -229,7 +230,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultStoreID;
         private orderDataSet orderDataSet;
         private System.Windows.Forms.BindingSource processesBindingSource;
-        private mChapyar.orderDataSetTableAdapters.processesTableAdapter processesTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.processesTableAdapter processesTableAdapter;
         private System.Windows.Forms.BindingSource processesBindingSource1;
         private Telerik.WinControls.UI.RadButton btnShowUsers;
         private System.Windows.Forms.Label label75;
@@ -240,12 +241,12 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultCustomer;
         private Telerik.WinControls.UI.RadCheckBox chxDefaultRelatePrint;
         private System.Windows.Forms.BindingSource deviceBindingSource_largeFomat;
-        private mChapyar.chapYarDataSetTableAdapters.deviceTableAdapter deviceTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.deviceTableAdapter deviceTableAdapter;
         private System.Windows.Forms.BindingSource usersBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.usersTableAdapter usersTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.usersTableAdapter usersTableAdapter;
         private System.Windows.Forms.BindingSource personBindingSource1;
         private System.Windows.Forms.BindingSource personBindingSource;
-        private mChapyar.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultDevice_Digitall;
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultDevice_Laser;
         private Telerik.WinControls.UI.RadDropDownList cmxDefaultDevice_Design;
@@ -277,7 +278,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label74;
         private Telerik.WinControls.UI.RadButton btnShowAcceptTypes;
         private System.Windows.Forms.BindingSource idNameTableBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.idNameTableTableAdapter idNameTableTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.idNameTableTableAdapter idNameTableTableAdapter;
         private System.Windows.Forms.BindingSource idNameTableBindingSource1;
         private Telerik.WinControls.UI.RadButton btnShowDeliveryTypes;
         private Telerik.WinControls.UI.RadCheckBox chxAskBeforeSendChequeSMS;
@@ -488,7 +489,7 @@ namespace mChapyar
         private System.Windows.Forms.RadioButton rdbAmountInVahedBAsed;
         private System.Windows.Forms.RadioButton rdbItsPrice;
         private System.Windows.Forms.BindingSource printTemplatesBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorDescription3FontSize;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorDescription2FontSize;
         private System.Windows.Forms.Label label136;
@@ -569,7 +570,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label138;
         private System.Windows.Forms.Label label139;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxShowRemainForNotConsiderKalaLogs;
         private System.Windows.Forms.TabPage pageOffsetConfiguration;
         private System.Windows.Forms.Panel panel41;

@@ -26,7 +26,7 @@ namespace mChapyar
             this.lblGroupType = new System.Windows.Forms.Label();
             this.cmxInheritFrom = new System.Windows.Forms.ComboBox();
             this.groupsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.lblInheritFrom = new System.Windows.Forms.Label();
             this.cmxRaste = new System.Windows.Forms.ComboBox();
             this.rasteTableBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -34,9 +34,9 @@ namespace mChapyar
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.groupsTableAdapter = new mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter();
+            this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
-            this.rasteTableTableAdapter = new mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter();
+            this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupTypesBindingSource)).BeginInit();
@@ -343,12 +343,12 @@ namespace mChapyar
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private System.Windows.Forms.ComboBox cmxInheritFrom;
         private System.Windows.Forms.Label lblInheritFrom;
-        private mChapyar.chapYarDataSet chapYarDataSet;
+        private BELNOREL.ChapyarBT.chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private mChapyar.user_control.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private System.Windows.Forms.Panel panel1;
     }
 }

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using DataAccessLayer;
 using mChapyar.database_classes;
 using mChapyar.Properties;
 using BELNOREL.Tools;
-using mChapyar.cPrintFastReports;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Export;

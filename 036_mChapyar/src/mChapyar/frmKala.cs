@@ -1,6 +1,6 @@
+using BELNOREL.ChapyarBT;
 using BELNOREL.UserControls.InheritedControls;
 using mChapyar.database_classes;
-using mChapyar.gui;
 using mChapyar.Properties;
 using mChapyar.utils_class;
 using System;
@@ -27,7 +27,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label1;
         private chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private Telerik.WinControls.UI.RadPageView mainPageView;
         private Telerik.WinControls.UI.RadPageViewPage pageRelateToVahed;
         private System.Windows.Forms.Label label4;
@@ -39,7 +39,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.BindingSource vahedBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.vahedTableAdapter vahedTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.vahedTableAdapter vahedTableAdapter;
         private System.Windows.Forms.GroupBox gpxVahed;
         private System.Windows.Forms.GroupBox gpxDefaults;
         private Telerik.WinControls.UI.RadRadioButton rdbDefaultM;
@@ -51,7 +51,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.BindingSource defaultPaperSizeBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter defaultPaperSizeTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter defaultPaperSizeTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtAmountInVahed;
         private System.Windows.Forms.Label label13;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDelay;
@@ -76,7 +76,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxRelatedPaper;
         private Telerik.WinControls.UI.RadButton btnAddPapaer;
         private System.Windows.Forms.BindingSource paperBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.paperTableAdapter paperTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.paperTableAdapter paperTableAdapter;
         private System.Windows.Forms.Panel pnlPaper;
         private System.Windows.Forms.Panel pnlMetricDefaults;
         private System.Windows.Forms.Panel pnlQuantitativeDefaults;
@@ -139,11 +139,11 @@ namespace mChapyar
         private System.Windows.Forms.Label label120;
         private mChapyar.user_control.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private Telerik.WinControls.UI.RadPageViewPage radPageViewPage2;
         private System.Windows.Forms.GroupBox groupBox2;
         private Telerik.WinControls.UI.RadCheckBox chxIsPriceShow;
-        private mChapyar.user_control.ucFormula ucFormula1;
+        private BELNOREL.UserControls.ucFormula ucFormula1;
         private System.Windows.Forms.Panel panel1;
         mChapyar.database_classes.configurationClass config = new mChapyar.database_classes.configurationClass();
         public mChapyar.database_classes.kalaClass kc = new mChapyar.database_classes.kalaClass();

@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarForms;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -17,7 +18,6 @@ using System.Transactions;
 using System.Data.OleDb;
 using BELNOREL.SMS;
 
-using BELNOREL.PARSGREEN;
 using System.Web;
 using FastReport.Export.OoXML;
 
@@ -599,6 +599,18 @@ namespace mChapyar
             frm.isBargasht = true;
             frm.pageType = 2;
             showForm(frm, "سفارش برگشت از خرید", true);
+        }
+
+        private void radButtonElement3_Click(object sender, EventArgs e)
+        {
+            showForm(new frmManageLithography(), "لیتوگرافی‌ها", false);
+        }
+
+        private void btnfrmQuickBuyOrder_Click(object sender, EventArgs e)
+        {
+            frmQuickSanadAnbar fqsa = new frmQuickSanadAnbar(-1, frmQuickSanadAnbar.PageModeEnum.Order);
+
+            showForm(fqsa, "ثبت سریع خرید", false);
         }
 
         private void btnFrmUpgradeChapyar_Click(object sender, EventArgs e)

@@ -6,6 +6,7 @@ using mChapyar.database_classes;
 using mChapyar.Properties;
 using mChapyar.utils_class;
 using System;
+using BELNOREL.ChapyarForms;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
@@ -179,6 +180,9 @@ namespace mChapyar
         private System.Windows.Forms.Timer callerIDStarterTimer;
         private System.Windows.Forms.Button button1;
         private RadButtonElement btnFrmManageStockTaking;
+        private RadButtonElement btnFrmUpgradeChapyar;
+        private RadButtonElement radButtonElement3;
+        private RadButtonElement btnfrmQuickBuyOrder;
         private AutomaticUpdater automaticUpdater1;
         private RadRibbonBarButtonGroup radRibbonBarButtonGroup6;
         private RadButtonElement btnFrmCheckAccountConflict;

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -1560,8 +1561,8 @@ namespace mChapyar
             this.btnDelete = new Telerik.WinControls.UI.RadButton();
             this.btnAddPardakhti = new Telerik.WinControls.UI.RadButton();
             this.gpxSearch = new System.Windows.Forms.GroupBox();
-            this.udpToDate = new mChapyar.user_control.ucDatePicker();
-            this.udpFromDate = new mChapyar.user_control.ucDatePicker();
+            this.udpToDate = new BELNOREL.UserControls.UCDatePicker();
+            this.udpFromDate = new BELNOREL.UserControls.UCDatePicker();
             this.chxNotConsiderToDate = new Telerik.WinControls.UI.RadCheckBox();
             this.chxNotConsiderFromDate = new Telerik.WinControls.UI.RadCheckBox();
             this.chxJustShowIsNotDelete = new Telerik.WinControls.UI.RadCheckBox();
@@ -1584,10 +1585,10 @@ namespace mChapyar
             this.label5 = new System.Windows.Forms.Label();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.chequeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountingDataSet = new mChapyar.accountingDataSet();
+            this.accountingDataSet = new BELNOREL.ChapyarBT.accountingDataSet();
             this.tsmiShowLog = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.chequeTableAdapter = new mChapyar.accountingDataSetTableAdapters.chequeTableAdapter();
+            this.chequeTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.chequeTableAdapter();
             this.btnPrint = new Telerik.WinControls.UI.RadButton();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -2725,15 +2726,15 @@ namespace mChapyar
         private EnumBinder enumBinder2;
         private accountingDataSet accountingDataSet;
         private System.Windows.Forms.BindingSource chequeBindingSource;
-        private mChapyar.accountingDataSetTableAdapters.chequeTableAdapter chequeTableAdapter;
+        private BELNOREL.ChapyarBT.accountingDataSetTableAdapters.chequeTableAdapter chequeTableAdapter;
         private Telerik.WinControls.UI.RadButton btnPrint;
         private user_control.btnHelp btnHelp1;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtChequeID;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
-        private user_control.ucDatePicker udpToDate;
-        private user_control.ucDatePicker udpFromDate;
+        private BELNOREL.UserControls.UCDatePicker udpToDate;
+        private BELNOREL.UserControls.UCDatePicker udpFromDate;
         private Telerik.WinControls.UI.RadCheckBox chxNotConsiderToDate;
         private Telerik.WinControls.UI.RadCheckBox chxNotConsiderFromDate;
         private Telerik.WinControls.UI.RadRadioButton rdbChequeDate;

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmManageLithography
@@ -30,11 +31,11 @@ namespace mChapyar
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
             this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.ucFormOperations1 = new mChapyar.user_control.General.ucFormOperations();
+            this.ucFormOperations1 = new BELNOREL.ChapyarForms.FormHelper.ucFormOperations();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.lithographyNewBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.offsetDataSet = new mChapyar.OffsetDataSet();
-            this.lithographyNewTableAdapter = new mChapyar.OffsetDataSetTableAdapters.LithographyNewTableAdapter();
+            this.offsetDataSet = new BELNOREL.ChapyarBT.OffsetDataSet();
+            this.lithographyNewTableAdapter = new BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.LithographyNewTableAdapter();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnSearch)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
@@ -269,10 +270,10 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnSearch;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
-        private mChapyar.user_control.General.ucFormOperations ucFormOperations1;
+        private BELNOREL.ChapyarForms.FormHelper.ucFormOperations ucFormOperations1;
         private Telerik.WinControls.UI.RadGridView dgvData;
         private OffsetDataSet offsetDataSet;
         private System.Windows.Forms.BindingSource lithographyNewBindingSource;
-        private mChapyar.OffsetDataSetTableAdapters.LithographyNewTableAdapter lithographyNewTableAdapter;
+        private BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.LithographyNewTableAdapter lithographyNewTableAdapter;
     }
 }

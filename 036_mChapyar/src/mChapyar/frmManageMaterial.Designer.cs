@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmManageMaterial
@@ -44,16 +45,16 @@ namespace mChapyar
             Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn2 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.kalaBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.materialPartsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.inventoryDataSet = new mChapyar.inventoryDataSet();
+            this.inventoryDataSet = new BELNOREL.ChapyarBT.inventoryDataSet();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.rlvServices = new Telerik.WinControls.UI.RadListView();
             this.panel3 = new System.Windows.Forms.Panel();
             this.btnCalcWithKalaCombination = new Telerik.WinControls.UI.RadButton();
             this.btnDeleteItem = new Telerik.WinControls.UI.RadButton();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.ucDatePicker1 = new mChapyar.user_control.ucDatePicker();
+            this.ucDatePicker1 = new BELNOREL.UserControls.UCDatePicker();
             this.cmxStore = new mChapyar.user_control.ucSelectItem();
             this.txtDescription = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.txtOverallPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
@@ -63,12 +64,12 @@ namespace mChapyar
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.dgvMaterials = new Telerik.WinControls.UI.RadGridView();
-            this.kalaTableAdapter = new mChapyar.chapYarDataSetTableAdapters.kalaTableAdapter();
+            this.kalaTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.kalaTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.label5 = new System.Windows.Forms.Label();
-            this.materialPartsTableAdapter = new mChapyar.inventoryDataSetTableAdapters.materialPartsTableAdapter();
+            this.materialPartsTableAdapter = new BELNOREL.ChapyarBT.inventoryDataSetTableAdapters.materialPartsTableAdapter();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.kalaBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chapYarDataSet)).BeginInit();
@@ -565,7 +566,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadGridView MasterTemplate;
         private chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource kalaBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.kalaTableAdapter kalaTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.kalaTableAdapter kalaTableAdapter;
         private System.Windows.Forms.Panel panel1;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
@@ -574,13 +575,13 @@ namespace mChapyar
         private System.Windows.Forms.Label label1;
         private inventoryDataSet inventoryDataSet;
         private System.Windows.Forms.BindingSource materialPartsBindingSource;
-        private mChapyar.inventoryDataSetTableAdapters.materialPartsTableAdapter materialPartsTableAdapter;
+        private BELNOREL.ChapyarBT.inventoryDataSetTableAdapters.materialPartsTableAdapter materialPartsTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDescription;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private mChapyar.user_control.ucSelectItem cmxStore;
         private System.Windows.Forms.Label label4;
-        private mChapyar.user_control.ucDatePicker ucDatePicker1;
+        private BELNOREL.UserControls.UCDatePicker ucDatePicker1;
         private System.Windows.Forms.Panel panel3;
         private Telerik.WinControls.UI.RadButton btnDeleteItem;
         private System.Windows.Forms.ToolTip toolTip1;

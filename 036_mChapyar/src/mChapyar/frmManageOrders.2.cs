@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using BELNOREL.UserControls.InheritedControls;
 using mChapyar.utils_class;
-using fastDevelopTools;
 using toolsSpace;
 using BELNOREL;
 using System.Timers;

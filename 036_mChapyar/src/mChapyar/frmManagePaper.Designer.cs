@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmManagePaper
@@ -55,8 +56,8 @@ namespace mChapyar
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.btnSearchInsertSelect = new Telerik.WinControls.UI.RadButton();
-            this.paperTableAdapter = new mChapyar.chapYarDataSetTableAdapters.paperTableAdapter();
-            this.ucFormOperations1 = new mChapyar.user_control.General.ucFormOperations();
+            this.paperTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.paperTableAdapter();
+            this.ucFormOperations1 = new BELNOREL.ChapyarForms.FormHelper.ucFormOperations();
             this.cmxPaperType = new mChapyar.user_control.ucSelectItem();
             this.cmxPaperMaterial = new mChapyar.user_control.ucSelectItem();
             this.ucfldGermaj = new mChapyar.user_control.General.ucFieldControl();
@@ -594,10 +595,10 @@ namespace mChapyar
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource paperBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.paperTableAdapter paperTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.paperTableAdapter paperTableAdapter;
         private Telerik.WinControls.UI.RadGridView MasterTemplate;
         private Telerik.WinControls.UI.RadGridView dgvData;
-        private mChapyar.user_control.General.ucFormOperations ucFormOperations1;
+        private BELNOREL.ChapyarForms.FormHelper.ucFormOperations ucFormOperations1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private mChapyar.user_control.ucSelectItem cmxPaperType;
         private mChapyar.user_control.ucSelectItem cmxPaperMaterial;

@@ -1,5 +1,4 @@
 using mChapyar.database_classes;
-using mChapyar.forms;
 using mChapyar.user_control;
 using mChapyar.user_control.General;
 using mChapyar.utils_class;

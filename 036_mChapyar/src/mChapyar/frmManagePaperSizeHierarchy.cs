@@ -29,7 +29,7 @@ namespace mChapyar
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
 		private RadButton btnSubmit;
 		private RadButton btnCancel_2;
-		private mChapyar.user_control.General.ucFormOperations ucFormOperations1;
+		private BELNOREL.ChapyarForms.FormHelper.ucFormOperations ucFormOperations1;
 		private System.ComponentModel.IContainer components = null;
 
         public frmManagePaperSizeHierarchy()
@@ -463,7 +463,7 @@ namespace mChapyar
 			this.rtvSizes = new Telerik.WinControls.UI.RadTreeView();
 			this.btnAddRootNode = new Telerik.WinControls.UI.RadButton();
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-			this.ucFormOperations1 = new mChapyar.user_control.General.ucFormOperations();
+			this.ucFormOperations1 = new BELNOREL.ChapyarForms.FormHelper.ucFormOperations();
 			this.gpxMain.SuspendLayout();
 			this.gpxDetail.SuspendLayout();
 			this.tableLayoutPanel2.SuspendLayout();

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmManagePersons
@@ -80,7 +81,7 @@ namespace mChapyar
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new mChapyar.user_control.DerivedControl.MyRadGridView();
             this.personBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.personTypeColumn = new BrightIdeasSoftware.OLVColumn();
             this.fixedTelColumn = new BrightIdeasSoftware.OLVColumn();
             this.companyNameColumn = new BrightIdeasSoftware.OLVColumn();
@@ -115,7 +116,7 @@ namespace mChapyar
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.btnPrint = new Telerik.WinControls.UI.RadButton();
             this.chxSelectAll = new Telerik.WinControls.UI.RadCheckBox();
-            this.personTableAdapter = new mChapyar.orderDataSetTableAdapters.personTableAdapter();
+            this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.radStatusStrip1 = new Telerik.WinControls.UI.RadStatusStrip();
             this.radProgressBarElement1 = new Telerik.WinControls.UI.RadProgressBarElement();
@@ -1192,7 +1193,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadCheckBox chxJustShowIsNotDelete;
         private orderDataSet orderDataSet;
         private System.Windows.Forms.BindingSource personBindingSource;
-        private mChapyar.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtPersonID;
         private System.Windows.Forms.Label label4;
         private Telerik.WinControls.UI.RadButton btnSendSmsToChoosenOne;

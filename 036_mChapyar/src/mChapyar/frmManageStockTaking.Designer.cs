@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmManageStockTaking
@@ -58,7 +59,7 @@ namespace mChapyar
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.dgvStockTaking = new mChapyar.user_control.DerivedControl.MyRadGridView();
             this.stockTakingBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.inventoryDataSet = new mChapyar.inventoryDataSet();
+            this.inventoryDataSet = new BELNOREL.ChapyarBT.inventoryDataSet();
             this.rcpSearch = new mChapyar.user_control.DerivedControl.MyRadCollapsiblePanel();
             this.cmxStore = new mChapyar.user_control.ucSelectItem();
             this.cmxStockTakingEnumeration = new mChapyar.user_control.ucSelectItem();
@@ -81,7 +82,7 @@ namespace mChapyar
             this.btnSaveTemporary = new Telerik.WinControls.UI.RadButton();
             this.btnEndStockTaking = new Telerik.WinControls.UI.RadButton();
             this.btnAccept = new Telerik.WinControls.UI.RadButton();
-            this.stockTakingTableAdapter = new mChapyar.inventoryDataSetTableAdapters.StockTakingTableAdapter();
+            this.stockTakingTableAdapter = new BELNOREL.ChapyarBT.inventoryDataSetTableAdapters.StockTakingTableAdapter();
             this.radStatusStrip1 = new Telerik.WinControls.UI.RadStatusStrip();
             this.lblStatusNotification = new Telerik.WinControls.UI.RadLabelElement();
             this.tableLayoutPanel1.SuspendLayout();

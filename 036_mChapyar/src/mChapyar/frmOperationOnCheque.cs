@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -42,9 +43,9 @@ namespace mChapyar
         private Label lblLaidAccount;
         private chapYarDataSet chapYarDataSet;
         private BindingSource cashBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.cashTableAdapter cashTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.cashTableAdapter cashTableAdapter;
         private BindingSource bankAccountsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.bankAccountsTableAdapter bankAccountsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.bankAccountsTableAdapter bankAccountsTableAdapter;
         private BrightIdeasSoftware.OLVColumn cashNameColumn;
         private Label label13;
         private MaskedTextBox txtEntryTime;
@@ -526,8 +527,8 @@ namespace mChapyar
             this.lblHeader = new Label();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
-            this.cashTableAdapter = new mChapyar.chapYarDataSetTableAdapters.cashTableAdapter();
-            this.bankAccountsTableAdapter = new mChapyar.chapYarDataSetTableAdapters.bankAccountsTableAdapter();
+            this.cashTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.cashTableAdapter();
+            this.bankAccountsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.bankAccountsTableAdapter();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.panel1 = new Panel();
             ((ISupportInitialize)this.dataListView1).BeginInit();

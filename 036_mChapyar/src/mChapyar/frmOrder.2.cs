@@ -1,5 +1,4 @@
 using BELNOREL;
-using BELNOREL.FileProcessing.Forms;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;

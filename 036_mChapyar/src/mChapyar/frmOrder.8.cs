@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,9 +18,9 @@ namespace mChapyar
         #region Variables
 
         chapYarDataSet chapYarDataSet;
-        mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private System.Windows.Forms.BindingSource kalaBindingSource;
-        mChapyar.chapYarDataSetTableAdapters.kalaTableAdapter kalaTableAdapter;
+        BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.kalaTableAdapter kalaTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxHaveDesign;
         private System.Windows.Forms.ComboBox cmxGroupsInService;
         private System.Windows.Forms.ComboBox cmxRasteInService;
@@ -33,7 +34,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnSearchUserInItem;
         private Telerik.WinControls.UI.RadDropDownList cmxDevice;
 
-        mChapyar.chapYarDataSetTableAdapters.deviceTableAdapter deviceTableAdapter;
+        BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.deviceTableAdapter deviceTableAdapter;
 
         private Telerik.WinControls.UI.RadGridView dgvServicesInOverallService;
         private System.Windows.Forms.BindingSource orderItemServicesClassBindingSource1;

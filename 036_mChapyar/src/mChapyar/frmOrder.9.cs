@@ -4,9 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using mChapyar.database_classes;
-using mChapyar.databaseDataSetTableAdapters;
-using mChapyar.globalClasses;
-using mChapyar.classes;
 using System.Web;
 using Telerik.WinControls.UI;
 namespace mChapyar

@@ -1,13 +1,11 @@
+using BELNOREL.ChapyarBT;
 using BELNOREL;
-using BELNOREL.CalculationFormula;
-using Converters;
-using mChapyar.chapYarDataSetTableAdapters;
+using BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 using mChapyar.utils_class;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Tools;
 
 namespace mChapyar
 {
@@ -293,7 +291,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxServicesInOverallService;
         private orderDataSet orderDataSet;
         private BindingSource personBindingSource;
-        private mChapyar.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxRoundToOneMeter;
         private Telerik.WinControls.UI.RadCheckBox chxShowAll_kala;
         private Telerik.WinControls.UI.RadCheckBox chxShowAll_services;
@@ -389,7 +387,7 @@ namespace mChapyar
         private rasteTableTableAdapter rasteTableTableAdapter;
         private BindingSource rasteTableBindingSource1;
         private BindingSource rasteTableBindingSource2;
-        private mChapyar.user_control.ucDatePicker ucDatePicker1;
+        private BELNOREL.UserControls.UCDatePicker ucDatePicker1;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder7;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder8;
         private Telerik.WinControls.UI.RadCommandBar radCommandBar1;

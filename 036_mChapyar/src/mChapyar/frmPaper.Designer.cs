@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmPaper
@@ -51,7 +52,7 @@ namespace mChapyar
             this.label18 = new System.Windows.Forms.Label();
             this.cmxVahed = new Telerik.WinControls.UI.RadDropDownList();
             this.vahedBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.label10 = new System.Windows.Forms.Label();
             this.dgvPaperVahed = new Telerik.WinControls.UI.RadGridView();
             this.vahedClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -103,17 +104,17 @@ namespace mChapyar
             this.label1 = new System.Windows.Forms.Label();
             this.cmxPaperMaterial = new Telerik.WinControls.UI.RadDropDownList();
             this.idNameTableBindingSource_paperMaterial = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet_paperMaterial = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet_paperMaterial = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.btnAddGroup = new Telerik.WinControls.UI.RadButton();
             this.cmxRaste = new mChapyar.user_control.ucSelectItem();
             this.cmxGroups = new mChapyar.user_control.ucSelectItem();
             this.label19 = new System.Windows.Forms.Label();
             this.cmxPaperBrand = new mChapyar.user_control.ucSelectItem();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.vahedTableAdapter = new mChapyar.chapYarDataSetTableAdapters.vahedTableAdapter();
-            this.idNameTableTableAdapter = new mChapyar.chapYarDataSetTableAdapters.idNameTableTableAdapter();
-            this.defaultPaperSizeTableAdapter = new mChapyar.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter();
-            this.objectPropertyTableAdapter = new mChapyar.chapYarDataSetTableAdapters.objectPropertyTableAdapter();
+            this.vahedTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.vahedTableAdapter();
+            this.idNameTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.idNameTableTableAdapter();
+            this.defaultPaperSizeTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter();
+            this.objectPropertyTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.objectPropertyTableAdapter();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
@@ -1422,7 +1423,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadPageViewPage pageMoreProperty;
         private chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource vahedBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.vahedTableAdapter vahedTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.vahedTableAdapter vahedTableAdapter;
         private System.Windows.Forms.Label label11;
         private Telerik.WinControls.UI.RadButton btnAddVahedRelation;
         private Telerik.WinControls.UI.RadDropDownList cmxVahed1;
@@ -1439,18 +1440,18 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnSearchPaperMaterial;
         private Telerik.WinControls.UI.RadButton btnSearchPaperType;
         private System.Windows.Forms.BindingSource idNameTableBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.idNameTableTableAdapter idNameTableTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.idNameTableTableAdapter idNameTableTableAdapter;
         private System.Windows.Forms.BindingSource idNameTableBindingSource_paperMaterial;
         private chapYarDataSet chapYarDataSet_paperMaterial;
         private System.Windows.Forms.BindingSource defaultPaperSizeBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter defaultPaperSizeTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter defaultPaperSizeTableAdapter;
         private System.Windows.Forms.Label label16;
         private Telerik.WinControls.UI.RadButton btnAddObjectProperty;
         private Telerik.WinControls.UI.RadGridView dgvObjectProperties;
         private Telerik.WinControls.UI.RadDropDownList cmxObjectProperty;
         private Telerik.WinControls.UI.RadButton btnFrmManageObjectPropert;
         private System.Windows.Forms.BindingSource objectPropertyBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.objectPropertyTableAdapter objectPropertyTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.objectPropertyTableAdapter objectPropertyTableAdapter;
         private System.Windows.Forms.BindingSource objectPropertyClassBindingSource;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.BindingSource paperVahedRelationClassBindingSource;

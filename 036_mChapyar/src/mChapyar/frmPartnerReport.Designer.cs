@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmPartnerReport
@@ -39,16 +40,16 @@ namespace mChapyar
             this.btnPrintDgvKala = new Telerik.WinControls.UI.RadButton();
             this.dgvKala = new Telerik.WinControls.UI.RadGridView();
             this.orderRelatedPartnerReportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountingDataSet = new mChapyar.accountingDataSet();
+            this.accountingDataSet = new BELNOREL.ChapyarBT.accountingDataSet();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnPrintDgvServices = new Telerik.WinControls.UI.RadButton();
             this.dgvServices = new Telerik.WinControls.UI.RadGridView();
             this.orderRelatedPartnerReportBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
-            this.accountingDataSet1 = new mChapyar.accountingDataSet();
+            this.accountingDataSet1 = new BELNOREL.ChapyarBT.accountingDataSet();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.farsiTextBox1 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.orderRelatedPartnerReportTableAdapter = new mChapyar.accountingDataSetTableAdapters.orderRelatedPartnerReportTableAdapter();
+            this.orderRelatedPartnerReportTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.orderRelatedPartnerReportTableAdapter();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnPrintDgvKala)).BeginInit();
@@ -427,7 +428,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label1;
         private accountingDataSet accountingDataSet;
         private System.Windows.Forms.BindingSource orderRelatedPartnerReportBindingSource;
-        private mChapyar.accountingDataSetTableAdapters.orderRelatedPartnerReportTableAdapter orderRelatedPartnerReportTableAdapter;
+        private BELNOREL.ChapyarBT.accountingDataSetTableAdapters.orderRelatedPartnerReportTableAdapter orderRelatedPartnerReportTableAdapter;
         private System.Windows.Forms.BindingSource orderRelatedPartnerReportBindingSource1;
         private accountingDataSet accountingDataSet1;
         private Telerik.WinControls.UI.RadButton btnPrintDgvKala;

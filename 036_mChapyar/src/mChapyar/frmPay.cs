@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     using mChapyar.database_classes;
@@ -77,7 +78,7 @@ namespace mChapyar
         private RadMultiColumnComboBox cmxPersonsInHavale;
         private RadButton btnSearchPersons;
         private btnHelp btnHelp1;
-        private ucDatePicker ucDatePicker1;
+        private BELNOREL.UserControls.UCDatePicker ucDatePicker1;
         private Label label13;
         private TableLayoutPanel tableLayoutPanel1;
         private ucSelectItem cmxBankAccountInHavale;

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -43,7 +44,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnDeleteKharjCheques;
         private Telerik.WinControls.UI.RadButton btnDeleteCheque;
         private System.Windows.Forms.BindingSource naghdSandooghBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.cashTableAdapter cashTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.cashTableAdapter cashTableAdapter;
         private System.Windows.Forms.BindingSource kharjChequeSandooghBindingSource;
         private System.Windows.Forms.BindingSource chequeSandooghBindingSource;
         private Telerik.WinControls.UI.RadDropDownList cmxAccounts;
@@ -53,7 +54,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadDropDownList cmxSandooghCheque;
         private Telerik.WinControls.UI.RadDropDownList cmxSandooghKharjCheque;
         private System.Windows.Forms.BindingSource bankAccountsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.bankAccountsTableAdapter bankAccountsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.bankAccountsTableAdapter bankAccountsTableAdapter;
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMemo;
         private System.Windows.Forms.Label label7;
@@ -61,7 +62,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadCheckBox chxAttach;
         private chapYarDataSet chapYarDataSet1;
         private mChapyar.user_control.btnHelp btnHelp1;
-        private mChapyar.user_control.ucDatePicker ucDatePicker1;
+        private BELNOREL.UserControls.UCDatePicker ucDatePicker1;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label8;
@@ -951,7 +952,7 @@ namespace mChapyar
         {
             this.components = new System.ComponentModel.Container();
             this.gpxMain = new System.Windows.Forms.GroupBox();
-            this.ucDatePicker1 = new mChapyar.user_control.ucDatePicker();
+            this.ucDatePicker1 = new BELNOREL.UserControls.UCDatePicker();
             this.chxAttach = new Telerik.WinControls.UI.RadCheckBox();
             this.label13 = new System.Windows.Forms.Label();
             this.txtMemo = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
@@ -989,8 +990,8 @@ namespace mChapyar
             this.lblDesc = new System.Windows.Forms.Label();
             this.btnAddOverallAmountToNaghd = new Telerik.WinControls.UI.RadButton();
             this.txtOverallAmount = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
-            this.cashTableAdapter = new mChapyar.chapYarDataSetTableAdapters.cashTableAdapter();
-            this.bankAccountsTableAdapter = new mChapyar.chapYarDataSetTableAdapters.bankAccountsTableAdapter();
+            this.cashTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.cashTableAdapter();
+            this.bankAccountsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.bankAccountsTableAdapter();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);

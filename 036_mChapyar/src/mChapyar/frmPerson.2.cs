@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using environmentVariables;
 
 using BELNOREL.Tools;
 using BELNOREL.TypeExtension;
@@ -14,13 +13,11 @@ using toolsSpace;
 
 using mChapyar.database_classes;
 using mChapyar.utils_class;
-using mChapyar.forms;
 using mChapyar.Properties;
 
 using System.Transactions;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using mChapyar.staticVariable;
 
 namespace mChapyar
 {

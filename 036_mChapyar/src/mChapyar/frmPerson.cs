@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using mChapyar.database_classes;
 using System;
 using System.Collections.Generic;
@@ -7,13 +8,8 @@ using System.Windows.Forms;
 using toolsSpace;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using mChapyar.database;
-using mChapyar.views.search;
 using Newtonsoft.Json.Linq;
-using mChapyar.database_classes.views;
 using mChapyar.utils_class;
-using mChapyar.forms;
-using mChapyar.utils_class.company;
 
 namespace mChapyar
 {
@@ -79,26 +75,26 @@ namespace mChapyar
         private System.Windows.Forms.Label label15;
         private RadButton btnAddGroups;
         private System.Windows.Forms.BindingSource groupsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private RadButton btnEditPriceGroup;
         private RadCheckBox chxIsSeller;
         private RadCheckBox chxIsPartner;
         private RadDropDownList cmxPishvand;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.BindingSource pishvandsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.pishvandsTableAdapter pishvandsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.pishvandsTableAdapter pishvandsTableAdapter;
         private RadButton btnShowPishvands;
         private RadDropDownList cmxResponsibility;
         private RadDropDownList cmxCompany;
         private System.Windows.Forms.BindingSource responsibilityBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.responsibilityTableAdapter responsibilityTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.responsibilityTableAdapter responsibilityTableAdapter;
         private RadButton btnSearchResponsibility;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSubscriptionID;
         private System.Windows.Forms.Label label17;
         private RadButton btnAddMobileToFixedTel;
         private System.Windows.Forms.BindingSource companyBindingSource;
         private orderDataSet orderDataSet;
-        private mChapyar.orderDataSetTableAdapters.companyTableAdapter companyTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.companyTableAdapter companyTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDefaultFilePath;
         private System.Windows.Forms.Label label18;
         private RadButton btnOpenFile;

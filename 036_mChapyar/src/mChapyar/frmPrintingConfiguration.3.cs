@@ -5,21 +5,12 @@ using FarsiLibrary.Win;
 using System.Transactions;
 using mChapyar.utils_class;
 using mChapyar.database_classes;
-using mChapyar.chart_classes;
-using mChapyar.FormReportConfig;
 using BELNOREL.Tools;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using BELNOREL.Tools.PrintTools;
 using System.Data.SqlClient;
-using BELNOREL.UI.DataGridUtils.Forms;
 using System.Data.SqlClient;
 using BELNOREL.SMS;
-using mChapyar.OtherForms;
-using BELNOREL.UI.DataGridUtils.Forms.v3;
-using mChapyar.CacheClasses;
-using mChapyar.zCommonControls;
-using BELNOREL.CustomTelerikForms;
 using toolsSpace;
 
 namespace mChapyar

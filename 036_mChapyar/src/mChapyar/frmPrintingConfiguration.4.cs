@@ -5,7 +5,6 @@ using BELNOREL;
 using BELNOREL.Tools;
 
 using mChapyar.utils_class;
-using mChapyar.dbo;
 
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;

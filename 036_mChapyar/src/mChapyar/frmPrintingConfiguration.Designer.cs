@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     public partial class frmPrintingConfiguration : Telerik.WinControls.UI.RadForm
@@ -106,7 +107,7 @@ namespace mChapyar
             this.btnFactorColumns = new Telerik.WinControls.UI.RadButton();
             this.cmxFactorTypeID = new Telerik.WinControls.UI.RadDropDownList();
             this.printTemplatesBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.label100 = new System.Windows.Forms.Label();
             this.lblError = new System.Windows.Forms.Label();
             this.pageAccountReportNoe1 = new Telerik.WinControls.UI.RadPageViewPage();
@@ -125,7 +126,7 @@ namespace mChapyar
             this.label11 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.txtImageDPIForPrint = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
-            this.printTemplatesTableAdapter = new mChapyar.chapYarDataSetTableAdapters.printTemplatesTableAdapter();
+            this.printTemplatesTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.printTemplatesTableAdapter();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.groupBox1.SuspendLayout();
             this.panel2.SuspendLayout();

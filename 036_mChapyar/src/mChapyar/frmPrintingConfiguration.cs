@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using BELNOREL.UserControls.InheritedControls;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -56,7 +57,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnFactorColumns;
         private chapYarDataSet chapYarDataSet;
         private BindingSource printTemplatesBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtImageDPIForPrint;
         private Label label12;
         private Label label11;

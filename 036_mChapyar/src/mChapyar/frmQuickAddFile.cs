@@ -12,7 +12,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using toolsSpace;
 using mChapyar.Properties;
-using BELNOREL.FileProcessing;
 
 namespace mChapyar
 {

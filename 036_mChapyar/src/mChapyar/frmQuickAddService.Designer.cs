@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmQuickAddService
@@ -94,7 +95,7 @@ namespace mChapyar
             this.btnMultiplyQty = new Telerik.WinControls.UI.RadButton();
             this.cmxService = new Telerik.WinControls.UI.RadDropDownList();
             this.serviceBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.cmxGroups = new Telerik.WinControls.UI.RadDropDownList();
             this.groupsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.cmxRaste = new Telerik.WinControls.UI.RadDropDownList();
@@ -126,17 +127,17 @@ namespace mChapyar
             this.btnShowPartners = new Telerik.WinControls.UI.RadButton();
             this.cmxPartner = new Telerik.WinControls.UI.RadMultiColumnComboBox();
             this.personBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.lblOverallBuyPrice = new System.Windows.Forms.Label();
             this.txtBuyPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
-            this.groupsTableAdapter = new mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter();
-            this.serviceTableAdapter = new mChapyar.chapYarDataSetTableAdapters.serviceTableAdapter();
+            this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
+            this.serviceTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.serviceTableAdapter();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.personTableAdapter = new mChapyar.orderDataSetTableAdapters.personTableAdapter();
+            this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
-            this.rasteTableTableAdapter = new mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter();
+            this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnMultiplyQty)).BeginInit();
@@ -1462,9 +1463,9 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadDropDownList cmxRaste;
         private chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private System.Windows.Forms.BindingSource serviceBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.serviceTableAdapter serviceTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.serviceTableAdapter serviceTableAdapter;
         private System.Windows.Forms.BindingSource orderItemServicesClassBindingSource;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
@@ -1474,7 +1475,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxPartner;
         private System.Windows.Forms.BindingSource personBindingSource;
         private orderDataSet orderDataSet;
-        private mChapyar.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOverallBuyPrice;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtBuyPrice;
         private System.Windows.Forms.Label lblOverallBuyPrice;
@@ -1485,7 +1486,7 @@ namespace mChapyar
         private System.Windows.Forms.Label lblVahed;
         private mChapyar.user_control.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private System.Windows.Forms.Panel panel1;
     }
 }

@@ -49,7 +49,7 @@ namespace mChapyar
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.panel3 = new System.Windows.Forms.Panel();
             this.ucQuickSanadAnbar_SanadSummary1 = new mChapyar.user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadSummary();
-            this.ucFormOperations1 = new mChapyar.user_control.General.ucFormOperations();
+            this.ucFormOperations1 = new BELNOREL.ChapyarForms.FormHelper.ucFormOperations();
             this.groupBox1.SuspendLayout();
             this.panel1.SuspendLayout();
             this.groupBox2.SuspendLayout();

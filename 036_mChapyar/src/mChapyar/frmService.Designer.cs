@@ -27,7 +27,7 @@ namespace mChapyar
             this.label120 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.gpcFormula = new System.Windows.Forms.GroupBox();
-            this.ucFormula1 = new mChapyar.user_control.ucFormula();
+            this.ucFormula1 = new BELNOREL.UserControls.ucFormula();
             this.chxIsEstelam = new Telerik.WinControls.UI.RadCheckBox();
             this.label3 = new System.Windows.Forms.Label();
             this.cmxPriceCalcType = new System.Windows.Forms.ComboBox();
@@ -38,7 +38,7 @@ namespace mChapyar
             this.btnAddVahed = new Telerik.WinControls.UI.RadButton();
             this.cmxRelatedVahed = new Telerik.WinControls.UI.RadDropDownList();
             this.vahedBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.txtDescription = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.cmxRaste = new System.Windows.Forms.ComboBox();
             this.rasteTableBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -51,11 +51,11 @@ namespace mChapyar
             this.label15 = new System.Windows.Forms.Label();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
-            this.groupsTableAdapter = new mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter();
+            this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.vahedTableAdapter = new mChapyar.chapYarDataSetTableAdapters.vahedTableAdapter();
+            this.vahedTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.vahedTableAdapter();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
-            this.rasteTableTableAdapter = new mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter();
+            this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxInfo.SuspendLayout();
             this.tlpMain.SuspendLayout();
@@ -630,15 +630,15 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnSubmit;
         private System.Windows.Forms.BindingSource priceCalcTypeEnumManagerBindingSource;
-        private mChapyar.chapYarDataSet chapYarDataSet;
+        private BELNOREL.ChapyarBT.chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private System.Windows.Forms.GroupBox gpcFormula;
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private Telerik.WinControls.UI.RadDropDownList cmxRelatedVahed;
         private Telerik.WinControls.UI.RadButton btnAddVahed;
         private System.Windows.Forms.BindingSource vahedBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.vahedTableAdapter vahedTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.vahedTableAdapter vahedTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxIsEstelam;
         private Telerik.WinControls.UI.RadCheckBox chxIsOnline;
         private System.Windows.Forms.TableLayoutPanel tlpMain;
@@ -648,9 +648,9 @@ namespace mChapyar
         private System.Windows.Forms.RadioButton rdbItsPrice;
         private mChapyar.user_control.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
-        private mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxIsPriceShow;
-        private mChapyar.user_control.ucFormula ucFormula1;
+        private BELNOREL.UserControls.ucFormula ucFormula1;
         private System.Windows.Forms.Panel panel1;
     }
 }

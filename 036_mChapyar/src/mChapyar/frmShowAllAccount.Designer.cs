@@ -48,7 +48,7 @@ namespace mChapyar
             this.rdbCash = new Telerik.WinControls.UI.RadRadioButton();
             this.dgvTransactions = new Telerik.WinControls.UI.RadGridView();
             this.allAccountReportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.txtOverallAccountSum = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
@@ -59,10 +59,10 @@ namespace mChapyar
             this.lblTashkhis = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.btnPrint = new Telerik.WinControls.UI.RadButton();
-            this.allAccountReportTableAdapter = new mChapyar.orderDataSetTableAdapters.allAccountReportTableAdapter();
+            this.allAccountReportTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.allAccountReportTableAdapter();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.fadpToDate = new mChapyar.user_control.ucDatePicker();
-            this.fadpFromDate = new mChapyar.user_control.ucDatePicker();
+            this.fadpToDate = new BELNOREL.UserControls.UCDatePicker();
+            this.fadpFromDate = new BELNOREL.UserControls.UCDatePicker();
             this.chxNotShowTasvie = new Telerik.WinControls.UI.RadCheckBox();
             this.pnlFromBedBes = new System.Windows.Forms.Panel();
             this.rdbFromBestankar = new Telerik.WinControls.UI.RadRadioButton();
@@ -1025,9 +1025,9 @@ namespace mChapyar
         private System.Windows.Forms.Label lblTashkhis;
         private Telerik.WinControls.UI.RadButton btnPrint;
         private Telerik.WinControls.UI.RadRadioButton rdbCompanies;
-        private mChapyar.orderDataSet orderDataSet;
+        private BELNOREL.ChapyarBT.orderDataSet orderDataSet;
         private System.Windows.Forms.BindingSource allAccountReportBindingSource;
-        private mChapyar.orderDataSetTableAdapters.allAccountReportTableAdapter allAccountReportTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.allAccountReportTableAdapter allAccountReportTableAdapter;
         private System.Windows.Forms.GroupBox groupBox3;
         private Telerik.WinControls.UI.RadRadioButton rdbAll;
         private Telerik.WinControls.UI.RadRadioButton rdbJustTasvie;
@@ -1052,8 +1052,8 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadCheckBox chxNotShowTasvie;
         private Telerik.WinControls.Themes.Windows8Theme windows8Theme1;
         private mChapyar.user_control.btnHelp btnHelp1;
-        private mChapyar.user_control.ucDatePicker fadpToDate;
-        private mChapyar.user_control.ucDatePicker fadpFromDate;
+        private BELNOREL.UserControls.UCDatePicker fadpToDate;
+        private BELNOREL.UserControls.UCDatePicker fadpFromDate;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label7;
         private Telerik.WinControls.UI.RadCheckBox chxToDateActive;

@@ -1,6 +1,5 @@
 using BELNOREL.Tools;
 using Telerik.WinControls.UI;
-using mChapyar.classes;
 using mChapyar.database_classes;
 using mChapyar.Properties;
 using mChapyar.utils_class;

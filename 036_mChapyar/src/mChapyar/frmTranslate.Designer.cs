@@ -33,7 +33,7 @@ namespace mChapyar
             this.cmxProgramSegmentType = new mChapyar.user_control.ucSelectItem();
             this.dgvLocalization = new mChapyar.user_control.DerivedControl.MyRadGridView();
             this.localizationPartClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.ucFormOperations1 = new mChapyar.user_control.General.ucFormOperations();
+            this.ucFormOperations1 = new BELNOREL.ChapyarForms.FormHelper.ucFormOperations();
             this.tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvLocalization)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvLocalization.MasterTemplate)).BeginInit();
@@ -285,6 +285,6 @@ namespace mChapyar
         private mChapyar.user_control.ucSelectItem cmxProgramSegmentType;
         private mChapyar.user_control.DerivedControl.MyRadGridView dgvLocalization;
         private System.Windows.Forms.BindingSource localizationPartClassBindingSource;
-        private mChapyar.user_control.General.ucFormOperations ucFormOperations1;
+        private BELNOREL.ChapyarForms.FormHelper.ucFormOperations ucFormOperations1;
     }
 }

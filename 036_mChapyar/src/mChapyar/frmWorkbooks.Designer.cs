@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
     partial class frmWorkbooks
@@ -128,12 +129,12 @@ namespace mChapyar
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.cmxOrderStatus = new Telerik.WinControls.UI.RadDropDownList();
             this.processesBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
             this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.lblSearch = new System.Windows.Forms.Label();
-            this.processesTableAdapter = new mChapyar.orderDataSetTableAdapters.processesTableAdapter();
+            this.processesTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.processesTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.dgvDataDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvDataDetails.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
@@ -1138,6 +1139,6 @@ namespace mChapyar
         private System.Windows.Forms.Label lblSearch;
         private orderDataSet orderDataSet;
         private System.Windows.Forms.BindingSource processesBindingSource;
-        private mChapyar.orderDataSetTableAdapters.processesTableAdapter processesTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.processesTableAdapter processesTableAdapter;
     }
 }

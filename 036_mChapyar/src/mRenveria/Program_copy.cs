@@ -18,7 +18,7 @@ using BELNOREL.Tools;
 using System.Security.Cryptography;
 using Telerik.WinControls.Themes;
 
-namespace mRenveria
+namespace mChapyar
 {
     internal static class Program_copy
     {

@@ -1,4 +1,4 @@
-namespace mRenveria
+namespace mChapyar
 {
     partial class frmCheckPreRequests_copy
     {

@@ -11,7 +11,7 @@ using mChapyar.Properties;
 using toolsSpace;
 
 
-namespace mRenveria
+namespace mChapyar
 {
 
     public partial class frmCheckPreRequests_copy : RadForm

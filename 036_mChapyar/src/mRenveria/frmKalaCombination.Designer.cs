@@ -1,4 +1,4 @@
-namespace mRenveria
+namespace mChapyar
 {
     partial class frmKalaCombination
     {
@@ -104,7 +104,7 @@ namespace mRenveria
             this.txtHeightProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label22 = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.ucSelectKala1 = new mRenveria.user_control.ucSelectKala();
+            this.ucSelectKala1 = new mChapyar.user_control.ucSelectKala();
             this.rdbQtyMetrProportion = new Telerik.WinControls.UI.RadRadioButton();
             this.txtQtyMetrProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblQtyMetrProportion = new System.Windows.Forms.Label();
@@ -120,7 +120,7 @@ namespace mRenveria
             this.panel2 = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.panel4 = new System.Windows.Forms.Panel();
-            this.btnHelp1 = new mRenveria.user_control.btnHelp();
+            this.btnHelp1 = new mChapyar.user_control.btnHelp();
             this.panel3 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.cmxMetrajXQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.combinationRelateToEnumManagerBindingSource4)).BeginInit();
@@ -1185,7 +1185,7 @@ namespace mRenveria
             // 
             this.ucSelectKala1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ucSelectKala1.CaptionWidth = 50;
-            this.ucSelectKala1.CMX_StuffType_ListType = mRenveria.user_control.ItemListType.StuffType_KalaPaper;
+            this.ucSelectKala1.CMX_StuffType_ListType = mChapyar.user_control.ItemListType.StuffType_KalaPaper;
             this.ucSelectKala1.DefaultStuffType = mChapyar.database_classes.StuffTypeEnum.Kala;
             this.ucSelectKala1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ucSelectKala1.Location = new System.Drawing.Point(299, 3);
@@ -1551,7 +1551,7 @@ namespace mRenveria
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder5;
         private System.Windows.Forms.BindingSource kalaCombinationClassBindingSource;
         private Telerik.WinControls.UI.RadButton btnDeleteRecord;
-        private mRenveria.user_control.btnHelp btnHelp1;
+        private mChapyar.user_control.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadCheckBox chxPerformAfterOrderAdded;
         private Telerik.WinControls.UI.RadCollapsiblePanel radCollapsiblePanel1;
         private System.Windows.Forms.Label label14;
@@ -1602,6 +1602,6 @@ namespace mRenveria
         private Telerik.WinControls.UI.RadRadioButton rdbMetrMetrProportion;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrMetrProportion;
         private System.Windows.Forms.Label lblMetrMetrProportion;
-        private mRenveria.user_control.ucSelectKala ucSelectKala1;
+        private mChapyar.user_control.ucSelectKala ucSelectKala1;
     }
 }

@@ -8,7 +8,7 @@ using toolsSpace;
 using mChapyar.database_classes;
 using BELNOREL.Tools;
 
-namespace mRenveria
+namespace mChapyar
 {
     public partial class frmKalaCombination : Telerik.WinControls.UI.RadForm
     {

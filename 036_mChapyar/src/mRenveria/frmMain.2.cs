@@ -1,10 +1,11 @@
 using System;
+using BELNOREL.ChapyarForms;
 using System.Windows.Forms;
 using System.Diagnostics;
 using mChapyar.utils_class;
 
 // تعریف فضای نام اصلی و کلاس فرم اصلی برنامه
-namespace mRenveria
+namespace mChapyar
 {
     // کلاس فرم اصلی با قابلیت ریبون از کتابخانه تلریک
     public partial class frmMain : Telerik.WinControls.UI.RadRibbonForm
@@ -83,7 +84,7 @@ namespace mRenveria
         {
             // متد برای باز کردن فرم ارتقای نرم‌افزار
             // ایجاد نمونه جدید از فرم ارتقا
-            using (frmUpgradeRenveria frm = new frmUpgradeRenveria())
+            using (frmUpgradeChapyar frm = new frmUpgradeChapyar())
             {
                 // ارسال کد محصول به فرم ارتقا
                 frm.productCode = mChapyar.Properties.Settings.Default.productCode;

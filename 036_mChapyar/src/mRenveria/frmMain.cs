@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.ChapyarForms;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using toolsSpace;
@@ -18,7 +19,7 @@ using Microsoft.Win32;
 using mChapyar.database_classes;
 using Newtonsoft.Json;
 
-namespace mRenveria
+namespace mChapyar
 {
     public partial class frmMain : Telerik.WinControls.UI.RadRibbonForm
     {

@@ -1,4 +1,4 @@
-namespace mRenveria
+namespace mChapyar
 {
     using System;
     using System.Collections.Generic;

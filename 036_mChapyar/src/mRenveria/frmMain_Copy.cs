@@ -7,7 +7,7 @@ using System.Threading;
 using mChapyar.utils_class;
 using toolsSpace;
 
-namespace mRenveria
+namespace mChapyar
 {
     public partial class frmMain_Copy : Telerik.WinControls.UI.RadRibbonForm
     {

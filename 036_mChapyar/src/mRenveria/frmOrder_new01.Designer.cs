@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-namespace mRenveria
+namespace mChapyar
 {
     public partial class frmOrder_new01 : Telerik.WinControls.UI.RadForm
     {

@@ -1,4 +1,5 @@
-namespace mRenveria
+using BELNOREL.ChapyarBT;
+namespace mChapyar
 {
     partial class frmSendSMS
     {
@@ -97,7 +98,7 @@ namespace mRenveria
             this.pageReceivers = new Telerik.WinControls.UI.RadPageViewPage();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.personBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mRenveria.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnCheckAll = new Telerik.WinControls.UI.RadButton();
             this.btnUncheckAll = new Telerik.WinControls.UI.RadButton();
@@ -115,7 +116,7 @@ namespace mRenveria
             this.gpxSearch = new System.Windows.Forms.GroupBox();
             this.cmxGroups = new Telerik.WinControls.UI.RadDropDownList();
             this.groupsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.renveRiaDataSet = new mRenveria.renveRiaDataSet();
+            this.renveRiaDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.btnOperations = new Telerik.WinControls.UI.RadSplitButton();
             this.btnShowJustBedehkar = new Telerik.WinControls.UI.RadMenuItem();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
@@ -145,11 +146,11 @@ namespace mRenveria
             this.lblDate = new System.Windows.Forms.Label();
             this.btnSend = new Telerik.WinControls.UI.RadButton();
             this.defaultSMSBodyTableAdapter = new mRenveria.smsDatasetTableAdapters.defaultSMSBodyTableAdapter();
-            this.groupsTableAdapter = new mRenveria.renveRiaDataSetTableAdapters.groupsTableAdapter();
+            this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.smsCounterBackgWorker = new System.ComponentModel.BackgroundWorker();
-            this.personTableAdapter = new mRenveria.orderDataSetTableAdapters.personTableAdapter();
+            this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
             this.emailBG = new System.ComponentModel.BackgroundWorker();
-            this.btnHelp1 = new mRenveria.user_control.btnHelp();
+            this.btnHelp1 = new mChapyar.user_control.btnHelp();
             ((System.ComponentModel.ISupportInitialize)(this.pageViewMain)).BeginInit();
             this.pageViewMain.SuspendLayout();
             this.pageSMSBody.SuspendLayout();
@@ -1811,9 +1812,9 @@ namespace mRenveria
         private mRenveria.smsDatasetTableAdapters.defaultSMSBodyTableAdapter defaultSMSBodyTableAdapter;
         private renveRiaDataSet renveRiaDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
-        private mRenveria.renveRiaDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private System.Windows.Forms.BindingSource personBindingSource;
-        private mRenveria.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private System.ComponentModel.BackgroundWorker smsCounterBackgWorker;
         private System.Windows.Forms.Label lblSMSCount;
         private System.Windows.Forms.Label lblSendNotificatino;
@@ -1836,7 +1837,7 @@ namespace mRenveria
         private System.ComponentModel.BackgroundWorker emailBG;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSampleSubject;
         private System.Windows.Forms.Label label5;
-        private mRenveria.user_control.btnHelp btnHelp1;
+        private mChapyar.user_control.btnHelp btnHelp1;
         private System.Windows.Forms.GroupBox groupBox35;
         private Telerik.WinControls.UI.RadCheckBox chxSendType_bot;
         private Telerik.WinControls.UI.RadCheckBox chxSendType_Telegramyar;

@@ -1,9 +1,8 @@
 using BELNOREL.TypeExtension;
 using mChapyar.database_classes;
-using mRenveria.mpSMS;
+using mChapyar.mpSMS;
 using mChapyar.Properties;
-using mRenveria.smsDatasetTableAdapters;
-using mRenveria.user_control;
+using mChapyar.user_control;
 using mChapyar.utils_class;
 using Newtonsoft.Json;
 using System;
@@ -18,7 +17,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using toolsSpace;
 
-namespace mRenveria
+namespace mChapyar
 {
     public partial class frmSendSMS : Telerik.WinControls.UI.RadForm
     {

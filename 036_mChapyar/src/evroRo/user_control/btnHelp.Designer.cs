@@ -1,4 +1,4 @@
-namespace evroRo.user_control
+namespace mChapyar.user_control
 {
     partial class btnHelp
     {

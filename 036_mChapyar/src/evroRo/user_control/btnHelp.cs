@@ -4,7 +4,7 @@ using Telerik.WinControls.Localization;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
 
-namespace evroRo.user_control
+namespace mChapyar.user_control
 {
     public partial class btnHelp : UserControl
     {

@@ -1,4 +1,4 @@
-namespace evroRo.user_control
+namespace mChapyar.user_control
 {
     partial class ucDGVStairPricing
     {
@@ -37,8 +37,8 @@ namespace evroRo.user_control
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.stairPricingBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new evroRo.orderDataSet();
-            this.stairPricingTableAdapter = new evroRo.orderDataSetTableAdapters.StairPricingTableAdapter();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
+            this.stairPricingTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.StairPricingTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stairPricingBindingSource)).BeginInit();
@@ -273,7 +273,7 @@ namespace evroRo.user_control
 
         private Telerik.WinControls.UI.RadGridView dgvData;
         private System.Windows.Forms.BindingSource stairPricingBindingSource;
-        private evroRo.orderDataSet orderDataSet;
-        private evroRo.orderDataSetTableAdapters.StairPricingTableAdapter stairPricingTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSet orderDataSet;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.StairPricingTableAdapter stairPricingTableAdapter;
     }
 }

@@ -8,7 +8,7 @@ using mChapyar.utils_class;
 using Telerik.WinControls.UI;
 using BELNOREL;
 
-namespace evroRo.user_control
+namespace mChapyar.user_control
 {
     public partial class ucDGVStairPricing : UserControl
     {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using mChapyar.database_classes;
 using System.Drawing;
 using BELNOREL;
-using mChapyar.utils_class.ChapyarVaheds;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 

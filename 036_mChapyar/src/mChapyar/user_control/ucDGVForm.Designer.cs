@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar.user_control
 {
     partial class ucDGVForm
@@ -48,8 +49,8 @@ namespace mChapyar.user_control
             Telerik.WinControls.UI.GridViewComboBoxColumn gridViewComboBoxColumn1 = new Telerik.WinControls.UI.GridViewComboBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.motherFormDetailsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.offsetDataSet = new mChapyar.OffsetDataSet();
-            this.motherFormDetailsTableAdapter = new mChapyar.OffsetDataSetTableAdapters.MotherFormDetailsTableAdapter();
+            this.offsetDataSet = new BELNOREL.ChapyarBT.OffsetDataSet();
+            this.motherFormDetailsTableAdapter = new BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.MotherFormDetailsTableAdapter();
             this.dgvFormDetail = new Telerik.WinControls.UI.RadGridView();
             ((System.ComponentModel.ISupportInitialize)(this.motherFormDetailsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.offsetDataSet)).BeginInit();

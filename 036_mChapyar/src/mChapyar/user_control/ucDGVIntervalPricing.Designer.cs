@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar.user_control
 {
     partial class ucDGVIntervalPricing
@@ -36,8 +37,8 @@ namespace mChapyar.user_control
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.intervalPricingBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
-            this.intervalPricingTableAdapter = new mChapyar.orderDataSetTableAdapters.IntervalPricingTableAdapter();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
+            this.intervalPricingTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.IntervalPricingTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.intervalPricingBindingSource)).BeginInit();
@@ -279,6 +280,6 @@ namespace mChapyar.user_control
         private Telerik.WinControls.UI.RadGridView dgvData;
         private System.Windows.Forms.BindingSource intervalPricingBindingSource;
         private orderDataSet orderDataSet;
-        private mChapyar.orderDataSetTableAdapters.IntervalPricingTableAdapter intervalPricingTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.IntervalPricingTableAdapter intervalPricingTableAdapter;
     }
 }

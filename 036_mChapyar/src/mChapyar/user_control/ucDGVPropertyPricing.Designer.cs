@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using mChapyar.database_classes;
 namespace mChapyar.user_control
 {
@@ -54,8 +55,8 @@ namespace mChapyar.user_control
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.propertyPricingBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
-            this.propertyPricingTableAdapter = new mChapyar.orderDataSetTableAdapters.PropertyPricingTableAdapter();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
+            this.propertyPricingTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.PropertyPricingTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.propertyPricingBindingSource)).BeginInit();

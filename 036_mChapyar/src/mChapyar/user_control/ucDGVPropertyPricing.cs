@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using mChapyar.database_classes;
-using mChapyar.orderDataSetTableAdapters;
+using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 using mChapyar.utils_class;
 using BELNOREL;
 using toolsSpace;

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar.user_control
 {
     partial class ucDGVVahedPricing
@@ -46,9 +47,9 @@ namespace mChapyar.user_control
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
-            this.orderDataSet = new mChapyar.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.vahedPricingBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.vahedPricingTableAdapter = new mChapyar.orderDataSetTableAdapters.VahedPricingTableAdapter();
+            this.vahedPricingTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.VahedPricingTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.orderDataSet)).BeginInit();

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using mChapyar.orderDataSetTableAdapters;
+using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 using Telerik.WinControls;
 using mChapyar.database_classes;
 using mChapyar.utils_class;

@@ -41,8 +41,8 @@ namespace mChapyar.user_control
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.orderItemServicesBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
-            this.orderItemServicesTableAdapter = new mChapyar.orderDataSetTableAdapters.orderItemServicesTableAdapter();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
+            this.orderItemServicesTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.orderItemServicesTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.orderItemServicesBindingSource)).BeginInit();
@@ -296,7 +296,7 @@ namespace mChapyar.user_control
 
         private Telerik.WinControls.UI.RadGridView dgvData;
         private System.Windows.Forms.BindingSource orderItemServicesBindingSource;
-        private mChapyar.orderDataSet orderDataSet;
-        private mChapyar.orderDataSetTableAdapters.orderItemServicesTableAdapter orderItemServicesTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSet orderDataSet;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.orderItemServicesTableAdapter orderItemServicesTableAdapter;
     }
 }

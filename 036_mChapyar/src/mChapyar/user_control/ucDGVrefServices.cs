@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 using mChapyar.utils_class;
 using mChapyar.database_classes;
 using System;

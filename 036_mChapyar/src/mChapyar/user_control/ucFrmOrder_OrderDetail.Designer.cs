@@ -72,7 +72,7 @@ namespace mChapyar.user_control
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.cmxPerson = new Telerik.WinControls.UI.RadMultiColumnComboBox();
             this.personBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.btnSearchPersons = new Telerik.WinControls.UI.RadButton();
             this.lblAccount = new System.Windows.Forms.Label();
             this.lblAccountForDoneOrders = new System.Windows.Forms.Label();
@@ -109,7 +109,7 @@ namespace mChapyar.user_control
             this.layoutControlItem12 = new Telerik.WinControls.UI.LayoutControlItem();
             this.layoutControlItem13 = new Telerik.WinControls.UI.LayoutControlItem();
             this.layoutControlItem14 = new Telerik.WinControls.UI.LayoutControlItem();
-            this.personTableAdapter1 = new mChapyar.orderDataSetTableAdapters.personTableAdapter();
+            this.personTableAdapter1 = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.radLayoutControl1)).BeginInit();
             this.radLayoutControl1.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
@@ -1289,7 +1289,7 @@ namespace mChapyar.user_control
         private Telerik.WinControls.UI.RadButton btnNextPhase_Order;
         private Telerik.WinControls.UI.LayoutControlItem layoutControlItem14;
         private System.Windows.Forms.BindingSource personBindingSource;
-        private mChapyar.orderDataSet orderDataSet;
-        private mChapyar.orderDataSetTableAdapters.personTableAdapter personTableAdapter1;
+        private BELNOREL.ChapyarBT.orderDataSet orderDataSet;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter1;
     }
 }

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar.user_control
 {
     partial class ucManageProperty
@@ -45,8 +46,8 @@ namespace mChapyar.user_control
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.tableRefIDPropertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
-            this.tableRefIDPropertyTableAdapter = new mChapyar.chapYarDataSetTableAdapters.tableRefIDPropertyTableAdapter();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
+            this.tableRefIDPropertyTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.tableRefIDPropertyTableAdapter();
             this.radButton1 = new Telerik.WinControls.UI.RadButton();
             this.panel1 = new System.Windows.Forms.Panel();
             this.ucSelectProperty1 = new mChapyar.user_control.ucSelectProperty();
@@ -278,7 +279,7 @@ namespace mChapyar.user_control
         private Telerik.WinControls.UI.RadGridView dgvData;
         private System.Windows.Forms.BindingSource tableRefIDPropertyBindingSource;
         private chapYarDataSet chapYarDataSet;
-        private mChapyar.chapYarDataSetTableAdapters.tableRefIDPropertyTableAdapter tableRefIDPropertyTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.tableRefIDPropertyTableAdapter tableRefIDPropertyTableAdapter;
         private Telerik.WinControls.UI.RadButton radButton1;
         private System.Windows.Forms.Panel panel1;
     }

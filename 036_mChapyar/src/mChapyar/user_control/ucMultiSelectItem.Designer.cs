@@ -21,9 +21,9 @@ namespace mChapyar.user_control
             this.lblCaption = new System.Windows.Forms.Label();
             this.cmxData = new BELNOREL.Controls.CustomDropDownList();
             this.BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
-            this.orderDataSet1 = new mChapyar.orderDataSet();
+            this.orderDataSet1 = new BELNOREL.ChapyarBT.orderDataSet();
             ((System.ComponentModel.ISupportInitialize)(this.cmxData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chapYarDataSet)).BeginInit();
@@ -112,7 +112,7 @@ namespace mChapyar.user_control
         private BELNOREL.Controls.CustomDropDownList cmxData;
         private Telerik.WinControls.UI.RadButton btnSearch;
         private System.Windows.Forms.BindingSource BindingSource;
-        private mChapyar.chapYarDataSet chapYarDataSet;
-        private mChapyar.orderDataSet orderDataSet1;
+        private BELNOREL.ChapyarBT.chapYarDataSet chapYarDataSet;
+        private BELNOREL.ChapyarBT.orderDataSet orderDataSet1;
     }
 }

@@ -87,7 +87,7 @@ namespace mChapyar.user_control
                     break;
 
                 case database_classes.ObjectTypeEnum.Date:
-                    ucDatePicker dt = new ucDatePicker();
+                    BELNOREL.UserControls.UCDatePicker dt = new BELNOREL.UserControls.UCDatePicker();
                     dt.Name = ctrlName;
 
                     panel1.Controls.Add(dt);

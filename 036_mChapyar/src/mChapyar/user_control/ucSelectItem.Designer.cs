@@ -30,14 +30,14 @@ namespace mChapyar.user_control
         {
             this.components = new System.ComponentModel.Container();
             this.BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chapYarDataSet = new mChapyar.chapYarDataSet();
+            this.chapYarDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.bgWorker = new System.ComponentModel.BackgroundWorker();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
             this.lblCaption = new System.Windows.Forms.Label();
-            this.offsetDataSet1 = new mChapyar.OffsetDataSet();
-            this.inventoryDataSet1 = new mChapyar.inventoryDataSet();
+            this.offsetDataSet1 = new BELNOREL.ChapyarBT.OffsetDataSet();
+            this.inventoryDataSet1 = new BELNOREL.ChapyarBT.inventoryDataSet();
             this.pnlMain = new System.Windows.Forms.Panel();
-            this.orderDataSet1 = new mChapyar.orderDataSet();
+            this.orderDataSet1 = new BELNOREL.ChapyarBT.orderDataSet();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.BindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chapYarDataSet)).BeginInit();
@@ -136,14 +136,14 @@ namespace mChapyar.user_control
         #endregion
 
         private System.Windows.Forms.BindingSource BindingSource;
-        private mChapyar.chapYarDataSet chapYarDataSet;
+        private BELNOREL.ChapyarBT.chapYarDataSet chapYarDataSet;
         private System.ComponentModel.BackgroundWorker bgWorker;
         private Telerik.WinControls.UI.RadButton btnSearch;
         private System.Windows.Forms.Label lblCaption;
-        private mChapyar.OffsetDataSet offsetDataSet1;
-        private mChapyar.inventoryDataSet inventoryDataSet1;
+        private BELNOREL.ChapyarBT.OffsetDataSet offsetDataSet1;
+        private BELNOREL.ChapyarBT.inventoryDataSet inventoryDataSet1;
         private System.Windows.Forms.Panel pnlMain;
-        private mChapyar.orderDataSet orderDataSet1;
+        private BELNOREL.ChapyarBT.orderDataSet orderDataSet1;
         private System.Windows.Forms.ToolTip toolTip1;
     }
 }

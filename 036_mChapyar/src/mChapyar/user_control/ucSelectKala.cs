@@ -1,4 +1,3 @@
-using mChapyar.database_access_layer;
 using mChapyar.database_classes;
 using mChapyar.user_control;
 using mChapyar.utils_class;

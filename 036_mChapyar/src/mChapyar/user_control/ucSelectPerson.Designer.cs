@@ -32,8 +32,8 @@ namespace mChapyar.user_control
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.cmxCustomer = new Telerik.WinControls.UI.RadMultiColumnComboBox();
             this.personCompactBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.orderDataSet = new mChapyar.orderDataSet();
-            this.personCompactTableAdapter = new mChapyar.orderDataSetTableAdapters.PersonCompactTableAdapter();
+            this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
+            this.personCompactTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.PersonCompactTableAdapter();
             this.chxPartner = new Telerik.WinControls.UI.RadCheckBox();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
@@ -304,8 +304,8 @@ namespace mChapyar.user_control
 
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxCustomer;
         private System.Windows.Forms.BindingSource personCompactBindingSource;
-        private mChapyar.orderDataSet orderDataSet;
-        private mChapyar.orderDataSetTableAdapters.PersonCompactTableAdapter personCompactTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSet orderDataSet;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.PersonCompactTableAdapter personCompactTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxPartner;
         private Telerik.WinControls.UI.RadButton btnSearch;
         private Telerik.WinControls.UI.RadButton btnColumnChooser;

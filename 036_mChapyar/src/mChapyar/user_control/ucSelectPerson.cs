@@ -1,6 +1,7 @@
+using BELNOREL.ChapyarBT;
 using BELNOREL.Controls;
 using mChapyar.database_classes;
-using mChapyar.orderDataSetTableAdapters;
+using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 using mChapyar.user_control.General;
 using mChapyar.utils_class;
 using Telerik.WinControls.Data;

@@ -1,4 +1,4 @@
-namespace mRenveria.user_control
+namespace mChapyar.user_control
 {
     partial class ucManageRefServices
     {

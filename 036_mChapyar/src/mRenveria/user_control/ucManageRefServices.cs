@@ -1,14 +1,12 @@
 #region
 
 using System.Windows.Forms;
-using mRenveria.ADO_classes;
 using mChapyar.database_classes;
-using mRenveria.dataset;
 using mChapyar.utils_class;
 
 #endregion
 
-namespace mRenveria.user_control
+namespace mChapyar.user_control
 {
     public partial class ucManageRefServices : UserControl
     {

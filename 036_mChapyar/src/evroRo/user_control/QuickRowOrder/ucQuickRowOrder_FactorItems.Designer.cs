@@ -1,4 +1,4 @@
-namespace evroRo.user_control.QuickRowOrder
+namespace mChapyar.user_control.QuickRowOrder
 {
     partial class ucQuickRowOrder_FactorItems
     {
@@ -15,7 +15,7 @@ namespace evroRo.user_control.QuickRowOrder
 
         private void InitializeComponent()
         {
-            this.ucManageRowKala1 = new evroRo.user_control.Kala.ucManageRowKala();
+            this.ucManageRowKala1 = new mChapyar.user_control.Kala.ucManageRowKala();
             this.SuspendLayout();
             // 
             // ucManageRowKala1
@@ -40,6 +40,6 @@ namespace evroRo.user_control.QuickRowOrder
             this.ResumeLayout(false);
         }
 
-        private evroRo.user_control.Kala.ucManageRowKala ucManageRowKala1;
+        private mChapyar.user_control.Kala.ucManageRowKala ucManageRowKala1;
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace evroRo.user_control.QuickRowOrder
+namespace mChapyar.user_control.QuickRowOrder
 {
     public partial class ucQuickRowOrder_FactorItems : UserControl
     {

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace evroRo.user_control.QuickSanadAnbar
+namespace mChapyar.user_control.QuickSanadAnbar
 {
     public partial class ucQuickSanadAnbar_SanadItems : UserControl
     {

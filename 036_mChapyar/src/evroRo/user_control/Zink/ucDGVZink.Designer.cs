@@ -1,4 +1,5 @@
-namespace evroRo.user_control.Zink
+using BELNOREL.ChapyarBT;
+namespace mChapyar.user_control.Zink
 {
     partial class ucDGVZink
     {
@@ -39,9 +40,9 @@ namespace evroRo.user_control.Zink
             Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn1 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
-            this.offsetDataSet = new evroRo.OffsetDataSet();
+            this.offsetDataSet = new BELNOREL.ChapyarBT.OffsetDataSet();
             this.zinkBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.zinkTableAdapter = new evroRo.OffsetDataSetTableAdapters.ZinkTableAdapter();
+            this.zinkTableAdapter = new BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.ZinkTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.offsetDataSet)).BeginInit();
@@ -275,6 +276,6 @@ namespace evroRo.user_control.Zink
         private Telerik.WinControls.UI.RadGridView dgvData;
         private System.Windows.Forms.BindingSource zinkBindingSource;
         private OffsetDataSet offsetDataSet;
-        private evroRo.OffsetDataSetTableAdapters.ZinkTableAdapter zinkTableAdapter;
+        private BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.ZinkTableAdapter zinkTableAdapter;
     }
 }

@@ -1,5 +1,5 @@
 using mChapyar.database_classes;
-using evroRo.user_control.Zink;
+using mChapyar.user_control.Zink;
 using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using toolsSpace;
 
-namespace evroRo.user_control.Zink
+namespace mChapyar.user_control.Zink
 {
     public partial class ucDGVZink : UserControl
     {

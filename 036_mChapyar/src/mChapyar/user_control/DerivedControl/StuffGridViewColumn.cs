@@ -1,9 +1,10 @@
+using BELNOREL.ChapyarBT;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using mChapyar.inventoryDataSetTableAdapters;
+using BELNOREL.ChapyarBT.inventoryDataSetTableAdapters;
 using toolsSpace;
 
 namespace mChapyar.user_control.DerivedControl

@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT;
 namespace mChapyar.user_control.Zink
 {
     partial class ucZinkCalc
@@ -67,8 +68,8 @@ namespace mChapyar.user_control.Zink
             this.btnAdd = new Telerik.WinControls.UI.RadButton();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
             this.orderItemLithographyNewBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.offsetDataSet = new mChapyar.OffsetDataSet();
-            this.orderItemLithographyNewTableAdapter = new mChapyar.OffsetDataSetTableAdapters.OrderItemLithographyNewTableAdapter();
+            this.offsetDataSet = new BELNOREL.ChapyarBT.OffsetDataSet();
+            this.orderItemLithographyNewTableAdapter = new BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.OrderItemLithographyNewTableAdapter();
             this.label5 = new System.Windows.Forms.Label();
             this.lblNumberOfForm = new System.Windows.Forms.Label();
             this.tableLayoutPanel1.SuspendLayout();

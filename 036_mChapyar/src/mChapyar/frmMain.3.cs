@@ -6,14 +6,13 @@ using Microsoft.VisualBasic;
 using Telerik.WinControls.UI.Docking;
 using TINYLib;
 using System.Management;
-using mChapyar.Common.BUSINESS;
 
 namespace mChapyar
 {
-    public partial class frmMain_Copy : RadRibbonForm
+    public partial class frmMain : RadRibbonForm
     {
         /// <summary>
-        /// Static, so every frmMain_Copy instance shares this one value.
+        /// Static, so every frmMain instance shares this one value.
         /// </summary>
         private static int mdiLength = 0;
 

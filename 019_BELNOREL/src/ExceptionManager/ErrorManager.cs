@@ -124,7 +124,7 @@ namespace BELNOREL.ExceptionManager
         /// immediately.
         /// </summary>
         public static bool writeError(
-            Exception _ex,
+            this Exception _ex,
             bool show_messageBox = true,
             string _programmerHelperString = "",
             [CallerMemberName]

@@ -1,4 +1,5 @@
-namespace BELNOREL.Resources {
+// Under BELNOREL.Properties: a namespace BELNOREL.Resources in this library would hide the forms' own Properties.Resources from every BELNOREL.* file that names it Resources.
+namespace BELNOREL.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

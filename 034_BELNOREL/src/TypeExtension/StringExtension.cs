@@ -196,10 +196,10 @@ namespace BELNOREL
 		/// <summary>
 		/// Blank text is 0; "/" and "٫" are read as the decimal point, so Persian text parses too.
 		/// </summary>
-		public static decimal ToDecimal(this string value)
+		public static decimal ToDecimal(this object value)
 		{
-			if (string.IsNullOrWhiteSpace(value)) return 0;
-			return decimal.Parse(value.Trim().Replace('/', '.').Replace('٫', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture);
+			if (value == null || string.IsNullOrWhiteSpace(value.ToString())) return 0;
+			return decimal.Parse(value.ToString().Trim().Replace('/', '.').Replace('٫', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		public static float ToFloat(this string value, float defaultValue = 0)

@@ -1,0 +1,30 @@
+using System.Reflection;
+using BELNOREL.LockTools;
+using BELNOREL.Tools;
+using toolsSpace;
+using Xunit;
+
+namespace Chapyar.Tests.Manager
+{
+    public class ChapyarManagerCommandsTests
+    {
+        static int Run(params string[] args)
+        {
+            MethodInfo main = typeof(ChapyarManager.frmBackup).Assembly.EntryPoint
+                ?? typeof(ChapyarManager.frmBackup).Assembly.GetType("ChapyarManager.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+            return (int)main.Invoke(null, new object[] { args });
+        }
+
+        [Fact]
+        public void CheckTiny_WithoutTheDongle_ExitsWithTheLocksErrorCode()
+        {
+            // the server address the installer leaves; the lock is looked for on this machine
+            string serverIP = RegistryClass.GetDatabaseConfigStorageKey("ServerIP");
+            if (tools.getRegistery(serverIP, "PHAB") == null)
+                tools.setRegistery(serverIP, "127.0.0.1", "PHAB");
+            int exitCode = Run("CheckTiny");
+            Assert.NotEqual(0, exitCode);
+            Assert.NotNull(Tiny.TryExtractTinyErrCode(exitCode.ToString()));
+        }
+    }
+}

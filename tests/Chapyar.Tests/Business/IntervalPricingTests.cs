@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Linq;
+using BELNOREL.ChapyarBT.BUS;
+using Xunit;
+
+namespace Chapyar.Tests.Business
+{
+    public class IntervalPricingTests
+    {
+        static IntervalPricingClass Band(decimal from, decimal to, decimal sell, decimal buy)
+        {
+            // A table class builds its connection from dataBaseInfo, whose settings stop it when
+            // the two keys an installed program has are missing.
+            var keys = new[] { "smsNo", "productCode" }.Concat(new[] { "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog" }
+                .SelectMany(k => new[] { k, k + "_net" })
+                .Select(BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey));
+            foreach (var key in keys)
+                if (toolsSpace.tools.getRegistery(key, "PHAB") == null)
+                    toolsSpace.tools.setRegistery(key, "", "PHAB");
+            return new IntervalPricingClass(-1, 1, 7, (int)StuffTypeEnum.Kala, -1, from, to, buy, 0, sell, 0, -1);
+        }
+
+        [Fact]
+        public void StairPricing_ChargesWholeStairsAndRepeatsTheLastOne()
+        {
+            var stairs = new List<IntervalPricingClass> { Band(0, 10, 100, 60), Band(0, 20, 150, 90), Band(0, 50, 300, 200) };
+            var manager = new IntervalManager();
+
+            var forTwentyFive = manager.Calculate(stairs, 25, AdvancedPricingTypeEnum.StairPricing);
+            Assert.Equal(new[] { 10m, 20m, 0m }, forTwentyFive.ConvertAll(d => d.Quantity));
+            Assert.Equal(250m, manager.CalcSum(forTwentyFive, AdvancedPricingTypeEnum.StairPricing, false));
+
+            // 100 = 10 + 20 + 70, and the last stair of 50 is charged twice for the 70.
+            var forHundred = manager.Calculate(stairs, 100, AdvancedPricingTypeEnum.StairPricing);
+            Assert.Equal(100m, forHundred[2].Quantity);
+            Assert.Equal(100m + 150m + 600m, manager.CalcSum(forHundred, AdvancedPricingTypeEnum.StairPricing, false));
+            Assert.Equal(60m + 90m + 400m, manager.CalcSum(forHundred, AdvancedPricingTypeEnum.StairPricing, true));
+        }
+
+        [Fact]
+        public void IntervalPricing_TakesTheBandTheQuantityFallsIn()
+        {
+            var bands = new List<IntervalPricingClass> { Band(0, 10, 100, 60), Band(10, int.MaxValue, 80, 50) };
+            var manager = new IntervalManager();
+
+            var atTen = manager.Calculate(bands, 10, AdvancedPricingTypeEnum.IntervalPricing);
+            Assert.Equal(100m, manager.CalcSum(atTen, AdvancedPricingTypeEnum.IntervalPricing, false));
+
+            var aboveTen = manager.Calculate(bands, 25, AdvancedPricingTypeEnum.IntervalPricing);
+            Assert.Single(aboveTen);
+            Assert.Equal(25m, aboveTen[0].Quantity);
+            Assert.Equal(50m, manager.CalcSum(aboveTen, AdvancedPricingTypeEnum.IntervalPricing, true));
+        }
+    }
+}

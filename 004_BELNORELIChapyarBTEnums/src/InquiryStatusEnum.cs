@@ -10,6 +10,8 @@ namespace BELNOREL.IChapyarBT.Enums
         WaitingForCustomerApproval = 0,
         WaitingForCompanyToAnnounce = 1,
         InquiryApproved=2,
-        InquiryDeclined =3
+        InquiryDeclined =3,
+        ساخته_شده = WaitingForCustomerApproval,
+        ساخته_نشده = Initiator
     }
 }

@@ -11,6 +11,10 @@ namespace BELNOREL.IChapyarBT.Enums {
         AveragePrice = 1,
         average = AveragePrice,
         MainPrice =2,
-        MovingAveragePrice=3
+        MovingAveragePrice=3,
+        MixedAvgToLast = 4,
+        Custom = 5,
+        MOVING_AVERAGE = MovingAveragePrice,
+        INVALID = None
     }
 }

@@ -41,11 +41,6 @@ namespace BELNOREL
             return tools.ConvertByteArrayToImage(bytes);
         }
 
-        public static Image GetImageFromData(this byte[] bytes)
-        {
-            return bytes.ToImageOrDefault();
-        }
-
         public static byte[] ToByteArray(this Image image)
         {
             return tools.ConvertImageToByteArray(image, ImageFormat.Png);

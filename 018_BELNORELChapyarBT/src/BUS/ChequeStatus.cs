@@ -3,8 +3,22 @@ namespace BELNOREL.ChapyarBT.BUS {
 	/// Where a cheque stands; stored by name or number in the cheque table.
 	/// </summary>
 	public enum ChequeStatus {
-		unKnown,
-		CHEQUE_HAS_NOT_BEEN_USED,
+		// the numbers the stored cheques carry (as mChapyar writes them)
+		Initiator = -1,
+		preAdded = 0,
+		added = 1,
+		vosool_nazd_sandoogh = 2,
+		vosool_nazd_bank = 3,
+		kharj_shode = 4,
+		bargashti_be_Person = 5,
+		bargashti_be_Cash = 6,
+		bargashti_pardakhty = 7,
+		khabide_shode_be_hesab = 8,
+		transfer = 9,
+		pardakht_shode = 10,
+		sabt_shode = 11,
+		// the other statuses the screens name, numbered after them
+		CHEQUE_HAS_NOT_BEEN_USED = 12,
 		in_cashDesk,
 		delayed,
 		cleared,
@@ -48,18 +62,6 @@ namespace BELNOREL.ChapyarBT.BUS {
 		open,
 		expensed,
 		give,
-		added,
-		pardakht_shode,
-		bargashti_be_Cash,
-		khabide_shode_be_hesab,
-		kharj_shode,
-		vosool_nazd_sandoogh,
-		vosool_nazd_bank,
-		bargashti_be_Person,
-		bargashti_pardakhty,
-		transfer,
-		sabt_shode,
-		Initiator,
-		preAdded
+		unKnown = 999
 	}
 }

@@ -26,6 +26,8 @@ namespace BELNOREL.ChapyarBT.BUS
         private decimal paperPlusPertiCount;
         private int selectedPaperVahedID = -1;
         private decimal overallPaperPrice;
+        private decimal paperVahedPrice;
+        private decimal paperDiscount;
         private decimal overallZinkPrice;
         private decimal overallPrintPrice;
         private decimal overallOffsetPrice;
@@ -65,6 +67,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 paperPlusPertiCount = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.paperPlusPertiCount.ToString(), 0);
                 selectedPaperVahedID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, OrderItemOffsetParameterEnum.selectedPaperVahedID.ToString());
                 overallPaperPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.overallPaperPrice.ToString(), 0);
+                paperVahedPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.paperVahedPrice.ToString(), 0);
+                paperDiscount = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.paperDiscount.ToString(), 0);
                 overallZinkPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.overallZinkPrice.ToString(), 0);
                 overallPrintPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.overallPrintPrice.ToString(), 0);
                 overallOffsetPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.overallOffsetPrice.ToString(), 0);
@@ -119,7 +123,7 @@ namespace BELNOREL.ChapyarBT.BUS
             id = copy.id; orderID = copy.orderID; orderItemID = copy.orderItemID; orderItemCaption = copy.orderItemCaption;
             finalWidth = copy.finalWidth; finalHeight = copy.finalHeight; numberOfPage = copy.numberOfPage; tiraj = copy.tiraj;
             paperID = copy.paperID; paperPlusPertiCount = copy.paperPlusPertiCount; selectedPaperVahedID = copy.selectedPaperVahedID;
-            overallPaperPrice = copy.overallPaperPrice; overallZinkPrice = copy.overallZinkPrice; overallPrintPrice = copy.overallPrintPrice;
+            overallPaperPrice = copy.overallPaperPrice; paperVahedPrice = copy.paperVahedPrice; paperDiscount = copy.paperDiscount; overallZinkPrice = copy.overallZinkPrice; overallPrintPrice = copy.overallPrintPrice;
             overallOffsetPrice = copy.overallOffsetPrice; formWidth = copy.formWidth; formHeight = copy.formHeight;
             roo1NumberOfMainColor = copy.roo1NumberOfMainColor; roo2NumberOfMainColor = copy.roo2NumberOfMainColor;
             roo1NumberOfExtraColor = copy.roo1NumberOfExtraColor; roo2NumberOfExtraColor = copy.roo2NumberOfExtraColor;
@@ -151,6 +155,11 @@ namespace BELNOREL.ChapyarBT.BUS
         public decimal PAPER_PLUS_PERTI_COUNT { get { return paperPlusPertiCount; } set { paperPlusPertiCount = value; } }
         public int SELECTED_PAPER_VAHED_ID { get { return selectedPaperVahedID; } set { selectedPaperVahedID = value; } }
         public decimal OVERALL_PAPER_PRICE { get { return overallPaperPrice; } set { overallPaperPrice = value; } }
+        /// <summary>
+        /// The price of one unit of the paper, and the discount taken off the overall paper price.
+        /// </summary>
+        public decimal PAPER_VAHED_PRICE { get { return paperVahedPrice; } set { paperVahedPrice = value; } }
+        public decimal PAPER_DISCOUNT { get { return paperDiscount; } set { paperDiscount = value; } }
         public decimal OVERALL_ZINK_PRICE { get { return overallZinkPrice; } set { overallZinkPrice = value; } }
         public decimal OVERALL_PRINT_PRICE { get { return overallPrintPrice; } set { overallPrintPrice = value; } }
         public decimal OVERALL_OFFSET_PRICE { get { return overallOffsetPrice; } set { overallOffsetPrice = value; } }

@@ -8,5 +8,7 @@ namespace BELNOREL.ChapyarBT.BUS
         Permanent_Tarazname=1,
         Entezami=2,
         Temp_Profit = 3,
+        E = Temp_Profit,
+        سود_و_زیان = Temp_Profit,
     }
 }

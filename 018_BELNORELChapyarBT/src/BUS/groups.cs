@@ -493,7 +493,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// MemberwiseClone copies the fields only, so rasteTable is cloned on its own to keep the
         /// copy from sharing it. con is still shared between the copy and the original.
         /// </summary>
-        internal groupsClass Clone()
+        public groupsClass Clone()
         {
             groupsClass r = (this.MemberwiseClone() as groupsClass);
             r.rasteTable = this.rasteTable.Clone();

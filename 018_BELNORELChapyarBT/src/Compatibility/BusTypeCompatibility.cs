@@ -147,7 +147,7 @@ namespace BELNOREL.ChapyarBT.Compatibility
             get
             {
                 return ObjectType == ObjectTypeEnum.File && SetValue != null && SetValue.Length > 0
-                    ? SetValue.GetImageFromData()
+                    ? SetValue.ToImageOrDefault()
                     : null;
             }
         }

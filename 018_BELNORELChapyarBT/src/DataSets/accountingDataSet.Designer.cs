@@ -86,7 +86,7 @@ namespace BELNOREL.ChapyarBT {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public AccountReportNoe1DataTable AccountReportNoe1 {
+        public AccountReportNoe1DataTable dtAccountReportNoe1 {
             get {
                 return this.tableAccountReportNoe1;
             }
@@ -121,7 +121,7 @@ namespace BELNOREL.ChapyarBT {
             if ((this.tableorderRelatedPartnerReport != null)) {
                 this.tableorderRelatedPartnerReport.InitVars();
             }
-            this.tableAccountReportNoe1 = ((AccountReportNoe1DataTable)(base.Tables["AccountReportNoe1"]));
+            this.tableAccountReportNoe1 = ((AccountReportNoe1DataTable)(base.Tables["dtAccountReportNoe1"]));
             if ((this.tableAccountReportNoe1 != null)) {
                 this.tableAccountReportNoe1.InitVars();
             }
@@ -3303,7 +3303,7 @@ namespace BELNOREL.ChapyarBT {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountReportNoe1DataTable() {
-                this.TableName = "AccountReportNoe1";
+                this.TableName = "dtAccountReportNoe1";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -4750,7 +4750,7 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "AccountReportNoe1";
+            tableMapping.DataSetTable = "dtAccountReportNoe1";
             tableMapping.ColumnMappings.Add("sarfaslCode", "sarfaslCode");
             tableMapping.ColumnMappings.Add("transactionDate", "transactionDate");
             tableMapping.ColumnMappings.Add("description", "description");

@@ -7,6 +7,9 @@ namespace BELNOREL.Enums
     {
         Assets = 1,
         Debts = 2,
-        EquityOfShareHolders = 3
+        EquityOfShareHolders = 3,
+        JarryBalanceOf = Assets,
+        TashkileDahandeBalanceOf = EquityOfShareHolders,
+        Equities = EquityOfShareHolders
     };
 }

@@ -9,6 +9,10 @@ namespace BELNOREL.Enums
         Danje = 0,
         TechnoCaller = 1,
         TechnoCaller_1400 = 2,
+        TechnoDirectCNID2_CP = 3,
+        TapiIndirect = 4,
+        future = 5,
+        AprosysIN14 = 6,
         unKnown = 999
     }
 }

@@ -8,6 +8,25 @@ namespace BELNOREL.Enums
         Initiator,
         OverInternet,
         OverGsm,
-        HyperMode
+        HyperMode,
+
+        Unknown = Initiator,
+        UnKnown = Initiator,
+        WebBased = OverInternet,
+        SmsWeb = OverInternet,
+        WebService = OverInternet,
+        WebPlatform = OverInternet,
+        Web = OverInternet,
+        Internet = OverInternet,
+        وب_نگارسامانه = OverInternet,
+        GsmBased = OverGsm,
+        GSMModem = OverGsm,
+        GsmService = OverGsm,
+        GsmDevice = OverGsm,
+        Gsm = OverGsm,
+        enHyperMode = HyperMode,
+        Both = HyperMode,
+        All = HyperMode,
+        Hybrid = HyperMode
     }
 }

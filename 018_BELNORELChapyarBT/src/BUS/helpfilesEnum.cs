@@ -13,6 +13,16 @@ namespace BELNOREL.ChapyarBT.BUS
         desktopPath,
         entryDate,
         modifyDate,
-        typeFile
+        typeFile,
+        // the upper-case spellings callers give the same columns
+        ID = id,
+        FORM = form,
+        SUBFORM = subform,
+        TOPIC = topic,
+        LINK = link,
+        DESKTOP_PATH = desktopPath,
+        ENTRY_DATE = entryDate,
+        MODIFY_DATE = modifyDate,
+        TYPE_FILE = typeFile
     }
 }

@@ -6,6 +6,7 @@ namespace BELNOREL.ChapyarBT.Utils
     public enum ProgramSegmentTypeEnum
     {
         Default=0,
+        General = Default,
         Forms=1,
     }
 }

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// Joins bank accounts and cash boxes into one list for a single picker. ID is the position in
     /// that list, and bankOrSandooghID is the key in the source table.
     /// </summary>
-    class bankSandoogh
+    public class bankSandoogh
     {
         public bankSandoogh() { }
         public bankSandoogh(int _id, int _bOrSID, string _name, bool _isBank, bankAccountClass _bac, cashClass _cc)

@@ -14,15 +14,12 @@ namespace BELNOREL.ChapyarBT.BUS
         entryDate,
         modifyDate,
         typeFile,
-        // the upper-case spellings callers give the same columns
+        // the upper-case spellings callers give the same columns; only spellings that differ
+        // in case, since a name read back from the value must still be the column's name
         ID = id,
         FORM = form,
         SUBFORM = subform,
         TOPIC = topic,
-        LINK = link,
-        DESKTOP_PATH = desktopPath,
-        ENTRY_DATE = entryDate,
-        MODIFY_DATE = modifyDate,
-        TYPE_FILE = typeFile
+        LINK = link
     }
 }

@@ -11,7 +11,7 @@ namespace WelsaNex.ValueObject
     public sealed class GoodsValueCalcParamsVO
     {
         #region Constructors
-        public  GoodsValueCalcParamsVO(DateTime fromDate, DateTime toDate, int storeId, int kalaId, LastOrAvgPriceTypeEnum priceType, bool notConsiderNegativeGoods)
+        public  GoodsValueCalcParamsVO(DateTime fromDate, DateTime toDate, int storeId, int kalaId, LastOrAvgPriceTypeEnum priceType = LastOrAvgPriceTypeEnum.None, bool notConsiderNegativeGoods = false)
         {
             this.FromDate = fromDate;
             this.ToDate = toDate;

@@ -50,8 +50,8 @@ public sealed class OrderProfitCalculator : IProfitCalculator
                 toDate: order.ENTRY_DATE,
                 storeId: orderItem.STORE_ID,
                 kalaId: orderItem.KALA_ID,
-                avgPriceType: calculationMode,
-                isOrderProfitCalc: false);
+                priceType: calculationMode,
+                notConsiderNegativeGoods: false);
 
             var avgOrLastPriceProfit = kalaBus.GetGoodsBaseProfit(goodsValueCalcParams);
             (avgOrLastPriceProfit.First() as GoodsValueFeaturesVO).TotalSell = orderItem.OVERALL_PRICE;

@@ -3,7 +3,7 @@ using WelsaNex.Business.BusinessObject;
 using WelsaNex.ValueObject;
 using System.Runtime.CompilerServices;
 using System.Transactions;
-using static BELNOREL.ChapyarBT.userAuditLogData;
+using BELNOREL.ChapyarBT.userAuditLogData;
 
 namespace WelsaNex.Business.BusinessObject
 {

@@ -5,6 +5,7 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Enums;
 using BELNOREL.IChapyarBT.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using Dapper;
 using System;
 using System.Collections.Generic;
@@ -55,7 +56,7 @@ namespace WelsaNex.Business.BusinessObject.Accounting
             dynamics.Add("@nc_fromDate", false);
             dynamics.Add("@toDate", toDate);
             dynamics.Add("@nc_toDate", false);
-            return _connection.Query<BalanceSheetVO>(string.Format(AssetsAndDebtsRemainQuery, (int)mainTypeEnum.terazVaJadavelHesab), dynamics).ToList();
+            return _connection.Query<BalanceSheetVO>(string.Format(AssetsAndDebtsRemainQuery, (int)SarfaslMainGroupEnum.Permanent_Tarazname), dynamics).ToList();
         }
 
         private IEnumerable<BalanceSheetVO> GetBalanceSheet(DateTime toDate, LastOrAvgPriceTypeEnum priceType)

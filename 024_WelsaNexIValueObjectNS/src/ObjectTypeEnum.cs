@@ -72,13 +72,13 @@ namespace WelsaNex.IValueObjectNS
         BarCode = Barcode
     }
 
-    public class ObjectTypeHelper
+    public static class ObjectTypeHelper
     {
         /// <summary>
         /// Unset value for a property of the given type: 0 for Int and Decimal, empty string for
         /// String, null for the rest and for unknown values.
         /// </summary>
-        public static object GetDefaultValue(ObjectTypeEnum _objectType)
+        public static object GetDefaultValue(this ObjectTypeEnum _objectType)
         {
             switch (_objectType)
             {

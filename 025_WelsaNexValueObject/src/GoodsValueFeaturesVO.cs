@@ -50,6 +50,14 @@ namespace WelsaNex.ValueObject
             _kalaName = kalaName;
         }
 
+        /// <summary>
+        /// A row that stands for no item, such as an order's surcharges or discount, named by its
+        /// heading.
+        /// </summary>
+        public GoodsValueFeaturesVO(string headingTitle) : this(-1, headingTitle)
+        {
+        }
+
         #region Public Properties
 
         /// <summary>

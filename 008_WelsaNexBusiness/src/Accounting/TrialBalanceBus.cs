@@ -191,7 +191,7 @@ namespace WelsaNex.Business.Accounting
                     {
                         // A new transactionSanadClass is created and disposed for every row, so
                         // eight-column mode costs one or two lookups per returned account.
-                        using (var transactionSanadClass = new transactionSanadClass())
+                        using (var transactionSanadClass = new BELNOREL.ChapyarBT.BUS.transactionSanadClass())
                         {
                             decimal retTarazEftetahie = 0;
                             // The caller name captured by CallerMemberName decides which

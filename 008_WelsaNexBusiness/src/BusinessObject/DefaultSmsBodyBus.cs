@@ -1,3 +1,4 @@
+using static BELNOREL.ChapyarBT.mainDataBase;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
@@ -25,7 +26,7 @@ namespace WelsaNex.Business.BusinessObject
     /// Business object for the DefaultSMSBody table: single-row CRUD through IBusinessObject, plus
     /// bulk sync of templates fetched from the online pattern service.
     /// </summary>
-    public sealed class DefaultSmsBodyBus : IBusinessObject
+    public sealed class DefaultSmsBodyBus : IBusinessObject, IDisposable
     {
         private static Logger _logger = LogManager.GetCurrentClassLogger();
         private SqlConnection _connection;

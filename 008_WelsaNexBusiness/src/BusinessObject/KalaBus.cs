@@ -1,5 +1,6 @@
 #region
 
+using static BELNOREL.ChapyarBT.mainDataBase;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,6 @@
 #region
 
+using static BELNOREL.ChapyarBT.mainDataBase;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT.ProgramSetting;

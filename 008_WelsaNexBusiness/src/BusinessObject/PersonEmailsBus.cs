@@ -1,3 +1,4 @@
+using static BELNOREL.ChapyarBT.mainDataBase;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

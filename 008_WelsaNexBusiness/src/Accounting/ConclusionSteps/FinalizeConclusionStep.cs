@@ -1,3 +1,4 @@
+using static BELNOREL.ChapyarBT.mainDataBase;
 using BELNOREL.ChapyarBT.BUS;
 
 namespace WelsaNex.Business.Accounting.ConclusionSteps

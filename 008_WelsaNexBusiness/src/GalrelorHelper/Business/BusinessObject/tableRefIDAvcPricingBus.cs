@@ -9,6 +9,7 @@ namespace GalrelorHelper.Business.BusinessObject
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Linq;
 
     /// <summary>
     /// Passes each call to one tableRefIDAvcPricingDA shared by all instances.
@@ -27,11 +28,15 @@ namespace GalrelorHelper.Business.BusinessObject
 
         /// <summary>
         /// An open connection may be passed in to share it with the caller. _dontCloseConnection is
-        /// forwarded so the data layer can leave that connection open afterwards.
+        /// forwarded so the data layer can leave that connection open afterwards. With
+        /// loadCollateralObjects each row also gets this business object, as GetEntity gives it.
         /// </summary>
-        public List<tableRefIDAvcPricingVO> GetList(int refID, int refType, IDbConnection connection = null, bool _dontCloseConnection = false)
+        public List<ItableRefIDAvcPricingVO> GetList(int refID, int refType, IDbConnection connection = null, bool _dontCloseConnection = false, bool loadCollateralObjects = false)
         {
-            return dal.GetList(refID, refType, connection, _dontCloseConnection);
+            List<tableRefIDAvcPricingVO> list = dal.GetList(refID, refType, connection, _dontCloseConnection);
+            if (list != null && loadCollateralObjects)
+                list.ForEach(vo => vo.BussinessObject = this);
+            return list?.ToList<ItableRefIDAvcPricingVO>();
         }
 
         public int Insert(tableRefIDAvcPricingVO vo)

@@ -1,4 +1,5 @@
 using WelsaNex.Business;
+using BELNOREL.FileProcessing;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;

@@ -7,7 +7,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
     /// Wraps one model instance in a single-item BindingList so controls can bind to it. Data is
     /// always the only item in DataSource.
     /// </summary>
-    public class BindingWrapper<T> where T : WelsaNex.ValueObject.ValueObjectBase,new()
+    public class BindingWrapper<T> where T : INotifyPropertyChanged, new()
     {
         public BindingWrapper()
         {

@@ -8,7 +8,7 @@ namespace BELNOREL.UserControls.ConfigurationPages
         None = -1,
         Aqua=0,
         Breeze=1,
-        Deset=2,
+        Desert=2,
         HighContrastBlack=3,
         Office2007Black=4,
         Office2007Silver = 5,

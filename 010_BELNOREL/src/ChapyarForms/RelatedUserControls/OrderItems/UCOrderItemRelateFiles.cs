@@ -1,4 +1,5 @@
 using System;
+using BELNOREL.FileProcessing;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

@@ -5,10 +5,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using BELNOREL.ChapyarForms.RelatedUserControls;
-using BELNOREL.ChapyarForms.RelatedUserControls.Order;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.DataClasses;
 using BELNOREL.ChapyarBT.userAuditLogData;
 using toolsSpace;
 using BELNOREL.ChapyarBT;
@@ -20,7 +18,6 @@ using WelsaNex.IValueObjectNS;
 using BELNOREL.Tools;
 using System.Transactions;
 using Telerik.WinControls.UI;
-using BELNOREL.ChapyarBT.BUS.MasterOrder;
 using BELNOREL.ChapyarForms.RelatedUserControls.Pricing;
 
 namespace BELNOREL.ChapyarForms
@@ -108,7 +105,7 @@ namespace BELNOREL.ChapyarForms
             args.SessionID = SessionID;
             args.CurrentOrderItem = CurrentOrderItem;
             string methodSignature = AuditLogOperationInfo.getMethodSignaturs();
-            AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.SAVE, CurrentOrderItem.ID, (int)AuditLogEntityTypeEnum.OrderItem, args, SessionID, methodSignature);
+            AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.SAVE, CurrentOrderItem.ID, (int)refTypeEnum.OrderItem, args, SessionID, methodSignature);
             UpdateKalaAndServiceCaption();
         }
         private decimal getValue(IntervalPricingClass p)
@@ -133,7 +130,7 @@ namespace BELNOREL.ChapyarForms
             {
                 // F6 adds a new item in create mode and saves the edited item in any other page
                 // mode.
-                if (pageMode == frmOrderPageMode.Create)
+                if (pageMode == ccFormMode.SABT)
                     btnAddToBasket_Click(null, null);
                 else btnEditItem_Click(null, null);
             }

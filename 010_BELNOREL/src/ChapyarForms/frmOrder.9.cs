@@ -44,13 +44,13 @@ namespace BELNOREL.ChapyarForms
                 lst.AddRange(itemGoodsDetails.Select(oi => new CacheVO
                 {
                     RefID = oi.Item1,
-                    RefType = (int)TableRefTypeEnum.Order,
+                    RefType = (int)refTypeEnum.Order,
                     KeyColumn = FactorColumnEnum.KALA_TOTAL_PRICE.ToString()
                 }));
                 lst.AddRange(itemGoodsDetails.Select(oi => new CacheVO
                 {
                     RefID = oi.Item1,
-                    RefType = (int)TableRefTypeEnum.Order,
+                    RefType = (int)refTypeEnum.Order,
                     KeyColumn = FactorColumnEnum.KALA_GROSS_PROFIT_COST.ToString()
                 }));
 
@@ -82,14 +82,14 @@ namespace BELNOREL.ChapyarForms
                     var ch = new CacheVO
                     {
                         RefID = oi.ID,
-                        RefType = (int)TableRefTypeEnum.Order,
+                        RefType = (int)refTypeEnum.Order,
                         KeyColumn = FactorColumnEnum.KALA_TOTAL_PRICE.ToString(),
                         ValueColumn = myPrintSetting.GetColumnValue(oi, FactorColumnEnum.KALA_TOTAL_PRICE, 0, CurrentOrderObject, CurrentOrderObject.ORDER_TYPE)
                     };
                     var ch1 = new CacheVO
                     {
                         RefID = oi.ID,
-                        RefType = (int)TableRefTypeEnum.Order,
+                        RefType = (int)refTypeEnum.Order,
                         KeyColumn = FactorColumnEnum.KALA_GROSS_PROFIT_COST.ToString(),
                         ValueColumn = myPrintSetting.GetColumnValue(oi, FactorColumnEnum.KALA_GROSS_PROFIT_COST, 0, CurrentOrderObject, CurrentOrderObject.ORDER_TYPE)
                     };

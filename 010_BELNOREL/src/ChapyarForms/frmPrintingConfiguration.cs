@@ -380,7 +380,7 @@ namespace BELNOREL.ChapyarForms
             // controls.
             if (reportType == reportFilesEnum.noGoodSaleReportNoCustomers || reportType == reportFilesEnum.presaleFactorForOnlineOrder)
             {
-                this.printTemplatesTableAdapter.FillByProductCodePrintType(this.chapYarDataSet.printTemplates, productCode, (int)PritntTypeEnum.Factor);
+                this.printTemplatesTableAdapter.FillByProductCodePrintType(this.chapYarDataSet.printTemplates, productCode, (int)PrintTypeEnum.factorOrder);
             }
             else
             {

@@ -8,6 +8,7 @@ using Telerik.WinControls.Data;
 using mChapyar.user_control;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using BELNOREL.ChapyarForms;
 using System.ComponentModel;
 
 namespace mChapyar

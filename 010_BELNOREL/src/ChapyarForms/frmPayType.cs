@@ -5,12 +5,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using mChapyar.database_classes;
-using mChapyar.utils_class;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarBT.Utils;
 using Telerik.WinControls;
 using toolsSpace;
 
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     /// <summary>
     /// Dialog that splits one amount into cash, cheques, endorsed cheques, card transfer and
@@ -61,7 +62,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label13;
         private Telerik.WinControls.UI.RadCheckBox chxAttach;
         private chapYarDataSet chapYarDataSet1;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private BELNOREL.UserControls.UCDatePicker ucDatePicker1;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Label label9;
@@ -97,7 +98,7 @@ namespace mChapyar
         /// The initializer asks the server for its time when the form is built. InitializeForm puts
         /// this value in the date picker.
         /// </summary>
-        public DateTime dateFromPrevPage = database_classes.dataBaseUtils.get_server_current_dateTime("");
+        public DateTime dateFromPrevPage = dataBaseUtils.get_server_current_dateTime("");
         public bool Attach = false;
         public configurationClass config = new configurationClass();
         public bool hasError = false;
@@ -108,7 +109,7 @@ namespace mChapyar
         public string PayTypeStrs = "";
         private System.ComponentModel.IContainer components = null;
 
-        public frmPayType()
+        public frmPayType(orderTypeEnum orderType = orderTypeEnum.Initiator)
         {
             InitializeComponent();
         }
@@ -416,7 +417,7 @@ namespace mChapyar
         {
             try
             {
-                userBehaviourLogStatic.insert(mChapyar.Properties.Settings.Default.userID, behaviourTypeEnum.open_form, this.Name, "");
+                userBehaviourLogStatic.insert(mainDataBase.GlobalUserID, behaviourTypeEnum.open_form, this.Name, "");
                 InitializeForm();
             }
             catch (Exception)
@@ -889,7 +890,7 @@ namespace mChapyar
         {
             try
             {
-                userBehaviourLogStatic.insert(mChapyar.Properties.Settings.Default.userID, behaviourTypeEnum.close_form, this.Name, "");
+                userBehaviourLogStatic.insert(mainDataBase.GlobalUserID, behaviourTypeEnum.close_form, this.Name, "");
                 // Closing without submitting undoes the cheque work. Cheques registered here are
                 // deleted one by one, while endorsed cheques are only dropped from their list.
                 if (cheques.Count > 0)
@@ -993,7 +994,7 @@ namespace mChapyar
             this.cashTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.cashTableAdapter();
             this.bankAccountsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.bankAccountsTableAdapter();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnQuickAddToBank = new Telerik.WinControls.UI.RadButton();
@@ -1226,7 +1227,7 @@ namespace mChapyar
             this.btnDeleteKharjCheques.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDeleteKharjCheques.Enabled = false;
             this.btnDeleteKharjCheques.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteKharjCheques.Image = mChapyar.Properties.Resources.delete;
+            this.btnDeleteKharjCheques.Image = Properties.Resources.delete;
             this.btnDeleteKharjCheques.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnDeleteKharjCheques.Location = new System.Drawing.Point(9, 104);
             this.btnDeleteKharjCheques.Name = "btnDeleteKharjCheques";
@@ -1240,7 +1241,7 @@ namespace mChapyar
             // 
             this.btnAddKharjCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddKharjCheque.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddKharjCheque.Image = mChapyar.Properties.Resources.add;
+            this.btnAddKharjCheque.Image = Properties.Resources.add;
             this.btnAddKharjCheque.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddKharjCheque.Location = new System.Drawing.Point(91, 104);
             this.btnAddKharjCheque.Name = "btnAddKharjCheque";
@@ -1255,7 +1256,7 @@ namespace mChapyar
             this.btnDeleteCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDeleteCheque.Enabled = false;
             this.btnDeleteCheque.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteCheque.Image = mChapyar.Properties.Resources.delete;
+            this.btnDeleteCheque.Image = Properties.Resources.delete;
             this.btnDeleteCheque.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnDeleteCheque.Location = new System.Drawing.Point(9, 61);
             this.btnDeleteCheque.Name = "btnDeleteCheque";
@@ -1269,7 +1270,7 @@ namespace mChapyar
             // 
             this.btnAddCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddCheque.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddCheque.Image = mChapyar.Properties.Resources.add;
+            this.btnAddCheque.Image = Properties.Resources.add;
             this.btnAddCheque.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddCheque.Location = new System.Drawing.Point(91, 61);
             this.btnAddCheque.Name = "btnAddCheque";
@@ -1454,7 +1455,7 @@ namespace mChapyar
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = mChapyar.Properties.Resources.cancel2;
+            this.btnCancel.Image = Properties.Resources.cancel2;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.Location = new System.Drawing.Point(407, 6);
             this.btnCancel.Name = "btnCancel";
@@ -1468,7 +1469,7 @@ namespace mChapyar
             // 
             this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSubmit.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSubmit.Image = mChapyar.Properties.Resources.ok;
+            this.btnSubmit.Image = Properties.Resources.ok;
             this.btnSubmit.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSubmit.Location = new System.Drawing.Point(504, 6);
             this.btnSubmit.Name = "btnSubmit";
@@ -1519,7 +1520,7 @@ namespace mChapyar
             // 
             this.btnAddOverallAmountToNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddOverallAmountToNaghd.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddOverallAmountToNaghd.Image = mChapyar.Properties.Resources.down2;
+            this.btnAddOverallAmountToNaghd.Image = Properties.Resources.down2;
             this.btnAddOverallAmountToNaghd.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddOverallAmountToNaghd.Location = new System.Drawing.Point(232, 43);
             this.btnAddOverallAmountToNaghd.Name = "btnAddOverallAmountToNaghd";
@@ -1589,7 +1590,7 @@ namespace mChapyar
             // 
             this.btnQuickAddToBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnQuickAddToBank.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnQuickAddToBank.Image = mChapyar.Properties.Resources.down2;
+            this.btnQuickAddToBank.Image = Properties.Resources.down2;
             this.btnQuickAddToBank.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnQuickAddToBank.Location = new System.Drawing.Point(109, 43);
             this.btnQuickAddToBank.Name = "btnQuickAddToBank";

@@ -309,37 +309,37 @@ namespace BELNOREL.ChapyarForms
 
                 RadMenuItem itemAllowEditInAll = new RadMenuItem();
                 itemAllowEditInAll.Text = "در همه مراحل اجازه ویرایش داشته باشد";
-                itemAllowEditInAll.Image = Resources.add;
+                itemAllowEditInAll.Image = Properties.Resources.add;
                 itemAllowEditInAll.Click += ItemAllowEditInAll_Click;
                 e.ContextMenu.Items.Add(itemAllowEditInAll);
 
                 RadMenuItem itemAllowEditInNone = new RadMenuItem();
                 itemAllowEditInNone.Text = "در هیچ مرحله ای اجازه ویرایش نداشته باشد";
-                itemAllowEditInNone.Image = Resources.add;
+                itemAllowEditInNone.Image = Properties.Resources.add;
                 itemAllowEditInNone.Click += ItemAllowEditInNone_Click;
                 e.ContextMenu.Items.Add(itemAllowEditInNone);
 
                 RadMenuItem itemSendAllertInAll = new RadMenuItem();
                 itemSendAllertInAll.Text = "در همه مراحل ارسال هشدار داشته باشد";
-                itemSendAllertInAll.Image = Resources.add;
+                itemSendAllertInAll.Image = Properties.Resources.add;
                 itemSendAllertInAll.Click += ItemSendAllertInAll_Click;
                 e.ContextMenu.Items.Add(itemSendAllertInAll);
 
                 RadMenuItem itemSendAlertNone = new RadMenuItem();
                 itemSendAlertNone.Text = "در هیچ مرحله ای ارسال هشدار نداشته باشد";
-                itemSendAlertNone.Image = Resources.add;
+                itemSendAlertNone.Image = Properties.Resources.add;
                 itemSendAlertNone.Click += ItemSendAlertNone_Click;
                 e.ContextMenu.Items.Add(itemSendAlertNone);
 
                 RadMenuItem itemAccessToAllProcess = new RadMenuItem();
                 itemAccessToAllProcess.Text = "دسترسی به تمام مراحل";
-                itemAccessToAllProcess.Image = Resources.add;
+                itemAccessToAllProcess.Image = Properties.Resources.add;
                 itemAccessToAllProcess.Click += ItemAccessToAllProcess_Click;
                 e.ContextMenu.Items.Add(itemAccessToAllProcess);
 
                 RadMenuItem itemNoAccessToAllProcess = new RadMenuItem();
                 itemNoAccessToAllProcess.Text = "در هیچ مرحله ای دسترسی نداشته باشد";
-                itemNoAccessToAllProcess.Image = Resources.add;
+                itemNoAccessToAllProcess.Image = Properties.Resources.add;
                 itemNoAccessToAllProcess.Click += ItemNoAccessToAllProcess_Click;
                 e.ContextMenu.Items.Add(itemNoAccessToAllProcess);
                 

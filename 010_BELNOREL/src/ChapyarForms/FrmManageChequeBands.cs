@@ -281,7 +281,7 @@ namespace BELNOREL.ChapyarForms
                 RadMenuItem d = new RadMenuItem();
                 d.Text = "مشاهده برگه‌های چک";
                 d.Click += btnShowChequeSet_Click;
-                d.Image = Resources.log1;
+                d.Image = Properties.Resources.log1;
                 // The grid's default menu items are cleared, so data cells offer only the
                 // cheque-leaf view.
                 e.ContextMenu.Items.Clear();
@@ -379,7 +379,7 @@ namespace BELNOREL.ChapyarForms
             // btnSearch
             // 
             btnSearch.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            btnSearch.Image = Resources.search1;
+            btnSearch.Image = Properties.Resources.search1;
             btnSearch.ImageAlignment = ContentAlignment.MiddleCenter;
             btnSearch.Location = new Point(332, 18);
             btnSearch.Name = "btnSearch";
@@ -434,7 +434,7 @@ namespace BELNOREL.ChapyarForms
             // 
             // btnShowChequeSet
             // 
-            btnShowChequeSet.Image = Resources.cheque;
+            btnShowChequeSet.Image = Properties.Resources.cheque;
             btnShowChequeSet.Name = "btnShowChequeSet";
             btnShowChequeSet.Size = new Size(189, 22);
             btnShowChequeSet.Text = "مشاهده برگه‌های چک";
@@ -457,7 +457,7 @@ namespace BELNOREL.ChapyarForms
             // 
             btnDelete.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnDelete.Font = new Font("Tahoma", 8.25F);
-            btnDelete.Image = Resources.delete;
+            btnDelete.Image = Properties.Resources.delete;
             btnDelete.ImageAlignment = ContentAlignment.MiddleCenter;
             btnDelete.Location = new Point(425, 5);
             btnDelete.Name = "btnDelete";
@@ -489,7 +489,7 @@ namespace BELNOREL.ChapyarForms
             // 
             btnAdd.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnAdd.Font = new Font("Tahoma", 8.25F);
-            btnAdd.Image = Resources.add;
+            btnAdd.Image = Properties.Resources.add;
             btnAdd.ImageAlignment = ContentAlignment.MiddleCenter;
             btnAdd.Location = new Point(560, 5);
             btnAdd.Name = "btnAdd";
@@ -503,7 +503,7 @@ namespace BELNOREL.ChapyarForms
             // 
             btnEdit.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnEdit.Font = new Font("Tahoma", 8.25F);
-            btnEdit.Image = Resources.edit4;
+            btnEdit.Image = Properties.Resources.edit4;
             btnEdit.ImageAlignment = ContentAlignment.MiddleCenter;
             btnEdit.Location = new Point(320, 5);
             btnEdit.Name = "btnEdit";

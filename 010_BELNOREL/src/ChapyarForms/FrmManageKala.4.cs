@@ -529,7 +529,7 @@ namespace BELNOREL.ChapyarForms
         EnableExpressionEditor = false,
         Name = "movePropertyUp",
         HeaderText = "",
-        Image = (Image) Resources.up_5,
+        Image = (Image) Properties.Resources.up_5,
         Width = 22,
         MinWidth = 22,
         MaxWidth = 22,
@@ -541,7 +541,7 @@ namespace BELNOREL.ChapyarForms
         EnableExpressionEditor = false,
         Name = "movePropertyDown",
         HeaderText = "",
-        Image = (Image) Resources.down_5,
+        Image = (Image) Properties.Resources.down_5,
         Width = 22,
         MinWidth = 22,
         MaxWidth = 22,
@@ -552,7 +552,7 @@ namespace BELNOREL.ChapyarForms
       {
         EnableExpressionEditor = false,
         Name = "deleteProperty",
-        Image = (Image) Resources.delete
+        Image = (Image) Properties.Resources.delete
       };
       this._dgvPropertyTemplate.Columns.AddRange((GridViewDataColumn) gridViewTextBoxColumn1, (GridViewDataColumn) gridViewTextBoxColumn2, (GridViewDataColumn) boxColumn1, (GridViewDataColumn) commandColumn1, (GridViewDataColumn) commandColumn2, (GridViewDataColumn) commandColumn3);
       // An event data provider means child rows are not bound from a data source but filled on

@@ -530,26 +530,26 @@ namespace BELNOREL.ChapyarForms
                         if (GetCellValue(e.CellElement.RowInfo, "isDelete"))
                         {
                             e.CellElement.RowElement.BackColor = Color.PaleVioletRed;
-                            ((LightVisualElement)e.CellElement).Image = Resources.delete;
+                            ((LightVisualElement)e.CellElement).Image = Properties.Resources.delete;
                             e.CellElement.ToolTipText = "این رسته حذف شده است.";
                         }
                         else if (GetCellValue(e.CellElement.RowInfo, "isOnline"))
                         {
                             e.CellElement.RowElement.BackColor = Color.White;
-                            ((LightVisualElement)e.CellElement).Image = Resources.internet2;
+                            ((LightVisualElement)e.CellElement).Image = Properties.Resources.internet2;
                             e.CellElement.ToolTipText = "این رسته علاوه بر نمایش در نرم افزار در سایت آنلاین نیز نمایش داده می‌شود";
                         }
                         else if (GetCellValue(e.CellElement.RowInfo, "isShown"))
                         {
                             e.CellElement.RowElement.BackColor = Color.White;
-                            ((LightVisualElement)e.CellElement).Image = Resources.show_16x16_1;
+                            ((LightVisualElement)e.CellElement).Image = Properties.Resources.show_16x16_1;
                             e.CellElement.ToolTipText = "این رسته در نرم‌افزار نمایش داده می‌شود ولی در سایت نمایش داده نمی‌شود";
                         }
 
                         if (!GetCellValue(e.CellElement.RowInfo, "isShown"))
                         {
                             e.CellElement.RowElement.BackColor = Color.PaleVioletRed;
-                            ((LightVisualElement)e.CellElement).Image = Resources.hidden_16x16_3;
+                            ((LightVisualElement)e.CellElement).Image = Properties.Resources.hidden_16x16_3;
                             e.CellElement.ToolTipText = "این رسته نه در سایت و نه در نرم افزار نمایش داده نمی‌شود";
                         }
                     }

@@ -792,16 +792,16 @@ namespace BELNOREL.ChapyarForms
                 RadMenuItem radMenuItem1 = new RadMenuItem();
                 radMenuItem1.Text = "حذف کامل";
                 radMenuItem1.Click += new EventHandler(btnDeleteFromTrash_Click);
-                radMenuItem1.Image = (Image)Resources.delete4;
+                radMenuItem1.Image = (Image)Properties.Resources.delete4;
                 RadMenuItem radMenuItem2 = new RadMenuItem();
                 radMenuItem2.Text = "بازگردانی";
                 radMenuItem2.Click += new EventHandler(btnRestore_Click);
-                radMenuItem2.Image = (Image)Resources.restore_20x20_1;
+                radMenuItem2.Image = (Image)Properties.Resources.restore_20x20_1;
                 RadMenuItem radMenuItem3 = new RadMenuItem();
                 radMenuItem3.Text = "کپی خدمت";
                 radMenuItem3.HintText = "Ctrl + Alt + C";
                 radMenuItem3.Click += new EventHandler(btnCopyService_Click);
-                radMenuItem3.Image = (Image)Resources.copy1;
+                radMenuItem3.Image = (Image)Properties.Resources.copy1;
                 e.ContextMenu.Items.Clear();
                 e.ContextMenu.Items.Add(new SeparatorElement());
 
@@ -809,7 +809,7 @@ namespace BELNOREL.ChapyarForms
                 radMenuItem5.Text = "کپی جزییات";
                 radMenuItem5.HintText = "Ctrl + Shift + C";
                 radMenuItem5.Click += new EventHandler(btnCopyKalaDetail_Click);
-                radMenuItem5.Image = (Image)Resources.copy1;
+                radMenuItem5.Image = (Image)Properties.Resources.copy1;
                 e.ContextMenu.Items.Add((RadItem)radMenuItem5);
                 // Paste is offered only after something was copied.
                 if (this._currentClipBorad != null)
@@ -818,7 +818,7 @@ namespace BELNOREL.ChapyarForms
                     radMenuItem6.Text = "چسباندن جزییات";
                     radMenuItem6.HintText = "Ctrl + Shift + V";
                     radMenuItem6.Click += new EventHandler(btnPastKalaDetail_Click);
-                    radMenuItem6.Image = (Image)Resources.copy1;
+                    radMenuItem6.Image = (Image)Properties.Resources.copy1;
                     e.ContextMenu.Items.Add((RadItem)radMenuItem6);
                 }
 
@@ -1116,7 +1116,7 @@ namespace BELNOREL.ChapyarForms
                     GridCommandCellElement element = e.CellElement as GridCommandCellElement;
                     element.CommandButton.Enabled = true;
                     element.CommandButton.Text = "مشخصات بیشتر";
-                    element.CommandButton.Image = Resources.general_detail_16x16_1;
+                    element.CommandButton.Image = Properties.Resources.general_detail_16x16_1;
                     element.CommandButton.ImageAlignment = ContentAlignment.MiddleLeft;
                     element.CommandButton.TextImageRelation = TextImageRelation.ImageBeforeText;
                 }
@@ -1145,7 +1145,7 @@ namespace BELNOREL.ChapyarForms
 
                     if (hasProperty)
                     {
-                        e.CellElement.Image = Resources.property16;
+                        e.CellElement.Image = Properties.Resources.property16;
                         
                     }
                 }

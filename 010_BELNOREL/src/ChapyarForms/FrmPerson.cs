@@ -427,7 +427,7 @@ namespace BELNOREL.ChapyarForms
                         newItem.Text = s;
                         newItem.Key = s;
                         newItem.Tag = true;
-                        newItem.Image = Resources.send3;
+                        newItem.Image = Properties.Resources.send3;
                         newItem.ForeColor = Color.Green;
                         Pc.MOBILES.Add(new PersonSMSMobilesClass() { MOBILE = s });
                     };
@@ -444,7 +444,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         newItem.Text = emailNo;
                         newItem.Key = emailNo;
-                        newItem.Image = Resources.email1;
+                        newItem.Image = Properties.Resources.email1;
                         newItem.Tag = true;
                         newItem.ForeColor = Color.Green;
                     };

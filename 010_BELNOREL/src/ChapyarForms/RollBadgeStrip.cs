@@ -104,7 +104,7 @@ namespace BELNOREL.ChapyarForms
 
             if (hasSpool)
             {
-                PictureBox icon = Icon(Resources.roll_spool_16);
+                PictureBox icon = Icon(Properties.Resources.roll_spool_16);
                 pill.Controls.Add(icon);
                 ToolTip itip = new ToolTip();
                 itip.SetToolTip(icon, title);
@@ -126,7 +126,7 @@ namespace BELNOREL.ChapyarForms
                 ((PillState)pill.Tag).Tips = itip;
             }
 
-            pill.Controls.Add(Icon(Resources.roll_quantity_16));
+            pill.Controls.Add(Icon(Properties.Resources.roll_quantity_16));
 
             Label amountLabel = Text(leadText, PartialFore);
             amountLabel.Name = "rollAmount";
@@ -310,7 +310,7 @@ namespace BELNOREL.ChapyarForms
             Label caption = Caption(title, ParentFore);
             caption.Name = "spoolTitle";
             pill.Controls.Add(caption);
-            PictureBox icon = Icon(Resources.roll_spool_16);
+            PictureBox icon = Icon(Properties.Resources.roll_spool_16);
             pill.Controls.Add(icon);
             ToolTip tips = new ToolTip();
             tips.SetToolTip(icon, title);

@@ -66,7 +66,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     case "delete":
                         {
-                            butt.Image = Resources.delete;
+                            butt.Image = Properties.Resources.delete;
 
                             break;
                         }
@@ -79,7 +79,7 @@ namespace BELNOREL.ChapyarForms
                             // also act on QtyOutputExpired.
                             if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.Default))
                             {
-                                butt.Image = Resources.time4;
+                                butt.Image = Properties.Resources.time4;
                                 butt.Visibility = ElementVisibility.Visible;                                
                             }
                             else
@@ -94,7 +94,7 @@ namespace BELNOREL.ChapyarForms
                             // two choices always show or hide together.
                             if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.Default))
                             {
-                                butt.Image = Resources.cancel2;
+                                butt.Image = Properties.Resources.cancel2;
                                 butt.Visibility = ElementVisibility.Visible;
                             }
                             else
@@ -105,7 +105,7 @@ namespace BELNOREL.ChapyarForms
                         }
                     case "update":
                         {
-                            butt.Image = Resources.edit4;
+                            butt.Image = Properties.Resources.edit4;
                             break;
                         }
                 }

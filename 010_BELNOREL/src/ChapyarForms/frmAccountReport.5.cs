@@ -632,7 +632,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     var cellCommands = e.CellElement as GridCommandCellElement;
                     cellCommands.CommandButton.ImageAlignment = ContentAlignment.MiddleCenter;
-                    cellCommands.CommandButton.Image = Resources.log1;
+                    cellCommands.CommandButton.Image = Properties.Resources.log1;
                     cellCommands.CommandButton.Enabled = true;
                     e.CellElement.ToolTipText = "F12";
                     break;

@@ -196,7 +196,7 @@ namespace BELNOREL.ChapyarForms
             var itm = new Telerik.WinControls.UI.RadMenuItem
                           {
                               Text = "ویرایش سفارش",
-                              Image = Resources.edit4
+                              Image = Properties.Resources.edit4
                           };
             itm.Click += btnEditOrder_Click;
 

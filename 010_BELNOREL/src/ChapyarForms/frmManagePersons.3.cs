@@ -499,7 +499,7 @@ namespace BELNOREL.ChapyarForms
                 }
                 if (hasHeading)
                 {
-                    e.CellElement.Image = Resources.warning_sign;
+                    e.CellElement.Image = Properties.Resources.warning_sign;
                     e.CellElement.ImageAlignment = System.Drawing.ContentAlignment.MiddleLeft;
                     e.CellElement.TextImageRelation = TextImageRelation.ImageBeforeText;
                     e.CellElement.ToolTipText = "سرفصل اشتراکی";

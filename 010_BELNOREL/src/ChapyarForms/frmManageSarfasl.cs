@@ -297,7 +297,7 @@ namespace BELNOREL.ChapyarForms
         private void SetupAccountReportContextMenu()
         {
             ToolStripMenuItem itemAccountReport = new ToolStripMenuItem("مشاهده صورتحساب");
-            itemAccountReport.Image = Resources.account_report_20x20_1;
+            itemAccountReport.Image = Properties.Resources.account_report_20x20_1;
             itemAccountReport.Click += itemAccountReport_Click;
 
             treeListView1.ContextMenuStrip = new ContextMenuStrip

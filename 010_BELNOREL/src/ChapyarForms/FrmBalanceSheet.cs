@@ -20,6 +20,7 @@ using toolsSpace;
 using Telerik.WinControls.UI;
 using System.Drawing;
 using BELNOREL.ChapyarForms.UtilLib;
+using BELNOREL.ChapyarBT.BUS;
 namespace BELNOREL.ChapyarForms
 {
     /// <summary>

@@ -12,6 +12,7 @@ using BELNOREL.Tools;
 using WelsaNex.Business;
 using WelsaNex.ValueObject;
 using BELNOREL.IChapyarBT.Enums;
+using BusinessObject = WelsaNex.Business.BusinessObject;
 
 namespace BELNOREL.ChapyarForms {
   public partial class FrmInventoryDetails: MyRadForm {

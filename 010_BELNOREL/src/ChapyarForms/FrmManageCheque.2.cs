@@ -21,6 +21,7 @@ using BELNOREL.ChapyarBT.ProgramSetting;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.SMS;
 using BELNOREL.ExceptionManager;
+using BUS = BELNOREL.ChapyarBT.BUS;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -11,6 +11,7 @@ using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
 using toolsSpace;
 using Telerik.WinControls.UI;
+using Utils = BELNOREL.ChapyarBT.Utils;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -739,7 +739,7 @@ namespace BELNOREL.ChapyarForms
         private void btnPrint_Click(object sender, EventArgs e)
         {
             // Printing stops silently if the user has no print access.
-            if (!Helpers.AuthorizationHelper.CheckAccess(programPartsEnum.MANAGE_CHEQUE, accessTypeEnum.PRINT, mainDataBase.GlobalUserID)) return;
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.MANAGE_CHEQUE, accessTypeEnum.PRINT, mainDataBase.GlobalUserID)) return;
 
             var s = "";
             if (txtSearch.Text != "")

@@ -14,6 +14,7 @@ using BELNOREL.ChapyarBT.BUS;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
+using Utils = BELNOREL.ChapyarBT.Utils;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -17,6 +17,7 @@ using BELNOREL.ExceptionHandling;
 using System.Data.SqlClient;
 using ChapyarHelper.ChapyarSystem.Enums;
 using Telerik.WinControls.UI;
+using BELNOREL.Enums;
 
 namespace BELNOREL.ChapyarForms
 {

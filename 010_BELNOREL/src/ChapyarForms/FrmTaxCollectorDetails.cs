@@ -14,6 +14,7 @@ using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.Accounting;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using Telerik.WinControls;
 
 namespace BELNOREL.ChapyarForms;
 

@@ -9,6 +9,7 @@ using toolsSpace;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarForms.UtilLib;
 using BUS = BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarBT.BUS;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -22,6 +22,7 @@ using Telerik.WinControls.Primitives;
 using static BELNOREL.StringExtension;
 using static BELNOREL.ChapyarBT.BUS.AuthorizationHelper;
 using BELNOREL.ChapyarBT;
+using toolsSpace;
 
 namespace BELNOREL.ChapyarForms
 {
@@ -171,7 +172,7 @@ namespace BELNOREL.ChapyarForms
                 if (sanadRow == null || sanadRow.transactionID <= 0 || !IsOrphanOrderAccountingSanad(sanadRow))
                     return;
 
-                if (!CheckAccess(programPartsEnum.خروجی_نتیجه_مدارک_حسابداری, accessTypeEnum.کنترل_کامل, GlobalUserID))
+                if (!CheckAccess(programPartsEnum.خروجی_نتیجه_مدارک_حسابداری, accessTypeEnum.کنترل_کامل, mainDataBase.GlobalUserID))
                     return;
 
                 if (tools.showMessageBox("سوال", "سفارش این سند وجود ندارد. آیا مایل به حذف این سند حسابداری هستید؟") != DialogResult.Yes)

@@ -26,6 +26,7 @@ using toolsSpace;
 using chapYarDataSetTableAdapters = BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 using orderDataSetTableAdapters = BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 using accountingDataSetTableAdapters = BELNOREL.ChapyarBT.accountingDataSetTableAdapters;
+using BusinessObject = WelsaNex.Business.BusinessObject;
 #endregion
 namespace BELNOREL.ChapyarForms
 {

@@ -16,6 +16,7 @@ using BELNOREL.Tools;
 using BELNOREL.UserControls;
 using BELNOREL.ChapyarForms.FormHelper;
 using BELNOREL.BridgeClasses;
+using Utils = BELNOREL.ChapyarBT.Utils;
 
 
 namespace BELNOREL.ChapyarForms

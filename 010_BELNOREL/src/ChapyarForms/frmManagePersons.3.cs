@@ -21,6 +21,7 @@ using WelsaNex.ValueObject;
 using WelsaNex.Business;
 using ChapyarHelper.ChapyarSystem.Enums;
 using static BELNOREL.ChapyarBT.orderDataSet;
+using Telerik.WinControls;
 
 namespace BELNOREL.ChapyarForms
 {
@@ -33,7 +34,7 @@ namespace BELNOREL.ChapyarForms
             if (dgvData.SelectedRows.Count > 0)
             {
                 int personID = Convert.ToInt32(dgvData.SelectedRows[0].Cells["id"].Value);
-                using (FormLibrary.Frm_SMSMessage.frmSendSMS tmp_frm = new FormLibrary.Frm_SMSMessage.frmSendSMS())
+                using (frmSendSMS tmp_frm = new frmSendSMS())
                 {
                     tmp_frm.personIDs.Add(personID);
                     tmp_frm.ShowDialog();
@@ -76,7 +77,7 @@ namespace BELNOREL.ChapyarForms
             if (dgvData.IsInEditMode)
                 dgvData.EndEdit();
 
-            using (FormLibrary.Frm_SMSMessage.frmSendSMS tmp_frm = new FormLibrary.Frm_SMSMessage.frmSendSMS())
+            using (frmSendSMS tmp_frm = new frmSendSMS())
             {
                 tmp_frm.personIDs = dgvData.ChoosedIDs;
                 tmp_frm.ShowDialog();

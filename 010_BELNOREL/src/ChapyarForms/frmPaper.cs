@@ -12,6 +12,7 @@ using System.Linq;
 using System.Transactions;
 using System.Windows.Forms;
 using toolsSpace;
+using Utils = BELNOREL.ChapyarBT.Utils;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -597,7 +597,7 @@ namespace BELNOREL.ChapyarForms
                                                     this.txtDefaultHeightList.decimal_number,
                                                     this.rdbDefaultCMList.IsChecked,
                                                     this.txtDefaultQtyList.decimal_number,
-                                                    Chapyar2022Context.Get_server_current_dateTime(),
+                                                    dataBaseUtils.get_server_current_dateTime(),
                                                     tmpName);
             defaultKalaSizeClassBindingSource.Add(tmpDefaultSize);
             // The inputs are cleared only after the add succeeds. A failed check returns early and
@@ -695,7 +695,7 @@ namespace BELNOREL.ChapyarForms
                     DSize_Height = -1,
                     DSize_Width = -1,
                     Name = tmpName,
-                    SetDate = Chapyar2022Context.Get_server_current_dateTime(),
+                    SetDate = dataBaseUtils.get_server_current_dateTime(),
                     DfType = defaultKalaSizeTypeEnum.OnlyCount,
                 };
 

@@ -47,9 +47,9 @@ namespace BELNOREL.ChapyarForms.CallerID
 
                 var alert = CreateAlert();
                 var relatedPerson = new personClass();
-                relatedPerson.selectRelToTel(clc.NUMBER, _fillParentBudgetTrees: true);
+                relatedPerson.selectRelToTel(clc.NUMBER, initDetail: true);
                 LogCallerID("Caller-id related person selected. callLogID=" + clc.ID + ", personID=" + relatedPerson.ID);
-                string accountBalance = relatedPerson.GetPersonAccountBalanceString(relatedPerson.ID, ref accountBalanceValue, -1);
+                string accountBalance = relatedPerson.GetPersonAccountBalanceString(relatedPerson.ID, out accountBalanceValue, -1);
                 string caption = GetCaption(clc);
                 string displayName = GetDisplayName(relatedPerson, clc);
                 string eventLogDescription = caption + ": " + displayName + "\r\n" + tools.miladiToShamsiString(clc.ENTRY_DATE, isTimeMustShown: true);

@@ -6,7 +6,7 @@ namespace BELNOREL.ChapyarForms.CallerID
     /// <summary>
     /// فرم اصلی که هشدار کالرآیدی را نشان می‌دهد و زمان‌سنج‌ها و پیام وضعیت آن را نگه می‌دارد.
     /// </summary>
-    public interface ICallerIDStatusHost
+    public interface ICallerIDStatusHost : IViewForm
     {
         int CurrentUserID { get; }
         int AutoCloseDelay { get; }
@@ -17,7 +17,6 @@ namespace BELNOREL.ChapyarForms.CallerID
         Image AddOrderImage { get; }
         Image SendSmsImage { get; }
 
-        void ShowForm(Form form, string title, bool isUnique);
         void ShowQuickOrderForm(Form form, string title);
         bool TryAttachCallerIDNumberToContact(string number, out int personID);
 

@@ -115,7 +115,7 @@ namespace BELNOREL.ChapyarForms {
     private void FillDateSource() {
       try {
         // One connection serves both adapters and is closed even if a load throws.
-        MainDBEmptyClass.openConnection();
+        mainDataBase.MainDBEmptyClass.openConnection();
         using(var kalaAdapter = new kalaTableAdapter()) {
           var source = new BindingSource();
           source.DataSource = kalaAdapter.GetDataByExtendedRow();
@@ -127,7 +127,7 @@ namespace BELNOREL.ChapyarForms {
           cmxStore.DataSource = source;
         }
       } finally {
-        MainDBEmptyClass.closeConnection();
+        mainDataBase.MainDBEmptyClass.closeConnection();
       }
     }
 

@@ -1043,7 +1043,7 @@ namespace BELNOREL.ChapyarForms
             // 
             // ucfldGermaj
             // 
-            this.ucfldGermaj.ControlType = BELNOREL.UserControls.ucFieldControl.ControlTypeEnum.IntNumericUpdown;
+            this.ucfldGermaj.ControlType = BELNOREL.UserControls.ucFieldControl.ControlTypeEnum.NumericTextBox;
             this.ucfldGermaj.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.ucfldGermaj.LeftCaption = "گرم";
             this.ucfldGermaj.LeftWidth = 25;

@@ -60,7 +60,7 @@ namespace mChapyar
             this.ucFormOperations1 = new BELNOREL.ChapyarForms.FormHelper.ucFormOperations();
             this.cmxPaperType = new mChapyar.user_control.ucSelectItem();
             this.cmxPaperMaterial = new mChapyar.user_control.ucSelectItem();
-            this.ucfldGermaj = new mChapyar.user_control.General.ucFieldControl();
+            this.ucfldGermaj = new BELNOREL.UserControls.ucFieldControl();
             this.ucwhSize = new mChapyar.user_control.ucSelectWidthHeight();
             this.cmxPaperBrand = new mChapyar.user_control.ucSelectItem();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
@@ -482,7 +482,7 @@ namespace mChapyar
             // 
             // ucfldGermaj
             // 
-            this.ucfldGermaj.ControlType = mChapyar.user_control.General.ucFieldControl.ControlTypeEnum.NumericTextBox;
+            this.ucfldGermaj.ControlType = BELNOREL.UserControls.ucFieldControl.ControlTypeEnum.NumericTextBox;
             this.ucfldGermaj.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.ucfldGermaj.LeftCaption = "گرم";
             this.ucfldGermaj.LeftWidth = 25;
@@ -602,7 +602,7 @@ namespace mChapyar
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private mChapyar.user_control.ucSelectItem cmxPaperType;
         private mChapyar.user_control.ucSelectItem cmxPaperMaterial;
-        private mChapyar.user_control.General.ucFieldControl ucfldGermaj;
+        private BELNOREL.UserControls.ucFieldControl ucfldGermaj;
         private mChapyar.user_control.ucSelectWidthHeight ucwhSize;
         private mChapyar.user_control.ucSelectItem cmxPaperBrand;
         private Telerik.WinControls.UI.RadButton btnSearchInsertSelect;

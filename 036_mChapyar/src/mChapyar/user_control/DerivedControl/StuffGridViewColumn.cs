@@ -6,6 +6,7 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.inventoryDataSetTableAdapters;
 using toolsSpace;
+using BELNOREL.UserControls;
 
 namespace mChapyar.user_control.DerivedControl
 {

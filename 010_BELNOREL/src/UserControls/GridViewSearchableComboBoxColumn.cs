@@ -5,7 +5,7 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using toolsSpace;
 
-namespace mChapyar.user_control.DerivedControl
+namespace BELNOREL.UserControls
 {
     public class GridViewSearchableComboBoxColumn : GridViewComboBoxColumn
     {

@@ -1,4 +1,4 @@
-namespace mChapyar.user_control.General
+namespace BELNOREL.UserControls
 {
     partial class ucFieldControl
     {

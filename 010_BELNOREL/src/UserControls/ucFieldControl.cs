@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace mChapyar.user_control.General
+namespace BELNOREL.UserControls
 {
     [DefaultEvent("ValueChanged")]
     public partial class ucFieldControl : UserControl

@@ -21,6 +21,7 @@ using System.Reflection;
 using Telerik.WinControls.Data;
 using System.Diagnostics.Contracts;
 using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.UserControls;
 
 namespace BELNOREL.ChapyarForms
 {

@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
+using BELNOREL.UserControls;
 
 namespace BELNOREL.ChapyarForms
 {

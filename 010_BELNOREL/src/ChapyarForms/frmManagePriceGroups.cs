@@ -235,7 +235,7 @@ new SortDescriptor { PropertyName = "groupName" });
             {
                 // The combo has goods at index 0 and services at index 1, so index + 1 gives kind
                 // 1 or 2.
-                if (cmxKalaOrService.SelectedIndex + 1 == Convert.ToInt32(stuffTypeEnum.enumKala))
+                if (cmxKalaOrService.SelectedIndex + 1 == Convert.ToInt32(StuffTypeEnum.Kala))
                 {
                     dgvPriceGroup.Columns["kalaName"].IsVisible = true;
                     dgvPriceGroup.Columns["serviceName"].IsVisible = false;

@@ -948,7 +948,7 @@ namespace BELNOREL.Telegram
         /// Invokes the event handler when the connection state client connection state changes.
         /// </summary>
         /// <param name="_state">Connection state.</param>
-        internal void ConnectionStateChanged(ConnectionState _state)
+        internal void ConnectionStateChanged(Bridge.ConnectionState _state)
         {
             OnConnectionStateChenged?.Raise(this, new ConnectionStateArgs(_state));
         }

@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.DAL;
 using BELNOREL.Telegram.Bridge;
 using Telegram.Td;
 using Telegram.Td.Api;
@@ -13,7 +12,6 @@ using System.Diagnostics;
 using System.Timers;
 using static BELNOREL.ExceptionHandling.ErrorHandler;
 using System.Net.NetworkInformation;
-using static BELNOREL.ChapyarSystem.GlobalLogHelper.LogHelper;
 
 namespace BELNOREL.Telegram
 {

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using WelsaNex.Business.BusinessObject;
-using ChapyarHelper.Commands;
 using BELNOREL;
-using BELNOREL.Business;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.Telegram.Models;
 
 namespace smsManager.Strategies.ScheduledTasks
 {

@@ -8,7 +8,6 @@ using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.SMS;
 using BELNOREL.Enums;
 using WelsaNex.Business.BusinessObject;
-using BELNOREL.SMS.Strategies.Services;
 using smsManager.Strategies.Services;
 
 

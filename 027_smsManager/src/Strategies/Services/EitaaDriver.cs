@@ -1081,6 +1081,14 @@ namespace smsManager.Strategies.Services
             LogStep("OpenMainMenuAsync finished");
         }
 
+        /// <summary>
+        /// Eitaa's profile is not read; only the WhatsApp login checks a profile.
+        /// </summary>
+        public override Task<string> GetProfileAsync(string phoneNumber)
+        {
+            throw new NotSupportedException();
+        }
+
         public override async Task<bool> IsRunningAsync()
         {
             LogStep("IsRunningAsync started");

@@ -1,5 +1,4 @@
 using BELNOREL.ChapyarBT;
-using BELNOREL.GlobalUtilities;
 using smsManager.Strategies.Infrastructure;
 using smsManager.Strategies.Services;
 using System;

@@ -1,7 +1,7 @@
 using BELNOREL;
 using BELNOREL.ChapyarBT;
-using RenveriaHelper.Business.Accounting;
-using RenveriaHelper.ValueObject.Accounting;
+using WelsaNex.Business.Accounting;
+using WelsaNex.ValueObject.Accounting;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.ValueObject.StringModel.Request;
 using BELNOREL.CustomeExceptions;
 using smsManager.Strategies.Infrastructure;
 using System;

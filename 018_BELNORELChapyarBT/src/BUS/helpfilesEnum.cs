@@ -13,6 +13,13 @@ namespace BELNOREL.ChapyarBT.BUS
         desktopPath,
         entryDate,
         modifyDate,
-        typeFile
+        typeFile,
+        // the upper-case spellings callers give the same columns; only spellings that differ
+        // in case, since a name read back from the value must still be the column's name
+        ID = id,
+        FORM = form,
+        SUBFORM = subform,
+        TOPIC = topic,
+        LINK = link
     }
 }

@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using mChapyar.database_classes;
 using System.Data;
 using BELNOREL.SMS;
+using BELNOREL.Enums;
 using BELNOREL.TypeExtension;
 using BELNOREL;
 using Telerik.WinControls.Data;

@@ -12,6 +12,7 @@ namespace mChapyar.database_classes
 using toolsSpace;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.SMS;
+using BELNOREL.Enums;
 
     public class telegramLogClass : mainDataBase
     {

@@ -107,7 +107,6 @@ namespace mChapyar
         private List<refTypeEnumManager> rtemcs = new List<refTypeEnumManager>();
         private decimal havaleRemainAccount = 0M;
         private decimal daryaftPardakhtRemainAccount = 0M;
-        private IContainer components = null;
 
         public frmPay()
         {

@@ -508,16 +508,6 @@ namespace mChapyar
             rdbThumbnailAtEnd.Checked = chxPrintThumbnailsOnFactor.Checked;
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // components is null when the designer added no components, so it is checked before
-            // disposing.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
     }
 };

@@ -11,99 +11,6 @@ namespace mChapyar
 {
     public partial class frmPrintingConfiguration : Telerik.WinControls.UI.RadForm
     {
-        private GroupBox groupBox1;
-        private Panel panel2;
-        private Panel panel3;
-        private Telerik.WinControls.UI.RadButton btnRefresh;
-        private Panel panel1;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyIconOnFactor;
-        private mChapyar.user_control.btnHelp btnHelp1;
-        private Telerik.WinControls.UI.RadPageView radPageView1;
-        private Telerik.WinControls.UI.RadPageViewPage pgFactorDetails;
-        private Panel panel4;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorDescription;
-        private Label lblFactorDescription;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtExhibitiveName;
-        private Label lblAliasName;
-        private Label label43;
-        private Telerik.WinControls.UI.RadDropDownList cmxDefaultFactorSize;
-        private Telerik.WinControls.UI.RadDropDownList cmxFactorTypeID;
-        private Label label100;
-        private Panel pnlPrintSignatureOnFactorType;
-        private RadioButton rdbSignatureEndOfEachPage;
-        private RadioButton rdbSignatureEndOfFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintSignatureOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintUserNameOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorDateOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintKalaNameOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintThumbnailsOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderTitleOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintSizeForQuantityBasedThings;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintPostalCodeOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintEghtesadiCodeOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintPersonSubscriptionIDOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintPrintTimeOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintPersonRemainOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderRemainOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintDaryaftiOrPardakhtiOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderDescriptionOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyNameOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyTelOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintComapnyAddressOnFactor;
-        private GroupBox gpxDown;
-        private GroupBox gpxTable;
-        private GroupBox gpxUp;
-        private GroupBox groupBox5;
-        private Telerik.WinControls.UI.RadButton btnFactorColumns;
-        private chapYarDataSet chapYarDataSet;
-        private BindingSource printTemplatesBindingSource;
-        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtImageDPIForPrint;
-        private Label label12;
-        private Label label11;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtDefaultFactorDesignName;
-        private Label lblDesignName;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintItemServiceOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintItemDesignOnFactor;
-        private Telerik.WinControls.UI.RadButton btnCancel;
-        private Telerik.WinControls.UI.RadCheckBox chxSaveAsDefault;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintRowWithZeroValue;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorTitle;
-        private Label label3;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintMelliCodeOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorHeader;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorHeaderHeight;
-        private Label lblHeaderHeight;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorHeaderWithMainHeader;
-        private Panel pnlThumbnailShowType;
-        private RadioButton rdbThumbnailBetweenItems;
-        private RadioButton rdbThumbnailAtEnd;
-        private Label label6;
-        private Label label5;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtThumbnailSizeOnFactor;
-        private ToolTip toolTip1;
-        private Panel pnlThumbnailSize;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintFactorTimeOnFactor;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOrderDescription;
-        private Label lblOrderDescription;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintSharayetForoosh;
-        private Panel pnlSharayetForoosh;
-        private RadioButton rdbNonNaghdi;
-        private RadioButton rdbNaghdi;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintOrderCaptionOnFactor;
-        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorSubTitle;
-        private Label lblFactorSubtitle;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintMainHeaderOnFactor;
-        private Label lblFillOrderTitleAutomatically;
-        private Label lblError;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintAvarezOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintVatOnFactor;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintCompanyNameOnCompanyDetailOnFactor;
-        private Telerik.WinControls.UI.RadPageViewPage pageAccountReportNoe1;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GroupBox groupBox2;
-        private Telerik.WinControls.UI.RadCheckBox chxPrintPayDetails;
-        private Telerik.WinControls.UI.RadCheckBox chxFactorHeaderHeightWithHeader;
         /// <summary>
         /// Holds a newly created panel from the start, so it is never null before
         /// initFormVisibility runs.
@@ -144,7 +51,6 @@ namespace mChapyar
         /// instance, which may be null.
         /// </summary>
         public FastReport.Report rpt = null;
-        private IContainer components = null;
 
         /// <summary>
         /// The report is stored only after InitializeComponent, so every control exists before any

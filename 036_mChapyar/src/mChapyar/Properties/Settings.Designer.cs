@@ -57,5 +57,17 @@ namespace mChapyar.Properties
                 this["productCode"] = value;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://my.mizbansms.ir/WsSms.asmx")]
+        public string mChapyar_mpSMS_WSSMS
+        {
+            get
+            {
+                return ((string)(this["mChapyar_mpSMS_WSSMS"]));
+            }
+        }
     }
+
 }

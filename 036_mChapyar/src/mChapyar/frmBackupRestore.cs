@@ -1,4 +1,3 @@
-using BELNOREL.ChapyarBT.BUS;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using System;
@@ -24,7 +23,7 @@ namespace mChapyar
         private void frmBackupRestore_Load(object sender, EventArgs e)
         {
             if (!dontCheckAccessGroups &&
-                !accessGroupUtils.checkAccess(isBackup ? programPartsEnum.پشتیبانگیری : programPartsEnum.بازگردانی, accessTypeEnum.use, true))
+                !accessGroupUtils.checkAccess(isBackup ? BELNOREL.ChapyarBT.BUS.programPartsEnum.پشتیبانگیری : BELNOREL.ChapyarBT.BUS.programPartsEnum.بازگردانی, accessTypeEnum.use, true))
             {
                 this.Close();
                 return;

@@ -2,7 +2,6 @@ using BELNOREL.ServiceTools;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
 using System;
-using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarForms;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -255,7 +254,7 @@ namespace mChapyar
                     {
                         ChapyarVaheds.init();
                         ChapyarProperties.init();
-                        ChapyarGroups.init();
+                        BELNOREL.ChapyarBT.Utils.ChapyarGroups.init();
                         ChapyarServices.init();
                     }
                 }

@@ -1,4 +1,6 @@
 using System;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 using BELNOREL.ChapyarForms;
 using System.Collections.Generic;
 using System.Data;

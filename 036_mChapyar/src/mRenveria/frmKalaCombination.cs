@@ -6,6 +6,7 @@ using Telerik.WinControls.UI;
 using mChapyar.utils_class;
 using toolsSpace;
 using mChapyar.database_classes;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Tools;
 
 namespace mChapyar

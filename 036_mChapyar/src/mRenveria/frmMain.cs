@@ -1,4 +1,5 @@
 using System;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 using BELNOREL.ChapyarForms;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -67,7 +68,7 @@ namespace mChapyar
                 // matches it.
                 eventLogClass elc = new eventLogClass();
                 elc.insert(caption + ": " + (pc.ID != -1 ? pc.PISHVAND + " " + pc.NAME_COMPANY : _clc.NUMBER) + "\r\n" + tools.miladiToShamsiString(_clc.ENTRY_DATE, false, true, false),
-                    Properties.Settings.Default.userID, pc.ID, utils_class.refTypeEnum.person, eventTypeEnum.callEvent, _clc.CALL_TYPE == callTypeEnum.inGoing ? subEventTypeEnum.callFromCustomer : subEventTypeEnum.callToCustomer, _clc.NUMBER);
+                    Properties.Settings.Default.userID, pc.ID, utils_class.refTypeEnum.person, eventTypeEnum.callEvent, _clc.CALL_TYPE == callTypeEnum.inGoing ? BELNOREL.ChapyarBT.BUS.subEventTypeEnum.ingoingCall : BELNOREL.ChapyarBT.BUS.subEventTypeEnum.outgoingCall, _clc.NUMBER);
 
                 // LogString is reused as the prefilled description by both event-log buttons, so
                 // it must carry the line, direction, name or number, and time.
@@ -125,7 +126,7 @@ namespace mChapyar
 
                     frmEventLog frm = new frmEventLog();
                     frm._eventType = eventTypeEnum.callEvent;
-                    frm._subEventType = (_clc.CALL_TYPE == callTypeEnum.inGoing ? subEventTypeEnum.callFromCustomer : subEventTypeEnum.callToCustomer);
+                    frm._subEventType = (_clc.CALL_TYPE == callTypeEnum.inGoing ? BELNOREL.ChapyarBT.BUS.subEventTypeEnum.ingoingCall : BELNOREL.ChapyarBT.BUS.subEventTypeEnum.outgoingCall);
                     frm._callNo = _clc.NUMBER;
                     frm._refID = pc.ID;
                     frm._refType = utils_class.refTypeEnum.person;
@@ -328,7 +329,7 @@ namespace mChapyar
                     {
                         frm = new frmEventLog();
                         ((frmEventLog)frm)._eventType = eventTypeEnum.callEvent;
-                        ((frmEventLog)frm)._subEventType = inGoing ? subEventTypeEnum.callFromCustomer : subEventTypeEnum.callToCustomer;
+                        ((frmEventLog)frm)._subEventType = inGoing ? BELNOREL.ChapyarBT.BUS.subEventTypeEnum.ingoingCall : BELNOREL.ChapyarBT.BUS.subEventTypeEnum.outgoingCall;
                         ((frmEventLog)frm)._callNo = callNo;
                         ((frmEventLog)frm)._refID = pc.ID;
                         ((frmEventLog)frm)._refType = utils_class.refTypeEnum.person;
@@ -338,7 +339,7 @@ namespace mChapyar
                     {
                         frm = new frmManageEventLog();
                         ((frmManageEventLog)frm)._eventType = eventTypeEnum.callEvent;
-                        ((frmManageEventLog)frm)._subEventType = subEventTypeEnum.Initiator;
+                        ((frmManageEventLog)frm)._subEventType = BELNOREL.ChapyarBT.BUS.subEventTypeEnum.Initiator;
                         ((frmManageEventLog)frm)._callNo = callNo;
                         ((frmManageEventLog)frm)._refID = pc.ID;
                         ((frmManageEventLog)frm)._refType = utils_class.refTypeEnum.person;
@@ -351,7 +352,7 @@ namespace mChapyar
                     pc.select(personID, true, false);
                     eventLogClass elc = new eventLogClass();
                     elc.insert("تماس " + (inGoing ? "ورودی" : "خروجی") + ": " + (pc.ID != -1 ? pc.PISHVAND + " " + pc.NAME_COMPANY : callNo) + "\r\n",
-                    Properties.Settings.Default.userID, pc.ID, utils_class.refTypeEnum.person, eventTypeEnum.callEvent, inGoing ? subEventTypeEnum.callFromCustomer : subEventTypeEnum.callToCustomer, callNo);
+                    Properties.Settings.Default.userID, pc.ID, utils_class.refTypeEnum.person, eventTypeEnum.callEvent, inGoing ? BELNOREL.ChapyarBT.BUS.subEventTypeEnum.ingoingCall : BELNOREL.ChapyarBT.BUS.subEventTypeEnum.outgoingCall, callNo);
                 }
 
 

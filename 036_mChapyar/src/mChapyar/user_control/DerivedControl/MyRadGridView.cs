@@ -5,6 +5,7 @@ using System.Linq;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using BELNOREL.ChapyarForms.RelatedUserControls;
 
 namespace mChapyar.user_control.DerivedControl
 {
@@ -174,42 +175,6 @@ namespace mChapyar.user_control.DerivedControl
         protected override RadGridViewElement CreateGridViewElement()
         {
             return new MyRadGridViewElement();
-        }
-    }
-
-
-    public class MyMasterGridViewTemplate : MasterGridViewTemplate
-    {
-        public override void Cut()
-        {
-            // BeginCellCopy is called both before and after the base call.
-            MasterTemplate.BeginCellCopy();
-            base.Cut();
-            MasterTemplate.BeginCellCopy();
-        }
-
-        public override void Copy()
-        {
-            MasterTemplate.BeginCellCopy();
-            base.Copy();
-            MasterTemplate.BeginCellCopy();
-        }
-    }
-
-    public class MyRadGridViewElement : RadGridViewElement
-    {
-        protected override Type ThemeEffectiveType
-        {
-            get
-            {
-                // Lets themes for RadGridViewElement apply to this element.
-                return typeof(RadGridViewElement);
-            }
-        }
-
-        protected override MasterGridViewTemplate CreateTemplate()
-        {
-            return new MyMasterGridViewTemplate();
         }
     }
 }

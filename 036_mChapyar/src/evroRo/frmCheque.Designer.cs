@@ -1213,7 +1213,7 @@ namespace mChapyar
         private System.Windows.Forms.BindingSource bankAccountClassBindingSource;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label lblBankName;
-        private renveRiaDataSet renveRiaDataSet;
+        private BELNOREL.ChapyarBT.chapYarDataSet renveRiaDataSet;
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel pnlChequeBand;
@@ -1223,12 +1223,12 @@ namespace mChapyar
         private System.Windows.Forms.ComboBox cmxBands;
         private System.Windows.Forms.BindingSource chequeSetBindingSource;
         private System.Windows.Forms.BindingSource chequeBandBindingSource;
-        private renveRiaDataSetTableAdapters.chequeBandTableAdapter chequeBandTableAdapter;
-        private renveRiaDataSetTableAdapters.chequeSetTableAdapter chequeSetTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.chequeBandTableAdapter chequeBandTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.chequeSetTableAdapter chequeSetTableAdapter;
         private Telerik.WinControls.UI.RadMultiColumnComboBox cmxPerson;
         private System.Windows.Forms.BindingSource personBindingSource;
         private orderDataSet orderDataSet;
-        private orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtPoshtNomre;
         private System.Windows.Forms.Label lblPoshtNomre;
         private System.Windows.Forms.Label lblNotifyPoshtnomre;

@@ -1,3 +1,4 @@
+using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
 using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
@@ -32,17 +33,17 @@ namespace mChapyar
         private orderDataSet orderDataSet;
         private chapYarDataSet chapYarDataSet;
         private BindingSource kalaBindingSource;
-        private chapYarDataSetTableAdapters.kalaTableAdapter kalaTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.kalaTableAdapter kalaTableAdapter;
         private Label label2;
         private ComboBox cmxKardeksType;
         private RadButton btnShowKardeks;
         private EnumBinder enumBinder1;
         private BindingSource kalaLogClassBindingSource;
         private BindingSource storeBindingSource;
-        private chapYarDataSetTableAdapters.storeTableAdapter storeTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.storeTableAdapter storeTableAdapter;
         private BindingSource rasteEnumManagerBindingSource;
         private BindingSource groupsBindingSource;
-        private chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private RadGridView dgvKardeks;
         private RadButton btnSaveLayout;
         private ToolTip mainToolTip;
@@ -74,7 +75,7 @@ namespace mChapyar
         private BindingSource personBindingSource;
         private RadButton btnSearchPersons;
         private Label label1;
-        private orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private RadCheckBox chxNotConsiderDate;
         private btnHelp btnHelp1;
         private ucSelectKala ucSelectKala1;
@@ -518,12 +519,12 @@ namespace mChapyar
             this.kalaBindingSource = new BindingSource(this.components);
             this.dgvKardeks = new RadGridView();
             this.kalaLogClassBindingSource = new BindingSource(this.components);
-            this.kalaTableAdapter = new chapYarDataSetTableAdapters.kalaTableAdapter();
-            this.storeTableAdapter = new chapYarDataSetTableAdapters.storeTableAdapter();
-            this.groupsTableAdapter = new chapYarDataSetTableAdapters.groupsTableAdapter();
+            this.kalaTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.kalaTableAdapter();
+            this.storeTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.storeTableAdapter();
+            this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.mainToolTip = new ToolTip(this.components);
             this.btnPrint = new RadButton();
-            this.personTableAdapter = new orderDataSetTableAdapters.personTableAdapter();
+            this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
             this.btnHelp1 = new btnHelp();
             this.panel1 = new Panel();
             this.groupBox1.SuspendLayout();

@@ -1,3 +1,4 @@
+using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;

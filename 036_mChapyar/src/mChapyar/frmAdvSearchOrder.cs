@@ -1,3 +1,4 @@
+using searchTemplateClass = BELNOREL.ChapyarBT.BUS.searchTemplateClass;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
 namespace mChapyar
 {
     using System.Data;

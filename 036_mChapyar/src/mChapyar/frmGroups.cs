@@ -1,3 +1,6 @@
+using groupTypes = BELNOREL.ChapyarBT.BUS.groupTypes;
+using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
+using rasteEnum = BELNOREL.ChapyarBT.Utils.rasteEnum;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using vahedPriceCalcTypeForFormulaEnum = BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum;
 using System;
 using System.Windows.Forms;
 using mChapyar.database_classes;

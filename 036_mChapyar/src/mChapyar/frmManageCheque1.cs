@@ -1,3 +1,6 @@
+using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
+using ChequeStatusManager = BELNOREL.ChapyarBT.BUS.ChequeStatusManager;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -57,7 +57,7 @@ namespace mChapyar
         private Label label3;
         private orderDataSet orderDataSet;
         private BindingSource processesBindingSource;
-        private orderDataSetTableAdapters.processesTableAdapter processesTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.processesTableAdapter processesTableAdapter;
         private RadDropDownButton btnPhasesAndStatus;
         private RadMenuItem btnGoToNextPhase;
         private RadMenuItem btnDoneOrders;
@@ -69,13 +69,13 @@ namespace mChapyar
         private Label label4;
         private chapYarDataSet chapYarDataSet;
         private BindingSource usersBindingSource;
-        private chapYarDataSetTableAdapters.usersTableAdapter usersTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.usersTableAdapter usersTableAdapter;
         private Label lblDesignNotification;
         private RadDropDownList cmxDevice;
         private Label label5;
         private Label lblDeviceNotification;
         private BindingSource deviceBindingSource;
-        private chapYarDataSetTableAdapters.deviceTableAdapter deviceTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.deviceTableAdapter deviceTableAdapter;
         private Label lblDeviceItemNotification;
         private Label lblDesignItemNotification;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFactorID;
@@ -88,10 +88,10 @@ namespace mChapyar
         private Label label9;
         private BindingSource markazhazineBindingSource;
         private accountingDataSet accountingDataSet;
-        private accountingDataSetTableAdapters.markaz_hazineTableAdapter markaz_hazineTableAdapter;
+        private BELNOREL.ChapyarBT.accountingDataSetTableAdapters.markaz_hazineTableAdapter markaz_hazineTableAdapter;
         private RadSplitButton radSplitButton1;
         private BindingSource selectOrdersBindingSource;
-        private orderDataSetTableAdapters.selectOrdersTableAdapter selectOrdersTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.selectOrdersTableAdapter selectOrdersTableAdapter;
         private RadButton btnLoadPrev;
         private RadButton btnLoadNext;
         private Label lblLoadNumber;

@@ -850,7 +850,7 @@ namespace mChapyar
         private user_control.btnHelp btnHelp1;
         private inventoryDataSet inventoryDataSet;
         private System.Windows.Forms.BindingSource stockTakingBindingSource;
-        private inventoryDataSetTableAdapters.StockTakingTableAdapter stockTakingTableAdapter;
+        private BELNOREL.ChapyarBT.inventoryDataSetTableAdapters.StockTakingTableAdapter stockTakingTableAdapter;
         private Telerik.WinControls.UI.RadButton btnLoadAllStuff;
         private user_control.ucSelectItem cmxStore;
         private Telerik.WinControls.UI.RadStatusStrip radStatusStrip1;

@@ -1,3 +1,4 @@
+using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;

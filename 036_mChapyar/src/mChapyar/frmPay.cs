@@ -1,3 +1,4 @@
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 using BELNOREL.ChapyarBT;
 namespace mChapyar
 {
@@ -64,7 +65,7 @@ namespace mChapyar
         private EnumBinder enumBinder4;
         private BindingSource personBindingSource;
         private orderDataSet orderDataSet;
-        private orderDataSetTableAdapters.personTableAdapter personTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private BindingSource personBindingSource1;
         private RadCheckBox chxPrintResid;
         private Panel panel1;

@@ -1,3 +1,5 @@
+using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;

@@ -1476,7 +1476,7 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox2;
         private chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource printTemplatesBindingSource;
-        private chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
+        private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.printTemplatesTableAdapter printTemplatesTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxPrintPayDetails;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtImageDPIForPrint;
         private System.Windows.Forms.Label label11;

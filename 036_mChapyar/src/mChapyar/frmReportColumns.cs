@@ -1,3 +1,4 @@
+using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
 using mChapyar.database_classes;
 using mChapyar.user_control;
 using mChapyar.utils_class;

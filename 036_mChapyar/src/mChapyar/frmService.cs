@@ -1,3 +1,4 @@
+using vahedPriceCalcTypeForFormulaEnum = BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum;
 using mChapyar.user_control;
 using mChapyar.utils_class;
 using System;

@@ -1,3 +1,4 @@
+using ProgramSegmentTypeEnum = BELNOREL.ChapyarBT.Utils.ProgramSegmentTypeEnum;
 using BELNOREL.ExcelTools;
 using BELNOREL.Tools;
 using Newtonsoft.Json;

@@ -80,7 +80,7 @@ namespace mChapyar
             this.label33 = new System.Windows.Forms.Label();
             this.farsiTextBox9 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.farsiTextBox10 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
-            this.renveRiaDataSet = new renveRiaDataSet();
+            this.renveRiaDataSet = new BELNOREL.ChapyarBT.chapYarDataSet();
             this.txtMetrajXQtyProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.txtQtyProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label12 = new System.Windows.Forms.Label();
@@ -1532,7 +1532,7 @@ namespace mChapyar
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrajProportion;
         private Telerik.WinControls.UI.RadButton btnAddKalaCombination;
         private Telerik.WinControls.UI.RadDropDownList cmxWidth;
-        private renveRiaDataSet renveRiaDataSet;
+        private BELNOREL.ChapyarBT.chapYarDataSet renveRiaDataSet;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrajXQtyProportion;
         private System.Windows.Forms.Label label12;
         private Telerik.WinControls.UI.RadDropDownList cmxMetrajXQty;

@@ -1810,7 +1810,7 @@ namespace mChapyar
         private smsDataset smsDataset;
         private System.Windows.Forms.BindingSource defaultSMSBodyBindingSource;
         private mRenveria.smsDatasetTableAdapters.defaultSMSBodyTableAdapter defaultSMSBodyTableAdapter;
-        private renveRiaDataSet renveRiaDataSet;
+        private BELNOREL.ChapyarBT.chapYarDataSet renveRiaDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
         private System.Windows.Forms.BindingSource personBindingSource;

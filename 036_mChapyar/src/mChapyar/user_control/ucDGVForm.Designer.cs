@@ -266,7 +266,7 @@ namespace mChapyar.user_control
 
         private System.Windows.Forms.BindingSource motherFormDetailsBindingSource;
         private OffsetDataSet offsetDataSet;
-        private OffsetDataSetTableAdapters.MotherFormDetailsTableAdapter motherFormDetailsTableAdapter;
+        private BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.MotherFormDetailsTableAdapter motherFormDetailsTableAdapter;
         private Telerik.WinControls.UI.RadGridView dgvFormDetail;
     }
 }

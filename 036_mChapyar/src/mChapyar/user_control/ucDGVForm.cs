@@ -1,3 +1,4 @@
+using rooEnum = BELNOREL.ChapyarBT.BUS.rooEnum;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

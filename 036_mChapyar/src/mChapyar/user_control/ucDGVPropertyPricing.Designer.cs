@@ -339,6 +339,6 @@ namespace mChapyar.user_control
         private Telerik.WinControls.UI.RadGridView dgvData;
         private orderDataSet orderDataSet;
         private System.Windows.Forms.BindingSource propertyPricingBindingSource;
-        private orderDataSetTableAdapters.PropertyPricingTableAdapter propertyPricingTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.PropertyPricingTableAdapter propertyPricingTableAdapter;
     }
 }

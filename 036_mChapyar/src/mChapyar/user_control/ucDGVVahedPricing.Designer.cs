@@ -251,6 +251,6 @@ namespace mChapyar.user_control
         private Telerik.WinControls.UI.RadGridView dgvData;
         private System.Windows.Forms.BindingSource vahedPricingBindingSource;
         private orderDataSet orderDataSet;
-        private orderDataSetTableAdapters.VahedPricingTableAdapter vahedPricingTableAdapter;
+        private BELNOREL.ChapyarBT.orderDataSetTableAdapters.VahedPricingTableAdapter vahedPricingTableAdapter;
     }
 }

@@ -1,3 +1,4 @@
+using StuffTypeManager = BELNOREL.ChapyarBT.BUS.StuffTypeManager;
 using System;
 using System.Collections.Generic;
 using Telerik.WinControls.UI;

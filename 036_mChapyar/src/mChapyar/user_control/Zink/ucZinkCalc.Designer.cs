@@ -587,7 +587,7 @@ namespace mChapyar.user_control.Zink
         private ucSelectPartner ucSelectPartner1;
         private System.Windows.Forms.BindingSource orderItemLithographyNewBindingSource;
         private OffsetDataSet offsetDataSet;
-        private OffsetDataSetTableAdapters.OrderItemLithographyNewTableAdapter orderItemLithographyNewTableAdapter;
+        private BELNOREL.ChapyarBT.OffsetDataSetTableAdapters.OrderItemLithographyNewTableAdapter orderItemLithographyNewTableAdapter;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label lblNumberOfForm;
     }

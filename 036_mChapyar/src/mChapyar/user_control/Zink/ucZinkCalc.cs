@@ -1,3 +1,5 @@
+using OrderItemLithographyNewEnum = BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewEnum;
+using OrderItemOffsetParameterClass = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;

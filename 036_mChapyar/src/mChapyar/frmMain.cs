@@ -25,7 +25,7 @@ using wyDay.Controls;
 
 namespace mChapyar
 {
-    public partial class frmMain : RadRibbonForm
+    public partial class frmMain : RadRibbonForm, IViewForm
     {
         private DIS_CallerID_DLL.CallerID_ActiveX_class cid;
         private RadRibbonBar radRibbonBar1;
@@ -402,6 +402,11 @@ namespace mChapyar
 
             mi = tool.GetMethod("miladiToShamsiString", new Type[] { typeof(DateTime), typeof(bool), typeof(bool), typeof(bool) });
             FastReport.Utils.RegisteredObjects.AddFunction(mi, "MyMethod");
+        }
+
+        public void ShowForm(Form form, string formCaption, bool allowMulti)
+        {
+            showForm(form, formCaption, allowMulti);
         }
 
         /// <summary>

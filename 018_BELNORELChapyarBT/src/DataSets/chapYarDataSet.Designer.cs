@@ -10918,9 +10918,10 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE groupID = @groupID AND isDeleted = 0";
+            this._commandCollection[2].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE (groupID = @groupID AND isDeleted = 0) OR id = @kalaID";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@kalaID", global::System.Data.SqlDbType.Int));
             this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[3].Connection = this.Connection;
             this._commandCollection[3].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE groupID = @groupID AND isDeleted = 0 UNION ALL SELECT -1, N'انتخاب نشده', -1, @groupID, -1, 0";
@@ -10928,10 +10929,11 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
             this._commandCollection[4] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[4].Connection = this.Connection;
-            this._commandCollection[4].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE raste = @raste AND groupID = @groupID AND isDeleted = 0";
+            this._commandCollection[4].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE (raste = @raste AND groupID = @groupID AND isDeleted = 0) OR id = @kalaID";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@raste", global::System.Data.SqlDbType.Int));
             this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@kalaID", global::System.Data.SqlDbType.Int));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10976,7 +10978,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByGroupID(chapYarDataSet.kalaDataTable dataTable, global::System.Nullable<int> groupID) {
+        public virtual int FillByGroupID(chapYarDataSet.kalaDataTable dataTable, global::System.Nullable<int> groupID, int kalaID = -1) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             if ((groupID.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((int)(groupID.Value));
@@ -10984,6 +10986,8 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
+            // the item being edited stays in the list even when it is in another group or deleted
+            this.Adapter.SelectCommand.Parameters[1].Value = kalaID;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11010,7 +11014,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByRasteGroup(chapYarDataSet.kalaDataTable dataTable, global::System.Nullable<int> raste, global::System.Nullable<int> groupID) {
+        public virtual int FillByRasteGroup(chapYarDataSet.kalaDataTable dataTable, global::System.Nullable<int> raste, global::System.Nullable<int> groupID, int kalaID = -1) {
             this.Adapter.SelectCommand = this.CommandCollection[4];
             if ((raste.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((int)(raste.Value));
@@ -11024,6 +11028,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
+            this.Adapter.SelectCommand.Parameters[2].Value = kalaID;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -352,7 +352,7 @@ namespace BELNOREL.UserControls
             this.cmxCustomer.MultiColumnComboBoxElement.DropDownHeight = 200;
         }
 
-        public BUS.personClass SelectedPerson = new BUS.personClass();
+        public BELNOREL.ChapyarBT.BUS.personClass SelectedPerson = new BELNOREL.ChapyarBT.BUS.personClass();
 
         public void LoadDataSet(BindingSource bs)
         {

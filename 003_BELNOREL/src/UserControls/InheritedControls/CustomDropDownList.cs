@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
 namespace BELNOREL.Controls
@@ -33,6 +34,20 @@ namespace BELNOREL.Controls
             get { return EditorElement.Items.OfType<CustomListDataItem>().Where(x => x.Checked).Cast<RadListDataItem>().ToList(); }
         }
 
+        /// <summary>
+        /// With ShowInvertSelectionButton set, a right click offers to invert the checked items.
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Right || !EditorElement.ShowInvertSelectionButton)
+                return;
+            var menu = new ContextMenuStrip { RightToLeft = RightToLeft.Yes };
+            menu.Items.Add("معکوس کردن انتخاب", null, (s, a) => EditorElement.InvertSelection());
+            menu.Closed += (s, a) => BeginInvoke(new MethodInvoker(menu.Dispose));
+            menu.Show(this, e.Location);
+        }
+
         private void CustomDropDownList_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
             if (toggling || !(SelectedItem is CustomListDataItem item))
@@ -61,6 +76,18 @@ namespace BELNOREL.Controls
         public CustomDropDownListElement()
         {
             ItemDataBinding += (sender, args) => args.NewItem = new CustomListDataItem();
+        }
+
+        public bool ShowInvertSelectionButton { get; set; }
+
+        /// <summary>
+        /// Checks the unchecked items and unchecks the checked ones.
+        /// </summary>
+        public void InvertSelection()
+        {
+            foreach (var item in Items.OfType<CustomListDataItem>())
+                item.Checked = !item.Checked;
+            SynchronizeText();
         }
 
         /// <summary>

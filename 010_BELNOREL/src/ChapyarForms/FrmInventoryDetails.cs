@@ -12,6 +12,7 @@ using BELNOREL.Tools;
 using WelsaNex.Business;
 using WelsaNex.ValueObject;
 using BELNOREL.IChapyarBT.Enums;
+using BusinessObject = WelsaNex.Business.BusinessObject;
 
 namespace BELNOREL.ChapyarForms {
   public partial class FrmInventoryDetails: MyRadForm {
@@ -114,7 +115,7 @@ namespace BELNOREL.ChapyarForms {
     private void FillDateSource() {
       try {
         // One connection serves both adapters and is closed even if a load throws.
-        MainDBEmptyClass.openConnection();
+        mainDataBase.MainDBEmptyClass.openConnection();
         using(var kalaAdapter = new kalaTableAdapter()) {
           var source = new BindingSource();
           source.DataSource = kalaAdapter.GetDataByExtendedRow();
@@ -126,7 +127,7 @@ namespace BELNOREL.ChapyarForms {
           cmxStore.DataSource = source;
         }
       } finally {
-        MainDBEmptyClass.closeConnection();
+        mainDataBase.MainDBEmptyClass.closeConnection();
       }
     }
 

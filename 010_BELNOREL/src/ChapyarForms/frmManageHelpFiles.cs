@@ -352,7 +352,7 @@ namespace BELNOREL.ChapyarForms
                             helpfilesClass hfc = (helpfilesClass)helpfilesClassBindingSource.Current;
                             hfc.con.ConnectionString = dataBaseInfo.NetConnectionString;
                             hfc.openConnection();
-                            hfc.InitializeVariables(hfc.selectRelToColumn(helpfilesEnum.link.ToString(), hfc.LINK), true);
+                            hfc.InitializeVariables(hfc.selectRelToColumn(helpfilesEnum.LINK.ToString(), hfc.LINK), true);
                             hfc.closeConnection();
                             hfc.delete(hfc.ID);
                             helpfilesClassBindingSource.RemoveCurrent();
@@ -650,7 +650,7 @@ namespace BELNOREL.ChapyarForms
                 helpfilesClass hfc = new helpfilesClass("", "", "", txtLink.Text, DateTime.MinValue);
                 hfc.con.ConnectionString = dataBaseInfo.NetConnectionString;
                 hfc.openConnection();
-                var resultList = hfc.getList(hfc.selectRelToColumn(helpfilesEnum.link.ToString(), txtLink.Text));
+                var resultList = hfc.getList(hfc.selectRelToColumn(helpfilesEnum.LINK.ToString(), txtLink.Text));
                 hfc.closeConnection();
                 if (resultList.Count > 0)
                 {
@@ -673,7 +673,7 @@ namespace BELNOREL.ChapyarForms
                         }
                         else
                         {
-                            hfc.updateColumn(resultList[0].ID, helpfilesEnum.form.ToString(), resultList[0].FORM.AddToSet( "'"+ txtForm.Text +"'"));
+                            hfc.updateColumn(resultList[0].ID, helpfilesEnum.FORM.ToString(), resultList[0].FORM.AddToSet( "'"+ txtForm.Text +"'"));
                             tools.showMessageBox("پیام", "این فایل قبلا برای فرم دیگری ثبت شده بود، به این فرم نیز اضافه گردید", false);
                         }
                     }

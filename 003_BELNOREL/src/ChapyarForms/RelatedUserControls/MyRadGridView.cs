@@ -2118,7 +2118,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
         /// The file name is ignored; the layout comes from the user's selected template, cached or
         /// read from the store. If neither has content, nothing is loaded.
         /// </summary>
-        public override void LoadLayout(string fileName)
+        public override void LoadLayout(string fileName = null)
         {
             string templateContent = GetSelectedTemplateContent();
             if (string.IsNullOrEmpty(templateContent))
@@ -2270,7 +2270,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
         /// The file name is ignored. It saves over the selected template, or under the default name
         /// when none is selected, and makes it selected.
         /// </summary>
-        public override void SaveLayout(string fileName)
+        public override void SaveLayout(string fileName = null)
         {
             InvalidateSelectedTemplateCache();
             UITemplateVO userTempalte = this.templateBus.GetSelectedOrDefault(this.ControlNameForTemplate, mainDataBase.GlobalUserID, FACTORY_TEMPLATE_NAME);

@@ -106,7 +106,7 @@ namespace BELNOREL.ChapyarForms.FormHelper
         {
             LocalizationPartClass newLocalization = new LocalizationPartClass();
             newLocalization.Language = LocalizationClass.GetLanguageReg();
-            newLocalization.ProgramSegmentType = ProgramSegmentTypeEnum.Forms;
+            newLocalization.ProgramSegmentType = ProgramSegmentTypeEnum.General;
             newLocalization.ProgramSegment = programSegment;
             // A null control returns a fresh object without the language and segment set above.
             if (control == null) return new LocalizationPartClass();

@@ -139,7 +139,7 @@ namespace BELNOREL.ChapyarForms.FormHelper
                 TranslateForm = new frmTranslate();
             }
 
-            ((frmTranslate)TranslateForm).ProgramSegmentType = ProgramSegmentTypeEnum.Forms;
+            ((frmTranslate)TranslateForm).ProgramSegmentType = ProgramSegmentTypeEnum.General;
             // The type name is used as the segment because UpdateForm looks translations up by
             // frm.GetType().Name, not by the form's Name.
             TranslateForm.FormName = FormTypeName;

@@ -480,11 +480,7 @@ namespace BELNOREL.ChapyarForms
             this.label38.Name = "label38";
             this.label37.Name = "label37";
             this.cmxDeliveryType.Name = "cmxDeliveryType";
-            this.cmxDeliveryType.DisplayMember = "name";
-            this.cmxDeliveryType.ValueMember = "id";
             this.cmxAcceptType.Name = "cmxAcceptType";
-            this.cmxAcceptType.DisplayMember = "name";
-            this.cmxAcceptType.ValueMember = "id";
             this.chxShowAll.Name = "chxShowAll";
             this.chxShowAll.Text = "مشاهده همه";
             this.personBindingSource.DataMember = "person";
@@ -597,11 +593,7 @@ namespace BELNOREL.ChapyarForms
             this.label20.Name = "label20";
             this.cmxPartner.Name = "cmxPartner";
             this.cmxKala.Name = "cmxKala";
-            this.cmxKala.DisplayMember = "name";
-            this.cmxKala.ValueMember = "id";
             this.cmxProcess.Name = "cmxProcess";
-            this.cmxProcess.DisplayMember = "name";
-            this.cmxProcess.ValueMember = "id";
             this.pageOrderItemProcessChanges.Name = "pageOrderItemProcessChanges";
             this.ucDGV_ADVSearch_OrderItems1.Name = "ucDGV_ADVSearch_OrderItems1";
             this.ucDGV_ADVSearch_OrderItems1.Dock = System.Windows.Forms.DockStyle.Fill;

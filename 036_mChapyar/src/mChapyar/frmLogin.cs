@@ -85,6 +85,9 @@ namespace mChapyar
             }
 
             Properties.Settings.Default.userID = user.ID;
+            // فرم‌های کتابخانه که فرم اصلی باز می‌کند کاربر واردشده را از اینجا می‌خوانند
+            BELNOREL.ChapyarBT.mainDataBase.GlobalUserID = user.ID;
+            BELNOREL.ChapyarBT.mainDataBase.GlobalUserRefresh();
 
             // فرم ورود پنهان می ماند و بستن فرم اصلی برنامه را می بندد
             this.Hide();

@@ -7,8 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using toolsSpace;
-using static mChapyar.dbClasses;
-using static mChapyar.utils_class;
 
 namespace mChapyar
 {

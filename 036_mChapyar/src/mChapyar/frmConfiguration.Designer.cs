@@ -586,7 +586,7 @@ namespace mChapyar
         private System.Windows.Forms.Label lblTelegramSignature;
         private System.Windows.Forms.TabPage pageDefaultSarfasls;
         private System.Windows.Forms.Panel panel42;
-        private user_control.ConfigurationPages.ucDefaultSarfaslsConfig ucDefaultSarfaslsConfig1;
+        private BELNOREL.UserControls.ConfigurationPages.ucDefaultSarfaslsConfig ucDefaultSarfaslsConfig1;
         private Telerik.WinControls.UI.RadCheckBox chbBuyBasket;
         private Telerik.WinControls.UI.RadCheckBox chbCanUserSendDelivery;
         private System.Windows.Forms.Panel panel43;
@@ -595,6 +595,6 @@ namespace mChapyar
         private System.Windows.Forms.Label label154;
         private System.Windows.Forms.TabPage pgLayoutConfiguration;
         private System.Windows.Forms.Panel panel45;
-        private user_control.ConfigurationPages.ucSoftwareLayoutConfiguration ucSoftwareLayoutConfiguration1;
+        private BELNOREL.UserControls.ConfigurationPages.ucSoftwareLayoutConfiguration ucSoftwareLayoutConfiguration1;
     }
 }

@@ -1,4 +1,5 @@
 using BELNOREL.Controls;
+using BELNOREL.IChapyarBT.Enums;
 using mChapyar.database_classes;
 using mChapyar.database_classes.ViewClasses;
 using mChapyar.user_control.DerivedControl;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Navigation;
 using toolsSpace;
-using static mChapyar.mainForm;
 using static toolsSpace.tools;
 namespace mChapyar
 {

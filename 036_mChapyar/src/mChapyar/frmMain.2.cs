@@ -423,7 +423,7 @@ namespace mChapyar
 
         private void btnFrmManageChequeBand_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmManageChequeBands(), "مدیریت دسته چک‌ها", false);
+            this.showForm(new FrmManageChequeBands(), "مدیریت دسته چک‌ها", false);
         }
 
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
@@ -473,12 +473,12 @@ namespace mChapyar
 
         private void btnFrmSearchTransactionSanad_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmSearchTransactionSanad(), "گزارش اسناد حسابداری", false);
+            this.showForm(new FrmSearchTransactionSanad(), "گزارش اسناد حسابداری", false);
         }
 
         private void btnFrmSearchSanadAnbar_Click(object sender, EventArgs e)
         {
-            frmSearchSanadAnbar frm = new frmSearchSanadAnbar();
+            FrmSearchSanadAnbar frm = new FrmSearchSanadAnbar();
             this.showForm(frm, "گزارش اسناد انبارداری", false);
         }
 

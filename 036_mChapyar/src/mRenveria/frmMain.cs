@@ -580,7 +580,7 @@ namespace mChapyar
 
         private void btnFrmMergeFactors_Click(object sender, EventArgs e)
         {
-            showForm(new frmMergeFactors(), "ادغام فاکتورها", true);
+            showForm(new FrmMergeFactors(), "ادغام فاکتورها", true);
         }
 
         private void btnFrmAccountReport_roozname_Click(object sender, EventArgs e)
@@ -649,7 +649,7 @@ namespace mChapyar
 
         private void btnFrmManageRaste_Click(object sender, EventArgs e)
         {
-            showForm(new frmManageRaste(), "مدیریت رسته‌ها");
+            showForm(new FrmManageRaste(), "مدیریت رسته‌ها");
         }
 
         private void radButtonElement1_Click(object sender, EventArgs e)

@@ -17,10 +17,6 @@ namespace BELNOREL.Controls
         public CustomDropDownList()
         {
             SelectedIndexChanged += CustomDropDownList_SelectedIndexChanged;
-            // The invert-selection command, offered while the element's ShowInvertSelectionButton is on.
-            ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
-            ContextMenuStrip.Items.Add("معکوس کردن انتخاب", null, (s, e) => EditorElement.InvertSelection());
-            ContextMenuStrip.Opening += (s, e) => e.Cancel = !EditorElement.ShowInvertSelectionButton;
         }
 
         protected override RadDropDownListElement CreateDropDownListElement()
@@ -100,18 +96,6 @@ namespace BELNOREL.Controls
         public void SynchronizeText()
         {
             Text = string.Join("، ", Items.OfType<CustomListDataItem>().Where(x => x.Checked).Select(x => x.Text));
-        }
-
-        public bool ShowInvertSelectionButton { get; set; }
-
-        /// <summary>
-        /// Unchecks the checked items and checks the others.
-        /// </summary>
-        public void InvertSelection()
-        {
-            foreach (var item in Items.OfType<CustomListDataItem>())
-                item.Checked = !item.Checked;
-            SynchronizeText();
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace BELNOREL.IChapyarBT.Enums
         sendWithTelegram_Data = 3,
         receiveFromTelegram = 4,
         unKnown =999,
-        unknownType = unKnown
+        unknownType = unKnown,
+        DefaultSmsType = send
     }
 }

@@ -9,6 +9,8 @@ namespace BELNOREL
         Insert = 1,
         Edit = 2,
         Delete = 3,
-        None = 4
+        None = 4,
+        Update = Edit,
+        edit = Edit
     }
 }

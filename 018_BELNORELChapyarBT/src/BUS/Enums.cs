@@ -11,7 +11,7 @@ namespace BELNOREL.ChapyarBT.BUS
     /// Values from -1 upward are explicit, so reordering members leaves stored numbers unchanged;
     /// Initiator (-1) and unKnown (999) sit outside the real range 0 to 6.
     /// </summary>
-    public enum userTypeEnum { Initiator = -1, manager = 0, designer = 1, accountant = 2, inventory = 3, chapchi = 4, reception = 5, other = 6, unKnown = 999 };
+    public enum userTypeEnum { Initiator = -1, manager = 0, designer = 1, accountant = 2, inventory = 3, chapchi = 4, reception = 5, other = 6, unKnown = 999, Admin = manager, admin = manager, مدیر = manager };
 
     /// <summary>
     /// Init is -1, so acceptTypes gets 0 and each later member counts up by one; inserting a member
@@ -98,7 +98,8 @@ namespace BELNOREL.ChapyarBT.BUS
         /// <summary>
         /// Initiator is -1, so insert becomes 0 and insertComment 5; unKnown is pinned to 999.
         /// </summary>
-        Initiator = -1 , insert , edit , delete , ingoingCall , outgoingCall ,insertComment, accountMismatch, unKnown = 999
+        Initiator = -1 , insert , edit , delete , ingoingCall , outgoingCall ,insertComment, accountMismatch, unKnown = 999,
+        None = Initiator, none = Initiator, notDefined = Initiator, تماس_خروجی = outgoingCall, تماس_ورودی = ingoingCall
     }
 
     /// <summary>
@@ -310,7 +311,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
     public enum vahedTypeEnum
     {
-        Initiator = -1, metric_based, quantity_based , unKnown = 999
+        Initiator = -1, metric_based, quantity_based , unKnown = 999,
+        Metric = metric_based, Metraj = metric_based, Quantity = quantity_based, Vahed = quantity_based, Unknown = unKnown
     }
 
     public enum telegramDetailEnum { id, botToken, botName, botID, chatID, lastStage, mobileNumber, pishFactorID, pishOrderItemID, lastTicketID };

@@ -8,7 +8,9 @@ namespace BELNOREL.ChapyarBT.BUS
         Initiator = -1,
         AllDisabled = 0,
         SendToAll = 1,
-        SendJustItsProcesses
+        SendJustItsProcesses,
+        send_to_all = SendToAll,
+        send_to_access_process = SendJustItsProcesses
     }
      
 }

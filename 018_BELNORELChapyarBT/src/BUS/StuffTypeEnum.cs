@@ -12,6 +12,9 @@ namespace BELNOREL.ChapyarBT.BUS
         Service,
         Paper,
         Lithography,
-        Lithography_print
+        Lithography_print,
+        paper = Paper,
+        None = Initiator,
+        NONE = Initiator
     }
 }

@@ -14,7 +14,8 @@ namespace BELNOREL.ChapyarBT.BUS
         Done,
         Error,
         ReadyToSendImage,
-        UploadFile
+        UploadFile,
+        WAIT_FOR_JOB = WaitForExecution
 
     }
 }

@@ -13,6 +13,10 @@ namespace BELNOREL.ChapyarBT.BUS
         done = 3,
         sendCompleted = done,
         sendCompletedWithReturn = done,
-        unKnown = 999
+        unKnown = 999,
+        Deleted = deleted,
+        finished = done,
+        Close = done,
+        Inprocess = preparing
     }
 }

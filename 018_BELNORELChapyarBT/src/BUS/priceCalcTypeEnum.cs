@@ -10,6 +10,14 @@ namespace BELNOREL.ChapyarBT.BUS
         quantity_based = 1,
         formula_based = 2,
         percent_based = 3,
-        unKnown = 999
+        unKnown = 999,
+        formula = formula_based,
+        FORMULA = formula_based,
+        percent = percent_based,
+        metraj = metric_based,
+        METER = metric_based,
+        tedad = quantity_based,
+        VAHED = quantity_based,
+        UNDEFINED = Initiator
 	}
 }

@@ -18,7 +18,20 @@ namespace BELNOREL.ChapyarBT.BUS
             questionEmail,
             activeEmail,
             defaultSendAlert,
-            defaultDelay
-        }
+            defaultDelay,
+        // the same columns as the value objects spell them (case only)
+        ID = id,
+        Name = name,
+        Description = description,
+        Priority = priority,
+        UserID = userID,
+        IsDelete = isDelete,
+        Color = color,
+        SMS = sms,
+        QuestionSMS = questionSMS,
+        ActiveSMS = activeSMS,
+        QuestionEmail = questionEmail,
+        ActiveEmail = activeEmail
+    }
 
 }

@@ -15,6 +15,9 @@ namespace BELNOREL.ChapyarBT.Utils
         pakat = 4,
         design = 5,
         sayer = 6,
-        unKnown = 999
+        unKnown = 999,
+        Digital = digital,
+        Large_Format = largeFormat,
+        Offset = offset
     }
 }

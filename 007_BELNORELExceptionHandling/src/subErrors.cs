@@ -1444,6 +1444,7 @@ namespace BELNOREL.ExceptionHandling {
         خطای_ثبت_ستون_های_گزارش = 1320,
         خطای_حفظ_تماس_های_ورودی_خروجی_تلفن = 1321,
         خطای_نا_مشخص = 1322,
+        smsManagerContexMenuStrip = 1323,
 
     }
 }

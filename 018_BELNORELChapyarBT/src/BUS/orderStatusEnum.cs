@@ -11,10 +11,13 @@ namespace BELNOREL.ChapyarBT.BUS
         InWorking = preparing,
         deleted = 2,
         done = 3,
+        unchecked_ = 4,
+        checked_ = 5,
         sendCompleted = done,
         sendCompletedWithReturn = done,
         unKnown = 999,
         Deleted = deleted,
+        canceled = deleted,
         finished = done,
         Close = done,
         Inprocess = preparing

@@ -10907,7 +10907,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[5];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[7];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE isDeleted = 0";
@@ -10932,6 +10932,19 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@raste", global::System.Data.SqlDbType.Int));
             this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[5] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[5].Connection = this.Connection;
+            this._commandCollection[5].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE (groupID = @groupID AND isDeleted = 0) OR id = @kalaID";
+            this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@kalaID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[6] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[6].Connection = this.Connection;
+            this._commandCollection[6].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE (raste = @raste AND groupID = @groupID AND isDeleted = 0) OR id = @kalaID";
+            this._commandCollection[6].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@raste", global::System.Data.SqlDbType.Int));
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@kalaID", global::System.Data.SqlDbType.Int));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11006,6 +11019,31 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        /// <summary>
+        /// The group's goods, and beside them the one kala given (the item being edited), even when
+        /// it is deleted or in another group; -1 adds none.
+        /// </summary>
+        public virtual int FillByGroupID(chapYarDataSet.kalaDataTable dataTable, global::System.Nullable<int> groupID, int kalaID) {
+            this.Adapter.SelectCommand = this.CommandCollection[5];
+            this.Adapter.SelectCommand.Parameters[0].Value = groupID.HasValue ? (object)groupID.Value : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[1].Value = kalaID;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+        
+        public virtual int FillByRasteGroup(chapYarDataSet.kalaDataTable dataTable, global::System.Nullable<int> raste, global::System.Nullable<int> groupID, int kalaID) {
+            this.Adapter.SelectCommand = this.CommandCollection[6];
+            this.Adapter.SelectCommand.Parameters[0].Value = raste.HasValue ? (object)raste.Value : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[1].Value = groupID.HasValue ? (object)groupID.Value : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[2].Value = kalaID;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7,6 +7,15 @@ namespace BELNOREL.ChapyarBT.BUS
     {
         Initiator = -1,
         Cascade = 1,
-        Button = 2
+        Button = 2,
+        // the other layouts the property and pricing controls take
+        Small = 3,
+        normal = 4,
+        Row = 5,
+        OnlyInUse = 6,
+        DisplayAndCombineComponent = 7,
+        // the cascading drop-down and the button strip, as ucSetPicker names them
+        DropDownList = Cascade,
+        DropDownButtonStrip = Button
     }
 }

@@ -1,4 +1,5 @@
 using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarBT.Utils;
 using System;
 using ChapyarHelper.ChapyarSystem.Enums;
 
@@ -46,9 +47,9 @@ namespace WelsaNex.CalroVel
         {
             try
             {
-                YekrooDoroo.selectByEnumID(RenveriaPropertyEnum.YEKROO_DOROO, false);
-                Colors.selectByEnumID(RenveriaPropertyEnum.COLORS, false);
-                ExtraColor.selectByEnumID(RenveriaPropertyEnum.EXTRA_COLORS, false);
+                YekrooDoroo.selectByEnumID(ChapyarPropertyEnum.YekrooDoroo, false);
+                Colors.selectByEnumID(ChapyarPropertyEnum.Colors, false);
+                ExtraColor.selectByEnumID(ChapyarPropertyEnum.ExtraColor, false);
             }
             catch (Exception exc)
             {

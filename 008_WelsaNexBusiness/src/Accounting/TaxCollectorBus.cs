@@ -893,7 +893,7 @@ public sealed class TaxCollectorBus
 
                 // With a left join, a header that has no bodies still returns one row, and its
                 // body is skipped when it has no positive id.
-                if (body is { Id: > 0 })
+                if (body is { BodyId: > 0 })
                 {
                     taxHeader.TaxBodies.Add(body);
                 }

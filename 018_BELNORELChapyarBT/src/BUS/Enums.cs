@@ -312,7 +312,7 @@ namespace BELNOREL.ChapyarBT.BUS
     public enum vahedTypeEnum
     {
         Initiator = -1, metric_based, quantity_based , unKnown = 999,
-        Metric = metric_based, Metraj = metric_based, Quantity = quantity_based, Vahed = quantity_based, Unknown = unKnown
+        Metric = metric_based, Metraj = metric_based, متراژی = metric_based, emtari = metric_based, Quantity = quantity_based, Vahed = quantity_based, Unknown = unKnown
     }
 
     public enum telegramDetailEnum { id, botToken, botName, botID, chatID, lastStage, mobileNumber, pishFactorID, pishOrderItemID, lastTicketID };

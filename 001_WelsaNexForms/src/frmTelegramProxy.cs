@@ -11,6 +11,7 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ExceptionManager;
 using BELNOREL.Tools;
+using BELNOREL.Telegram.Bridge;
 using toolsSpace;
 using WelsaNex.DataAccess.Classess;
 using ChapyarHelper.ChapyarSystem.Enums;

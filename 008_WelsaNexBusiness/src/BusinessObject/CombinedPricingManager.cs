@@ -304,7 +304,9 @@ namespace WelsaNex.Business.BusinessObject
         public enum PriceType
         {
             SellPrice,
-            BuyPrice
+            BuyPrice,
+            Sell = SellPrice,
+            Buy = BuyPrice
         }
 
         #endregion

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BELNOREL;
 using BELNOREL.ChapyarBT;
-using BELNOREL.RenveriaForms;
+using BELNOREL.ChapyarForms;
 using BELNOREL.ExceptionManager;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.Telegram;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using RenveriaHelper.RenveriaSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL;
 using BELNOREL.Bale;
 using BELNOREL.ChapyarBT;

@@ -4,8 +4,8 @@ using BELNOREL.ExceptionManager;
 using BELNOREL.SMS;
 using BELNOREL.SMS.Strategies.Drivers;
 using BELNOREL.Tools;
-using RenveriaHelper.Business.BusinessObject;
-using RenveriaHelper.ValueObject;
+using WelsaNex.Business.BusinessObject;
+using WelsaNex.ValueObject;
 using System;
 using smsManager.Properties;
 using smsManager.Strategies.ScheduledTasks;
@@ -14,9 +14,8 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using BELNOREL.RenveriaForms;
+using BELNOREL.ChapyarForms;
 using BELNOREL.Enums;
-using RenveriaHelper.Business.Entity;
 using toolsSpace;
 
 namespace smsManager

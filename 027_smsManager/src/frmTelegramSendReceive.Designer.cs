@@ -51,7 +51,7 @@ namespace smsManager
             this.pgRequestExecution = new Telerik.WinControls.UI.RadPageViewPage();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.label4 = new System.Windows.Forms.Label();
-            this.dgvTelegramRequests = new BELNOREL.RenveriaForms.RelatedUserControls.MyRadGridView();
+            this.dgvTelegramRequests = new BELNOREL.ChapyarForms.RelatedUserControls.MyRadGridView();
             this.telegramRequestsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gpxTelegramRequestSearch = new System.Windows.Forms.GroupBox();
             this.cmxTelegramRequestStatus = new Telerik.WinControls.UI.RadDropDownList();
@@ -658,7 +658,7 @@ namespace smsManager
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtTelegramRequestSearch;
         private System.Windows.Forms.Label label3;
         private Telerik.WinControls.UI.RadButton btnTelegramRequestSearch;
-        private BELNOREL.RenveriaForms.RelatedUserControls.MyRadGridView dgvTelegramRequests;
+        private BELNOREL.ChapyarForms.RelatedUserControls.MyRadGridView dgvTelegramRequests;
         private System.Windows.Forms.BindingSource telegramRequestsBindingSource;
         private smsDataSetTableAdapters.TelegramRequestsTableAdapter telegramRequestsTableAdapter;
         private System.Windows.Forms.Label label5;

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Threading;
+using BELNOREL.Jobs;
+using BELNOREL.Jobs.Scheduler;
+using ChapyarHelper.IBussinessObject;
+using Xunit;
+
+namespace Chapyar.Tests.Services
+{
+    public class SchedulerTests
+    {
+        sealed class CountingJob : IJob
+        {
+            public int Interval { get; set; }
+            public bool IsBusy { get; set; }
+            public int Runs;
+            public readonly ManualResetEventSlim Ran = new ManualResetEventSlim();
+
+            public List<IBusinessObject> DoWork()
+            {
+                Interlocked.Increment(ref Runs);
+                Ran.Set();
+                return null;
+            }
+        }
+
+        [Fact]
+        public void Start_RunsAFreeJobAtOnceAndSkipsABusyOneOnTheSameTick()
+        {
+            var scheduler = new Scheduler();
+            var busy = new CountingJob { Interval = 50, IsBusy = true };
+            var free = new CountingJob { Interval = 50 };
+            scheduler.Attach(busy);
+            scheduler.Attach(free);
+
+            scheduler.Start();
+
+            Assert.True(free.Ran.Wait(5000));
+            Assert.Equal(0, busy.Runs);
+        }
+    }
+}

@@ -9,12 +9,11 @@ using FastReport.Utils;
 using toolsSpace;
 using BELNOREL;
 
-using BELNOREL.Functions;
 using BELNOREL.ReportHelper;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Enums;
 using System.Collections.Generic;
-using BELNOREL.ChapyarSystem.Enums;
+using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL.ExceptionHandling;
 
 namespace BELNOREL.ReportLib

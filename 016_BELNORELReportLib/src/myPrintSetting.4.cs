@@ -1,5 +1,4 @@
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.BUS.ConfigOrTempReportConfig;
 using BELNOREL.IChapyarBT.Enums;
 using BELNOREL.ReportHelper;
 using FastReport;
@@ -10,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
-using BELNOREL.ChapyarBT.DAL;
 using WelsaNex.Business.BusinessObject;
 using System.Windows.Forms;
 using toolsSpace;
@@ -19,10 +17,6 @@ using BELNOREL.ExceptionHandling;
 using WelsaNex.ValueObject;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.Business.ValueObject;
-using BELNOREL.ChapyarBT.BUS.Tools;
-using BELNOREL.ChapyarBT.DAL.DatabaseConn;
-using BELNOREL.ChapyarBT.DAL.Enums;
-using BELNOREL.ChapyarBT.DI;
 
 namespace BELNOREL.ReportLib
 {

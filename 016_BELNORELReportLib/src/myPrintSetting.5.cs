@@ -1,18 +1,14 @@
 using System;
 using System.Linq;
 using BELNOREL.ChapyarBT.BUS;
-using BELNOREL.ChapyarBT.DAL;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using System.Data;
 using BELNOREL.ExceptionHandling;
-using BELNOREL.ChapyarBT.EntityFramework.NewConfig;
-using BELNOREL.ChapyarBT.DomainSpecificLanguage.ValueProviderRelated;
 using BELNOREL.IChapyarBT.Enums;
 using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.IValueObjectNS;
 using WelsaNex.Business.BusinessObject;
-using BELNOREL.ChapyarBT.EntityFramework.ValueObject;
 namespace BELNOREL.ReportLib
 {
 	public partial class myPrintSetting

@@ -1,6 +1,5 @@
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.Tools;
-using BELNOREL.Tools.Conventional;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading;
+using System.Windows.Forms;
 using BELNOREL.Jobs;
 using BELNOREL.Jobs.Scheduler;
 using ChapyarHelper.IBussinessObject;
@@ -33,10 +34,15 @@ namespace Chapyar.Tests.Services
             scheduler.Attach(busy);
             scheduler.Attach(free);
 
-            scheduler.Start();
+            // The sub-schedulers keep polling only while the program has a window open.
+            using (var window = new Form())
+            {
+                window.Show();
+                scheduler.Start();
 
-            Assert.True(free.Ran.Wait(5000));
-            Assert.Equal(0, busy.Runs);
+                Assert.True(free.Ran.Wait(5000));
+                Assert.Equal(0, busy.Runs);
+            }
         }
     }
 }

@@ -46,7 +46,7 @@ namespace BELNOREL.Telegram
         }
         public async Task DisableProxy()
         {
-            GlobalLogHelper.AddLog("Disabling the proxy...", VerbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
+            GlobalLogHelper.AddLog("Disabling the proxy...", verbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
             var func = new DisableProxy();
             var result = await Execute(func);
         }
@@ -163,7 +163,7 @@ namespace BELNOREL.Telegram
                     proxyvo.PingProcessing = true;
                     try
                     {
-                        GlobalLogHelper.AddLog($"Start pinging of {proxyvo.Tdlib_id}", VerbosityLevel: VerbosityLevelEnum.Debug);
+                        GlobalLogHelper.AddLog($"Start pinging of {proxyvo.Tdlib_id}", verbosityLevel: VerbosityLevelEnum.Debug);
                         var func = new PingProxy(proxy_id: proxyvo.Tdlib_id);
                         var result = await Execute(func);
                         if (result != null)
@@ -219,7 +219,7 @@ namespace BELNOREL.Telegram
                 {
                     foreach (var p in retResult.ProxiesValue)
                     {
-                        GlobalLogHelper.AddLog($"The proxy with id {p.Id} is {(p.IsEnabled ? "enabled" : "not enabled")}", VerbosityLevel: VerbosityLevelEnum.NormalReport);
+                        GlobalLogHelper.AddLog($"The proxy with id {p.Id} is {(p.IsEnabled ? "enabled" : "not enabled")}", verbosityLevel: VerbosityLevelEnum.NormalReport);
                     }
                 }
             }
@@ -239,7 +239,7 @@ namespace BELNOREL.Telegram
             List<TelegramProxyVO> list = new List<TelegramProxyVO>();
             try
             {
-                GlobalLogHelper.AddLog("Update proxies from db", VerbosityLevel: VerbosityLevelEnum.NormalReport);
+                GlobalLogHelper.AddLog("Update proxies from db", verbosityLevel: VerbosityLevelEnum.NormalReport);
                 // When database proxies are turned off, the client proxy is disabled and a list
                 // holding one default record is returned, so callers that test Any() still see one
                 // entry.
@@ -275,7 +275,7 @@ namespace BELNOREL.Telegram
                         ErrorHandler.writeError(ex);
                     }
                 }
-                GlobalLogHelper.AddLog($"Update proxy from db completed with the list of size {list.Count} and their ping seconds are: \r\n{string.Join("\r\n", list.Select(x => x.Hostname + " - " + x.PingStatus))}", VerbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
+                GlobalLogHelper.AddLog($"Update proxy from db completed with the list of size {list.Count} and their ping seconds are: \r\n{string.Join("\r\n", list.Select(x => x.Hostname + " - " + x.PingStatus))}", verbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
 
                 return list;
             }
@@ -305,7 +305,7 @@ namespace BELNOREL.Telegram
                     return;
 
                 var tpBus = new WelsaNex.Business.BusinessObject.TelegramProxyBus();
-                GlobalLogHelper.AddLog("Start changing the proxy.", VerbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
+                GlobalLogHelper.AddLog("Start changing the proxy.", verbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
                 // This result is replaced on the next line, which reloads the list and
                 // re-registers everything before a proxy is chosen.
                 var proxies = WelsaNex.Business.BusinessObject.TelegramProxyBus.SingletonInstance.GetAllTelegramProxy();
@@ -328,10 +328,10 @@ namespace BELNOREL.Telegram
                 // Every record is deactivated first, so after the next call exactly one record is
                 // marked active in the database.
                 tpBus.DeactiveProxies();
-                tpBus.ActiveProxy(id: randomVO.ID, activeStatus: true);
+                tpBus.ActiveProxy(id: randomVO.ID, status: true);
                 // Setting Status makes the following AddProxy register this proxy as enabled.
                 randomVO.Status = true;
-                GlobalLogHelper.AddLog("Selected proxy is: " + randomVO, VerbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
+                GlobalLogHelper.AddLog("Selected proxy is: " + randomVO, verbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
                 await Instance.AddProxy(randomVO);
             }
             catch (TdApiErrorException ex)
@@ -577,7 +577,7 @@ namespace BELNOREL.Telegram
                     var proxies = @object as Proxies;
                     foreach (var p in proxies.ProxiesValue)
                     {
-                        GlobalLogHelper.AddLog($"The proxy with id {p.Id} is {(p.IsEnabled ? "enabled" : "not enabled")}", VerbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
+                        GlobalLogHelper.AddLog($"The proxy with id {p.Id} is {(p.IsEnabled ? "enabled" : "not enabled")}", verbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);
                     }
                 }
                 else if (@object is Error)
@@ -597,7 +597,7 @@ namespace BELNOREL.Telegram
                 }
                 else
                 {
-                    GlobalLogHelper.AddLog("Unhandled result received:\r\n" + @object, VerbosityLevel: VerbosityLevelEnum.ErrorOnly);
+                    GlobalLogHelper.AddLog("Unhandled result received:\r\n" + @object, verbosityLevel: VerbosityLevelEnum.ErrorOnly);
                 }
 
             }
@@ -661,7 +661,7 @@ namespace BELNOREL.Telegram
         {
             sw.Stop();
 
-            GlobalLogHelper.AddLog($"It tooks {sw.Elapsed} to do the task: {Name}", VerbosityLevel: VerbosityLevelEnum.NormalReport);
+            GlobalLogHelper.AddLog($"It tooks {sw.Elapsed} to do the task: {Name}", verbosityLevel: VerbosityLevelEnum.NormalReport);
         }
 
         public void OnResult(BaseObject @object)
@@ -675,15 +675,15 @@ namespace BELNOREL.Telegram
                 {
                     Error error = @object as Error;
 
-                    GlobalLogHelper.AddLog($"{GetIdentity()} - Receive an error:\r\n{@object}", VerbosityLevel: VerbosityLevelEnum.Debug);
+                    GlobalLogHelper.AddLog($"{GetIdentity()} - Receive an error:\r\n{@object}", verbosityLevel: VerbosityLevelEnum.Debug);
                 }
                 else if (@object is Ok)
                 {
-                    GlobalLogHelper.AddLog($"{GetIdentity()} - Receive an ok", VerbosityLevel: VerbosityLevelEnum.Debug);
+                    GlobalLogHelper.AddLog($"{GetIdentity()} - Receive an ok", verbosityLevel: VerbosityLevelEnum.Debug);
                 }
                 else
                 {
-                    GlobalLogHelper.AddLog($"{GetIdentity()} - Receive response:\r\n{@object}", VerbosityLevel: VerbosityLevelEnum.Debug);
+                    GlobalLogHelper.AddLog($"{GetIdentity()} - Receive response:\r\n{@object}", verbosityLevel: VerbosityLevelEnum.Debug);
                 }
             }
             finally

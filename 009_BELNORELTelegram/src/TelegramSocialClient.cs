@@ -11,6 +11,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Telegram.Td;
 using Telegram.Td.Api;
+using toolsSpace;
 
 namespace BELNOREL.Telegram
 {

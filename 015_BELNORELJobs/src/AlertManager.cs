@@ -324,7 +324,7 @@ namespace BELNOREL.Jobs
                 // Only blobs whose detected MIME type starts with "image" become pictures;
                 // anything else returns null.
                 if (blob.BlobValue.GetMimeFromBytes().StartsWith("image"))
-                    return blob.BlobValue.ToImage();
+                    return blob.BlobValue.ToImageOrDefault();
                 return null;
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using WelsaNex.Business.ValueObject;
 using System.Collections.Generic;
 using System.Linq;
 using WelsaNex.Business.BusinessObject;

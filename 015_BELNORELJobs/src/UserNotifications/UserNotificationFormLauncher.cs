@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using static BELNOREL.ChapyarBT.mainDataBase;
 using BELNOREL.Enums;
 using Newtonsoft.Json.Linq;
 

@@ -1,6 +1,4 @@
 using System.Data.SqlClient;
-using mChapyar.database_classes;
-using mChapyar.utils_class;
 using System.Transactions;
 
 namespace mChapyar.database_classes

@@ -636,7 +636,7 @@ namespace mChapyar.database_classes
             {
                 priceGroupClass pg = new priceGroupClass();
                 pg.con = con;
-                pg.selectByRefIDRefTypeGroupID(_refID, _refType, _groupID);
+                pg.selectByRefIDRefTypeGroupID(_refID, (BELNOREL.ChapyarBT.BUS.StuffTypeEnum)_refType, _groupID);
                 VahedPricingClass al = new VahedPricingClass();
                 al.con = con;
                 List<int> ids = new List<int>();

@@ -1417,9 +1417,9 @@ namespace mChapyar.database_classes
 
                     // With interval pricing, the first interval holding QTY sets the unit price
                     // and the whole quantity is charged at that one price.
-                    if (priceGroup.DEFAULT_ADVANCED_PRICING_TYPE == AdvancedPricingTypeEnum.IntervalPricing)
+                    if (priceGroup.DEFAULT_ADVANCED_PRICING_TYPE == BELNOREL.ChapyarBT.BUS.AdvancedPricingTypeEnum.IntervalPricing)
                     {
-                        List<IntervalPricingClass> lstIntervals = priceGroup.IntervalPricingList;
+                        var lstIntervals = priceGroup.IntervalPricingList;
                         foreach (var item in lstIntervals)
                         {
                             // Intervals are half-open: FROM_VALUE counts as inside and TO_VALUE
@@ -1440,7 +1440,7 @@ namespace mChapyar.database_classes
 
                         resultPrice = QTY * _vahedPrice;
                     }
-                    else if (priceGroup.DEFAULT_ADVANCED_PRICING_TYPE == AdvancedPricingTypeEnum.StairPricing)
+                    else if (priceGroup.DEFAULT_ADVANCED_PRICING_TYPE == BELNOREL.ChapyarBT.BUS.AdvancedPricingTypeEnum.StairPricing)
                     {
                         // Tier pricing walks the tiers in list order. Every tier except the last
                         // adds its price once and takes its STAIR_VOLUME off the remaining
@@ -1449,7 +1449,7 @@ namespace mChapyar.database_classes
                         // (500 at 120), and mainQTY 1000: 50 leaves 900, 80 leaves 700, then 120
                         // twice leaves -300, so the total is 370.
                         decimal finalPriceSum = 0;
-                        List<StairPricingClass> lstStairs = priceGroup.StairPricingList;
+                        var lstStairs = priceGroup.StairPricingList;
                         // Tier pricing starts from mainQTY, not from the area-based QTY used by
                         // interval pricing, so metric goods are tiered by count.
                         decimal tempResSum = mainQTY;

@@ -1,6 +1,7 @@
 using System;
 using BELNOREL.ChapyarBT.Utils;
 using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
+using OrderItemOffsetParameterClass = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;

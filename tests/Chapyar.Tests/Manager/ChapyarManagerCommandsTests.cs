@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Reflection;
 using BELNOREL.LockTools;
 using BELNOREL.Tools;
@@ -25,6 +27,21 @@ namespace Chapyar.Tests.Manager
             int exitCode = Run("CheckTiny");
             Assert.NotEqual(0, exitCode);
             Assert.NotNull(Tiny.TryExtractTinyErrCode(exitCode.ToString()));
+        }
+
+        [Fact]
+        public void Backup_WithNoServer_RunsTheBackupWindowAndReportsItNotMade()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "chapyar-backup-test");
+            Directory.CreateDirectory(dir);
+            TextWriter saved = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            int exitCode;
+            try { exitCode = Run("backup", dir, "test", "chapyar", "50"); }
+            finally { Console.SetOut(saved); }
+            Assert.Equal(0, exitCode);
+            Assert.EndsWith(".bak", output.ToString().TrimEnd());
         }
     }
 }

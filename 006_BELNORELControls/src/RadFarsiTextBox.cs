@@ -121,7 +121,7 @@ namespace BELNOREL.Controls
             }
         }
 
-        public float get_float_number()
+        public float float_number { get
         {
             try
             {
@@ -132,7 +132,7 @@ namespace BELNOREL.Controls
                 System.Windows.Forms.MessageBox.Show("عدد وارد شده صحیح نیست\nمشکل به وجود آمده:" + exp.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return -1;
             }
-        }
+        } }
 
         public double get_double_number()
         {
@@ -147,7 +147,7 @@ namespace BELNOREL.Controls
             }
         }
 
-        public decimal get_decimal_number()
+        public decimal decimal_number { get
         {
             try
             {
@@ -158,7 +158,7 @@ namespace BELNOREL.Controls
                 System.Windows.Forms.MessageBox.Show("عدد وارد شده صحیح نیست\nمشکل به وجود آمده:" + exp.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return -1;
             }
-        }
+        } }
 
         public bool Disable_OnTextChanged = false;
 

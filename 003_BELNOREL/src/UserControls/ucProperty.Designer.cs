@@ -92,7 +92,7 @@ namespace BELNOREL.UserControls
                     else if (controlType == ObjectTypeEnum.Real)
                     {
                         farsiTextBox Txt = (farsiTextBox)this.panel1.Controls[0];
-                        return Txt.get_decimal_number().ToString().GetUnicodeBytes();
+                        return Txt.decimal_number.ToString().GetUnicodeBytes();
                     }
                     else if (controlType == ObjectTypeEnum.Integer)
                     {
@@ -540,7 +540,7 @@ namespace BELNOREL.UserControls
             if (controlType == ObjectTypeEnum.Real)
             {
                 farsiTextBox Txt = (farsiTextBox)panel1.Controls[0];
-                return Txt.get_decimal_number() == decimal.Zero;
+                return Txt.decimal_number == decimal.Zero;
             }
             if (controlType == ObjectTypeEnum.Integer)
             {

@@ -268,13 +268,13 @@ namespace BELNOREL.UserControls
 
         public decimal OverallBuyPrice
         {
-            get { return txtOverallBuyPrice.get_decimal_number(); }
+            get { return txtOverallBuyPrice.decimal_number; }
             set { txtOverallBuyPrice.Text = value.ToString(); }
         }
 
         public decimal VahedBuyPrice
         {
-            get { return txtBuyPrice.get_decimal_number(); }
+            get { return txtBuyPrice.decimal_number; }
             set { txtBuyPrice.Text = value.ToString(); }
         }
 

@@ -176,9 +176,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
                 return;
             CurrentOrderItem.KALA_ID = (int)(cmxKala.SelectedValue ?? -1);
             CurrentOrderItem.CAPTION = txtItemName.Text;
-            CurrentOrderItem.QTY = txtQty.get_decimal_number();
-            CurrentOrderItem.VAHED_PRICE = txtVahedPrice.get_decimal_number();
-            CurrentOrderItem.DISCOUNT_PERCENT = txtDiscountPercent.get_decimal_number();
+            CurrentOrderItem.QTY = txtQty.decimal_number;
+            CurrentOrderItem.VAHED_PRICE = txtVahedPrice.decimal_number;
+            CurrentOrderItem.DISCOUNT_PERCENT = txtDiscountPercent.decimal_number;
             if (priceObject != null)
             {
                 CurrentOrderItem.DISCOUNT_AMOUNT = priceObject.Discount;
@@ -209,11 +209,11 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
         {
             if (filling || priceObject == null)
                 return;
-            decimal qty = txtQty.get_decimal_number();
-            decimal vahed = txtVahedPrice.get_decimal_number();
+            decimal qty = txtQty.decimal_number;
+            decimal vahed = txtVahedPrice.decimal_number;
             priceObject.StuffQty = qty;
             priceObject.VahedPrice = vahed;
-            priceObject.DiscountPercent = txtDiscountPercent.get_decimal_number();
+            priceObject.DiscountPercent = txtDiscountPercent.decimal_number;
             lblOverallPrice.Text = priceObject.OveralItemPrice.ToString("#,0");
             OnTotalValueChanged?.Invoke(priceObject.OveralItemPrice);
             Ch4640QtyOrVahedChanged?.Invoke(qty, vahed);

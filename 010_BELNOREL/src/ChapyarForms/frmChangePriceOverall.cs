@@ -53,8 +53,8 @@ namespace BELNOREL.ChapyarForms
                 rdbAddPercentTo.Checked ? AggreagateOperationHelper.AgragationRunTypeEnum.P4_addPercentTo :
                 rdbAddValueTo.Checked ? AggreagateOperationHelper.AgragationRunTypeEnum.P5_addValueTo :
                 AggreagateOperationHelper.AgragationRunTypeEnum.p1_setDirectPrice;
-            helper.Percent = txtPercent.get_decimal_number();
-            helper.Amount = txtAmount.get_decimal_number();
+            helper.Percent = txtPercent.decimal_number;
+            helper.Amount = txtAmount.decimal_number;
             Submitted = true;
             Close();
         }

@@ -136,7 +136,7 @@ namespace BELNOREL.ChapyarForms
                 result = Convert.ToString(_cmxValue.SelectedValue ?? _cmxValue.Text);
             }
             else if (_controlType == controlTypeEnum.TextBoxMoney)
-                result = _txtValue.get_decimal_number().ToString();
+                result = _txtValue.decimal_number.ToString();
             else
                 result = (_txtValue.Text ?? "").Trim();
 

@@ -46,8 +46,8 @@ namespace BELNOREL.ChapyarForms
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            thisOIC.WIDTH = txtWidth.get_decimal_number();
-            thisOIC.HEIGHT = txtHeight.get_decimal_number();
+            thisOIC.WIDTH = txtWidth.decimal_number;
+            thisOIC.HEIGHT = txtHeight.decimal_number;
             thisOIC.DESCRIPTION = txtDescription.Text;
             submitted = true;
             Close();

@@ -42,7 +42,7 @@ namespace BELNOREL.ChapyarForms
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            thisOIC.BUY_PRICE = txtBuyPrice.get_decimal_number();
+            thisOIC.BUY_PRICE = txtBuyPrice.decimal_number;
             submitted = true;
             Close();
         }

@@ -34,7 +34,7 @@ namespace BELNOREL.ChapyarForms
         private void btnSubmit_Click(object sender, EventArgs e)
         {
             string prefix = txtPrefix.Text.Trim();
-            int count = (int)txtCount.get_decimal_number();
+            int count = (int)txtCount.decimal_number;
             int digits = MobileLength - prefix.Length;
             if (prefix.Length == 0 || prefix.Length >= MobileLength || count <= 0 || count > Math.Pow(10, digits))
             {

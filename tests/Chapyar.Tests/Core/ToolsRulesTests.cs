@@ -19,7 +19,7 @@ namespace Chapyar.Tests.Core
             {
                 box.Text = "1234567";
                 Assert.Equal("1,234,567", box.Text);
-                Assert.Equal(1234567m, box.get_decimal_number());
+                Assert.Equal(1234567m, box.decimal_number);
                 Assert.Equal("یک میلیون و دویست و سی و چهار هزار و پانصد و شصت و هفت", tools.numericToFarsiString(box.Text));
             }
         }

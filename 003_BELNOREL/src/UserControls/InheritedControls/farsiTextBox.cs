@@ -191,7 +191,7 @@ namespace BELNOREL.UserControls.InheritedControls
         }
 
 
-        public float get_float_number()
+        public float float_number { get
         {
             try
             {
@@ -202,7 +202,7 @@ namespace BELNOREL.UserControls.InheritedControls
                 MessageBox.Show("عدد وارد شده صحیح نیست\nمشکل به وجود آمده:" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return -1F;
             }
-        }
+        } }
 
 
         public double get_double_number()
@@ -218,7 +218,7 @@ namespace BELNOREL.UserControls.InheritedControls
             }
         }
 
-        public decimal get_decimal_number()
+        public decimal decimal_number { get
         {
             try
             {
@@ -246,7 +246,7 @@ namespace BELNOREL.UserControls.InheritedControls
                 MessageBox.Show("عدد وارد شده صحیح نیست\nمشکل به وجود آمده:" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return -1;
             }
-        }
+        } }
         /// <summary>
         /// Normalises text on every change; cancelTextChange stops the Text assignments inside from
         /// re-running the Arabic conversion and the money formatting.

@@ -14,7 +14,7 @@ namespace BELNOREL.UserControls.UserControlTest
         {
             objectPropertyClass _propertyClass = new objectPropertyClass();
             // The entered number is truncated to int, so 12.7 loads property 12.
-            _propertyClass.select((int)txtPropertyID.get_decimal_number(), false);
+            _propertyClass.select((int)txtPropertyID.decimal_number, false);
             // The control is filled only after select has run on the property object.
             this.ucProperty1.FillControlByProperty(_propertyClass, 1, true);
         }

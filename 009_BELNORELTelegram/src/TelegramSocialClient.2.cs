@@ -120,14 +120,14 @@ namespace BELNOREL.Telegram
                     // below, so it reaches the caller.
                     case ProxyTypeEnum.Unknown:
                         throw new ArgumentException("Proxy type is unkown.");
-                    case ProxyTypeEnum.Socks5:
+                    case ProxyTypeEnum.Socks:
                         proxy = new ProxyTypeSocks5(username: proxyvo.Username, password: proxyvo.Password);
                         break;
                     case ProxyTypeEnum.Http:
                         // HTTP proxies are always registered with httpOnly set to true.
                         proxy = new ProxyTypeHttp(username: proxyvo.Username, password: proxyvo.Password, httpOnly: true );
                         break;
-                    case ProxyTypeEnum.Mtproto:
+                    case ProxyTypeEnum.MtProto:
                         proxy = new ProxyTypeMtproto(proxyvo.Secretkey);
                         break;
                     // Any other enum value leaves the type null, and it is passed on that way.
@@ -345,8 +345,8 @@ namespace BELNOREL.Telegram
             switch (proxy.Type)
             {
                 case ProxyTypeHttp http: return ProxyTypeEnum.Http;
-                case ProxyTypeSocks5 socks5: return ProxyTypeEnum.Socks5;
-                case ProxyTypeMtproto mtproto: return ProxyTypeEnum.Mtproto;
+                case ProxyTypeSocks5 socks5: return ProxyTypeEnum.Socks;
+                case ProxyTypeMtproto mtproto: return ProxyTypeEnum.MtProto;
                 default: return ProxyTypeEnum.Unknown;
             }
         }

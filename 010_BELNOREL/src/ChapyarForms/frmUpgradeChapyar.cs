@@ -49,7 +49,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.errorForm, subErrors.Form_dologin_btnlogin, ex, writes: false);
+                ErrorHandler.writeError(classEnum.errorForm, subErrors.Form_dologin_btnlogin, ex);
                 ShowError("عملیات ارتقا با مشکل مواجه شد، دوباره امتحان کنید.");
                 SetUpgradeState(false, "آماده شروع");
             }
@@ -58,16 +58,15 @@ namespace BELNOREL.ChapyarForms
         private void Upgrade()
         {
             // Takes tiny from the first open frmLogin; if none is open, null is passed on.
-            var tiny = Application.OpenForms
-                .OfType<frmLogin>()
-                .FirstOrDefault()?.tiny;
+            var login = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmLogin");
+            var tiny = login?.GetType().GetField("tiny")?.GetValue(login) as Tiny;
 
             var upgraded = GdiGuideUpgrade.TryRun(
                 productCode,
                 Application.StartupPath,
                 tiny,
                 UpdateProgress,
-                throwOnError: false
+                failSilent: true
             );
 
             // Set on the worker thread before any result is shown, so a caller reading it after

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.BUS;
 using toolsSpace;
@@ -387,7 +388,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                lblNowDate.Text = dataBaseUtils.get_server_current_dateTime().miladiToLongShamsiString(true,true);
+                lblNowDate.Text = tools.miladiToLongShamsiString(dataBaseUtils.get_server_current_dateTime(), true, true);
             }
             catch (Exception ex)
             {

@@ -20,7 +20,7 @@ namespace mChapyar
         /// Defaults to an order invoice. The caller can set this before the form loads; Load reads
         /// it to decide whether print templates are fetched.
         /// </summary>
-        public utils_class.reportFilesEnum reportType = utils_class.reportFilesEnum.factorOrder;
+        public BELNOREL.ChapyarBT.BUS.reportFilesEnum reportType = BELNOREL.ChapyarBT.BUS.reportFilesEnum.factorOrder;
         /// <summary>
         /// Starts as an empty settings object, so the form always has one to read from and write
         /// to, even when the caller supplies none.

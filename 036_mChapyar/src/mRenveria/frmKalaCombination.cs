@@ -7,6 +7,8 @@ using mChapyar.utils_class;
 using toolsSpace;
 using mChapyar.database_classes;
 using BELNOREL.ChapyarBT.BUS;
+using kalaClass = mChapyar.database_classes.kalaClass;
+using configurationClass = mChapyar.database_classes.configurationClass;
 using BELNOREL.Tools;
 
 namespace mChapyar

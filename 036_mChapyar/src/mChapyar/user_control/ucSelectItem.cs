@@ -5,6 +5,7 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using System.Windows.Forms;
 using mChapyar.database_classes;
+using bankSandoogh = BELNOREL.ChapyarBT.BUS.bankSandoogh;
 using mChapyar.utils_class;
 using BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 using BELNOREL.ChapyarBT.inventoryDataSetTableAdapters;

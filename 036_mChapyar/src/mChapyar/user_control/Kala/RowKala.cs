@@ -74,7 +74,7 @@ namespace mChapyar.user_control.Kala
         /// incoming; zero or a negative value counts as outgoing. The width, height, quantity and
         /// prices then come from the matching IN_ or OUT_ fields.
         /// </summary>
-        public RowKala(database_classes.kalaLogClass v, database_classes.actionNextEnum __actionNext)
+        public RowKala(BELNOREL.ChapyarBT.BUS.kalaLogClass v, database_classes.actionNextEnum __actionNext)
         {
             // A KALA_ID of -1 marks a paper entry, so PAPER_ID is used as the item ID instead.
             int _kalaID = v.KALA_ID == -1 ? v.PAPER_ID : v.KALA_ID;

@@ -31,5 +31,7 @@ namespace BELNOREL.IChapyarBT.Enums
         DeliveryDate=21,
         DeliveryDateWithHour =22,
         LatCount =23, Lat_Qty_Metraj = 24,
+        QTY = Qty,
+        WIDTH = Width,
     }
 }

@@ -12,6 +12,10 @@ namespace BELNOREL.IChapyarBT.Enums
         InquiryApproved=2,
         InquiryDeclined =3,
         ساخته_شده = WaitingForCustomerApproval,
-        ساخته_نشده = Initiator
+        ساخته_نشده = Initiator,
+        None = 4,
+        Pending = 5,
+        fromInquiry = 6,
+        noChange = 7,
     }
 }

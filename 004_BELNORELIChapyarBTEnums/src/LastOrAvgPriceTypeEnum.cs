@@ -15,6 +15,7 @@ namespace BELNOREL.IChapyarBT.Enums {
         MixedAvgToLast = 4,
         Custom = 5,
         MOVING_AVERAGE = MovingAveragePrice,
-        INVALID = None
+        INVALID = None,
+        InventoryBuyPrice = 6,
     }
 }

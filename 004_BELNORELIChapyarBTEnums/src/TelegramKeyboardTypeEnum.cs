@@ -21,6 +21,7 @@ namespace BELNOREL.IChapyarBT.Enums
         YesNokeyboard_inline = YesOrNo_inline,
         AcceptOrNotkeyboard = AcceptedOrNot,
         AcceptOrNotkeyboard_inline = AcceptedOrNot_inline,
-        acceptOrNot = AcceptedOrNot
+        acceptOrNot = AcceptedOrNot,
+        unknown = UnKnown,
     }
 }

@@ -15,6 +15,19 @@ namespace BELNOREL.IChapyarBT.Enums
         receiveFromTelegram = 4,
         unKnown =999,
         unknownType = unKnown,
-        DefaultSmsType = send
+        DefaultSmsType = send,
+        Both = 1000,
+        OutboundMessage = 1001,
+        Receive = receive,
+        Receive_Tel = 1002,
+        ReceivedSms = 1003,
+        SMS_IN = 1004,
+        Send = send,
+        Send_Tel = 1005,
+        Sent = 1006,
+        Sms = 1007,
+        Telegram = 1008,
+        TelegramOut = 1009,
+        input = 1010,
     }
 }

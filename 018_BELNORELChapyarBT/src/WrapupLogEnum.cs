@@ -12,6 +12,8 @@ namespace BELNOREL.ChapyarBT
         entryDate,
         sendDate,
         descriptionLog,
-        telegramRequestID
+        telegramRequestID,
+        DescriptionLog = descriptionLog,
+        TelegramRequestID = telegramRequestID,
     }
 }

@@ -9,6 +9,9 @@ namespace BELNOREL.ChapyarBT
         UnKnown = -1,
         Added,
         Prepared,
-        Sent
+        Sent,
+        Initialized = 3,
+        Logged = 4,
+        Ready = 5,
     }
 }

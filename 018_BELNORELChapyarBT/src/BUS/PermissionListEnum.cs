@@ -173,7 +173,12 @@ namespace BELNOREL.ChapyarBT.BUS
         AdvancedPricing_PropertyService = 10004,
         SimplePricing_Kala = 10005,
         SimplePricing_Service = 10006,
-
+        AdvancedOrderAutomationMonitoring = 10007,
+        FormVoucherDetails = 10008,
+        MasterAuditTable = 10009,
+        NONE = None,
+        Non = 10010,
+        ج19 = 10011,
     }
 
 }

@@ -10,6 +10,9 @@ namespace BELNOREL.ChapyarBT.BUS {
 		chatIDs,
 		title,
 		isDeleted,
-		connectedSocialMedias
+		connectedSocialMedias,
+		ChatIDs = chatIDs,
+		ID = id,
+		personId = personID,
 	}
 }

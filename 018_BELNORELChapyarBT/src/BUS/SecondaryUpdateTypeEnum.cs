@@ -6,6 +6,8 @@ namespace BELNOREL.ChapyarBT.BUS
     public enum SecondaryUpdateTypeEnum
     {
         UpdateByEntryDate,
-        UpdateById
+        UpdateById,
+        ByDate = 2,
+        ById = 3,
     }
 }

@@ -10,7 +10,11 @@ namespace BELNOREL.ChapyarBT.BUS
         SendToAll = 1,
         SendJustItsProcesses,
         send_to_all = SendToAll,
-        send_to_access_process = SendJustItsProcesses
+        send_to_access_process = SendJustItsProcesses,
+        ArraysWithAccessGroup = 3,
+        FLOW = 4,
+        GroupSpecificType = 5,
+        UserSpecefic = 6,
     }
      
 }

@@ -6,6 +6,9 @@ namespace BELNOREL.ChapyarBT.BUS {
 		Initiator = -1,
 		ShowByRaste = 1,
 		ShowByGroup,
-		ShowKalaServices
+		ShowKalaServices,
+		kalaGroup = 4,
+		raste = 5,
+		selectedItem = 6,
 	}
 }

@@ -10,7 +10,8 @@ namespace BELNOREL.ChapyarBT.BUS
         Added,
         Counted,
         Deleted,
-
-        
+        EnumerationStarted = 3,
+        InProgress = 4,
+        Undefined = 5,
     }
 }

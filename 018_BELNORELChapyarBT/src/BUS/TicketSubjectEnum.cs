@@ -7,6 +7,13 @@ namespace BELNOREL.ChapyarBT.BUS {
 		Idea,
 		Bug,
 		SupportTicket,
-        CallforPrice
+        CallforPrice,
+		BUG = Bug,
+		CheckPrice = 4,
+		IDEA = Idea,
+		KharidShekayat = 5,
+		NONE = 6,
+		SUPPORT = 7,
+		sales = 8,
 	}
 }

@@ -23,7 +23,8 @@ namespace BELNOREL.ChapyarBT.BUS
         MainEventLogCreated,
         ToastShown,
         ManualEventLogCreated,
-        UnKnown=999
+        UnKnown=999,
+        parseToEventLog = 1000,
     }
 
 }

@@ -16,7 +16,8 @@ namespace BELNOREL.ChapyarBT.BUS
         printSanad = 7,
         factorOrder_new=8,
         printProfit=9,
-        printThumbnails=10
+        printThumbnails=10,
+        GardeshKar = gardeshKar,
     }
 
     /// <summary>

@@ -10,6 +10,7 @@ namespace BELNOREL.ChapyarBT.BUS {
 		address,
 		description,
 		modifyDate,
-		isDelete
+		isDelete,
+		Name = name,
 	}
 }

@@ -7,6 +7,9 @@ namespace BELNOREL.ChapyarBT.BUS
         /// </summary>
         Unknow = -1
         ,Dimension = 0
-        ,Qty = 1
+        ,Qty = 1,
+        OnlyCount = 2,
+        abad = 3,
+        tedad = 4,
     }
 }

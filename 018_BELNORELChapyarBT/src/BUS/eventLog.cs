@@ -32,6 +32,17 @@ namespace BELNOREL.ChapyarBT.BUS
           ,callEvent = 3
           , emailEvent = 4
         ,ConclusionEvent = 5
-        ,accountingEvent = 6
+        ,accountingEvent = 6,
+        All = 1000,
+        CALL__EVENT = callEvent,
+        Edit = 1001,
+        Panel = 1002,
+        Person = 1003,
+        callLogs = 1004,
+        conclusion = 1005,
+        incomeCall = 1006,
+        none = 1007,
+        notDefined = 1008,
+        توضیحات = 1009,
     }
 }

@@ -18,6 +18,7 @@ namespace BELNOREL.ChapyarBT.BUS
         imageBytes,
         priority,
         IsOnline,
-        Summary
+        Summary,
+        Name = name,
     }
 }

@@ -85,6 +85,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// lockQtyToProduct and roundDimensionToInCM also appear in the order item lists, so their
         /// names need to stay the same in every list that has them.
         /// </summary>
-        lockQtyToProduct
+        lockQtyToProduct,
+        ID = id,
     }
 }

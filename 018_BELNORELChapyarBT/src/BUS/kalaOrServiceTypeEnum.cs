@@ -8,6 +8,10 @@ namespace BELNOREL.ChapyarBT.BUS
         Initiator=-1
         ,notOnline=0
         ,online=1
-        ,unKnown = 999
+        ,unKnown = 999,
+        Normal = 1000,
+        ONLINE_SERVICE = 1001,
+        Online = online,
+        PHYSICAL_SERVICE = 1002,
 	}
 }

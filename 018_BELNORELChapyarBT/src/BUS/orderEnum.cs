@@ -68,6 +68,13 @@ namespace BELNOREL.ChapyarBT.BUS
         tasvyeType,
         isEstelam,
         LastFlowID,
-        inquiryStatus
+        inquiryStatus,
+        CAPTION = caption,
+        DESCRIPTION = description,
+        ID = id,
+        STATUS = status,
+        TASVYE = tasvye,
+        Tasvye = tasvye,
+        isPishFactor = IsPishFactor,
     }
 }

@@ -30,6 +30,16 @@ namespace BELNOREL.ChapyarBT.BUS
         roundToOneMeter,
         lockQtyToProduct,
         vatPercent,
-        vatPrice
+        vatPrice,
+        BuyPrice = buyPrice,
+        DESCRIPTION = description,
+        Description = description,
+        ID = id,
+        OverallPrice = overallPrice,
+        QTY = qty,
+        Qty = qty,
+        ServiceID = serviceID,
+        VahedPercent = vahedPercent,
+        VahedPrice = vahedPrice,
     }
 }

@@ -118,6 +118,9 @@ namespace BELNOREL.ChapyarBT.BUS
         DeviceID = deviceID,
         ProcessName = processName,
         ProcessColor = processColor,
-        FirstFileThumbnail = firstFileThumbnail
+        FirstFileThumbnail = firstFileThumbnail,
+        DESCRIPTION = Description,
+        ID = Id,
+        orderId = OrderID,
     }
 }

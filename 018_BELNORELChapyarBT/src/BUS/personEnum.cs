@@ -61,6 +61,7 @@ namespace BELNOREL.ChapyarBT.BUS
         profileImageId,
         onlinePriceGroupID,
         isVisible,
-        BranchCode
+        BranchCode,
+        USERNAME = userName,
     }
 }

@@ -15,6 +15,7 @@ namespace BELNOREL.ChapyarBT.BUS
 		[Description("موبایل")]
 		Mobile = 1,
 		[Description("وب سایت")]
-		WebSite = 2
+		WebSite = 2,
+		inValid = 3,
 	}
 }

@@ -184,6 +184,13 @@ namespace BELNOREL.ChapyarBT.ProgramSetting
         rollKala,
         syncService,
         telegramSocial,
-        ticketModule
+        ticketModule,
+        CHT_FORM_MDL_مدیریت_کالا_مدیریت_کالا = 168,
+        TaxСollector = 169,
+        انتخاب_ابعاد_پیشفرض_کالا = 170,
+        تلگرام = 171,
+        صدور_چک = 172,
+        مشتریhزلت = 173,
+        گروه_بندی_زیروند_سفارشات = 174,
     }
 }

@@ -18,6 +18,16 @@ namespace BELNOREL.ChapyarBT.Utils
         unKnown = 999,
         Digital = digital,
         Large_Format = largeFormat,
-        Offset = offset
+        Offset = offset,
+        digitall = 1000,
+        افست = 1001,
+        دیجیتال = 1002,
+        سایر = 1003,
+        سیال = 1004,
+        طراحی = 1005,
+        عظیم = 1006,
+        لیزر = 1007,
+        متفرقه = 1008,
+        پرینت_لارج_فرمت = 1009,
     }
 }

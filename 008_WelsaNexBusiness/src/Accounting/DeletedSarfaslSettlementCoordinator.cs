@@ -1,4 +1,5 @@
 using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 
 namespace WelsaNex.Business.Accounting
 {

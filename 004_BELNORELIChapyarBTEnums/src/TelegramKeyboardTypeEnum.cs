@@ -23,5 +23,7 @@ namespace BELNOREL.IChapyarBT.Enums
         AcceptOrNotkeyboard_inline = AcceptedOrNot_inline,
         acceptOrNot = AcceptedOrNot,
         unknown = UnKnown,
+        mainKeyBpard = 5,
+        telegramStoreKeyboard = 6,
     }
 }

@@ -10,6 +10,11 @@ namespace BELNOREL
         right = 1,
         up = 2,
         down = 3,
-        all = 4
+        all = 4,
+        Center = 5,
+        TopItemSide = 6,
+        BottomItemSide = 7,
+        CenterItemSide = 8,
+        BelowItem = 9,
     };
 }

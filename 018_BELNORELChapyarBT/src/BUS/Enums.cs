@@ -63,6 +63,7 @@ namespace BELNOREL.ChapyarBT.BUS
         partnerPriceCalcType,
         showQtyToUser,
         ISDELETED = isDeleted,
+        isTest = 25,
     }
 
     /// <summary>
@@ -144,13 +145,33 @@ namespace BELNOREL.ChapyarBT.BUS
         maliyatBarArzeshEzafe = pish_daryaft_vat,
         BargashtAzKharid = bargashtAzKharid,
         Hazine = hazine,
+        BuyHharajJariLastPricee = 32,
+        CLOSING_INVENTORY = 33,
+        ConclusionStock = 34,
+        INVENTORY = 35,
+        hazinehaVKosoorat = 36,
+        hesabHayeMoghat = 37,
+        returnAmountBuy = 38,
+        returnAmountSell = 39,
+        sarmayeHaSudVaZian = 40,
+        sarmayeYekKasbUKarMozad = 41,
+        برآورد_موجودی_پایان_سال = 42,
+        حسابهای_موقت_کلاس_چهارم = 43,
+        ذخیره_کاهش_موجودی_کالا = 44,
+        هزینه_تامین_کالا = 45,
+        هزینه_های_حقوق_و_دستمزد_و_مزایا = 46,
+        پرداختی_به_واسط = 47,
+        پیش_دریافت_و_سایر_بستانکاری_اشخاص = 48,
+        پیش_پرداخت_و_سایر_بدهکاریهای_اشخاص = 49,
     }
 
     public enum transactionSanadEnum { id, personID, refID, refType, entryDate, description, userID, accYearID , printCount , trackingCode, IsOpening, secondaryId,
         ID = id,
 }
 
-    public enum transactionSanad_listEnum { id, transactionID, colCode, moeinCode, tafziliCode, bedehkar, bestankar, refID, refType, description, sarfaslCode, financeT, accYearID , notConsider , transactionColor }
+    public enum transactionSanad_listEnum { id, transactionID, colCode, moeinCode, tafziliCode, bedehkar, bestankar, refID, refType, description, sarfaslCode, financeT, accYearID , notConsider , transactionColor,
+        ENDED = 15,
+    }
 
     public enum subEventTypeEnum
     {

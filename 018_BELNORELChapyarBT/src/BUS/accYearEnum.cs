@@ -28,6 +28,9 @@ namespace BELNOREL.ChapyarBT.BUS {
 		SellingPriceHeadingCode,
 		StoreConclusionHeadingCode,
 		ConclusionIsTemporary,
-		CurrentYearName
+		CurrentYearName,
+		ISFINAL = 25,
+		STARTED = 26,
+		beingConclude = 27,
     }
 }

@@ -10,6 +10,7 @@ namespace BELNOREL.ChapyarBT.BUS {
 		entryDate,
 		modifyDate,
 		sendOrderProcessType,
-		sendAlertWhenNewOnlineUserRegister
+		sendAlertWhenNewOnlineUserRegister,
+		isManager = 7,
 	}
 }

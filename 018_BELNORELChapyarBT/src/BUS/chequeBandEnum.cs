@@ -17,6 +17,7 @@ namespace BELNOREL.ChapyarBT.BUS {
         userID,
         isActive,
         title,
-        modifyDate
+        modifyDate,
+        isTest = 12,
     }
 }

@@ -18,6 +18,16 @@ namespace BELNOREL.ChapyarBT.BUS
         printProfit=9,
         printThumbnails=10,
         GardeshKar = gardeshKar,
+        Factor2Temp3TotalTaxAddTax = 11,
+        PishFactor = 12,
+        ProformaInvoiceSummary = 13,
+        accountSummary = 14,
+        balanceSheet = 15,
+        baseTable = 16,
+        deliveryDocument_Item = 17,
+        deliveryDocument_Order = 18,
+        deliveryInfo_Item = 19,
+        printReceipt = 20,
     }
 
     /// <summary>

@@ -87,5 +87,6 @@ namespace BELNOREL.ChapyarBT.BUS
         /// </summary>
         lockQtyToProduct,
         ID = id,
+        isTest = 70,
     }
 }

@@ -76,5 +76,6 @@ namespace BELNOREL.ChapyarBT.BUS
         TASVYE = tasvye,
         Tasvye = tasvye,
         isPishFactor = IsPishFactor,
+        isTest = 57,
     }
 }

@@ -122,5 +122,6 @@ namespace BELNOREL.ChapyarBT.BUS
         DESCRIPTION = Description,
         ID = Id,
         orderId = OrderID,
+        needUpdate = 61,
     }
 }

@@ -81,6 +81,14 @@ namespace BELNOREL.ChapyarBT.BUS
         bargashtKharid = bargashtBuy,
         buyBargasht = bargashtBuy,
         orderTypeIN_Bargasht = bargashtBuy,
-        nullType = Initiator
+        nullType = Initiator,
+        Buyback = 13,
+        Cartable = 14,
+        KhardRooyeKhord = 15,
+        Original = 16,
+        ThirdParty = 17,
+        buyVaSefaresh = 18,
+        factorReturnPishnavis = 19,
+        sooratHesab = 20,
 	}
 }

@@ -20,6 +20,7 @@ defaultHeight,
 raste,
 groupID,
 paperBrandID,
-paperBrandName
+paperBrandName,
+        isTest = 17,
     }
 }

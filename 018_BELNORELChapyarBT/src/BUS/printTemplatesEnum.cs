@@ -15,6 +15,7 @@ namespace BELNOREL.ChapyarBT.BUS
         modifyDate,
         canDelete,
         isDelete,
-        productCode
+        productCode,
+        isTest = 11,
     }
 }

@@ -31,7 +31,8 @@ namespace BELNOREL.ChapyarBT.BUS
         QuestionSMS = questionSMS,
         ActiveSMS = activeSMS,
         QuestionEmail = questionEmail,
-        ActiveEmail = activeEmail
+        ActiveEmail = activeEmail,
+            isTest = 14,
     }
 
 }

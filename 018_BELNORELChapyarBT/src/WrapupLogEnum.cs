@@ -15,5 +15,6 @@ namespace BELNOREL.ChapyarBT
         telegramRequestID,
         DescriptionLog = descriptionLog,
         TelegramRequestID = telegramRequestID,
+        IsSendTelegram = 7,
     }
 }

@@ -3814,17 +3814,34 @@ namespace BELNOREL.ChapyarBT.OffsetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT z.id, z.ZinkName, z.ZinkSubName, z.ZinkCode, z.MachineType, m.name AS MachineTypeName, z.PersonID, p.name AS PersonName, z.width, z.height, z.Location, z.NumberOfZink, z.ColorType, c.name AS ColorTypeName, z.description, z.entryDate, z.modifyDate, z.fileThumbnail, z.filePath FROM Zink z LEFT JOIN idNameTable m ON m.id = z.MachineType LEFT JOIN person p ON p.id = z.PersonID LEFT JOIN idNameTable c ON c.id = z.ColorType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT z.id, z.ZinkName, z.ZinkSubName, z.ZinkCode, z.MachineType, m.name AS MachineTypeName, z.PersonID, p.name AS PersonName, z.width, z.height, z.Location, z.NumberOfZink, z.ColorType, c.name AS ColorTypeName, z.description, z.entryDate, z.modifyDate, z.fileThumbnail, z.filePath FROM Zink z LEFT JOIN idNameTable m ON m.id = z.MachineType LEFT JOIN person p ON p.id = z.PersonID LEFT JOIN idNameTable c ON c.id = z.ColorType WHERE z.id IN (SELECT zinkID FROM OrderItemLithographyZink WHERE orderItemLithographyID = @orderItemLithographyID)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@orderItemLithographyID", global::System.Data.SqlDbType.Int));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(OffsetDataSet.ZinkDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByOrderItemLithographyID(OffsetDataSet.ZinkDataTable dataTable, int orderItemLithographyID) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(orderItemLithographyID));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3935,7 +3952,24 @@ namespace BELNOREL.ChapyarBT.OffsetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[0];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT id AS MotherFormDetailsID, MotherFormID, formName, doRooType, orderItemID, numberOfPages, pageWidth, pageHeight, numberOfDuplication, width AS MotherFormDetailsWidth, height AS MotherFormDetailsHeight, description AS MotherFormDetailsDescription, entryDate AS MotherFormDetailsEntryDate, qty AS MotherFormDetailsQty, RooMode AS MotherFormDetailsRooMode FROM MotherFormDetails WHERE MotherFormID = @MotherFormID";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MotherFormID", global::System.Data.SqlDbType.Int));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByMotherFormID(OffsetDataSet.MotherFormDetailsDataTable dataTable, int MotherFormID) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MotherFormID));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
     }
     

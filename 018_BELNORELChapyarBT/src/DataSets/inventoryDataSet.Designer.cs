@@ -23,6 +23,8 @@ namespace BELNOREL.ChapyarBT {
         
         private StockTakingEnumerationDataTable tableStockTakingEnumeration;
         
+        private AllStuffDataTable tableAllStuff;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public inventoryDataSet() {
             this.BeginInit();
@@ -82,6 +84,15 @@ namespace BELNOREL.ChapyarBT {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AllStuffDataTable AllStuff {
+            get {
+                return this.tableAllStuff;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             inventoryDataSet cln = ((inventoryDataSet)(base.Clone()));
             cln.InitVars();
@@ -110,6 +121,10 @@ namespace BELNOREL.ChapyarBT {
             if ((this.tableStockTakingEnumeration != null)) {
                 this.tableStockTakingEnumeration.InitVars();
             }
+            this.tableAllStuff = ((AllStuffDataTable)(base.Tables["AllStuff"]));
+            if ((this.tableAllStuff != null)) {
+                this.tableAllStuff.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -129,6 +144,8 @@ namespace BELNOREL.ChapyarBT {
             base.Tables.Add(this.tablesumKalaLog);
             this.tableStockTakingEnumeration = new StockTakingEnumerationDataTable();
             base.Tables.Add(this.tableStockTakingEnumeration);
+            this.tableAllStuff = new AllStuffDataTable();
+            base.Tables.Add(this.tableAllStuff);
         }
         
         /// <summary>
@@ -2789,6 +2806,158 @@ namespace BELNOREL.ChapyarBT {
         }
         
         public delegate void StockTakingEnumerationRowChangeEventHandler(object sender, StockTakingEnumerationRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class AllStuffDataTable : global::System.Data.TypedTableBase<AllStuffRow> {
+            
+            private global::System.Data.DataColumn columnuniqueID;
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnstuffType;
+            
+            private global::System.Data.DataColumn columnname;
+            
+            private global::System.Data.DataColumn columnraste;
+            
+            private global::System.Data.DataColumn columngroupID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AllStuffDataTable() {
+                this.TableName = "AllStuff";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected AllStuffDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn uniqueIDColumn {
+                get {
+                    return this.columnuniqueID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nameColumn {
+                get {
+                    return this.columnname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AllStuffRow this[int index] {
+                get {
+                    return ((AllStuffRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                AllStuffDataTable cln = ((AllStuffDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new AllStuffDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnuniqueID = base.Columns["uniqueID"];
+                this.columnid = base.Columns["id"];
+                this.columnstuffType = base.Columns["stuffType"];
+                this.columnname = base.Columns["name"];
+                this.columnraste = base.Columns["raste"];
+                this.columngroupID = base.Columns["groupID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnuniqueID = new global::System.Data.DataColumn("uniqueID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnuniqueID);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnstuffType = new global::System.Data.DataColumn("stuffType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstuffType);
+                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnname);
+                this.columnraste = new global::System.Data.DataColumn("raste", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnraste);
+                this.columngroupID = new global::System.Data.DataColumn("groupID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngroupID);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AllStuffRow NewAllStuffRow() {
+                return ((AllStuffRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AllStuffRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AllStuffRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AllStuffRow : global::System.Data.DataRow {
+            
+            private AllStuffDataTable tableAllStuff;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AllStuffRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAllStuff = ((AllStuffDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int uniqueID {
+                get {
+                    return ((int)(this[this.tableAllStuff.uniqueIDColumn]));
+                }
+                set {
+                    this[this.tableAllStuff.uniqueIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string name {
+                get {
+                    if (this.IsNull(this.tableAllStuff.nameColumn)) {
+                        return string.Empty;
+                    }
+                    return ((string)(this[this.tableAllStuff.nameColumn]));
+                }
+                set {
+                    this[this.tableAllStuff.nameColumn] = value;
+                }
+            }
+        }
     }
 }
 
@@ -3839,6 +4008,97 @@ namespace BELNOREL.ChapyarBT.inventoryDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class AllStuffTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public AllStuffTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlClient.SqlConnection();
+                    this._connection.ConnectionString = global::BELNOREL.ChapyarBT.Properties.Settings.Default.ChapyarConnectionString;
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Connection = value;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill { get; set; }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT * FROM AllStuff WHERE (@nc_search = 1 OR name LIKE @search) AND (@nc_raste = 1 OR raste = @raste) AND (@nc_groupID = 1 OR groupID = @groupID)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@search", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_search", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@raste", global::System.Data.SqlDbType.Int));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_raste", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_groupID", global::System.Data.SqlDbType.Bit));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillBySP_Search(inventoryDataSet.AllStuffDataTable dataTable, string search, bool nc_search, int raste, bool nc_raste, int groupID, bool nc_groupID) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)(search) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[1].Value = nc_search;
+            this.Adapter.SelectCommand.Parameters[2].Value = raste;
+            this.Adapter.SelectCommand.Parameters[3].Value = nc_raste;
+            this.Adapter.SelectCommand.Parameters[4].Value = groupID;
+            this.Adapter.SelectCommand.Parameters[5].Value = nc_groupID;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
         }
     }
 }

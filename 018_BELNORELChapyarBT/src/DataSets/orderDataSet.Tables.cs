@@ -18926,7 +18926,36 @@ namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[0];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT id, refID, refType, groupID, priceGroupID, buyPrice, buyPercent, sellPrice, sellPercent, fromValue, toValue FROM IntervalPricing WHERE (@nc_priceGroupID = 1 OR priceGroupID = @priceGroupID)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_priceGroupID", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@priceGroupID", global::System.Data.SqlDbType.Int));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByPriceGroupID(orderDataSet.IntervalPricingDataTable dataTable, global::System.Nullable<bool> nc_priceGroupID, global::System.Nullable<int> priceGroupID) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((nc_priceGroupID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((bool)(nc_priceGroupID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((priceGroupID.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(priceGroupID.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
     }
     

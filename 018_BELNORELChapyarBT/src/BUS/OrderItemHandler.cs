@@ -15,6 +15,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             observers = new List<IObserver<orderItemsClass>>();
             this.relatedorderItem = orderItem;
+            orderItem.OnChangeObservedValues += OrderItem_OnNotify;
         }
         /// <summary>
         /// The new value is ignored; observers receive the whole item instead.

@@ -1455,7 +1455,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// are joined into an IN list, so an empty list gives invalid SQL, which is logged and
         /// reported as false.
         /// </summary>
-        public bool UpdateCateogry(IEnumerable<int> OrderItemIDList, int? CatID, int? LastFlowID = null, int? LastProcessID = null)
+        public bool UpdateCateogry(IEnumerable<int> OrderItemIDList, int? CatID = null, int? LastFlowID = null, int? LastProcessID = null)
         {
             try
             {

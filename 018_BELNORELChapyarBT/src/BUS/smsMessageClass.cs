@@ -396,7 +396,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
         //---------------------------
-        public int insert(string _fromNumber, string _toNumber, string _body, string _sendCode, int _refID, refTypeEnum _refType, BELNOREL.Enums.smsStatusEnum _status, int _numberOfTry, bool _isFuture, DateTime _futureSendDate, BELNOREL.IChapyarBT.Enums.smsTypeEnum _smsType, bool sendThroughServiceLine, int _InternetOrGSM = -1, string _ExceptionDetail = "", DateTime _entryDate = new DateTime(), string _telegramFileToSendPath = "", BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum _telegramKeyboardType = (BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum)(-1))
+        public int insert(string _fromNumber, string _toNumber, string _body, string _sendCode, int _refID, refTypeEnum _refType, BELNOREL.Enums.smsStatusEnum _status, int _numberOfTry, bool _isFuture, DateTime _futureSendDate, BELNOREL.IChapyarBT.Enums.smsTypeEnum _smsType = BELNOREL.IChapyarBT.Enums.smsTypeEnum.send, bool sendThroughServiceLine = false, int _InternetOrGSM = -1, string _ExceptionDetail = "", DateTime _entryDate = new DateTime(), string _telegramFileToSendPath = "", BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum _telegramKeyboardType = (BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum)(-1))
         {
             try
             {

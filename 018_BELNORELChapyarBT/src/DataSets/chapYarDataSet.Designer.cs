@@ -10910,8 +10910,9 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[5];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE isDeleted = 0";
+            this._commandCollection[0].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE isDeleted = 0 OR id = @kalaID";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@kalaID", global::System.Data.SqlDbType.Int));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "SELECT id, name, raste, groupID, priceCalcType, isDeleted FROM kala WHERE isDeleted = 0 UNION ALL SELECT -1, N'انتخاب نشده', -1, -1, -1, 0";
@@ -10938,8 +10939,9 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(chapYarDataSet.kalaDataTable dataTable) {
+        public virtual int Fill(chapYarDataSet.kalaDataTable dataTable, int kalaID = -1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = kalaID;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -10951,6 +10953,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual chapYarDataSet.kalaDataTable GetData() {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = -1;
             chapYarDataSet.kalaDataTable dataTable = new chapYarDataSet.kalaDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -12001,7 +12004,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(chapYarDataSet.usersDataTable dataTable, global::System.Nullable<bool> extended, global::System.Nullable<int> userType, global::System.Nullable<bool> nc_userType, global::System.Nullable<int> isDelete) {
+        public virtual int Fill(chapYarDataSet.usersDataTable dataTable, global::System.Nullable<bool> extended, global::System.Nullable<int> userType, global::System.Nullable<bool> nc_userType, global::System.Nullable<int> isDelete = -1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((extended.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((bool)(extended.Value));
@@ -12032,6 +12035,14 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual chapYarDataSet.usersDataTable GetData(global::System.Nullable<bool> extended, global::System.Nullable<int> userType, global::System.Nullable<bool> nc_userType, global::System.Nullable<int> isDelete) {
+            chapYarDataSet.usersDataTable dataTable = new chapYarDataSet.usersDataTable();
+            this.Fill(dataTable, extended, userType, nc_userType, isDelete);
+            return dataTable;
         }
     }
     

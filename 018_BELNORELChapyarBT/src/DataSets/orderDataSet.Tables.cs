@@ -17244,7 +17244,7 @@ namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[6];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[7];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT id, name, sarfaslCode, BestankarHeadingCode, isDelete, isVisible, CAST(0 AS bit) AS choosed, isSeller, isPartner, subscriptionID FROM person WHERE (@isDelete = -1 OR isDelete = @isDelete) AND (@isSeller = -1 OR isSeller = @isSeller) AND (@isPartner = -1 OR isPartner = @isPartner) AND (@registerPlatform = -1 OR registerPlatform = @registerPlatform)";
@@ -17285,6 +17285,15 @@ namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
             this._commandCollection[5].CommandText = "SELECT id, name, sarfaslCode, BestankarHeadingCode, isDelete, isVisible, CAST(0 AS bit) AS choosed, isSeller, isPartner, subscriptionID FROM person WHERE subscriptionID = @subscriptionID";
             this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@subscriptionID", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[6] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[6].Connection = this.Connection;
+            this._commandCollection[6].CommandText = "SELECT p.id, p.name, p.sarfaslCode, p.BestankarHeadingCode, p.isDelete, p.isVisible, CAST(0 AS bit) AS choosed, p.isSeller, p.isPartner, p.subscriptionID, ISNULL((SELECT SUM(tsl.bestankar - tsl.bedehkar) FROM transactionSanad_list tsl WHERE tsl.sarfaslCode = p.sarfaslCode AND (tsl.notConsider IS NULL OR tsl.notConsider = 0)), 0) AS personAccount FROM person p WHERE p.name LIKE @search AND (@isDelete = -1 OR p.isDelete = @isDelete) AND (@groupID = -1 OR p.id IN (SELECT personID FROM personGroups WHERE groupID = @groupID)) AND (@isSeller = -1 OR p.isSeller = @isSeller) AND (@bedehkar = -1 OR ISNULL((SELECT SUM(tsl.bestankar - tsl.bedehkar) FROM transactionSanad_list tsl WHERE tsl.sarfaslCode = p.sarfaslCode AND (tsl.notConsider IS NULL OR tsl.notConsider = 0)), 0) < @bedehkar)";
+            this._commandCollection[6].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@search", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@isDelete", global::System.Data.SqlDbType.Int));
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@groupID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@isSeller", global::System.Data.SqlDbType.Int));
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@bedehkar", global::System.Data.SqlDbType.Int));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17442,6 +17451,22 @@ namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((string)(subscriptionID));
             }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillBySearchAccountAll(orderDataSet.personDataTable dataTable, string search, global::System.Nullable<int> isDelete, global::System.Nullable<int> groupID, global::System.Nullable<int> isSeller, global::System.Nullable<int> bedehkar) {
+            this.Adapter.SelectCommand = this.CommandCollection[6];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)(search) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[1].Value = isDelete.HasValue ? (object)(isDelete.Value) : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[2].Value = groupID.HasValue ? (object)(groupID.Value) : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[3].Value = isSeller.HasValue ? (object)(isSeller.Value) : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[4].Value = bedehkar.HasValue ? (object)(bedehkar.Value) : global::System.DBNull.Value;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

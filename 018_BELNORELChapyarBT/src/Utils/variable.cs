@@ -44,7 +44,9 @@ namespace BELNOREL.ChapyarBT.Utils
             Settings = 5,
             Kala = 6,
             Service = 7,
-            Process = 8
+            Process = 8,
+            FillPersonVariablesInLatinAndPersianVO_withoutSeparators = 9,
+            FillPersonVariablesAndPaymentFormForPrint = 10,
         }
 
         public enum FormulaVariableEnum

@@ -27,7 +27,8 @@ namespace BELNOREL.ChapyarBT.BUS
         public enum LithographyPrintTypeEnum
         {
             Zink = 0,
-            Print = 1
+            Print = 1,
+            Edit = 2,
         }
 
         /// <summary>

@@ -41,6 +41,7 @@ namespace BELNOREL.ChapyarBT.BUS
         factorOrder_new=2,
         factorOrder_welnoria_1=3,
         factorOrder_dalvelix_1=4,
-        factorOrder_rasmi=5
+        factorOrder_rasmi=5,
+        factorOrder_eghtesadi = 6,
     }
 }

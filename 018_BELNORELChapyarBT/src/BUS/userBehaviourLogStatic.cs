@@ -12,7 +12,7 @@ namespace mChapyar.database_classes
         /// <summary>
         /// The body is empty, so every call returns at once and nothing is stored.
         /// </summary>
-        public static void insert(int _userID, behaviourTypeEnum _behaviourType, string _formName, string _detail)
+        public static void insert(int _userID, behaviourTypeEnum _behaviourType, string _formName, string _detail = "")
         {
         }
     }

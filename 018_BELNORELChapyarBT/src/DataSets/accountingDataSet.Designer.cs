@@ -4770,7 +4770,7 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "sp_AccountReportNoe1";
@@ -4785,6 +4785,21 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@companyID", global::System.Data.SqlDbType.Int));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@selectMandeBefore", global::System.Data.SqlDbType.Bit));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@printPayDetail", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "sp_AccountReportNoe1";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.StoredProcedure;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_date", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sarfaslCode", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sarfaslCode2", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_fromDate", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@fromDate", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_toDate", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@toDate", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@companyID", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@selectMandeBefore", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@printPayDetail", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@printRowWithZeroValue", global::System.Data.SqlDbType.Bit));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4850,6 +4865,27 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(accountingDataSet.AccountReportNoe1DataTable dataTable, global::System.Nullable<bool> nc_date, string sarfaslCode1, string sarfaslCode2, global::System.Nullable<bool> nc_fromDate, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<bool> nc_toDate, global::System.Nullable<global::System.DateTime> toDate, global::System.Nullable<int> companyID, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<bool> printPayDetail, global::System.Nullable<bool> printRowWithZeroValue) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)(nc_date) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[1].Value = ((object)(sarfaslCode1) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[2].Value = ((object)(sarfaslCode2) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[3].Value = ((object)(nc_fromDate) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[4].Value = ((object)(fromDate) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[5].Value = ((object)(nc_toDate) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[6].Value = ((object)(toDate) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[7].Value = ((object)(companyID) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[8].Value = ((object)(selectMandeBefore) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[9].Value = ((object)(printPayDetail) ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand.Parameters[10].Value = ((object)(printRowWithZeroValue) ?? global::System.DBNull.Value);
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
         }
     }
 }

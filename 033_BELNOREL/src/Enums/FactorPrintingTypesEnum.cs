@@ -23,5 +23,6 @@ namespace BELNOREL.Enums
         SpecialQuotationFactor = 15,
         Unknown = 16,
         none = 17,
+        ProformaInvoice = 18,
     };
 }

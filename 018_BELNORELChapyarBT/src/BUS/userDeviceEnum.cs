@@ -1,0 +1,4 @@
+namespace BELNOREL.ChapyarBT.BUS
+{
+    public enum userDeviceEnum { deviceID, userID }
+}

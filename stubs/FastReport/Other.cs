@@ -12,7 +12,7 @@ namespace FastReport.Preview
     {
         public Report Report { get; set; }
         public PreviewButtons Buttons { get; set; } = PreviewButtons.All;
-        public int PageOffset { get; set; }
+        public System.Drawing.Point PageOffset { get; set; }
         public float Zoom { get; set; } = 1;
 
         public void Print()

@@ -50,6 +50,12 @@ namespace Chapyar.Tests.Business
             item.OVERALL_PRICE = 2000000m;
             Assert.Equal(225000m, order.OVERALL_DISCOUNT);
             Assert.Equal(2047500m, order.OVERALL_PRICE);
+
+            // Rounding to a thousand gives the remainder up to the customer.
+            order.PRICE_ROUND_UNTIL = 1000;
+            Assert.Equal(500.6m, order.ROUNDTO_PRICE);
+            Assert.Equal(2047000m, order.OVERALL_PRICE);
+            Assert.True(order.IsOverallPriceCalculationConsistent());
         }
 
         [Fact]

@@ -51,5 +51,9 @@ namespace BELNOREL.IChapyarBT.Enums
         ShomareFaktor2 = 40,
         ShomarehSanad = 41,
         modat = 42,
+        ItemCount = 43,
+        ItemPrice = 44,
+        ItemTotalCount = 45,
+        ItemTotalPrice = 46,
     }
 }

@@ -64,6 +64,7 @@ namespace BELNOREL.ChapyarBT.BUS
         showQtyToUser,
         ISDELETED = isDeleted,
         isTest = 25,
+        isOnline = 26,
     }
 
     /// <summary>
@@ -163,6 +164,19 @@ namespace BELNOREL.ChapyarBT.BUS
         پرداختی_به_واسط = 47,
         پیش_دریافت_و_سایر_بستانکاری_اشخاص = 48,
         پیش_پرداخت_و_سایر_بدهکاریهای_اشخاص = 49,
+        BPReceivable = 50,
+        aslGerdSandoogh = 51,
+        badi = 52,
+        darAmadTakhfifatPardakhti = 53,
+        girande_hs = 54,
+        hesabGerdao = 55,
+        sefareshe_forosh = 56,
+        takhfifatPajrafteShode = 57,
+        tanzilatePardahtShode = 58,
+        taraz_nameh = 59,
+        wared_ms = 60,
+        اسناد_در_جریان_وصول_نزد_بانک = 61,
+        اسناد_پرداختنی_نزد_بانک = 62,
     }
 
     public enum transactionSanadEnum { id, personID, refID, refType, entryDate, description, userID, accYearID , printCount , trackingCode, IsOpening, secondaryId,
@@ -171,6 +185,10 @@ namespace BELNOREL.ChapyarBT.BUS
 
     public enum transactionSanad_listEnum { id, transactionID, colCode, moeinCode, tafziliCode, bedehkar, bestankar, refID, refType, description, sarfaslCode, financeT, accYearID , notConsider , transactionColor,
         ENDED = 15,
+        moeinCodeDarGerooh = 16,
+        sarfaslCodeDarGerooh = 17,
+        tafsiliCodeDarGerooh = 18,
+        مانده = 19,
     }
 
     public enum subEventTypeEnum

@@ -14,5 +14,6 @@ namespace BELNOREL.ChapyarBT.BUS {
 		ChatIDs = chatIDs,
 		ID = id,
 		personId = personID,
+		DELETE_FROM_TELEGRAM = 8,
 	}
 }

@@ -32,5 +32,8 @@ namespace BELNOREL.ChapyarBT.BUS {
 		ISFINAL = 25,
 		STARTED = 26,
 		beingConclude = 27,
+		FIRSTYEAR_DBNAME = 28,
+		FIRSTYEAR_STARTED = 29,
+		LegalType = 30,
     }
 }

@@ -8,6 +8,8 @@ namespace BELNOREL.ChapyarBT.BUS {
 		serial,
 		accountID,
 		isUsed,
-		chequeID
+		chequeID,
+		PAYABLE_PAID = 6,
+		TRY_AGAIN_IF_FAILED = 7,
 	}
 }

@@ -299,7 +299,8 @@ namespace BELNOREL.ChapyarBT.BUS
         DeliveryDetailText,
         PrintDeliveryDateOnDeliveryReport,
         PrintPersonNameOnDeliveryReport,
-        printItemPropertiesOnFactor
+        printItemPropertiesOnFactor,
+        THUMBNAIL_AT_END = 257,
     }
 
     /// <summary>

@@ -90,5 +90,7 @@ namespace BELNOREL.ChapyarBT.BUS
         buyVaSefaresh = 18,
         factorReturnPishnavis = 19,
         sooratHesab = 20,
+        doBatchSofarshi = 21,
+        doBatchTolidi = 22,
 	}
 }

@@ -47,6 +47,7 @@ namespace BELNOREL.ChapyarBT.Utils
             Process = 8,
             FillPersonVariablesInLatinAndPersianVO_withoutSeparators = 9,
             FillPersonVariablesAndPaymentFormForPrint = 10,
+            None = 11,
         }
 
         public enum FormulaVariableEnum

@@ -7,6 +7,9 @@ namespace BELNOREL.Enums
     {
         BasedOnFinancialPeriod,
         BasedOnProducts,
-        BasedOnTheOrder
+        BasedOnTheOrder,
+        Inventory = 3,
+        None = 4,
+        Profit = 5,
     }
 }

@@ -13,6 +13,11 @@ namespace BELNOREL.Enums
         FinishTempConclusion,
         FinishConclusion,
         FinishOpeningAutomatic,
-        RemovingCheque
+        RemovingCheque,
+        Invoices = 8,
+        ItemsOfSanadEdit = 9,
+        New_Or_Modify = 10,
+        SanadFromCheque = 11,
+        sanadIDInEdit = 12,
     }
 }

@@ -126,5 +126,6 @@ namespace BELNOREL.ReportHelper
         thumbnailPicture = 187,
         thumbnailTextRow = 188,
         txtSharayetForosh = 189,
+        ColumnHeadersContainer = 190,
     }
 }

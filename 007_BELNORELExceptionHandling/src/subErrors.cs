@@ -1445,6 +1445,8 @@ namespace BELNOREL.ExceptionHandling {
         خطای_حفظ_تماس_های_ورودی_خروجی_تلفن = 1321,
         خطای_نا_مشخص = 1322,
         smsManagerContexMenuStrip = 1323,
+        frmManageWrapupReporting_Timer_Tick = 1324,
+        frmManageWrapupReporting_Timer_Tick_Outer = 1325,
 
     }
 }

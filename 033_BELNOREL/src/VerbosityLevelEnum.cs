@@ -29,6 +29,7 @@ namespace BELNOREL
         _4_Debug = DEBUG,
         Stuff = DEBUG,
         MoreDetailsNeeded = VERBOSE_DEBUG,
-        تفصیلی = VERBOSE_DEBUG
+        تفصیلی = VERBOSE_DEBUG,
+        DontCare = 6,
     };
 }

@@ -110,7 +110,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// <param name="_entryDate"></param>
         /// <param name="_name"></param>
         /// <param name="_type"></param>
-        public defaultKalaSizeClass(long _id, long _kalaID, decimal _width, decimal _height, bool _isCM, decimal _qty, DateTime _entryDate, string _name, defaultKalaSizeTypeEnum _type, int _refID, refTypeEnum _refType)
+        public defaultKalaSizeClass(long _id, long _kalaID, decimal _width, decimal _height, bool _isCM, decimal _qty, DateTime _entryDate, string _name, defaultKalaSizeTypeEnum _type = defaultKalaSizeTypeEnum.Dimension, int _refID = -1, refTypeEnum _refType = (refTypeEnum)999)
         {
             id = _id;
             kalaID = _kalaID;

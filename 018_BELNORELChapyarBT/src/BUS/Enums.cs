@@ -177,6 +177,11 @@ namespace BELNOREL.ChapyarBT.BUS
         wared_ms = 60,
         اسناد_در_جریان_وصول_نزد_بانک = 61,
         اسناد_پرداختنی_نزد_بانک = 62,
+        prepayment_costumer = 63,
+        prepayment_supplier = 64,
+        counter_sell_account = 65,
+        registry_and_repair_account = 66,
+        BestankarPurchasePartner = 67,
     }
 
     public enum transactionSanadEnum { id, personID, refID, refType, entryDate, description, userID, accYearID , printCount , trackingCode, IsOpening, secondaryId,

@@ -92,5 +92,10 @@ namespace BELNOREL.ChapyarBT.BUS
         sooratHesab = 20,
         doBatchSofarshi = 21,
         doBatchTolidi = 22,
+        MostAdedCostService = 23,
+        Exit = 24,
+        after_molayemat = 25,
+        barget_mabda = 26,
+        bargiri = 27,
 	}
 }

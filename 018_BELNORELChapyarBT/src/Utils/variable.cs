@@ -25,6 +25,11 @@ namespace BELNOREL.ChapyarBT.Utils
 
         private static List<variable> AllVariables = new List<variable>();
         private static List<ExtendedVariable> ListOfAllItems = null;
+        /// <summary>
+        /// Unit names added after a size in a default-size caption.
+        /// </summary>
+        public const string CM = " سانتی‌متر";
+        public const string Meter = " متر";
         private static readonly string[] FormulaFunctionNames = new string[]
         {
             "ceiling",
@@ -48,6 +53,8 @@ namespace BELNOREL.ChapyarBT.Utils
             FillPersonVariablesInLatinAndPersianVO_withoutSeparators = 9,
             FillPersonVariablesAndPaymentFormForPrint = 10,
             None = 11,
+            variablesNotForKala = 12,
+            variablesForTime = 13,
         }
 
         public enum FormulaVariableEnum

@@ -2,11 +2,12 @@ using System;
 using BELNOREL.ChapyarBT.BUS;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using ChapyarHelper.ChapyarSystem.Enums;
+using BELNOREL.IChapyarBT.Enums;
 using toolsSpace;
-using mChapyar.Properties;
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// One row of the chequeLogs table, recording one status change of a cheque. Reading a row also
@@ -83,7 +84,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.initializeVariables, ex, false);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.initializeVariables, ex);
                 // "throw ex" resets the stack trace to this line, unlike the bare "throw" in
                 // select.
                 throw ex;
@@ -115,7 +116,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.getList, ex, true);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.getList, ex);
                 return list;
             }
         }
@@ -137,7 +138,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.selectWithUniqueColumn, ex, false);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.selectWithUniqueColumn, ex);
                 throw;
             }
             finally
@@ -162,7 +163,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.selectRelToChequeID, ex, true);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.selectRelToChequeID, ex);
                 return null;
             }
         }
@@ -172,15 +173,15 @@ namespace mChapyar.database_classes
         /// come from the application settings, not from parameters. Returns the new id from OUTPUT
         /// INSERTED.id, or -1 if that value is DBNull.
         /// </summary>
-        public int insert(int _chequeID, ChequeStatus _status, int _refID, refTypeEnum _refType, String _description, bool _flag, int _prevLogID)
+        public int insert(int _chequeID, ChequeStatus _status, int _refID, refTypeEnum _refType, String _description, bool _flag, int _prevLogID, int _relatedTransactionDocumentId = -1, int _relatedCorrectionDocumentId = -1)
         {
             try
             {
                 String query = "INSERT INTO chequeLogs " +
-                          "(chequeID,entryDate,status,refID,refType,description,flag,userID,prevLogID,accYearID) " +
+                          "(chequeID,entryDate,status,refID,refType,description,flag,userID,prevLogID,accYearID,relatedTransactionDocumentId,relatedCorrectionDocumentId) " +
                     "OUTPUT INSERTED.id " +
                     "VALUES " +
-                          "(@chequeID,@entryDate,@status,@refID,@refType,@description,@flag,@userID,@prevLogID,@accYearID)";
+                          "(@chequeID,@entryDate,@status,@refID,@refType,@description,@flag,@userID,@prevLogID,@accYearID,@relatedTransactionDocumentId,@relatedCorrectionDocumentId)";
 
 
                 SqlCommand cmd = GetSqlCommand(query);
@@ -195,9 +196,11 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@refType", _refType);
                 cmd.Parameters.AddWithValue("@description", _description);
                 cmd.Parameters.AddWithValue("@flag", _flag);
-                cmd.Parameters.AddWithValue("@userID", Settings.Default.userID);
+                cmd.Parameters.AddWithValue("@userID", GlobalUserID);
                 cmd.Parameters.AddWithValue("@prevLogID", _prevLogID);
-                cmd.Parameters.AddWithValue("@accYearID", Settings.Default.accYearID);
+                cmd.Parameters.AddWithValue("@accYearID", GlobalAccYearID);
+                cmd.Parameters.AddWithValue("@relatedTransactionDocumentId", _relatedTransactionDocumentId);
+                cmd.Parameters.AddWithValue("@relatedCorrectionDocumentId", _relatedCorrectionDocumentId);
 
                 openConnection();
                 Object _lastInsertID = cmd.ExecuteScalar();
@@ -206,7 +209,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.ordinaryInsert, ex, false);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.ordinaryInsert, ex);
                 throw ex;
             }
             finally
@@ -240,7 +243,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.updateWithUniqueColumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.updateWithUniqueColumn, ex);
                 return -1;
             }
             finally
@@ -266,7 +269,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.updateFlag, ex, false);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.updateFlag, ex);
                 throw;
             }
             finally
@@ -290,7 +293,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.chequeLogsClass, subErrors.deleteWithUniqueCloumn, ex, true);
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.deleteWithUniqueCloumn, ex);
                 return false;
             }
             finally

@@ -63,6 +63,8 @@ namespace BELNOREL.ChapyarBT.BUS
         partnerPriceCalcType,
         showQtyToUser,
         ISDELETED = isDeleted,
+        isTest = 25,
+        isOnline = 26,
     }
 
     /// <summary>
@@ -144,13 +146,55 @@ namespace BELNOREL.ChapyarBT.BUS
         maliyatBarArzeshEzafe = pish_daryaft_vat,
         BargashtAzKharid = bargashtAzKharid,
         Hazine = hazine,
+        BuyHharajJariLastPricee = 32,
+        CLOSING_INVENTORY = 33,
+        ConclusionStock = 34,
+        INVENTORY = 35,
+        hazinehaVKosoorat = 36,
+        hesabHayeMoghat = 37,
+        returnAmountBuy = 38,
+        returnAmountSell = 39,
+        sarmayeHaSudVaZian = 40,
+        sarmayeYekKasbUKarMozad = 41,
+        برآورد_موجودی_پایان_سال = 42,
+        حسابهای_موقت_کلاس_چهارم = 43,
+        ذخیره_کاهش_موجودی_کالا = 44,
+        هزینه_تامین_کالا = 45,
+        هزینه_های_حقوق_و_دستمزد_و_مزایا = 46,
+        پرداختی_به_واسط = 47,
+        پیش_دریافت_و_سایر_بستانکاری_اشخاص = 48,
+        پیش_پرداخت_و_سایر_بدهکاریهای_اشخاص = 49,
+        BPReceivable = 50,
+        aslGerdSandoogh = 51,
+        badi = 52,
+        darAmadTakhfifatPardakhti = 53,
+        girande_hs = 54,
+        hesabGerdao = 55,
+        sefareshe_forosh = 56,
+        takhfifatPajrafteShode = 57,
+        tanzilatePardahtShode = 58,
+        taraz_nameh = 59,
+        wared_ms = 60,
+        اسناد_در_جریان_وصول_نزد_بانک = 61,
+        اسناد_پرداختنی_نزد_بانک = 62,
+        prepayment_costumer = 63,
+        prepayment_supplier = 64,
+        counter_sell_account = 65,
+        registry_and_repair_account = 66,
+        BestankarPurchasePartner = 67,
     }
 
     public enum transactionSanadEnum { id, personID, refID, refType, entryDate, description, userID, accYearID , printCount , trackingCode, IsOpening, secondaryId,
         ID = id,
 }
 
-    public enum transactionSanad_listEnum { id, transactionID, colCode, moeinCode, tafziliCode, bedehkar, bestankar, refID, refType, description, sarfaslCode, financeT, accYearID , notConsider , transactionColor }
+    public enum transactionSanad_listEnum { id, transactionID, colCode, moeinCode, tafziliCode, bedehkar, bestankar, refID, refType, description, sarfaslCode, financeT, accYearID , notConsider , transactionColor,
+        ENDED = 15,
+        moeinCodeDarGerooh = 16,
+        sarfaslCodeDarGerooh = 17,
+        tafsiliCodeDarGerooh = 18,
+        مانده = 19,
+    }
 
     public enum subEventTypeEnum
     {

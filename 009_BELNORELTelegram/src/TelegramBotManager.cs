@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using toolsSpace;
 using Telegram.Td.Api;
 
 namespace BELNOREL.Telegram
@@ -88,13 +89,13 @@ namespace BELNOREL.Telegram
                 MessageTypeEnum msgType = message.GetMessageType();
                 // Every callback is logged as an incoming row before any lookup, so callbacks that
                 // are rejected later still leave a record.
-                int tlcID = tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile.Id, message.ChatId, (int)msgType, (BELNOREL.IChapyarBT.Enums.smsTypeEnum)smsTypeEnum.input, msgText, "", (BELNOREL.Enums.smsStatusEnum)(int)SendReceiveStatus.Receive, msgDate);
+                int tlcID = tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile.Id, message.ChatId, (int)msgType, (BELNOREL.IChapyarBT.Enums.smsTypeEnum)smsTypeEnum.input, msgText, "", BELNOREL.Enums.smsStatusEnum.received, msgDate);
 
                 bool hasPC = false;
                 if (psc.SelectByChatID(message.ChatId))
                     hasPC = pc.select(psc.PERSON_ID, true,false);
 
-                bool hasTelegramDetail = tdc.selectRelToColumnSingle(telegramDetailEnum.CHAT_ID.ToString(), message.ChatId);
+                bool hasTelegramDetail = tdc.selectRelToColumnSingle(telegramDetailEnum.chatID.ToString(), message.ChatId);
                 if (hasTelegramDetail && msgText != TelegramUtils.stringDict[stringEnum.StartOperation])
                 {
                     if (tdc.LAST_STAGE == StageEnum.validNumber)
@@ -102,7 +103,7 @@ namespace BELNOREL.Telegram
                         await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("بعد از تایید مدیر می‌توانید از سیستم استفاده کنید. چنانچه مایل به تغییر اطلاعات خود هستید با استفاده از عملگر "+ TelegramUtils.stringDict[stringEnum.StartOperation] + " مجددا ثبت نام کنید"), -1, false, false, new ReplyMarkupRemoveKeyboard());
                     }
                 }
-                bool hasTelegramRegisteration = trc.selectRelToColumnSingle(telegramRegisterationEnum.CHAT_ID.ToString(), message.ChatId);
+                bool hasTelegramRegisteration = trc.selectRelToColumnSingle(telegramRegisterationEnum.chatID.ToString(), message.ChatId);
 
                 long chatID = cbQuery.ChatId;
                 long messageID = cbQuery.MessageId;
@@ -120,24 +121,24 @@ namespace BELNOREL.Telegram
                         string receivedData = System.Text.Encoding.UTF8.GetString(payloadData.Data);
                         if(receivedData == TelegramUtils.stringDict[stringEnum.Accepted])
                         {
-                            oc.updateColumn(tmrc.REF_ID, orderEnum.TELEGRAM_STATUS.ToString(), TelegramStatusEnum.acceptedBuySalesMan);
+                            oc.updateColumn(tmrc.REF_ID, orderEnum.TelegramStatus.ToString(), TelegramStatusEnum.acceptedBuySalesMan);
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("فاکتور شماره "+ tmrc.REF_ID+" تایید شد"), messageID, false, false, new ReplyMarkupRemoveKeyboard());
 
                             string alert = "فاکتور شماره " + tmrc.REF_ID + " تایید شد"+ System.Environment.NewLine+"ارسالی از طرف: "+ pc.NAME_COMPANY_TEL;
                             // AlertManager is used here without a null check, unlike in
                             // HandleMessage, so this path needs it to be set.
-                            AlertManager.ShowAlert(alert, "تاییدیه تلگرامی", 20, showOnlyYesButton: false, loopSoundToYes: false,notifyLogo:Resources.telegram_32x32_1);
+                            AlertManager.ShowAlert(alert, "تاییدیه تلگرامی", 20, contentImage:Resources.telegram_32x32_1);
                         }
                         else if(receivedData == TelegramUtils.stringDict[stringEnum.NotAccepted])
                         {
-                            oc.updateColumn(tmrc.REF_ID, orderEnum.TELEGRAM_STATUS.ToString(), TelegramStatusEnum.noteAcceptabeBuySaleMan);
+                            oc.updateColumn(tmrc.REF_ID, orderEnum.TelegramStatus.ToString(), TelegramStatusEnum.noteAcceptabeBuySaleMan);
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("چرا این فاکتور مورد تایید شما نیست؟ لطفا دلیل خود را شرح داده و ارسال کنید."), messageID, false, false, new ReplyMarkupRemoveKeyboard());
 
                             // A rejection moves the user to waitForTicketDescription and records
                             // the invoice id, so the next text message becomes the reason for the
                             // ticket.
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.waitForTicketDescription);
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.PISH_FACTOR_ID.ToString(), tmrc.REF_ID);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.waitForTicketDescription);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.pishFactorID.ToString(), tmrc.REF_ID);
 
                         }
                     }
@@ -191,7 +192,7 @@ namespace BELNOREL.Telegram
 
                 // MyProfile may be null here, and -1 is logged as the bot id in that case. Later
                 // inserts read MyProfile.Id without that fallback.
-                int tlcID =tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile?.Id??-1, message.ChatId, (int)msgType, (BELNOREL.IChapyarBT.Enums.smsTypeEnum)smsTypeEnum.input, msgText, "", (BELNOREL.Enums.smsStatusEnum)(int)SendReceiveStatus.Receive, msgDate);
+                int tlcID =tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile?.Id??-1, message.ChatId, (int)msgType, (BELNOREL.IChapyarBT.Enums.smsTypeEnum)smsTypeEnum.input, msgText, "", BELNOREL.Enums.smsStatusEnum.received, msgDate);
                 GlobalLogHelper.AddLog($"New log added with the id of {tlcID}");
                 bool hasPC = false;
                 // A person counts as registered only when the chat id maps to a mobile record that
@@ -200,7 +201,7 @@ namespace BELNOREL.Telegram
                 if (psc.SelectByChatID(message.ChatId))
                     hasPC = pc.select(psc.PERSON_ID, true,false);
 
-                bool hasTelegramDetail = tdc.selectRelToColumnSingle(telegramDetailEnum.CHAT_ID.ToString(), message.ChatId);
+                bool hasTelegramDetail = tdc.selectRelToColumnSingle(telegramDetailEnum.chatID.ToString(), message.ChatId);
 
 
                 // A user who is waiting for approval gets this reminder on every message except
@@ -213,7 +214,7 @@ namespace BELNOREL.Telegram
                     }
                 }
 
-                        bool hasTelegramRegisteration = trc.selectRelToColumnSingle(telegramRegisterationEnum.CHAT_ID.ToString(), message.ChatId);
+                        bool hasTelegramRegisteration = trc.selectRelToColumnSingle(telegramRegisterationEnum.chatID.ToString(), message.ChatId);
 
 
                 if (message.GetMessageType() == MessageTypeEnum.TextMessage)
@@ -234,7 +235,7 @@ namespace BELNOREL.Telegram
                             await bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("🌷با تشکر از انتخاب شما 🌷. برای شروع کار با ربات نیاز است تا ثبت نام کنید. \r\n📱 لطفا شماره موبایل خود را وارد کرده و ارسال کنید \r\n./."), -1, false, false, new ReplyMarkupRemoveKeyboard());
                             if (hasTelegramDetail)
                             {
-                                tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.insertMobileNumber);
+                                tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.insertMobileNumber);
                             }
                             else
                             {
@@ -252,16 +253,19 @@ namespace BELNOREL.Telegram
                         if (await CheckHasPCAsync(hasPC, message.ChatId) == false) return;
                         // This expects a detail row for the chat. Registered users normally have
                         // one, because tdc.ID comes from the earlier lookup.
-                        tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.addFile);
+                        tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.addFile);
                         orderClass oc = new orderClass();
                         // An empty sales order and one blank item are created at once. Their ids
                         // go into the detail row, so uploaded files can attach to the item and a
                         // cancel can delete both.
-                        int orderID = oc.insert("0", orderTypeEnum.sales, true, "", BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), pc.ID, "", "ثبت شده از طریق تلگرام",BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), "", true, "", "", "", false, 0, 0, 0, 0, 0,0,0,0);
+                        int orderID = oc.insert("0", orderTypeEnum.sales, true, "", BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), pc.ID, "", "ثبت شده از طریق تلگرام",BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), "", true, "", "", "", false, 0, 0, 0, 0, 0,0,0,0, -1, 0, 0, 0, 0, false, 0, 0, false, "", TelegramStatusEnum.Added, true, InquiryStatusEnum.Initiator);
                         orderItemsClass oic = new orderItemsClass();
-                        int orderItemID = oic.insert(orderID, orderTypeEnum.sales, config.DEFAULTSTOREID, -1, -1, -1, -1, "", decimal.Zero, decimal.Zero, decimal.Zero, -1, decimal.Zero);
-                        tdc.updateColumn(tdc.ID, telegramDetailEnum.PISH_FACTOR_ID.ToString(), orderID);
-                        tdc.updateColumn(tdc.ID, telegramDetailEnum.PISH_ORDER_ITEM_ID.ToString(), orderItemID);
+                        int orderItemID = oic.insert(orderID, orderTypeEnum.sales, config.DEFAULTSTOREID, -1, -1, -1, -1, "", decimal.Zero, decimal.Zero, decimal.Zero, -1, decimal.Zero,
+                            decimal.Zero, decimal.Zero, false, 0, 0, -1, -1, false, "", BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), decimal.Zero, decimal.Zero, decimal.Zero,
+                            decimal.Zero, decimal.Zero, 0, false, -1, "", decimal.Zero, decimal.Zero, false, decimal.Zero, decimal.Zero, BELNOREL.ChapyarBT.mainDataBase.GlobalUserID, -1, false,
+                            decimal.Zero, StuffTypeEnum.Initiator, -1, 0, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
+                        tdc.updateColumn(tdc.ID, telegramDetailEnum.pishFactorID.ToString(), orderID);
+                        tdc.updateColumn(tdc.ID, telegramDetailEnum.pishOrderItemID.ToString(), orderItemID);
                         await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText(@"
 🎯نحوه ارسال سفارش:
 1️⃣- آپلود فایل سفارش ( تا اتمام آپلود فایل باید صبر کنید.) :: چنانچه چندین فایل دارید پس از آپلود فایل اول فایل های بعدی را آپلود کنید.
@@ -283,7 +287,7 @@ namespace BELNOREL.Telegram
                         if (tdc.LAST_STAGE == StageEnum.addFile)
                         {
 
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.waitForOrderDescription);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.waitForOrderDescription);
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText(@"
 🙏 فایل‌های مورد نظر کامل دریافت شدند. توضیحات کار خود را بصورت دقیق وارد کرده و ارسال نمایید تا فرآیند ثبت سفارش تکمیل شود.
 💥 توجه شود تا زمانی که کد رهگیری را دریافت نکرده‌اید سفارش شما ثبت نشده است.
@@ -306,7 +310,7 @@ namespace BELNOREL.Telegram
                         if (tdc.LAST_STAGE == StageEnum.addFile || tdc.LAST_STAGE == StageEnum.waitForOrderDescription)
                         {
                             //فاکتور و آیتم ایجاد شده را حذف کنید
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.emptyStages);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.emptyStages);
                             orderClass oc = new orderClass();
                             oc.delete(tdc.PISH_FACTOR_ID,false, true);
                             orderItemsClass oic = new orderItemsClass();
@@ -333,11 +337,11 @@ namespace BELNOREL.Telegram
                         transactionSanad_listClass tslc = new transactionSanad_listClass();
 
                         decimal retNum = decimal.Zero;
-                        string Balance = pc.GetPersonAccountBalanceString(pc.ID, ref retNum);
+                        string Balance = pc.GetPersonAccountBalanceString(pc.ID, out retNum);
                         string AccountBalanceString = "💰 مانده حساب شما تا تاریخ "+ toolsSpace.tools.miladiToShamsiString(BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime(), false, true) + Environment.NewLine+Balance + Environment.NewLine + " می‌باشد " + Environment.NewLine+".";
                         await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText(AccountBalanceString), -1, false, false, MainTelegramKeyboards);
                     }
-                    else if (tkc.selectRelToColumnSingle(telegramKeyboarsEnum.COMMAND.ToString(), msgText))
+                    else if (tkc.selectRelToColumnSingle(telegramKeyboarsEnum.keyboardText.ToString(), msgText))
                     {
                         //پاسخ ساده به متن ها
                         
@@ -361,8 +365,8 @@ namespace BELNOREL.Telegram
                         {
                             // The number is stored after Arabic digits are converted, and
                             // confirmation is required before the registration row is written.
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.verifyNumber);
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.MOBILE_NUMBER.ToString(), toolsSpace.tools.convertArabicToFarsiString(msgText));
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.verifyNumber);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.mobileNumber.ToString(), toolsSpace.tools.convertArabicToFarsiString(msgText));
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("❓ آیا این شماره مورد تایید است؟ " + Environment.NewLine + " ☎️ " + toolsSpace.tools.convertArabicToFarsiString(msgText) + System.Environment.NewLine + "چنانچه مورد تایید است /yes و در غیر اینصورت /no را ارسال کنید" + System.Environment.NewLine + "./."), -1, false, false, TelegramUtils.YesNokeyboard);
 
                         }
@@ -372,17 +376,17 @@ namespace BELNOREL.Telegram
                             {
                                 // Earlier registration rows for this chat are removed first, so
                                 // one chat keeps at most one pending registration.
-                                trc.deleteRelToColumn(telegramRegisterationEnum.CHAT_ID.ToString(), message.ChatId);
+                                trc.deleteRelToColumn(telegramRegisterationEnum.chatID.ToString(), message.ChatId);
                                 trc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile.Id, message.ChatId, tdc.MOBILE_NUMBER, "", "", default(registerStateEnum), msgDate);
                                 string alert = "یک درخواست عضویت جدید تلگرامی از شماره "+ tdc.MOBILE_NUMBER+ " به ثبت رسید";
-                                AlertManager?.ShowAlert(alert, "عضویت تلگرامی", 120, showOnlyYesButton: false, loopSoundToYes: false, notifyLogo: Resources.telegram_32x32_1);
+                                AlertManager?.ShowAlert(alert, "عضویت تلگرامی", 120, contentImage: Resources.telegram_32x32_1);
                                 
-                                tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.waitingForRegister);
+                                tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.waitingForRegister);
                                 await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("🙏شماره موبایل با موفقیت ثبت شد، لطفا نام و نام خانوادگی خود را بصورت دقیق وارد کنید"), -1, false, false, new ReplyMarkupRemoveKeyboard());
                             }
                             else
                             {
-                                tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.insertMobileNumber);
+                                tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.insertMobileNumber);
                                 await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("❗️ شماره خود را مجددا وارد کنید"), -1, false, false, new ReplyMarkupRemoveKeyboard());
                             }
                         }
@@ -390,16 +394,16 @@ namespace BELNOREL.Telegram
                         {
                             // This writes to trc.ID, so the registration row loaded at the start
                             // of the handler must exist.
-                            trc.updateColumn(trc.ID, telegramRegisterationEnum.REG_FULL_NAME.ToString(), msgText);
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.waitingForRegisterDescription);
+                            trc.updateColumn(trc.ID, telegramRegisterationEnum.registerName.ToString(), msgText);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.waitingForRegisterDescription);
 
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("🙏نام و نام خانوادگی شما با موفقیت ثبت شد، لطفا چنانچه توضیحات دیگری نیز دارید برای ما ارسال کنید. در غیر اینصورت منتظر تاییدیه مدیر باشید"), -1, false, false, new ReplyMarkupRemoveKeyboard());
 
                         }
                         else if (tdc.LAST_STAGE == StageEnum.waitingForRegisterDescription)
                         {
-                            trc.updateColumn(trc.ID, telegramRegisterationEnum.REG_DESCRIPTION.ToString(), msgText);
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.validNumber);
+                            trc.updateColumn(trc.ID, telegramRegisterationEnum.description.ToString(), msgText);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.validNumber);
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("🙏توضیحات ارسالی شما با موفقیت ثبت شد، لطفا منتظر تاییدیه مدیر باشید، بعد از تایید مدیر می‌توانید از سیستم استفاده کنید"), -1, false, false, new ReplyMarkupRemoveKeyboard());
                         }
                         else if(tdc.LAST_STAGE == StageEnum.validNumber)
@@ -411,11 +415,11 @@ namespace BELNOREL.Telegram
                             // The order is reloaded so that the reply can show its entry date and
                             // tracking code. Only that reply confirms the order to the customer.
                             orc.select(tdc.PISH_FACTOR_ID, false, false);
-                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.DESCRIPTION.ToString(), "توضیح تلگرامی: "+ msgText, false, returnID: false, showExceptionIfNotAffected: false);
-                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.TELEGRAM_STATUS.ToString(), (int)TelegramStatusEnum.descriptionWrited, false, returnID: false, showExceptionIfNotAffected: false);
+                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.DESCRIPTION.ToString(), "توضیح تلگرامی: "+ msgText, false);
+                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.TelegramStatus.ToString(), (int)TelegramStatusEnum.descriptionWrited, false);
 
 
-                            tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.emptyStages);
+                            tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.emptyStages);
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText(@"
 🙏 توضیحات با موفقیت دریافت شد،
 پیش فاکتور شما در تاریخ " + orc.FARSI_ENTRY_DATE + " به کد رهگیری " + orc.TRACKING_CODE.ToString() + @" به ثبت رسید
@@ -423,7 +427,7 @@ namespace BELNOREL.Telegram
 "برای ارسال سفارش جدید "+ TelegramUtils.stringDict[stringEnum.SendOrderOperation] + @" را ارسال کنید. با استفاده از /help می‌توانید عملگرهای مختلف ربات را مشاهده کنید"), -1, false, false, MainTelegramKeyboards);
 
                             string alert = "پیش فاکتور در تاریخ " + orc.FARSI_ENTRY_DATE + " به کد رهگیری " + orc.TRACKING_CODE.ToString() + " به ثبت رسید";
-                            AlertManager?.ShowAlert(alert, "سفارش جدید تلگرامی", 60, showOnlyYesButton: false, loopSoundToYes: false, notifyLogo: Resources.telegram_32x32_1);
+                            AlertManager?.ShowAlert(alert, "سفارش جدید تلگرامی", 60, contentImage: Resources.telegram_32x32_1);
 
                         }
                         else if(tdc.LAST_STAGE == StageEnum.waitForTicketDescription)
@@ -432,11 +436,11 @@ namespace BELNOREL.Telegram
                             // -1, so the next rejection opens a new ticket.
                             if(msgText == TelegramUtils.stringDict[stringEnum.NoIdontHave])
                             {
-                                tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_TICKET_ID.ToString(),-1);
-                                tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_STAGE.ToString(), (int)StageEnum.emptyStages);
+                                tdc.updateColumn(tdc.ID, telegramDetailEnum.lastTicketID.ToString(),-1);
+                                tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.emptyStages);
                                 await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText(HelpString), -1, false, false, new ReplyMarkupRemoveKeyboard());
                                 string alert = "فاکتور شماره " + tdc.PISH_FACTOR_ID.ToString()+ "مورد تایید نیست"+ System.Environment.NewLine+ "ارسالی از طرف: " + pc.NAME_COMPANY_TEL;
-                                AlertManager?.ShowAlert(alert, "تاییدیه تلگرامی", 20, showOnlyYesButton: false, loopSoundToYes: false, notifyLogo: Resources.telegram_32x32_1);
+                                AlertManager?.ShowAlert(alert, "تاییدیه تلگرامی", 20, contentImage: Resources.telegram_32x32_1);
                             }
                             else
                             {
@@ -446,10 +450,10 @@ namespace BELNOREL.Telegram
                                 // The first reason creates the ticket, and each later reason adds
                                 // a request to the same ticket through LAST_TICKET_ID.
                                 if (ticketID == -1)
-                                    ticketID = ttc.insert(pc.ID, "فاکتور شماره " + tdc.PISH_FACTOR_ID.ToString() + "مورد تایید نیست", TicketSubjectEnum.sales, ticketTypeEnum.Internal, ticketStatusEnum.Wait, tdc.PISH_FACTOR_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderID, tdc.ID, false);
+                                    ticketID = ttc.insert(pc.ID, "فاکتور شماره " + tdc.PISH_FACTOR_ID.ToString() + "مورد تایید نیست", TicketSubjectEnum.sales, ticketTypeEnum.Internal, ticketStatusEnum.WaitForAnswer, tdc.PISH_FACTOR_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderID, tdc.ID, false);
                                 ticketRequestsClass trqc = new ticketRequestsClass();
-                                int ticketReqID = trqc.insert(ticketID, pc.ID, -1, ticketStatusEnum.Wait, "فاکتور شماره " + tdc.PISH_FACTOR_ID.ToString() + "مورد تایید نیست" + Environment.NewLine + msgText, "", "", TelegramStatusEnum.noteAcceptabeBuySaleMan, tdc.ID);
-                                tdc.updateColumn(tdc.ID, telegramDetailEnum.LAST_TICKET_ID.ToString(), ticketID);
+                                int ticketReqID = trqc.insert(ticketID, pc.ID, -1, ticketStatusEnum.WaitForAnswer, "فاکتور شماره " + tdc.PISH_FACTOR_ID.ToString() + "مورد تایید نیست" + Environment.NewLine + msgText, "", "", TelegramStatusEnum.noteAcceptabeBuySaleMan, tdc.ID);
+                                tdc.updateColumn(tdc.ID, telegramDetailEnum.lastTicketID.ToString(), ticketID);
                                 
 
                                 await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("🙏 توضیحات شما به تیکت شماره "+ticketID +"ت"+ ticketReqID +" به ثبت رسید"), -1, false, false, new ReplyMarkupRemoveKeyboard());
@@ -514,7 +518,7 @@ https://docs.example/send-uncompressed
                             orderItemFilesClass oifc = new orderItemFilesClass();
                             // The file is attached to the placeholder order item created when the
                             // order started, and its id is read from PISH_ORDER_ITEM_ID.
-                            oifc.insert(tdc.PISH_ORDER_ITEM_ID, Path.GetFileName(tlc.MESSAGE_PICTURE_PATH), tlc.MESSAGE_PICTURE_PATH, true, false, Path.GetExtension(tlc.MESSAGE_PICTURE_PATH),0,0,0,0,"",tlc.MESSAGE_PICTURE_THUMBNAIL, "",false, tlc.MESSAGE_TEXT);
+                            oifc.insert(tdc.PISH_ORDER_ITEM_ID, Path.GetFileName(tlc.MESSAGE_PICTURE_PATH), tlc.MESSAGE_PICTURE_PATH, true, false, Path.GetExtension(tlc.MESSAGE_PICTURE_PATH),0,0,0,0,"",tlc.MESSAGE_PICTURE_THUMBNAIL, "",false, tlc.MESSAGE_TEXT, TelegramStatusEnum.Added);
 
                             await Bot.SendMessageWithCreatePrivateChat(message.ChatId, TelegramUtils.GetSimpleInputMessageText("🙏 فایل "+ Path.GetFileName(tlc.MESSAGE_PICTURE_PATH) + " دریافت شد، فایل بعدی را ارسال کنید.\r\nچنانچه چند فایل با هم ارسال کرده‌اید، تا پردازش کامل فایل‌ها صبر کنید\r\n\r\nچنانچه فایل دیگری ندارید "+ TelegramUtils.stringDict[stringEnum.IdontHaveFileOperation] + " را ارسال کنید و برای انصراف از ثبت سفارش "+ TelegramUtils.stringDict[stringEnum.CancelSendOrderOperation] + " را ارسال کنید\r\n💥 توجه شود تا زمانی که کد رهگیری را دریافت نکرده‌اید سفارش شما ثبت نشده است.\r\n./."), -1, false, false, TelegramUtils.keyboardNoFile);
                         }
@@ -611,7 +615,7 @@ https://docs.example/send-uncompressed
                                 // document's path goes into the same row afterwards, and
                                 // HandleMessage reads both back.
                                 System.Drawing.Image returnImage = System.Drawing.Image.FromFile(fileThumb.Local.Path);
-                                tlc.updateColumn(_logID, telegramLogEnum.MESSAGE_PICTURE_THUMBNAIL.ToString(), toolsSpace.tools.ConvertImageToByteArray(returnImage, System.Drawing.Imaging.ImageFormat.Jpeg));
+                                tlc.updateColumn(_logID, telegramLogEnum.messagePictureThumbnail.ToString(), toolsSpace.tools.ConvertImageToByteArray(returnImage, System.Drawing.Imaging.ImageFormat.Jpeg));
                             }
 
                             var file = await Bot.DownloadFile(content.Document.DocumentValue.Id, 1);
@@ -638,7 +642,7 @@ https://docs.example/send-uncompressed
                             // which logs and rethrows it.
                             System.IO.File.Copy(file.Local.Path, filePath);
 
-                            tlc.updateColumn(_logID,telegramLogEnum.MESSAGE_PICTURE_PATH.ToString(),filePath);
+                            tlc.updateColumn(_logID,telegramLogEnum.messagePicturePath.ToString(),filePath);
                         }
 
                         
@@ -678,12 +682,12 @@ https://docs.example/send-uncompressed
                     // member map to the fixed "unknown" folder name instead of failing.
                     switch (Convert.ToInt32(part))
                     {
-                        case (int)FolderingFoldersEnum.ShamsiDate://date
+                        case (int)folderingTypePartsEnum.date://date
                             // The slashes in the Shamsi date are swapped for underscores so that
                             // the date forms one folder name rather than several levels.
                             retPath += toolsSpace.tools.miladiToShamsiString(msgDate).Replace("/","_");
                             break;
-                        case (int)FolderingFoldersEnum.PersonNameCompany://nameCompany
+                        case (int)folderingTypePartsEnum.personName://nameCompany
                             // The company name has special characters removed before it is used as
                             // a folder name. pc must have been loaded, because this reads its
                             // NAME_COMPANY.

@@ -8,7 +8,7 @@ using Telegram.Td.Api;
 
 namespace BELNOREL.Telegram
 {
-    public class TelegramUtils
+    public static class TelegramUtils
     {
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace BELNOREL.Telegram
             { BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.YesNokeyboard, YesNokeyboard },
             { BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.AcceptOrNotkeyboard_inline, AcceptOrNotkeyboard_inline },
             { BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.YesNokeyboard_inline, YesNokeyboard_inline },
-            { BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.mainKeyBpard,CreateMainTelegramKeyboard()},
+            { BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.HelpKeyBoard,CreateMainTelegramKeyboard()},
         };
 
         public static InputMessageContent GetSimpleInputMessageText(string v)
@@ -145,7 +145,7 @@ namespace BELNOREL.Telegram
             // Sends plain text with no formatting entities and no draft clearing.
             return new InputMessageText(new FormattedText(v, null), null, false);
         }
-        public static MessageTypeEnum GetMessageType(Message msg)
+        public static MessageTypeEnum GetMessageType(this Message msg)
         {
             // Only these four content kinds are recognized; anything else, including a null
             // Content, maps to UnknownMessage. The other enum members are never returned from
@@ -167,7 +167,7 @@ namespace BELNOREL.Telegram
         /// Text messages return their body, while video, photo and document messages return their
         /// caption text. Any other kind yields an empty string.
         /// </summary>
-        public static string GetMessageText(Message msg)
+        public static string GetMessageText(this Message msg)
         {
             switch (msg.Content)
             {

@@ -374,7 +374,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.KALA_NAME: //NAME
+					case FactorColumnEnum.KalaName: //NAME
 						if (o is orderItemsClass)
 						{
 							replyString = orderItem.KALA_NAME;
@@ -898,7 +898,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.VAHED_PRICE: //UNIT_PRICE
+					case FactorColumnEnum.VahedPrice: //UNIT_PRICE
 						if (o is orderItemsClass)
 						{
 							decimal oneMetrPrice = orderItem.VAHED_PRICE;
@@ -1063,7 +1063,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.DELIVERY_DATE: //DELIVERY_DATE
+					case FactorColumnEnum.DeliveryDate: //DELIVERY_DATE
 						if (o is orderItemsClass)
 						{
 							replyString = toolsSpace.tools.miladiToShamsiString(orderItem.DELIVERY_DATE);

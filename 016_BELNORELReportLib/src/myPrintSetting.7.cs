@@ -513,7 +513,7 @@ namespace BELNOREL.ReportLib
                 tsObj.select(_transactionSanadID);
                 // The print count is raised after printing, previewing or design, based on the
                 // value just reloaded by select.
-                tsObj.updateColumnRelateToColumn(transactionSanadEnum.PRINT_COUNT.ToString(),
+                tsObj.updateColumnRelateToColumn(transactionSanadEnum.printCount.ToString(),
                     transactionSanadEnum.ID.ToString(), tsObj.PRINT_COUNT + 1, _transactionSanadID);
             }
             catch (Exception _ex)
@@ -575,7 +575,7 @@ namespace BELNOREL.ReportLib
                 else rpt.Design();
 
                 //افزایش تعداد دفعات پرینت
-                tsObj.updateColumnRelateToColumn(transactionSanadEnum.PRINT_COUNT.ToString(),
+                tsObj.updateColumnRelateToColumn(transactionSanadEnum.printCount.ToString(),
                     transactionSanadEnum.ID.ToString(), tsObj.PRINT_COUNT + 1, _transactionSanadID);
             }
             catch (Exception _ex)

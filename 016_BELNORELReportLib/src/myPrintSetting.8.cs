@@ -46,7 +46,7 @@ namespace BELNOREL.ReportLib
             {reportFilesEnum.orderReport_new, Application.StartupPath + @"\reports\factorOrder_new.frx"}, 
             {reportFilesEnum.AccountReportFrx, Application.StartupPath + @"\reports\allAccountReport.frx"},
             {reportFilesEnum.accountReport,Application.StartupPath + @"\reports\accountReport.frx"},
-            {reportFilesEnum.accountReport_noe1,Application.StartupPath + @"\reports\accountReport_noe1.frx"},
+            {reportFilesEnum.accountReportNoe1,Application.StartupPath + @"\reports\accountReport_noe1.frx"},
             {reportFilesEnum.gardeshKar,Application.StartupPath + @"\reports\gardeshKar.frx"},
             {reportFilesEnum.tablePrint,Application.StartupPath + @"\reports\tablePrint.frx"},
             {reportFilesEnum.payResid,Application.StartupPath + @"\reports\payResid.frx"},
@@ -84,7 +84,7 @@ namespace BELNOREL.ReportLib
                 // The same holds for the project ID below.
                 if (ipc.ORDER_ID != -1)
                 {
-                    oc.SelectColumns(ipc.ORDER_ID, orderEnum.FACTOR_ID, orderEnum.CAPTION);
+                    oc.SelectColumns(ipc.ORDER_ID, orderEnum.factorID, orderEnum.CAPTION);
                     orderStr = "مربوط به سفارش " + StringExtension.Join(" - ", new object[] { "شماره " + ipc.ORDER_ID.ToString(), oc.CAPTION, "ش. ف " + oc.FACTOR_ID });
                 }
                 if (ipc.PROJECT_ID != -1)

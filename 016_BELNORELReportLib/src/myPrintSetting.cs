@@ -193,7 +193,7 @@ namespace BELNOREL.ReportLib
 
                 // The print count goes up even in design mode and when the report is only prepared
                 // for appending.
-                factorPrintingParams.OrderClass.updateColumn(factorPrintingParams.OrderClass.ID, orderEnum.PRINT_COUNT.ToString(), factorPrintingParams.OrderClass.PRINT_COUNT + 1);
+                factorPrintingParams.OrderClass.updateColumn(factorPrintingParams.OrderClass.ID, orderEnum.printCount.ToString(), factorPrintingParams.OrderClass.PRINT_COUNT + 1);
             }
             catch (Exception ex)
             {

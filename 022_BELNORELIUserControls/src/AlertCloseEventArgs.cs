@@ -1,4 +1,5 @@
 using System;
+using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.IUserControls
 {
@@ -12,5 +13,7 @@ namespace BELNOREL.IUserControls
         {
 
         }
+
+        public IValueObject ValueObject { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using WelsaNex.IValueObjectNS;
 
 namespace BELNOREL.IUserControls
 {
@@ -9,6 +10,11 @@ namespace BELNOREL.IUserControls
         /// alert is built.
         /// </summary>
         event EventHandler<AlertCloseEventArgs> Closed;
+
+        /// <summary>
+        /// The record the alert tells of (an InboxVO for a message).
+        /// </summary>
+        IValueObject ValueObject { get; set; }
 
         void Show();
     }

@@ -69,73 +69,73 @@ namespace WelsaNex.ValueObject
                 // string fields this relies on the field being non-null, which the "" initialisers
                 // and defaults ensure; a null string field would throw here.
                 id = (int)ReturnValue(dr, id.GetType(), orderEnum.ID.ToString());
-                factorID = (string)ReturnValue(dr, factorID.GetType(), orderEnum.FACTOR_ID.ToString());
+                factorID = (string)ReturnValue(dr, factorID.GetType(), orderEnum.factorID.ToString());
                 // Passes 999 as the fallback when the column is missing or null. The cast then
                 // yields an orderTypeEnum value that may not match any named member.
-                orderType = (orderTypeEnum)ReturnValue(dr, orderType.GetType(), orderEnum.ORDER_TYPE.ToString(), 999);
-                IsPishFactor = (bool)ReturnValue(dr, IsPishFactor.GetType(), orderEnum.IS_PISH_FACTOR.ToString());
+                orderType = (orderTypeEnum)ReturnValue(dr, orderType.GetType(), orderEnum.orderType.ToString(), 999);
+                IsPishFactor = (bool)ReturnValue(dr, IsPishFactor.GetType(), orderEnum.IsPishFactor.ToString());
                 caption = (string)ReturnValue(dr, caption.GetType(), orderEnum.CAPTION.ToString());
-                entryDate = (DateTime)ReturnValue(dr, entryDate.GetType(), orderEnum.ENTRY_DATE.ToString());
-                modifyDate = (DateTime)ReturnValue(dr, modifyDate.GetType(), orderEnum.MODIFY_DATE.ToString());
-                factorDate = (DateTime)ReturnValue(dr, factorDate.GetType(), orderEnum.FACTOR_DATE.ToString());
-                personID = (int)ReturnValue(dr, personID.GetType(), orderEnum.PERSON_ID.ToString());
-                exhibitiveName = (string)ReturnValue(dr, exhibitiveName.GetType(), orderEnum.EXHIBITIVAE_NAME.ToString());
+                entryDate = (DateTime)ReturnValue(dr, entryDate.GetType(), orderEnum.entryDate.ToString());
+                modifyDate = (DateTime)ReturnValue(dr, modifyDate.GetType(), orderEnum.modifyDate.ToString());
+                factorDate = (DateTime)ReturnValue(dr, factorDate.GetType(), orderEnum.factorDate.ToString());
+                personID = (int)ReturnValue(dr, personID.GetType(), orderEnum.personID.ToString());
+                exhibitiveName = (string)ReturnValue(dr, exhibitiveName.GetType(), orderEnum.exhibitiveName.ToString());
                 description = (string)ReturnValue(dr, description.GetType(), orderEnum.DESCRIPTION.ToString());
-                overallDeliveryDate = (DateTime)ReturnValue(dr, overallDeliveryDate.GetType(), orderEnum.OVERALL_DELIVERY_DATE.ToString());
-                deliveryAddress = (string)ReturnValue(dr, deliveryAddress.GetType(), orderEnum.DELIVERY_ADDRESS.ToString());
-                transfeeItSelf = (bool)ReturnValue(dr, transfeeItSelf.GetType(), orderEnum.TRANSFEREE_It_SELF.ToString());
-                transfereeName = (string)ReturnValue(dr, transfereeName.GetType(), orderEnum.TRANSFEREE_NAME.ToString());
-                transfereeTel = (string)ReturnValue(dr, transfereeTel.GetType(), orderEnum.TRANSFEREE_TEL.ToString());
-                transfereeDetails = (string)ReturnValue(dr, transfereeDetails.GetType(), orderEnum.TRANSFEREE_DETAILS.ToString());
-                taxPercent = (decimal)ReturnValue(dr, taxPercent.GetType(), orderEnum.TAX_PERCENT.ToString());
-                isDeleted = (bool)ReturnValue(dr, isDeleted.GetType(), orderEnum.IS_DELETED.ToString());
-                userID = (int)ReturnValue(dr, userID.GetType(), orderEnum.USER_ID.ToString());
-                overallTaxPrice = (decimal)ReturnValue(dr, overallTaxPrice.GetType(), orderEnum.OVERALL_TAX_PRICE.ToString());
-                ezafatPrice = (decimal)ReturnValue(dr, ezafatPrice.GetType(), orderEnum.EZAFAT_PRICE.ToString());
-                overallItemsPrices = (decimal)ReturnValue(dr, overallItemsPrices.GetType(), orderEnum.OVERALL_ITEMS_PPRICES.ToString());
-                roundToPrice = (decimal)ReturnValue(dr, roundToPrice.GetType(), orderEnum.ROUNDTO_PRICE.ToString());
-                overallOrderServicesPrice = (decimal)ReturnValue(dr, overallOrderServicesPrice.GetType(), orderEnum.OVERALL_ORDER_SERVICES_PRICE.ToString());
-                overallDiscount = (decimal)ReturnValue(dr, overallDiscount.GetType(), orderEnum.OVERALL_DISCOUNT.ToString());
-                overallPrice = (decimal)ReturnValue(dr, overallPrice.GetType(), orderEnum.OVERALL_PRICE.ToString());
+                overallDeliveryDate = (DateTime)ReturnValue(dr, overallDeliveryDate.GetType(), orderEnum.overallDeliveryDate.ToString());
+                deliveryAddress = (string)ReturnValue(dr, deliveryAddress.GetType(), orderEnum.deliveryAddress.ToString());
+                transfeeItSelf = (bool)ReturnValue(dr, transfeeItSelf.GetType(), orderEnum.transfeeItSelf.ToString());
+                transfereeName = (string)ReturnValue(dr, transfereeName.GetType(), orderEnum.transfereeName.ToString());
+                transfereeTel = (string)ReturnValue(dr, transfereeTel.GetType(), orderEnum.transfereeTel.ToString());
+                transfereeDetails = (string)ReturnValue(dr, transfereeDetails.GetType(), orderEnum.transfereeDetails.ToString());
+                taxPercent = (decimal)ReturnValue(dr, taxPercent.GetType(), orderEnum.taxPercent.ToString());
+                isDeleted = (bool)ReturnValue(dr, isDeleted.GetType(), orderEnum.isDeleted.ToString());
+                userID = (int)ReturnValue(dr, userID.GetType(), orderEnum.userID.ToString());
+                overallTaxPrice = (decimal)ReturnValue(dr, overallTaxPrice.GetType(), orderEnum.overallTaxPrice.ToString());
+                ezafatPrice = (decimal)ReturnValue(dr, ezafatPrice.GetType(), orderEnum.ezafatPrice.ToString());
+                overallItemsPrices = (decimal)ReturnValue(dr, overallItemsPrices.GetType(), orderEnum.overallItemsPrices.ToString());
+                roundToPrice = (decimal)ReturnValue(dr, roundToPrice.GetType(), orderEnum.roundToPrice.ToString());
+                overallOrderServicesPrice = (decimal)ReturnValue(dr, overallOrderServicesPrice.GetType(), orderEnum.overallOrderServicesPrice.ToString());
+                overallDiscount = (decimal)ReturnValue(dr, overallDiscount.GetType(), orderEnum.overallDiscount.ToString());
+                overallPrice = (decimal)ReturnValue(dr, overallPrice.GetType(), orderEnum.overallPrice.ToString());
                 // Same 999 fallback as ORDER_TYPE, so a missing status maps to a value that
                 // ORDER_STATUS_STRING may not recognise.
                 status = (orderStatusEnum)ReturnValue(dr, status.GetType(), orderEnum.STATUS.ToString(), 999);
-                accYearID = (int)ReturnValue(dr, accYearID.GetType(), orderEnum.ACC_YEAR_ID.ToString());
-                priceRoundUntil = (int)ReturnValue(dr, priceRoundUntil.GetType(), orderEnum.PRICE_ROUND_UNTIL.ToString());
-                lastProcessID = (int)ReturnValue(dr, lastProcessID.GetType(), orderEnum.LAST_PROCESS_ID.ToString());
-                acceptType = (int)ReturnValue(dr, acceptType.GetType(), orderEnum.ACCEPT_TYPE.ToString());
-                deliveryType = (int)ReturnValue(dr, deliveryType.GetType(), orderEnum.DELIVERY_TYPE.ToString());
-                discountPercent = (decimal)ReturnValue(dr, discountPercent.GetType(), orderEnum.DISCOUNT_PERCENT.ToString());
-                printCount = (int)ReturnValue(dr, printCount.GetType(), orderEnum.PRINT_COUNT.ToString());
+                accYearID = (int)ReturnValue(dr, accYearID.GetType(), orderEnum.accYearID.ToString());
+                priceRoundUntil = (int)ReturnValue(dr, priceRoundUntil.GetType(), orderEnum.priceRoundUntil.ToString());
+                lastProcessID = (int)ReturnValue(dr, lastProcessID.GetType(), orderEnum.lastProcessID.ToString());
+                acceptType = (int)ReturnValue(dr, acceptType.GetType(), orderEnum.acceptType.ToString());
+                deliveryType = (int)ReturnValue(dr, deliveryType.GetType(), orderEnum.deliveryType.ToString());
+                discountPercent = (decimal)ReturnValue(dr, discountPercent.GetType(), orderEnum.discountPercent.ToString());
+                printCount = (int)ReturnValue(dr, printCount.GetType(), orderEnum.printCount.ToString());
                 // The VAT, new-VAT and avarez columns pass an explicit 0 fallback, so rows from
                 // tables without these columns still load.
-                vatPercent = (decimal)ReturnValue(dr, vatPercent.GetType(), orderEnum.VAT_PERCENT.ToString(), 0);
-                overallVATPrice = (decimal)ReturnValue(dr, overallVATPrice.GetType(), orderEnum.OVERALL_VAT_PRICE.ToString(), 0);
-                isOnline = (bool)ReturnValue(dr, isOnline.GetType(), orderEnum.IS_ONLINE.ToString());
-                trackingCode = (long)ReturnValue(dr, trackingCode.GetType(), orderEnum.TRACKING_CODE.ToString());
-                factorHandedOverToPerson = (bool)ReturnValue(dr, factorHandedOverToPerson.GetType(), orderEnum.FACTOR_HANDED_OVER_TO_PERSON.ToString());
-                isAccept = (bool)ReturnValue(dr, isAccept.GetType(), orderEnum.IS_ACCEPT.ToString());
+                vatPercent = (decimal)ReturnValue(dr, vatPercent.GetType(), orderEnum.vatPercent.ToString(), 0);
+                overallVATPrice = (decimal)ReturnValue(dr, overallVATPrice.GetType(), orderEnum.overallVATPrice.ToString(), 0);
+                isOnline = (bool)ReturnValue(dr, isOnline.GetType(), orderEnum.isOnline.ToString());
+                trackingCode = (long)ReturnValue(dr, trackingCode.GetType(), orderEnum.trackingCode.ToString());
+                factorHandedOverToPerson = (bool)ReturnValue(dr, factorHandedOverToPerson.GetType(), orderEnum.factorHandedOverToPerson.ToString());
+                isAccept = (bool)ReturnValue(dr, isAccept.GetType(), orderEnum.isAccept.ToString());
 
 
                 // These four fields are read with the same 0 fallback as VAT, so they also stay 0
                 // for rows that lack the columns.
-                newVatPercent = (decimal)ReturnValue(dr, newVatPercent.GetType(), orderEnum.NEW_VAT_PERCENT.ToString(), 0);
-                overallNewVatPrice = (decimal)ReturnValue(dr, overallNewVatPrice.GetType(), orderEnum.OVERALL_NEW_VAT_PRICE.ToString(), 0);
-                avarezPercent = (decimal)ReturnValue(dr, avarezPercent.GetType(), orderEnum.AVAREZ_PERCENT.ToString(), 0);
-                overallAvarezPrice = (decimal)ReturnValue(dr, overallAvarezPrice.GetType(), orderEnum.OVERALL_AVAREZ_PRICE.ToString(), 0);
+                newVatPercent = (decimal)ReturnValue(dr, newVatPercent.GetType(), orderEnum.newVatPercent.ToString(), 0);
+                overallNewVatPrice = (decimal)ReturnValue(dr, overallNewVatPrice.GetType(), orderEnum.overallNewVatPrice.ToString(), 0);
+                avarezPercent = (decimal)ReturnValue(dr, avarezPercent.GetType(), orderEnum.avarezPercent.ToString(), 0);
+                overallAvarezPrice = (decimal)ReturnValue(dr, overallAvarezPrice.GetType(), orderEnum.overallAvarezPrice.ToString(), 0);
 
-                considerBuyTaxAsHazine = (bool)ReturnValue(dr, considerBuyTaxAsHazine.GetType(), orderEnum.CONSIDER_BUY_TAX_AS_HAZINE.ToString());
-                orderPersonTel = (string)ReturnValue(dr, orderPersonTel.GetType(), orderEnum.ORDER_PERSON_TEL.ToString());
+                considerBuyTaxAsHazine = (bool)ReturnValue(dr, considerBuyTaxAsHazine.GetType(), orderEnum.considerBuyTaxAsHazine.ToString());
+                orderPersonTel = (string)ReturnValue(dr, orderPersonTel.GetType(), orderEnum.orderPersonTel.ToString());
                 // The fallback is Not_sent, matching the field initialiser, so a missing column
                 // reads the same as a new object.
-                TelegramStatus = (TelegramStatusEnum)ReturnValue(dr, TelegramStatus.GetType(), orderEnum.TELEGRAM_STATUS.ToString(), (int)TelegramStatusEnum.Not_sent);
-                isTelegram = (bool)ReturnValue(dr, isTelegram.GetType(), orderEnum.IS_TELEGRAM.ToString());
-                IsSync = (bool)ReturnValue(dr, IsSync.GetType(), orderEnum.IS_SYNC.ToString());
-                isTemp = (bool)ReturnValue(dr, isTemp.GetType(), orderEnum.IS_TEMP.ToString());
+                TelegramStatus = (TelegramStatusEnum)ReturnValue(dr, TelegramStatus.GetType(), orderEnum.TelegramStatus.ToString(), (int)TelegramStatusEnum.Not_sent);
+                isTelegram = (bool)ReturnValue(dr, isTelegram.GetType(), orderEnum.isTelegram.ToString());
+                IsSync = (bool)ReturnValue(dr, IsSync.GetType(), orderEnum.IsSync.ToString());
+                isTemp = (bool)ReturnValue(dr, isTemp.GetType(), orderEnum.isTemp.ToString());
                 tasvye = (bool)ReturnValue(dr, tasvye.GetType(), orderEnum.TASVYE.ToString());
                 // Unlike TELEGRAM_STATUS, no fallback is given here. A missing column relies on
                 // ReturnValue's own default, which may differ from the Unknown initialiser.
-                tasvyeType = (TasvyeTypeEnum)ReturnValue(dr, tasvyeType.GetType(), orderEnum.TASVYE_TYPE.ToString());
+                tasvyeType = (TasvyeTypeEnum)ReturnValue(dr, tasvyeType.GetType(), orderEnum.tasvyeType.ToString());
 
                 return true;
 

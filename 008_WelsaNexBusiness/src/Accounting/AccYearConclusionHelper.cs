@@ -554,7 +554,7 @@ namespace WelsaNex.Business.Accounting
 			// next-year step then fails, the exception is only logged and the current year's
 			// cleanup has already taken effect.
 			ClearTemporaryConclusionCache(null, concludedYear.ID);
-			concludedYear.updateColumn(concludedYear.ID, accYearEnum.CONCLUSION_IS_TEMPORARY.ToString(), false);
+			concludedYear.updateColumn(concludedYear.ID, accYearEnum.ConclusionIsTemporary.ToString(), false);
 
 			// Without a next year name there is no next-year database to update, so only the
 			// current database is cleaned.
@@ -574,8 +574,8 @@ namespace WelsaNex.Business.Accounting
 				accYearClass nextYearAccYear = new accYearClass(nextYearConnectionString);
 				// The row updated in the next year's database is the concluded year's ID, not the
 				// next year's own ID. It is marked as finished opening and no longer temporary.
-				nextYearAccYear.updateColumn(concludedYear.ID, accYearEnum.FINISH_OPENING.ToString(), true);
-				nextYearAccYear.updateColumn(concludedYear.ID, accYearEnum.CONCLUSION_IS_TEMPORARY.ToString(), false);
+				nextYearAccYear.updateColumn(concludedYear.ID, accYearEnum.FinishOpening.ToString(), true);
+				nextYearAccYear.updateColumn(concludedYear.ID, accYearEnum.ConclusionIsTemporary.ToString(), false);
 			} catch (Exception ex) {
 				GlobalLogHelper.AddLog(
 					string.Format(

@@ -22,7 +22,7 @@ namespace WelsaNex.Business.BusinessObject
     /// Reads and writes the MessengerDevices table directly through Dapper, and caches which SMS
     /// modules are enabled.
     /// </summary>
-    public class MessengerDeviceBus : IBusinessObject
+    public class MessengerDeviceBus : IBusinessObject, IDisposable
     {
         #region private Fields
 

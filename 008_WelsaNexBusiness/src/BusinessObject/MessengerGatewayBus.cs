@@ -7,6 +7,7 @@ using BELNOREL.Enums;
 using BELNOREL.SMS;
 using Dapper;
 using NLog;
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -22,7 +23,7 @@ namespace WelsaNex.Business.BusinessObject
     /// Reads and writes MessengerGateways, joined with MessengerDevices, and creates new gateways
     /// with the next free priority.
     /// </summary>
-    public sealed class MessengerGatewayBus : IBusinessObject
+    public sealed class MessengerGatewayBus : IBusinessObject, IDisposable
     {
         #region Private Fields
 

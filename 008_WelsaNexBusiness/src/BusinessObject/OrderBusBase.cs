@@ -412,10 +412,10 @@ namespace WelsaNex.Business.BusinessObject
         public orderClass UpdateOrderPrices(orderClass order)
         {
             var o = RecalculateOrderOverallPrice(order);
-            order.updateColumn(order.ID, orderEnum.OVERALL_PRICE.ToString(), o.OVERALL_PRICE, false);
-            order.updateColumn(order.ID, orderEnum.OVERALL_ITEMS_PPRICES.ToString(), o.OVERALL_ITEMS_PPRICES, false);
-            order.updateColumn(order.ID, orderEnum.OVERALL_NEW_VAT_PRICE.ToString(), o.OVERALL_NEW_VAT_PRICE, false);
-            order.updateColumn(order.ID, orderEnum.OVERALL_AVAREZ_PRICE.ToString(), o.OVERALL_AVAREZ_PRICE, false);
+            order.updateColumn(order.ID, orderEnum.overallPrice.ToString(), o.OVERALL_PRICE, false);
+            order.updateColumn(order.ID, orderEnum.overallItemsPrices.ToString(), o.OVERALL_ITEMS_PPRICES, false);
+            order.updateColumn(order.ID, orderEnum.overallNewVatPrice.ToString(), o.OVERALL_NEW_VAT_PRICE, false);
+            order.updateColumn(order.ID, orderEnum.overallAvarezPrice.ToString(), o.OVERALL_AVAREZ_PRICE, false);
             return o;
         }
 

@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using BELNOREL.IUserControls;
+using WelsaNex.IValueObjectNS;
 using Telerik.WinControls.UI;
 using toolsSpace;
 
@@ -9,7 +11,7 @@ namespace WelsaNex.Business.ValueObject
     /// Right-to-left alert in the top-left corner with no buttons and no auto close, so it stays
     /// until closed by code.
     /// </summary>
-    public class MyRadDesktopAlert : RadDesktopAlert
+    public class MyRadDesktopAlert : RadDesktopAlert, IAlertUI
     {
         private string sender;
         private string message;
@@ -23,7 +25,12 @@ namespace WelsaNex.Business.ValueObject
             this.RightToLeft = RightToLeft.Yes;
             this.ScreenPosition = AlertScreenPosition.TopLeft;
             this.AutoClose = false;
+            base.Closed += (s, e) => Closed?.Invoke(this, new AlertCloseEventArgs { ValueObject = ValueObject });
         }
+
+        public new event EventHandler<AlertCloseEventArgs> Closed;
+
+        public IValueObject ValueObject { get; set; }
 
         public string Sender
         {

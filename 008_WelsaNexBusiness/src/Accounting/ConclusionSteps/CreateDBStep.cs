@@ -53,11 +53,11 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
             {
                 // The completion flag is set first, so IsEnabled skips this step on a rerun even
                 // if the next update fails.
-                accYear.updateColumn(accYear.ID, accYearEnum.FINISH_CREATING_DB.ToString(), true);
+                accYear.updateColumn(accYear.ID, accYearEnum.FinishCreatingDB.ToString(), true);
                 // This assumes dbName contains an underscore. It stores the text between the first
                 // and second underscore, for example "Acc_1403_x" gives "1403". A name without an
                 // underscore throws IndexOutOfRangeException.
-                accYear.updateColumn(accYear.ID, accYearEnum.RELATED_DB.ToString(), dbName.Split('_')[1]);
+                accYear.updateColumn(accYear.ID, accYearEnum.RelatedDB.ToString(), dbName.Split('_')[1]);
                 return new ActionResult(true);
             }
             else

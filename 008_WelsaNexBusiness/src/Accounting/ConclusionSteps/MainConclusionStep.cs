@@ -137,7 +137,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
 
             if (detailConfirm)
             {
-                accYear.updateColumn(accYear.ID, accYearEnum.FINISH_CONCLUSION.ToString(), true);
+                accYear.updateColumn(accYear.ID, accYearEnum.FinishConclusion.ToString(), true);
                 // Cleanup runs only after the closing entry is confirmed, because removing
                 // headings earlier would change the balances read above.
                 AccYearConclusionHelper.CompletePermanentConclusionCleanup(accYear);

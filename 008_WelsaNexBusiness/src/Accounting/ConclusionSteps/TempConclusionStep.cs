@@ -300,7 +300,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                 // Setting this flag makes IsEnabled return false afterwards, so a confirmed
                 // closing is never offered again for this year. It is only written after the user
                 // accepts the voucher.
-                accYear.updateColumn(accYear.ID, accYearEnum.FINISH_TEMP_CONCLUSION.ToString(), true);
+                accYear.updateColumn(accYear.ID, accYearEnum.FinishTempConclusion.ToString(), true);
                 return new ActionResult(true, null);
             }
             else

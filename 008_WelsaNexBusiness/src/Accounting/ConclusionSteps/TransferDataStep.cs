@@ -517,7 +517,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 case refTypeEnum.materialParts:
                     if (WillRemoveTestItems)
-                        condition = tbName.ToString() + "." + materialPartsEnum.KalaId + " in (select id from " + refTypeEnum.Kala + " " + 
+                        condition = tbName.ToString() + "." + materialPartsEnum.kalaID + " in (select id from " + refTypeEnum.Kala + " " + 
                     ConstructCondition(refTypeEnum.Kala) + ")";
                     break;
                 //tafsils
@@ -532,10 +532,10 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     condition = $"{tbName}.{orderItemsEnum.orderID} in (select id from {refTypeEnum.order} {ConstructCondition(refTypeEnum.order)})";
                     break;
                 case refTypeEnum.orderItemDesign:
-                    condition = $"{tbName}.{orderItemDesignEnum.orderItemId} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
+                    condition = $"{tbName}.{orderItemDesignEnum.orderItemID} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
                     break;
                 case refTypeEnum.orderItemFiles:
-                    condition = $"{tbName}.{orderItemFilesEnum.orderItemId} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
+                    condition = $"{tbName}.{orderItemFilesEnum.orderItemID} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
                     break;
                 case refTypeEnum.orderItemProperties:
                     condition = $"{tbName}.orderItemID in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
@@ -544,13 +544,13 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     condition = $"{tbName}.{OrderItemLithographyNewEnum.orderItemId} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
                     break;
                 case refTypeEnum.orderItemsLithographyZink:
-                    condition = $"{tbName}.{OrderItemLithographyZinkEnum.orderItemId} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
+                    condition = $"{tbName}.{OrderItemLithographyZinkEnum.orderItemID} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
                     break;
                 case refTypeEnum.orderItemsOffsetExtraColor:
-                    condition = $"{tbName}.{orderItemOffsetExtraColorEnum.orderItemId} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
+                    condition = $"{tbName}.{orderItemOffsetExtraColorEnum.orderItemID} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
                     break;
                 case refTypeEnum.orderItemsOffsetParameter:
-                    condition = $"{tbName}.{OrderItemOffsetParameterEnum.orderItemId} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
+                    condition = $"{tbName}.{OrderItemOffsetParameterEnum.orderItemID} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )";
                     break;
                 case refTypeEnum.orderItemMasterRelation:
                     condition = String.Format(
@@ -585,7 +585,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 case refTypeEnum.personEmails:
                     if (WillRemoveTestItems)
-                        condition = tbName.ToString() + "." + personEmailsEnum.personId + " in (select id from " + refTypeEnum.person + " " + ConstructCondition(refTypeEnum.person) + ")";
+                        condition = tbName.ToString() + "." + personEmailsEnum.personID + " in (select id from " + refTypeEnum.person + " " + ConstructCondition(refTypeEnum.person) + ")";
                     break;
                 case refTypeEnum.personMobiles:
                     if (WillRemoveTestItems)
@@ -640,7 +640,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     if (WillRemoveTestItems) condition = tbName + ".userID in (select id from " + refTypeEnum.user + " " + ConstructCondition(refTypeEnum.user) + ")";
                     break;
                 case refTypeEnum.userFormConfig:
-                    if (WillRemoveTestItems) condition = tbName + "." + userFormConfigEnum.UserID + " in (select id from " + refTypeEnum.user + " " + ConstructCondition(refTypeEnum.user) + ")";
+                    if (WillRemoveTestItems) condition = tbName + "." + userFormConfigEnum.userID + " in (select id from " + refTypeEnum.user + " " + ConstructCondition(refTypeEnum.user) + ")";
                     break;
                 case refTypeEnum.userGridColumnAccess:
                     if (WillRemoveTestItems) condition = tbName + "." + userGridColumnAccessEnum.accessID + " in (select id from " + refTypeEnum.accessGroup  + " " + ConstructCondition(refTypeEnum.accessGroup) + ")";

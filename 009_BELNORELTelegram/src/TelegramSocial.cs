@@ -17,7 +17,6 @@ namespace BELNOREL.Telegram
         static TelegramSocial()
         {
             Client.ContactHandler = new TelegramContactHandler(Client);
-            Bot.MessageHandler = new TelegramBotManager(Bot);
         }
 
         public static IEnumerable<TelegramSocialClient> AllClients => new[] { Client, Bot };

@@ -150,7 +150,11 @@ namespace BELNOREL.Telegram
 
         public event EventHandler<CallbackQueryArgs> OnReceiveNewCallbackQuery = null;
 
-        public IMessageHandler MessageHandler { get => messageHandler; set => messageHandler = value; }
+        /// <summary>
+        /// The bot's handler is its TelegramBotManager, made on first use, when the configuration it
+        /// reads can be loaded.
+        /// </summary>
+        public IMessageHandler MessageHandler { get => messageHandler ?? (messageHandler = IsBot ? new TelegramBotManager(this) : null); set => messageHandler = value; }
 
         private IMessageHandler messageHandler = null;
         private TelegramContactHandler contactHandler = null;

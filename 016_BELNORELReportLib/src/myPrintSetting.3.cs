@@ -162,12 +162,12 @@ namespace BELNOREL.ReportLib
                     descrip1.FillColor = newConfig.FactorColor;
                     descrip2.FillColor = newConfig.FactorColor;
 
-                    if (newConfig.ORDER.ORDER_TYPE == orderTypeEnum.Factor || newConfig.ORDER.ORDER_TYPE == orderTypeEnum.Cartable)
+                    if (newConfig.ORDER.ORDER_TYPE == orderTypeEnum.sell || newConfig.ORDER.ORDER_TYPE == orderTypeEnum.Cartable)
                     {
                         descrip1.Text = "فروشنده";
                         descrip2.Text = "خریدار";
                     }
-                    else if (newConfig.ORDER.ORDER_TYPE == orderTypeEnum.Sefaresh ||
+                    else if (newConfig.ORDER.ORDER_TYPE == orderTypeEnum.newOrder ||
                              newConfig.ORDER.ORDER_TYPE == orderTypeEnum.Buyback)
                     {
                         descrip2.Text = "فروشنده";

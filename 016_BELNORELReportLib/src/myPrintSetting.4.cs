@@ -30,7 +30,7 @@ namespace BELNOREL.ReportLib
         {
             TextObject txtOrderDescriptionContd = sender as TextObject;
             txtOrderDescriptionContd.Width = tbFactorWidth;
-            txtOrderDescriptionContd.Font = new Font(txtOrderDescriptionContd.Font.Name, newConfig.CONFIG.FACTOR_DESCRIPTION_FONT_SIZE);
+            txtOrderDescriptionContd.Font = new Font(txtOrderDescriptionContd.Font.Name, (float)newConfig.CONFIG.FACTOR_DESCRIPTION_FONT_SIZE);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace BELNOREL.ReportLib
         private static void TxtFactorDescription_BeforePrint(object sender, EventArgs e)
         {
             TextObject txtFactorDescription = sender as TextObject;
-            txtFactorDescription.Font = new Font(txtFactorDescription.Font.Name, newConfig.CONFIG.FACTOR_DESCRIPTION_FONT_SIZE);
+            txtFactorDescription.Font = new Font(txtFactorDescription.Font.Name, (float)newConfig.CONFIG.FACTOR_DESCRIPTION_FONT_SIZE);
             // A blank or whitespace description is hidden and cannot grow, so it takes no vertical
             // space in the band.
             if (string.IsNullOrWhiteSpace(newConfig.FACTOR_DESCRIPTION))
@@ -61,7 +61,7 @@ namespace BELNOREL.ReportLib
                 txtFactorDescription.Text = newConfig.FACTOR_DESCRIPTION;
                 // Only the proforma invoice template widens the description to the table width;
                 // its summary report file keeps the width from the layout.
-                if (newConfig.PRINT_TEMPLATE_ID == (int)SystemTemplateEnum.ProformaInvoice &&
+                if (newConfig.PRINT_TEMPLATE_ID == (int)BELNOREL.Enums.FactorPrintingTypesEnum.ProformaInvoice &&
                     txtFactorDescription.Report.FileName != reportFiles[reportFilesEnum.ProformaInvoiceSummary])
                 {
                     txtFactorDescription.Width = tbFactorWidth;
@@ -79,7 +79,7 @@ namespace BELNOREL.ReportLib
 
             txtOrderDescription.Visible = true;
 
-            txtOrderDescription.Font = new Font(txtOrderDescription.Font.Name, newConfig.CONFIG.FACTOR_DESCRIPTION_FONT_SIZE);
+            txtOrderDescription.Font = new Font(txtOrderDescription.Font.Name, (float)newConfig.CONFIG.FACTOR_DESCRIPTION_FONT_SIZE);
             txtOrderDescription.Text = newConfig.ORDER_DESCRIPTION;
             // The order description sits to the right of the summary table with a 45.35424-unit
             // gap, so left plus width ends at tbFactorWidth.
@@ -555,6 +555,16 @@ namespace BELNOREL.ReportLib
         /// row adds to the same column totals and moves the shared row number forward through the
         /// ref argument.
         /// </summary>
+        /// <summary>
+        /// The rows under a service's priced row: the service's own property values, printed as
+        /// PrintRemainingProperties prints an item's.
+        /// </summary>
+        private static void PrintTitleRows(TableObject tb, TableCell cellFactorData, List<decimal> sums, ref int radifNumber, orderItemServicesClass ois)
+        {
+            if (ois.PropertyValueList != null)
+                PrintRemainingProperties(tb, ois.CombinedPricingList, ois.PropertyValueList, cellFactorData, ois, sums, ref radifNumber);
+        }
+
         private static void PrintRemainingProperties(TableObject tb, List<IcombinedPropertyPricingVO> combinedPricingList,
             List<PropertyTuple> remainingProperties, TableCell cellFactorData, object relatedObject,
             List<decimal> sums, ref int radifNumber)
@@ -608,7 +618,7 @@ namespace BELNOREL.ReportLib
         public static string GetColumnValue(object o, FactorColumnEnum fce, int radif, object relatedObject,
             orderTypeEnum orderType)
         {
-            ReportColumnsClass rcc = new ReportColumnsClass(-1, -1, ((int)fce).ToString(), "", -1, false, false, reportFilesEnum.Invalid);
+            ReportColumnsClass rcc = new ReportColumnsClass(-1, -1, ((int)fce).ToString(), "", -1, false, false, reportFilesEnum.UnKnown);
             return GetColumnValue(o, rcc, radif, relatedObject, orderType);
         }
 

@@ -245,12 +245,12 @@ namespace BELNOREL.ReportLib
 
 				switch (factorColumnEnumVO)
 				{
-					case FactorColumnEnum.HavaleVATPrice: //MANDEGAR_VAT
+					case FactorColumnEnum.Avarez: //MANDEGAR_VAT
 						// Unlike HavaleVAT, the number is turned to a string before formatting, so
 						// no fixed decimal format is applied.
 						replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(avarezPrice, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString());
 						break;
-					case FactorColumnEnum.Similar_Value: //SIZE
+					case FactorColumnEnum.Metraj: //SIZE
 						if (o is orderItemsClass)
 						{
 							// Size columns show "---" for count-based goods unless the config
@@ -290,7 +290,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.GROUP_NAME: //GROUP_NAME
+					case FactorColumnEnum.KalaGroup: //GROUP_NAME
 						if (o is orderItemsClass)
 						{
 							replyString = orderItem.KALA.GROUP_NAME;
@@ -325,7 +325,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.ClientCode: //KALA_ID
+					case FactorColumnEnum.kalaID: //KALA_ID
 						if (o is orderItemsClass)
 						{
 							replyString = orderItem.KALA_ID.ToString();
@@ -433,7 +433,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.RASTE_NAME://RASTE_NAME
+					case FactorColumnEnum.KalaRaste://RASTE_NAME
 						if (o is orderItemsClass)
 						{
 							replyString = orderItem.KALA.RASTE_STRING;
@@ -468,15 +468,15 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.HavaleVAT://MANDEGAR
+					case FactorColumnEnum.Maliat://MANDEGAR
 
 						replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(vatPrice1, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetFixedDecimalFormat(0));
 						break;
-					case FactorColumnEnum.Final_Payment://GROSS_N_VAT
+					case FactorColumnEnum.MaliatPlusAvarez://GROSS_N_VAT
 						// This column is the sum of VAT and levy only; the price is not included.
 						replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency((vatPrice1 + avarezPrice), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetFixedDecimalFormat(0));
 						break;
-					case FactorColumnEnum.RowTotalPrice://METRAJ_VAHED
+					case FactorColumnEnum.Qty_Metraj://METRAJ_VAHED
 						if (o is orderItemsClass)
 						{
 							if (orderItem.KALA.VAHED_TYPE == vahedTypeEnum.Tedad && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
@@ -517,7 +517,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.CAPTION: //CAPTION
+					case FactorColumnEnum.OrderItemCaption: //CAPTION
 						if (o is orderItemsClass)
 						{
 							replyString = orderItem.CAPTION;
@@ -552,7 +552,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.TOTL_NOVAT_W_DIS://TOTAL_PRICE
+					case FactorColumnEnum.OverallPriceAfterDiscount://TOTAL_PRICE
 						if (o is orderItemsClass)
 						{
 							replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(overallPrice, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetOptionalDecimalFormat(2));
@@ -597,7 +597,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.Final_Payment_W_DIS: //GROSS_N_VAT_ND
+					case FactorColumnEnum.OverallPriceAfterDiscountPlustMaliatAvarez: //GROSS_N_VAT_ND
 						if (o is orderItemsClass)
 						{
 							// overallPrice already holds any folded design and service amounts, so
@@ -648,7 +648,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.TOTL_NOVAT_W_DISC: //TOTAL_PRICE_ND
+					case FactorColumnEnum.OverallPriceWithoutDiscount: //TOTAL_PRICE_ND
 						if (o is orderItemsClass)
 						{
 							// overallPrice is net of the item discount. Adding DISCOUNT_AMOUNT
@@ -745,7 +745,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.LATIN_VAL:
+					case FactorColumnEnum.LatCount:
 						if (o is orderItemsClass)
 						{
 							replyString = orderItem.LatValue.ToString();
@@ -756,7 +756,7 @@ namespace BELNOREL.ReportLib
 						}
 						break;
 					case FactorColumnEnum.HSAB_QTY: //HSAB_QTY || LCal
-					case FactorColumnEnum.LATIN_QTY:
+					case FactorColumnEnum.Lat_Qty_Metraj:
 						// This is evaluated before the type check, so for non-goods lines it reads
 						// the blank orderItem's quantity and the value is not used.
 						decimal qty = (factorColumnEnumVO == FactorColumnEnum.HSAB_QTY ? orderItem.QTY : orderItem.GetQtyByLat());
@@ -809,10 +809,10 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.NO: //NO
+					case FactorColumnEnum.radif: //NO
 						replyString = radif.ToString();
 						break;
-					case FactorColumnEnum.DISC_AMOUNT: //AMOUNT
+					case FactorColumnEnum.Takhfif: //AMOUNT
 						if (o is orderItemsClass)
 						{
 							replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderItem.DISCOUNT_AMOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString());
@@ -856,7 +856,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.VAHED_NAME: //VAHED_NAME
+					case FactorColumnEnum.Vahed: //VAHED_NAME
 						if (o is orderItemsClass)
 						{
 							replyString = orderItem.KALA.VAHED_NAME;
@@ -1025,7 +1025,7 @@ namespace BELNOREL.ReportLib
 
 						}
 						break;
-					case FactorColumnEnum.WIDTH_HEIGHT:
+					case FactorColumnEnum.WidthXHeight:
 						if (o is orderItemsClass)
 						{
 							if (orderItem.KALA.VAHED_TYPE == vahedTypeEnum.Tedad && !newConfig.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS)
@@ -1098,7 +1098,7 @@ namespace BELNOREL.ReportLib
 							}
 						}
 						break;
-					case FactorColumnEnum.DELIVERY_DATE_HOUR: //DELIVERY_DATE_AND_HOUR
+					case FactorColumnEnum.DeliveryDateWithHour: //DELIVERY_DATE_AND_HOUR
 						if (o is orderItemsClass)
 						{
 							// The Shamsi date is followed by the delivery hour in 24-hour form.

@@ -384,9 +384,9 @@ namespace BELNOREL.ReportLib
                 if (rpt == null)
                     rpt = new Report();
                 if (isOrder)
-                    rpt.Load(reportFiles[reportFilesEnum.OrderAndfactorDeliveryDocument]);
+                    rpt.Load(reportFiles[reportFilesEnum.deliveryDocument_Order]);
                 else
-                    rpt.Load(reportFiles[reportFilesEnum.FactorAndFactorItemDeliveryDocument]);
+                    rpt.Load(reportFiles[reportFilesEnum.deliveryDocument_Item]);
 
                 if (previewControl != null)
                     rpt.Preview = previewControl;
@@ -456,7 +456,7 @@ namespace BELNOREL.ReportLib
             {
                 if (rpt == null)
                     rpt = new Report();
-                rpt.Load(reportFiles[reportFilesEnum.DeliveryInfo]);
+                rpt.Load(reportFiles[reportFilesEnum.deliveryInfo_Item]);
 
                 if (previewControl != null)
                     rpt.Preview = previewControl;
@@ -639,7 +639,7 @@ namespace BELNOREL.ReportLib
                 if (ads == null)
                 {
                     ads = new accountingDataSet();
-                    accountingDataSetTableAdapters.AccountReportNoe1TableAdapter ad = new accountingDataSetTableAdapters.AccountReportNoe1TableAdapter();
+                    BELNOREL.ChapyarBT.accountingDataSetTableAdapters.AccountReportNoe1TableAdapter ad = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.AccountReportNoe1TableAdapter();
                     ad.SetTimeOut(0);
                     ad.Fill(ads.dtAccountReportNoe1
                         , properties.nc_date

@@ -455,7 +455,7 @@ namespace BELNOREL.ReportLib
               
                 obj.openConnection();
                 // Int32.MaxValue as the page size fetches every row of the voucher in one page.
-                List<transactionSanad_listClass> transactionSanadRList = obj.getList(obj.selectRelToColumn(transactionSanad_listEnum.transactionSanadID.ToString(), _transactionSanadID, new DateTime(), new DateTime(), -1, -1, "", "", 0, cons), Int32.MaxValue, 0, null, true, BELNOREL.Enums.AccountReportPageType.defaultPage);
+                List<transactionSanad_listClass> transactionSanadRList = obj.getList(obj.selectRelToColumn(transactionSanad_listEnum.transactionID.ToString(), _transactionSanadID, new DateTime(), new DateTime(), -1, -1, "", "", 0, cons), Int32.MaxValue, 0, null, true, BELNOREL.Enums.AccountReportPageType.defaultPage);
                 obj.closeConnection();
                 foreach (var item in transactionSanadRList)
                 {
@@ -536,7 +536,7 @@ namespace BELNOREL.ReportLib
                 try
                 {
                     // The finally block closes the connection even when the query fails.
-                    transactionSanadRList = obj.getList(obj.selectRelToColumn(transactionSanad_listEnum.transactionSanadID.ToString(), _transactionSanadID), Int32.MaxValue, 0, null, false, BELNOREL.Enums.AccountReportPageType.defaultPage);
+                    transactionSanadRList = obj.getList(obj.selectRelToColumn(transactionSanad_listEnum.transactionID.ToString(), _transactionSanadID), Int32.MaxValue, 0, null, false, BELNOREL.Enums.AccountReportPageType.defaultPage);
                 }
                 finally
                 {

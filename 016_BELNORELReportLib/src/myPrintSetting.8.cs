@@ -42,17 +42,17 @@ namespace BELNOREL.ReportLib
 
         public static Dictionary<reportFilesEnum, string> reportFiles = new Dictionary<reportFilesEnum, string>() 
         {
-            {reportFilesEnum.orderReportFrx, Application.StartupPath + @"\reports\factorOrder.frx"},    
-            {reportFilesEnum.orderReport_new, Application.StartupPath + @"\reports\factorOrder_new.frx"}, 
-            {reportFilesEnum.AccountReportFrx, Application.StartupPath + @"\reports\allAccountReport.frx"},
+            {reportFilesEnum.factorOrder, Application.StartupPath + @"\reports\factorOrder.frx"},    
+            {reportFilesEnum.factorOrder_new, Application.StartupPath + @"\reports\factorOrder_new.frx"}, 
+            {reportFilesEnum.allAccountReport, Application.StartupPath + @"\reports\allAccountReport.frx"},
             {reportFilesEnum.accountReport,Application.StartupPath + @"\reports\accountReport.frx"},
             {reportFilesEnum.accountReportNoe1,Application.StartupPath + @"\reports\accountReport_noe1.frx"},
             {reportFilesEnum.gardeshKar,Application.StartupPath + @"\reports\gardeshKar.frx"},
             {reportFilesEnum.tablePrint,Application.StartupPath + @"\reports\tablePrint.frx"},
             {reportFilesEnum.payResid,Application.StartupPath + @"\reports\payResid.frx"},
             {reportFilesEnum.printSanad,Application.StartupPath + @"\reports\printSanad.frx"},
-            {reportFilesEnum.reportProfit,Application.StartupPath + @"\reports\ProfitReport.frx"},
-            {reportFilesEnum.reportPrintThumbnails, Application.StartupPath + @"\reports\printThumbnails.frx"},
+            {reportFilesEnum.printProfit,Application.StartupPath + @"\reports\ProfitReport.frx"},
+            {reportFilesEnum.printThumbnails, Application.StartupPath + @"\reports\printThumbnails.frx"},
             {reportFilesEnum.deliveryDocument_Item, Application.StartupPath + @"\reports\deliveryDocument_Item.frx"},
             {reportFilesEnum.deliveryDocument_Order, Application.StartupPath + @"\reports\deliveryDocument_Order.frx"},
             {reportFilesEnum.deliveryInfo_Item, Application.StartupPath + @"\reports\deliveryInfo_Item.frx"},
@@ -66,7 +66,7 @@ namespace BELNOREL.ReportLib
             {
                 FastReport.Report R = new FastReport.Report();
                 R.Preview = previewControl;
-                R.Load(reportFiles[reportFilesEnum.reportProfit]);
+                R.Load(reportFiles[reportFilesEnum.printProfit]);
                 var list = new List<ItemProfit>() { ipc };
                 R.RegisterData(list, "ItemProfit");
 
@@ -135,7 +135,7 @@ namespace BELNOREL.ReportLib
                 ThumbnailsGlobal = Thumbnails;
                 FastReport.Report R = new FastReport.Report();
                 R.Preview = previewControl;
-                R.Load(reportFiles[reportFilesEnum.reportPrintThumbnails]);
+                R.Load(reportFiles[reportFilesEnum.printThumbnails]);
 
                 _MainReportTitle = "گزارش تصاویر";
                 R.SetParameterValue("PConnectionString", dataBaseInfo.ConnectionString);

@@ -56,7 +56,7 @@ namespace BELNOREL.ReportLib
             factorTypeID = factorPrintingParams.FactorPrintingType;
             printTemplatesClass myPrintTemplate = new printTemplatesClass();
             // The Unknown print type falls back to the standard factor template.
-            myPrintTemplate.select(factorPrintingParams.FactorPrintingType == FactorPrintingTypesEnum.Unknown ? (int)reportFilesEnum.factor : (int)factorPrintingParams.FactorPrintingType, true);
+            myPrintTemplate.select(factorPrintingParams.FactorPrintingType == FactorPrintingTypesEnum.Unknown ? (int)reportFilesEnum.factorOrder : (int)factorPrintingParams.FactorPrintingType, true);
             try
             {
                 var orderClassList = new List<orderClass>();
@@ -84,9 +84,9 @@ namespace BELNOREL.ReportLib
                 if (factorPrintingParams.OrderClass.ID <= 0) orderRemain = factorPrintingParams.OrderClass.OVERALL_PRICE;
                 // For an administrative settlement (TasfiyeEdari), the full price is treated as
                 // received and the remaining balance is printed as 0.
-                decimal receivedPay = factorPrintingParams.OrderClass.TASVYE && factorPrintingParams.OrderClass.TASVYE_TYPE == TasvyeTypeEnum.TasfiyeEdari ? factorPrintingParams.OrderClass.OVERALL_PRICE : WelsaNex.Business.BusinessObject.TransactionSanadBus.GetInstance().GetTotalReceiptOrPayment(factorPrintingParams.OrderClass);
+                decimal receivedPay = factorPrintingParams.OrderClass.TASVYE && factorPrintingParams.OrderClass.TASVYE_TYPE == TasvyeTypeEnum.Manual ? factorPrintingParams.OrderClass.OVERALL_PRICE : WelsaNex.Business.BusinessObject.TransactionSanadBus.GetInstance().GetTotalReceiptOrPayment(factorPrintingParams.OrderClass);
                 rpt.SetParameterValue("PReceivedPay", receivedPay);
-                if (factorPrintingParams.OrderClass.TASVYE && factorPrintingParams.OrderClass.TASVYE_TYPE == TasvyeTypeEnum.TasfiyeEdari)
+                if (factorPrintingParams.OrderClass.TASVYE && factorPrintingParams.OrderClass.TASVYE_TYPE == TasvyeTypeEnum.Manual)
                     rpt.SetParameterValue("POrderMandePay", 0m);
                 else
                     rpt.SetParameterValue("POrderMandePay", orderRemain);
@@ -117,7 +117,7 @@ namespace BELNOREL.ReportLib
 
                 // The custom build handlers are attached only for the standard factor template;
                 // other templates print with their own layout.
-                if (myPrintTemplate.ID == (int)reportFilesEnum.factor)
+                if (myPrintTemplate.ID == (int)reportFilesEnum.factorOrder)
                 {
                     oc = factorPrintingParams.OrderClass;
 
@@ -205,7 +205,7 @@ namespace BELNOREL.ReportLib
 
         public static void PrintBalanceSheet(Report rpt, BalanceSheetGeneralPrintVO balanceSheetPrintingParams, bool designMode)
         {
-            rpt.Load(reportFiles[reportFilesEnum.BalanceSheet]);
+            rpt.Load(reportFiles[reportFilesEnum.balanceSheet]);
             rpt.RegisterData(balanceSheetPrintingParams.Assets, "Assets");
             rpt.RegisterData(balanceSheetPrintingParams.DebtsAndEquity, "DebtsAndEquity");
             

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Newtonsoft.Json;
 
 namespace BELNOREL
@@ -25,6 +27,15 @@ namespace BELNOREL
                 ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
                 Error = (sender, e) => e.ErrorContext.Handled = true
             });
+        }
+
+        /// <summary>
+        /// The object's public readable properties by name, each with its value.
+        /// </summary>
+        public static Dictionary<string, object> GetProperties(this object obj)
+        {
+            return obj.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0)
+                .ToDictionary(p => p.Name, p => p.GetValue(obj));
         }
     }
 }

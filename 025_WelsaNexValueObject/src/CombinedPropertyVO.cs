@@ -38,7 +38,13 @@ namespace WelsaNex.ValueObject
       {
          Simple = 0,
          Interval = 1,
-         Stair = 2
+         Stair = 2,
+         HighPriorityQuantity = 3,
+         CombinedPrice = 4,
+         /// <summary>
+         /// A fixed price that no quantity band changes, the same as Simple.
+         /// </summary>
+         Stable = Simple
       }
       #endregion
 

@@ -73,7 +73,7 @@ namespace WelsaNex.ValueObject
                 isCM = (bool)ReturnValue(dr, isCM.GetType(), ((orderItemsEnum)orderItemsEnum.IsCM).ToString());
                 roo = (int)ReturnValue(dr, roo.GetType(), ((orderItemsEnum)orderItemsEnum.Roo).ToString());
                 goosheha = (int)ReturnValue(dr, goosheha.GetType(), ((orderItemsEnum)orderItemsEnum.Goosheha).ToString());
-                ghateKalaID = (int)ReturnValue(dr, ghateKalaID.GetType(), ((orderItemsEnum)orderItemsEnum.GhateKala).ToString());
+                ghateKalaID = (int)ReturnValue(dr, ghateKalaID.GetType(), ((orderItemsEnum)orderItemsEnum.ghateKalaID).ToString());
                 relatedDesigner = (int)ReturnValue(dr, relatedDesigner.GetType(), ((orderItemsEnum)orderItemsEnum.RelatedDesigner).ToString());
                 relateToJeld = (bool)ReturnValue(dr, relateToJeld.GetType(), ((orderItemsEnum)orderItemsEnum.RelateToJeld).ToString());
                 description = (String)ReturnValue(dr, description.GetType(), ((orderItemsEnum)orderItemsEnum.Description).ToString());

@@ -285,7 +285,7 @@ namespace WelsaNex.ValueObject
         bool isTemp = false;
 
         bool tasvye=false;
-        TasvyeTypeEnum tasvyeType = TasvyeTypeEnum.Unknown;
+        TasvyeTypeEnum tasvyeType = TasvyeTypeEnum.None;
 
         public int ID
         {
@@ -963,11 +963,11 @@ namespace WelsaNex.ValueObject
             get
             {
                 if (ORDER_TYPE == orderTypeEnum.Buy || ORDER_TYPE == orderTypeEnum.Original)
-                    return PriceTypeEnum.Base;//kharid
+                    return PriceTypeEnum.BuyPrice;//kharid
                 else if (ORDER_TYPE == orderTypeEnum.Sell || ORDER_TYPE == orderTypeEnum.ThirdParty)
-                    return PriceTypeEnum.Sell;//forush
+                    return PriceTypeEnum.SellPrice;//forush
                 else
-                    return PriceTypeEnum.Unknown;
+                    return PriceTypeEnum.UnKnown;
             }
         }
 

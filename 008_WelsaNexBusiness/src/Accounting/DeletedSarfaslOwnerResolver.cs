@@ -18,18 +18,18 @@ namespace WelsaNex.Business.Accounting
 
             // Order matters: a code matching several heading prefixes gets the first owner
             // checked, with bank first, then cash, then person.
-            if (StartsWithHeading(sarfaslCode, sarfasls.hesabBankSarfasl))
+            if (StartsWithHeading(sarfaslCode, sarfasls.banks))
             {
                 return DeletedSarfaslOwnerType.Bank;
             }
 
-            if (StartsWithHeading(sarfaslCode, sarfasls.hesabMoein))
+            if (StartsWithHeading(sarfaslCode, sarfasls.sandooghGroup))
             {
                 return DeletedSarfaslOwnerType.Cash;
             }
 
-            if (StartsWithHeading(sarfaslCode, sarfasls.safHesabhayeDaryaftaniMoshtarayan) ||
-                StartsWithHeading(sarfaslCode, sarfasls.safHesabhayeParddakhtaniForoshandegan))
+            if (StartsWithHeading(sarfaslCode, sarfasls.PersonBedehkarHeading) ||
+                StartsWithHeading(sarfaslCode, sarfasls.PersonBestankarHeading))
             {
                 return DeletedSarfaslOwnerType.Person;
             }

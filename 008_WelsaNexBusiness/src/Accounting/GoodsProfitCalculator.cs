@@ -51,7 +51,7 @@ public sealed class GoodsProfitCalculator : IProfitCalculator
     public List<IValueObject> Calculate()
     {
         // The progress increment is one unit per reported item.
-        using var kalaBus = new KalaBus(_progressProvider, _token, incrementValue:decimal.One);
+        using var kalaBus = new KalaBus(_progressProvider, _token);
         var values = kalaBus.GetGoodsBaseProfit(_goodsValueCalcParams);
         AveragePriceDetails.AddRange(kalaBus.GetAveragePriceDetails(_goodsValueCalcParams));
 
@@ -140,60 +140,54 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
             // Purchase and sales-return balances are stored as magnitudes. Sales and
             // purchase-return balances keep their sign.
             calculatedProfitHeadingsVO.KharidBalance = Math.Abs(transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
-                colCode: kharidColCode,
-                kalaInt: _goodsValueCalcParams.KalaId,
-                storeID: _goodsValueCalcParams.StoreId,
-                fromDate: _goodsValueCalcParams.FromDate,
-                toDate: _goodsValueCalcParams.ToDate,
-                sanad_kind: 0));
+                _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                _colCode: kharidColCode,
+                _kalaID: _goodsValueCalcParams.KalaId,
+                _storeID: _goodsValueCalcParams.StoreId,
+                _fromDate: _goodsValueCalcParams.FromDate,
+                _toDate: _goodsValueCalcParams.ToDate));
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.ForooshBalance =  transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
-                colCode: foroshColCode,
-                kalaInt: _goodsValueCalcParams.KalaId,
-                storeID: _goodsValueCalcParams.StoreId,
-                fromDate: _goodsValueCalcParams.FromDate,
-                toDate: _goodsValueCalcParams.ToDate,
-                sanad_kind: 0);
+                _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                _colCode: foroshColCode,
+                _kalaID: _goodsValueCalcParams.KalaId,
+                _storeID: _goodsValueCalcParams.StoreId,
+                _fromDate: _goodsValueCalcParams.FromDate,
+                _toDate: _goodsValueCalcParams.ToDate);
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.BargashtKharidBalance = transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
-                colCode: bargashtAzKharidColCode,
-                kalaInt: _goodsValueCalcParams.KalaId,
-                storeID: _goodsValueCalcParams.StoreId,
-                fromDate: _goodsValueCalcParams.FromDate,
-                toDate: _goodsValueCalcParams.ToDate,
-                sanad_kind: 0);
+                _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                _colCode: bargashtAzKharidColCode,
+                _kalaID: _goodsValueCalcParams.KalaId,
+                _storeID: _goodsValueCalcParams.StoreId,
+                _fromDate: _goodsValueCalcParams.FromDate,
+                _toDate: _goodsValueCalcParams.ToDate);
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.BargashtForooshBalance = Math.Abs(transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
-                colCode: bargashtAzForooshColCode,
-                kalaInt: _goodsValueCalcParams.KalaId,
-                storeID: _goodsValueCalcParams.StoreId,
-                fromDate: _goodsValueCalcParams.FromDate,
-                toDate: _goodsValueCalcParams.ToDate,
-                sanad_kind: 0));
+                _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                _colCode: bargashtAzForooshColCode,
+                _kalaID: _goodsValueCalcParams.KalaId,
+                _storeID: _goodsValueCalcParams.StoreId,
+                _fromDate: _goodsValueCalcParams.FromDate,
+                _toDate: _goodsValueCalcParams.ToDate));
             _token.ThrowIfCancellationRequested();
             // Income and expense are read across all items and stores, not limited to the selected
             // item or store.
             calculatedProfitHeadingsVO.Daramad = transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
-                colCode: daramadhaColCode,
-                kalaInt: -1,
-                storeID: -1,
-                fromDate: _goodsValueCalcParams.FromDate,
-                toDate: _goodsValueCalcParams.ToDate,
-                sanad_kind: 0);
+                _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                _colCode: daramadhaColCode,
+                _kalaID: -1,
+                _storeID: -1,
+                _fromDate: _goodsValueCalcParams.FromDate,
+                _toDate: _goodsValueCalcParams.ToDate);
             _token.ThrowIfCancellationRequested();
             calculatedProfitHeadingsVO.Hazine = transactionSanadListBus.getBalance(
-                refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
-                colCode: hazinehaColCode,
-                kalaInt: -1,
-                storeID: -1,
-                fromDate: _goodsValueCalcParams.FromDate,
-                toDate: _goodsValueCalcParams.ToDate,
-                sanad_kind: 0);
+                _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                _colCode: hazinehaColCode,
+                _kalaID: -1,
+                _storeID: -1,
+                _fromDate: _goodsValueCalcParams.FromDate,
+                _toDate: _goodsValueCalcParams.ToDate);
             // A positive expense balance is moved into income. Otherwise expense is stored as a
             // magnitude, for example -500 becomes 500.
             if (calculatedProfitHeadingsVO.Hazine > 0)
@@ -222,13 +216,12 @@ public sealed class GeneralProfitCalculator : IProfitCalculator
             {
                 _token.ThrowIfCancellationRequested();
                 var balance = transactionSanadListBus.getBalance(
-                    refTypesEnum: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
-                    colCode: sarfasl.COL_CODE,
-                    kalaInt: -1,
-                    storeID: -1,
-                    fromDate: _goodsValueCalcParams.FromDate,
-                    toDate: _goodsValueCalcParams.ToDate,
-                    sanad_kind: 0);
+                    _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.SabtAsnad,
+                    _colCode: sarfasl.COL_CODE,
+                    _kalaID: -1,
+                    _storeID: -1,
+                    _fromDate: _goodsValueCalcParams.FromDate,
+                    _toDate: _goodsValueCalcParams.ToDate);
 
                 // A positive balance adds to income and a negative one adds its magnitude to
                 // expense. Zero balances are ignored.

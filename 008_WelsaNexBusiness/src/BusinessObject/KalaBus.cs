@@ -595,7 +595,7 @@ namespace WelsaNex.Business.BusinessObject
                                                  goodsValueCalcParams.PriceType, VoroodKhoroojEnum.VOROOD,
                                                  goodsValueCalcParams.FromDate, beginningCount, goods.SubtotalValueAtBeginning);
                     goods.SubtotalValueAtEnding = klcObj.getKalaAkherDoreValue(eachKc, goodsValueCalcParams.StoreId, goodsValueCalcParams.ToDate,
-                                                 goods.UnitPriceAtEnding, ref countAtEnding, goodsValueCalcParams.NotConsiderNegativeGoods);
+                                                 goods.UnitPriceAtEnding, out countAtEnding, goodsValueCalcParams.NotConsiderNegativeGoods);
 
                     // The start value in this branch is filled only with a full date range or in
                     // per-product mode; otherwise it stays zero.
@@ -612,7 +612,7 @@ namespace WelsaNex.Business.BusinessObject
                         else
                         {
                             goods.UnitPriceAtBeginning = klcObj.getPriceAkherDore(eachKc, goodsValueCalcParams.StoreId, goodsValueCalcParams.FromDate, goodsValueCalcParams.PriceType, VoroodKhoroojEnum.VOROOD);
-                            goods.SubtotalValueAtBeginning = klcObj.getKalaAkherDoreValue(eachKc, goodsValueCalcParams.StoreId, goodsValueCalcParams.FromDate, goods.UnitPriceAtBeginning, ref beginningCount, goodsValueCalcParams.NotConsiderNegativeGoods);
+                            goods.SubtotalValueAtBeginning = klcObj.getKalaAkherDoreValue(eachKc, goodsValueCalcParams.StoreId, goodsValueCalcParams.FromDate, goods.UnitPriceAtBeginning, out beginningCount, goodsValueCalcParams.NotConsiderNegativeGoods);
                             goods.QuantityAtBeginning = beginningCount;
                         }
                     }

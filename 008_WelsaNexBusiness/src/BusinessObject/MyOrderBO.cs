@@ -21,7 +21,7 @@ namespace WelsaNex.Business.BusinessObject
         {
             // Sets the invoice number from the last number for the invoice order type, as returned
             // by GetLastFoctoreID.
-            _orderVO.FACTOR_ID = DataAcess.GetLastFoctoreID((int)BELNOREL.ChapyarBT.BUS.orderTypeEnum.Factor);
+            _orderVO.FACTOR_ID = DataAcess.GetLastFoctoreID((int)BELNOREL.ChapyarBT.BUS.orderTypeEnum.sell);
         }
 
 
@@ -66,7 +66,7 @@ namespace WelsaNex.Business.BusinessObject
                 // holds.
                 _result = DataAcess.UpdateFactor(_orderVO.ID,
                 _orderVO.FACTOR_ID,
-                Convert.ToInt32(BELNOREL.ChapyarBT.BUS.orderTypeEnum.Factor),
+                Convert.ToInt32(BELNOREL.ChapyarBT.BUS.orderTypeEnum.sell),
                 _orderVO.ACCEPT_TYPE,
                 _orderVO.IS_PISH_FACTOR,
                 _orderVO.CAPTION,
@@ -142,7 +142,7 @@ namespace WelsaNex.Business.BusinessObject
         public bool InsertFactor(MyOrderVO _orderVO)
         {
             _orderVO.ID = DataAcess.InsertFactor(_orderVO.FACTOR_ID,
-                               Convert.ToInt32(BELNOREL.ChapyarBT.BUS.orderTypeEnum.Factor),
+                               Convert.ToInt32(BELNOREL.ChapyarBT.BUS.orderTypeEnum.sell),
                                _orderVO.ACCEPT_TYPE,
                                _orderVO.IS_PISH_FACTOR,
                                _orderVO.CAPTION,

@@ -117,7 +117,7 @@ namespace WelsaNex.Business.BusinessObject
                             using (UsingMaterialSanadClass usingMaterialSanadClass = new UsingMaterialSanadClass())
                             {
                                 UsingMaterialSanadItemsClass usingMaterialSanadItems = null;
-                                usingMaterialSanadClass.TryGetUsingMaterialSanadItem(oic.ID, ref usingMaterialSanadItems, true);
+                                usingMaterialSanadClass.TryGetUsingMaterialSanadItem(oic.ID, out usingMaterialSanadItems, true);
                                 usingMaterialSanadClass.Delete(usingMaterialSanadItems.UsingMaterialSanadID);
                             }
                         }
@@ -126,14 +126,14 @@ namespace WelsaNex.Business.BusinessObject
 
                         kalaLogClass kalaLogLast = GenerateKalaLog(orderId, oic.ORDER_TYPE, oic, kala, sanadId, sanadDescription, oic.WIDTH_M, oic.HEIGHT_M, order.ENTRY_DATE);
 
-                        if (order.ORDER_TYPE == orderTypeEnum.factor)
+                        if (order.ORDER_TYPE == orderTypeEnum.sell)
                         {
                             // For a factor item with a partner, a second row is written as a
                             // return, which records the stock coming in at the buy price alongside
                             // the sale row going out.
                             if (oic.HAVE_PARTNER)
                             {
-                                kalaLogClass kalaLogPartner = GenerateKalaLog(orderId, orderTypeEnum.factorReturn, oic, kala, sanadId, sanadDescription, oic.WIDTH_M, oic.HEIGHT_M, order.ENTRY_DATE);
+                                kalaLogClass kalaLogPartner = GenerateKalaLog(orderId, orderTypeEnum.bargashtSell, oic, kala, sanadId, sanadDescription, oic.WIDTH_M, oic.HEIGHT_M, order.ENTRY_DATE);
                                 kalaLog.insert(kalaLogPartner, oic.ID);
                             }
                             // Combined products with the auto-combination flag and a positive
@@ -280,12 +280,12 @@ namespace WelsaNex.Business.BusinessObject
                             OVERALL_KALA_PRICE = oic.OVERALL_KALA_PRICE / items.Count,
                         };
 
-                        kalaLogClass kalaLog = GenerateKalaLog(orderId, orderTypeEnum.factor, newOic, item.COMBINED_OF_KALA, newSanadId, sanadUsingMaterialDescription, realProperties[0], realProperties[1], entryDate, sanadId, refTypeEnum.UsingMaterialSanad);
+                        kalaLogClass kalaLog = GenerateKalaLog(orderId, orderTypeEnum.sell, newOic, item.COMBINED_OF_KALA, newSanadId, sanadUsingMaterialDescription, realProperties[0], realProperties[1], entryDate, sanadId, refTypeEnum.UsingMaterialSanad);
                         kalaLog.insert(kalaLog, -1);
 
                         // The percentage uses integer division: with 3 components each gets 33, so
                         // the shares add up to 99 and not 100.
-                        usingMaterialSanadMaterial.Insert(sanadId, item.COMBINED_OF_KALA_ID, -1, realProperties[0], realProperties[1], false, realProperties[2], 100 / items.Count, oic.OVERALL_KALA_PRICE / items.Count, entryDate);
+                        usingMaterialSanadMaterial.Insert(sanadId, item.COMBINED_OF_KALA_ID, -1, realProperties[0], realProperties[1], false, realProperties[2], 100 / items.Count, oic.OVERALL_KALA_PRICE / items.Count, entryDate, 0);
                     }
 
                     oic.updateColumn(oic.ID, orderItemsEnum.needUpdate.ToString(), true, false, false);
@@ -340,8 +340,8 @@ namespace WelsaNex.Business.BusinessObject
 
             switch (type)
             {
-                case orderTypeEnum.factor:
-                case orderTypeEnum.factorPishnavis:
+                case orderTypeEnum.sell:
+                case orderTypeEnum.pishsell:
                     {
                         outWidth = width;
                         outHeight = height;
@@ -361,7 +361,7 @@ namespace WelsaNex.Business.BusinessObject
                         break;
                     }
 
-                case orderTypeEnum.factorReturn:
+                case orderTypeEnum.bargashtSell:
                 case orderTypeEnum.factorReturnPishnavis:
                     {
                         inWidth = width;
@@ -473,7 +473,7 @@ namespace WelsaNex.Business.BusinessObject
                         // it would stay after the edit.
                         if (oic.HAVE_PARTNER)
                         {
-                            using (var deleteCommand = GenerateDeleteCommand(GetConstraintColumns(oic, orderTypeEnum.factorReturn)))
+                            using (var deleteCommand = GenerateDeleteCommand(GetConstraintColumns(oic, orderTypeEnum.bargashtSell)))
                             {
                                 deleteCommand.Connection = connection;
                                 deleteCommand.ExecuteNonQuery();
@@ -520,9 +520,9 @@ WHERE orderItemID = @orderItemID
                 kalaClass kala = new kalaClass();
                 kala.select(oic.KALA_ID, true, false);
 
-                if (order.ORDER_TYPE == orderTypeEnum.factor && oic.HAVE_PARTNER)
+                if (order.ORDER_TYPE == orderTypeEnum.sell && oic.HAVE_PARTNER)
                 {
-                    kalaLogClass kalaLogPartner = GenerateKalaLog(orderId, orderTypeEnum.factorReturn, oic, kala, sanadId, sanadDescription, oic.WIDTH_M, oic.HEIGHT_M, order.ENTRY_DATE);
+                    kalaLogClass kalaLogPartner = GenerateKalaLog(orderId, orderTypeEnum.bargashtSell, oic, kala, sanadId, sanadDescription, oic.WIDTH_M, oic.HEIGHT_M, order.ENTRY_DATE);
                     kalaLog.insert(kalaLogPartner, oic.ID);
                 }
 
@@ -662,8 +662,8 @@ SELECT CASE
 
             switch (orderType)
             {
-                case orderTypeEnum.factor:
-                case orderTypeEnum.factorPishnavis:
+                case orderTypeEnum.sell:
+                case orderTypeEnum.pishsell:
                     {
                         constraintColumns.Add("outOverallPrice", item.OVERALL_KALA_PRICE);
                         constraintColumns.Add("outWidth", item.WIDTH_M);
@@ -673,7 +673,7 @@ SELECT CASE
                         break;
                     }
 
-                case orderTypeEnum.factorReturn:
+                case orderTypeEnum.bargashtSell:
                 case orderTypeEnum.factorReturnPishnavis:
                     {
                         constraintColumns.Add("inOverallPrice", item.HAVE_PARTNER ? item.OVERALL_BUY_PRICE : item.OVERALL_KALA_PRICE);

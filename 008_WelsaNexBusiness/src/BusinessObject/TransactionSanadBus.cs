@@ -465,7 +465,6 @@ namespace WelsaNex.Business.BusinessObject
                         switch (order.ORDER_TYPE)
                         {
                             case orderTypeEnum.Buy:
-                            case orderTypeEnum.BuyVoucher:
                                 // For buy orders, an open cheque is deleted. An expensed cheque is
                                 // not deleted: it gets a 'give' log entry against its cash box and
                                 // its state becomes give, which returns it to the cash box. Other
@@ -495,7 +494,7 @@ namespace WelsaNex.Business.BusinessObject
                             // For service and sale-voucher orders only open cheques are deleted.
                             // Any other status is kept as is. Order types not listed here leave
                             // cheques untouched.
-                            case orderTypeEnum.Service:
+                            case orderTypeEnum.فاکتور_صدور_خدمت:
                             case orderTypeEnum.SaleVoucher:
                                 if (cheque.STATUS == ChequeStatus.open)
                                 {
@@ -657,7 +656,7 @@ namespace WelsaNex.Business.BusinessObject
             var receiptsOrPayments = GetReceiptsOrPaymentDetails(order);
             switch (order.ORDER_TYPE)
             {
-                case orderTypeEnum.Service:
+                case orderTypeEnum.فاکتور_صدور_خدمت:
                 case orderTypeEnum.SaleVoucher:
                     // For sales and service orders the net is credit minus debit, which is money
                     // received. For buy orders it is debit minus credit. For example, lines of 300
@@ -665,7 +664,6 @@ namespace WelsaNex.Business.BusinessObject
                     result = receiptsOrPayments.Sum(d => d.BESTANKAR - d.BEDEHKAR);
                     break;
                 case orderTypeEnum.Buy:
-                case orderTypeEnum.BuyVoucher:
                     result = receiptsOrPayments.Sum(d => d.BEDEHKAR - d.BESTANKAR);
                     break;
                 default:

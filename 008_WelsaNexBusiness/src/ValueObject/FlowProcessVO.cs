@@ -64,17 +64,17 @@ namespace WelsaNex.Business.ValueObject {
         public void InitializeVariables(DataRow _dr) {
             // -1 is passed as an extra argument to ReturnValue for Id; the other columns pass
             // none.
-            this.Id = (int)ReturnValue(_dr, Id.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.id.ToString(), -1);
-            this.FlowID = (int)ReturnValue(_dr, FlowID.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.flowID.ToString());
-            this.AllowedDelyed = (int)ReturnValue(_dr, AllowedDelyed.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.AllowedDelay.ToString());
-            this.ProcessName = (string)ReturnValue(_dr, ProcessName.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.ProcessName.ToString());
-            this.ProcessID = (int)ReturnValue(_dr, ProcessID.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.processID.ToString());
-            this.Priority = (int)ReturnValue(_dr, Priority.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.Priority.ToString());
-            this.FlowProcessPriority = (int)ReturnValue(_dr, FlowProcessPriority.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.FlowProcessPriority.ToString());
-            this.SendAlert = (bool)ReturnValue(_dr, SendAlert.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.SendAlert.ToString());
-            this.DoneState = (bool)ReturnValue(_dr, DoneState.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.DoneState.ToString());
-            this.AllowEditOrderItem = (bool)ReturnValue(_dr, AllowEditOrderItem.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.AllowEditOrderItem.ToString());
-            this.Color = (string)ReturnValue(_dr, Color.GetType(), BELNOREL.ChapyarBT.FlowProcessEnum.color.ToString());
+            this.Id = (int)ReturnValue(_dr, Id.GetType(), FlowProcessEnum.id.ToString(), -1);
+            this.FlowID = (int)ReturnValue(_dr, FlowID.GetType(), FlowProcessEnum.flowID.ToString());
+            this.AllowedDelyed = (int)ReturnValue(_dr, AllowedDelyed.GetType(), FlowProcessEnum.AllowedDelay.ToString());
+            this.ProcessName = (string)ReturnValue(_dr, ProcessName.GetType(), FlowProcessEnum.ProcessName.ToString());
+            this.ProcessID = (int)ReturnValue(_dr, ProcessID.GetType(), FlowProcessEnum.processID.ToString());
+            this.Priority = (int)ReturnValue(_dr, Priority.GetType(), FlowProcessEnum.Priority.ToString());
+            this.FlowProcessPriority = (int)ReturnValue(_dr, FlowProcessPriority.GetType(), FlowProcessEnum.FlowProcessPriority.ToString());
+            this.SendAlert = (bool)ReturnValue(_dr, SendAlert.GetType(), FlowProcessEnum.SendAlert.ToString());
+            this.DoneState = (bool)ReturnValue(_dr, DoneState.GetType(), FlowProcessEnum.DoneState.ToString());
+            this.AllowEditOrderItem = (bool)ReturnValue(_dr, AllowEditOrderItem.GetType(), FlowProcessEnum.AllowEditOrderItem.ToString());
+            this.Color = (string)ReturnValue(_dr, Color.GetType(), FlowProcessEnum.color.ToString());
             // Every setter above marked the object changed, so the flag is cleared only after all
             // values are loaded.
             IsChange = false;

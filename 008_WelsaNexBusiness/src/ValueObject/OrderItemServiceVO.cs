@@ -26,7 +26,7 @@ namespace WelsaNex.Business.ValueObject
         public void Initialize(DataRow _dr)
         {
             this.Id = (int)this.ReturnValue(_dr, this.id.GetType(), orderItemServicesEnum.id.ToString());
-            this.OrderItemID = Convert.ToInt32(this.ReturnValue(_dr, this.OrderItemID.GetType(), orderItemServicesEnum.orderItemID.ToString()));
+            this.OrderItemID = Convert.ToInt32(this.ReturnValue(_dr, this.OrderItemID.GetType(), orderItemServicesEnum.refID.ToString()));
             this.ServiceID = Convert.ToInt32(this.ReturnValue(_dr, this.ServiceID.GetType(), orderItemServicesEnum.serviceID.ToString()));
             this.RelatedPartnerID = (int)this.ReturnValue(_dr, this.RelatedPartnerID.GetType(), orderItemServicesEnum.relatedPartnerID.ToString());
             this.BuyPrice = (decimal)this.ReturnValue(_dr, this.BuyPrice.GetType(), orderItemServicesEnum.buyPrice.ToString());
@@ -40,8 +40,8 @@ namespace WelsaNex.Business.ValueObject
             this.ServiceCaption = (string)this.ReturnValue(_dr, this.ServiceCaption.GetType(), "ServiceCaption");
             this.ServiceName = (string)this.ReturnValue(_dr, this.ServiceName.GetType(), "ServiceName");
             // RelatedPartnerID is overwritten twice here and ends up equal to GroupeID.
-            this.RelatedPartnerID = this.RasteID = (int)this.ReturnValue(_dr, this.RasteID.GetType(), orderItemServicesEnum.rasteID.ToString());
-            this.RelatedPartnerID = this.GroupeID = (int)this.ReturnValue(_dr, this.GroupeID.GetType(), orderItemServicesEnum.groupeID.ToString());
+            this.RelatedPartnerID = this.RasteID = (int)this.ReturnValue(_dr, this.RasteID.GetType(), orderItemServicesEnum.raste.ToString());
+            this.RelatedPartnerID = this.GroupeID = (int)this.ReturnValue(_dr, this.GroupeID.GetType(), orderItemServicesEnum.groupID.ToString());
             this.IsChange = false;
         }
         public void InitializeDefault()

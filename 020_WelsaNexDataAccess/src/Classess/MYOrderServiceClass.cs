@@ -21,9 +21,9 @@ namespace WelsaNex.DataAccess.Classess
             _row[orderItemServicesEnum.ServiceID.ToString()] = _class.SERVICE_ID;
             // A missing SERVICE gives an empty name rather than a null.
             _row[MyorderItemServicesEnum.ServiceName.ToString()] = _class.SERVICE?.NAME ?? "";
-            _row[orderItemServicesEnum.PartnerID.ToString()] = _class.RELATED_PARTNER_ID;
+            _row[orderItemServicesEnum.relatedPartnerID.ToString()] = _class.RELATED_PARTNER_ID;
             _row[orderItemServicesEnum.BuyPrice.ToString()] = _class.BUY_PRICE;
-            _row[orderItemServicesEnum.OveralBuyPrice.ToString()] = _class.OVERALL_BUY_PRICE;
+            _row[orderItemServicesEnum.overallBuyPrice.ToString()] = _class.OVERALL_BUY_PRICE;
             // The cast selects the OVERALL_PRICE declared on VatSpecificationBase, which a
             // same-named member on the derived class would otherwise hide.
             _row[orderItemServicesEnum.OverallPrice.ToString()] = ((VatSpecificationBase)_class).OVERALL_PRICE;

@@ -76,6 +76,7 @@ namespace WelsaNex.ValueObject.Accounting
         public int BodyId { get; set; }
         public int TaxHeaderId { get; set; }
         public int? OrderItemId { get; set; }
+        public string OrderItemIdText => OrderItemId?.ToString() ?? "";
         public string Sstid { get; set; }
         public string Sstt { get; set; }
         public decimal Am { get; set; }

@@ -28,7 +28,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
             // instead.
             if (!isTemporary)
             {
-                accYear.updateColumn(accYear.ID, accYearEnum.IsCurrent.ToString(), false);
+                accYear.updateColumn(accYear.ID, accYearEnum.IsThisDB.ToString(), false);
                 MainDBEmptyClass.RunNonQuery("Update accessGroupSubItems set allowDelete=0, allowEdit=0, allowInsert=0");
             }
             else

@@ -133,7 +133,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
 
             // Nothing is flagged as finished unless the user confirms. Returning false leaves
             // FINISH_CONCLUSION unset, so the step runs again on a retry.
-            bool detailConfirm = mediator.ConfirmTransactionDetails(TransactionSanadMode.CREATE_EKHTETAMIE, transactionSanad, allTransactionSanadLines);
+            bool detailConfirm = mediator.ConfirmTransactionDetails(TransactionSanadMode.FinishConclusion, transactionSanad, allTransactionSanadLines);
 
             if (detailConfirm)
             {

@@ -80,7 +80,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     sanadDescription, financeType.AFTETAHIE, false,0,nextDbConnectionString));
             }
             
-            bool detailConfirm = mediator.ConfirmTransactionDetails(TransactionSanadMode.CREATE_AFTETAHIE, transactionSanad, allTransactionSanadLines);
+            bool detailConfirm = mediator.ConfirmTransactionDetails(TransactionSanadMode.FinishOpening, transactionSanad, allTransactionSanadLines);
 
             if (detailConfirm)
             {

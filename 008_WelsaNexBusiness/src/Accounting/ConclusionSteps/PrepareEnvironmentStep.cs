@@ -61,7 +61,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                 // a fresh connection, because its old connection still names the previous catalog.
                 dataBaseInfo.SaveDataSetConnectionString(dataBaseInfo.ConnectionString, dataBaseInfo.NetConnectionString);
                 accYear.con = new SqlConnection(dataBaseInfo.ConnectionString);
-                accYear.updateColumn(accYear.ID, accYearEnum.DB_NAME.ToString(), newCurrentYearName);
+                accYear.updateColumn(accYear.ID, accYearEnum.CurrentYearName.ToString(), newCurrentYearName);
             }
             return new ActionResult(true);
         }

@@ -294,7 +294,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
 
             // Nothing is saved in this method before confirmation. The voucher and its lines are
             // handed to the mediator, and a refusal leaves the year's flag unchanged.
-            bool confirm = mediator.ConfirmTransactionDetails(BELNOREL.Enums.TransactionSanadMode.Temp, transactionsSanad, transactionAccDocs);
+            bool confirm = mediator.ConfirmTransactionDetails(BELNOREL.Enums.TransactionSanadMode.FinishTempConclusion, transactionsSanad, transactionAccDocs);
             if (confirm)
             {
                 // Setting this flag makes IsEnabled return false afterwards, so a confirmed

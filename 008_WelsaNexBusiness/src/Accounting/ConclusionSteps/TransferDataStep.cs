@@ -102,10 +102,10 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
             // this year's row with its old flags. These two updates clear beingConclude and
             // isCurrent on that copied row before the check for a current year below.
             accYearNew.updateColumn(accYear.ID, accYearEnum.beingConclude.ToString(), false);
-            accYearNew.updateColumn(accYear.ID, accYearEnum.isCurrent.ToString(), false);
+            accYearNew.updateColumn(accYear.ID, accYearEnum.IsThisDB.ToString(), false);
             int count = accYearNew.SelectCount(refTypeEnum.accYear, "*", new()
             {
-                accYearEnum.isCurrent + " = 1"
+                accYearEnum.IsThisDB + " = 1"
             });
             // A year row is inserted only when no row is marked current. A resumed run that
             // already created the new year therefore does not insert a second one.
@@ -116,9 +116,9 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                 // throw here, after all tables have been copied.
                 int newId = accYearNew.InsertAccYearAutomatically("سال مالی " + nextDbName!.Split('_')[1],
                     nextYearOpeningDate, nextYearOpeningDate.AddYears(1), false);
-                accYearNew.updateColumn(newId, accYearEnum.isCurrent.ToString(), true);
-                accYearNew.updateColumn(newId, accYearEnum.isTemporary.ToString(), false);
-                accYearNew.updateColumn(newId, accYearEnum.dbName.ToString(), nextDbName!);
+                accYearNew.updateColumn(newId, accYearEnum.IsThisDB.ToString(), true);
+                accYearNew.updateColumn(newId, accYearEnum.ConclusionIsTemporary.ToString(), false);
+                accYearNew.updateColumn(newId, accYearEnum.RelatedDB.ToString(), nextDbName!);
                 accYearNew.updateColumn(newId, accYearEnum.beingConclude.ToString(), true);
             }
 
@@ -336,7 +336,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
         bool IsTableEmpty(refTypeEnum table)
         {
             var list =  elc.GetListRelToColumn(accYear.ID, refTypeEnum.accYear, eventTypeEnum.conclusion, subEventTypeEnum.transferData,
-                     nameof(eventLogEnum.content), table.ToString(), "", "");
+                     nameof(eventLogEnum.description), table.ToString(), "", "");
             return list.Count == 0;
         }
 
@@ -435,7 +435,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 case refTypeEnum.accessGroupProcess:
                     if (WillRemoveTestItems)
-                        condition = tbName + "." + accessGroupProcessEnum.groupID + " in (select " + accessGroupEnum.id + " from " + refTypeEnum.accessGroup + " " + ConstructCondition(refTypeEnum.accessGroup) + ") AND " + 
+                        condition = tbName + "." + accessGroupProcessEnum.accessGroupID + " in (select " + accessGroupEnum.id + " from " + refTypeEnum.accessGroup + " " + ConstructCondition(refTypeEnum.accessGroup) + ") AND " + 
                     tbName.ToString() + "." + accessGroupProcessEnum.processID + " in (select id from " + refTypeEnum.processes + " " + ConstructCondition(refTypeEnum.processes) + ")";
                     break;
                 case refTypeEnum.processes:
@@ -444,25 +444,25 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 case refTypeEnum.accessGroupSubItems:
                     if (WillRemoveTestItems)
-                        condition = tbName + "." + accessGroupSubItemsEnum.groupID + " in (select " + accessGroupEnum.id + " from " + refTypeEnum.accessGroup + " " + ConstructCondition(refTypeEnum.accessGroup) + ")";
+                        condition = tbName + "." + accessGroupSubItemsEnum.accessGroupID + " in (select " + accessGroupEnum.id + " from " + refTypeEnum.accessGroup + " " + ConstructCondition(refTypeEnum.accessGroup) + ")";
                     break;
                 //banks
                 case refTypeEnum.cash:
                     if (WillRemoveTestItems)
-                        condition = cashEnum.isDeleted + "=0";
+                        condition = cashEnum.isDelete + "=0";
                     break;
                 case refTypeEnum.company:
                     if (WillRemoveTestItems)
-                        condition = companyEnum.isDeleted + "=0";
+                        condition = companyEnum.isDelete + "=0";
                     break;
                 case refTypeEnum.bankAccount:
                     if (WillRemoveTestItems)
-                        condition = bankAccountEnum.isDeleted + "=0";
+                        condition = bankAccountEnum.isDelete + "=0";
                     break;
                 //kala
                 case refTypeEnum.defaultKalaSize:
                     if (WillRemoveTestItems)
-                        condition = tbName.ToString() + "." + defaultKalaSizeEnum.kalaID + " in (select id from " + refTypeEnum.Kala + " " + ConstructCondition(refTypeEnum.Kala) + ")";
+                        condition = tbName.ToString() + "." + BELNOREL.ChapyarBT.BUS.defaultKalaSizeEnum.kalaID + " in (select id from " + refTypeEnum.Kala + " " + ConstructCondition(refTypeEnum.Kala) + ")";
                     break;
                 //logs
                 case refTypeEnum.eventLog:
@@ -473,7 +473,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                 //user
                 case refTypeEnum.user:
                     if (WillRemoveTestItems)
-                        condition = tbName.ToString() + "." + usersEnum.isDeleted + "=0";
+                        condition = tbName.ToString() + "." + usersEnum.isDelete + "=0";
                     break;
                 case refTypeEnum.userDevice:
                     if (WillRemoveTestItems)
@@ -508,12 +508,12 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     tbName.ToString() + "." + kala_storeEnum.storeID + " in (select id from " + refTypeEnum.store + " " + ConstructCondition(refTypeEnum.store) + ")";
                     break;
                 case refTypeEnum.kalaCombination:
-                    if (WillRemoveTestItems) condition = tbName.ToString() + "." + kalaCombinationEnum.kalaID + " in (select id from " + refTypeEnum.Kala + " " + ConstructCondition(refTypeEnum.Kala) + ")";
+                    if (WillRemoveTestItems) condition = tbName.ToString() + "." + kalaCombinationEnum.mainKalaID + " in (select id from " + refTypeEnum.Kala + " " + ConstructCondition(refTypeEnum.Kala) + ")";
                     break;
                 //tafsil
                 case refTypeEnum.markazHazine:
                     if (WillRemoveTestItems)
-                        condition = tbName.ToString() + "." + markaz_hazineEnum.isDeleted + "=0";
+                        condition = tbName.ToString() + "." + markaz_hazineEnum.isDelete + "=0";
                     break;
                 case refTypeEnum.materialParts:
                     if (WillRemoveTestItems)
@@ -523,7 +523,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                 //tafsils
                 case refTypeEnum.objectProperty:
                     if (WillRemoveTestItems)
-                        condition = tbName + "." + objectPropertyEnum.isDeleted + "=0";
+                        condition = tbName + "." + objectPropertyEnum.isDelete + "=0";
                     break;
                 //orderItems
                 case refTypeEnum.orderItem:
@@ -554,16 +554,16 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 case refTypeEnum.orderItemMasterRelation:
                     condition = String.Format(
-                        $"({tbName}.{nameof(orderItemServicesEnum.orderItemMasterType)}=9 AND {tbName}.{nameof(orderItemServicesEnum.orderItemMasterID)} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )) OR " +
-                            $"({tbName}.{nameof(orderItemServicesEnum.orderItemMasterType)}=0 AND {tbName}.{nameof(orderItemServicesEnum.orderItemMasterID)} in (select id from {refTypeEnum.order} {ConstructCondition(refTypeEnum.order)} ))");
+                        $"({tbName}.{nameof(orderItemServicesEnum.refType)}=9 AND {tbName}.{nameof(orderItemServicesEnum.refID)} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )) OR " +
+                            $"({tbName}.{nameof(orderItemServicesEnum.refType)}=0 AND {tbName}.{nameof(orderItemServicesEnum.refID)} in (select id from {refTypeEnum.order} {ConstructCondition(refTypeEnum.order)} ))");
                     break;
                 case refTypeEnum.orderKeyword:
-                    condition = $"{tbName}.{orderKeyWordEnum.orderItemID} in (select id from {refTypeEnum.order} {ConstructCondition(refTypeEnum.order)} )";
+                    condition = $"{tbName}.{orderKeyWordEnum.orderID} in (select id from {refTypeEnum.order} {ConstructCondition(refTypeEnum.order)} )";
                     break;
                 case refTypeEnum.OrderLog:
                     condition = String.Format(
-                            $"({tbName}.{nameof(orderLogEnum.orderItemMasterType)}=9 AND {tbName}.{nameof(orderLogEnum.orderItemMasterID)} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )) OR " +
-                            $"({tbName}.{nameof(orderLogEnum.orderItemMasterType)}=0 AND {tbName}.{nameof(orderLogEnum.orderItemMasterID)} in (select id from {refTypeEnum.order} {ConstructCondition(refTypeEnum.order)} ))");
+                            $"({tbName}.{nameof(orderLogEnum.refType)}=9 AND {tbName}.{nameof(orderLogEnum.refID)} in (select id from {refTypeEnum.orderItem} {ConstructCondition(refTypeEnum.orderItem)} )) OR " +
+                            $"({tbName}.{nameof(orderLogEnum.refType)}=0 AND {tbName}.{nameof(orderLogEnum.refID)} in (select id from {refTypeEnum.order} {ConstructCondition(refTypeEnum.order)} ))");
                     break;
                 //paper
                 case refTypeEnum.paper:
@@ -572,7 +572,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 case refTypeEnum.paperVahed:
                     if (WillRemoveTestItems)
-                        condition = tbName.ToString() + "." + paperVahedEnum.kalaID + " in (select id from " + refTypeEnum.paper + " " + ConstructCondition(refTypeEnum.paper) + ")";
+                        condition = tbName.ToString() + "." + paperVahedEnum.paperID + " in (select id from " + refTypeEnum.paper + " " + ConstructCondition(refTypeEnum.paper) + ")";
                     break;
                 case refTypeEnum.paperVahedRelation:
                     if (WillRemoveTestItems)
@@ -580,7 +580,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 //person
                 case refTypeEnum.person:
-                    condition = WillRemoveTestItems ? tbName.ToString() + "." + personEnum.isDeleted + "=0" : "";
+                    condition = WillRemoveTestItems ? tbName.ToString() + "." + personEnum.isDelete + "=0" : "";
 
                     break;
                 case refTypeEnum.personEmails:
@@ -598,12 +598,12 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 case refTypeEnum.priceGroup:
                     if (WillRemoveTestItems)
-                        condition = String.Format($"{tbName}.{priceGroupEnum.groupID} in (select id from {refTypeEnum.groups} {ConstructCondition(refTypeEnum.groups)}) AND " +
+                        condition = String.Format($"{tbName}.{priceGroupEnum.priceGroupID} in (select id from {refTypeEnum.groups} {ConstructCondition(refTypeEnum.groups)}) AND " +
                         $" (" +
-                        $"({tbName}.{nameof(priceGroupEnum.refType)}={1} AND " +
+                        $"({tbName}.{nameof(priceGroupEnum.kindOrService)}={1} AND " +
                         $"{tbName}.{nameof(priceGroupEnum.refID)} in (select id from {refTypeEnum.Kala} {ConstructCondition(refTypeEnum.Kala)} ))" +
                         $" OR " +
-                        $"({tbName}.{nameof(priceGroupEnum.refType)}={2} AND " +
+                        $"({tbName}.{nameof(priceGroupEnum.kindOrService)}={2} AND " +
                         $"{tbName}.{nameof(priceGroupEnum.refID)} in (select id from {refTypeEnum.services} {ConstructCondition(refTypeEnum.services)} ))" +
                         $")");
                     break;
@@ -613,27 +613,27 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
 
                 case refTypeEnum.rasteTable:
-                             { if (WillRemoveTestItems) condition = tbName + "." + rasteTableEnum.isDeleted + "=0"; }
+                             { if (WillRemoveTestItems) condition = tbName + "." + rasteTableEnum.isDelete + "=0"; }
                     break;
 
                 case refTypeEnum.Sarfasl:
-                    if (WillRemoveTestItems) condition = tbName.ToString() + "." + sarfaslEnum.isDeleted + "=0";
+                    if (WillRemoveTestItems) condition = tbName.ToString() + "." + sarfaslEnum.deleted + "=0";
                     break;
                 case refTypeEnum.smsMessage:
                     // The state list comes from smsMessageClass, so only messages in those states
                     // carry over.
-                    condition = tbName + "." + smsMessageEnum.state + " in (" + BELNOREL.ChapyarBT.BUS.smsMessageClass.GetReadyToSendStates() + ")";
+                    condition = tbName + "." + smsMessageEnum.status + " in (" + BELNOREL.ChapyarBT.BUS.smsMessageClass.GetReadyToSendStates() + ")";
                     break;
                 case refTypeEnum.tableProperty:
-                    if (WillRemoveTestItems) condition = tbName + "." + tablePropertyEnum.tafsilID + " in (select id from " + refTypeEnum.objectProperty + " " + ConstructCondition(refTypeEnum.objectProperty) + ")";
+                    if (WillRemoveTestItems) condition = tbName + "." + tablePropertyEnum.propertyID + " in (select id from " + refTypeEnum.objectProperty + " " + ConstructCondition(refTypeEnum.objectProperty) + ")";
                     break;
                 // This case only takes effect if TableRefIDProperty is in the GetTables list.
                 case refTypeEnum.TableRefIDProperty:
-                    if (WillRemoveTestItems) condition = tbName + "." + tableRefIDPropertyEnum.tafsilID + " in (select id from " + refTypeEnum.objectProperty + " " + ConstructCondition(refTypeEnum.objectProperty) + ")";
+                    if (WillRemoveTestItems) condition = tbName + "." + tableRefIDPropertyEnum.propertyID + " in (select id from " + refTypeEnum.objectProperty + " " + ConstructCondition(refTypeEnum.objectProperty) + ")";
                     break;
                 case refTypeEnum.TelegramRequests:
                     // Only requests in the states returned by TelegramRequestsClass are copied.
-                    condition = tbName + "." + TelegramRequestsEnum.state + " in (" +  BELNOREL.ChapyarBT.BUS.TelegramRequestsClass.GetReadyToSendStates() + ")";
+                    condition = tbName + "." + TelegramRequestsEnum.telegramRequestStatus + " in (" +  BELNOREL.ChapyarBT.BUS.TelegramRequestsClass.GetReadyToSendStates() + ")";
                     break;
 
                 case refTypeEnum.userFile:
@@ -643,7 +643,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     if (WillRemoveTestItems) condition = tbName + "." + userFormConfigEnum.userID + " in (select id from " + refTypeEnum.user + " " + ConstructCondition(refTypeEnum.user) + ")";
                     break;
                 case refTypeEnum.userGridColumnAccess:
-                    if (WillRemoveTestItems) condition = tbName + "." + userGridColumnAccessEnum.accessID + " in (select id from " + refTypeEnum.accessGroup  + " " + ConstructCondition(refTypeEnum.accessGroup) + ")";
+                    if (WillRemoveTestItems) condition = tbName + "." + userGridColumnAccessEnum.accessGroupID + " in (select id from " + refTypeEnum.accessGroup  + " " + ConstructCondition(refTypeEnum.accessGroup) + ")";
                     break;
                 case refTypeEnum.versionHistory:
                     // Keeps the registry row plus this year's temporary-closing expiry row. The

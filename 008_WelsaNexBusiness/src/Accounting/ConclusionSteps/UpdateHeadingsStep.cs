@@ -34,7 +34,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
             // The three updates run one after another with no transaction. If a later one fails,
             // the earlier ones stay applied. The profit heading goes on the given year's row, and
             // the other two change the default headings for stock conclusion and sales.
-            new accYearClass().updateColumn(accYearId, accYearEnum.Heading.ToString(), profitHeading);
+            new accYearClass().updateColumn(accYearId, accYearEnum.ProfitHeadingCode.ToString(), profitHeading);
             DefaultSarfasl.UpdateDefaultSarfasl(sarfasls.ConclusionStock, storeConclusionHeading);
             DefaultSarfasl.UpdateDefaultSarfasl(sarfasls.Sales, sellingPriceHeading);
             return new ActionResult(true);

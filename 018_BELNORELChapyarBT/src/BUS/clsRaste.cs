@@ -28,6 +28,32 @@ namespace BELNOREL.ChapyarBT.BUS
         deliveryDocument_Order = 18,
         deliveryInfo_Item = 19,
         printReceipt = 20,
+        AccountCardReport_Noeeyi1 = 21,
+        BuyFactor = 22,
+        ChequeReceipt1 = 23,
+        DeliveryReceiptReport_1 = 24,
+        DeliveryReceiptReport_2 = 25,
+        DocumentPayerWithOutPrice = 26,
+        NextBuyFactor = 27,
+        OrderSupplyDocument = 28,
+        PreBuyFactor = 29,
+        PreBuyReceiptFactor = 30,
+        ProjectAccDetailReceipt_noeeyi1 = 31,
+        ReportPaperRollPrinting = 32,
+        RequestFactor = 33,
+        SeparatedCosts = 34,
+        SumBankCardReport = 35,
+        TransferOrder = 36,
+        accountingReports = 37,
+        invoice = 38,
+        noGoodSaleReportNoCustomers = 39,
+        peopleBuySellDetailed = 40,
+        presaleFactorForOnlineOrder = 41,
+        presaleFactorForPrint = 42,
+        presaleFactorWithHeadersAndFootersForPrint = 43,
+        radiologyInvoice = 44,
+        sendOrder = 45,
+        فاکتور_آزاد = 46,
     }
 
     /// <summary>
@@ -41,6 +67,7 @@ namespace BELNOREL.ChapyarBT.BUS
         factorOrder_new=2,
         factorOrder_welnoria_1=3,
         factorOrder_dalvelix_1=4,
-        factorOrder_rasmi=5
+        factorOrder_rasmi=5,
+        factorOrder_eghtesadi = 6,
     }
 }

@@ -133,11 +133,11 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
 
             // Nothing is flagged as finished unless the user confirms. Returning false leaves
             // FINISH_CONCLUSION unset, so the step runs again on a retry.
-            bool detailConfirm = mediator.ConfirmTransactionDetails(TransactionSanadMode.CREATE_EKHTETAMIE, transactionSanad, allTransactionSanadLines);
+            bool detailConfirm = mediator.ConfirmTransactionDetails(TransactionSanadMode.FinishConclusion, transactionSanad, allTransactionSanadLines);
 
             if (detailConfirm)
             {
-                accYear.updateColumn(accYear.ID, accYearEnum.FINISH_CONCLUSION.ToString(), true);
+                accYear.updateColumn(accYear.ID, accYearEnum.FinishConclusion.ToString(), true);
                 // Cleanup runs only after the closing entry is confirmed, because removing
                 // headings earlier would change the balances read above.
                 AccYearConclusionHelper.CompletePermanentConclusionCleanup(accYear);

@@ -294,13 +294,13 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
 
             // Nothing is saved in this method before confirmation. The voucher and its lines are
             // handed to the mediator, and a refusal leaves the year's flag unchanged.
-            bool confirm = mediator.ConfirmTransactionDetails(BELNOREL.Enums.TransactionSanadMode.Temp, transactionsSanad, transactionAccDocs);
+            bool confirm = mediator.ConfirmTransactionDetails(BELNOREL.Enums.TransactionSanadMode.FinishTempConclusion, transactionsSanad, transactionAccDocs);
             if (confirm)
             {
                 // Setting this flag makes IsEnabled return false afterwards, so a confirmed
                 // closing is never offered again for this year. It is only written after the user
                 // accepts the voucher.
-                accYear.updateColumn(accYear.ID, accYearEnum.FINISH_TEMP_CONCLUSION.ToString(), true);
+                accYear.updateColumn(accYear.ID, accYearEnum.FinishTempConclusion.ToString(), true);
                 return new ActionResult(true, null);
             }
             else

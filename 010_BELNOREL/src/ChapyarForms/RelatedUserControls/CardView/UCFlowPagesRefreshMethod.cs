@@ -15,7 +15,6 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.ValueObject;
 using WelsaNex.ValueObject.OrderItems;
 using Telerik.WinControls.UI;
-using tools;
 using BELNOREL.Tools;
 
 

@@ -175,7 +175,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
         /// <summary>
         /// Logs the exception to the diag trail, then hands it to ErrorManager.
         /// </summary>
-        internal static void WriteCaught(Exception ex, string step, bool showMessageBox)
+        internal static void WriteCaught(Exception ex, string step, bool showMessageBox = false)
         {
             if (ex == null) return;
             // The trail line is written first, so the failure is recorded even if ErrorManager

@@ -534,7 +534,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             AllowDrop = true;
 
             PropagateEvents(this);
-            DragDirectionInTarget = directions.None;//Initialize Drag Target mode to None
+            DragDirectionInTarget = directions.unKnown;//Initialize Drag Target mode to None
             ucOrderItemFilesView1.PictureSizeMode = UserControls.UCPictureBox.SizeModeEnum.StretchToFit;            
             tt.SetToolTip(lblID,"شناسه سفارش");
             tt.SetToolTip(lblCustomerName,"نام مشتری");
@@ -767,7 +767,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             {
                 if (_DragTargetItem != null && _DragTargetItem != value)
                 {
-                    DragTargetItem.DragDirectionInTarget = directions.None;
+                    DragTargetItem.DragDirectionInTarget = directions.unKnown;
                     if (DragTargetItem.ItemState != AutomationItem.ItemStateEnum.Selected)
                         DragTargetItem.ItemState = AutomationItem.ItemStateEnum.Normal;
                 }
@@ -789,9 +789,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
                 _DragDirection = value;
 
                 // At most one of the red top and bottom bars is visible, marking where a dropped
-                // card would be inserted. With directions.None both are hidden.
-                pnl_bottom.Visible = DragDirectionInTarget == directions.Bottom;
-                pnl_top.Visible = DragDirectionInTarget == directions.Top;
+                // card would be inserted. With directions.unKnown both are hidden.
+                pnl_bottom.Visible = DragDirectionInTarget == directions.down;
+                pnl_top.Visible = DragDirectionInTarget == directions.up;
 
             }
         }
@@ -851,7 +851,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
 
             if (value.PictureImage != null)
             {    
-                pxUserPicture.Image = value.PictureImage.ToImage();
+                pxUserPicture.Image = value.PictureImage.ToImageOrDefault();
             }
             else
             {

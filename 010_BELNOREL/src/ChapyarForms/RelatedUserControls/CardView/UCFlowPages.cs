@@ -539,10 +539,10 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             {
                 if (card.RelatedTabPage != null)
                     pageViewMain.SelectedPage = card.RelatedTabPage;
-                card.GoToSearchResult(item);
+                ((ISearchableAutomationItem)card).GoToSearchResult(item);
             }
             else if (item.ListControl != null)
-                item.ListControl.GoToSearchResult(item);
+                ((ISearchableAutomationItem)item.ListControl).GoToSearchResult(item);
         }
 
         /// <summary>

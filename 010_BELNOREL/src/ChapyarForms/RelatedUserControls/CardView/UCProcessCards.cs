@@ -149,7 +149,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
         public void Add(AutomationItem item, int priority, bool updatePriority)
         {
             AutomationItem target = null;
-            directions dir = directions.Left;
+            directions dir = directions.left;
             if (priority >= 0)
                 lstCards.GetDirectionAndTarget(priority, out target, out dir);
             lstCards.Add(new List<AutomationItem> { item }, target, dir, updatePriority);
@@ -190,7 +190,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
         {
             bool justOrders = ConfigWrapper.Instance.SendSMSJustToOrders;
             orderClass order = new orderClass(0);
-            order.SelectColumns(orderID, new orderEnum[] { orderEnum.جریان_و_مرحله_آخر_سفارش });
+            order.SelectColumns(orderID, new orderEnum[] { orderEnum.lastProcessID });
             processesClass pr = new processesClass();
             pr.select(justOrders ? order.LAST_PROCESS_ID : processID, false);
             if (pr.ACTIVE_SMS == true)

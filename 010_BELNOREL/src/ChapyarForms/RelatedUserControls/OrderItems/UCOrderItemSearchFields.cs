@@ -418,8 +418,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
                 ConfigurePersonSelector();
 
                 using (var rasteTableBus = new RasteTableBus())
-                using (var usersAdapter = new chapYarDataSetTableAdapters.usersTableAdapter())
-                using (var markaz_hazineTableAdapter = new accountingDataSetTableAdapters.markaz_hazineTableAdapter())
+                using (var usersAdapter = new ChapyarBT.chapYarDataSetTableAdapters.usersTableAdapter())
+                using (var markaz_hazineTableAdapter = new ChapyarBT.accountingDataSetTableAdapters.markaz_hazineTableAdapter())
                 {
                     _projectBindingSource.DataSource = markaz_hazineTableAdapter.GetDataByExtendedRow(false, false);
                     _rasteBindingSource.DataSource = rasteTableBus.GetRasteNames(true);
@@ -1408,7 +1408,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
             else if (commandName == UCItemSelector.CommandListEnum.Rename)
             {
                 if (string.IsNullOrEmpty(newName)) return;
-                _search.updateColumn(ID, searchTemplateEnum.NAME.ToString(), newName);
+                _search.updateColumn(ID, searchTemplateEnum.name.ToString(), newName);
                 current.Name = newName;
                 if (searchTemplatesLayout.Controls[ID.ToString()] is RadRadioButton radio)
                     radio.Text = newName;

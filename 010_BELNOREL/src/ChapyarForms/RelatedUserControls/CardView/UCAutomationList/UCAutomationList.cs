@@ -297,7 +297,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
 
                 // Cards are inserted in ascending ItemPriority order, so the list order is the
                 // priority order.
-                Add(lstTemp.OrderBy(p=>p.ItemPriority), null, directions.Left);
+                Add(lstTemp.OrderBy(p=>p.ItemPriority), null, directions.left);
 
                 RefreshDataForCurrentScroll();
             }
@@ -479,7 +479,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
         public void GetDirectionAndTarget(int insertedPriority, out AutomationItem target,out directions dir)
         {
             target = null;
-            dir = directions.Left;
+            dir = directions.left;
             if (lstItems.Any())
             {
                 List<AutomationItem> lstTemp = lstItems.OrderBy(p=>p.ItemPriority).ToList();
@@ -488,7 +488,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                     if (lstTemp[i].ItemPriority>insertedPriority)
                     {
                         target = lstTemp[i];
-                        dir = directions.Right;
+                        dir = directions.right;
                         break;
                     }
                 }
@@ -503,7 +503,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
         /// </summary>
         /// <param name="newItem"></param>
         /// <param name="positionitem"></param>
-        public List<Tuple<OrderItemVOBase, bool>> Add(IEnumerable<AutomationItem> newItems, AutomationItem positionitem = null, directions dir = directions.Left,bool ShoueBeUpdatePriority=false,bool shouldCheckAccess = true)
+        public List<Tuple<OrderItemVOBase, bool>> Add(IEnumerable<AutomationItem> newItems, AutomationItem positionitem = null, directions dir = directions.left,bool ShoueBeUpdatePriority=false,bool shouldCheckAccess = true)
         {
             List<Tuple<OrderItemVOBase, bool>> ChangdeOrderdItemIDList = new List<Tuple<OrderItemVOBase, bool>>();
             AdvAutoDragDiag.Log("Add BEGIN",
@@ -556,7 +556,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                 else
                 {
                     index = lstItems.FindIndex(p => p.GUID == positionitem.GUID);
-                    if (dir == directions.Left)
+                    if (dir == directions.left)
                         index = index + 1;
                 }
                 #endregion
@@ -1054,13 +1054,13 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
             orderItems.UpdateCateogry(
                     UCFlowPages.ListOfSelectedItems.Select(p => p.Value.Id), catID, flowID, processID);
             AutomationItem positionItem = null;
-            directions dir = directions.Left;
+            directions dir = directions.left;
             // The new group is placed before the item now at the adjusted index, or appended at
             // the end when that index no longer exists.
             if (index != -1 && lstItems.Count > index)
             {
                 positionItem = lstItems[index];
-                dir = directions.Right;
+                dir = directions.right;
             }
             Add(new List<AutomationItem>() { nItem }, positionItem, dir, true);
             nItem.ItemState = AutomationItem.ItemStateEnum.Selected;
@@ -1157,7 +1157,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                 change.Open(temp);
                 _currentItem.Add(change);
             }
-            Add(_currentItem, item.ItemControl, directions.Right, true);
+            Add(_currentItem, item.ItemControl, directions.right, true);
 
             foreach (var s in _currentItem)
             {
@@ -1192,7 +1192,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                 AutomationItem change = new AutomationItem();
                 change.Open(orderitem);
 
-                Add(new List<AutomationItem>() { change }, item.ItemControl, directions.Right, true);
+                Add(new List<AutomationItem>() { change }, item.ItemControl, directions.right, true);
 
                 orderItemsClass orderItems = new orderItemsClass();
                 orderItems.UpdateCateogry(new List<int>() { orderitem.Id });
@@ -1713,9 +1713,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                         }
                         UCAutomationItem.DragTargetItem = target;
                         if (p.Y < ucCurrentUC.Top + (ucCurrentUC.Height / 2))
-                            target.DragDirectionInTarget = directions.Right;
+                            target.DragDirectionInTarget = directions.right;
                         else
-                            target.DragDirectionInTarget = directions.Left;
+                            target.DragDirectionInTarget = directions.left;
                     }
                 }
                 else
@@ -1740,7 +1740,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                             return;
                         }
                         UCAutomationItem.DragTargetItem = source;
-                        source.DragDirectionInTarget = directions.Left;
+                        source.DragDirectionInTarget = directions.left;
                     }
                 }
                 drgevent.Effect = DragDropEffects.Move;
@@ -1770,7 +1770,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                         !(ItemObject.ItemState == AutomationItem.ItemStateEnum.Selected);
                 AutomationItem target = UCAutomationItem.DragTargetItem;
                 directions dir = target != null ? target.DragDirectionInTarget :
-                        directions.Left;
+                        directions.left;
                 // Defer every structural change until the source control's drag loop has
                 // unwound (Esc / cancel would otherwise leave that loop spinning on a
                 // control whose parent panel was switched).
@@ -1843,7 +1843,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                     if (target != null)
                         ChangedOrderItemIDList = Add(selectedCopy, target, dir, true);
                     else
-                        ChangedOrderItemIDList = Add(selectedCopy, null, directions.Left, true);
+                        ChangedOrderItemIDList = Add(selectedCopy, null, directions.left, true);
                     RefreshDataForCurrentScroll();
                 }
                 else
@@ -1868,7 +1868,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                     if (target != null)
                         ChangedOrderItemIDList = Add(lst, target, dir, true);
                     else
-                        ChangedOrderItemIDList = Add(lst, null, directions.Left, true);
+                        ChangedOrderItemIDList = Add(lst, null, directions.left, true);
 
                     RefreshDataForCurrentScroll();
                 }
@@ -1909,11 +1909,11 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                                 // are read before the status update overwrites them. SendSms is
                                 // given those old values.
                                 or.SelectColumns(item.Item1.Id,
-                                    orderItemsEnum.LAST_FLOW_ID, orderItemsEnum.LAST_PROCESS_ID);
+                                    orderItemsEnum.LastFlowID, orderItemsEnum.lastProcessID);
 
                                 orderClass order = new orderClass();
                                 order.SelectColumns(item.Item1.OrderID,
-                                    orderEnum.LAST_FLOW_ID, orderEnum.LAST_PROCESS_ID);
+                                    orderEnum.LastFlowID, orderEnum.lastProcessID);
                                 logger.Info("[priority] - start update priority");
                                 // Every changed item saves its priority. Only items that changed
                                 // flow or process also get a status update and a text message.
@@ -2037,7 +2037,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                             }
                             UCAutomationItem.DragTargetItem = target;
                             target.DragDirectionInTarget
-                                   = directions.Right;
+                                   = directions.right;
                         }
                     }
                     else
@@ -2060,7 +2060,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                             }
                             UCAutomationItem.DragTargetItem = source;
                             source.DragDirectionInTarget
-                                     = directions.Left;
+                                     = directions.left;
                         }
 
 
@@ -2231,11 +2231,11 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                                 OrderItemBusBase orderItem = new OrderItemBusBase();
 
                                 or.SelectColumns(item.Item1.Id,
-                                    orderItemsEnum.LAST_FLOW_ID, orderItemsEnum.LAST_PROCESS_ID);
+                                    orderItemsEnum.LastFlowID, orderItemsEnum.lastProcessID);
 
                                 orderClass order = new orderClass();
                                 order.SelectColumns(item.Item1.OrderID,
-                                    orderEnum.LAST_FLOW_ID, orderEnum.LAST_PROCESS_ID);
+                                    orderEnum.LastFlowID, orderEnum.lastProcessID);
                                 logger.Info("[priority] - start update priority");
                                 orderItem.UpdatePriority(item.Item1.Id, item.Item1.Priority, CurrentProcessID, CurrentFlowID);
                                 logger.Info("[priority] - end of priority");

@@ -51,7 +51,7 @@ namespace BELNOREL.UserControls
             using (var file = new orderItemFilesClass())
             {
                 file.select(fileID);
-                string watermarkPath = file.CreateWatermarkImage(file.FILE_PATH, ReviewWatermarkText, new configurationClass());
+                string watermarkPath = file.CreateWatermarkImage(file.FILE_PATH, ReviewWatermarkText, configurationClass.SingletonInstance);
                 int count = new TelegramRequestsClass().InsertImageWatermarkRequest(file, watermarkPath);
                 if (count == 0)
                     tools.showMessageBox("خطا", "برای مشتری این سفارش شماره همراه معتبری ثبت نشده است");

@@ -665,7 +665,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                     orderMenu.DeliveryAction = deliveryAction;
                    
 
-                    FlowProcessMenu flowProcessMenu = new FlowProcessMenu(showKarTaegiri:false, showAddToJaam:false);
+                    FlowProcessMenu flowProcessMenu = new FlowProcessMenu(false, false);
                     ((IMenuModel)flowProcessMenu).Merge(orderMenu);
                     ContextMenuBuilder menu = new ContextMenuBuilder();
 

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -18,6 +19,12 @@ namespace BELNOREL.UserControls
             waitingBar.Visible = false;
             Controls.Add(waitingBar);
         }
+
+        /// <summary>
+        /// Called by the derived control when a background load begins and when it has ended.
+        /// </summary>
+        public EventHandler LoadStarted;
+        public EventHandler LoadFinished;
 
         [DefaultValue(false)]
         public bool ShowWaitingBarAutomat { get; set; }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
+using chapYarDataSetTableAdapters = BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 
 namespace BELNOREL.UserControls
 {

@@ -148,7 +148,7 @@ namespace BELNOREL.UserControls {
                     rlvComments.Items.Clear();
                     foreach (eventLogClass ev in lst) {
                         usersClass u = new usersClass();
-                        u.select(ev.USER_ID, includesImage: false, checkUpdateStatus: false);
+                        u.select(ev.USER_ID, false, false);
                         // Tag keeps the note id, which edit and delete read back. Each note looks
                         // up its author separately.
                         ListViewDataItem item = new ListViewDataItem("", new String[] { u.NAME + ": ", ev.DESCRIPTION, tools.miladiToShamsiString(ev.ENTRY_DATE) }) {

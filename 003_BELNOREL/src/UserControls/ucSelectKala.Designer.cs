@@ -133,7 +133,7 @@ namespace BELNOREL.UserControls
             this.cmxKala.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmxKala.HelperValue1 = null;
             this.cmxKala.HelperValue2 = null;
-            this.cmxKala.ListType = BELNOREL.ChapyarBT.BUS.ItemListType.Initiator;
+            this.cmxKala.ListType = BELNOREL.UserControls.ItemListType.Initiator;
             this.cmxKala.Location = new System.Drawing.Point(94, 46);
             this.cmxKala.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.cmxKala.MinimumSize = new System.Drawing.Size(0, 20);
@@ -157,7 +157,7 @@ namespace BELNOREL.UserControls
             this.cmxGroups.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmxGroups.HelperValue1 = null;
             this.cmxGroups.HelperValue2 = null;
-            this.cmxGroups.ListType = BELNOREL.ChapyarBT.BUS.ItemListType.Groups_BasedOn_Raste;
+            this.cmxGroups.ListType = BELNOREL.UserControls.ItemListType.Groups_BasedOn_Raste;
             this.cmxGroups.Location = new System.Drawing.Point(94, 23);
             this.cmxGroups.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.cmxGroups.MinimumSize = new System.Drawing.Size(0, 20);
@@ -181,7 +181,7 @@ namespace BELNOREL.UserControls
             this.cmxRaste.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmxRaste.HelperValue1 = null;
             this.cmxRaste.HelperValue2 = null;
-            this.cmxRaste.ListType = BELNOREL.ChapyarBT.BUS.ItemListType.Raste;
+            this.cmxRaste.ListType = BELNOREL.UserControls.ItemListType.Raste;
             this.cmxRaste.Location = new System.Drawing.Point(231, 23);
             this.cmxRaste.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.cmxRaste.MinimumSize = new System.Drawing.Size(0, 20);
@@ -219,7 +219,7 @@ namespace BELNOREL.UserControls
             this.cmxStuffType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmxStuffType.HelperValue1 = null;
             this.cmxStuffType.HelperValue2 = null;
-            this.cmxStuffType.ListType = BELNOREL.ChapyarBT.BUS.ItemListType.StuffType_KalaPaper;
+            this.cmxStuffType.ListType = BELNOREL.UserControls.ItemListType.StuffType_KalaPaper;
             this.cmxStuffType.Location = new System.Drawing.Point(194, 1);
             this.cmxStuffType.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.cmxStuffType.MinimumSize = new System.Drawing.Size(0, 20);

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT.BUS;
+using Rastes = BELNOREL.ChapyarBT.Utils.rasteEnum;
 using Telerik.WinControls.UI.Data;
 using BELNOREL.ExceptionHandling;
 using System.Threading.Tasks;

@@ -1,4 +1,5 @@
 using BELNOREL.ChapyarBT;
+using ProgramSetting = BELNOREL.ChapyarBT.ProgramSetting;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.Controls;
 using System;
@@ -353,6 +354,14 @@ namespace BELNOREL.UserControls
         }
 
         public BELNOREL.ChapyarBT.BUS.personClass SelectedPerson = new BELNOREL.ChapyarBT.BUS.personClass();
+
+        /// <summary>
+        /// Reloads the list with the search flags of the last load.
+        /// </summary>
+        public void LoadDataSet()
+        {
+            LoadDataSet(this.Search_IsDelete, this.Search_IsSeller, this.Search_IsPartner);
+        }
 
         public void LoadDataSet(BindingSource bs)
         {

@@ -320,7 +320,7 @@ namespace BELNOREL.ChapyarForms
             this.txtPersonID.ErrorMessage = null;
             this.txtPersonID.IsRequired = false;
             this.txtPersonID.Location = new System.Drawing.Point(710, 5);
-            this.txtPersonID.MaxScaleDigits = ((uint)(4u));
+            this.txtPersonID.MaxScaleDigits = 4;
             this.txtPersonID.MONEY = false;
             this.txtPersonID.Name = "txtPersonID";
             this.txtPersonID.NUMERIC = true;
@@ -353,7 +353,7 @@ namespace BELNOREL.ChapyarForms
             this.txtSubscriptionID.ErrorMessage = null;
             this.txtSubscriptionID.IsRequired = false;
             this.txtSubscriptionID.Location = new System.Drawing.Point(557, 5);
-            this.txtSubscriptionID.MaxScaleDigits = ((uint)(4u));
+            this.txtSubscriptionID.MaxScaleDigits = 4;
             this.txtSubscriptionID.MONEY = false;
             this.txtSubscriptionID.Name = "txtSubscriptionID";
             this.txtSubscriptionID.NUMERIC = true;
@@ -409,7 +409,7 @@ namespace BELNOREL.ChapyarForms
             this.txtSearch.ErrorMessage = null;
             this.txtSearch.IsRequired = false;
             this.txtSearch.Location = new System.Drawing.Point(557, 33);
-            this.txtSearch.MaxScaleDigits = ((uint)(4u));
+            this.txtSearch.MaxScaleDigits = 4;
             this.txtSearch.MONEY = false;
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.NUMERIC = false;

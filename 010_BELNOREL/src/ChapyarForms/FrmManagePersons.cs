@@ -372,7 +372,7 @@ namespace BELNOREL.ChapyarForms
         public void RefreshDatabaseOnly()
         {
 
-            GlobalLogHelper.AddLog($"[prewarm][FrmManagePersons] RefreshDatabaseOnly requested.",VerbosityLevelEnum.تفصیلی);
+            GlobalLogHelper.AddLog($"[prewarm][FrmManagePersons] RefreshDatabaseOnly requested.", default(DateTime), VerbosityLevelEnum.تفصیلی);
             this.ReloadPersonGrid(showWaitingUi: false);
         }
         private void btnSearch_Click(object sender, EventArgs e)

@@ -111,6 +111,9 @@ namespace Telerik.WinControls.UI
 
         /// <summary>Values that the row kept while it stood in no grid, by column name.</summary>
         internal IDictionary<string, object> OwnValues { get { return ownValues; } }
+
+        /// <summary>Scrolls the row into view; a flat grid has no parent rows to expand.</summary>
+        public void EnsureVisible(bool expandParentRows) { EnsureVisible(); }
     }
 
     public class GridViewDataRowInfo : GridViewRowInfo

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms;
+using chapYarDataSetTableAdapters = BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 
 namespace BELNOREL.UserControls.ConfigurationPages
 {

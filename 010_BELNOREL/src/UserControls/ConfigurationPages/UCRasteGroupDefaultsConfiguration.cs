@@ -1,6 +1,7 @@
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using Telerik.WinControls.UI;
+using chapYarDataSetTableAdapters = BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 
 namespace BELNOREL.UserControls.ConfigurationPages
 {

@@ -39,7 +39,7 @@ namespace mChapyar.user_control
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
             this.btnColumnChooser = new Telerik.WinControls.UI.RadButton();
             this.label1 = new System.Windows.Forms.Label();
-            this.ucControlHelp1 = new mChapyar.user_control.General.ucControlHelp();
+            this.ucControlHelp1 = new BELNOREL.UserControls.ucControlHelp();
             ((System.ComponentModel.ISupportInitialize)(this.cmxCustomer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmxCustomer.EditorControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmxCustomer.EditorControl.MasterTemplate)).BeginInit();
@@ -311,6 +311,6 @@ namespace mChapyar.user_control
         private Telerik.WinControls.UI.RadButton btnColumnChooser;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Label label1;
-        private mChapyar.user_control.General.ucControlHelp ucControlHelp1;
+        private BELNOREL.UserControls.ucControlHelp ucControlHelp1;
     }
 }

@@ -1,4 +1,4 @@
-namespace mChapyar.user_control.General
+namespace BELNOREL.UserControls
 {
     partial class ucControlHelp
     {
@@ -25,7 +25,7 @@ namespace mChapyar.user_control.General
             // 
             this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Help;
             this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureBox1.Image = global::mChapyar.Properties.Resources.question_16x16_2;
+            this.pictureBox1.Image = global::BELNOREL.UserControls.Properties.Resources.question_16x16_2;
             this.pictureBox1.Location = new System.Drawing.Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(16, 16);

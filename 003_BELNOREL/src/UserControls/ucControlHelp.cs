@@ -1,8 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using mChapyar.Properties;
 
-namespace mChapyar.user_control.General
+namespace BELNOREL.UserControls
 {
     public partial class ucControlHelp : UserControl
     {

@@ -171,7 +171,7 @@ namespace BELNOREL.UserControls
             this.radListView1.Columns.AddRange(new ListViewDetailColumn[] { column0, column1, column2 });
             this.radListView1.Dock = DockStyle.Fill;
             this.radListView1.FullRowSelect = false;
-            listViewDataItem1.Image = Resources.box_16x16_1;
+            listViewDataItem1.Image = Properties.Resources.box_16x16_1;
             listViewDataItem1.Text = "";
             this.radListView1.Items.AddRange(new ListViewDataItem[] { listViewDataItem1 });
             this.radListView1.ItemSize = new Size(64, 64);
@@ -215,7 +215,7 @@ namespace BELNOREL.UserControls
             // btnFilter
             // 
             this.btnFilter.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.btnFilter.Image = Resources.search1;
+            this.btnFilter.Image = Properties.Resources.search1;
             this.btnFilter.Location = new Point(0, 0);
             this.btnFilter.Name = "btnFilter";
             this.btnFilter.Size = new Size(31, 24);

@@ -99,7 +99,7 @@ namespace BELNOREL.UserControls
                 BELNOREL_ChapyarBT_BUS_tablePropertyClass.openConnection();
                 List<tablePropertyClass> BELNOREL_ChapyarBT_BUS_tablePropertyClassList =
                     BELNOREL_ChapyarBT_BUS_tablePropertyClass.getList(
-                        BELNOREL_ChapyarBT_BUS_tablePropertyClass.selectWithRefType(__refType, __tableId, detailOnly:false), true
+                        BELNOREL_ChapyarBT_BUS_tablePropertyClass.selectWithRefType(__refType, __tableId, false), true
                         );
                 List<objectPropertyClass> objectPropertyClassList =
                     BELNOREL_ChapyarBT_BUS_tablePropertyClassList.Select(x => x.Property).ToList();

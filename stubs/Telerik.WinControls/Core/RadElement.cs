@@ -167,6 +167,9 @@ namespace Telerik.WinControls
             }
             base.Dispose(disposing);
         }
+
+        /// <summary>Whether the control that hosts the element is being designed.</summary>
+        protected bool DesignMode { get { return ElementTree?.Control?.Site?.DesignMode ?? false; } }
     }
 
     public class RadElementCollection : Collection<RadElement>

@@ -14,6 +14,7 @@ namespace BELNOREL.UserControls.InheritedControls
 
         private tablesEnum _fieldName;
         private bool _AddNoneItem = false;
+        private System.ComponentModel.IContainer components = null;
 
         #endregion Fields
 

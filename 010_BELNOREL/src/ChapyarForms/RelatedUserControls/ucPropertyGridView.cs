@@ -35,7 +35,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             try
             {
                 src_tablePropertyClass.openConnection();
-                lst_RelatedObjectProperty = src_tablePropertyClass.getList(src_tablePropertyClass.selectWithRefType(__refType), true);
+                lst_RelatedObjectProperty = src_tablePropertyClass.getList(src_tablePropertyClass.selectWithRefType(__refType, -1), true);
                 // ToList copies the matches, so removing columns inside the loop does not change
                 // the sequence being walked.
                 foreach (var item in this.Columns.Where(x => x.Name.StartsWith("propertyCol")).ToList())

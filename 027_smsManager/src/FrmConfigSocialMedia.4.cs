@@ -232,10 +232,6 @@ namespace smsManager
             this.lblCountDownEitaa.Text = "02:00";
         }
 
-        private async void btnTest_Click(object sender, EventArgs e)
-        {
-        }
-
 
         public bool TestConfig(string token)
         {

@@ -3,8 +3,6 @@ using BELNOREL.Controls;
 using BELNOREL.ExceptionManager;
 using BELNOREL.Telegram;
 using BELNOREL.Telegram.Bridge;
-using BELNOREL.Telegram.Bridge.Api;
-using BELNOREL.Telegram.Bridge.Idioms;
 using static BELNOREL.Telegram.TelegramSocial;
 using NLog;
 using System;
@@ -107,97 +105,6 @@ namespace smsManager
             {
                 ErrorManager.writeError(ex, true);
             }
-        }
-
-        /// <summary>Applies a mapped Eitaa authorization result to the dialog (UI thread).</summary>
-        void ApplyEitaaAuthResult(smsManager.Strategies.Services.EitaaAuthResult result)
-        {
-            LogRadFlags("after-eitaa-step");
-            // Eitaa does not emit AuthorizationStateWaitPassword; show password panel when
-            // the core returns NeedPassword so chatContainer does not stay visible.
-            if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.NeedPassword)
-            {
-                // Eitaa panels are hidden before the password panel is shown, so the two never
-                // appear together.
-                SwitchEitaaAuthPanel(null);
-                SwitchAuthPanel(pnlEnterPassword);
-                txtPassword.Text = "";
-                txtPassword.Focus();
-                SetEitaaConnectionState(ConnectionState.Connected);
-                LogEitaaDiagnostic("Auth-flow: password", "manual routing");
-                return;
-            }
-
-            if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.NeedRegistration
-                && !string.IsNullOrWhiteSpace(result.PhoneNumber))
-            {
-                SwitchEitaaAuthPanel(null);
-                // Eitaa commonly skips manual name entry: PhoneNumber on the result means
-                // Register succeeded while still NeedRegistration — offer to rerun AuthenticateAsync.
-                // PhoneNumber comes only from the RegistrationDialog path.
-                BELNOREL.GlobalLogHelper.AddLog(
-                    "[Eitaa] NeedRegistration with PhoneNumber — offering auto-retry (no second name dialog).",
-                    default, BELNOREL.VerbosityLevelEnum.Information);
-                SetEitaaConnectionState(ConnectionState.Connected);
-                TryAutoRetryEitaaAuthOnce();
-                return;
-            }
-
-            if (result.Error != null)
-            {
-                // The mapped ErrorMessage is preferred, and the exception text is used only when
-                // it is null.
-                string uiMessage = result.ErrorMessage ?? result.Error.Message;
-                // The match ignores case, so differently cased server codes still get the prefix.
-                if (uiMessage.IndexOf("PhoneNumberInvalid", StringComparison.OrdinalIgnoreCase) >= 0)
-                    uiMessage = "شماره تلفن نامعتبر یا مسدود شده است: " + uiMessage;
-
-                // Each failing stage returns the user to its own panel, clears the input where
-                // needed, and re-enables its button so the step can be retried.
-                if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.SendPhone)
-                {
-                    lblAuthPhonenumberMessage.Text = uiMessage;
-                    lblAuthPhonenumberMessage.ForeColor = Color.Red;
-                    SwitchAuthPanel(pnlEnterPhonenumber);
-                    SwitchEitaaAuthPanel(pnlAuthEitaaPhone);
-                    btnContinueAuthPhonenumber.Enabled = true;
-                }
-                else if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.SendCode)
-                {
-                    lblAuthMessage.Text = uiMessage;
-                    SwitchEitaaAuthPanel(null);
-                    SwitchAuthPanel(pnlEnterCode);
-                    txtAuthCode.Text = "";
-                    btnSubmitCode.Enabled = true;
-                }
-                else if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.NeedPassword)
-                {
-                    panelCodeAuthMessage.Visible = false;
-                    lblWrongPasswordMessage.Visible = true;
-                    lblWrongPasswordMessage.Text = uiMessage;
-                    lblWrongPasswordMessage.ForeColor = Color.Red;
-                    SwitchEitaaAuthPanel(null);
-                    SwitchAuthPanel(pnlEnterPassword);
-                    txtPassword.Text = "";
-                    btnSubmitPassword.Enabled = true;
-                }
-
-                // The banner is shown before the state drops to Disconnected.
-                ShowEitaaAuthenticationFailedBanner(result.Error, uiMessage);
-                SetEitaaConnectionState(ConnectionState.Disconnected);
-                LogEitaaDiagnostic(
-                    "Auth-flow: " + result.Stage,
-                    "handled error stage=" + result.Stage
-                    + " session=" + result.SessionKind
-                    + " ex=" + result.Error.GetType().Name
-                    + " msg=" + (result.ErrorMessage ?? result.Error.Message));
-                return;
-            }
-
-            SetEitaaConnectionState(ConnectionState.Connected);
-            LogEitaaDiagnostic(
-                "Auth-flow: " + result.Stage,
-                "mapped session=" + result.SessionKind);
         }
 
         void ShowEitaaAuthenticationFailedBanner(Exception ex, string displayMessage)
@@ -475,71 +382,6 @@ namespace smsManager
 
 
         #region login
-
-        private async System.Threading.Tasks.Task ApplyTelegramyarLoggedInUiAsync()
-        {
-            try
-            {
-                // Continues when either the client holds authorization or its phase already
-                // reports LoggedIn.
-                if (!Client.HaveAuthorization && Client.CurrentAuthPhase != TelegramyarClientAuthPhase.LoggedIn)
-                    return;
-
-                if (this.IsDisposed)
-                    return;
-
-                // Before the handle exists, BeginInvoke and InvokeRequired cannot be relied on, so
-                // the work is postponed until HandleCreated.
-                if (!this.IsHandleCreated)
-                {
-                    BELNOREL.GlobalLogHelper.AddLog(
-                        "[Telegramyar] ApplyTelegramyarLoggedInUiAsync deferred — waiting for form handle.",
-                        default, BELNOREL.VerbosityLevelEnum.Information);
-                    // Assigned null first so the lambda can refer to itself when it unsubscribes.
-                    EventHandler onHandleCreated = null;
-                    onHandleCreated = (s, args) =>
-                    {
-                        this.HandleCreated -= onHandleCreated;
-                        // Unsubscribing before the re-run means the handler fires once, and the
-                        // retry then finds a created handle and carries on past this branch.
-                        _ = ApplyTelegramyarLoggedInUiAsync();
-                    };
-                    this.HandleCreated += onHandleCreated;
-                    return;
-                }
-
-                var me = Client.MyProfile;
-                if (me == null)
-                    me = await BELNOREL.Telegram.TelegramSocial.Client.GetMe().ConfigureAwait(true);
-
-                // Checked again after the await because the form may have closed, or authorization
-                // dropped, while GetMe was running.
-                if (this.IsDisposed || !Client.HaveAuthorization)
-                    return;
-
-                void ApplyLoggedInUi()
-                {
-                    // The flag makes the logged-in UI apply only once, even when both the deferred
-                    // HandleCreated path and a later authorization update reach here.
-                    if (_telegramyarLoggedInUiApplied)
-                        return;
-                    lblTestResult.Text = "";
-                    _telegramyarLoggedInUiApplied = true;
-                    ApplyTelegramyarLoggedInUi(me);
-                }
-
-                if (this.InvokeRequired)
-                    this.BeginInvoke(new System.Windows.Forms.MethodInvoker(ApplyLoggedInUi));
-                else
-                    ApplyLoggedInUi();
-            }
-            catch (Exception ex)
-            {
-                BELNOREL.GlobalLogHelper.AddLog(
-                    "[Telegramyar] ApplyTelegramyarLoggedInUiAsync failed: " + ex.Message,
-                    default, BELNOREL.VerbosityLevelEnum.Information);
-            }
-        }
 
         private async System.Threading.Tasks.Task ApplyTelegramyarException(BELNOREL.ExceptionManager.TelegramyarException p_ex)
         {

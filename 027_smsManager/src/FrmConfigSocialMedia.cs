@@ -11,23 +11,13 @@ using smsManager.Strategies.Services;
 using BELNOREL;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarForms;
-using BELNOREL.GlobalExceptionHandling;
 using BELNOREL.SMS;
 using BELNOREL.UserControls.InheritedControls;
 using ChapyarHelper.Forms;
 using BELNOREL.Telegram;
-using BELNOREL.Telegram.Bridge.Telegramyar;
-using BELNOREL.Telegram.Data;
-using BELNOREL.Telegram.Helpers;
-using BELNOREL.Telegram.Setting;
-using BELNOREL.Telegram.TelegramSocial;
-using BELNOREL.Telegram.TelegramSocial.DTO;
-using BELNOREL.WhatsApp;
-using BELNOREL.WhatsApp.Send;
 using NLog;
 using Telegram.Td.Api;
 using toolsSpace;
-using Error = BELNOREL.GlobalExceptionHandling.Error;
 
 namespace smsManager
 {

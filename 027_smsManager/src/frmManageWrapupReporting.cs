@@ -81,18 +81,20 @@ namespace smsManager {
                                 // attachment; sending is left to whatever processes Telegram
                                 // requests.
                                 var taskID = trc.insert(
-                                    type: BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.SendMessageWthAttachment,//عملیات خواسته شده
-                                    cmdName: "ارسال گزارش",
-                                    cmdCaption: "",//توضیح
-                                    ChapYarCode: "",//کد چاپار
-                                    chatID: config.MANAGERMOBILE,//چتاید پشتیبان
-                                    cmdText: wrapup.WrapupCaption,//پیام
-                                    status: BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Waiting,
-                                    wrapupID: -1,
-                                    attachment: exportedExcelPath,
-                                    telegramKeyboardType: BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.RemoveKeyboard,
-                                    wrapuplogID: logID,
-                                    refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.Wrapup
+                                    _telegramRequestType: BELNOREL.ChapyarBT.BUS.TelegramRequestTypeEnum.SendMessageWthAttachment,//عملیات خواسته شده
+                                    _requestText: "ارسال گزارش",
+                                    _firstName: "",
+                                    _lastName: "",
+                                    _mobile: config.MANAGERMOBILE,//چتاید پشتیبان
+                                    _stringText: wrapup.WrapupCaption,//پیام
+                                    _telegramRequestStatus: BELNOREL.ChapyarBT.BUS.TelegramRequestStatusEnum.Waiting,
+                                    _personID: -1,
+                                    _telegramFileToSendPath: exportedExcelPath,
+                                    _telegramKeyboardType: BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.None,
+                                    _refID: logID,
+                                    _refType: ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.Wrapup,
+                                    _isFuture: false,
+                                    _HasTelegramSignature: false
                                 );
                                 // These three updates mark the log row as queued and link it to
                                 // the request id, so the log grid can trace each send.

@@ -126,7 +126,7 @@ public partial class FrmTaxCollectorDetails : MyRadForm
     {
         if (tax == null) return;
         orderClass oc = new orderClass(0);
-        oc.select(tax.OrderId, isAccountingRecord: true, autoReCalculate: false);
+        oc.select(tax.OrderId);
 
         var data = new Dictionary<string, object>
         {
@@ -139,7 +139,7 @@ public partial class FrmTaxCollectorDetails : MyRadForm
         using frmPrinting printingForm = new frmPrinting();
         printingForm.oc = oc;
         printingForm._personID = oc.PERSON_ID;
-        printingForm.reportType = reportFilesEnum.سندحسابداری;
+        printingForm.reportType = reportFilesEnum.printSanad;
         printingForm.TaxCollectorDetails = data;
         printingForm.ShowDialog();
     }

@@ -243,7 +243,7 @@ namespace BELNOREL.ChapyarForms
             yield return new DetailRow("شماره مرجع", FormatText(taxHeader.ReferenceNumber), preferLeftToRight: true);
             yield return new DetailRow("تعداد استعلام", taxHeader.InquiryCount.ToString(), preferLeftToRight: true);
             // An empty Guid means no trace id, so the row is omitted.
-            if (taxHeader.RequestTraceId != Guid.Empty)
+            if (!string.IsNullOrEmpty(taxHeader.RequestTraceId) && taxHeader.RequestTraceId != Guid.Empty.ToString())
             {
                 yield return new DetailRow("شناسه رهگیری درخواست", taxHeader.RequestTraceId.ToString(), preferLeftToRight: true);
             }
@@ -434,7 +434,7 @@ namespace BELNOREL.ChapyarForms
             // stale rows. Items are sorted by Id into a new list.
             var dataSource = (taxHeader.TaxBodies == null
                 ? null
-                : taxHeader.TaxBodies.OrderBy(a => a.Id).ToList()) ?? new List<TaxBodyVO>();
+                : taxHeader.TaxBodies.OrderBy(a => a.BodyId).ToList()) ?? new List<TaxBodyVO>();
 
             dgvBodies.DataSource = dataSource;
             // The empty-items label is shown only after the full load has finished, so it does not

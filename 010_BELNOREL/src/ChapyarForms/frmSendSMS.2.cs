@@ -348,7 +348,7 @@ namespace BELNOREL.ChapyarForms
             this.olvVariablesInSMS.DesignOrientation = System.Windows.Forms.Orientation.Horizontal;
             this.olvVariablesInSMS.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.olvVariablesInSMS.Formula = "";
-            this.olvVariablesInSMS.FormulaFillType = BELNOREL.ChapyarBT.Utils.variable.VariablesFillTypeEnum.SMS;
+            this.olvVariablesInSMS.FormulaFillType = BELNOREL.ChapyarBT.Utils.variable.VariablesFillTypeEnum.SendSMS;
             this.olvVariablesInSMS.FormulaIsVisible = false;
             this.olvVariablesInSMS.FormulaLableText = "فرمول :";
             this.olvVariablesInSMS.FormulaTextRightToLeft = System.Windows.Forms.RightToLeft.No;

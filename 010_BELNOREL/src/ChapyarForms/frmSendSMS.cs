@@ -41,11 +41,11 @@ namespace BELNOREL.ChapyarForms {
                 toolsSpace.tools.showMessageBox("توجه", BELNOREL.ChapyarBT.WhatsappRestrictionSleep.GetUserMessage()
                     ?? "واتساپ به‌خاطر محدودیت لینک‌شده‌ها موقتاً قابل ارسال نیست.");
             }
-            else if (chxSendType_Bale.Checked && !ProgramSetting.mySettingClass.isModuleActive(ModulesEnum.Bale))
+            else if (chxSendType_Bale.Checked && !ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ModulesEnum.Bale))
             {
                 toolsSpace.tools.showMessageBox("خطا", "افزونه بله برای شما فعال نیست.");
             }
-            else if (chxSendType_Rubika.Checked && !ProgramSetting.mySettingClass.isModuleActive(ModulesEnum.Rubika))
+            else if (chxSendType_Rubika.Checked && !ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ModulesEnum.Rubika))
             {
                 toolsSpace.tools.showMessageBox("خطا", "افزونه روبیکا برای شما فعال نیست.");
             }
@@ -81,7 +81,8 @@ namespace BELNOREL.ChapyarForms {
                                 // Recipients whose key is not a valid mobile number are skipped
                                 // without any notice, yet they are still included in the reported
                                 // count.
-                                if (key.IS_MobileNumber(ref numericOnlyMobile))
+                                numericOnlyMobile = key.GetTelephonFormat();
+                                if (key.IS_MobileNumber())
                                 {
                                     // Swaps the leading character of the digits-only mobile for
                                     // the country prefix "98"; for example "09121234567" becomes
@@ -102,7 +103,7 @@ namespace BELNOREL.ChapyarForms {
                                         // When future sending is off, the send time is the
                                         // server's clock rather than the local machine's. Every
                                         // insert below follows the same rule.
-                                        sms.insert("", key, strMessageBody, "", -1, refTypeEnum.serviceSale, smsStatusEnum.unknown, 0, chxSendFuture.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                                        sms.insert("", key, strMessageBody, "", -1, refTypeEnum.serviceSale, smsStatusEnum.unknown, 0, chxSendFuture.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
                                     }
                                     // Each checked channel adds its own queue row. One recipient
                                     // with three channels checked therefore gets three entries,
@@ -112,37 +113,37 @@ namespace BELNOREL.ChapyarForms {
                                             "-موبایل " + numericOnlyMobile + " -متن " + strMessageBody,
                                             fullname, lastDigits, numericOnlyMobile, strMessageBody, chxSendASAP.Checked ? TelegramRequestStatusEnum.insert : TelegramRequestStatusEnum.history1, _order.PERSON.ID,
                                             "", TelegramKeyboardTypeEnum.none, _order.PERSON.ID, refTypeEnum.serviceSale,
-                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
 
                                     // The bot row is always queued with status history1. Unlike
                                     // the other messenger channels, it ignores chxSendASAP.
                                     if (chxSendType_bot.Checked)
                                         telegram.insert(TelegramRequestTypeEnum.SMS, "-موبایل " + numericOnlyMobile + " -متن " + strMessageBody,
                                                    fullname, lastDigits, numericOnlyMobile, strMessageBody, TelegramRequestStatusEnum.history1, _order.PERSON.ID, "", TelegramKeyboardTypeEnum.none, _order.PERSON.ID, refTypeEnum.serviceSale,
-                                                    chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                                                    chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
 
                                     if (chxSendType_Whatsapp.Checked)
                                         telegram.insert(TelegramRequestTypeEnum.WhatsApp,
                                             "-موبایل " + numericOnlyMobile + " -متن " + strMessageBody,
                                             fullname, lastDigits, numericOnlyMobile, strMessageBody, chxSendASAP.Checked ? TelegramRequestStatusEnum.insert : TelegramRequestStatusEnum.history1, _order.PERSON.ID, "", TelegramKeyboardTypeEnum.none, _order.PERSON.ID, refTypeEnum.serviceSale,
-                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
 
                                     if (chxSendType_Eitaa.Checked)
                                         telegram.insert(TelegramRequestTypeEnum.Eitaa,
                                             "-موبایل " + numericOnlyMobile + " -متن " + strMessageBody,
                                             fullname, lastDigits, numericOnlyMobile, strMessageBody, chxSendASAP.Checked ? TelegramRequestStatusEnum.insert : TelegramRequestStatusEnum.history1, _order.PERSON.ID, "", TelegramKeyboardTypeEnum.none, _order.PERSON.ID, refTypeEnum.serviceSale,
-                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
 
                                     if (chxSendType_Bale.Checked)
                                         telegram.insert(TelegramRequestTypeEnum.Bale,
                                             "-موبایل " + numericOnlyMobile + " -متن " + strMessageBody,
                                             fullname, lastDigits, numericOnlyMobile, strMessageBody, chxSendASAP.Checked ? TelegramRequestStatusEnum.insert : TelegramRequestStatusEnum.history1, _order.PERSON.ID, "", TelegramKeyboardTypeEnum.none, _order.PERSON.ID, refTypeEnum.serviceSale,
-                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
                                     if (chxSendType_Rubika.Checked)
                                         telegram.insert(TelegramRequestTypeEnum.Rubika,
                                             "-موبایل " + numericOnlyMobile + " -متن " + strMessageBody,
                                             fullname, lastDigits, numericOnlyMobile, strMessageBody, chxSendASAP.Checked ? TelegramRequestStatusEnum.insert : TelegramRequestStatusEnum.history1, _order.PERSON.ID, "", TelegramKeyboardTypeEnum.none, _order.PERSON.ID, refTypeEnum.serviceSale,
-                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                                            chxSendFuture.Checked, chxHasTelegramSignature.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
                                 }
 
                             }
@@ -167,7 +168,7 @@ namespace BELNOREL.ChapyarForms {
                             smsMessageClass sms = new smsMessageClass();
 
                             sms.insert("", key, message, "", -1, refTypeEnum.serviceSale,
-                          smsStatusEnum.unknown, 0, chxSendFuture.Checked, chxSendFuture.Checked ? sendFutureDate : configurationClass.getServerCurrentDateTime());
+                          smsStatusEnum.unknown, 0, chxSendFuture.Checked, chxSendFuture.Checked ? sendFutureDate : dataBaseUtils.get_server_current_dateTime());
                         }
                         // Closing here means this form does not wait for delivery. Background
                         // sending reports the progress.

@@ -689,9 +689,9 @@ namespace BELNOREL.ChapyarForms
                         // Requeueing means the status goes to Sending, the try count resets to 0,
                         // and the modify date is set to the server time. These are three separate
                         // updates with no transaction.
-                        smc.updateColumn(smc.ID, smsMessageEnum.STATUS.ToString(), (int)smsStatusEnum.Sending);
-                        smc.updateColumn(smc.ID, smsMessageEnum.NUMBER_OF_TRY.ToString(), 0);
-                        smc.updateColumn(smc.ID, smsMessageEnum.MODIFY_DATE.ToString(), dataBaseUtils.get_server_current_dateTime());
+                        smc.updateColumn(smc.ID, smsMessageEnum.status.ToString(), (int)smsStatusEnum.Sending);
+                        smc.updateColumn(smc.ID, smsMessageEnum.numberOfTry.ToString(), 0);
+                        smc.updateColumn(smc.ID, smsMessageEnum.modifyDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                     }
                 }
                 searchAndFill();

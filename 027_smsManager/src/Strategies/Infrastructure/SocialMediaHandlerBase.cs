@@ -59,9 +59,9 @@ namespace smsManager.Strategies.Infrastructure
 
         protected void UpdateRequestStatus(TelegramRequestsClass request, TelegramRequestStatusEnum status, string errorText = "")
         {
-            request.updateColumn(request.ID, TelegramRequestsEnum.TELEGRAM_REQUEST_STATUS.ToString(), (int)status);
-            request.updateColumn(request.ID, TelegramRequestsEnum.SEND_ERROR_MESSAGES.ToString(), errorText);
-            request.updateColumn(request.ID, TelegramRequestsEnum.DateTimeOfSend.ToString(), dataBaseUtils.get_server_current_dateTime());
+            request.updateColumn(request.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)status);
+            request.updateColumn(request.ID, TelegramRequestsEnum.errorText.ToString(), errorText);
+            request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
         }
 
         public virtual void Dispose()

@@ -73,11 +73,11 @@ namespace smsManager.Strategies.ScheduledTasks
                         GlobalLogHelper.AddLog(
                             $"[smsManager][SmsTransmitter] Skip id={request.ID} to='{request.TO_NUMBER}' numberOfTry={request.NUMBER_OF_TRY} max={MaxNumberOfTry} status={request.STATUS}.");
                         if (request.STATUS == smsStatusEnum.Processing)
-                            smc.updateColumn(request.ID, smsMessageEnum.STATUS.ToString(),smsStatusEnum.Stopped);
+                            smc.updateColumn(request.ID, smsMessageEnum.status.ToString(),smsStatusEnum.Stopped);
                         return;
                     }
 
-                    smc.updateColumn(request.ID, smsMessageEnum.STATUS.ToString(), smsStatusEnum.Processing);
+                    smc.updateColumn(request.ID, smsMessageEnum.status.ToString(), smsStatusEnum.Processing);
                     var messageStatus = new MessageStatus();
                     // Empty bodies and invalid numbers are closed before any gateway call and
                     // without using a try.
@@ -118,7 +118,7 @@ namespace smsManager.Strategies.ScheduledTasks
                     {
                         token.ThrowIfCancellationRequested();
                         request.NUMBER_OF_TRY++;
-                        smc.updateColumn(request.ID, smsMessageEnum.NUMBER_OF_TRY.ToString(), request.NUMBER_OF_TRY);
+                        smc.updateColumn(request.ID, smsMessageEnum.numberOfTry.ToString(), request.NUMBER_OF_TRY);
 
                         int attempt = request.NUMBER_OF_TRY;
                         GlobalLogHelper.AddLog(
@@ -220,11 +220,11 @@ namespace smsManager.Strategies.ScheduledTasks
                     // try before the error is rethrown to the base handler.
                     if (e.Message.ToLower().Contains("filegroup is full"))
                     {
-                        smc.updateColumn(request.ID, smsMessageEnum.STATUS.ToString(), smsStatusEnum.Exception);
-                        smc.updateColumn(request.ID, smsMessageEnum.SEND_CODE.ToString(), "25698");
+                        smc.updateColumn(request.ID, smsMessageEnum.status.ToString(), smsStatusEnum.Exception);
+                        smc.updateColumn(request.ID, smsMessageEnum.sendCode.ToString(), "25698");
                         request.SEND_CODE = "25698";
-                        smc.updateColumn(request.ID, smsMessageEnum.NUMBER_OF_TRY.ToString(), ++request.NUMBER_OF_TRY);
-                        smc.updateColumn(request.ID, smsMessageEnum.EXCEPTION_DETAIL.ToString(), e.Message);
+                        smc.updateColumn(request.ID, smsMessageEnum.numberOfTry.ToString(), ++request.NUMBER_OF_TRY);
+                        smc.updateColumn(request.ID, smsMessageEnum.ExceptionDetail.ToString(), e.Message);
                         request.EXCEPTION_DETAIL = e.Message;
                     }
 
@@ -258,12 +258,12 @@ namespace smsManager.Strategies.ScheduledTasks
         /// </summary>
         private void UpdateMessageStatus(smsMessageClass smc, smsMessageClass eachSMC, string returnCode, string exceptionDetail, MessageStatus messageStatus)
         {
-            smc.updateColumn(eachSMC.ID, smsMessageEnum.EXCEPTION_DETAIL.ToString(), exceptionDetail.TrimEnd('\r', '\n'));
-            smc.updateColumn(eachSMC.ID, smsMessageEnum.SEND_CODE.ToString(), returnCode.TrimEnd('\r', '\n'));
-            smc.updateColumn(eachSMC.ID, smsMessageEnum.INTERNET_OR_GSM.ToString(), messageStatus.SMS_CONTENT?.InternetOrGSM);
-            smc.updateColumn(eachSMC.ID, smsMessageEnum.FROM_NUMBER.ToString(),
+            smc.updateColumn(eachSMC.ID, smsMessageEnum.ExceptionDetail.ToString(), exceptionDetail.TrimEnd('\r', '\n'));
+            smc.updateColumn(eachSMC.ID, smsMessageEnum.sendCode.ToString(), returnCode.TrimEnd('\r', '\n'));
+            smc.updateColumn(eachSMC.ID, smsMessageEnum.InternetOrGSM.ToString(), messageStatus.SMS_CONTENT?.InternetOrGSM);
+            smc.updateColumn(eachSMC.ID, smsMessageEnum.fromNumber.ToString(),
                 string.IsNullOrEmpty(messageStatus.SMS_CONTENT?.From) ? ConfigWrapper.Instance.GsmNo : messageStatus.SMS_CONTENT?.From);
-            smc.updateColumn(eachSMC.ID, smsMessageEnum.STATUS.ToString(), messageStatus.STATUS);
+            smc.updateColumn(eachSMC.ID, smsMessageEnum.status.ToString(), messageStatus.STATUS);
         }
 
     }

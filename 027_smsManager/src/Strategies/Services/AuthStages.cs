@@ -23,6 +23,14 @@ namespace smsManager.Strategies.Services
         public string Error { get; set; }
     }
 
+    internal sealed class BaleSessionExpiredException : System.Exception
+    {
+        public BaleSessionExpiredException()
+            : base("ورود به بله برقرار نیست. لطفا مجددا وارد شوید.")
+        {
+        }
+    }
+
     /// <summary>
     /// The Rubika login page the browser shows.
     /// </summary>

@@ -64,7 +64,7 @@ namespace smsManager.Strategies.Services
             }
             catch (Exception ex)
             {
-                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][BaleDriver] Initial home page load failed: {ex.Message}", logLevel: BELNOREL.VerbosityLevelEnum.Information);
+                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][BaleDriver] Initial home page load failed: {ex.Message}", verbosityLevel: BELNOREL.VerbosityLevelEnum.Information);
             }
             return new BaleReqHandler(driver);
         }
@@ -219,7 +219,7 @@ namespace smsManager.Strategies.Services
             finally
             {
                 // The send time is written after both success and failure.
-                request.updateColumn(request.ID, TelegramRequestsEnum.ارسال_در.ToString(), dataBaseUtils.get_server_current_dateTime());
+                request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
             }
         }
 

@@ -139,8 +139,8 @@ namespace smsManager.Strategies.Services
                     }
                     else
                     {
-                        request.updateColumn(request.ID, TelegramRequestsEnum.FLD_FUTURE_SEND_DATE.ToString(), request.FUTURE_SEND_DATE.AddMinutes(30));
-                        request.updateColumn(request.ID, TelegramRequestsEnum.FLD_DESCRIPTION.ToString(), ex.Message);
+                        request.updateColumn(request.ID, TelegramRequestsEnum.futureSendDate.ToString(), request.FUTURE_SEND_DATE.AddMinutes(30));
+                        request.updateColumn(request.ID, TelegramRequestsEnum.errorText.ToString(), ex.Message);
                         logger.Error($"User not found after {elapsedTimeSinceStart} minutes of processing. Request ID {request.ID} retrying in 30 minutes.");
                     }
                 }
@@ -148,9 +148,9 @@ namespace smsManager.Strategies.Services
                 {
                     // A first failure on a normal request moves it to the slow queue, retried in
                     // 30 minutes from server time, and sets it back to Pending.
-                    request.updateColumn(request.ID, TelegramRequestsEnum.FLD_IS_SLOW_SENDING.ToString(), true);
-                    request.updateColumn(request.ID, TelegramRequestsEnum.FLD_FUTURE_SEND_DATE.ToString(), BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime().AddMinutes(30));
-                    request.updateColumn(request.ID, TelegramRequestsEnum.FLD_DESCRIPTION.ToString(), ex.Message);
+                    request.updateColumn(request.ID, TelegramRequestsEnum.isFuture.ToString(), true);
+                    request.updateColumn(request.ID, TelegramRequestsEnum.futureSendDate.ToString(), BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime().AddMinutes(30));
+                    request.updateColumn(request.ID, TelegramRequestsEnum.errorText.ToString(), ex.Message);
                     UpdateRequestStatus(request, TelegramRequestStatusEnum.Pending, "");
                     logger.Error($"User not found on initial attempt. Request ID {request.ID} has been moved to the slow queue for retry.");
                 }
@@ -164,7 +164,7 @@ namespace smsManager.Strategies.Services
             finally
             {
                 // Runs on every path, including rethrows, so each attempt records when it ran.
-                request.updateColumn(request.ID, TelegramRequestsEnum.FLD_SENDING_DATE.ToString(), BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime());
+                request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime());
             }
         }
 

@@ -65,7 +65,7 @@ namespace smsManager.Strategies.Services
             }
             catch (Exception ex)
             {
-                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][RubikaDriver] Initial home page load failed: {ex.Message}", logLevel: BELNOREL.VerbosityLevelEnum.Information);
+                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][RubikaDriver] Initial home page load failed: {ex.Message}", verbosityLevel: BELNOREL.VerbosityLevelEnum.Information);
             }
             return new RubikaReqHandler(driver);
         }
@@ -217,7 +217,7 @@ namespace smsManager.Strategies.Services
             finally
             {
                 // The send time is written whether the send succeeded or failed.
-                request.updateColumn(request.ID, TelegramRequestsEnum.ارسال_در.ToString(), dataBaseUtils.get_server_current_dateTime());
+                request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
             }
         }
 

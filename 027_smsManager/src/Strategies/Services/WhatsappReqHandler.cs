@@ -168,7 +168,7 @@ namespace smsManager.Strategies.Services
             {
                 // Runs on every path, including deferrals and rethrows, so DateTimeOfSend records
                 // the last attempt, not only a successful send.
-                request.updateColumn(request.ID, TelegramRequestsEnum.DateTimeOfSend.ToString(), dataBaseUtils.get_server_current_dateTime());
+                request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
             }
         }
 

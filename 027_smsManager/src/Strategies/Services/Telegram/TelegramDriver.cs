@@ -5,6 +5,7 @@ using smsManager.Strategies.Infrastructure;
 using System;
 using System.Threading.Tasks;
 using Telegram.Td.Api;
+using BELNOREL.Telegram.Bridge;
 
 namespace smsManager.Strategies.Services.Telegram
 {
@@ -44,10 +45,10 @@ namespace smsManager.Strategies.Services.Telegram
                             LastName = lastName,
                             PhoneNumber = mobile
                         }
-                    }), client, -1);
+                    }), client);
                 // Returns the first imported user id; 0 means failure and TelegramReqHandler
                 // treats it as "not a Telegram user".
-                var importedContacts = ClientBase.ProcessResult<ImportedContacts>(result, true);
+                var importedContacts = ClientBase.ProcessResult<ImportedContacts>(result);
                 return importedContacts.UserIds[0];
             }
             catch (Exception ex)

@@ -59,9 +59,9 @@ namespace smsManager.Strategies.Services.Telegram
                     // because the driver returns 0 when the import failed.
                     if (id == 0)
                     {
-                        request.updateColumn(request.ID, TelegramRequestsEnum.TELEGRAM_REQUEST_STATUS.ToString(), (int)TelegramRequestStatusEnum.F);
-                        request.updateColumn(request.ID, TelegramRequestsEnum.SEND_ERROR_MESSAGES.ToString(), "ارسال پیام به این شماره مقدور نمی‌باشد. احتمالا عضو تلگرام نیست");
-                        request.updateColumn(request.ID, TelegramRequestsEnum.DateTimeOfSend.ToString(), dataBaseUtils.get_server_current_dateTime());
+                        request.updateColumn(request.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.F);
+                        request.updateColumn(request.ID, TelegramRequestsEnum.errorText.ToString(), "ارسال پیام به این شماره مقدور نمی‌باشد. احتمالا عضو تلگرام نیست");
+                        request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                         return false;
                     }
                     request.MOBILE = id.ToString();

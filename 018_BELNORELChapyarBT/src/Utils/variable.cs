@@ -44,7 +44,10 @@ namespace BELNOREL.ChapyarBT.Utils
             Settings = 5,
             Kala = 6,
             Service = 7,
-            Process = 8
+            Process = 8,
+            FillPersonVariablesInLatinAndPersianVO_withoutSeparators = 9,
+            FillPersonVariablesAndPaymentFormForPrint = 10,
+            None = 11,
         }
 
         public enum FormulaVariableEnum

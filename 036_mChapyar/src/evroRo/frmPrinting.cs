@@ -553,7 +553,7 @@ namespace mChapyar
                     smsMsg.sendTelegramData(_personID, PrintDescriptionForSend, fileAddress, TelegramKeyboardTypeEnum.AcceptedOrNot_inline, refID, refType);
                     // The order is marked as sent for acceptance once the message has been queued,
                     // which is why this option is limited to factors.
-                    oc.updateColumn(oc.ID, orderEnum.TelegramStatus.ToString(), (int)TelegramStatusEnum.Sent_for_acceptance, false);
+                    oc.updateColumn(oc.ID, orderEnum.TelegramStatus.ToString(), (int)TelegramStatusEnum.WaitForUserAcceptance, false);
 
 
                     tools.showMessageBox("پیام", "پیام با موفقیت در لیست ارسال قرار گرفت", false);
@@ -789,7 +789,7 @@ namespace mChapyar
                         }
 
 
-                        PDFTools.SaveImagesToPDFFile(imageFiles, saveFileDialog.FileName, pdfSize);
+                        BELNOREL.FileProcessing.PDFTools.SaveImagesToPDFFile(imageFiles, saveFileDialog.FileName, pdfSize);
                         return saveFileDialog.FileName;
                     }
                     else

@@ -65,6 +65,14 @@ namespace Telerik.WinControls.UI
         protected override void SetItem(int index, ListViewDataItem item) { RemoveItem(index); InsertItem(index, item); }
         protected override void RemoveItem(int index) { ListViewDataItem item = this[index]; base.RemoveItem(index); owner.OnItemRemoved(item); }
         protected override void ClearItems() { base.ClearItems(); owner.OnItemsCleared(); }
+
+        /// <summary>A new item with one value a column, in column order.</summary>
+        public ListViewDataItem Add(params object[] values)
+        {
+            var item = new ListViewDataItem(Convert.ToString(values.FirstOrDefault()), values.Select(v => Convert.ToString(v)).ToArray());
+            Add(item);
+            return item;
+        }
     }
 
     public class ListViewDetailColumn

@@ -32,10 +32,10 @@ namespace mChapyar.user_control
         }
         private void radBtnHelp_Click(object sender, EventArgs e)
         {
-            using (frmManageHelpFiles frm = new frmManageHelpFiles())
+            using (BELNOREL.ChapyarForms.frmManageHelpFiles frm = new BELNOREL.ChapyarForms.frmManageHelpFiles())
             {
                 // An empty FormName leaves frm.form at whatever the dialog sets by default.
-                if (!String.IsNullOrEmpty(FormName)) frm.form = FormName;
+                if (!String.IsNullOrEmpty(FormName)) frm.FormName = FormName;
                 frm.ShowDialog();
             }
         }
@@ -76,7 +76,7 @@ namespace mChapyar.user_control
         {
             using (frmTranslate f = new frmTranslate())
             {
-                f.ProgramSegmentType = mChapyar.utils_class.ProgramSegmentTypeEnum.Forms;
+                f.ProgramSegmentType = BELNOREL.ChapyarBT.Utils.ProgramSegmentTypeEnum.Forms;
                 f.FormName = FormTypeName;
                 BELNOREL.Controls.FormHelper.FormTools FT = new BELNOREL.Controls.FormHelper.FormTools();
                 var textsFound = FT.ReadHumanReadableControlText(RelatedForm, null);

@@ -7,6 +7,7 @@ using mChapyar.utils_class;
 
 using Telerik.WinControls.UI;
 using BELNOREL;
+using BELNOREL.ChapyarBT;
 
 namespace mChapyar.user_control
 {

@@ -275,7 +275,7 @@ namespace mChapyar.database_classes
         /// usable. Entry, done and, by default, future-send dates are all taken from the server
         /// clock, not the client clock.
         /// </summary>
-        public int insert(TelegramRequestTypeEnum _telegramRequestType, string _requestText, string _firstName, string _lastName, string _mobile, string _stringText, TelegramRequestStatusEnum _telegramRequestStatus, int _personID, string _telegramFileToSendPath, TelegramKeyboardTypeEnum _telegramKeyboardType, int _refID, utils_class.refTypeEnum _refType, bool _isFuture, bool _HasTelegramSignature, DateTime _futureSendDate = default(DateTime))
+        public int insert(TelegramRequestTypeEnum _telegramRequestType, string _requestText, string _firstName, string _lastName, string _mobile, string _stringText, TelegramRequestStatusEnum _telegramRequestStatus, int _personID, string _telegramFileToSendPath, TelegramKeyboardTypeEnum _telegramKeyboardType, int _refID, utils_class.refTypeEnum _refType, bool _isFuture = false, bool _HasTelegramSignature = false, DateTime _futureSendDate = default(DateTime))
         {
             try
             {

@@ -297,7 +297,7 @@ namespace mChapyar.user_control
             gridViewDecimalColumn6.IsVisible = false;
             gridViewDecimalColumn6.Name = "GROUP_ID";
             gridViewDecimalColumn6.Width = 91;
-            gridViewTextBoxColumn15.DataType = typeof(mChapyar.database_classes.groupsClass);
+            gridViewTextBoxColumn15.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             gridViewTextBoxColumn15.EnableExpressionEditor = false;
             gridViewTextBoxColumn15.FieldName = "GROUP";
             gridViewTextBoxColumn15.HeaderText = "GROUP";

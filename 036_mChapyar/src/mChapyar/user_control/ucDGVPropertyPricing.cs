@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using mChapyar.database_classes;
 using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
+using BELNOREL.ChapyarBT;
+using WelsaNex.IValueObjectNS;
 using mChapyar.utils_class;
 using BELNOREL;
 using toolsSpace;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.orderDataSetTableAdapters;
+using BELNOREL.ChapyarBT;
 using Telerik.WinControls;
 using mChapyar.database_classes;
 using mChapyar.utils_class;

@@ -150,7 +150,7 @@ namespace mChapyar.user_control
                         }
                     case "edit":
                         {
-                            BeginEditRow();
+                            dgvData.BeginEdit();
                             break;
                         }
                 }

@@ -24,7 +24,7 @@ namespace mChapyar.user_control
             if (ThisUser.PRICES_BE_ZERO)
                 return;
 
-            mChapyar.database_classes.priceGroupClass thispriceGroup = new database_classes.priceGroupClass();
+            BELNOREL.ChapyarBT.BUS.priceGroupClass thispriceGroup = new BELNOREL.ChapyarBT.BUS.priceGroupClass();
 
             #region sell bargahrs
             if (ThisOrder.ORDER_TYPE == database_classes.orderTypeEnum.bargashtSell ||

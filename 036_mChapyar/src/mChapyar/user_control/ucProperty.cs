@@ -65,7 +65,7 @@ namespace mChapyar.user_control
             // ignores assignments.
             switch (opc.OBJECT_TYPE)
             {
-                case database_classes.ObjectTypeEnum.Set:
+                case WelsaNex.IValueObjectNS.ObjectTypeEnum.Set:
                     ComboBox com = new ComboBox();
                     com.Name = ctrlName;
 
@@ -86,24 +86,24 @@ namespace mChapyar.user_control
 
                     break;
 
-                case database_classes.ObjectTypeEnum.Date:
+                case WelsaNex.IValueObjectNS.ObjectTypeEnum.Date:
                     BELNOREL.UserControls.UCDatePicker dt = new BELNOREL.UserControls.UCDatePicker();
                     dt.Name = ctrlName;
 
                     panel1.Controls.Add(dt);
                     dt.Dock = DockStyle.Fill;
-                    dt.SelectedDate = BELNOREL.TypeExtension.StringExtension.GetDate(opc.DEFAULT_VALUE);
+                    dt.SelectedDate = BELNOREL.StringExtension.GetDate(opc.DEFAULT_VALUE);
                     break;
 
-                case database_classes.ObjectTypeEnum.Decimal:
+                case WelsaNex.IValueObjectNS.ObjectTypeEnum.Decimal:
                     newControlValue.NUMERIC = true;
                     panel1.Controls.Add(newControlValue);
                     newControlValue.MaxScaleDigits = opc.NUMBER_OF_FLOATING_NUMBERS;
                     newControlValue.Text = opc.DEFAULT_VALUE;
                     break;
 
-                case database_classes.ObjectTypeEnum.Image:
-                    ucSelectPicture picControl = new ucSelectPicture();
+                case WelsaNex.IValueObjectNS.ObjectTypeEnum.Image:
+                    BELNOREL.UserControls.ucSelectPicture picControl = new BELNOREL.UserControls.ucSelectPicture();
                     picControl.Name = ctrlName;
                     picControl.Dock = DockStyle.Fill;
                     panel1.Controls.Add(picControl);
@@ -112,7 +112,7 @@ namespace mChapyar.user_control
                     this.Height = 100;
                     break;
 
-                case database_classes.ObjectTypeEnum.Int:
+                case WelsaNex.IValueObjectNS.ObjectTypeEnum.Int:
                     newControlValue.NUMERIC = true;
                     panel1.Controls.Add(newControlValue);
                     // Zero scale digits makes the numeric text box accept whole numbers only.
@@ -120,7 +120,7 @@ namespace mChapyar.user_control
                     newControlValue.Text = opc.DEFAULT_VALUE;
                     break;
 
-                case database_classes.ObjectTypeEnum.String:
+                case WelsaNex.IValueObjectNS.ObjectTypeEnum.String:
                     panel1.Controls.Add(newControlValue);
                     newControlValue.Text = opc.DEFAULT_VALUE;
                     break;

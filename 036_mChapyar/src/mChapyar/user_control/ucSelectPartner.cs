@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
+using OrderItemOffsetParameterClass = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
 
 namespace mChapyar.user_control
 {

@@ -313,7 +313,7 @@ namespace mChapyar.user_control
 
         private void btnColumnChooser_Click(object sender, EventArgs e)
         {
-            using (frmColumnChooser frm=new frmColumnChooser(cmxCustomer.EditorControl))
+            using (BELNOREL.ChapyarForms.frmColumnChooser frm=new BELNOREL.ChapyarForms.frmColumnChooser(cmxCustomer.EditorControl))
             {
                 frm.ShowDialog();
             }

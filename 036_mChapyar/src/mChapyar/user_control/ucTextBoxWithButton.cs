@@ -97,7 +97,7 @@ namespace mChapyar.user_control
                 switch (ControlType)
                 {
                     case TextBoxWithButton_TypeEnum.NumberOfPagesBasedOnFile:
-                        using (FileDialog dialog = FileTools.GetFileDialog(true, BELNOREL.Tools.FileType.PDF))
+                        using (FileDialog dialog = FileTools.GetFileDialog(true, BELNOREL.Tools.FileType.pdf))
                         {
                             // If the dialog is cancelled, the text stays unchanged, but
                             // Button_Clicked is still raised.

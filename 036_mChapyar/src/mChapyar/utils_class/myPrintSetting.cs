@@ -206,10 +206,10 @@ namespace mChapyar.utils_class
                         }
                         item.ORDER.initFast(oc);
 
-                        item.OrderItemOffsetParameter.ORDER.initFast(oc);
-                        foreach (database_classes.OrderItemLithographyNewClass lith in item.OrderItemOffsetParameter.LithographyList)
+                        item.OrderItemOffsetParameter.ORDER.select(oc.ID, false);
+                        foreach (BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass lith in item.OrderItemOffsetParameter.LithographyList)
                         {
-                            lith.ORDER.initFast(oc);
+                            lith.ORDER.select(oc.ID, false);
                             lith.ORDER_ITEM.OrderItemOffsetParameter.init(item.OrderItemOffsetParameter);
                         }
                     }
@@ -1253,7 +1253,7 @@ namespace mChapyar.utils_class
 						{
 							// GetColumnValue switches on lithograhyPrintType, so the type is set
 							// before each row. The object keeps the last type set.
-							lith.lithograhyPrintType = database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink;
+							lith.lithograhyPrintType = BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink;
 							tb.PrintRow(1);
 							radifI++;
 							// With several lithographies, the offset radif fields keep the last
@@ -1278,7 +1278,7 @@ namespace mChapyar.utils_class
 						}
 						if (lith.OVERALL_PRINT_PRICE != 0)
 						{
-							lith.lithograhyPrintType = database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print;
+							lith.lithograhyPrintType = BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print;
 							tb.PrintRow(1);
 							radifI++;
 							item.OffsetPrintRadif = radifI;
@@ -1467,7 +1467,7 @@ namespace mChapyar.utils_class
 			database_classes.orderItemServicesClass orderService = new database_classes.orderItemServicesClass();
 			database_classes.orderItemDesignClass orderDesign = new database_classes.orderItemDesignClass();
 			BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass orderOffsetPrint = new BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass();
-			database_classes.OrderItemLithographyNewClass orderLith = new database_classes.OrderItemLithographyNewClass();
+			BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass orderLith = new BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass();
 			decimal maliatValue = 0;
 			decimal avarezPrice = 0;
 			string meterTitle = "";
@@ -1537,16 +1537,16 @@ namespace mChapyar.utils_class
 				}
 				meterTitle = "س م";
 			}
-			else if (o is database_classes.OrderItemLithographyNewClass)
+			else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 			{
-				orderLith = o as database_classes.OrderItemLithographyNewClass;
-				if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+				orderLith = o as BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass;
+				if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 				{
 					// Zinc rows price from OVERALL_PRICE and print rows from OVERALL_PRINT_PRICE.
 					// Any other type leaves the price at 0, and tax and duty with it.
 					orderItemLastprice = orderLith.OVERALL_PRICE;
 				}
-				else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+				else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 				{
 					orderItemLastprice = orderLith.OVERALL_PRINT_PRICE;
 				}
@@ -1592,7 +1592,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.FINAL_HEIGHT + " " + meterTitle;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = orderLith.HEIGHT + " " + meterTitle;
 						}
@@ -1614,7 +1614,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.Paper.GROUP_NAME;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -1639,13 +1639,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = "3" + orderOffsetPrint.PAPER_ID;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = "4" + orderLith.LITHOGRAPHY_ID;
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = "5" + orderLith.LITHOGRAPHY_ID;
 							}
@@ -1668,13 +1668,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.Paper.NAME;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = orderLith.LITHOGRAPHY_NAME;
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = orderLith.ORDER_ITEM.OrderItemOffsetParameter.ORDER_ITEM_OFFSET_PRINT_PARAMETE_RSTRING;
 							}
@@ -1697,7 +1697,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.Paper.RASTE_STRING;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -1727,7 +1727,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = defaultIfValueZero;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -1749,7 +1749,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.ORDER_ITEM_CAPTION;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -1771,13 +1771,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.OVERALL_PAPER_PRICE, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.OVERALL_PRICE, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.OVERALL_PRINT_PRICE, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true); ;
 							}
@@ -1800,13 +1800,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.OVERALL_PAPER_PRICE + (maliatValue + avarezPrice), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.OVERALL_PRICE + (maliatValue + avarezPrice), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.OVERALL_PRINT_PRICE + (maliatValue + avarezPrice), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
@@ -1830,13 +1830,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.OVERALL_PAPER_PRICE - orderOffsetPrint.PAPER_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.OVERALL_PRICE - orderLith.ZINK_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.OVERALL_PRINT_PRICE - orderLith.PRINT_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
@@ -1859,13 +1859,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.PAPER_PLUS_PERTI_COUNT.ToString();
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = orderLith.QTY.ToString();
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = orderLith.TIRAJ.ToString();
 							}
@@ -1894,13 +1894,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.PAPER_PLUS_PERTI_COUNT.ToString();
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = orderLith.QTY.ToString();
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = orderLith.TIRAJ.ToString(); ;
 							}
@@ -1927,13 +1927,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderOffsetPrint.PAPER_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.ZINK_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(orderLith.PRINT_DISCOUNT, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
@@ -1956,13 +1956,13 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.SELECTED_PAPER_VAHED_NAME;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = orderLith.LITHOGRAPHY.VAHED_NAME;
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = orderLith.LITHOGRAPHY.PRINT_VAHED.NAME;
 							}
@@ -2022,14 +2022,14 @@ namespace mChapyar.utils_class
 							tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(Math.Round(orderOffsetPrint.PAPER_VAHED_PRICE, newConfig.CONFIG.SCALE_DIGITS),
 																		(int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
-							if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
+							if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Zink)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(Math.Round(orderLith.VAHED_PRICE, newConfig.CONFIG.SCALE_DIGITS),
 																			(int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
 							}
-							else if (orderLith.lithograhyPrintType == database_classes.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
+							else if (orderLith.lithograhyPrintType == BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass.LithographyPrintTypeEnum.Print)
 							{
 								tempValue = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(Math.Round(orderLith.VAHED_PRINT_PRICE, newConfig.CONFIG.SCALE_DIGITS),
 																			(int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY).ToString(), true);
@@ -2056,7 +2056,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.FINAL_WIDTH + " " + meterTitle;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = orderLith.WIDTH + " " + meterTitle;
 						}
@@ -2081,7 +2081,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = orderOffsetPrint.FINAL_WIDTH + " * " + orderOffsetPrint.FINAL_HEIGHT + " " + meterTitle;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = orderLith.WIDTH + " * " + orderLith.HEIGHT + " " + meterTitle;
 						}
@@ -2103,7 +2103,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = defaultIfValueZero;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = defaultIfValueZero;
 						}
@@ -2126,7 +2126,7 @@ namespace mChapyar.utils_class
 						{
 							tempValue = defaultIfValueZero;
 						}
-						else if (o is database_classes.OrderItemLithographyNewClass)
+						else if (o is BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass)
 						{
 							tempValue = defaultIfValueZero;
 						}

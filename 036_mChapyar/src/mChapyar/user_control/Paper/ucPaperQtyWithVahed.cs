@@ -164,7 +164,7 @@ namespace mChapyar.user_control.Paper
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucPaperQtyWithVahed, subErrors.LoadDataSet, ex, cancelThrow: false);
+                errorHandler.writeError(classEnum.ucPaperQtyWithVahed, subErrors.LoadDataSet, ex, show_messageBox: false);
                 throw ex;
             }
         }
@@ -180,7 +180,7 @@ namespace mChapyar.user_control.Paper
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucPaperQtyWithVahed, subErrors.SetPaperQty_ByVaragh, ex, cancelThrow: false);
+                errorHandler.writeError(classEnum.ucPaperQtyWithVahed, subErrors.SetPaperQty_ByVaragh, ex, show_messageBox: false);
                 throw ex;
             }
         }
@@ -192,7 +192,7 @@ namespace mChapyar.user_control.Paper
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucPaperQtyWithVahed, subErrors.ClearControl, ex, cancelThrow: false);
+                errorHandler.writeError(classEnum.ucPaperQtyWithVahed, subErrors.ClearControl, ex, show_messageBox: false);
                 throw ex;
             }
         }

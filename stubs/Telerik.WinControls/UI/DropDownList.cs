@@ -579,5 +579,8 @@ namespace Telerik.WinControls.UI
             if (!e.Handled)
                 element.OnKeyPress(e);
         }
+
+        /// <summary>Kept for the designer; the items are drawn by the ComboBox underneath.</summary>
+        public bool EnableAlternatingItemColor { get; set; }
     }
 }

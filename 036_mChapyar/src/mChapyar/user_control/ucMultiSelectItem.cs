@@ -319,8 +319,8 @@ namespace mChapyar.user_control
             HelperValue1 = _HelperValue1;
             HelperValue2 = _HelperValue2;
 
-            chapYarDataSetTableAdapters.kalaTableAdapter kalaTA = new chapYarDataSetTableAdapters.kalaTableAdapter();
-            orderDataSetTableAdapters.processesTableAdapter PROCESS = new orderDataSetTableAdapters.processesTableAdapter();
+            BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.kalaTableAdapter kalaTA = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.kalaTableAdapter();
+            BELNOREL.ChapyarBT.orderDataSetTableAdapters.processesTableAdapter PROCESS = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.processesTableAdapter();
 
             switch (listType)
             {
@@ -329,8 +329,8 @@ namespace mChapyar.user_control
                     break;
 
                 case ItemListType.Groups_BasedOn_Raste:
-                    chapYarDataSetTableAdapters.groupsTableAdapter
-                        GroupsTA = new chapYarDataSetTableAdapters.groupsTableAdapter();
+                    BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter
+                        GroupsTA = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
 
                     // A null HelperValue1 becomes -1. A non-int value in HelperValue1 throws an
                     // InvalidCastException at this unboxing.
@@ -338,8 +338,8 @@ namespace mChapyar.user_control
                     break;
 
                 case ItemListType.Raste:
-                    chapYarDataSetTableAdapters.rasteTableTableAdapter
-                        rasteTA = new chapYarDataSetTableAdapters.rasteTableTableAdapter();
+                    BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter
+                        rasteTA = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
 
                     rasteTA.FillByExtended(chapYarDataSet.rasteTable, false, false, false, true);
                     break;
@@ -360,10 +360,10 @@ namespace mChapyar.user_control
                     {
                         // HelperValue1 must be an ObjectTypeEnum array here. A null value throws
                         // at the Length check below.
-                        database_classes.ObjectTypeEnum[] types =(database_classes.ObjectTypeEnum[])HelperValue1;
+                        WelsaNex.IValueObjectNS.ObjectTypeEnum[] types =(WelsaNex.IValueObjectNS.ObjectTypeEnum[])HelperValue1;
 
-                        chapYarDataSetTableAdapters.objectPropertyTableAdapter
-                        propertyTA = new chapYarDataSetTableAdapters.objectPropertyTableAdapter();
+                        BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.objectPropertyTableAdapter
+                        propertyTA = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.objectPropertyTableAdapter();
 
                         // With an empty type array, every property is loaded. Otherwise the enum
                         // values are passed as comma-joined ints, for example {1, 4} becomes
@@ -378,17 +378,17 @@ namespace mChapyar.user_control
                 case ItemListType.Device:
                     // The adapter is created but no fill runs, so the device table keeps whatever
                     // rows it already had.
-                    chapYarDataSetTableAdapters.deviceTableAdapter deviceTA = new chapYarDataSetTableAdapters.deviceTableAdapter();
+                    BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.deviceTableAdapter deviceTA = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.deviceTableAdapter();
                     break;
 
                 case ItemListType.DefaultPaperSize:
-                    chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter dpsTA = new chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter();
+                    BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter dpsTA = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter();
                     dpsTA.FillByExtendedRow(chapYarDataSet.defaultPaperSize);
                     break;
 
                 case ItemListType.Service_Basedon_raste_group:
-                    chapYarDataSetTableAdapters.serviceTableAdapter
-                        serviceTA = new chapYarDataSetTableAdapters.serviceTableAdapter();
+                    BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.serviceTableAdapter
+                        serviceTA = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.serviceTableAdapter();
 
                     serviceTA.FillByGroupID(chapYarDataSet.service, ((int?)HelperValue1) ?? -1);
                     break;
@@ -441,7 +441,7 @@ namespace mChapyar.user_control
             }
             else if (listType == ItemListType.Groups_BasedOn_Raste)
             {
-                using (frmManageGroups frm = new frmManageGroups())
+                using (BELNOREL.ChapyarForms.frmManageGroups frm = new BELNOREL.ChapyarForms.frmManageGroups())
                 {
                     frm.selectMode = true;
                     frm.ShowDialog();
@@ -453,13 +453,13 @@ namespace mChapyar.user_control
             }
             else if (listType == ItemListType.Raste)
             {
-                using (frmManageRaste frm = new frmManageRaste())
+                using (BELNOREL.ChapyarForms.FrmManageRaste frm = new BELNOREL.ChapyarForms.FrmManageRaste())
                 {
-                    frm.selectMode = true;
+                    frm.SelectMode = true;
                     frm.ShowDialog();
                     // Passing nulls clears both helper values for later reloads as well.
                     LoadDataSet(null, null);
-                    cmxData.SelectedValue = frm.selectedID;
+                    cmxData.SelectedValue = frm.SelectedID;
                 }
             }
 
@@ -475,7 +475,7 @@ namespace mChapyar.user_control
             }
             else if (listType == ItemListType.Device)
             {
-                using (frmManageDevice frm = new frmManageDevice())
+                using (BELNOREL.ChapyarForms.frmManageDevice frm = new BELNOREL.ChapyarForms.frmManageDevice())
                 {
                     frm.selectMode = true;
                     frm.ShowDialog();
@@ -503,7 +503,7 @@ namespace mChapyar.user_control
                     frm.LoadGroupID = (int)HelperValue1;
                     frm.EnableGroups = false;
 
-                    database_classes.groupsClass group = new database_classes.groupsClass();
+                    BELNOREL.ChapyarBT.BUS.groupsClass group = new BELNOREL.ChapyarBT.BUS.groupsClass();
                     group.select(frm.LoadGroupID, false);
 
                     frm.LoadRasteID = group.RASTE;

@@ -6,6 +6,10 @@ using Telerik.WinControls.UI.Data;
 using System.Windows.Forms;
 using mChapyar.database_classes;
 using bankSandoogh = BELNOREL.ChapyarBT.BUS.bankSandoogh;
+using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
+using tablesEnum = BELNOREL.ChapyarBT.BUS.tablesEnum;
+using ObjectTypeEnum = WelsaNex.IValueObjectNS.ObjectTypeEnum;
+using BedehkarBestankarEnum = BELNOREL.IChapyarBT.Enums.BedehkarBestankarEnum;
 using mChapyar.utils_class;
 using BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
 using BELNOREL.ChapyarBT.inventoryDataSetTableAdapters;
@@ -316,9 +320,9 @@ namespace mChapyar.user_control
                         case ItemListType.TelerikTheme:
                             return (TelerikThemeEnum)SelectedInt;
                         case ItemListType.ProgramLanguage:
-                            return (utils_class.LanguageEnum)SelectedInt;
+                            return (BELNOREL.ChapyarBT.Utils.LanguageEnum)SelectedInt;
                         case ItemListType.ProgramSegmentType:
-                            return (utils_class.ProgramSegmentTypeEnum)SelectedInt;
+                            return (BELNOREL.ChapyarBT.Utils.ProgramSegmentTypeEnum)SelectedInt;
                         case ItemListType.BankAccount:
                             mChapyar.database_classes.bankAccountClass bac = new mChapyar.database_classes.bankAccountClass();
                             bac.select(SelectedInt, false);
@@ -327,7 +331,7 @@ namespace mChapyar.user_control
                             // This list is not looked up by id; the current item of the binding
                             // source is returned, so the result follows the binding position,
                             // which can differ from the dropdown's selected item.
-                            return BindingSource.Current as mChapyar.database_classes.bankSandoogh;
+                            return BindingSource.Current as bankSandoogh;
                         default:
                             return null;
                     }
@@ -1383,7 +1387,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Groups_BasedOn_Raste)
             {
-                using (frmManageGroups manageGroup = new frmManageGroups())
+                using (BELNOREL.ChapyarForms.frmManageGroups manageGroup = new BELNOREL.ChapyarForms.frmManageGroups())
                 {
                     manageGroup.selectMode = true;
                     manageGroup.ShowDialog();
@@ -1393,12 +1397,12 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Raste || ListType == ItemListType.Raste_offset_digitall)
             {
-                using (frmManageRaste mRaste = new frmManageRaste())
+                using (BELNOREL.ChapyarForms.FrmManageRaste mRaste = new BELNOREL.ChapyarForms.FrmManageRaste())
                 {
-                    mRaste.selectMode = true;
+                    mRaste.SelectMode = true;
                     mRaste.ShowDialog();
                     LoadDataSet();
-                    cmxData.SelectedValue = mRaste.selectedID;
+                    cmxData.SelectedValue = mRaste.SelectedID;
                 }
             }
             else if (ListType == ItemListType.ObjectPropertyType)
@@ -1413,7 +1417,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Device)
             {
-                using (frmManageDevice mManageDevice = new frmManageDevice())
+                using (BELNOREL.ChapyarForms.frmManageDevice mManageDevice = new BELNOREL.ChapyarForms.frmManageDevice())
                 {
                     mManageDevice.selectMode = true;
                     mManageDevice.ShowDialog();
@@ -1460,7 +1464,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.IDNameTable)
             {
-                using (frmIDNameTable mIDNameTable = new frmIDNameTable())
+                using (BELNOREL.ChapyarForms.frmIDNameTable mIDNameTable = new BELNOREL.ChapyarForms.frmIDNameTable())
                 {
                     mIDNameTable.selectMode = true;
                     // A null HelperValue1 becomes -1 as the table id, which the form receives as
@@ -1482,7 +1486,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Vaheds || ListType == ItemListType.Vahed_By_Paper)
             {
-                using (frmManageVahed mVahed = new frmManageVahed())
+                using (BELNOREL.ChapyarForms.frmManageVahed mVahed = new BELNOREL.ChapyarForms.frmManageVahed())
                 {
                     mVahed.ShowDialog();
                     LoadDataSet();
@@ -1540,7 +1544,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Sarfasls)
             {
-                using (frmManageSarfasl mSarfasl = new frmManageSarfasl())
+                using (BELNOREL.ChapyarForms.frmManageSarfasl mSarfasl = new BELNOREL.ChapyarForms.frmManageSarfasl())
                 {
                     mSarfasl.selectMode = true;
                     mSarfasl.ShowDialog();
@@ -1564,9 +1568,9 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.UserByType || ListType == ItemListType.User_All)
             {
-                using (frmManageUser mUser = new frmManageUser())
+                using (BELNOREL.ChapyarForms.frmManageUser mUser = new BELNOREL.ChapyarForms.frmManageUser())
                 {
-                    mUser.selectMode = true;
+                    mUser.SelectMode = true;
                     mUser.ShowDialog();
                     // The reload keeps the user-type filter only for UserByType; HelperValue1 must
                     // be a boxed int there.
@@ -1578,9 +1582,9 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.BankAccount)
             {
-                using (frmManageAccounts mBankAccount = new frmManageAccounts())
+                using (BELNOREL.ChapyarForms.frmManageAccounts mBankAccount = new BELNOREL.ChapyarForms.frmManageAccounts())
                 {
-                    mBankAccount.selectMode = true;
+                    mBankAccount.SelectMode = true;
                     mBankAccount.ShowDialog();
                     LoadDataSet();
                 }

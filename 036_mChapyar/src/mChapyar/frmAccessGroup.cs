@@ -98,12 +98,12 @@ namespace mChapyar
             {
                 // Editing needs edit rights on this section and adding needs insert rights. A user
                 // without them is still let in if their user type matches the one checked here.
-                if (!database_classes.accessGroupUtils.checkAccess(database_classes.programPartsEnum.گروههای_دسترسی,
+                if (!database_classes.accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.گروههای_دسترسی,
                     database_classes.accessTypeEnum.edit, true))
                 {
                     database_classes.usersClass uc = new database_classes.usersClass();
                     uc.select(Properties.Settings.Default.userID, false, false);
-                    if (uc.USER_TYPE != database_classes.userTypeEnum.مدیر_سیستم)
+                    if (uc.USER_TYPE != BELNOREL.ChapyarBT.BUS.userTypeEnum.مدیر_سیستم)
                     {
                         // The close is posted rather than called directly, so it runs after Load
                         // returns. The return skips the tree building.
@@ -114,12 +114,12 @@ namespace mChapyar
             }
             else
             {
-                if (!database_classes.accessGroupUtils.checkAccess(database_classes.programPartsEnum.گروههای_دسترسی,
+                if (!database_classes.accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.گروههای_دسترسی,
                     database_classes.accessTypeEnum.insert, true))
                 {
                     database_classes.usersClass uc = new database_classes.usersClass();
                     uc.select(Properties.Settings.Default.userID, false, false);
-                    if (uc.USER_TYPE != database_classes.userTypeEnum.مدیر_سیستم)
+                    if (uc.USER_TYPE != BELNOREL.ChapyarBT.BUS.userTypeEnum.مدیر_سیستم)
                     {
                         this.BeginInvoke(new MethodInvoker(this.Close));
                         return;

@@ -376,7 +376,7 @@ namespace mChapyar
             // gridViewComboBoxColumn2
             // 
             gridViewComboBoxColumn2.DataSource = this.enumBinder4;
-            gridViewComboBoxColumn2.DataType = typeof(mChapyar.database_classes.financeType);
+            gridViewComboBoxColumn2.DataType = typeof(BELNOREL.ChapyarBT.Utils.financeType);
             gridViewComboBoxColumn2.DisplayMember = "Description";
             gridViewComboBoxColumn2.EnableExpressionEditor = false;
             gridViewComboBoxColumn2.FieldName = "FINANCE_TYPE";
@@ -410,7 +410,7 @@ namespace mChapyar
             // 
             // gridViewTextBoxColumn20
             // 
-            gridViewTextBoxColumn20.DataType = typeof(mChapyar.database_classes.ChequeClass);
+            gridViewTextBoxColumn20.DataType = typeof(BELNOREL.ChapyarBT.BUS.ChequeClass);
             gridViewTextBoxColumn20.EnableExpressionEditor = false;
             gridViewTextBoxColumn20.FieldName = "CHEQUE";
             gridViewTextBoxColumn20.HeaderText = "CHEQUE";

@@ -1,3 +1,5 @@
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using rasteEnum = BELNOREL.ChapyarBT.Utils.rasteEnum;
 namespace mChapyar
 {
     using System;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using mChapyar.Properties;
 using static mChapyar.utils_class.errorHandler;
 using mChapyar.database_classes;
-using ListViewItem = Telerik.WinControls.UI.ListViewItem;
 
 namespace mChapyar
 {

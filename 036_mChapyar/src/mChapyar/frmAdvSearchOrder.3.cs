@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using toolsSpace;
+using BELNOREL.ChapyarForms;
 
 namespace mChapyar
 {
@@ -47,7 +48,7 @@ namespace mChapyar
                         txtFactorNo_greaterThan.getNumber(),
                         cmxPishFactor.SelectedIndex,
                         txtKeyword.Text,
-                        Convert.ToInt32(cmxRaste.SelectedValue ?? utils_class.rasteEnum.Initiator),
+                        Convert.ToInt32(cmxRaste.SelectedValue ?? BELNOREL.ChapyarBT.Utils.rasteEnum.Initiator),
                         Convert.ToInt32(cmxGroups.SelectedValue ?? -1),
                         -1,
                         Convert.ToInt32(cmxService.SelectedValue ?? -1), Convert.ToInt32(cmxDevice.SelectedValue ?? -1),
@@ -447,19 +448,19 @@ namespace mChapyar
                     guideID);
                 // One result is split by item type into the five grids, and ResetBindings
                 // refreshes each grid.
-                statisticsItemsBindingSource.DataSource = st.getStatisticsBaseOnType(database_classes.statisticItemTypeEnum.general, statisticsResult);
+                statisticsItemsBindingSource.DataSource = st.getStatisticsBaseOnType(BELNOREL.ChapyarBT.BUS.statisticItemTypeEnum.general, statisticsResult);
                 statisticsItemsBindingSource.ResetBindings(false);
 
-                statisticsItemsBindingSource1.DataSource = st.getStatisticsBaseOnType(database_classes.statisticItemTypeEnum.relateToPersons, statisticsResult);
+                statisticsItemsBindingSource1.DataSource = st.getStatisticsBaseOnType(BELNOREL.ChapyarBT.BUS.statisticItemTypeEnum.relateToPersons, statisticsResult);
                 statisticsItemsBindingSource1.ResetBindings(false);
 
-                statisticsItemsBindingSource2.DataSource = st.getStatisticsBaseOnType(database_classes.statisticItemTypeEnum.relateToDates,statisticsResult);
+                statisticsItemsBindingSource2.DataSource = st.getStatisticsBaseOnType(BELNOREL.ChapyarBT.BUS.statisticItemTypeEnum.relateToDates,statisticsResult);
                 statisticsItemsBindingSource2.ResetBindings(false);
 
-                statisticsItemsBindingSource3.DataSource = st.getStatisticsBaseOnType(database_classes.statisticItemTypeEnum.relateToKala, statisticsResult);
+                statisticsItemsBindingSource3.DataSource = st.getStatisticsBaseOnType(BELNOREL.ChapyarBT.BUS.statisticItemTypeEnum.relateToKala, statisticsResult);
                 statisticsItemsBindingSource3.ResetBindings(false);
 
-                statisticsItemsBindingSource4.DataSource = st.getStatisticsBaseOnType(database_classes.statisticItemTypeEnum.relateToDesigners, statisticsResult);
+                statisticsItemsBindingSource4.DataSource = st.getStatisticsBaseOnType(BELNOREL.ChapyarBT.BUS.statisticItemTypeEnum.relateToDesigners, statisticsResult);
                 statisticsItemsBindingSource4.ResetBindings(false);
 
 

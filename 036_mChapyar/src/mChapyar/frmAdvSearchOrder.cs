@@ -11,6 +11,7 @@ using mChapyar.Properties;
 using BELNOREL;
 using mChapyar.utils_class;
 using mChapyar.user_control;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 
 
 namespace mChapyar

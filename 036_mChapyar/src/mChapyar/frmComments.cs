@@ -11,6 +11,9 @@ using mChapyar.database_classes;
 using mChapyar.utils_class;
 using mChapyar.user_control;
 using BELNOREL.UserControls.InheritedControls;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using BELNOREL.ChapyarForms;
+using groupTypeEnum = BELNOREL.ChapyarBT.BUS.groupTypeEnum;
 
 namespace mChapyar
 {

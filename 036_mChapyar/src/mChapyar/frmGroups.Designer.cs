@@ -151,7 +151,7 @@ namespace mChapyar
             // 
             // groupTypesBindingSource
             // 
-            this.groupTypesBindingSource.DataSource = typeof(mChapyar.database_classes.groupTypes);
+            this.groupTypesBindingSource.DataSource = typeof(BELNOREL.ChapyarBT.BUS.groupTypes);
             // 
             // lblGroupType
             // 

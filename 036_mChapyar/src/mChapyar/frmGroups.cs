@@ -13,6 +13,9 @@ using mChapyar.database_classes;
 using mChapyar.utils_class;
 using toolsSpace;
 using System.Transactions;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using groupTypeEnum = BELNOREL.ChapyarBT.BUS.groupTypeEnum;
 
 
 namespace mChapyar

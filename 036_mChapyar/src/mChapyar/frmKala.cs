@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Linq;
 using toolsSpace;
 using Telerik.WinControls.UI;
+using vahedPriceCalcTypeForFormulaEnum = BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum;
 
 namespace mChapyar
 {
@@ -248,7 +249,7 @@ namespace mChapyar
             // existing product, so edit rights are checked.
             if (ID != -1)
             {
-                if (!accessGroupUtils.checkAccess(mChapyar.database_classes.programPartsEnum.مدیریت_کالا, mChapyar.database_classes.accessTypeEnum.edit, true))
+                if (!accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.مدیریت_کالا, mChapyar.database_classes.accessTypeEnum.edit, true))
                 {
                     // Close is queued with BeginInvoke rather than called directly, because
                     // closing a form from inside its own Load handler is not allowed; the return
@@ -259,7 +260,7 @@ namespace mChapyar
             }
             else
             {
-                if (!accessGroupUtils.checkAccess(mChapyar.database_classes.programPartsEnum.مدیریت_کالا, mChapyar.database_classes.accessTypeEnum.insert, true))
+                if (!accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.مدیریت_کالا, mChapyar.database_classes.accessTypeEnum.insert, true))
                 {
                     this.BeginInvoke(new MethodInvoker(this.Close));
                     return;

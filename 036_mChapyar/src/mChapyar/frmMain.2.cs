@@ -921,7 +921,7 @@ namespace mChapyar
 
         private void btnFrmSood_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmSood(), "محاسبه سود", true);
+            this.showForm(new FrmSood(), "محاسبه سود", true);
         }
 
         #endregion

@@ -19,6 +19,8 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.ComponentModel;
 using Telerik.WinControls.UI.Data;
+using ChequeStatus = BELNOREL.ChapyarBT.BUS.ChequeStatus;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 
 namespace mChapyar
 {
@@ -1632,9 +1634,9 @@ namespace mChapyar
             // 
             // enumBinder1
             // 
-            this.enumBinder1.Source = typeof(mChapyar.database_classes.ChequeStatus);
+            this.enumBinder1.Source = typeof(BELNOREL.ChapyarBT.BUS.ChequeStatus);
             gridViewComboBoxColumn1.DataSource = this.enumBinder1;
-            gridViewComboBoxColumn1.DataType = typeof(mChapyar.database_classes.ChequeStatus);
+            gridViewComboBoxColumn1.DataType = typeof(BELNOREL.ChapyarBT.BUS.ChequeStatus);
             gridViewComboBoxColumn1.DisplayMember = "Description";
             gridViewComboBoxColumn1.FieldName = "STATUS";
             gridViewComboBoxColumn1.HeaderText = "STATUS";
@@ -1645,9 +1647,9 @@ namespace mChapyar
             // 
             // enumBinder3
             // 
-            this.enumBinder3.Source = typeof(mChapyar.database_classes.ChequeStatus);
+            this.enumBinder3.Source = typeof(BELNOREL.ChapyarBT.BUS.ChequeStatus);
             gridViewComboBoxColumn2.DataSource = this.enumBinder3;
-            gridViewComboBoxColumn2.DataType = typeof(mChapyar.database_classes.ChequeStatus);
+            gridViewComboBoxColumn2.DataType = typeof(BELNOREL.ChapyarBT.BUS.ChequeStatus);
             gridViewComboBoxColumn2.DisplayMember = "Description";
             gridViewComboBoxColumn2.FieldName = "STATUS";
             gridViewComboBoxColumn2.HeaderText = "STATUS";
@@ -1658,9 +1660,9 @@ namespace mChapyar
             // 
             // enumBinder2
             // 
-            this.enumBinder2.Source = typeof(mChapyar.database_classes.ChequeStatus);
+            this.enumBinder2.Source = typeof(BELNOREL.ChapyarBT.BUS.ChequeStatus);
             gridViewComboBoxColumn3.DataSource = this.enumBinder2;
-            gridViewComboBoxColumn3.DataType = typeof(mChapyar.database_classes.ChequeStatus);
+            gridViewComboBoxColumn3.DataType = typeof(BELNOREL.ChapyarBT.BUS.ChequeStatus);
             gridViewComboBoxColumn3.DisplayMember = "Description";
             gridViewComboBoxColumn3.FieldName = "STATUS";
             gridViewComboBoxColumn3.HeaderText = "STATUS";
@@ -2036,7 +2038,7 @@ namespace mChapyar
             // 
             // chequeStatusManagerBindingSource
             // 
-            this.chequeStatusManagerBindingSource.DataSource = typeof(mChapyar.database_classes.ChequeStatusManager);
+            this.chequeStatusManagerBindingSource.DataSource = typeof(BELNOREL.ChapyarBT.BUS.ChequeStatusManager);
             // 
             // rdbPardakht
             // 

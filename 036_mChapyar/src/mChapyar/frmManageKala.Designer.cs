@@ -145,9 +145,9 @@ namespace mChapyar
             // 
             // enumBinder1
             // 
-            this.enumBinder1.Source = typeof(mChapyar.utils_class.rasteEnum);
+            this.enumBinder1.Source = typeof(BELNOREL.ChapyarBT.Utils.rasteEnum);
             gridViewComboBoxColumn25.DataSource = this.enumBinder1;
-            gridViewComboBoxColumn25.DataType = typeof(mChapyar.utils_class.rasteEnum);
+            gridViewComboBoxColumn25.DataType = typeof(BELNOREL.ChapyarBT.Utils.rasteEnum);
             gridViewComboBoxColumn25.DisplayMember = "Description";
             gridViewComboBoxColumn25.FieldName = "RASTE";
             gridViewComboBoxColumn25.HeaderText = "RASTE";
@@ -158,9 +158,9 @@ namespace mChapyar
             // 
             // enumBinder2
             // 
-            this.enumBinder2.Source = typeof(mChapyar.database_classes.vahedTypeEnum);
+            this.enumBinder2.Source = typeof(BELNOREL.ChapyarBT.BUS.vahedTypeEnum);
             gridViewComboBoxColumn26.DataSource = this.enumBinder2;
-            gridViewComboBoxColumn26.DataType = typeof(mChapyar.database_classes.vahedTypeEnum);
+            gridViewComboBoxColumn26.DataType = typeof(BELNOREL.ChapyarBT.BUS.vahedTypeEnum);
             gridViewComboBoxColumn26.DisplayMember = "Description";
             gridViewComboBoxColumn26.FieldName = "VAHED_TYPE";
             gridViewComboBoxColumn26.HeaderText = "VAHED_TYPE";
@@ -584,7 +584,7 @@ namespace mChapyar
             gridViewDecimalColumn2.Name = "GROUP_ID";
             gridViewDecimalColumn2.ReadOnly = true;
             gridViewDecimalColumn2.VisibleInColumnChooser = false;
-            gridViewTextBoxColumn40.DataType = typeof(mChapyar.database_classes.groupsClass);
+            gridViewTextBoxColumn40.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             gridViewTextBoxColumn40.EnableExpressionEditor = false;
             gridViewTextBoxColumn40.FieldName = "GROUP";
             gridViewTextBoxColumn40.HeaderText = "GROUP";

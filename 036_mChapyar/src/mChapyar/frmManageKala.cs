@@ -10,6 +10,7 @@ using BrightIdeasSoftware;
 using System.IO;
 using System.Transactions;
 using BELNOREL.Tools;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 
 namespace mChapyar
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using OffsetDataSet = BELNOREL.ChapyarBT.OffsetDataSet;
 
 namespace mChapyar
 {
@@ -97,8 +98,8 @@ namespace mChapyar
             else
             {
                 // Both checks must pass. Failing either one closes the form.
-                if (!mChapyar.database_classes.accessGroupUtils.checkAccess(mChapyar.database_classes.programPartsEnum.ManageLithography, database_classes.accessTypeEnum.use, true) ||
-                    !mChapyar.database_classes.accessGroupUtils.checkAccess(mChapyar.database_classes.programPartsEnum.ManageLithography, database_classes.accessTypeEnum.askPassword, false))
+                if (!mChapyar.database_classes.accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.ManageLithography, database_classes.accessTypeEnum.use, true) ||
+                    !mChapyar.database_classes.accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.ManageLithography, database_classes.accessTypeEnum.askPassword, false))
                 {
                     this.BeginInvoke(new MethodInvoker(this.Close));
                 }

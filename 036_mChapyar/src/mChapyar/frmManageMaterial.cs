@@ -17,6 +17,8 @@ using BELNOREL;
 using Telerik.WinControls;
 using mChapyar.user_control;
 using BELNOREL.TypeExtension;
+using inventoryDataSet = BELNOREL.ChapyarBT.inventoryDataSet;
+using kalaCombinationClass = BELNOREL.ChapyarBT.BUS.kalaCombinationClass;
 
 namespace mChapyar
 {
@@ -337,7 +339,7 @@ namespace mChapyar
                                 e.CellElement.ToolTipText = kc.VAHED_NAME;
                                 // Quantity-based goods are shown in red in the qty column, as a
                                 // warning that the qty here counts pieces.
-                                if (kc.VAHED_TYPE == database_classes.vahedTypeEnum.quantity_based)
+                                if (kc.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based)
                                 {
                                     e.CellElement.ForeColor = Color.White;
                                     e.CellElement.BackColor = Color.Red;
@@ -486,7 +488,7 @@ namespace mChapyar
                                 kalaClass kc = new kalaClass();
                                 kc.select(Convert.ToInt32(e.Row.Cells["kalaID"].Value));
                                 //تنظیم ضایعات
-                                if (kc.VAHED_TYPE == database_classes.vahedTypeEnum.metric_based)
+                                if (kc.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.metric_based)
                                 {
                                     // For metric goods the row's own area must be at least the
                                     // total area of the document's order items. The waste is the
@@ -498,7 +500,7 @@ namespace mChapyar
                                     }
                                     e.Row.Cells["perti"].Value = metraj - jamMetraj;
                                 }
-                                else if (kc.VAHED_TYPE == database_classes.vahedTypeEnum.quantity_based)
+                                else if (kc.VAHED_TYPE == BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based)
                                 {
                                     // For quantity goods the quantities of both order items and
                                     // services are compared with the row quantity, and the waste

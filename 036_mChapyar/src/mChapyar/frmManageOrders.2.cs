@@ -18,6 +18,8 @@ using System.Data.SqlClient;
 using mChapyar.database_classes;
 using static toolsSpace.tools;
 using static mChapyar.database_classes.personClass;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using BELNOREL.ChapyarForms;
 
 
 

@@ -1564,7 +1564,7 @@ namespace mChapyar
 			gridViewDecimalColumn27.IsVisible = false;
 			gridViewDecimalColumn27.Name = "GROUP_ID";
 			gridViewDecimalColumn27.ReadOnly = true;
-			gridViewTextBoxColumn34.DataType = typeof(mChapyar.database_classes.groupsClass);
+			gridViewTextBoxColumn34.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
 			gridViewTextBoxColumn34.EnableExpressionEditor = false;
 			gridViewTextBoxColumn34.FieldName = "GROUP";
 			gridViewTextBoxColumn34.HeaderText = "GROUP";

@@ -19,6 +19,8 @@ using toolsSpace;
 using Telerik.WinControls.UI.Data;
 using Microsoft.VisualBasic;
 using BrightIdeasSoftware;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using userTypeEnum = BELNOREL.ChapyarBT.BUS.userTypeEnum;
 namespace mChapyar
 {
     public partial class frmManageOrders : RadForm

@@ -6,6 +6,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
+using chapYarDataSet = BELNOREL.ChapyarBT.chapYarDataSet;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
 
 namespace mChapyar
 {
@@ -71,9 +73,9 @@ namespace mChapyar
 
                 //load layout
                 BELNOREL.LayoutHelper.loadLayout(this.Name, Properties.Settings.Default.userID, dgvData);
-                cmxPaperType.LoadDataSet(database_classes.tablesEnum.paperType, null, false);
-                cmxPaperMaterial.LoadDataSet(database_classes.tablesEnum.paperMaterial, null, false);
-                cmxPaperBrand.LoadDataSet(database_classes.tablesEnum.PaperBrand, null, false);
+                cmxPaperType.LoadDataSet(BELNOREL.ChapyarBT.BUS.tablesEnum.paperType, null, false);
+                cmxPaperMaterial.LoadDataSet(BELNOREL.ChapyarBT.BUS.tablesEnum.paperMaterial, null, false);
+                cmxPaperBrand.LoadDataSet(BELNOREL.ChapyarBT.BUS.tablesEnum.PaperBrand, null, false);
             }
             catch (Exception ex)
             {

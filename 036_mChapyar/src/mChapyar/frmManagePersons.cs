@@ -10,6 +10,11 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using toolsSpace;
+using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
+using orderDataSet = BELNOREL.ChapyarBT.orderDataSet;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using subEventTypeEnum = BELNOREL.ChapyarBT.BUS.subEventTypeEnum;
+using BELNOREL.ChapyarForms;
 
 namespace mChapyar
 {

@@ -10,6 +10,8 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using toolsSpace;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using serviceEnum = BELNOREL.ChapyarBT.BUS.serviceEnum;
 
 namespace mChapyar
 {
@@ -630,9 +632,9 @@ namespace mChapyar
             // 
             // enumBinder1
             // 
-            this.enumBinder1.Source = typeof(mChapyar.utils_class.rasteEnum);
+            this.enumBinder1.Source = typeof(BELNOREL.ChapyarBT.Utils.rasteEnum);
             rasteBinderColumn.DataSource = this.enumBinder1;
-            rasteBinderColumn.DataType = typeof(mChapyar.utils_class.rasteEnum);
+            rasteBinderColumn.DataType = typeof(BELNOREL.ChapyarBT.Utils.rasteEnum);
             rasteBinderColumn.DisplayMember = "Description";
             rasteBinderColumn.FieldName = "RASTE";
             rasteBinderColumn.HeaderText = "RASTE";
@@ -947,7 +949,7 @@ namespace mChapyar
             groupIdColumn.IsVisible = false;
             groupIdColumn.Name = "GROUP_ID";
             groupIdColumn.VisibleInColumnChooser = false;
-            groupColumn.DataType = typeof(mChapyar.database_classes.groupsClass);
+            groupColumn.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             groupColumn.EnableExpressionEditor = false;
             groupColumn.FieldName = "GROUP";
             groupColumn.HeaderText = "GROUP";

@@ -14,6 +14,10 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using toolsSpace;
+using inventoryDataSet = BELNOREL.ChapyarBT.inventoryDataSet;
+using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using vahedTypeEnum = BELNOREL.ChapyarBT.BUS.vahedTypeEnum;
 
 namespace mChapyar
 {

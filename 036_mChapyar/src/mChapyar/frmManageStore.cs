@@ -12,6 +12,8 @@ using mChapyar.utils_class;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using storeEnum = BELNOREL.ChapyarBT.BUS.storeEnum;
 
 namespace mChapyar
 {

@@ -11,6 +11,8 @@ using mChapyar.Properties;
 using mChapyar.utils_class;
 using System.Transactions;
 using toolsSpace;
+using ChequeStatus = BELNOREL.ChapyarBT.BUS.ChequeStatus;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 
 namespace mChapyar
 {

@@ -413,7 +413,7 @@ namespace mChapyar
             gridViewComboBoxColumn5.Name = "REF_TYPE";
             gridViewComboBoxColumn5.ValueMember = "Value";
             gridViewComboBoxColumn5.VisibleInColumnChooser = false;
-            gridViewTextBoxColumn31.DataType = typeof(mChapyar.database_classes.groupsClass);
+            gridViewTextBoxColumn31.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             gridViewTextBoxColumn31.EnableExpressionEditor = false;
             gridViewTextBoxColumn31.FieldName = "GROUP";
             gridViewTextBoxColumn31.HeaderText = "GROUP";

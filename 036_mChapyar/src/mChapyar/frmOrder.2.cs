@@ -7,6 +7,7 @@ using Telerik.WinControls.UI;
 using mChapyar.utils_class;
 using Telerik.WinControls.Enumerations;
 using System.ComponentModel;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 
 
 namespace mChapyar

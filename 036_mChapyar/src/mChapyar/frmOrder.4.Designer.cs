@@ -643,12 +643,12 @@ namespace mChapyar
             // 
             // enumBinder4
             // 
-            this.enumBinder4.Source = typeof(mChapyar.utils_class.rasteEnum);
+            this.enumBinder4.Source = typeof(BELNOREL.ChapyarBT.Utils.rasteEnum);
             // 
             // gridViewComboBoxColumn6
             // 
             gridViewComboBoxColumn6.DataSource = this.enumBinder4;
-            gridViewComboBoxColumn6.DataType = typeof(mChapyar.utils_class.rasteEnum);
+            gridViewComboBoxColumn6.DataType = typeof(BELNOREL.ChapyarBT.Utils.rasteEnum);
             gridViewComboBoxColumn6.DisplayMember = "Description";
             gridViewComboBoxColumn6.FieldName = "RASTE";
             gridViewComboBoxColumn6.HeaderText = "RASTE";

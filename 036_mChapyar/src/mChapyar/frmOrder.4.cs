@@ -8,6 +8,7 @@ using Microsoft.VisualBasic;
 using mChapyar;
 using mChapyar.database_classes;
 using FarsiLibrary.Win;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
 
 namespace mChapyar
 {
@@ -473,7 +474,7 @@ namespace mChapyar
                         //DeviceID
                         (int)(cmxDevice.SelectedValue ?? -1),
                         //RasteID
-                        (int)(cmxRasteInKala.SelectedValue ?? (int)utils_class.rasteEnum.Initiator),
+                        (int)(cmxRasteInKala.SelectedValue ?? (int)BELNOREL.ChapyarBT.Utils.rasteEnum.Initiator),
                         //GroupKalaID
                         (int)(cmxGroupsInKala.SelectedValue ?? -1),
                         //KalaID

@@ -10,6 +10,7 @@ using mChapyar.utils_class;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
 namespace mChapyar
 {
     public partial class frmOrder : Telerik.WinControls.UI.RadForm

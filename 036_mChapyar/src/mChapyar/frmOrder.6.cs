@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Telerik.WinControls.Navigation;
 using toolsSpace;
 using static toolsSpace.tools;
+using BELNOREL.ChapyarForms;
 namespace mChapyar
 {
     public partial class frmOrder : Telerik.WinControls.UI.RadForm
@@ -402,11 +403,11 @@ namespace mChapyar
         {
             // Two separate checks must both pass, first the use permission and then the password
             // prompt, before the store dialog opens.
-            if (!database_classes.accessGroupUtils.checkAccess(database_classes.programPartsEnum.مدیریت_انبار, database_classes.accessTypeEnum.use, true))
+            if (!database_classes.accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.مدیریت_انبار, database_classes.accessTypeEnum.use, true))
             {
                 return;
             }
-            if (!database_classes.accessGroupUtils.checkAccess(database_classes.programPartsEnum.مدیریت_انبار, database_classes.accessTypeEnum.askPassword, true))
+            if (!database_classes.accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.مدیریت_انبار, database_classes.accessTypeEnum.askPassword, true))
             {
                 return;
             }
@@ -423,7 +424,7 @@ namespace mChapyar
             using (frmManageUser fmu = new frmManageUser())
             {
                 fmu.selectMode = true;
-                fmu.userType = database_classes.userTypeEnum.designer;
+                fmu.userType = BELNOREL.ChapyarBT.BUS.userTypeEnum.designer;
                 fmu.ShowDialog();
                 // The designer list is reloaded after the dialog so that users added there can be
                 // selected. This one fills chapYarDataSet1, while the item-level button fills
@@ -440,7 +441,7 @@ namespace mChapyar
             using (frmManageUser fmu = new frmManageUser())
             {
                 fmu.selectMode = true;
-                fmu.userType = database_classes.userTypeEnum.designer;
+                fmu.userType = BELNOREL.ChapyarBT.BUS.userTypeEnum.designer;
                 fmu.ShowDialog();
                 usersTableAdapter.Fill(this.chapYarDataSet.users, true, 1, false);
                 if (fmu.selectedID != -1)
@@ -661,7 +662,7 @@ namespace mChapyar
             {
                 fp.oc = oc;
                 fp._personID = oc.PERSON_ID;
-                fp.reportType = utils_class.reportFilesEnum.factorOrder;
+                fp.reportType = BELNOREL.ChapyarBT.BUS.reportFilesEnum.factorOrder;
                 fp.ShowDialog();
             }
         }

@@ -12,6 +12,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
+using tablesEnum = BELNOREL.ChapyarBT.BUS.tablesEnum;
+using vahedTypeEnum = BELNOREL.ChapyarBT.BUS.vahedTypeEnum;
+using BELNOREL.ChapyarForms;
 
 
 namespace mChapyar

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using mChapyar.utils_class;
 using mChapyar.database_classes;
 using toolsSpace;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
+using rasteEnum = BELNOREL.ChapyarBT.Utils.rasteEnum;
 
 namespace mChapyar
 {

@@ -313,7 +313,7 @@ namespace mChapyar
             gridViewComboBoxColumn40.Name = "REF_TYPE";
             gridViewComboBoxColumn40.ValueMember = "Value";
             gridViewComboBoxColumn40.VisibleInColumnChooser = false;
-            gridViewTextBoxColumn239.DataType = typeof(mChapyar.database_classes.groupsClass);
+            gridViewTextBoxColumn239.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             gridViewTextBoxColumn239.EnableExpressionEditor = false;
             gridViewTextBoxColumn239.FieldName = "GROUP";
             gridViewTextBoxColumn239.HeaderText = "GROUP";

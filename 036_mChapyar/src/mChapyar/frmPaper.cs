@@ -12,6 +12,13 @@ using mChapyar.database_classes;
 using mChapyar.utils_class;
 using mChapyar.user_control;
 using Telerik.WinControls.Primitives;
+using ObjectTypeEnum = WelsaNex.IValueObjectNS.ObjectTypeEnum;
+using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
+using rasteEnum = BELNOREL.ChapyarBT.Utils.rasteEnum;
+using tablesEnum = BELNOREL.ChapyarBT.BUS.tablesEnum;
+using BELNOREL.ChapyarForms;
+using groupTypeEnum = BELNOREL.ChapyarBT.BUS.groupTypeEnum;
 
 namespace mChapyar
 {

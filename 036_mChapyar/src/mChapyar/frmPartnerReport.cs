@@ -75,7 +75,7 @@ namespace mChapyar
             // This reacts only to the accounting command column on a row with a non-empty id.
             if (e.Column.Name == "accounting" && e.Row.Cells["id"].Value.ToString() != "")
             {
-                string f_sarfaslCode = database_classes.defaultSarfasl.sarfaslCode(database_classes.sarfasls.kharid);
+                string f_sarfaslCode = database_classes.defaultSarfasl.sarfaslCode(BELNOREL.ChapyarBT.BUS.sarfasls.kharid);
                 database_classes.sarfaslClass currentSarFasl = new database_classes.sarfaslClass();
                 currentSarFasl.selectBySarfaslCode(f_sarfaslCode, false);
 
@@ -92,7 +92,7 @@ namespace mChapyar
                     database_classes.orderClass order = new database_classes.orderClass();
                     order.select((int)cls.ORDER_ID, true, false);
 
-                    frmNew.pageFinance = database_classes.financeType.pardakht;
+                    frmNew.pageFinance = BELNOREL.ChapyarBT.Utils.financeType.pardakht;
                     frmNew.personID = cls.RELATED_PARTNER_ID;
                     frmNew.refID = cls.ID;
                     frmNew.refType = utils_class.refTypeEnum.orderItems;
@@ -119,7 +119,7 @@ namespace mChapyar
         {
             if (e.Column.Name == "accounting" && e.Row.Cells["id"].Value.ToString() != "")
             {
-                string f_sarfaslCode = database_classes.defaultSarfasl.sarfaslCode(database_classes.sarfasls.kharid);
+                string f_sarfaslCode = database_classes.defaultSarfasl.sarfaslCode(BELNOREL.ChapyarBT.BUS.sarfasls.kharid);
                 database_classes.sarfaslClass currentSarFasl = new database_classes.sarfaslClass();
                 currentSarFasl.selectBySarfaslCode(f_sarfaslCode, false);
 
@@ -131,7 +131,7 @@ namespace mChapyar
                     cls.RELATED_PARTNER.select((int)cls.RELATED_PARTNER_ID, true, false);
                     frmNew.overallAmount = Convert.ToDecimal(e.Row.Cells["remainAmount"].Value);
 
-                    frmNew.pageFinance = database_classes.financeType.pardakht;
+                    frmNew.pageFinance = BELNOREL.ChapyarBT.Utils.financeType.pardakht;
                     frmNew.personID = cls.RELATED_PARTNER_ID;
                     frmNew.refID = cls.ID;
                     frmNew.refType = utils_class.refTypeEnum.orderItemServices;

@@ -10,6 +10,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BELNOREL.ChapyarForms;
 using System.ComponentModel;
+using ChequeStatus = BELNOREL.ChapyarBT.BUS.ChequeStatus;
+using bankSandoogh = BELNOREL.ChapyarBT.BUS.bankSandoogh;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using transactionSanadEnum = BELNOREL.ChapyarBT.BUS.transactionSanadEnum;
 
 namespace mChapyar
 {

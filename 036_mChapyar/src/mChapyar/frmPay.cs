@@ -1,5 +1,7 @@
 using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 using BELNOREL.ChapyarBT;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using sarfasls = BELNOREL.ChapyarBT.BUS.sarfasls;
 namespace mChapyar
 {
     using mChapyar.database_classes;

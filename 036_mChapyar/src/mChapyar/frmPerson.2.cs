@@ -18,6 +18,10 @@ using mChapyar.Properties;
 using System.Transactions;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using sarfasls = BELNOREL.ChapyarBT.BUS.sarfasls;
+using BELNOREL.ChapyarForms;
+using groupTypeEnum = BELNOREL.ChapyarBT.BUS.groupTypeEnum;
 
 namespace mChapyar
 {

@@ -10,6 +10,10 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Newtonsoft.Json.Linq;
 using mChapyar.utils_class;
+using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using BELNOREL.ChapyarForms;
+using groupTypeEnum = BELNOREL.ChapyarBT.BUS.groupTypeEnum;
 
 namespace mChapyar
 {

@@ -22,7 +22,7 @@ namespace mChapyar
 
             // The accountReportNoe1 page appears only for that report type and is collapsed for
             // all others, including factor reports.
-            pageAccountReportNoe1.Item.Visibility = (reportType != utils_class.reportFilesEnum.accountReportNoe1) ? Telerik.WinControls.ElementVisibility.Collapsed : Telerik.WinControls.ElementVisibility.Visible;
+            pageAccountReportNoe1.Item.Visibility = (reportType != BELNOREL.ChapyarBT.BUS.reportFilesEnum.accountReportNoe1) ? Telerik.WinControls.ElementVisibility.Collapsed : Telerik.WinControls.ElementVisibility.Visible;
             // Every control is first made visible so that a control hidden for an earlier report
             // type does not stay hidden; the case blocks below then only hide what does not fit.
             // Any visibility set before this call would be overwritten, so per-report rules must
@@ -49,7 +49,7 @@ namespace mChapyar
                 // accountReport hides all item, customer, header, company, tax and thumbnail
                 // options. Only the settings that do not belong to a factor stay, such as the
                 // signature and the factor description.
-                case utils_class.reportFilesEnum.accountReport:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.accountReport:
 
                     // The factor-columns button is disabled rather than hidden, so it stays on the
                     // form but cannot be clicked for this report.
@@ -87,7 +87,7 @@ namespace mChapyar
                     // accountReportNoe1 case.
                     chxPrintCompanyNameOnCompanyDetailOnFactor.Visible = chxPrintSizeForQuantityBasedThings.Visible = chxFactorHeaderHeightWithHeader.Visible = false;
                     break;
-                case utils_class.reportFilesEnum.accountReportNoe1:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.accountReportNoe1:
 
                     // accountReportNoe1 is the only report type here that enables the
                     // factor-columns button. Unlike accountReport, it leaves
@@ -122,7 +122,7 @@ namespace mChapyar
                  
 
                 // Same hide list as accountReport. Keep the two in step if either one changes.
-                case utils_class.reportFilesEnum.allAccountReport:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.allAccountReport:
                     btnFactorColumns.Enabled = false;
                     pnlThumbnailSize.Visible = false;
                     chxPrintEghtesadiCodeOnFactor.Visible = false;
@@ -148,8 +148,8 @@ namespace mChapyar
                     chxPrintCompanyNameOnCompanyDetailOnFactor.Visible = chxPrintSizeForQuantityBasedThings.Visible = chxFactorHeaderHeightWithHeader.Visible = false;
 
                     break;
-                case utils_class.reportFilesEnum.factorOrder_new:
-                case utils_class.reportFilesEnum.factorOrder:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.factorOrder_new:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.factorOrder:
                     // Factor reports reuse the factor-type combo handler instead of a fixed list,
                     // so their visibility depends on the selected factor type. The handler is
                     // called with null sender and args, so it must not read either one.
@@ -157,7 +157,7 @@ namespace mChapyar
                     break;
                 // gardeshKar is the only case that also hides the factor description label and
                 // text box. It also hides the signature options.
-                case utils_class.reportFilesEnum.gardeshKar:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.gardeshKar:
                     btnFactorColumns.Enabled = false;
                     pnlThumbnailSize.Visible = false;
                     chxPrintEghtesadiCodeOnFactor.Visible = false;
@@ -191,7 +191,7 @@ namespace mChapyar
                     break;
                 // payResid hides neither the header group (header, main header, header height) nor
                 // the signature options, so those stay visible for receipts.
-                case utils_class.reportFilesEnum.payResid:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.payResid:
                     btnFactorColumns.Enabled = false;
                     pnlThumbnailSize.Visible = false;
                     chxPrintEghtesadiCodeOnFactor.Visible = false;
@@ -217,7 +217,7 @@ namespace mChapyar
 
                 // printProfit hides the signature options, unlike accountReport, allAccountReport
                 // and printSanad, where they stay visible.
-                case utils_class.reportFilesEnum.printProfit:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.printProfit:
                     btnFactorColumns.Enabled = false;
                     pnlThumbnailSize.Visible = false;
                     chxPrintEghtesadiCodeOnFactor.Visible = false;
@@ -246,7 +246,7 @@ namespace mChapyar
                     break;
                 // printSanad hides the same set as accountReport, so signature and factor
                 // description options stay visible for this report.
-                case utils_class.reportFilesEnum.printSanad:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.printSanad:
                     btnFactorColumns.Enabled = false;
                     pnlThumbnailSize.Visible = false;
                     chxPrintEghtesadiCodeOnFactor.Visible = false;
@@ -272,7 +272,7 @@ namespace mChapyar
                     chxPrintCompanyNameOnCompanyDetailOnFactor.Visible = chxPrintSizeForQuantityBasedThings.Visible = chxFactorHeaderHeightWithHeader.Visible = false;
                     break;
                 // tablePrint hides the same set as printProfit, including the signature options.
-                case utils_class.reportFilesEnum.tablePrint:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.tablePrint:
                     btnFactorColumns.Enabled = false;
                     pnlThumbnailSize.Visible = false;
                     chxPrintEghtesadiCodeOnFactor.Visible = false;
@@ -302,7 +302,7 @@ namespace mChapyar
                 // printThumbnails leaves pnlThumbnailSize visible because the size setting applies
                 // to this report. The thumbnail-on-factor checkbox and the show-type panel are
                 // still hidden, along with the signature options.
-                case utils_class.reportFilesEnum.printThumbnails:
+                case BELNOREL.ChapyarBT.BUS.reportFilesEnum.printThumbnails:
                     btnFactorColumns.Enabled = false;
                     chxPrintEghtesadiCodeOnFactor.Visible = false;
                     chxPrintPostalCodeOnFactor.Visible = false;

@@ -12,6 +12,8 @@ using System.Data.SqlClient;
 using System.Data.SqlClient;
 using BELNOREL.SMS;
 using toolsSpace;
+using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
+using reportTypesEnum = BELNOREL.ChapyarBT.BUS.reportTypesEnum;
 
 namespace mChapyar
 {

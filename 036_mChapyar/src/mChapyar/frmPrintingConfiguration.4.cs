@@ -8,6 +8,9 @@ using mChapyar.utils_class;
 
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
+using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
+using reportTypesEnum = BELNOREL.ChapyarBT.BUS.reportTypesEnum;
+using BELNOREL.ChapyarForms;
 
 namespace mChapyar
 {

@@ -74,7 +74,7 @@ namespace mChapyar
             var productCode = Properties.Settings.Default.productCode;
             // Print templates apply only to order invoices, in both the factorOrder and
             // factorOrder_new forms. Every other report type skips the query.
-            if (reportType == utils_class.reportFilesEnum.factorOrder || reportType == utils_class.reportFilesEnum.factorOrder_new)
+            if (reportType == BELNOREL.ChapyarBT.BUS.reportFilesEnum.factorOrder || reportType == BELNOREL.ChapyarBT.BUS.reportFilesEnum.factorOrder_new)
             {
                 // The last argument, 0, is passed as the print type. This fills the printTemplates
                 // table that printTemplatesBindingSource reads from.

@@ -480,7 +480,7 @@ namespace mChapyar
             gridViewComboBoxColumn2.Name = "REF_TYPE";
             gridViewComboBoxColumn2.ValueMember = "Value";
             gridViewComboBoxColumn2.VisibleInColumnChooser = false;
-            gridViewTextBoxColumn7.DataType = typeof(mChapyar.database_classes.groupsClass);
+            gridViewTextBoxColumn7.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             gridViewTextBoxColumn7.EnableExpressionEditor = false;
             gridViewTextBoxColumn7.FieldName = "GROUP";
             gridViewTextBoxColumn7.HeaderText = "GROUP";

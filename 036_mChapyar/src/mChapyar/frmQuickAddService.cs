@@ -9,6 +9,9 @@ using toolsSpace;
 using mChapyar.user_control;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using rasteEnum = BELNOREL.ChapyarBT.Utils.rasteEnum;
 
 
 namespace mChapyar

@@ -337,7 +337,7 @@ namespace mChapyar
             gridViewDecimalColumn5.IsVisible = false;
             gridViewDecimalColumn5.Name = "GROUP_ID";
             gridViewDecimalColumn5.ReadOnly = true;
-            gridViewTextBoxColumn5.DataType = typeof(mChapyar.database_classes.groupsClass);
+            gridViewTextBoxColumn5.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             gridViewTextBoxColumn5.EnableExpressionEditor = false;
             gridViewTextBoxColumn5.FieldName = "GROUP";
             gridViewTextBoxColumn5.HeaderText = "GROUP";

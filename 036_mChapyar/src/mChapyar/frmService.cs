@@ -7,6 +7,12 @@ using System.Windows.Forms;
 using mChapyar.database_classes;
 using toolsSpace;
 using BELNOREL.Tools;
+using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
+using priceGroupClass = BELNOREL.ChapyarBT.BUS.priceGroupClass;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using rasteEnum = BELNOREL.ChapyarBT.Utils.rasteEnum;
+using BELNOREL.ChapyarForms;
+using groupTypeEnum = BELNOREL.ChapyarBT.BUS.groupTypeEnum;
 
 namespace mChapyar
 {

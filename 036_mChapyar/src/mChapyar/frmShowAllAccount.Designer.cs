@@ -142,9 +142,9 @@ namespace mChapyar
             // 
             // enumBinder2
             // 
-            this.enumBinder2.Source = typeof(mChapyar.database_classes.financeType);
+            this.enumBinder2.Source = typeof(BELNOREL.ChapyarBT.Utils.financeType);
             gridViewComboBoxColumn2.DataSource = this.enumBinder2;
-            gridViewComboBoxColumn2.DataType = typeof(mChapyar.database_classes.financeType);
+            gridViewComboBoxColumn2.DataType = typeof(BELNOREL.ChapyarBT.Utils.financeType);
             gridViewComboBoxColumn2.DisplayMember = "Description";
             gridViewComboBoxColumn2.FieldName = "FINANCE_TYPE";
             gridViewComboBoxColumn2.HeaderText = "FINANCE_TYPE";

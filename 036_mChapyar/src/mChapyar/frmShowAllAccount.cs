@@ -9,6 +9,10 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using toolsSpace;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using subEventTypeEnum = BELNOREL.ChapyarBT.BUS.subEventTypeEnum;
+using BELNOREL.ChapyarForms;
 
 namespace mChapyar
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using mChapyar.utils_class;
 using mChapyar.database_classes;
 using mChapyar.Properties;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 
 namespace mChapyar
 {

@@ -142,7 +142,7 @@ namespace mChapyar
             this.dgvLocalization.MasterTemplate.AllowAddNewRow = false;
             this.dgvLocalization.MasterTemplate.AllowColumnChooser = false;
             this.dgvLocalization.MasterTemplate.AllowColumnReorder = false;
-            gridViewComboBoxColumn1.DataType = typeof(mChapyar.utils_class.LanguageEnum);
+            gridViewComboBoxColumn1.DataType = typeof(BELNOREL.ChapyarBT.Utils.LanguageEnum);
             gridViewComboBoxColumn1.DisplayMember = "Description";
             gridViewComboBoxColumn1.EnableExpressionEditor = false;
             gridViewComboBoxColumn1.FieldName = "Language";
@@ -153,7 +153,7 @@ namespace mChapyar
             gridViewComboBoxColumn1.ReadOnly = true;
             gridViewComboBoxColumn1.ValueMember = "Value";
             gridViewComboBoxColumn1.VisibleInColumnChooser = false;
-            gridViewComboBoxColumn2.DataType = typeof(mChapyar.utils_class.ProgramSegmentTypeEnum);
+            gridViewComboBoxColumn2.DataType = typeof(BELNOREL.ChapyarBT.Utils.ProgramSegmentTypeEnum);
             gridViewComboBoxColumn2.DisplayMember = "Description";
             gridViewComboBoxColumn2.EnableExpressionEditor = false;
             gridViewComboBoxColumn2.FieldName = "ProgramSegmentType";

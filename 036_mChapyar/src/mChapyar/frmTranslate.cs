@@ -12,6 +12,7 @@ using Telerik.WinControls.UI;
 using mChapyar.utils_class;
 using mChapyar.user_control.DerivedControl;
 using mChapyar.user_control;
+using LanguageEnum = BELNOREL.ChapyarBT.Utils.LanguageEnum;
 
 namespace mChapyar
 {

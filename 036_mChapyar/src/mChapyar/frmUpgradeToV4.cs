@@ -21,7 +21,7 @@ namespace mChapyar
         }
         private void btnUpgradeCheque_Click(object sender, EventArgs e)
         {
-            database_classes.ChequeClass ck = new database_classes.ChequeClass();
+            BELNOREL.ChapyarBT.BUS.ChequeClass ck = new BELNOREL.ChapyarBT.BUS.ChequeClass();
             database_classes.chequeLogsClass ckl = new database_classes.chequeLogsClass();
             System.Data.SqlClient.SqlCommand v3Com = new System.Data.SqlClient.SqlCommand("SELECT * FROM cheque", v3Connection);
             v3Connection.Open();
@@ -36,7 +36,7 @@ namespace mChapyar
                     // Each cheque row selects its staff person and works out a status. Column 3
                     // equal to 2 marks a payment cheque and sets cash box 1.
                     p.select(Convert.ToInt32(dr["staffID"].ToString()), true, false);
-                    database_classes.ChequeStatus checkstat = database_classes.ChequeStatus.unKnown;
+                    BELNOREL.ChapyarBT.BUS.ChequeStatus checkstat = BELNOREL.ChapyarBT.BUS.ChequeStatus.unKnown;
                     int sadnogheid = -1;
                     if (Convert.ToInt32(dr[3].ToString()) == 2)// عملکرد چک پرداخت است
                     {
@@ -48,23 +48,23 @@ namespace mChapyar
                     // other value leaves the status unknown.
                     if (Convert.ToInt32(dr[9].ToString()) == 1)
                     {
-                        checkstat = database_classes.ChequeStatus.added;
+                        checkstat = BELNOREL.ChapyarBT.BUS.ChequeStatus.added;
                     }
                     else if (Convert.ToInt32(dr[9].ToString()) == 2)// بازپرداخت چک
                     {
                         if (Convert.ToInt32(dr[3].ToString()) == 2)// عملکرد چک پرداخت است
                         {
-                            checkstat = database_classes.ChequeStatus.vosool_nazd_sandoogh;
+                            checkstat = BELNOREL.ChapyarBT.BUS.ChequeStatus.vosool_nazd_sandoogh;
                         }
                         else
-                            checkstat = database_classes.ChequeStatus.vosool_nazd_bank;
+                            checkstat = BELNOREL.ChapyarBT.BUS.ChequeStatus.vosool_nazd_bank;
                     }
                     else if (Convert.ToInt32(dr[9].ToString()) == 3)// بازپرداخت چک ای که به جای وجه نقد به ما داده اند و حالا می خواهند ما آن را برای کسی دیگر برگشت بزنیم. این اتفاق برای چکی که به ما داده اند در قالب پرداخت پیش آمده و می خواهیم آن را بدهیم به یک نفر دیگر و بگوییم بابت بازپرداخت آن چک که به شما داده ایم هـ
                     {
                         if (Convert.ToInt32(dr[3].ToString()) == 2)// عملکرد چک پرداخت است
-                            checkstat = database_classes.ChequeStatus.bargashti_be_Person;
+                            checkstat = BELNOREL.ChapyarBT.BUS.ChequeStatus.bargashti_be_Person;
                         else
-                            checkstat = database_classes.ChequeStatus.bargashti_pardakhty;
+                            checkstat = BELNOREL.ChapyarBT.BUS.ChequeStatus.bargashti_pardakhty;
                     }
                 }
                 catch (Exception ex)
@@ -88,7 +88,7 @@ namespace mChapyar
                 c.IdentityInsert(dr[1].ToString(), "", "", "", dr.GetInt32(0));
             }
             v3Connection.Close();
-            database_classes.groupsClass g = new database_classes.groupsClass();
+            BELNOREL.ChapyarBT.BUS.groupsClass g = new BELNOREL.ChapyarBT.BUS.groupsClass();
             v3Com = new SqlCommand("SELECT * FROM priceGroup", v3Connection);
             v3Connection.Open();
             dr = v3Com.ExecuteReader();
@@ -96,7 +96,7 @@ namespace mChapyar
             {
                 // Price groups also carry their old id from column 0, so the priceGroupID values
                 // in kindPrice, read by the price group button, line up with them.
-                g.IdentityInsert(dr[1].ToString(), database_classes.groupTypeEnum.relateToPrice, "", 999, dr.GetInt32(2), dr.GetInt32(0));
+                g.IdentityInsert(dr[1].ToString(), BELNOREL.ChapyarBT.BUS.groupTypeEnum.relateToPrice, "", 999, dr.GetInt32(2), dr.GetInt32(0));
             }
             v3Connection.Close();
             database_classes.personClass p = new database_classes.personClass();
@@ -106,7 +106,7 @@ namespace mChapyar
             while (dr.Read())
             {
                 database_classes.sarfaslClass sar = new database_classes.sarfaslClass();
-                string sarCode = database_classes.defaultSarfasl.sarfaslCode(database_classes.sarfasls.bedehkarBestankar);
+                string sarCode = database_classes.defaultSarfasl.sarfaslCode(BELNOREL.ChapyarBT.BUS.sarfasls.bedehkarBestankar);
                 sar.selectBySarfaslCode(sarCode, false);
                 database_classes.sarfaslClass moeinSar = new database_classes.sarfaslClass();
                 moeinSar.selectLastMoein(sarCode);
@@ -224,20 +224,20 @@ namespace mChapyar
             {
                 try
                 {
-                    utils_class.rasteEnum raste = utils_class.rasteEnum.Initiator;
+                    BELNOREL.ChapyarBT.Utils.rasteEnum raste = BELNOREL.ChapyarBT.Utils.rasteEnum.Initiator;
                     int raste_id = -1;
-                    database_classes.vahedTypeEnum vahedtType = database_classes.vahedTypeEnum.Initiator;
+                    BELNOREL.ChapyarBT.BUS.vahedTypeEnum vahedtType = BELNOREL.ChapyarBT.BUS.vahedTypeEnum.Initiator;
                     database_classes.priceCalcTypeEnum priceCalcType = database_classes.priceCalcTypeEnum.Initiator;
                     // Column 8 holds a boolean text. True makes the goods count-based for both
                     // unit and price; false makes them area-based.
                     if (Convert.ToBoolean(dr[8].ToString()))
                     {
-                        vahedtType = database_classes.vahedTypeEnum.quantity_based;
+                        vahedtType = BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based;
                         priceCalcType = database_classes.priceCalcTypeEnum.quantity_based;
                     }
                     else
                     {
-                        vahedtType = database_classes.vahedTypeEnum.metric_based;
+                        vahedtType = BELNOREL.ChapyarBT.BUS.vahedTypeEnum.metric_based;
                         priceCalcType = database_classes.priceCalcTypeEnum.metric_based;
                     }
                     // The category is chosen from the text in column 4. The checks run in this
@@ -245,33 +245,33 @@ namespace mChapyar
                     // Initiator with id -1.
                     if (dr[4].ToString().Contains("چاپ فضای داخلی"))
                     {
-                        raste = utils_class.rasteEnum.largeFormat;
+                        raste = BELNOREL.ChapyarBT.Utils.rasteEnum.largeFormat;
                         raste_id = 1003;
                     }
                     else if (dr[4].ToString().Contains("چاپ فضای خارجی"))
                     {
-                        raste = utils_class.rasteEnum.largeFormat;
+                        raste = BELNOREL.ChapyarBT.Utils.rasteEnum.largeFormat;
                         raste_id = 1004;
                     }
                     else if (dr[4].ToString().Contains("کارت ویزیت"))
                     {
-                        raste = utils_class.rasteEnum.offset;
+                        raste = BELNOREL.ChapyarBT.Utils.rasteEnum.offset;
                         raste_id = 1005;
                     }
                     else if (dr[4].ToString().Contains("متفرقه"))
                     {
-                        raste = utils_class.rasteEnum.sayer;
+                        raste = BELNOREL.ChapyarBT.Utils.rasteEnum.sayer;
                         raste_id = 1007;
                     }
                     else if (dr[4].ToString().Contains("چاپ دیجیتال"))
                     {
-                        raste = utils_class.rasteEnum.digital;
+                        raste = BELNOREL.ChapyarBT.Utils.rasteEnum.digital;
                         raste_id = 1006;
                     }
                     // The old kind id from column 0 is passed as the first argument, so kindPrice
                     // rows that refer to kindID still match. Null prices in columns 3, 6 and 7 are
                     // stored as 0.
-                    k.insert(Convert.ToInt32(dr[0]), dr[1].ToString(), (int)raste, raste_id, -1, "", vahedtType, -1, "دلخواه", 1, 1, -1, Convert.ToDecimal(dr[6] == System.DBNull.Value ? 0 : dr[6]), Convert.ToDecimal(dr[7] == System.DBNull.Value ? 0 : dr[7]), 1, 48, priceCalcType, Convert.ToDecimal(dr[3] == System.DBNull.Value ? 0 : dr[3]), 0, "", false, "", 0, "", false, database_classes.kalaOrServiceTypeEnum.notOnline, false, false, true, database_classes.vahedPriceCalcTypeForFormulaEnum.UnKnown, true, true,false);
+                    k.insert(Convert.ToInt32(dr[0]), dr[1].ToString(), (int)raste, raste_id, -1, "", vahedtType, -1, "دلخواه", 1, 1, -1, Convert.ToDecimal(dr[6] == System.DBNull.Value ? 0 : dr[6]), Convert.ToDecimal(dr[7] == System.DBNull.Value ? 0 : dr[7]), 1, 48, priceCalcType, Convert.ToDecimal(dr[3] == System.DBNull.Value ? 0 : dr[3]), 0, "", false, "", 0, "", false, database_classes.kalaOrServiceTypeEnum.notOnline, false, false, true, BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum.UnKnown, true, true,false);
                 }
                 catch (Exception ex)
                 {
@@ -290,7 +290,7 @@ namespace mChapyar
             database_classes.transactionSanadClass ts = new database_classes.transactionSanadClass();
             database_classes.transactionSanad_listClass tsl = new database_classes.transactionSanad_listClass();
             database_classes.personClass p = new database_classes.personClass();
-            database_classes.kalaLogClass klg = new database_classes.kalaLogClass();
+            BELNOREL.ChapyarBT.BUS.kalaLogClass klg = new BELNOREL.ChapyarBT.BUS.kalaLogClass();
             database_classes.sanadAnbarClass san = new database_classes.sanadAnbarClass();
             v3Com = new SqlCommand("SELECT * FROM allRequest", v3Connection);
             v3Connection.Open();
@@ -341,7 +341,7 @@ namespace mChapyar
                             6, // gole rasteh
                             -1, // this group
                             "کالای نامعین",
-                            database_classes.vahedTypeEnum.quantity_based,
+                            BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based,
                             -1,
                             "",
                             1, // mohasebe top
@@ -364,7 +364,7 @@ namespace mChapyar
                             false,
                             false,
                             true,
-                            database_classes.vahedPriceCalcTypeForFormulaEnum.UnKnown, true, true, false);
+                            BELNOREL.ChapyarBT.BUS.vahedPriceCalcTypeForFormulaEnum.UnKnown, true, true, false);
                         dfk.select(klID, true, false);
                     }
                     int kl_ID = dfk.ID;
@@ -475,12 +475,12 @@ namespace mChapyar
                             tsl.insert(
                                 transID, "901", "0001", "", "9010001",
                                 0, Convert.ToDecimal((dr["designPrice"] == System.DBNull.Value ? 0 : dr["designPrice"]).ToString()), Convert.ToInt32(orderId), utils_class.refTypeEnum.factorOrder,
-                                p.NAME + " - فروش شماره " + Convert.ToInt32(orderId).ToString(), database_classes.financeType.unKnown, false, false);
+                                p.NAME + " - فروش شماره " + Convert.ToInt32(orderId).ToString(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, false, false);
 
                             tsl.insert(
                                 transID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE,
                                 Convert.ToDecimal((dr["designPrice"] == System.DBNull.Value ? 0 : dr["designPrice"]).ToString()), 0, Convert.ToInt32(orderId), utils_class.refTypeEnum.factorOrder,
-                                " فاکتور فروش شماره " + Convert.ToInt32(orderId).ToString(), database_classes.financeType.unKnown, false, false);
+                                " فاکتور فروش شماره " + Convert.ToInt32(orderId).ToString(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, false, false);
                         }
                     }
                     //---------------------------- END OrderItem Design -- Stuff Price
@@ -700,7 +700,7 @@ namespace mChapyar
                                 tsl.insert(
                                     trID, cod1T, cod2T, cod3T, sarfaslCode,
                                     pAmnt, 0, refIDTemp, refTypeENumTemp,
-                                    des, database_classes.financeType.daryaft, false, false);
+                                    des, BELNOREL.ChapyarBT.Utils.financeType.daryaft, false, false);
                                 //-----------------------------------------
                             }
                             else // بدهکار می شه
@@ -708,12 +708,12 @@ namespace mChapyar
                                 if (posID > 1)
                                     posID = 1;
                                 tsl.insert(trID, "901", "0001", "", "9010001", 0, pAmnt, Convert.ToInt32(requestType.ToString() + requestID.ToString()), utils_class.refTypeEnum.factorOrder,
-                                   p.NAME + " - فروش شماره " + Convert.ToInt32(requestType.ToString() + requestID.ToString()).ToString(), database_classes.financeType.unKnown, false, false);
+                                   p.NAME + " - فروش شماره " + Convert.ToInt32(requestType.ToString() + requestID.ToString()).ToString(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, false, false);
 
                                 tsl.insert(
                                     trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE,
                                     pAmnt, 0, Convert.ToInt32(requestType.ToString() + requestID.ToString()), utils_class.refTypeEnum.factorOrder,
-                                    " فاکتور فروش شماره " + Convert.ToInt32(requestType.ToString() + requestID.ToString()).ToString(), database_classes.financeType.unKnown, false, false);
+                                    " فاکتور فروش شماره " + Convert.ToInt32(requestType.ToString() + requestID.ToString()).ToString(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, false, false);
                                 //############ End ###################
                                 posID++;
                             }
@@ -729,7 +729,7 @@ namespace mChapyar
                         // of this pass. For example, receipts of 300 and 200 post a single credit
                         // of 500, described with the collected payment kinds such as "نقد چک ".
                         if (rakmCuster > 0)
-                            tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, 0, rakmCuster, p.ID, utils_class.refTypeEnum.person, " دریافت بصورت " + exp, database_classes.financeType.daryaft, false, false);
+                            tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, 0, rakmCuster, p.ID, utils_class.refTypeEnum.person, " دریافت بصورت " + exp, BELNOREL.ChapyarBT.Utils.financeType.daryaft, false, false);
 
                         // rakmCuster and exp are declared inside the pass loop, so each pass gets
                         // its own closing line.
@@ -855,7 +855,7 @@ namespace mChapyar
                             tsl.insert(
                                 trID, cod1T, cod2T, cod3T, sarfaslCode,
                                 pAmnt, 0, refIDTemp, refTypeENumTemp,
-                                des, database_classes.financeType.daryaft, false, false);
+                                des, BELNOREL.ChapyarBT.Utils.financeType.daryaft, false, false);
                             //-----------------------------------------
                         }
                         else // بدهکار می شه
@@ -933,7 +933,7 @@ namespace mChapyar
                             tsl.insert(
                                 trID, cod1T, cod2T, cod3T, sarfaslCode,
                                 0, pAmnt, refIDTemp, refTypeENumTemp,
-                                des, database_classes.financeType.pardakht, false, false);
+                                des, BELNOREL.ChapyarBT.Utils.financeType.pardakht, false, false);
                             //-----------------------------------------
                         }
                         //------- Update Transaction
@@ -948,9 +948,9 @@ namespace mChapyar
                     // credited with the receipts alone. Only when nothing was received and there
                     // were debits is the customer debited with their absolute sum.
                     if (rakmCuster > 0)
-                        tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, 0, rakmCuster, p.ID, utils_class.refTypeEnum.person, " دریافت بصورت " + exp, database_classes.financeType.daryaft, false, false);
+                        tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, 0, rakmCuster, p.ID, utils_class.refTypeEnum.person, " دریافت بصورت " + exp, BELNOREL.ChapyarBT.Utils.financeType.daryaft, false, false);
                     else if (bedehi < 0)
-                        tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, Math.Abs ( bedehi), 0, p.ID, utils_class.refTypeEnum.person, " پرداخت بصورت " + exp, database_classes.financeType.pardakht, false, false);
+                        tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, Math.Abs ( bedehi), 0, p.ID, utils_class.refTypeEnum.person, " پرداخت بصورت " + exp, BELNOREL.ChapyarBT.Utils.financeType.pardakht, false, false);
                     con2.Close();
                 }
                 catch (Exception ex)
@@ -985,12 +985,12 @@ namespace mChapyar
                     if (amnt < 0) // bedehkar mishe
                     {
                         tsl.insert(trID, "901", "0001", "", "9010001", 0, pAmnt, order_id, utils_class.refTypeEnum.factorOrder,
-                            p.NAME + " - فروش شماره " + order_id.ToString(), database_classes.financeType.unKnown, false, false);
+                            p.NAME + " - فروش شماره " + order_id.ToString(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, false, false);
 
                         tsl.insert(
                             trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE,
                             pAmnt, 0, order_id, utils_class.refTypeEnum.factorOrder,
-                            " فاکتور فروش شماره " + order_id.ToString(), database_classes.financeType.unKnown, false, false);
+                            " فاکتور فروش شماره " + order_id.ToString(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, false, false);
                         //############ End ###################
                     }
                     else
@@ -1061,14 +1061,14 @@ namespace mChapyar
                         tsl.insert(
                             trID, cod1T, cod2T, cod3T, exp,
                             pAmnt, 0, refIDTemp, refTypeENumTemp,
-                            des, database_classes.financeType.daryaft, false, false);
+                            des, BELNOREL.ChapyarBT.Utils.financeType.daryaft, false, false);
                         //-----------------------------------------
 
                         //############ End ###################
                         tsl.insert(
                           trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE,
                           0, pAmnt, order_id, utils_class.refTypeEnum.factorOrder,
-                          " فاکتور فروش شماره " + order_id.ToString(), database_classes.financeType.unKnown, false, false);
+                          " فاکتور فروش شماره " + order_id.ToString(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, false, false);
                     }
 
                     //------- Update Transaction
@@ -1155,7 +1155,7 @@ namespace mChapyar
         {
             SqlDataReader dr = null;
             SqlCommand v3Com = null;
-            database_classes.priceGroupClass ks = new database_classes.priceGroupClass();
+            BELNOREL.ChapyarBT.BUS.priceGroupClass ks = new BELNOREL.ChapyarBT.BUS.priceGroupClass();
             v3Com = new SqlCommand("SELECT * FROM kindPrice", v3Connection);
             v3Connection.Open();
             dr = v3Com.ExecuteReader();

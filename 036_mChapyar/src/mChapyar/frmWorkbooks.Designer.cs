@@ -249,7 +249,7 @@ namespace mChapyar
             gridViewDecimalColumn105.IsVisible = false;
             gridViewDecimalColumn105.Name = "GROUP_ID";
             gridViewDecimalColumn105.ReadOnly = true;
-            gridViewTextBoxColumn105.DataType = typeof(mChapyar.database_classes.groupsClass);
+            gridViewTextBoxColumn105.DataType = typeof(BELNOREL.ChapyarBT.BUS.groupsClass);
             gridViewTextBoxColumn105.EnableExpressionEditor = false;
             gridViewTextBoxColumn105.FieldName = "GROUP";
             gridViewTextBoxColumn105.HeaderText = "GROUP";

@@ -7,6 +7,8 @@ using BELNOREL.TypeExtension;
 
 using mChapyar.database_classes;
 using toolsSpace;
+using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
+using sarfasls = BELNOREL.ChapyarBT.BUS.sarfasls;
 
 namespace mChapyar
 {

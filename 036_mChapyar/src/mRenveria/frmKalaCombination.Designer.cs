@@ -248,7 +248,7 @@ namespace mChapyar
             // 
             // combinationRelateToEnumManagerBindingSource4
             // 
-            this.combinationRelateToEnumManagerBindingSource4.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource4.DataSource = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnumManager);
             // 
             // cmxQty
             // 
@@ -267,7 +267,7 @@ namespace mChapyar
             // 
             // combinationRelateToEnumManagerBindingSource3
             // 
-            this.combinationRelateToEnumManagerBindingSource3.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource3.DataSource = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnumManager);
             // 
             // cmxMetraj
             // 
@@ -287,7 +287,7 @@ namespace mChapyar
             // 
             // combinationRelateToEnumManagerBindingSource2
             // 
-            this.combinationRelateToEnumManagerBindingSource2.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource2.DataSource = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnumManager);
             // 
             // cmxHeight
             // 
@@ -306,7 +306,7 @@ namespace mChapyar
             // 
             // combinationRelateToEnumManagerBindingSource1
             // 
-            this.combinationRelateToEnumManagerBindingSource1.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource1.DataSource = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnumManager);
             // 
             // cmxWidth
             // 
@@ -325,7 +325,7 @@ namespace mChapyar
             // 
             // combinationRelateToEnumManagerBindingSource
             // 
-            this.combinationRelateToEnumManagerBindingSource.DataSource = typeof(mChapyar.database_classes.combinationRelateToEnumManager);
+            this.combinationRelateToEnumManagerBindingSource.DataSource = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnumManager);
             // 
             // btnAddKalaCombination
             // 
@@ -940,7 +940,7 @@ namespace mChapyar
             // 
             // kalaCombinationClassBindingSource
             // 
-            this.kalaCombinationClassBindingSource.DataSource = typeof(mChapyar.database_classes.kalaCombinationClass);
+            this.kalaCombinationClassBindingSource.DataSource = typeof(BELNOREL.ChapyarBT.BUS.kalaCombinationClass);
             // 
             // btnCancel
             // 

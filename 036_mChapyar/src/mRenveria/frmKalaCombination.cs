@@ -10,6 +10,9 @@ using BELNOREL.ChapyarBT.BUS;
 using kalaClass = mChapyar.database_classes.kalaClass;
 using configurationClass = mChapyar.database_classes.configurationClass;
 using BELNOREL.Tools;
+using combinationRelateToEnum = BELNOREL.ChapyarBT.BUS.combinationRelateToEnum;
+using kalaCombinationEnum = BELNOREL.ChapyarBT.BUS.kalaCombinationEnum;
+using kalaEnum = BELNOREL.ChapyarBT.BUS.kalaEnum;
 
 namespace mChapyar
 {

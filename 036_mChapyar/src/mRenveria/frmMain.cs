@@ -125,11 +125,11 @@ namespace mChapyar
                     }
 
                     frmEventLog frm = new frmEventLog();
-                    frm._eventType = eventTypeEnum.callEvent;
+                    frm._eventType = BELNOREL.ChapyarBT.BUS.eventTypeEnum.callEvent;
                     frm._subEventType = (_clc.CALL_TYPE == callTypeEnum.inGoing ? BELNOREL.ChapyarBT.BUS.subEventTypeEnum.ingoingCall : BELNOREL.ChapyarBT.BUS.subEventTypeEnum.outgoingCall);
                     frm._callNo = _clc.NUMBER;
                     frm._refID = pc.ID;
-                    frm._refType = utils_class.refTypeEnum.person;
+                    frm._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person;
                     frm._description = LogString;
 
                     showForm(frm, "ثبت تاریخچه تماس " + (pc.ID != -1 ? pc.NAME_COMPANY : _clc.NUMBER), true);
@@ -328,21 +328,21 @@ namespace mChapyar
                     if (_add)
                     {
                         frm = new frmEventLog();
-                        ((frmEventLog)frm)._eventType = eventTypeEnum.callEvent;
+                        ((frmEventLog)frm)._eventType = BELNOREL.ChapyarBT.BUS.eventTypeEnum.callEvent;
                         ((frmEventLog)frm)._subEventType = inGoing ? BELNOREL.ChapyarBT.BUS.subEventTypeEnum.ingoingCall : BELNOREL.ChapyarBT.BUS.subEventTypeEnum.outgoingCall;
                         ((frmEventLog)frm)._callNo = callNo;
                         ((frmEventLog)frm)._refID = pc.ID;
-                        ((frmEventLog)frm)._refType = utils_class.refTypeEnum.person;
+                        ((frmEventLog)frm)._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person;
                         ((frmEventLog)frm)._description = "تماس " + (inGoing ? "ورودی" : "خروجی") + ": " + (pc.ID != -1 ? pc.PISHVAND + " " + pc.NAME_COMPANY : callNo) + "\r\n"; ;
                     }
                     else
                     {
                         frm = new frmManageEventLog();
-                        ((frmManageEventLog)frm)._eventType = eventTypeEnum.callEvent;
+                        ((frmManageEventLog)frm)._eventType = BELNOREL.ChapyarBT.BUS.eventTypeEnum.callEvent;
                         ((frmManageEventLog)frm)._subEventType = BELNOREL.ChapyarBT.BUS.subEventTypeEnum.Initiator;
                         ((frmManageEventLog)frm)._callNo = callNo;
                         ((frmManageEventLog)frm)._refID = pc.ID;
-                        ((frmManageEventLog)frm)._refType = utils_class.refTypeEnum.person;
+                        ((frmManageEventLog)frm)._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person;
                         ((frmManageEventLog)frm)._description = "تماس " + (inGoing ? "ورودی" : "خروجی") + ": " + (pc.ID != -1 ? pc.PISHVAND + " " + pc.NAME_COMPANY : callNo) + "\r\n";
                     }
                     showForm(frm, "تاریخچه تماس " + (pc.ID != -1 ? pc.NAME_COMPANY : callNo), true);
@@ -535,7 +535,7 @@ namespace mChapyar
         private void btnFrmCallEventLog_Click(object sender, EventArgs e)
         {
             frmManageEventLog frm = new frmManageEventLog();
-            frm._eventType = eventTypeEnum.callEvent;
+            frm._eventType = BELNOREL.ChapyarBT.BUS.eventTypeEnum.callEvent;
             // A distinct Name keeps this call-only history apart from the general event-log window
             // opened from the menu.
             frm.Name = "frmManageEventLog_calls";

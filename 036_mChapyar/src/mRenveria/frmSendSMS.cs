@@ -16,6 +16,8 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using orderDataSet = BELNOREL.ChapyarBT.orderDataSet;
+using BELNOREL.ChapyarForms;
 
 namespace mChapyar
 {
@@ -46,8 +48,8 @@ namespace mChapyar
             {
                 // Both checks must pass: the user needs use access and must also satisfy the
                 // password prompt for this part.
-                if (!accessGroupUtils.checkAccess(database_classes.programPartsEnum.پیام_به_مدیر, database_classes.accessTypeEnum.use, true)
-                    || !accessGroupUtils.checkAccess(database_classes.programPartsEnum.پیام_به_مدیر, database_classes.accessTypeEnum.askPassword, false))
+                if (!accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.پیام_به_مدیر, database_classes.accessTypeEnum.use, true)
+                    || !accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.پیام_به_مدیر, database_classes.accessTypeEnum.askPassword, false))
                 {
                     // Close is deferred with BeginInvoke so the Load handler can return first. The
                     // return skips all loading when access is denied.
@@ -57,8 +59,8 @@ namespace mChapyar
             }
             else
             {
-                if (!accessGroupUtils.checkAccess(database_classes.programPartsEnum.ارسال_پیامک, database_classes.accessTypeEnum.use, true)
-                    || !accessGroupUtils.checkAccess(database_classes.programPartsEnum.ارسال_پیامک, database_classes.accessTypeEnum.askPassword, false))
+                if (!accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.ارسال_پیامک, database_classes.accessTypeEnum.use, true)
+                    || !accessGroupUtils.checkAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.ارسال_پیامک, database_classes.accessTypeEnum.askPassword, false))
                 {
                     this.BeginInvoke(new MethodInvoker(this.Close));
                     return;

@@ -580,4 +580,10 @@ namespace Telerik.WinControls.UI
                 element.OnKeyPress(e);
         }
     }
+
+    public class RadListDataItemEventArgs : EventArgs
+    {
+        public RadListDataItemEventArgs(RadListDataItem item) { Item = item; }
+        public RadListDataItem Item { get; }
+    }
 }

@@ -583,4 +583,10 @@ namespace Telerik.WinControls.UI
         /// <summary>Kept for the designer; the items are drawn by the ComboBox underneath.</summary>
         public bool EnableAlternatingItemColor { get; set; }
     }
+
+    public class RadListDataItemEventArgs : EventArgs
+    {
+        public RadListDataItemEventArgs(RadListDataItem item) { Item = item; }
+        public RadListDataItem Item { get; }
+    }
 }

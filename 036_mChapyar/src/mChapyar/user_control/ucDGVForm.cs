@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
+using BELNOREL.ChapyarBT;
 using Telerik.WinControls.UI;
 using toolsSpace;
 

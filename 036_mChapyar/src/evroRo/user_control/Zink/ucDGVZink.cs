@@ -1,6 +1,7 @@
 using mChapyar.database_classes;
 using mChapyar.user_control.Zink;
 using mChapyar.utils_class;
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,0 +1,87 @@
+using System.Reflection;
+using System.Windows.Forms;
+using BELNOREL.ChapyarBT;
+using mChapyar.user_control;
+using mChapyar.user_control.General;
+using Xunit;
+
+namespace Chapyar.Tests.MChapyar
+{
+    public class PartsTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        [Fact]
+        public void PercentTextBox_ValueFollowsThePercentOfTheOriginalValue_ByItsCalcType()
+        {
+            using (var box = new ucPercentTextBox())
+            {
+                box.PercentCalcType = PercentCalcEnum.Incremental;
+                box.OrginalValue = 200;
+                box.Percent = 15;
+                Assert.Equal(230m, box.ControlValue);
+
+                box.PercentCalcType = PercentCalcEnum.Decremntal;
+                Assert.Equal(170m, box.ControlValue);
+
+                box.PercentCalcType = PercentCalcEnum.Initiator;
+                Assert.Equal(30m, box.ControlValue);
+
+                box.PercentCalcType = PercentCalcEnum.UnKnown;
+                Assert.Equal(0m, box.ControlValue);
+            }
+        }
+
+        [Fact]
+        public void PercentTextBox_AValueTypedByHandDropsThePercent_AValueSetFromCodeKeepsIt()
+        {
+            using (var box = new ucPercentTextBox())
+            {
+                box.PercentCalcType = PercentCalcEnum.Incremental;
+                box.OrginalValue = 200;
+                box.Percent = 10;
+
+                box.ControlValue = 500;
+                Assert.Equal(10m, box.Percent);
+
+                Field<TextBox>(box, "txtValue").Text = "400";
+                Assert.Equal(0m, box.Percent);
+                Assert.Equal(400m, box.ControlValue);
+            }
+        }
+
+        [Fact]
+        public void IntervalPricingGrid_AddRow_PutsTheIntervalInTheGridsTable()
+        {
+            using (var grid = new ucDGVIntervalPricing())
+            {
+                grid.AddRow(0, 100);
+                grid.AddRow(100, int.MaxValue);
+
+                var table = Field<orderDataSet>(grid, "orderDataSet").IntervalPricing;
+                Assert.Equal(2, table.Count);
+                Assert.Equal(100f, (float)table[0]["toValue"]);
+                Assert.Equal(100f, (float)table[1]["fromValue"]);
+                Assert.Equal((float)int.MaxValue, (float)table[1]["toValue"]);
+                Assert.Equal(2, grid.DataSource.Count);
+            }
+        }
+
+        [Fact]
+        public void VahedPricingGrid_AddRow_AddsARowForTheUnit()
+        {
+            using (var grid = new ucDGVVahedPricing())
+            {
+                grid.AddRow(7);
+
+                var table = Field<orderDataSet>(grid, "orderDataSet").VahedPricing;
+                Assert.Single(table);
+                Assert.Equal(7, table[0].vahedID);
+                Assert.Equal(1, grid.DataSource.Count);
+            }
+        }
+    }
+}

@@ -18,6 +18,16 @@ namespace BELNOREL.ChapyarBT.BUS
         printProfit=9,
         printThumbnails=10,
         GardeshKar = gardeshKar,
+        Factor2Temp3TotalTaxAddTax = 11,
+        PishFactor = 12,
+        ProformaInvoiceSummary = 13,
+        accountSummary = 14,
+        balanceSheet = 15,
+        baseTable = 16,
+        deliveryDocument_Item = 17,
+        deliveryDocument_Order = 18,
+        deliveryInfo_Item = 19,
+        printReceipt = 20,
     }
 
     /// <summary>
@@ -31,6 +41,7 @@ namespace BELNOREL.ChapyarBT.BUS
         factorOrder_new=2,
         factorOrder_welnoria_1=3,
         factorOrder_dalvelix_1=4,
-        factorOrder_rasmi=5
+        factorOrder_rasmi=5,
+        factorOrder_eghtesadi = 6,
     }
 }

@@ -48,11 +48,11 @@ namespace ChapyarHelper.Forms
         {
             get
             {
-                if (rdoNoProxy.IsChecked) return ProxyTypeEnum.NO_PROXY;
-                if (rdoHTTP.IsChecked) return ProxyTypeEnum.HTTP;
+                if (rdoNoProxy.IsChecked) return ProxyTypeEnum.NoProxy;
+                if (rdoHTTP.IsChecked) return ProxyTypeEnum.Http;
                 if (rdoMtProto.IsChecked) return ProxyTypeEnum.MtProto;
-                if (rdoSocks.IsChecked) return ProxyTypeEnum.SOCKS5;
-                return ProxyTypeEnum.UnKnown;
+                if (rdoSocks.IsChecked) return ProxyTypeEnum.Socks;
+                return ProxyTypeEnum.Unknown;
             }
 
             set
@@ -61,18 +61,18 @@ namespace ChapyarHelper.Forms
                 {
                     // UnKnown unchecks the three type buttons but leaves the no-proxy button as it
                     // is.
-                    case ProxyTypeEnum.UnKnown:
+                    case ProxyTypeEnum.Unknown:
                         rdoMtProto.IsChecked = false;
                         rdoSocks.IsChecked = false;
                         rdoHTTP.IsChecked = false;
                         break;
-                    case ProxyTypeEnum.NO_PROXY:
+                    case ProxyTypeEnum.NoProxy:
                         rdoNoProxy.IsChecked = true;
                         break;
-                    case ProxyTypeEnum.SOCKS5:
+                    case ProxyTypeEnum.Socks:
                         rdoSocks.IsChecked = true;
                         break;
-                    case ProxyTypeEnum.HTTP:
+                    case ProxyTypeEnum.Http:
                         rdoHTTP.IsChecked = true;
                         break;
                     case ProxyTypeEnum.MtProto:
@@ -128,7 +128,7 @@ namespace ChapyarHelper.Forms
             InitializeComponent();
             SubscribeEvents(true);
             bindingSource = new BindingSource();
-            _proxyList = new BindingList<Business.ValueObject.TelegramProxyVO>();
+            _proxyList = new BindingList<WelsaNex.Business.ValueObject.TelegramProxyVO>();
             bindingSource.DataSource = _proxyList;
             gvProxies.DataSource = bindingSource;
 
@@ -238,15 +238,15 @@ namespace ChapyarHelper.Forms
             // Your own proxy list is flagged as in use only when neither the no-proxy nor the
             // system-proxy choice is checked. The two flags are written before the proxy manager
             // is told anything.
-            GlobalRegisteryClass.SetValue(RegistryVariables.USE_PROXY_FOR_CHROME_AND_TELEGRAM, !rdoNoProxy.IsChecked && !rdbSystemProxy.IsChecked);
-            GlobalRegisteryClass.SetValue(RegistryVariables.USE_SYSTEM_PROXY_FOR_CHROME_AND_TELEGRAM, rdbSystemProxy.IsChecked);
+            GlobalRegisteryClass.SetValue(RegistryVariables.TelegramUseProxy, !rdoNoProxy.IsChecked && !rdbSystemProxy.IsChecked);
+            GlobalRegisteryClass.SetValue(RegistryVariables.TelegramUseSystemProxy, rdbSystemProxy.IsChecked);
             if (rdbSystemProxy.IsChecked)
             {
                 // The system proxy is looked up for the telegram.org address. It is handed to the
                 // manager as an active HTTP proxy with no credentials and the default ID of -1, so
                 // it is never stored in the database.
                 Uri systemProxyState = WebRequest.DefaultWebProxy.GetProxy(new Uri("https://telegram.org"));
-                var proxyVO = ProxyBuilder(systemProxyState.Host, systemProxyState.Port, ProxyTypeEnum.HTTP, "", "", "", true);
+                var proxyVO = ProxyBuilder(systemProxyState.Host, systemProxyState.Port, ProxyTypeEnum.Http, "", "", "", true);
                 proxyManager?.AddProxy(proxyVO);
             }
             else if (rdoNoProxy.IsChecked)
@@ -422,9 +422,9 @@ namespace ChapyarHelper.Forms
                 // Setting these three buttons raises their toggle handlers, so loading can itself
                 // deactivate every proxy. rdbSystemProxy is set last, so it wins when both
                 // registry flags are true. A missing flag reads as false.
-                rdoNoProxy.IsChecked = !GlobalRegisteryClass.GetBoolean(RegistryVariables.USE_PROXY_FOR_CHROME_AND_TELEGRAM)?.GetValueOrDefault() ?? false;
-                rdbHasProxy.IsChecked = GlobalRegisteryClass.GetBoolean(RegistryVariables.USE_PROXY_FOR_CHROME_AND_TELEGRAM)?.GetValueOrDefault() ?? false;
-                rdbSystemProxy.IsChecked = GlobalRegisteryClass.GetBoolean(RegistryVariables.USE_SYSTEM_PROXY_FOR_CHROME_AND_TELEGRAM)?.GetValueOrDefault() ?? false;
+                rdoNoProxy.IsChecked = !GlobalRegisteryClass.GetBoolean(RegistryVariables.TelegramUseProxy) ?? false;
+                rdbHasProxy.IsChecked = GlobalRegisteryClass.GetBoolean(RegistryVariables.TelegramUseProxy) ?? false;
+                rdbSystemProxy.IsChecked = GlobalRegisteryClass.GetBoolean(RegistryVariables.TelegramUseSystemProxy) ?? false;
                 // Every stored proxy is pinged once on load. After that, PingTimer repeats the
                 // ping while rdbHasProxy is checked.
                 tpvo.GetAllTelegramProxy().ForEach(proxy =>

@@ -41,10 +41,12 @@ namespace WelsaNex.ValueObject
          Stair = 2,
          HighPriorityQuantity = 3,
          CombinedPrice = 4,
+         FormulatePrice_NotSet = 5,
          /// <summary>
          /// A fixed price that no quantity band changes, the same as Simple.
          /// </summary>
-         Stable = Simple
+         Stable = Simple,
+         FinalPriceNoFormula = Simple
       }
       #endregion
 

@@ -97,7 +97,7 @@ namespace WelsaNex.Business.BusinessObject
         /// Records refID and refType before the query so CurrentRefID and CurrentRefType reflect
         /// the last request even if the result is empty.
         /// </summary>
-        public List<CombinedPropertyPricingVO> GetCombinedPricing(List<PropertyTuple> ValueList, int refID, int refType, int groupID, Guid SessionID)
+        public List<CombinedPropertyPricingVO> GetCombinedPricing(List<PropertyTuple> ValueList, int refID, int refType, int groupID, Guid SessionID = default(Guid))
         {
             CurrentRefID = refID;
             CurrentRefType = refType;

@@ -9,7 +9,7 @@ using NLog;
 
 namespace WelsaNex.Business.BusinessObject
 {
-    public partial class GroupsBus : IBusinessObject
+    public partial class GroupsBus : IBusinessObject, System.IDisposable
     {
         public void Dispose()
         {

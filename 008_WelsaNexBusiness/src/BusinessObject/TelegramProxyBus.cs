@@ -14,7 +14,7 @@ using WelsaNex.IValueObjectNS;
 
 namespace WelsaNex.Business.BusinessObject
 {
-	public class TelegramProxyBus : IBusinessObject
+	public class TelegramProxyBus : IBusinessObject, IDisposable
 	{
 		private static TelegramProxyBus singletonInstance;
 

@@ -334,7 +334,7 @@ namespace WelsaNex.Business.BusinessObject
                             orderId,
                             refTypeEnum.orders,
                             orderDesc,
-                            financeType.none);
+                            financeType.none, false);
 
                         listItem2.insert(
                             transactionId,
@@ -347,7 +347,7 @@ namespace WelsaNex.Business.BusinessObject
                             orderId,
                             refTypeEnum.orders,
                             discountDesc,
-                            financeType.none);
+                            financeType.none, false);
 
                         listItem2.insert(
                             transactionId,
@@ -360,7 +360,7 @@ namespace WelsaNex.Business.BusinessObject
                             orderId,
                             refTypeEnum.orders,
                             roundDesc,
-                            financeType.none);
+                            financeType.none, false);
 
                         listItem2.insert(
                             transactionId,
@@ -373,7 +373,7 @@ namespace WelsaNex.Business.BusinessObject
                             orderId,
                             refTypeEnum.orders,
                             orderDesc,
-                            financeType.none);
+                            financeType.none, false);
 
                         listItem2.insert(
                             transactionId,
@@ -386,7 +386,7 @@ namespace WelsaNex.Business.BusinessObject
                             orderId,
                             refTypeEnum.orders,
                             orderDesc,
-                            financeType.none);
+                            financeType.none, false);
 
                         listItem2.insert(
                             transactionId,
@@ -399,7 +399,7 @@ namespace WelsaNex.Business.BusinessObject
                             orderId,
                             refTypeEnum.orders,
                             orderPartnerDesc,
-                            financeType.none);
+                            financeType.none, false);
 
                         // Middleman vouchers are posted inside the same scope, so a failure in
                         // them also cancels the order voucher.
@@ -472,7 +472,7 @@ namespace WelsaNex.Business.BusinessObject
                                 // cheque returned this way.
                                 if (cheque.STATUS == ChequeStatus.open)
                                 {
-                                    cheque.Delete(cheque);
+                                    cheque.delete(cheque.ID);
                                 }
                                 else if (cheque.STATUS == ChequeStatus.expensed)
                                 {
@@ -498,7 +498,7 @@ namespace WelsaNex.Business.BusinessObject
                             case orderTypeEnum.SaleVoucher:
                                 if (cheque.STATUS == ChequeStatus.open)
                                 {
-                                    cheque.Delete(cheque);
+                                    cheque.delete(cheque.ID);
                                 }
                                 break;
                         }
@@ -772,7 +772,7 @@ namespace WelsaNex.Business.BusinessObject
                                refId,
                                refType,
                                description,
-                               financeType.none);
+                               financeType.none, false);
 
                     listItem2.insert(transactionId,
                                partner.BESTANKAR_HEADING.COL_CODE,
@@ -784,7 +784,7 @@ namespace WelsaNex.Business.BusinessObject
                                refId,
                                refType,
                                description,
-                               financeType.none);
+                               financeType.none, false);
                 }
             }
         }

@@ -12,6 +12,8 @@ namespace BELNOREL.Telegram.Bridge
 
         void PingProxy(TelegramProxyVO proxyvo);
 
+        void DeleteProxy(TelegramProxyVO proxyvo);
+
         void UpdateProxiesFromDB();
 
         Task DisableProxy();

@@ -467,7 +467,7 @@ namespace BELNOREL.Jobs.UserNotifications
                 try
                 {
                     SqlConnection conn = MainDBEmptyClass.con;
-                    return new object[] { TransactionSanadMode.Normal, conn };
+                    return new object[] { TransactionSanadMode.New_Or_Modify, conn };
                 }
                 catch (Exception ex)
                 {

@@ -2,6 +2,9 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using WelsaNex.IValueObjectNS.OrderItem;
 using DapperExtensions.Mapper;
 using System.Runtime.CompilerServices;
+using System.Linq;
+using BELNOREL.ChapyarBT.BUS;
+using Newtonsoft.Json;
 
 namespace WelsaNex.ValueObject.OrderItems
 {
@@ -227,5 +230,30 @@ namespace WelsaNex.ValueObject.OrderItems
         /// Plain auto-property, so it raises no change notification through SetProperty.
         /// </summary>
         public string SpoolNo { get; set; }
+
+        /// <summary>
+        /// Takes every filter value of another instance, each through its setter, so the bound
+        /// fields follow.
+        /// </summary>
+        public void SetProperties(OrderItemFilters source)
+        {
+            foreach (var property in GetType().GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(this, property.GetValue(source));
+        }
+
+        /// <summary>
+        /// Stores these filters as JSON in searchTemplate under the given name.
+        /// </summary>
+        public searchClass SaveTemplate(string name)
+        {
+            string extra = JsonConvert.SerializeObject(this);
+            int id = new searchTemplateClass().SaveTemplate(extra, (int)BelongsTo, name);
+            return new searchClass { Id = id, Name = name, BelongsTo = (int)BelongsTo, Extra = extra };
+        }
+
+        public void LoadFromTemplate(searchClass template)
+        {
+            SetProperties(JsonConvert.DeserializeObject<OrderItemFilters>(template.Extra));
+        }
     }
 }

@@ -115,5 +115,6 @@ namespace WelsaNex.ValueObject.OrderItems
 
         string taxCollectorStatus;
         public string TaxCollectorStatus { get => taxCollectorStatus; set => SetProperty(ref taxCollectorStatus, value); }
+        public bool NotConsiderTaxCollectorStatus => string.IsNullOrWhiteSpace(TaxCollectorStatus);
     }
 }

@@ -82,7 +82,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                 int sId;
                 // The header is inserted even when no item qualifies, so the document can have no
                 // rows.
-                sId = sacNew.insert(accYearNew.ID, refTypeEnum.Sanadanbar_UnOpenning, "سند افتتاحیه انبار");
+                sId = sacNew.insert(accYearNew.ID, refTypeEnum.Sanadanbar_UnOpenning, "سند افتتاحیه انبار", StuffTypeEnum.Kala);
                 foreach (Tuple<kalaClass, storeClass, decimal> item in list)
                 {
                     // Goods not tracked in stock are skipped, as are pairs with no

@@ -183,8 +183,8 @@ namespace ChapyarHelper.Forms
 
             SetColumnWidthIfExists(MasterAuditTableEnum.PersianChangeDate.ToString(), 130);
             SetColumnWidthIfExists(MasterAuditTableEnum.SourceTable.ToString(), 140);
-            SetColumnWidthIfExists(MasterAuditTableEnum.Name.ToString(), 120);
-            SetColumnWidthIfExists(MasterAuditTableEnum.DmlTypeTrans.ToString(), 90);
+            SetColumnWidthIfExists(MasterAuditTableEnum.name.ToString(), 120);
+            SetColumnWidthIfExists(MasterAuditTableEnum.dmlTypeTrans.ToString(), 90);
             SetColumnWidthIfExists(MasterAuditTableEnum.Difference.ToString(), 320);
             SetColumnWidthIfExists("PersianChangeDate", 130);
             SetColumnWidthIfExists("SourceTable", 140);
@@ -491,7 +491,7 @@ namespace ChapyarHelper.Forms
                         return;
 
                     if (worker.Error != null)
-                        ExceptionManager.ErrorManager.writeError(worker.Error, true);
+                        BELNOREL.ExceptionManager.ErrorManager.writeError(worker.Error, true);
 
                     SetFormToWaiting(false);
 
@@ -612,7 +612,7 @@ namespace ChapyarHelper.Forms
             }
             catch (Exception ex)
             {
-                ExceptionManager.ErrorManager.writeError(ex, true);
+                BELNOREL.ExceptionManager.ErrorManager.writeError(ex, true);
                 SafeClose();
             }
         }
@@ -657,7 +657,7 @@ namespace ChapyarHelper.Forms
         {
             var columnName = e.CellElement.ColumnInfo.Name;
 
-            if (columnName == "DmlTypeTrans" || columnName == MasterAuditTableEnum.DmlTypeTrans.ToString())
+            if (columnName == "DmlTypeTrans" || columnName == MasterAuditTableEnum.dmlTypeTrans.ToString())
             {
                 object value = e.CellElement.Value;
                 if (value != null && value != DBNull.Value)
@@ -870,7 +870,7 @@ namespace ChapyarHelper.Forms
                 if (string.IsNullOrEmpty(newName))
                     return;
 
-                search.updateColumn(ID, searchTemplateEnum.NAME.ToString(), newName);
+                search.updateColumn(ID, searchTemplateEnum.name.ToString(), newName);
 
                 var item = searchTemplates.FirstOrDefault(p => p.Id == ID);
                 if (item != null)
@@ -1287,7 +1287,7 @@ namespace ChapyarHelper.Forms
             // 
             // ucTableName1
             // 
-            ucTableName1.CurrentRecordType = BELNOREL.UserControls.UCTableName.RecordType.Table;
+            ucTableName1.CurrentRecordType = BELNOREL.UserControls.UCTableName.RecordType.TableName;
             ucTableName1.Dock = System.Windows.Forms.DockStyle.Fill;
             ucTableName1.FilterOnTextChange = false;
             ucTableName1.Location = new System.Drawing.Point(736, 36);
@@ -1310,7 +1310,7 @@ namespace ChapyarHelper.Forms
             // 
             // ucUsers
             // 
-            ucUsers.CurrentRecordType = BELNOREL.UserControls.UCTableName.RecordType.User;
+            ucUsers.CurrentRecordType = BELNOREL.UserControls.UCTableName.RecordType.Users;
             ucUsers.Dock = System.Windows.Forms.DockStyle.Fill;
             ucUsers.FilterOnTextChange = false;
             ucUsers.Location = new System.Drawing.Point(422, 36);

@@ -107,6 +107,11 @@ namespace WelsaNex.ValueObject
         /// <summary xml:lang="fa-ir">مقایسه تغییرات</summary>
         /// </summary>
         [Description("مقایسه تغییرات")]
-        Difference
+        Difference,
+        /// <summary>
+        /// Columns of the audit rows that the history grid hides.
+        /// </summary>
+        AuditID, MinisterioID, MinisterioYear, CompanyRegisteryID, CompanyRegisteryYear, WarningOnMinisterio,
+        WarningMinisterioCountBefor, GuidLink, ChangedFields, HasError
     }
 }

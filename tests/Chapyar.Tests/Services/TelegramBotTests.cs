@@ -32,5 +32,17 @@ namespace Chapyar.Tests.Services
 
             Assert.Contains(ListOfErrors.errorsUntilNow.Skip(before), e => e.Contains("telegramLogClass"));
         }
+
+        [Fact]
+        public void MessageKinds_AreTextWithItsBody_OrMediaWithItsCaption_AndAnythingElseIsUnknownAndEmpty()
+        {
+            var photo = new Message { Content = new MessagePhoto { Caption = new FormattedText("طرح", null) } };
+            var other = new Message();
+
+            Assert.Equal(MessageTypeEnum.PhotoMessage, photo.GetMessageType());
+            Assert.Equal("طرح", photo.GetMessageText());
+            Assert.Equal(MessageTypeEnum.UnknownMessage, other.GetMessageType());
+            Assert.Equal("", other.GetMessageText());
+        }
     }
 }

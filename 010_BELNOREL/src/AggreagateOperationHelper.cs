@@ -160,7 +160,7 @@ using BELNOREL.ChapyarBT; using WelsaNex.ValueObject; using System; using System
                     // Writes to NEW_SELL_PRICE or NEW_BUY_PRICE. The group's current price
                     // columns, which GetNewPrice reads, are left as they were.
                     priceGroup.updateColumn(priceGroupid,
-                        this.CurrentPriceType == PriceTypeEnum.Sell ? priceGroupEnum.NEW_SELL_PRICE.ToString() : priceGroupEnum.NEW_BUY_PRICE.ToString(), finalPrice);
+                        this.CurrentPriceType == PriceTypeEnum.Sell ? priceGroupEnum.sellPrice.ToString() : priceGroupEnum.buyPrice.ToString(), finalPrice);
                 }
 
 

@@ -28,7 +28,7 @@ namespace BELNOREL.UserControls
         VoroodKhoroojEnum _voroodKhorooj;
         StuffTypeEnum _stuffType;
         int _id;
-        actionNextEnum _actionNext = actionNextEnum.noAction;
+        actionNextEnum _actionNext = actionNextEnum.Initiator;
         int _vahedID;
 
         public RowKala(GridViewRowInfo row)
@@ -62,7 +62,7 @@ namespace BELNOREL.UserControls
             _stuffType = (StuffTypeEnum)(row.Cells[ucManageRowKala.ColumnsEnum.stuffType.ToString()].Value == null ? -1 : Convert.ToInt32(row.Cells[ucManageRowKala.ColumnsEnum.stuffType.ToString()].Value));
             _id = row.Cells[ucManageRowKala.ColumnsEnum.id.ToString()].Value == null ? -1 : Convert.ToInt32(row.Cells[ucManageRowKala.ColumnsEnum.id.ToString()].Value);
             // A missing action falls back to 0, not -1. This keeps it in line with the field's
-            // default of actionNextEnum.noAction.
+            // default of actionNextEnum.Initiator.
             _actionNext = (actionNextEnum)(row.Cells[ucManageRowKala.ColumnsEnum.actionNext.ToString()].Value == null ? 0 : Convert.ToInt32(row.Cells[ucManageRowKala.ColumnsEnum.actionNext.ToString()].Value));
             _vahedID = row.Cells[ucManageRowKala.ColumnsEnum.VahedID.ToString()].Value == null ? -1 : Convert.ToInt32(row.Cells[ucManageRowKala.ColumnsEnum.VahedID.ToString()].Value);
         }
@@ -384,7 +384,7 @@ namespace BELNOREL.UserControls
         /// </summary>
         int numericIndex = -1;
         string name = "";
-        VoroodKhoroojEnum index = VoroodKhoroojEnum.all;
+        VoroodKhoroojEnum index = VoroodKhoroojEnum.Initiator;
 
         public VoroodKhoroojEnumManager() { }
 
@@ -421,7 +421,7 @@ namespace BELNOREL.UserControls
         {
             List<VoroodKhoroojEnumManager> l = new List<VoroodKhoroojEnumManager>();
 
-            l.Add(new VoroodKhoroojEnumManager(VoroodKhoroojEnum.noAction, "[نامعین]"));
+            l.Add(new VoroodKhoroojEnumManager(VoroodKhoroojEnum.UnKnown, "[نامعین]"));
             l.Add(new VoroodKhoroojEnumManager(VoroodKhoroojEnum.voroodi, "ورود"));
             l.Add(new VoroodKhoroojEnumManager(VoroodKhoroojEnum.khorooji, "خروج"));
             return l;

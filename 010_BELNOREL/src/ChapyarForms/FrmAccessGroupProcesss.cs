@@ -199,7 +199,7 @@ namespace BELNOREL.ChapyarForms
                 // Writes 1 when "send to all" is checked and 2 otherwise; InitializeForm reads
                 // this column back through SEND_ORDER_PROCESS_TYPE, so the two mappings must stay
                 // in step.
-                _accessGroup.updateColumn(AccessGroupID, accessGroupEnum.SEND_ORDER_PROCESS_TYPE.ToString(), rdbSendToall.IsChecked ? 1 : 2);
+                _accessGroup.updateColumn(AccessGroupID, accessGroupEnum.sendOrderProcessType.ToString(), rdbSendToall.IsChecked ? 1 : 2);
                 Submitted = true;
 
                 // Runs only after all rows and the send type are saved, so the refreshed users see

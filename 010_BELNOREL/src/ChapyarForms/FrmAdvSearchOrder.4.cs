@@ -272,7 +272,7 @@ namespace BELNOREL.ChapyarForms
             Binding binding = bindingWrapper.GetBindingForSelectedValue("SelectedOrderType");
             // When the selected order type is null, the model receives a list holding just the
             // undetermined order type.
-            binding.DataSourceNullValue = new List<orderTypeEnumManager>() { new orderTypeEnumManager(orderTypeEnum.__nande, "[نامعین]") };
+            binding.DataSourceNullValue = new List<orderTypeEnumManager>() { new orderTypeEnumManager(orderTypeEnum.Initiator, "[نامعین]") };
             cmxOrderType.DataBindings.Add(binding);
 
             cmxOrderStatus.DataBindings.Add(bindingWrapper.GetBindingForSelectedValue("SelectedOrderStatus"));

@@ -244,20 +244,20 @@ namespace BELNOREL.ChapyarForms
 
                 // All five statistics grids are filled from the one fetched item list, so the
                 // database is queried only once per recalculation.
-                this.statisticsItemsBindingSource.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.GENERAL_DETAIL,items);
+                this.statisticsItemsBindingSource.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.general,items);
                 this.statisticsItemsBindingSource.ResetBindings(false);
 
 
-                this.statisticsItemsBindingSource1.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.PERSONS_DETAIL,items);
+                this.statisticsItemsBindingSource1.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.relateToPersons,items);
                 this.statisticsItemsBindingSource1.ResetBindings(false);
 
-                this.statisticsItemsBindingSource2.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.PERFORMANCE_PER_DAY_DETAIL, items);
+                this.statisticsItemsBindingSource2.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.relateToDates, items);
                 this.statisticsItemsBindingSource2.ResetBindings(false);
 
-                this.statisticsItemsBindingSource3.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.KALA_DETAIL, items);
+                this.statisticsItemsBindingSource3.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.relateToKala, items);
                 this.statisticsItemsBindingSource3.ResetBindings(false);
 
-                this.statisticsItemsBindingSource4.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.DESIGNERS_DETAIL, items);
+                this.statisticsItemsBindingSource4.DataSource = stat.getStatisticsBaseOnType(statisticItemTypeEnum.relateToDesigners, items);
                 this.statisticsItemsBindingSource4.ResetBindings(false);
 
                 Series series = new Series("میزان فروش بر اساس تاریخ");

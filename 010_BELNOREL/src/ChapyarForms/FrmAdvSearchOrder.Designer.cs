@@ -102,7 +102,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                ChangeGroupsInBatches(BELNOREL.IChapyarBT.Enums.AddRemoveEnum.AddValue);
+                ChangeGroupsInBatches(BELNOREL.IChapyarBT.Enums.AddRemoveEnum.Add);
                 
             }
             catch (Exception ex)
@@ -115,7 +115,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                ChangeGroupsInBatches(BELNOREL.IChapyarBT.Enums.AddRemoveEnum.RemoveValue);
+                ChangeGroupsInBatches(BELNOREL.IChapyarBT.Enums.AddRemoveEnum.Remove);
 
             }
             catch (Exception ex)

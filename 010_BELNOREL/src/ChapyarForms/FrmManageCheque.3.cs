@@ -231,7 +231,7 @@ namespace BELNOREL.ChapyarForms
         private void btnAddDaryafti_Click(object sender, EventArgs e)
         {
             // Adding a received cheque needs at least one non-deleted cash box.
-            if (mainDataBase.MainDBEmptyClass.SelectCount(refTypeEnum.CASH, "*", new List<string>() {cashEnum.DELETED.ToString() + "=0"}) <=0)
+            if (mainDataBase.MainDBEmptyClass.SelectCount(refTypeEnum.CASH, "*", new List<string>() {cashEnum.isDelete.ToString() + "=0"}) <=0)
             {
                 tools.showMessageBox("خطا", "هیچ صندوقی در سیستم تعریف نشده است. ابتدا حداقل یک صندوق تعریف کنید", false, "", System.Windows.Forms.RightToLeft.Yes);
 
@@ -244,7 +244,7 @@ namespace BELNOREL.ChapyarForms
         private void btnAddPardakhti_Click(object sender, EventArgs e)
         {
             // Adding a paid cheque needs at least one non-deleted bank account.
-            if (mainDataBase.MainDBEmptyClass.SelectCount(refTypeEnum.BANKACCOUNT, "*", new List<string>() {bankAccountEnum.DELETED.ToString() + "=0"}) <=0)
+            if (mainDataBase.MainDBEmptyClass.SelectCount(refTypeEnum.BANKACCOUNT, "*", new List<string>() {bankAccountEnum.isDelete.ToString() + "=0"}) <=0)
             {
                 tools.showMessageBox("خطا", "هیچ حساب بانکی در سیستم تعریف نشده است. ابتدا حداقل یک حساب بانکی تعریف کنید", false, "", System.Windows.Forms.RightToLeft.Yes);
 

@@ -377,8 +377,8 @@ namespace BELNOREL.ChapyarForms
                                             if (!cheque.IS_DARYAFTI)
                                             {
                                                 var cc = new chequeSetClass();
-                                                cc.updateColumn(cheque.CHEQUE_SET_ID, chequeSetEnum.IS_USED.ToString(), true);
-                                                cc.updateColumn(cheque.CHEQUE_SET_ID, chequeSetEnum.CHEQUE_ID.ToString(), cheque.ID);
+                                                cc.updateColumn(cheque.CHEQUE_SET_ID, chequeSetEnum.isUsed.ToString(), true);
+                                                cc.updateColumn(cheque.CHEQUE_SET_ID, chequeSetEnum.chequeID.ToString(), cheque.ID);
                                             }
                                         }
                                     }

@@ -226,7 +226,7 @@ namespace BELNOREL.ChapyarForms
             if (tools.showMessageBox("سوال", "آیا مایل به حذف این سطر هستید؟ \r\n  توجه داشته باشید که اسنادانبارداری مرتبط نیز حذف خواهند شد") != DialogResult.Yes)
                 return;
             // Soft delete: only IS_DELETED is set, so the item can be restored from the trash.
-            _fromKalaClass.updateColumn(id, kalaEnum.IS_DELETED.ToString(), true);
+            _fromKalaClass.updateColumn(id, kalaEnum.isDeleted.ToString(), true);
             if (chxJustShowIsNotDelete.Checked)
                 ClassBindingSource.RemoveCurrent();
             else
@@ -243,7 +243,7 @@ namespace BELNOREL.ChapyarForms
                 return;
             }
             if (BlockHiddenOrDeletedOnSelect && ClassBindingSource.Current is DataRowView view &&
-                (Convert.ToBoolean(view[kalaEnum.IS_DELETED.ToString()]) || !Convert.ToBoolean(view[kalaEnum.IsShown.ToString()])))
+                (Convert.ToBoolean(view[kalaEnum.isDeleted.ToString()]) || !Convert.ToBoolean(view[kalaEnum.IsShown.ToString()])))
             {
                 tools.showMessageBox("خطا", "کالای حذف شده یا مخفی قابل انتخاب نیست");
                 return;
@@ -405,7 +405,7 @@ namespace BELNOREL.ChapyarForms
 
                         // Both columns are cast straight to bool, so a DBNull in either one throws
                         // here. The current item must be a DataRowView whenever this menu opens.
-                        isDeleted = (bool)((DataRowView)ClassBindingSource.Current)[kalaEnum.IS_DELETED.ToString()];
+                        isDeleted = (bool)((DataRowView)ClassBindingSource.Current)[kalaEnum.isDeleted.ToString()];
                         isShown = (bool)((DataRowView)ClassBindingSource.Current)[kalaEnum.IsShown.ToString()];
                         // Restore and permanent delete are offered only for rows already in the
                         // trash; a live row never gets the permanent delete item.
@@ -772,7 +772,7 @@ namespace BELNOREL.ChapyarForms
                 int id = GetSelectedID();
                 // A restore only clears the deleted flag and refreshes the row. Nothing is
                 // confirmed and no transaction is used.
-                _fromKalaClass.updateColumn(id, kalaEnum.IS_DELETED.ToString(), false);
+                _fromKalaClass.updateColumn(id, kalaEnum.isDeleted.ToString(), false);
                 UpdateCurrentRow(id);
             }
         }

@@ -1160,7 +1160,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                if (e.Column.Name == serviceEnum.IS_ONLINE.ToString())
+                if (e.Column.Name == serviceEnum.isOnline.ToString())
                 {
                     var currentId = GetSelectedID();
                     // The check box is stored as the enum value, Online or Normal, and not as a
@@ -1168,7 +1168,7 @@ namespace BELNOREL.ChapyarForms
                     kalaOrServiceTypeEnum enumOperator = Convert.ToBoolean(e.Value) ? kalaOrServiceTypeEnum.Online : kalaOrServiceTypeEnum.Normal;
                     serviceClass c = new serviceClass();
                     c.select(currentId, true, false);
-                    c.updateColumn(currentId, serviceEnum.IS_ONLINE.ToString(), (object)(int)enumOperator, false);
+                    c.updateColumn(currentId, serviceEnum.isOnline.ToString(), (object)(int)enumOperator, false);
                     // Reloads the row so the grid shows the value as stored.
                     UpdateCurrentRow(currentId);
                 }

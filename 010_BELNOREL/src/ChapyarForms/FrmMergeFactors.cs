@@ -384,7 +384,7 @@ namespace BELNOREL.ChapyarForms
                                 continue;
 
                             string factorId = Convert.ToString(reader[orderEnum.factorID.ToString()]);
-                            string title = Convert.ToString(reader[orderEnum.title.ToString()]);
+                            string title = Convert.ToString(reader[orderEnum.caption.ToString()]);
                             string personName = Convert.ToString(reader["personName"]);
                             string display = factorId + " — " + title + " — مشتری " + personName;
                             // The search column joins id, invoice number, title, customer id and
@@ -431,7 +431,7 @@ namespace BELNOREL.ChapyarForms
                 IsSale = Convert.ToInt32(reader[orderEnum.orderType.ToString()]) == 0,
                 IsProForma = Convert.ToBoolean(reader[orderEnum.isPishFactor.ToString()]),
                 IsDeleted = Convert.ToInt32(reader[orderEnum.status.ToString()]) == 2
-                    || Convert.ToBoolean(reader[orderEnum.deleted.ToString()])
+                    || Convert.ToBoolean(reader[orderEnum.isDeleted.ToString()])
             };
         }
 

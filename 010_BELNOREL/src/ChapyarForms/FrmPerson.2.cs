@@ -175,7 +175,7 @@ namespace BELNOREL.ChapyarForms
             personClass checkPerson = new personClass();
             checkPerson.openConnection();
 
-            SqlDataReader dr = checkPerson.selectRelToColumn(personEnum.SUBSCRIPTION_ID.ToString(), txtSubscriptionID.Text, "", "", 0);
+            SqlDataReader dr = checkPerson.selectRelToColumn(personEnum.subscriptionID.ToString(), txtSubscriptionID.Text, "", "", 0);
             if (dr.HasRows)
             {
                 checkPerson.InitializeVariables(dr);
@@ -198,7 +198,7 @@ namespace BELNOREL.ChapyarForms
             //------------------------------
             if (!string.IsNullOrEmpty(_onlineUserName))
             {
-                SqlDataReader dr2 = checkPerson.selectRelToColumn(personEnum.ONLINE_USER_NAME.ToString(), _onlineUserName, "", "", 0);
+                SqlDataReader dr2 = checkPerson.selectRelToColumn(personEnum.userName.ToString(), _onlineUserName, "", "", 0);
                 if (dr2.HasRows)
                 {
                     checkPerson.InitializeVariables(dr2);

@@ -97,8 +97,8 @@ namespace BELNOREL.ChapyarForms
                 // Lines are matched on REF_ID equal to SanadAnbarId; the REF_TYPE argument is
                 // passed an empty value here.
                 KalaLogClassList = KalaLogClass.getList(
-                    KalaLogClass.selectRelToColumn(kalaLogEnum.REF_ID.ToString(), SanadAnbarId,
-                        kalaLogEnum.REF_TYPE.ToString(), ""), true);
+                    KalaLogClass.selectRelToColumn(kalaLogEnum.refID.ToString(), SanadAnbarId,
+                        kalaLogEnum.refType.ToString(), ""), true);
             }
             finally
             {

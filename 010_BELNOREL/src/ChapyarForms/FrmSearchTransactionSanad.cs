@@ -416,11 +416,11 @@ namespace BELNOREL.ChapyarForms
                                             if (!AuthorizationHelper.CheckAccess(programPartsEnum.sabteSefareshKharid, accessTypeEnum.Edit))
                                                 return;
                                             break;
-                                        case orderTypeEnum.SEND_BACKWARD:
+                                        case orderTypeEnum.bargashtBuy:
                                             if (!AuthorizationHelper.CheckAccess(programPartsEnum.Pasfarestadan, accessTypeEnum.Edit))
                                                 return;
                                             break;
-                                        case orderTypeEnum.RETURN_BACK:
+                                        case orderTypeEnum.bargashtSell:
                                             if (!AuthorizationHelper.CheckAccess(programPartsEnum.sodorasnadPasKhord, accessTypeEnum.Edit))
                                                 return;
                                             break;
@@ -469,7 +469,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     transactionSanad_listClass transaction_list = new transactionSanad_listClass();
                     transaction_list.openConnection();
-                    var dataTable = transaction_list.getList(transaction_list.selectRelToColumn(transactionSanad_listEnum.TRANSACTION_ID.ToString(), tsc.ID));
+                    var dataTable = transaction_list.getList(transaction_list.selectRelToColumn(transactionSanad_listEnum.transactionID.ToString(), tsc.ID));
                     transaction_list.closeConnection();
                     // Lines of type cheque are only warned about here, not blocked. The user can
                     // still stop at the next prompt.

@@ -88,7 +88,7 @@ namespace BELNOREL.ChapyarForms
                 SanadMode = sanadMode;
                 _config.select();
                 // اگر سند افتتاحیه است گسترده سال مالی به فرم اضافه شود
-                if (SanadMode == TransactionSanadMode.BeginYear)
+                if (SanadMode == TransactionSanadMode.FinishOpening)
                 {
                     var accYear = new accYearClass();
                     accYear.con = FormConnection;
@@ -257,7 +257,7 @@ namespace BELNOREL.ChapyarForms
                 if (ID.Item1 != -1)
                 {
                     if (SanadMode == TransactionSanadMode.New_Or_Modify)
-                        SanadMode = TransactionSanadMode.Modify;
+                        SanadMode = TransactionSanadMode.Edit;
 
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.ModifyTransaction, accessTypeEnum.Special_Type_2, mainDataBase.GlobalUserID, true))
                     {
@@ -272,7 +272,7 @@ namespace BELNOREL.ChapyarForms
                 else
                 {
                     if (SanadMode == TransactionSanadMode.New_Or_Modify)
-                        SanadMode = TransactionSanadMode.New;
+                        SanadMode = TransactionSanadMode.Insert;
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.ModifyTransaction, accessTypeEnum.Write, mainDataBase.GlobalUserID, true))
                     {
                         this.BeginInvoke(new MethodInvoker(this.Close));
@@ -307,7 +307,7 @@ namespace BELNOREL.ChapyarForms
 
                             // For a full-year opening, lines come from every sanad linked to the
                             // current year's opening reference, not just ID.Item1.
-                            if (!MidYear && SanadMode == TransactionSanadMode.BeginYear)
+                            if (!MidYear && SanadMode == TransactionSanadMode.FinishOpening)
                             {
                                 var sanads = new transactionSanadClass();
                                 sanads.openConnection();
@@ -323,7 +323,7 @@ namespace BELNOREL.ChapyarForms
                                 foreach (var id in ids)
                                 {
                                     this.Tslc.openConnection();
-                                    var dr = this.Tslc.selectRelToColumn(transactionSanad_listEnum.TRANSACTION_ID.ToString(), id);
+                                    var dr = this.Tslc.selectRelToColumn(transactionSanad_listEnum.transactionID.ToString(), id);
                                     SanadItems.AddRange(this.Tslc.getList(dr, -1, 0, null, true));
                                 }
                             }
@@ -332,7 +332,7 @@ namespace BELNOREL.ChapyarForms
                                 this.Tslc.closeConnection();
                             }
                         }
-                        if (this.SanadMode == TransactionSanadMode.BeginYear)
+                        if (this.SanadMode == TransactionSanadMode.FinishOpening)
                         {
                             // Opening sanads replace the loaded lines with a version prepared for
                             // opening. A cheque without a cash box raises
@@ -386,7 +386,7 @@ namespace BELNOREL.ChapyarForms
 
                 // Cheque-owned lines (مشتقه / فرعی) are protected when editing an existing sanad: changes to them
                 // must go through the Cheque itself.
-                if (ID.Item1 != -1 && !CopyMode && SanadMode == TransactionSanadMode.Modify && SanadItemsContainChequeLines(SanadItems))
+                if (ID.Item1 != -1 && !CopyMode && SanadMode == TransactionSanadMode.Edit && SanadItemsContainChequeLines(SanadItems))
                     ChequeLinesProtectedMode = true;
 
                 transactionSanadlistClassBindingSource.DataSource = SanadItems;
@@ -567,7 +567,7 @@ namespace BELNOREL.ChapyarForms
                 // confirming sets endly, which finishes the year step without writing a sanad.
                 if (SanadItems.Count <= 0 && ID.Item1 == -1 && !(this.SanadMode == TransactionSanadMode.Invoices))
                 {
-                    if (SanadMode == TransactionSanadMode.BeginYear || SanadMode == TransactionSanadMode.BeginYear2)
+                    if (SanadMode == TransactionSanadMode.FinishOpening || SanadMode == TransactionSanadMode.FinishOpeningAutomatic)
                     {
                         if (tools.showMessageBox("سوال", "هیچ آیتمی برای این سند زده نشده است. آیا مایل به اتمام اقتتاحیه بدون سند اقتتاحیه هستید؟") == DialogResult.Yes)
                         {
@@ -575,7 +575,7 @@ namespace BELNOREL.ChapyarForms
                         }
                         else return;
                     }
-                    else if (SanadMode == TransactionSanadMode.EndYear || SanadMode == TransactionSanadMode.EndYear2)
+                    else if (SanadMode == TransactionSanadMode.FinishConclusion || SanadMode == TransactionSanadMode.FinishTempConclusion)
                     {
                         if (tools.showMessageBox("سوال", "هیچ آیتمی برای این سند زده نشده است. آیا مایل به اتمام اختتامیه بدون سند اختتامیه هستید؟") == DialogResult.Yes)
                         {
@@ -603,7 +603,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     try
                     {
-                        if (this.SanadMode == TransactionSanadMode.BeginYear)
+                        if (this.SanadMode == TransactionSanadMode.FinishOpening)
                         {
                             // For an opening sanad, the year info is saved and the year is marked
                             // as started with the current catalog name before the sanad itself is
@@ -643,7 +643,7 @@ namespace BELNOREL.ChapyarForms
                                 // Existing lines are always deleted and then re-inserted from
                                 // SanadItems, so the stored lines end up matching the grid
                                 // exactly.
-                                this.Tslc.deleteRelToColumn(transactionSanad_listEnum.TRANSACTION_ID.ToString(), ID.Item1);
+                                this.Tslc.deleteRelToColumn(transactionSanad_listEnum.transactionID.ToString(), ID.Item1);
                                 if (Sanad.REF_TYPE == 0)
                                 {
                                     orderClass.NewEmptyClass.UpdateTasvye(Sanad.REF_ID, -1);
@@ -654,9 +654,9 @@ namespace BELNOREL.ChapyarForms
                             else if (this.SanadMode != TransactionSanadMode.Invoices)
                             {
                                 ID = Sanad.insert(-1, -1, refTypeEnum.User, txtDescription.Text, dt, 0, false, -1, (long)this.nudSecondaryId.Value);
-                                if (this.SanadMode == TransactionSanadMode.BeginYear)
+                                if (this.SanadMode == TransactionSanadMode.FinishOpening)
                                 {
-                                    if (!this.MidYear) Sanad.updateColumn(ID.Item1, transactionSanadEnum.BEGINYEAR.ToString(), true);
+                                    if (!this.MidYear) Sanad.updateColumn(ID.Item1, transactionSanadEnum.IsOpening.ToString(), true);
                                 }
                                 ss = " به ثبت رسید";
                             }
@@ -721,7 +721,7 @@ namespace BELNOREL.ChapyarForms
                     if (willBeEndedCheque) this.LogLineChanges();
                     if (this.SanadMode != TransactionSanadMode.Invoices)
                     {
-                        if (this.SanadMode != TransactionSanadMode.BeginYear)
+                        if (this.SanadMode != TransactionSanadMode.FinishOpening)
                         {
                             tools.showMessageBox("پیام", "سند حسابداری به شماره تراکنش " + nudSecondaryId.Value.ToString() + ss);
                             if (chxPrintTransaction.Checked)
@@ -1189,8 +1189,8 @@ namespace BELNOREL.ChapyarForms
         private bool IsLimitedPaymentEditSarfaslCode(string sarfaslCode)
         {
             if (string.IsNullOrWhiteSpace(sarfaslCode)) return false;
-            string bankAccountCode = DefaultSarfasl.sarfaslCodeDic[sarfasls.bankAccounts];
-            string fundAccountCode = DefaultSarfasl.sarfaslCodeDic[sarfasls.fundAccounts];
+            string bankAccountCode = DefaultSarfasl.sarfaslCodeDic[sarfasls.banks];
+            string fundAccountCode = DefaultSarfasl.sarfaslCodeDic[sarfasls.sandooghGroup];
             string chequeAccountCode = DefaultSarfasl.sarfaslCodeDic[sarfasls.getableChecks];
             return sarfaslCode.StartsWith(bankAccountCode)
                    || sarfaslCode.StartsWith(fundAccountCode)

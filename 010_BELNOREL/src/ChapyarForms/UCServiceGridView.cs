@@ -77,7 +77,7 @@ namespace BELNOREL.ChapyarForms
                             // the policy away from Default, the next formatting pass hides both.
                             // The check reads only FormulaOutputExpired, but the click handlers
                             // also act on QtyOutputExpired.
-                            if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.Default))
+                            if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
                             {
                                 butt.Image = Properties.Resources.time4;
                                 butt.Visibility = ElementVisibility.Visible;                                
@@ -92,7 +92,7 @@ namespace BELNOREL.ChapyarForms
                         {
                             // Must stay the same condition as the EvaluateEveryChange case, so the
                             // two choices always show or hide together.
-                            if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.Default))
+                            if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
                             {
                                 butt.Image = Properties.Resources.cancel2;
                                 butt.Visibility = ElementVisibility.Visible;
@@ -152,7 +152,7 @@ namespace BELNOREL.ChapyarForms
                                 // IsAlwaysTrue, which also hides both buttons on the next
                                 // formatting pass.
                                 selectedService.PolicyForSyncFormula =
-                                    orderItemServicesClass.PolicyForSyncFormulaEnum.IsAlwaysTrue;
+                                    orderItemServicesClass.PolicyForSyncFormulaEnum.EvaluateEveryChange;
                                 selectedService.OVERALL_PRICE = selectedService.FormulaUpdateOutput;
                                 selectedService.QTY = selectedService.UpdatedQty;
                             }
@@ -165,7 +165,7 @@ namespace BELNOREL.ChapyarForms
                             // kept as they are.
                             if (selectedService.FormulaOutputExpired || selectedService.QtyOutputExpired)
                                 selectedService.PolicyForSyncFormula =
-                                    orderItemServicesClass.PolicyForSyncFormulaEnum.IsAlwaysFalse;
+                                    orderItemServicesClass.PolicyForSyncFormulaEnum.SaveInitValue;
                             break;
                         }
                     case "update":

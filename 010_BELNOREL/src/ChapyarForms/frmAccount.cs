@@ -299,7 +299,7 @@ namespace BELNOREL.ChapyarForms
                             // An existing opening voucher is reused only when this form runs in
                             // opening mode and one is found. In every other case a new voucher is
                             // created for the current accounting year.
-                            if (txc.selectBy(BUS.transactionSanadEnum.Opening.ToString(), true) && IsOpening)
+                            if (txc.selectBy(BUS.transactionSanadEnum.IsOpening.ToString(), true) && IsOpening)
                             {
                                 sanadID = txc.ID;
                             }
@@ -310,7 +310,7 @@ namespace BELNOREL.ChapyarForms
                                 // In opening mode, the newly created voucher is flagged as the
                                 // opening voucher so that later accounts reuse it.
                                 if (IsOpening)
-                                    txc.updateColumn(sanadID, BUS.transactionSanadEnum.Opening.ToString(), true);
+                                    txc.updateColumn(sanadID, BUS.transactionSanadEnum.IsOpening.ToString(), true);
                             }
 
                             if (sanadID != -1)

@@ -121,7 +121,7 @@ namespace BELNOREL.ChapyarForms
                 _frmPrinting.oc = oc;
 
                 _frmPrinting._personID = oc.PERSON_ID;
-                _frmPrinting.reportType = reportFilesEnum.فاکتور;
+                _frmPrinting.reportType = reportFilesEnum.factorOrder;
                 _frmPrinting.ShowDialog();
             }
         }
@@ -200,7 +200,7 @@ namespace BELNOREL.ChapyarForms
             // right away, so the checks below run on this snapshot.
             dbTemp.openConnection();
             List<transactionSanad_listClass> tempSanad = dbTemp.getList(dbTemp.selectRelToColumn(
-                    transactionSanad_listEnum.TRANSACTION_ID.ToString(),
+                    transactionSanad_listEnum.transactionID.ToString(),
                     temp.TRANSACTION_ID));
             dbTemp.closeConnection();
 

@@ -210,7 +210,7 @@ namespace BELNOREL.ChapyarForms
 
             // This assumes sarfaslCode is never null here, since ToString is called on it
             // directly.
-            return row.Cells["sarfaslCode"].Value.ToString().StartsWith(DefaultSarfasl.sarfaslCodeDic[sarfasls.person]);
+            return row.Cells["sarfaslCode"].Value.ToString().StartsWith(DefaultSarfasl.sarfaslCodeDic[sarfasls.bedehkarBestankar]);
         }
 
         private transactionSanad_listClass GetReceiptPersonLine(int transactionId)
@@ -221,7 +221,7 @@ namespace BELNOREL.ChapyarForms
             // the person sarfasl prefix.
             var list = manager.getList(manager.selectRelToColumn(transactionSanad_listEnum.transactionID.ToString(), transactionId))
                 .Where(x => x.REF_TYPE == refTypeEnum.fromTransactionToOtherSanad
-                            && (x.SARFASL_CODE ?? "").StartsWith(DefaultSarfasl.sarfaslCodeDic[sarfasls.person]))
+                            && (x.SARFASL_CODE ?? "").StartsWith(DefaultSarfasl.sarfaslCodeDic[sarfasls.bedehkarBestankar]))
                 .ToList();
             manager.closeConnection();
 

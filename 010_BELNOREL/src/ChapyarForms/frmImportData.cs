@@ -48,7 +48,7 @@ namespace BELNOREL.ChapyarForms
                 try
                 {
                     sarfaslClass ss = new sarfaslClass();
-                    String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.MoshtaryanVaArbab);
+                    String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.bedehkarBestankar);
                     ss.selectBySarfaslCode(pCode);
                     sarfaslClass sss = new sarfaslClass();
                     // The new detail code is the last existing MOEIN_CODE under the customers
@@ -255,7 +255,7 @@ namespace BELNOREL.ChapyarForms
             {
                 c++;
                 sarfaslClass ss = new sarfaslClass();
-                String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.MoshtaryanVaArbab);
+                String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.bedehkarBestankar);
                 ss.selectBySarfaslCode(pCode);
                 sarfaslClass sss = new sarfaslClass();
                 sss.selectLastMoein(pCode);
@@ -367,7 +367,7 @@ namespace BELNOREL.ChapyarForms
             {
                 c++;
                 sarfaslClass ss = new sarfaslClass();
-                String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.MoshtaryanVaArbab);
+                String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.bedehkarBestankar);
                 ss.selectBySarfaslCode(pCode);
                 sarfaslClass sss = new sarfaslClass();
                 sss.selectLastMoein(pCode);
@@ -506,7 +506,7 @@ namespace BELNOREL.ChapyarForms
             {
                 c++;
                 sarfaslClass ss = new sarfaslClass();
-                String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.MoshtaryanVaArbab);
+                String pCode = DefaultSarfasl.GetSarfaslCode(sarfasls.bedehkarBestankar);
                 ss.selectBySarfaslCode(pCode);
                 sarfaslClass sss = new sarfaslClass();
                 sss.selectLastMoein(pCode);

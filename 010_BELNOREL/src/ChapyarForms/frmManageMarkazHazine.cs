@@ -298,7 +298,7 @@ namespace BELNOREL.ChapyarForms
                 int id = Convert.ToInt32(dgvData.SelectedRows[0].Cells["id"].Value);
                 // Deactivation sets IS_DELETE in the database and removes the current binding row
                 // from the view only when at least one row was updated.
-                if (mhc.updateColumn(id, markaz_hazineEnum.IS_DELETE.ToString(), true) > 0)
+                if (mhc.updateColumn(id, markaz_hazineEnum.isDelete.ToString(), true) > 0)
                     markazhazineBindingSource.RemoveCurrent();
             }
         }
@@ -360,7 +360,7 @@ namespace BELNOREL.ChapyarForms
             if (markazhazineBindingSource.Current != null)
             {
                 int id = Convert.ToInt32(dgvData.SelectedRows[0].Cells["id"].Value);
-                mhc.updateColumn(id, markaz_hazineEnum.IS_DELETE.ToString(), false);
+                mhc.updateColumn(id, markaz_hazineEnum.isDelete.ToString(), false);
                 // The grid cell is updated by hand so RowFormatting drops the deleted highlight
                 // without another search.
                 dgvData.SelectedRows[0].Cells["isDelete"].Value = false;

@@ -201,7 +201,7 @@ namespace BELNOREL.ChapyarForms
                         continue;
                     }
 
-                    item.ORDER.SelectColumns(item.ORDER_ID, orderEnum.ORDER_TYPE, orderEnum.IS_PISH_FACTOR);
+                    item.ORDER.SelectColumns(item.ORDER_ID, orderEnum.orderType, orderEnum.IsPishFactor);
                     // Only items on a final sale invoice can be linked. Pro-forma and non-sale
                     // orders are rejected.
                     if(item.ORDER.IS_PISH_FACTOR)
@@ -252,7 +252,7 @@ namespace BELNOREL.ChapyarForms
                 // order items. The checks in the overload below read those fields.
                 if (_oisc.REF_TYPE == refTypeEnum.FACTOR_ITEM)
                 {
-                    _oisc.ORDER_ITEM.ORDER.SelectColumns(_oisc.ORDER_ITEM.ORDER_ID, orderEnum.ORDER_TYPE, orderEnum.IS_PISH_FACTOR);
+                    _oisc.ORDER_ITEM.ORDER.SelectColumns(_oisc.ORDER_ITEM.ORDER_ID, orderEnum.orderType, orderEnum.IsPishFactor);
                 }
                 itemServices.Add(_oisc);
             }
@@ -866,7 +866,7 @@ namespace BELNOREL.ChapyarForms
                             overall=oic.OVERALL_KALA_PRICE;
                             // Each linked item or service is flagged as having its materials
                             // provided. The parent form is told about the items after commit.
-                            oic.updateColumnRelateToColumn(orderItemsEnum.IS_PROVIDE_MATERIAL.ToString(),orderItemsEnum.ID.ToString(),true,refID);
+                            oic.updateColumnRelateToColumn(orderItemsEnum.haveUsingMaterials.ToString(),orderItemsEnum.ID.ToString(),true,refID);
                             // Only order items are collected here for the parent reload; services
                             // are not.
                             mainOrderIDs.Add(new Tuple<int, int>(refID,oic.ORDER_ID));
@@ -875,7 +875,7 @@ namespace BELNOREL.ChapyarForms
                         {
                             oisc.select(refID);
                             overall=oisc.OVERALL_PRICE;
-                            oisc.updateColumnRelateToColumn(orderItemServicesEnum.IS_PROVIDE_MATERIAL.ToString(),orderItemServicesEnum.ID.ToString(),true,refID);
+                            oisc.updateColumnRelateToColumn(orderItemServicesEnum.haveUsingMaterials.ToString(),orderItemServicesEnum.ID.ToString(),true,refID);
                         }
                         umsic.Insert(SanadID, refID, refType,overall,ucDatePicker1.SelectedDate.Value);
                     }
@@ -1054,7 +1054,7 @@ namespace BELNOREL.ChapyarForms
                             kalaCombinationClass kc = new kalaCombinationClass();
                             kc.openConnection();
 
-                            var combineds=kc.getList(kc.selectRelToColumn(kalaCombinationEnum.KALA_ID.ToString(),oic.KALA_ID));
+                            var combineds=kc.getList(kc.selectRelToColumn(kalaCombinationEnum.mainKalaID.ToString(),oic.KALA_ID));
                             kc.closeConnection();
 
                             // Generated combination rows are added with change handling

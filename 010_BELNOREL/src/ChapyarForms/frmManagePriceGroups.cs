@@ -460,7 +460,7 @@ new SortDescriptor { PropertyName = "groupName" });
                 gc.openConnection();
                 // The inheriting groups are read on a separate connection before the transaction
                 // opens, and that connection is closed before any write.
-                List<groupsClass> gcList = gc.getList(gc.selectRelToColumn(groupsEnum.inheri_From_Id.ToString(), pgc.PRICE_GROUP_ID));
+                List<groupsClass> gcList = gc.getList(gc.selectRelToColumn(groupsEnum.inheriFromID.ToString(), pgc.PRICE_GROUP_ID));
                 gc.closeConnection();
 
                 // The cell text can carry money formatting, so it is turned back into a plain

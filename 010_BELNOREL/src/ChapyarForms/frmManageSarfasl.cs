@@ -272,16 +272,16 @@ namespace BELNOREL.ChapyarForms
                     sarfaslClass sarfaslC = (sarfaslClass)x;
                     if (sarfaslC != null)
                         if (sarfaslC.IS_Col)
-                            return MyImageCollection.ImageNameEnum.group.ToString();
+                            return MyImageCollection.ImageNameEnum.Col.ToString();
                         else if (sarfaslC.IS_Moein)
-                            return MyImageCollection.ImageNameEnum.hesab.ToString();
+                            return MyImageCollection.ImageNameEnum.Moein.ToString();
                         else if (sarfaslC.IS_Tafzili)
-                            return MyImageCollection.ImageNameEnum.barraSm.ToString();
+                            return MyImageCollection.ImageNameEnum.Tafzili.ToString();
                         else
-                            return MyImageCollection.ImageNameEnum.user.ToString();
+                            return MyImageCollection.ImageNameEnum.UnKnown.ToString();
                     else
                     {
-                        return MyImageCollection.ImageNameEnum.user.ToString();
+                        return MyImageCollection.ImageNameEnum.UnKnown.ToString();
                     }
                 };
                 EnsureTreeExpandGlyphs();

@@ -296,9 +296,9 @@ namespace BELNOREL.ChapyarForms
                 dbOpc.SetList = new BindingList<WelsaNex.IValueObjectNS.IObjectProperty_SetListVO>(ls_.OfType<WelsaNex.IValueObjectNS.IObjectProperty_SetListVO>().ToList());
             var validation = objectPropertyValidation.IsValidForUpdate((BELNOREL.ChapyarBT.BUS.objectPropertyClass)value, dbOpc);
 
-            if (validation.Result == ValidaionResultOuput.ValidationResultCodeEnum.ok)
+            if (validation.Result == ValidaionResultOuput.ValidationResultCodeEnum.IsValid)
                 return true;
-            else if (validation.Result == ValidaionResultOuput.ValidationResultCodeEnum.warnning)
+            else if (validation.Result == ValidaionResultOuput.ValidationResultCodeEnum.ConfirmNeed)
             {
 
                 objectPropertyClass opc = new objectPropertyClass();
@@ -311,7 +311,7 @@ namespace BELNOREL.ChapyarForms
                 else
                     return false;
             }
-            else if (validation.Result == ValidaionResultOuput.ValidationResultCodeEnum.error)
+            else if (validation.Result == ValidaionResultOuput.ValidationResultCodeEnum.NotValid)
             {
                 var message = validation.TotalMessage;
                 tools.showMessageBox("خطا", "امکان ذخیره ویرایش به دلایل زیر وجود ندارد " + Environment.NewLine + message);

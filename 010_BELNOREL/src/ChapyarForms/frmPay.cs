@@ -745,7 +745,7 @@ namespace BELNOREL.ChapyarForms
                                 }
                                 else
                                 {
-                                    ts.updateColumnRelateToColumn(transactionSanadEnum.DESCRIPTION_STR.ToString(), transactionSanadEnum.ID.ToString(), desc, tID.Item1);
+                                    ts.updateColumnRelateToColumn(transactionSanadEnum.description.ToString(), transactionSanadEnum.ID.ToString(), desc, tID.Item1);
                                 }
 
                                 //ثبت تراکنش
@@ -806,8 +806,8 @@ namespace BELNOREL.ChapyarForms
                                             {
                                                 //اعمال تغییرات در دسته چک در صورت پرداخت با چک
                                                 chequeSetClass cs = new chequeSetClass();
-                                                cs.updateColumn(item.CHEQUE.CHEQUE_SET_ID, chequeSetEnum.USED.ToString(), true);
-                                                cs.updateColumn(item.CHEQUE.CHEQUE_SET_ID, chequeSetEnum.USED_CHEQUE_ID.ToString(), item.CHEQUE.ID);
+                                                cs.updateColumn(item.CHEQUE.CHEQUE_SET_ID, chequeSetEnum.isUsed.ToString(), true);
+                                                cs.updateColumn(item.CHEQUE.CHEQUE_SET_ID, chequeSetEnum.chequeID.ToString(), item.CHEQUE.ID);
                                             }
 
                                             //قرار دادن چک در جعبه وصول در صورت پرداخت بانک به بانک

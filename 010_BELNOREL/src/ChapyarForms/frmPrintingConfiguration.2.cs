@@ -73,34 +73,34 @@ namespace BELNOREL.ChapyarForms
                             // it was instead of overwriting it with a value the user could not
                             // see.
                             if (txtFactorDescription.Visible &&
-                                txtFactorDescription.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.FACTOR_DESCRIPTION, txtFactorDescription.Text);
+                                txtFactorDescription.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.factorDescription, txtFactorDescription.Text);
                             if (chkPrintFactorIDOnFactor.Visible &&
                                 chkPrintFactorIDOnFactor
                                     .Enabled) ConfigWrapper.Instance.PrintFactorIdOnFactor = chkPrintFactorIDOnFactor.Checked;
                             if (cmxDefaultFactorSize.Visible &&
                                 cmxDefaultFactorSize.Enabled) ConfigWrapper.Instance.DefaultFactorSize = cmxDefaultFactorSize.Text;
                             if (chxPrintComapnyAddressOnFactor.Visible &&
-                                chxPrintComapnyAddressOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_COMAPNY_ADDRESS_ON_FACTOR, chxPrintComapnyAddressOnFactor.Checked);
+                                chxPrintComapnyAddressOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyAddressOnFactor, chxPrintComapnyAddressOnFactor.Checked);
                             if (chxPrintCompanyTelOnFactor.Visible &&
-                                chxPrintCompanyTelOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_COMAPNY_TEL_ON_FACTOR, chxPrintCompanyTelOnFactor.Checked);
+                                chxPrintCompanyTelOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyTelOnFactor, chxPrintCompanyTelOnFactor.Checked);
                             if (chxPrintCompanyNameOnFactor.Visible &&
-                                chxPrintCompanyNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_COMAPNY_NAME_ON_FACTOR, chxPrintCompanyNameOnFactor.Checked);
+                                chxPrintCompanyNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyNameOnFactor, chxPrintCompanyNameOnFactor.Checked);
                             if (chxPrintOrderDescriptionOnFactor.Visible &&
-                                chxPrintOrderDescriptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_ORDER_DESCRIPTION_ON_FACTOR, chxPrintOrderDescriptionOnFactor.Checked);
+                                chxPrintOrderDescriptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderDescriptionOnFactor, chxPrintOrderDescriptionOnFactor.Checked);
                             if (chxPrintDaryaftiOrPardakhtiOnFactor.Visible &&
-                                chxPrintDaryaftiOrPardakhtiOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_DARYAFTI_OR_PARDAKHTI_ON_FACTOR, chxPrintDaryaftiOrPardakhtiOnFactor.Checked);
+                                chxPrintDaryaftiOrPardakhtiOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printDaryaftiOrPardakhtiOnFactor, chxPrintDaryaftiOrPardakhtiOnFactor.Checked);
                             if (chxPrintOrderRemainOnFactor.Visible &&
-                                chxPrintOrderRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_ORDER_REMAIN_ON_FACTOR, chxPrintOrderRemainOnFactor.Checked);
+                                chxPrintOrderRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderRemainOnFactor, chxPrintOrderRemainOnFactor.Checked);
                             if (chxPrintPersonRemainOnFactor.Visible &&
-                                chxPrintPersonRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_PERSON_REMAIN_ON_FACTOR, chxPrintPersonRemainOnFactor.Checked);
+                                chxPrintPersonRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPersonRemainOnFactor, chxPrintPersonRemainOnFactor.Checked);
                             if (chxPrintPrintTimeOnFactor.Visible &&
-                                chxPrintPrintTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_PRINT_TIME_ON_FACTOR, chxPrintPrintTimeOnFactor.Checked);
+                                chxPrintPrintTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPrintTimeOnFactor, chxPrintPrintTimeOnFactor.Checked);
                             if (chxPrintPersonSubscriptionIDOnFactor.Visible &&
-                                chxPrintPersonSubscriptionIDOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_PERSON_SUBSCRIBTION_ID_ON_FACTOR, chxPrintPersonSubscriptionIDOnFactor.Checked);
+                                chxPrintPersonSubscriptionIDOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPersonSubscriptionIDOnFactor, chxPrintPersonSubscriptionIDOnFactor.Checked);
                             if (chxPrintEghtesadiCodeOnFactor.Visible &&
-                                chxPrintEghtesadiCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_EGHTESADI_CODE_ON_FACTOR, chxPrintEghtesadiCodeOnFactor.Checked);
+                                chxPrintEghtesadiCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printEghtesadiCodeOnFactor, chxPrintEghtesadiCodeOnFactor.Checked);
                             if (chxPrintPostalCodeOnFactor.Visible &&
-                                chxPrintPostalCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_POSTAL_CODE_ON_FACTOR, chxPrintPostalCodeOnFactor.Checked);
+                                chxPrintPostalCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPostalCodeOnFactor, chxPrintPostalCodeOnFactor.Checked);
                             if (cmxFactorTypeID.Visible && cmxFactorTypeID.Enabled)
                             {
                                 // Both branches of this conditional produce the selected value, so
@@ -111,104 +111,104 @@ namespace BELNOREL.ChapyarForms
                                 // report types, even when the combo is shown for other reports.
                                 if (reportType == reportFilesEnum.invoice ||
                                     reportType == reportFilesEnum.radiologyInvoice)
-                                    newConfig.CONFIG.updateColumn(1, configurationEnum.ACTIVE_FACTOR_TYPE_ID, factorPrintingTypesEnum);
+                                    newConfig.CONFIG.updateColumn(1, configurationEnum.factorTypeID, factorPrintingTypesEnum);
                             }
                             if (chxPrintOrderTitleOnFactor.Visible &&
-                                chxPrintOrderTitleOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_ORDER_TITLE_ON_FACTOR, chxPrintOrderTitleOnFactor.Checked);
+                                chxPrintOrderTitleOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderTitleOnFactor, chxPrintOrderTitleOnFactor.Checked);
                             if (chxPrintSizeForQuantityBasedThings.Visible &&
-                                chxPrintSizeForQuantityBasedThings.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_SIZE_FOR_QUANTITY_BASED_THINGS, chxPrintSizeForQuantityBasedThings.Checked);
+                                chxPrintSizeForQuantityBasedThings.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSizeForQuantityBasedOnes, chxPrintSizeForQuantityBasedThings.Checked);
                             if (chxPrintThumbnailsOnFactor.Visible &&
-                                chxPrintThumbnailsOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_THUMBNAIL_ON_FACTOR, chxPrintThumbnailsOnFactor.Checked);
+                                chxPrintThumbnailsOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printThumbnailOnFactor, chxPrintThumbnailsOnFactor.Checked);
                             if (chxPrintCompanyIconOnFactor.Visible &&
-                                chxPrintCompanyIconOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_COMPANY_ICON_ON_FACTOR, chxPrintCompanyIconOnFactor.Checked);
+                                chxPrintCompanyIconOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyIconOnFactor, chxPrintCompanyIconOnFactor.Checked);
                             if (txtImageDPIForPrint.Visible &&
-                                txtImageDPIForPrint.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.IMAGE_DPI_FOR_PRINT, txtImageDPIForPrint.getNumber());
+                                txtImageDPIForPrint.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.imageDPIForPrint, txtImageDPIForPrint.getNumber());
                             if (rdbThumbnailAtEnd.Visible &&
                                 rdbThumbnailAtEnd.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.THUMBNAIL_AT_END, rdbThumbnailAtEnd.Checked);
                             if (chxPrintKalaNameOnFactor.Visible &&
-                                chxPrintKalaNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_KALA_NAME_ON_FACTOR, chxPrintKalaNameOnFactor.Checked);
+                                chxPrintKalaNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printKalaNameOnFactor, chxPrintKalaNameOnFactor.Checked);
                             if (chxPrintFactorDateOnFactor.Visible &&
-                                chxPrintFactorDateOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_FACTOR_DATE_ON_FACTOR, chxPrintFactorDateOnFactor.Checked);
+                                chxPrintFactorDateOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorDateOnFactor, chxPrintFactorDateOnFactor.Checked);
                             if (chxPrintUserNameOnFactor.Visible &&
-                                chxPrintUserNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_USER_NAME_ON_FACTOR, chxPrintUserNameOnFactor.Checked);
+                                chxPrintUserNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printUserNameOnFactor, chxPrintUserNameOnFactor.Checked);
                             if (chxPrintSignatureOnFactor.Visible &&
-                                chxPrintSignatureOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_SIGNATURE_ON_FACTOR, chxPrintSignatureOnFactor.Checked);
+                                chxPrintSignatureOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSignatureOnFactor, chxPrintSignatureOnFactor.Checked);
                             // The signature position is stored as 1 for the end of the invoice and
                             // 2 otherwise. The session settings below use the same encoding.
                             if (rdbSignatureEndOfFactor.Visible &&
-                                rdbSignatureEndOfFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.SIGNATURE_POSITION_ON_FACTOR, rdbSignatureEndOfFactor.Checked ? 1 : 2);
+                                rdbSignatureEndOfFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSignatureOnFactorType, rdbSignatureEndOfFactor.Checked ? 1 : 2);
                             if (txtDefaultFactorDesignName.Visible &&
-                                txtDefaultFactorDesignName.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.DEFAULT_FACTOR_DESIGN_NAME, txtDefaultFactorDesignName.Text);
+                                txtDefaultFactorDesignName.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.DefaultFactorDesignName, txtDefaultFactorDesignName.Text);
                             if (chxPrintItemDesignOnFactor.Visible &&
-                                chxPrintItemDesignOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_ITEM_DESIGN_ON_FACTOR, chxPrintItemDesignOnFactor.Checked);
+                                chxPrintItemDesignOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemDesignOnFactor, chxPrintItemDesignOnFactor.Checked);
                             if (chxPrintItemServiceOnFactor.Visible &&
-                                chxPrintItemServiceOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_ITEM_SERVICE_ON_FACTOR, chxPrintItemServiceOnFactor.Checked);
+                                chxPrintItemServiceOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemServiceOnFactor, chxPrintItemServiceOnFactor.Checked);
                             if (chkPrintItemPropertiesOnFactor.Visible &&
-                                chkPrintItemPropertiesOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_ITEM_PROPERTIES_ON_FACTOR, chkPrintItemPropertiesOnFactor.Checked);
+                                chkPrintItemPropertiesOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemPropertiesOnFactor, chkPrintItemPropertiesOnFactor.Checked);
                             if (chxPrintRowWithZeroValue.Visible &&
-                                chxPrintRowWithZeroValue.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_SHOW_ROW_HAS_ZERO_VALUE, chxPrintRowWithZeroValue.Checked);
+                                chxPrintRowWithZeroValue.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printRowWithZeroValueOnFactor, chxPrintRowWithZeroValue.Checked);
                             if (txtFactorHeaderHeight.Visible &&
-                                txtFactorHeaderHeight.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.FACTOR_HEADER_HEIGHT, txtFactorHeaderHeight.Text);
+                                txtFactorHeaderHeight.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.factorHeaderHeight, txtFactorHeaderHeight.Text);
                             if (chxPrintFactorHeader.Visible &&
-                                chxPrintFactorHeader.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_FACTOR_HEADER, chxPrintFactorHeader.Checked);
+                                chxPrintFactorHeader.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeader, chxPrintFactorHeader.Checked);
                             if (chxPrintMelliCodeOnFactor.Visible &&
-                                chxPrintMelliCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_MELLI_CODE_ON_FACTOR, chxPrintMelliCodeOnFactor.Checked);
+                                chxPrintMelliCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printMelliCodeOnFactor, chxPrintMelliCodeOnFactor.Checked);
                             // This flag depends only on visibility, not on Enabled. It is stored
                             // as true only when all three boxes are checked, so turning off either
                             // header also clears it.
                             if (chxPrintFactorHeader.Visible && chxPrintMainHeaderOnFactor.Visible)
-                                newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_FACTOR_HEADER_WITH_MAIN_HEADER, chxPrintFactorHeaderWithMainHeader.Checked && chxPrintFactorHeader.Checked && chxPrintMainHeaderOnFactor.Checked);
+                                newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeaderWithMainHeader, chxPrintFactorHeaderWithMainHeader.Checked && chxPrintFactorHeader.Checked && chxPrintMainHeaderOnFactor.Checked);
                             if (txtThumbnailSizeOnFactor.Visible &&
-                                txtThumbnailSizeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.THUMBNAIL_ON_FACTOR_SIZE, txtThumbnailSizeOnFactor.decimal_number);
+                                txtThumbnailSizeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.thumbnailSizeOnFactor, txtThumbnailSizeOnFactor.decimal_number);
                             if (chxPrintFactorTimeOnFactor.Visible &&
-                                chxPrintFactorTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_FACTOR_TIME_ON_FACTOR, chxPrintFactorTimeOnFactor.Checked);
+                                chxPrintFactorTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorTimeOnFactor, chxPrintFactorTimeOnFactor.Checked);
                             if (chxPrintSharayetForoosh.Visible &&
-                                chxPrintSharayetForoosh.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_SHARAYET_FOROOSH, chxPrintSharayetForoosh.Checked);
-                            if (rdbNaghdi.Visible && rdbNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.NAGHDI, rdbNaghdi.Checked);
-                            if (rdbNonNaghdi.Visible && rdbNonNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.NONNAGHDI, rdbNonNaghdi.Checked);
+                                chxPrintSharayetForoosh.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSharayetForoosh, chxPrintSharayetForoosh.Checked);
+                            if (rdbNaghdi.Visible && rdbNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.IsFactorNaghdi, rdbNaghdi.Checked);
+                            if (rdbNonNaghdi.Visible && rdbNonNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.IsFactorNonNaghdi, rdbNonNaghdi.Checked);
                             if (txtFactorSubTitle.Visible &&
-                                txtFactorSubTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.FACTOR_SUBTITLE, txtFactorSubTitle.Text);
+                                txtFactorSubTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.FactorSubTitle, txtFactorSubTitle.Text);
                             if (chxPrintOrderCaptionOnFactor.Visible &&
-                                chxPrintOrderCaptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_ORDER_CAPTION_ON_FACTOR, chxPrintOrderCaptionOnFactor.Checked);
+                                chxPrintOrderCaptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderCaptionOnFactor, chxPrintOrderCaptionOnFactor.Checked);
                             if (chxPrintMainHeaderOnFactor.Visible &&
-                                chxPrintMainHeaderOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_MAIN_HEADER_ON_FACTOR, chxPrintMainHeaderOnFactor.Checked);
+                                chxPrintMainHeaderOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printMainHeaderOnFactor, chxPrintMainHeaderOnFactor.Checked);
 
                             if (chxPrintVatOnFactor.Visible &&
-                                chxPrintVatOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_VAT_ON_FACTOR, chxPrintVatOnFactor.Checked);
+                                chxPrintVatOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printVatOnFactor, chxPrintVatOnFactor.Checked);
                             if (chxPrintAvarezOnFactor.Visible &&
-                                chxPrintAvarezOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_AVAREZ_ON_FACTOR, chxPrintAvarezOnFactor.Checked);
+                                chxPrintAvarezOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printAvarezOnFactor, chxPrintAvarezOnFactor.Checked);
 
                             if (txtFactorTitle.Visible &&
-                                txtFactorTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.FACTOR_TITLE, txtFactorTitle.Text);
+                                txtFactorTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.defaultFactorTitle, txtFactorTitle.Text);
 
                             if (chxPrintCompanyNameOnCompanyDetailOnFactor.Visible &&
-                                chxPrintCompanyNameOnCompanyDetailOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_COMPANY_NAME_ON_COMAPNY_DETAIL_ON_FACTOR, chxPrintCompanyNameOnCompanyDetailOnFactor.Checked);
+                                chxPrintCompanyNameOnCompanyDetailOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyNameOnFactorCompanyDetails, chxPrintCompanyNameOnCompanyDetailOnFactor.Checked);
 
                             // This and the following blocks are limited to particular report
                             // types. A control left visible for another report type does not
                             // change these defaults.
                             if (chxPrintPayDetails.Visible &&
-                                chxPrintPayDetails.Enabled && reportType == reportFilesEnum.peopleBuySellDetailed) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_PAY_DETAILS_ON_FACTOR, chxPrintPayDetails.Checked);
+                                chxPrintPayDetails.Enabled && reportType == reportFilesEnum.peopleBuySellDetailed) newConfig.CONFIG.updateColumn(1, configurationEnum.printPayDetail, chxPrintPayDetails.Checked);
 
                             if (chxFactorHeaderHeightWithHeader.Visible &&
-                                chxFactorHeaderHeightWithHeader.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.FACTOR_HEADER_HEIGHT_WITH_HEADER_ON_FACTOR, chxFactorHeaderHeightWithHeader.Checked);
+                                chxFactorHeaderHeightWithHeader.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeaderHeightWithHeader, chxFactorHeaderHeightWithHeader.Checked);
 
                             if (chxBuyerBox.Visible &&
-                                chxBuyerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.ALLOW_TO_PRINT_BUYER_BOXES_ON_FACTOR, chxBuyerBox.Checked);
+                                chxBuyerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printBuyerBox, chxBuyerBox.Checked);
                             if (chxSellerBox.Visible &&
-                                chxSellerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.ALLOW_TO_PRINT_SELLER_BOXES_ON_FACTOR, chxSellerBox.Checked);
+                                chxSellerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printSellerBox, chxSellerBox.Checked);
 
                             if (chxPrintPicDescription.Visible &&
-                                chxPrintPicDescription.Enabled && reportType == reportFilesEnum.invoice) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_PIC_DESCRIPTION_ON_FACTOR, chxPrintPicDescription.Checked);
+                                chxPrintPicDescription.Enabled && reportType == reportFilesEnum.invoice) newConfig.CONFIG.updateColumn(1, configurationEnum.printPicDescription, chxPrintPicDescription.Checked);
                             if (txtDeliveryDetail.Visible &&
                                 txtDeliveryDetail.Enabled && (reportType == reportFilesEnum.TransferOrder ||
-                                                              reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.DELIVERY_DETAIL_ON_FACTOR, txtDeliveryDetail.Text);
+                                                              reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.DeliveryDetailText, txtDeliveryDetail.Text);
                             if (chxPrintDeliveryDate.Visible &&
                                 chxPrintDeliveryDate.Enabled && (reportType == reportFilesEnum.TransferOrder ||
-                                                                 reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_DELIVERY_DATE_ON_FACTOR, chxPrintDeliveryDate.Checked);
+                                                                 reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.printDeliveryDateOnFactor, chxPrintDeliveryDate.Checked);
                             if (chxPrintCustomerNameInDelivery.Visible &&
                                 chxPrintCustomerNameInDelivery.Enabled && (reportType == reportFilesEnum.TransferOrder ||
-                                                                           reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_Customer_Name_In_Delivery, chxPrintCustomerNameInDelivery.Checked);
+                                                                           reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.PrintPersonNameOnDeliveryReport, chxPrintCustomerNameInDelivery.Checked);
                             // The size, landing, signature texts and the settings below check only
                             // Visible, so they are written even when the control is disabled.
                             if (txtFactorWidth.Visible) ConfigWrapper.Instance.DefaultFactorWidth = txtFactorWidth.decimal_number;
@@ -258,7 +258,7 @@ namespace BELNOREL.ChapyarForms
 
                     }
                     else if (chxPrintPrintTimeOnFactor.Visible && chxPrintPrintTimeOnFactor.Enabled)
-                        newConfig.CONFIG.updateColumn(1, configurationEnum.PRINT_PRINT_TIME_ON_FACTOR,
+                        newConfig.CONFIG.updateColumn(1, configurationEnum.printPrintTimeOnFactor,
                                                       chxPrintPrintTimeOnFactor.Checked);
                 }
 

@@ -104,7 +104,7 @@ namespace BELNOREL.ChapyarForms
                 if (rccList.Count == 0)
                 {
                     rcc.openConnection();
-                    rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, reportFilesEnum.فاکتور_آزاد, ReportColumnsEnum.فاکتور.ToString()));
+                    rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, reportFilesEnum.فاکتور_آزاد, ReportColumnsEnum.printPriority.ToString()));
                     rcc.closeConnection();
                 }
 

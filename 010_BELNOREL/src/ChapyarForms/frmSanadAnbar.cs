@@ -248,7 +248,7 @@ namespace BELNOREL.ChapyarForms
                     sac.select(ID);
 
                     // select list of klc
-                    klcList = klc.getList(klc.selectRelToColumn(kalaLogEnum.sanadID.ToString(), ID, null, null), true);
+                    klcList = klc.getList(klc.selectRelToColumn(kalaLogEnum.sanadAnbarID.ToString(), ID, null, null), true);
 
                     // set date and description
                     lServerDate = sac.ENTRY_DATE;
@@ -576,7 +576,7 @@ namespace BELNOREL.ChapyarForms
                         sac.update(id, lEntryDate, txtDescription.Text, StuffTypeEnum.Kala);
 
                         // delete related klcs
-                        klc.deleteRelToColumn(kalaLogEnum.sanadID.ToString(), id, false);
+                        klc.deleteRelToColumn(kalaLogEnum.sanadAnbarID.ToString(), id, false);
                     }
                     else
                     {
@@ -584,7 +584,7 @@ namespace BELNOREL.ChapyarForms
                         id = sac.insert(-1, refTypeEnum.Unknown, txtDescription.Text, StuffTypeEnum.Kala, lEntryDate);
                         // The opening flag is set in a separate update right after the voucher row
                         // is inserted, inside the same transaction.
-                        sac.updateColumn(this.id, sanadAnbarEnum.IS_OPENING.ToString(), IsOpening);
+                        sac.updateColumn(this.id, sanadAnbarEnum.IsOpening.ToString(), IsOpening);
                     }
 
                     foreach (kalaLogClass lKlc in klcList)

@@ -1136,7 +1136,7 @@ namespace BELNOREL.ChapyarForms
         private bool IsEditablePaymentRow(GridViewRowInfo row)
         {
             if (row == null) return false;
-            if (!this.TryGetLineRefType(row, out var refType))
+            if (!TryGetLineRefType(row, out var refType))
                 return IsLimitedPaymentEditSarfaslCode(row.Cells["SARFASL_CODE"]?.Value?.ToString() ?? string.Empty);
             return refType == refTypeEnum.ordPayed || refType == refTypeEnum.ordPrePayment ||
                    ((row is GridViewDataRowInfo dataRow && dataRow.DataBoundItem is transactionSanad_listClass item && IsLimitedPaymentEditSarfaslCode(item.SARFASL_CODE))

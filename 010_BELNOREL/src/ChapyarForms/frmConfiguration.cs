@@ -1045,7 +1045,7 @@ namespace BELNOREL.ChapyarForms
 
             this.RunWithoutChangeTracking(() =>
             {
-                olv.LoadDataSet(BELNOREL.ChapyarBT.Utils.variable.VariablesFillTypeEnum.SMS);
+                olv.LoadDataSet(BELNOREL.ChapyarBT.Utils.variable.VariablesFillTypeEnum.SendSMS);
                 this.isSmsVariablesLoaded = true;
                 // The variable grid is baselined after its data loads, so loading it does not
                 // count as a change.
@@ -1909,10 +1909,10 @@ namespace BELNOREL.ChapyarForms
 
                 ReportColumnsClass rc = new ReportColumnsClass();
                 rc.openConnection();
-                var rcs = rc.getList(rc.SelectByReportIDTemplateID(config.FACTOR_TYPE_ID, reportFilesEnum.factor, ""));
+                var rcs = rc.getList(rc.SelectByReportIDTemplateID(config.FACTOR_TYPE_ID, reportFilesEnum.factorOrder, ""));
                 rc.closeConnection();
                 f.tempRCCList = rcs;
-                f.reportType = reportFilesEnum.factor;
+                f.reportType = reportFilesEnum.factorOrder;
                 f.ShowDialog();
                 config.select(false, false);
 

@@ -95,9 +95,9 @@ namespace BELNOREL.ChapyarForms
             if (ID != -1 || CopyMode)
             {
                 if (CopyMode)
-                    Kc.selectWithBinaryColumn(CopyID, fillPaperRelatedKalaId: true);
+                    Kc.selectWithBinaryColumn(CopyID);
                 else
-                    Kc.selectWithBinaryColumn(ID, fillPaperRelatedKalaId: true);
+                    Kc.selectWithBinaryColumn(ID);
 
                 // The ID of an existing item is fixed and shown read-only; a copy must not take
                 // the source's ID.
@@ -370,7 +370,7 @@ namespace BELNOREL.ChapyarForms
 
                 cmbDefault_flow.DisplayMember = "name";
                 cmbDefault_flow.ValueMember = "id";
-                cmbDefault_flow.DataSource = new FlowBus().GetAll(false);
+                cmbDefault_flow.DataSource = new FlowBus().GetAll(false, -1);
                 // The flow list must be bound before InitializeForm so the item's DEFAULTFLOW can
                 // be selected.
                 InitializeForm();

@@ -372,7 +372,7 @@ namespace BELNOREL.ChapyarForms
                 }
                 cmbDefault_flow.DisplayMember = "name";
                 cmbDefault_flow.ValueMember = "id";
-                cmbDefault_flow.DataSource = flow.GetAll();
+                cmbDefault_flow.DataSource = flow.GetAll(false, -1);
 
                 InitializeForm();
             }
@@ -542,7 +542,7 @@ namespace BELNOREL.ChapyarForms
                         groupB.closeConnection();
                         foreach (groupsClass g in groups)
                         {
-                            gpriceB.insert(2, ID, g.ID);
+                            gpriceB.insert(2, ID, g.ID, 0, 0, 0, 0);
                         }
                     }
 

@@ -60,12 +60,12 @@ namespace BELNOREL.ChapyarForms
         {
             // The formula box shows when either the main or the partner price type is Formula. Row
             // 2 of the layout is set to height 100 to show it and 0 to collapse it.
-            if (cmxPriceCalcType.SelectedValue != null && Convert.ToInt32(cmxPriceCalcType.SelectedValue) == Convert.ToInt32(priceCalcType.Formula))
+            if (cmxPriceCalcType.SelectedValue != null && Convert.ToInt32(cmxPriceCalcType.SelectedValue) == Convert.ToInt32(priceCalcTypeEnum.Formula))
             {
                 gpcFormula.Visible = true;
                 tlpPriceType.RowStyles[2].Height = 100;
             }
-            else if (cmxPartnerPriceCalcType.SelectedValue != null && Convert.ToInt32(cmxPartnerPriceCalcType.SelectedValue) == Convert.ToInt32(priceCalcType.Formula))
+            else if (cmxPartnerPriceCalcType.SelectedValue != null && Convert.ToInt32(cmxPartnerPriceCalcType.SelectedValue) == Convert.ToInt32(priceCalcTypeEnum.Formula))
             {
                 gpcFormula.Visible = true;
                 tlpPriceType.RowStyles[2].Height = 100;
@@ -116,19 +116,19 @@ namespace BELNOREL.ChapyarForms
                 // A single chained assignment drives three things at once. A unit type other than
                 // Empty shows the related-unit panel and its label and enables the quantity
                 // defaults.
-                pnlRelateVahed.Visible = lblRelateVahed.Visible = QuantitativeDefaultsEnabledStatus = id != (int)vahedType.Empty;
+                pnlRelateVahed.Visible = lblRelateVahed.Visible = QuantitativeDefaultsEnabledStatus = id != (int)vahedTypeEnum.Empty;
                 // Square-metre units force the related unit to square metre and both price types
                 // to Normal. The user can still change them afterwards.
-                if (id == (int)vahedType.Metr_Moraba)
+                if (id == (int)vahedTypeEnum.Metr_Moraba)
                 {
                     cmxRelatedVahed.SelectedValue = ChapyarVaheds.MetrMoraba.ID;
-                    cmxPriceCalcType.SelectedValue = (int)priceCalcType.Normal;
-                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcType.Normal;
+                    cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Normal;
+                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Normal;
                 }
-                else if (id == (int)vahedType.number)
+                else if (id == (int)vahedTypeEnum.number)
                 {
-                    cmxPriceCalcType.SelectedValue = (int)priceCalcType.Number;
-                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcType.Number;
+                    cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Number;
+                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Number;
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace BELNOREL.ChapyarForms
             }
             // Choosing Formula requires a non-empty formula. The error is shown on the formula
             // text box, not on the combo.
-            if (cmxPriceCalcType.SelectedValue != null && ((int)cmxPriceCalcType.SelectedValue) == Convert.ToInt32(priceCalcType.Formula) && this.ucFormula1.Formula == "")
+            if (cmxPriceCalcType.SelectedValue != null && ((int)cmxPriceCalcType.SelectedValue) == Convert.ToInt32(priceCalcTypeEnum.Formula) && this.ucFormula1.Formula == "")
             {
                 flgCancel = true;
                 this.errorProvider1.SetError(this.ucFormula1.FormulaTextBox, "فرمول مورد نظر را مشخص کنید، این فیلد نمی تواند خالی باشد");

@@ -132,9 +132,9 @@ namespace BELNOREL.ChapyarForms
                 // settings are laid over real columns and rows.
                 search();
                 LayoutHelper.loadLayout(this.Name, mainDataBase.GlobalUserID, this.dgvData);
-                cmxPaperType.LoadDataSet(Utils.tablesEnum.paperType, null, false);
-                cmxPaperMaterial.LoadDataSet(Utils.tablesEnum.paperMaterial, null, false);
-                cmxPaperBrand.LoadDataSet(Utils.tablesEnum.paperBrand, null, false);
+                cmxPaperType.LoadDataSet(tablesEnum.paperType, null, false);
+                cmxPaperMaterial.LoadDataSet(tablesEnum.paperMaterial, null, false);
+                cmxPaperBrand.LoadDataSet(tablesEnum.PaperBrand, null, false);
             }
             catch (Exception ex)
             {

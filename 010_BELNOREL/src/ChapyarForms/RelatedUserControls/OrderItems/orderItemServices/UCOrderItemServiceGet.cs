@@ -22,7 +22,6 @@ using BELNOREL.UserControls;
 using BELNOREL.UserControls.InheritedControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Chapyar.ResourceManager;
 using toolsSpace;
 namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.orderItemServices
 {

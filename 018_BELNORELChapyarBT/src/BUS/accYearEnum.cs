@@ -28,6 +28,12 @@ namespace BELNOREL.ChapyarBT.BUS {
 		SellingPriceHeadingCode,
 		StoreConclusionHeadingCode,
 		ConclusionIsTemporary,
-		CurrentYearName
+		CurrentYearName,
+		ISFINAL = 25,
+		STARTED = 26,
+		beingConclude = 27,
+		FIRSTYEAR_DBNAME = 28,
+		FIRSTYEAR_STARTED = 29,
+		LegalType = 30,
     }
 }

@@ -568,7 +568,7 @@ namespace BELNOREL.ChapyarForms
             this.ucFormula1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucFormula1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.ucFormula1.Formula = "";
-            this.ucFormula1.FormulaFillType = BELNOREL.ChapyarBT.Utils.variable.VariablesFillTypeEnum.ItIsKala;
+            this.ucFormula1.FormulaFillType = BELNOREL.ChapyarBT.Utils.variable.VariablesFillTypeEnum.Kala;
             this.ucFormula1.FormulaIsVisible = true;
             this.ucFormula1.FormulaLableText = "فرمول :";
             this.ucFormula1.Location = new System.Drawing.Point(3, 18);

@@ -261,7 +261,7 @@ namespace BELNOREL.ChapyarForms
             partnerPriceCalcTypeBindingSource.ResetBindings(false);
             // Formula variables are loaded for the online-service fill type, which replaces the
             // designer's ItIsKala default.
-            ucFormula1.LoadDataSet(variable.VariablesFillTypeEnum.ItIsOnlineService);
+            ucFormula1.LoadDataSet(variable.VariablesFillTypeEnum.Service);
 
             // Called once by hand so the group list matches the raste selected at startup.
             cmxRaste_SelectedIndexChanged(null, null);
@@ -548,7 +548,7 @@ namespace BELNOREL.ChapyarForms
 
                     // The default flow is written as a separate column update after insert or
                     // update, so it needs a valid ID.
-                    Sc.updateColumn(ID, serviceEnum.DEFAULTFLOW.ToString(),
+                    Sc.updateColumn(ID, serviceEnum.default_flow.ToString(),
                         cmbDefault_flow.SelectedValue);
 
                     // The form closes and reports success only when a valid ID exists.

@@ -116,19 +116,19 @@ namespace BELNOREL.ChapyarForms
                 // A single chained assignment drives three things at once. A unit type other than
                 // Empty shows the related-unit panel and its label and enables the quantity
                 // defaults.
-                pnlRelateVahed.Visible = lblRelateVahed.Visible = QuantitativeDefaultsEnabledStatus = id != (int)vahedTypeEnum.Empty;
+                pnlRelateVahed.Visible = lblRelateVahed.Visible = QuantitativeDefaultsEnabledStatus = id != (int)vahedTypeEnum.Initiator;
                 // Square-metre units force the related unit to square metre and both price types
                 // to Normal. The user can still change them afterwards.
-                if (id == (int)vahedTypeEnum.Metr_Moraba)
+                if (id == (int)vahedTypeEnum.metric_based)
                 {
                     cmxRelatedVahed.SelectedValue = ChapyarVaheds.MetrMoraba.ID;
-                    cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Normal;
-                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Normal;
+                    cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.metric_based;
+                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.metric_based;
                 }
-                else if (id == (int)vahedTypeEnum.number)
+                else if (id == (int)vahedTypeEnum.quantity_based)
                 {
-                    cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Number;
-                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.Number;
+                    cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.quantity_based;
+                    cmxPartnerPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.quantity_based;
                 }
             }
         }
@@ -691,12 +691,12 @@ namespace BELNOREL.ChapyarForms
                 // Count-only entries use -1 for width and height, marking "no size".
                 var defaultKalaSize = new defaultKalaSizeClass
                 {
-                    DefaultQuantity = this.txtDefaultQtyList.decimal_number,
-                    DSize_Height = -1,
-                    DSize_Width = -1,
-                    Name = tmpName,
-                    SetDate = dataBaseUtils.get_server_current_dateTime(),
-                    DfType = defaultKalaSizeTypeEnum.OnlyCount,
+                    QTY = this.txtDefaultQtyList.decimal_number,
+                    HEIGHT = -1,
+                    WIDTH = -1,
+                    NAME = tmpName,
+                    ENTRY_DATE = dataBaseUtils.get_server_current_dateTime(),
+                    Type = defaultKalaSizeTypeEnum.OnlyCount,
                 };
 
                 defaultKalaSizeClassTedadBindingSource.Add(defaultKalaSize);

@@ -477,7 +477,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     // Warning only. A manually settled order whose total changed is still saved,
                     // and the settlement has to be reviewed afterwards.
-                    if (!rdbIsPishFactor.IsChecked && order.TASVYE && (order.TASVYE_TYPE == BELNOREL.ChapyarBT.BUS.TasvyeTypeEnum.Manually) &&
+                    if (!rdbIsPishFactor.IsChecked && order.TASVYE && (order.TASVYE_TYPE == BELNOREL.ChapyarBT.BUS.TasvyeTypeEnum.Manual) &&
                         (order.OVERALL_PRICE != GetOverallOrderPrice()))
                     {
                         toolsSpace.tools.showMessageBox("هشدار", "با توجه به تغییر قیمت این سفارش و اینکه این سفارش به صورت دستی تسویه شده است. حتما بعد از ثبت سفارش نسبت به بازبینی و تصحیح وضعیت تسویه اقدام نمایید",

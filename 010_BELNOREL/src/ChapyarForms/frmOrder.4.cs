@@ -221,7 +221,7 @@ namespace BELNOREL.ChapyarForms
                             GetEntryDate());
 
                         //Delete SavedKeyWord
-                        okwc.deleteRelToColumn(orderKeyWordEnum.ORDER_ID.ToString(), CurrentID);
+                        okwc.deleteRelToColumn(orderKeyWordEnum.orderID.ToString(), CurrentID);
                         //Add KeyWords
                         insertOrderKeyWords(CurrentID);
 
@@ -455,10 +455,10 @@ namespace BELNOREL.ChapyarForms
                             {
                                 foreach (orderItemsClass oi in CurrentOrderObject.ORDER_ITEMS)
                                 {
-                                    oi.updateColumnRelateToColumn(orderItemsEnum.LAST_PROCESS_STATUS.ToString(),
+                                    oi.updateColumnRelateToColumn(orderItemsEnum.status.ToString(),
                                     orderItemsEnum.ID.ToString(),
                                     oi.STATUS, oi.ID);
-                                    oi.updateColumnRelateToColumn(orderItemsEnum.LAST_PROCESS_ID.ToString(),
+                                    oi.updateColumnRelateToColumn(orderItemsEnum.lastProcessID.ToString(),
                                         orderItemsEnum.ID.ToString(),
                                         oi.LAST_PROCESS_ID, oi.ID);
 

@@ -14,8 +14,8 @@ namespace BELNOREL.ChapyarForms
             // sale never gets grouped.
             if (!(BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.SELFServicesModule) && CurrentOrderObject.ORDER_ITEMS.Count != 1 && CurrentOrderType == BELNOREL.ChapyarBT.BUS.orderTypeEnum.Sale) || this.rdbIsPishFactor.IsChecked)
                 return false;
-            if (BELNOREL.ChapyarBT.ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.YesNotNeedPermission ||
-                BELNOREL.ChapyarBT.ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.AskOverride)
+            if (BELNOREL.ChapyarBT.ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.Categorize ||
+                BELNOREL.ChapyarBT.ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.Question)
             {
                 // The permission is checked for the no-permission setting as well as the ask
                 // setting. A user without access is told to group by hand, and grouping does not
@@ -28,11 +28,11 @@ namespace BELNOREL.ChapyarForms
             }
             switch (BELNOREL.ChapyarBT.ConfigWrapper.Instance.ItemCategorizeOnCreateOrder)
             {
-                case BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.No:
+                case BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.DoNotCategorize:
                     return false;
-                case BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.YesNotNeedPermission:
+                case BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.Categorize:
                     return true;
-                case BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.AskOverride:
+                case BELNOREL.ChapyarBT.ConfigWrapper.ItemCategorySettingEnum.Question:
                     // Only an explicit Yes groups the items. Any other answer, or closing the box,
                     // leaves them ungrouped.
                     return tools.showMessageBox("سوال", "آیا مایل به گروه بندی آیتم ها می باشید؟") == System.Windows.Forms.DialogResult.Yes;
@@ -240,7 +240,7 @@ namespace BELNOREL.ChapyarForms
                 var probe = new BELNOREL.ChapyarBT.BUS.orderItemsClass();
                 // The count is read from the database, so this must run after updateOrderItems has
                 // repointed the moved items. Run earlier, it would still count them on the source.
-                int remaining = probe.selectCountRelToColumn(BELNOREL.ChapyarBT.BUS.orderItemsEnum.ORDER_ID.ToString(), sourceId);
+                int remaining = probe.selectCountRelToColumn(BELNOREL.ChapyarBT.BUS.orderItemsEnum.orderID.ToString(), sourceId);
                 var movedIds = this.ExistingInvoiceMergeSourceOrderIds.Where(pair => pair.Value == sourceId).Select(pair => pair.Key).ToList();
                 // A source left with no items is emptied. The accounting entries for the moved
                 // items are removed first, then the order itself is deleted.

@@ -199,11 +199,11 @@ namespace BELNOREL.ChapyarForms
         {
             using (frmIDNameTable frm = new frmIDNameTable())
             {
-                frm.tableID = tablesEnum.acceptType;
+                frm.tableID = tablesEnum.acceptTypes;
                 frm.ShowDialog();
                 // The lookup list is filled again after the dialog closes, so entries added or
                 // changed there show up at once.
-                idNameTableTableAdapter.FillByTableID(chapYarDataSet.idNameTable, (int)tablesEnum.acceptType);
+                idNameTableTableAdapter.FillByTableID(chapYarDataSet.idNameTable, (int)tablesEnum.acceptTypes);
             }
         }
 
@@ -211,9 +211,9 @@ namespace BELNOREL.ChapyarForms
         {
             using (frmIDNameTable frm = new frmIDNameTable())
             {
-                frm.tableID = tablesEnum.deliveryType;
+                frm.tableID = tablesEnum.deliveryTypes;
                 frm.ShowDialog();
-                idNameTableTableAdapter.FillByTableID(chapYarDataSet1.idNameTable, (int)tablesEnum.deliveryType);
+                idNameTableTableAdapter.FillByTableID(chapYarDataSet1.idNameTable, (int)tablesEnum.deliveryTypes);
             }
         }
 
@@ -547,7 +547,7 @@ namespace BELNOREL.ChapyarForms
                 f.oc = _order;
                 f._personID = _order.PERSON_ID;
                 f.orderPreview = orderPreview;
-                f.reportType = reportFilesEnum.factor;
+                f.reportType = reportFilesEnum.factorOrder;
                 f.ShowDialog();
                 // Returns the printing form's tax-collector prompt flag, not whether printing
                 // happened.

@@ -318,7 +318,7 @@ namespace BELNOREL.ChapyarForms
         {
             if (txtAvarezPrice.Focused)
             {
-                this.OveralAvarezHelper.CurrentCalculationField = PercentValueHelper.ActiveCalculationFieldEnum.TotalPrice;
+                this.OveralAvarezHelper.CurrentCalculationField = PercentValueHelper.ActiveCalculationFieldEnum.Value;
             }
             // The chained assignment gives the helper Value and OVERALL_AVAREZ_PRICE the same
             // number, e.g. typing 5000 sets both to 5000.
@@ -347,7 +347,7 @@ namespace BELNOREL.ChapyarForms
         {
             if (txtVatPrice.Focused)
             {
-                this.OveralVatHelper.CurrentCalculationField = PercentValueHelper.ActiveCalculationFieldEnum.TotalPrice;
+                this.OveralVatHelper.CurrentCalculationField = PercentValueHelper.ActiveCalculationFieldEnum.Value;
             }
 
             // Same pattern as the tolls box: the VAT helper Value and OVERALL_NEW_VAT_PRICE both
@@ -377,7 +377,7 @@ namespace BELNOREL.ChapyarForms
         {
             if (txtDiscount.Focused)
             {
-                this.OveralDiscountHelper.CurrentCalculationField = PercentValueHelper.ActiveCalculationFieldEnum.TotalPrice;
+                this.OveralDiscountHelper.CurrentCalculationField = PercentValueHelper.ActiveCalculationFieldEnum.Value;
             }
 
             // Only the helper receives the amount here. OVERALL_DISCOUNT is updated through the

@@ -225,7 +225,7 @@ namespace BELNOREL.ChapyarForms
             if (txtAvarezPrice.Focused)
             {
 
-                OveralAvarezHelper.CurrentCalculationField = BELNOREL.ChapyarBT.PercentValueHelper.ActiveCalculationFieldEnum.Price;
+                OveralAvarezHelper.CurrentCalculationField = BELNOREL.ChapyarBT.PercentValueHelper.ActiveCalculationFieldEnum.Value;
             }
 
             OveralAvarezHelper.Value = txtAvarezPrice.decimal_number;
@@ -259,7 +259,7 @@ namespace BELNOREL.ChapyarForms
             if (txtDiscount.Focused)
             {
 
-                OveralDiscountHelper.CurrentCalculationField = BELNOREL.ChapyarBT.PercentValueHelper.ActiveCalculationFieldEnum.Price;
+                OveralDiscountHelper.CurrentCalculationField = BELNOREL.ChapyarBT.PercentValueHelper.ActiveCalculationFieldEnum.Value;
             }
             OveralDiscountHelper.Value = txtDiscount.decimal_number;
 

@@ -38,7 +38,7 @@ namespace BELNOREL.ChapyarForms
             CurrentOrderItem.InitializeVariables(
                  thisOrderItemIndex: getValidOrderItemIndex()
                 , ORDER_ITEM_DETAIL_ID: -1
-                , order_type: orderTypeEnum.Normal
+                , order_type: orderTypeEnum.sell
                 , storeId: (int)(cmxStore.SelectedValue ?? -1)
                 , deviceId: (CurrentRasteID != 5 ? (int)(cmxDevice.SelectedValue ?? -1) : -1)
                 , RasteId: CurrentRasteID

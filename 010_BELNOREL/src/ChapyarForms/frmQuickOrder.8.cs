@@ -384,8 +384,8 @@ namespace BELNOREL.ChapyarForms
             {
                 return false;
             }
-            if (ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.ALWAYS
-                || ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.ASK_EVERY_TIME)
+            if (ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.Categorize
+                || ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.Question)
             {
                 // For ALWAYS and ASK_EVERY_TIME a user without access to the category tree gets an
                 // error and categorisation is skipped, but the order itself is still saved.
@@ -398,11 +398,11 @@ namespace BELNOREL.ChapyarForms
 
             switch (ConfigWrapper.Instance.ItemCategorizeOnCreateOrder)
             {
-                case ConfigWrapper.ItemCategorySettingEnum.NEVER:
+                case ConfigWrapper.ItemCategorySettingEnum.DoNotCategorize:
                     return false;
-                case ConfigWrapper.ItemCategorySettingEnum.ALWAYS:
+                case ConfigWrapper.ItemCategorySettingEnum.Categorize:
                     return true;
-                case ConfigWrapper.ItemCategorySettingEnum.ASK_EVERY_TIME:
+                case ConfigWrapper.ItemCategorySettingEnum.Question:
                     return tools.showMessageBox("سوال", "آیا مایل به گروه بندی آیتم ها می باشید؟") == DialogResult.Yes;
             }
             // Any setting value outside the three handled cases turns off categorisation.
@@ -452,10 +452,10 @@ namespace BELNOREL.ChapyarForms
                 case orderTypeEnum.MostAdedCostService:
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.mostAddedCostserviceForm, accessTypeEnum.Print, mainDataBase.GlobalUserID)) return false;
                     break;
-                case orderTypeEnum.Service:
+                case orderTypeEnum.فاکتور_صدور_خدمت:
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.serviceForm, accessTypeEnum.Print, mainDataBase.GlobalUserID)) return false;
                     break;
-                case orderTypeEnum.Return:
+                case orderTypeEnum.bargashtSell:
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.returnForm, accessTypeEnum.Print, mainDataBase.GlobalUserID)) return false;
                     break;
                 case orderTypeEnum.Exit:

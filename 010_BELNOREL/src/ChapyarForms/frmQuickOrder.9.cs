@@ -187,11 +187,11 @@ namespace BELNOREL.ChapyarForms
 				// The factor account depends on both the page type and the return flag: sell
 				// factor, buy account, return-sell factor or return-buy factor.
 				var factor = DefaultSarfasl.GetSarfaslCode(!isBargasht ?
-					(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.order_sell_factor : sarfasls.counter_buy_account)
-					: (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.order_return_sell_factor : sarfasls.order_return_buy_factor));
+					(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.foroosh : sarfasls.kharid)
+					: (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.bargashtAzForoosh : sarfasls.bargashtAzKharid));
 				var prepayment = DefaultSarfasl.GetSarfaslCode(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.prepayment_costumer : sarfasls.prepayment_supplier);
-				var taxesAccount = DefaultSarfasl.GetSarfaslCode(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.tax_on_value_added_account_billing : sarfasls.tax_on_value_added_account_paid);
-				var round = DefaultSarfasl.GetSarfaslCode(sarfasls.order_round_account);
+				var taxesAccount = DefaultSarfasl.GetSarfaslCode(pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? sarfasls.pish_daryaft_vat : sarfasls.pish_pardakht_vat);
+				var round = DefaultSarfasl.GetSarfaslCode(sarfasls.rond);
 				// Registry and repair orders use their own base account for the discount line.
 				// Every other order type uses the counter-sell account.
 				var baseAccount = DefaultSarfasl.GetSarfaslCode((CurrentOrderObject.ORDER_TYPE == orderTypeEnum.Registery || CurrentOrderObject.ORDER_TYPE == orderTypeEnum.Repairs) ?
@@ -224,7 +224,7 @@ namespace BELNOREL.ChapyarForms
 					ts.closeConnection();
 					foreach (transactionSanad_listClass relatedItem in relatedItems)
 					{
-						relatedItem.updateColumn(relatedItem.ID, transactionSanad_listEnum.not_consider.ToString(), true);
+						relatedItem.updateColumn(relatedItem.ID, transactionSanad_listEnum.notConsider.ToString(), true);
 					}
 					#endregion
 				}
@@ -253,7 +253,7 @@ namespace BELNOREL.ChapyarForms
 				mainDataBase db = new mainDataBase();
 				// Partner purchase entries are found by this account code. The LIKE pattern with %
 				// on both ends matches any sarfasl code that contains it.
-				string partnerSarfasl = DefaultSarfasl.GetSarfaslCode(sarfasls.counter_buy_account);
+				string partnerSarfasl = DefaultSarfasl.GetSarfaslCode(sarfasls.kharid);
 				//remove old partner service transactions
 				foreach (orderItemsClass oi in CurrentOrderObject.ORDER_ITEMS)
 				{
@@ -318,7 +318,7 @@ namespace BELNOREL.ChapyarForms
 				// Each partner purchase gets its own header, tied to the item or service rather
 				// than to the order.
 				var tid = transaction.insert(_relatedPartner.ID, _refID, _refType, _Desc, date, 0, false, -1, -1);
-				string partnerSarfasl = DefaultSarfasl.GetSarfaslCode(sarfasls.counter_buy_account);
+				string partnerSarfasl = DefaultSarfasl.GetSarfaslCode(sarfasls.kharid);
 				sarfaslClass baseAccount = new sarfaslClass();
 				baseAccount.selectBySarfaslCode(partnerSarfasl);
 				transactionSanad_listClass transactionItem = new transactionSanad_listClass();

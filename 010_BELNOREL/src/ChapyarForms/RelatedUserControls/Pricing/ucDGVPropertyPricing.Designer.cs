@@ -46,7 +46,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing {
             Telerik.WinControls.UI.GridViewDecimalColumn gridViewDecimalColumn12 = new Telerik.WinControls.UI.GridViewDecimalColumn();
             Telerik.WinControls.UI.GridViewCommandColumn gridViewExpressionColumn1 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
-            this.dgvData = new BELNOREL.ChapyarForms.MyRadGridView();
+            this.dgvData = new BELNOREL.ChapyarForms.RelatedUserControls.MyRadGridView();
             this.propertyPricingBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.propertyPricingTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.PropertyPricingTableAdapter();

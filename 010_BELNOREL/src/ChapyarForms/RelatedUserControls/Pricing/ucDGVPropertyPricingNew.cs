@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using BELNOREL.ChapyarBT.BUS;
 using WelsaNex.Business.BusinessObject;

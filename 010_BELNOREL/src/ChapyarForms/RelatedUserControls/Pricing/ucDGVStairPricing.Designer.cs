@@ -46,7 +46,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn1 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
-            this.dgvData = new BELNOREL.ChapyarForms.RelatedUserControls.Pricing.MyRadGridView();
+            this.dgvData = new BELNOREL.ChapyarForms.RelatedUserControls.MyRadGridView();
             this.stairPricingBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.stairPricingTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.StairPricingTableAdapter();

@@ -383,7 +383,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing.ucObjectPropertyDeta
                 var combinedPricingList = combinedHelper.GetCombinedPricing(propList,
                                                                              CurrentRefID,
                                                                              (int)CurrentRefType,
-                                                                             CurrentPriceGroup.PRICE_GROUP_ID);
+                                                                             CurrentPriceGroup.PRICE_GROUP_ID, Guid.Empty);
                 combinedHelper.CurrentCombinedPricingList = combinedPricingList;
                 combinedHelper.UpdateIntervalPricing();
                 UpdatePricingListFromManualPrice();
@@ -1168,7 +1168,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing.ucObjectPropertyDeta
                     tblPropertyPricing.SetColumnSpan(valueHost, 4);
 
                 LogButtonValueHost("AddNewRow.afterAddHost", valueHost, ucPropertyValue, displayTypeSafe, rowToInsert, valueCol);
-                ucPropertyValue.ApplyDisplaySize(sizeType);
+                ucPropertyValue.ApplyDisplaySize(sizeType, 0);
                 ucPropertyValue.ConstrainPickerToHost();
                 LogButtonValueHost("AddNewRow.afterApplyDisplayAndConstrain", valueHost, ucPropertyValue, displayTypeSafe, rowToInsert, valueCol);
             }

@@ -711,7 +711,7 @@ namespace BELNOREL.ChapyarForms
                 }
 
                 ucAdvancedPricing.Quantity = QtyKala;
-                ucAdvancedPricing.InitPricing(KalaID, refType, _currentpg.ID, _intervalList, CurrentOrderItem.PropertyValueList, CurrentOrderItem.CombinedPricingList);
+                ucAdvancedPricing.InitPricing(KalaID, refTypeEnum.kala, _currentpg.ID, _intervalList, CurrentOrderItem.PropertyValueList, CurrentOrderItem.CombinedPricingList);
 
 
                 ucAdvancedPricing.VatPercent = CurrentKalaObject.VatPercent;

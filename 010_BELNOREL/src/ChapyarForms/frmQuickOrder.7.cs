@@ -28,7 +28,7 @@ namespace BELNOREL.ChapyarForms
 {
 	public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
     {
-        private bool EnsureOrderTextMaxLength(string value, string fieldLabel, int maxLength, Control focusControl)
+        private bool EnsureOrderTextMaxLength(string value, string fieldLabel, int maxLength, Control focusControl = null)
         {
             string text = value ?? "";
             if (text.Length <= maxLength) return true;

@@ -90,7 +90,7 @@ namespace BELNOREL.ChapyarForms
             if (config.ALERT_DUPLICATE_FACTOR_IDS && !chxPishFactor.Checked)
             {
                 orderClass order = new orderClass();
-                if (order.selectRelToFactorIDOrderType(nudFactorID.Value.ToString()))
+                if (order.selectRelToFactorIDOrderType(nudFactorID.Value.ToString(), CurrentOrderObject.ORDER_TYPE))
                 {
                     if (tools.showMessageBox("سوال", "این شماره فاکتور قبلا استفاده شده است، آیا باز هم مایل به ثبت هستید؟") == DialogResult.No)
                     {
@@ -133,7 +133,7 @@ namespace BELNOREL.ChapyarForms
             // The item and buy prices are refreshed from the UI first so the formula check and the
             // totals below work on current values.
             updateOrderItem();
-            updateBuyPrices();
+            updateBuyPrice();
             if (CurrentOrderItem != null)
             {
                 vahedBuyPrice = CurrentOrderItem.BUY_PRICE;
@@ -149,7 +149,7 @@ namespace BELNOREL.ChapyarForms
              * */
 
 
-            FormulaChangeHelper.TryProcessOrderFormulaChanges(CurrentOrderObject, ref Changevalue, ref orderWillBeRestarted);
+            FormulaChangeHelper.TryProcessOrderFormulaChanges(CurrentOrderObject, out Changevalue, out orderWillBeRestarted);
             // When the formula check decides the form must be restarted, submission stops without
             // saving.
             if (orderWillBeRestarted) return;

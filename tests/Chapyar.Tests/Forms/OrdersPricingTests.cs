@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Data;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.RelatedUserControls.Pricing;
@@ -31,6 +33,20 @@ namespace Chapyar.Tests.Forms
                 preview.DrawShape(LatTypeEnum.QuantityBased, 100, 70, 30, 20, 25);
                 Assert.Equal(25, preview.Cuts.Count);
                 Assert.Equal(3, preview.Rectangles.Count);
+            }
+        }
+
+        [Fact]
+        public void StairPricing_ListsEachStairOfTheGroupWithItsVolume()
+        {
+            using (var stairs = new ucDGVStairPricing())
+            {
+                stairs.LoadDataSet(new List<StairPricingClass> { new StairPricingClass { STAIR_VOLUME = 100 } });
+                stairs.AddRow(500);
+
+                var row = ((DataRowView)stairs.DataSource[1]).Row;
+                Assert.Equal(2, stairs.DataSource.Count);
+                Assert.Equal(500f, row["stairVolume"]);
             }
         }
     }

@@ -339,7 +339,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing.ucObjectPropertyDeta
 
                     var userLogInfo = AuditLogOperationInfo.getMethodSignaturs(SessionID);
 
-                    AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.CheckedInvisible,
+                    AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.CombinedProperty_InvisibleItems,
                                                   CurrentRefID,
                                                   (int)CurrentRefType,
                                                   auditObject,

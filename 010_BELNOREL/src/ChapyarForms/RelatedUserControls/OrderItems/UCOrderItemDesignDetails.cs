@@ -317,9 +317,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
             var specialWheres = new System.Collections.Specialized.NameValueCollection();
             specialWheres.Add("userType", "1");
             specialWheres.Add("isDelete", "0");
-            ucSelectRelateDesigner.Bind(UCSelectItem2.TableNameEnum.USERS, specialWheres, "");
+            ucSelectRelateDesigner.Bind(UCSelectItem2.TableNameEnum.users, specialWheres, "");
 
-            ucSelectDefaultPaperSize.Bind(UCSelectItem2.TableNameEnum.DEFAULT_PAPER_SIZES, "", "", "");
+            ucSelectDefaultPaperSize.Bind(UCSelectItem2.TableNameEnum.defaultPaperSize, "", "", "");
         }
 
         #endregion

@@ -98,7 +98,9 @@ namespace BELNOREL.ChapyarBT.userAuditLogData
             frmOrder_GotoEditOrderItem,
             frmOrder_InsertOrderItemFiles,
             frmOrder_insertOrderItemRelatedDesigns,
-            frmOrder_InsertOrderItemService
+            frmOrder_InsertOrderItemService,
+            FinishOrRepeatOrder = 20,
+            sefareshResane = 21,
         }
 
         public userAuditLogVO userAudit { get; set; }

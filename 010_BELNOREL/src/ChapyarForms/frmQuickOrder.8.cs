@@ -90,7 +90,7 @@ namespace BELNOREL.ChapyarForms
             if (config.ALERT_DUPLICATE_FACTOR_IDS && !chxPishFactor.Checked)
             {
                 orderClass order = new orderClass();
-                if (order.selectRelToFactorIDOrderType(nudFactorID.Value.ToString()))
+                if (order.selectRelToFactorIDOrderType(nudFactorID.Value.ToString(), CurrentOrderObject.ORDER_TYPE))
                 {
                     if (tools.showMessageBox("سوال", "این شماره فاکتور قبلا استفاده شده است، آیا باز هم مایل به ثبت هستید؟") == DialogResult.No)
                     {
@@ -133,7 +133,7 @@ namespace BELNOREL.ChapyarForms
             // The item and buy prices are refreshed from the UI first so the formula check and the
             // totals below work on current values.
             updateOrderItem();
-            updateBuyPrices();
+            updateBuyPrice();
             if (CurrentOrderItem != null)
             {
                 vahedBuyPrice = CurrentOrderItem.BUY_PRICE;
@@ -149,7 +149,7 @@ namespace BELNOREL.ChapyarForms
              * */
 
 
-            FormulaChangeHelper.TryProcessOrderFormulaChanges(CurrentOrderObject, ref Changevalue, ref orderWillBeRestarted);
+            FormulaChangeHelper.TryProcessOrderFormulaChanges(CurrentOrderObject, out Changevalue, out orderWillBeRestarted);
             // When the formula check decides the form must be restarted, submission stops without
             // saving.
             if (orderWillBeRestarted) return;
@@ -384,8 +384,8 @@ namespace BELNOREL.ChapyarForms
             {
                 return false;
             }
-            if (ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.ALWAYS
-                || ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.ASK_EVERY_TIME)
+            if (ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.Categorize
+                || ConfigWrapper.Instance.ItemCategorizeOnCreateOrder == ConfigWrapper.ItemCategorySettingEnum.Question)
             {
                 // For ALWAYS and ASK_EVERY_TIME a user without access to the category tree gets an
                 // error and categorisation is skipped, but the order itself is still saved.
@@ -398,11 +398,11 @@ namespace BELNOREL.ChapyarForms
 
             switch (ConfigWrapper.Instance.ItemCategorizeOnCreateOrder)
             {
-                case ConfigWrapper.ItemCategorySettingEnum.NEVER:
+                case ConfigWrapper.ItemCategorySettingEnum.DoNotCategorize:
                     return false;
-                case ConfigWrapper.ItemCategorySettingEnum.ALWAYS:
+                case ConfigWrapper.ItemCategorySettingEnum.Categorize:
                     return true;
-                case ConfigWrapper.ItemCategorySettingEnum.ASK_EVERY_TIME:
+                case ConfigWrapper.ItemCategorySettingEnum.Question:
                     return tools.showMessageBox("سوال", "آیا مایل به گروه بندی آیتم ها می باشید؟") == DialogResult.Yes;
             }
             // Any setting value outside the three handled cases turns off categorisation.
@@ -452,10 +452,10 @@ namespace BELNOREL.ChapyarForms
                 case orderTypeEnum.MostAdedCostService:
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.mostAddedCostserviceForm, accessTypeEnum.Print, mainDataBase.GlobalUserID)) return false;
                     break;
-                case orderTypeEnum.Service:
+                case orderTypeEnum.فاکتور_صدور_خدمت:
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.serviceForm, accessTypeEnum.Print, mainDataBase.GlobalUserID)) return false;
                     break;
-                case orderTypeEnum.Return:
+                case orderTypeEnum.bargashtSell:
                     if (!AuthorizationHelper.CheckAccess(programPartsEnum.returnForm, accessTypeEnum.Print, mainDataBase.GlobalUserID)) return false;
                     break;
                 case orderTypeEnum.Exit:

@@ -1,5 +1,6 @@
 using mChapyar.database_classes;
 using mChapyar.utils_class;
+using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -97,7 +98,7 @@ namespace mChapyar.user_control
                 {
                     if (MultiInsert == true)
                     {
-                        if (row.propertyID == pd.PROPERTY.ID && row.propertyValue == pd.PROPERTY_VALUE)
+                        if (row.propertyID == pd.PROPERTY.ID && System.Text.Encoding.UTF8.GetString(row.propertyValue) == pd.PROPERTY_VALUE)
                         {
                             // On a multi-insert duplicate, the existing row is re-initialised from
                             // the new values rather than a second identical row being added.
@@ -109,7 +110,7 @@ namespace mChapyar.user_control
                     {
                         if (row.propertyID == pd.PROPERTY.ID)
                         {
-                            row.propertyValue = pd.PROPERTY_VALUE;
+                            row.propertyValue = System.Text.Encoding.UTF8.GetBytes(pd.PROPERTY_VALUE);
                             return;
                         }
                     }
@@ -143,7 +144,7 @@ namespace mChapyar.user_control
                 List<chapYarDataSet.tableRefIDPropertyRow> rows = new List<chapYarDataSet.tableRefIDPropertyRow>();
                 foreach (chapYarDataSet.tableRefIDPropertyRow row in table.Rows)
                 {
-                    if (row.propertyID == pd.PROPERTY.ID && row.propertyValue == pd.PROPERTY_VALUE)
+                    if (row.propertyID == pd.PROPERTY.ID && System.Text.Encoding.UTF8.GetString(row.propertyValue) == pd.PROPERTY_VALUE)
                     {
                         rows.Add(row);
                     }

@@ -1,6 +1,7 @@
 using System.Reflection;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
+using mChapyar.database_classes;
 using mChapyar.user_control;
 using mChapyar.user_control.General;
 using Xunit;
@@ -82,6 +83,25 @@ namespace Chapyar.Tests.MChapyar
                 Assert.Equal(7, table[0].vahedID);
                 Assert.Equal(1, grid.DataSource.Count);
             }
+        }
+
+        [Fact]
+        public void PrintSettings_ComeFromTheUsersSavedReportSettings_OnlyWhileTheConfigurationIsNotPreferred()
+        {
+            ConfigurationTests.EnsureDatabaseSettings();
+            var settings = new ConfigOrTempReportConfigClass();
+            settings.CONFIG.DEFAULT_FACTOR_SIZE = FactorSizeEnum.A4;
+            settings.CONFIG.IMAGE_DPI_FOR_PRINT = 150;
+            settings.TEMP_REPORT_CONFIG.DEFAULT_FACTOR_SIZE = FactorSizeEnum.A5_Landscape;
+            settings.TEMP_REPORT_CONFIG.IMAGE_DPI_FOR_PRINT = 300;
+
+            // a new instance reads the configuration until a saved report row is found for the user
+            Assert.Equal(FactorSizeEnum.A4, settings.DEFAULT_FACTOR_SIZE);
+            Assert.Equal(150, settings.IMAGE_DPI_FOR_PRINT);
+
+            settings.PREFER_CONFIG = false;
+            Assert.Equal(FactorSizeEnum.A5_Landscape, settings.DEFAULT_FACTOR_SIZE);
+            Assert.Equal(300, settings.IMAGE_DPI_FOR_PRINT);
         }
     }
 }

@@ -580,7 +580,7 @@ namespace mChapyar.database_classes
             {
                 // Earlier material rows for this item are deleted first, so calling this again for
                 // the same order rebuilds the rows instead of adding duplicates.
-                kl.deleteRelToUsingMaterial(_orderItem.ID, refTypeEnum.orderItems);
+                kl.deleteRelToUsingMaterial(_orderItem.ID, (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.orderItems);
                 kala.select(_orderItem.KALA_ID, true, false);
 
                 // With IS_CM set, width and height are divided by 100, for example 250 becomes
@@ -670,13 +670,13 @@ namespace mChapyar.database_classes
                 // One row is always inserted per order item, whether or not the item has a partner
                 // or combination; the entry date falls back to the order's date when the item's
                 // date is the DateTime default.
-                int logID1 = kl.insert(sanad_anbar_id, _orderItem.KALA_ID, _orderItem.STORE_ID, ID, refTypeEnum.factorOrder, factor_widthInput, factor_heightInput, metraj_morabaInput
+                int logID1 = kl.insert(sanad_anbar_id, _orderItem.KALA_ID, _orderItem.STORE_ID, ID, (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.factorOrder, factor_widthInput, factor_heightInput, metraj_morabaInput
                    , qtyInput, amountInVahedInput, overallAmountInVahedInput, keyVahedPriceInput, keyOverallPriceInput, factor_widthOutput, factor_heightOutput, metraj_morabaOutput, qtyOutput
-                   , amountInVahedOutput, overallAmountInVahedOutput, keyVahedPriceOutput, keyOverallPriceOutput, tafsiliID: -1, tafsiliType: StuffTypeEnum.Kala
-                   , unitID: -1, vahedID: kala.VAHED_ID, user_kalaID: _orderItem.KALA_ID
-                   , keyOverallAmountInVahedInput: keyOverallAmountInVahedInput, keyOverallAmountInVahedOutput: keyOverallAmountInVahedOutput
-                   , kalaLogMathOperationTypeInput: MOTInput, kalaLogMathOperationTypeOutput: MOTOutput
-                   , overallAmountForKeyKalaInput: kalaAmountForPartner, overallAmountForKeyKalaOutput: kalaOverallAmountForPartner,entryDate:_orderItem.ENTRY_DATE==default(DateTime)?entryDate:_orderItem.ENTRY_DATE);
+                   , amountInVahedOutput, overallAmountInVahedOutput, keyVahedPriceOutput, keyOverallPriceOutput, _personID: -1, _priceGroupRefType: BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala
+                   , _paperID: -1, _SelectedVahedID: kala.VAHED_ID, _stuffID: _orderItem.KALA_ID
+                   , _inDefaultVahedRatio: keyOverallAmountInVahedInput, _outDefaultVahedRatio: keyOverallAmountInVahedOutput
+                   , _inDefaultVahedOperationType: MOTInput, _outDefaultVahedOperationType: MOTOutput
+                   , _inQtyByDefaultVahed: kalaAmountForPartner, _outQtyByDefaultVahed: kalaOverallAmountForPartner,_description: "", priceCalcMode: (BELNOREL.ChapyarBT.BUS.priceCalcTypeEnum)kala.PRICE_CALC_TYPE, _entryDate:_orderItem.ENTRY_DATE==default(DateTime)?entryDate:_orderItem.ENTRY_DATE);
 
                
 
@@ -689,10 +689,10 @@ namespace mChapyar.database_classes
                 // entry date as is, with no fallback to the order date.
                 if (_orderItem.HAVE_PARTNER && order.ORDER_TYPE == orderTypeEnum.sell)
                 {
-                    kl.insert(sanad_anbar_id, _orderItem.KALA_ID, _orderItem.STORE_ID,ID, refTypeEnum.factorOrder, width, height, _orderItem.METRAJ_MORABA
+                    kl.insert(sanad_anbar_id, _orderItem.KALA_ID, _orderItem.STORE_ID,ID, (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.factorOrder, width, height, _orderItem.METRAJ_MORABA
                         , _orderItem.QTY, kala.AMOUNT_IN_VAHED, (_orderItem.QTY * kala.AMOUNT_IN_VAHED), _orderItem.BUY_PRICE, _orderItem.OVERALL_BUY_PRICE, 0, 0, 0, 0, 0, 0
-                        , 0, 0, tafsiliID: -1, tafsiliType: StuffTypeEnum.Kala, unitID: -1, vahedID: kala.VAHED_ID, user_kalaID: _orderItem.KALA_ID,keyOverallAmountInVahedInput: kala.AMOUNT_IN_VAHED, keyOverallAmountInVahedOutput:0
-                        ,kalaLogMathOperationTypeInput:MathOperationTypeEnum.Addition, kalaLogMathOperationTypeOutput:(MathOperationTypeEnum)(-1),overallAmountForKeyKalaInput:_orderItem.QTY*kala.AMOUNT_IN_VAHED,overallAmountForKeyKalaOutput:0,entryDate:_orderItem.ENTRY_DATE);
+                        , 0, 0, _personID: -1, _priceGroupRefType: BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala, _paperID: -1, _SelectedVahedID: kala.VAHED_ID, _stuffID: _orderItem.KALA_ID,_inDefaultVahedRatio: kala.AMOUNT_IN_VAHED, _outDefaultVahedRatio:0
+                        ,_inDefaultVahedOperationType:MathOperationTypeEnum.Addition, _outDefaultVahedOperationType:(MathOperationTypeEnum)(-1),_inQtyByDefaultVahed:_orderItem.QTY*kala.AMOUNT_IN_VAHED,_outQtyByDefaultVahed:0,_description: "", priceCalcMode: (BELNOREL.ChapyarBT.BUS.priceCalcTypeEnum)kala.PRICE_CALC_TYPE, _entryDate:_orderItem.ENTRY_DATE);
                 }
                 // Combined products are added only for sell orders, and only when the product asks
                 // for it. Inside this branch the order type is always sell, so the return flag is

@@ -1,25 +1,30 @@
+using System;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
+using Telerik.WinControls.UI;
 
 namespace mChapyar
 {
     /// <summary>
     /// افزودن شماره تماس‌گیرنده به یکی از افراد: با دوبار کلیک روی فرد، شماره به شماره‌های او افزوده می‌شود
     /// </summary>
-    public class frmAddNumberToContact : frmTableRows
+    public class frmAddNumberToContact : frmManageList
     {
         public string _number = "";
+        /// <summary>فردی که شماره به او افزوده شد؛ -1 اگر کسی انتخاب نشد</summary>
+        public int personID = -1;
 
-        public frmAddNumberToContact()
-            : base("person", classEnum.personClass)
+        public frmAddNumberToContact() : base("افزودن شماره به مخاطب", classEnum.personClass, () => selectRows("SELECT * FROM person"))
         {
             Name = "frmAddNumberToContact";
-            Text = "افزودن شماره به مخاطب";
+            dgvData.CellDoubleClick += dgvData_CellDoubleClick;
         }
 
-        protected override void rowChosen(int id)
+        private void dgvData_CellDoubleClick(object sender, GridViewCellEventArgs e)
         {
-            new PersonSMSMobilesClass().insert(_number, id, false);
+            if (e.Row == null || e.RowIndex < 0) return;
+            personID = Convert.ToInt32(e.Row.Cells["id"].Value);
+            new PersonSMSMobilesClass().insert(_number, personID, false);
             Close();
         }
     }

@@ -293,8 +293,7 @@ namespace mChapyar
 
         private void btnFrmAccountReport_person_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("frmAccountReport_person");
-            frm.pageType = 1;
+            frmAccountReport frm = new frmAccountReport("frmAccountReport_person", false, (BELNOREL.Enums.AccountReportPageType)1);
             this.showForm(frm, "صورت‌حساب فرد", false);
         }
 
@@ -303,8 +302,7 @@ namespace mChapyar
 
         private void btnFrmAccountReport_cash_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("frmAccountReport_cash");
-            frm.pageType = 2;
+            frmAccountReport frm = new frmAccountReport("frmAccountReport_cash", false, (BELNOREL.Enums.AccountReportPageType)2);
             this.showForm(frm, "صورت‌حساب صندوق", false);
         }
 
@@ -318,8 +316,7 @@ namespace mChapyar
 
         private void btnFrmAccountReport_bankAccounts_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("frmAccountReport_bankAccounts");
-            frm.pageType = 3;
+            frmAccountReport frm = new frmAccountReport("frmAccountReport_bankAccounts", false, (BELNOREL.Enums.AccountReportPageType)3);
             this.showForm(frm, "ریزعملکرد بانک", false);
         }
 
@@ -338,8 +335,7 @@ namespace mChapyar
 
         private void btnFrmAccountReport_company_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("frmAccountReport_company");
-            frm.pageType = 4;
+            frmAccountReport frm = new frmAccountReport("frmAccountReport_company", false, (BELNOREL.Enums.AccountReportPageType)4);
             this.showForm(frm, "صورت‌حساب سازمانی", false);
         }
 
@@ -371,8 +367,7 @@ namespace mChapyar
 
         private void btnFrmManageOrders_Click(object sender, EventArgs e)
         {
-            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrders_new");
-            frm.showOrders = true;
+            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrders_new", true, false);
             this.showForm(frm, "مدیریت سفارشات", false);
         }
 
@@ -912,9 +907,7 @@ namespace mChapyar
 
         private void btnFrmManageOrderAtFirst_Click(object sender, EventArgs e)
         {
-            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrder_new_workbook");
-            frm.showOrders = true;
-            frm.workBookMode = true;
+            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrder_new_workbook", true, false, true);
             frm.Text = "کارتابل سفارشی";
             this.showForm(frm, "کارتابل سفارشی", false);
         }
@@ -928,22 +921,19 @@ namespace mChapyar
 
         private void btnFrmAccountReport_col_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("frmAccountReport_col");
-            frm.pageType = 5;
+            frmAccountReport frm = new frmAccountReport("frmAccountReport_col", false, (BELNOREL.Enums.AccountReportPageType)5);
             this.showForm(frm, "دفتر کل", false);
         }
 
         private void btnFrmAccountReport_moein_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("frmAccountReport_moein");
-            frm.pageType = 6;
+            frmAccountReport frm = new frmAccountReport("frmAccountReport_moein", false, (BELNOREL.Enums.AccountReportPageType)6);
             this.showForm(frm, "دفتر معین", false);
         }
 
         private void btnFrmAccountReport_tafzili_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("frmAccountReport_tafzili");
-            frm.pageType = 7;
+            frmAccountReport frm = new frmAccountReport("frmAccountReport_tafzili", false, (BELNOREL.Enums.AccountReportPageType)7);
             this.showForm(frm, "دفتر تفضیلی", false);
         }
 

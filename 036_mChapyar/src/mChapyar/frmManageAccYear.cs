@@ -7,24 +7,25 @@ namespace mChapyar
     /// <summary>
     /// سال مالی
     /// </summary>
-    public class frmManageAccYear : frmTableRows
+    public class frmManageAccYear : frmManageList
     {
         /// <summary>
         /// فرم پنهان باز شده تا سال مالی فعال را برای برنامه تعیین کند
         /// </summary>
         public bool programmerLoad = false;
 
-        public frmManageAccYear()
-            : base("accYear", classEnum.frmAccYear)
+        public frmManageAccYear() : base("سال مالی", classEnum.frmAccYear, () => selectRows("SELECT * FROM accYear"))
         {
             Name = "frmManageAccYear";
-            Text = "سال مالی";
+            Load += frmManageAccYear_Load;
         }
 
         /// <summary>سال مالی فعال، سال جاری برنامه می‌شود</summary>
-        protected override void rowsFilled(DataTable dt)
+        private void frmManageAccYear_Load(object sender, EventArgs e)
         {
-            foreach (DataRow row in dt.Rows)
+            DataTable table = dgvData.DataSource as DataTable;
+            if (table == null) return;
+            foreach (DataRow row in table.Rows)
                 if (row["isActive"] != DBNull.Value && Convert.ToBoolean(row["isActive"]))
                 {
                     Properties.Settings.Default.accYearID = Convert.ToInt32(row["id"]);

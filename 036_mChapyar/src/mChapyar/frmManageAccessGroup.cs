@@ -5,13 +5,11 @@ namespace mChapyar
     /// <summary>
     /// مدیریت گروه‌های دسترسی
     /// </summary>
-    public class frmManageAccessGroup : frmTableRows
+    public class frmManageAccessGroup : frmManageList
     {
-        public frmManageAccessGroup()
-            : base("accessGroup", classEnum.frmManageAccessGroup)
+        public frmManageAccessGroup() : base("مدیریت گروه‌های دسترسی", classEnum.frmManageAccessGroup, () => selectRows("SELECT * FROM accessGroup"))
         {
             Name = "frmManageAccessGroup";
-            Text = "مدیریت گروه‌های دسترسی";
         }
     }
 }

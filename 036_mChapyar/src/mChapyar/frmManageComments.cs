@@ -5,13 +5,11 @@ namespace mChapyar
     /// <summary>
     /// مدیریت توضیحات
     /// </summary>
-    public class frmManageComments : frmTableRows
+    public class frmManageComments : frmManageList
     {
-        public frmManageComments()
-            : base("comments", classEnum.frmComments)
+        public frmManageComments() : base("مدیریت توضیحات", classEnum.frmComments, () => selectRows("SELECT * FROM comments"))
         {
             Name = "frmManageComments";
-            Text = "مدیریت توضیحات";
         }
     }
 }

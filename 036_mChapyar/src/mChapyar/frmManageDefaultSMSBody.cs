@@ -5,13 +5,11 @@ namespace mChapyar
     /// <summary>
     /// مدیریت متن‌های پیشفرض
     /// </summary>
-    public class frmManageDefaultSMSBody : frmTableRows
+    public class frmManageDefaultSMSBody : frmManageList
     {
-        public frmManageDefaultSMSBody()
-            : base("defaultSMSBody", classEnum.frmDefaultSMSBody)
+        public frmManageDefaultSMSBody() : base("مدیریت متن‌های پیشفرض", classEnum.frmDefaultSMSBody, () => selectRows("SELECT * FROM defaultSMSBody"))
         {
             Name = "frmManageDefaultSMSBody";
-            Text = "مدیریت متن‌های پیشفرض";
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
+using mChapyar.database_classes;
 using System.Windows.Forms;
 using mChapyar.utils_class;
 using Telerik.WinControls.UI;
@@ -42,6 +44,21 @@ namespace mChapyar
             {
                 errorHandler.writeError(errorClass, subErrors.LoadDataSet, ex);
             }
+        }
+
+        /// <summary>ردیف‌های یک پرس‌وجو را برای فرم‌هایی که جدولشان TableAdapter ندارد می‌خواند</summary>
+        public static DataTable selectRows(string query, params SqlParameter[] parameters)
+        {
+            mainDataBase db = new mainDataBase();
+            try
+            {
+                db.openConnection();
+                DataTable table = new DataTable();
+                using (IDataReader sdr = db.RunReaderQuery(query, parameters))
+                    table.Load(sdr);
+                return table;
+            }
+            finally { db.closeConnection(); }
         }
 
         private void dgvData_CellDoubleClick(object sender, GridViewCellEventArgs e)

@@ -5,13 +5,11 @@ namespace mChapyar
     /// <summary>
     /// درخواست‌های عضویت
     /// </summary>
-    public class frmManageOnlineRegisteration : frmTableRows
+    public class frmManageOnlineRegisteration : frmManageList
     {
-        public frmManageOnlineRegisteration()
-            : base("online_register", classEnum.frmManageOnlineRegisteration)
+        public frmManageOnlineRegisteration() : base("درخواست‌های عضویت", classEnum.frmManageOnlineRegisteration, () => selectRows("SELECT * FROM online_register"))
         {
             Name = "frmManageOnlineRegisteration";
-            Text = "درخواست‌های عضویت";
         }
     }
 }

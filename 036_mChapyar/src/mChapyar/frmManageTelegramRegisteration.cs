@@ -5,13 +5,11 @@ namespace mChapyar
     /// <summary>
     /// درخواست عضویت تلگرامی
     /// </summary>
-    public class frmManageTelegramRegisteration : frmTableRows
+    public class frmManageTelegramRegisteration : frmManageList
     {
-        public frmManageTelegramRegisteration()
-            : base("telegramRegisteration", classEnum.frmManageTelegram)
+        public frmManageTelegramRegisteration() : base("درخواست عضویت تلگرامی", classEnum.frmManageTelegram, () => selectRows("SELECT * FROM telegramRegisteration"))
         {
             Name = "frmManageTelegramRegisteration";
-            Text = "درخواست عضویت تلگرامی";
         }
     }
 }

@@ -5,13 +5,11 @@ namespace mChapyar
     /// <summary>
     /// خلاصه گزارش
     /// </summary>
-    public class frmManageWrapup : frmTableRows
+    public class frmManageWrapup : frmManageList
     {
-        public frmManageWrapup()
-            : base("Wrapup", classEnum.frmManageWrapup)
+        public frmManageWrapup() : base("خلاصه گزارش", classEnum.frmManageWrapup, () => selectRows("SELECT * FROM Wrapup"))
         {
             Name = "frmManageWrapup";
-            Text = "خلاصه گزارش";
         }
     }
 }

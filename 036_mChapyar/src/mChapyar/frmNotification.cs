@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 using mChapyar.utils_class;
@@ -7,21 +8,21 @@ namespace mChapyar
     /// <summary>
     /// اطلاعیه‌ها
     /// </summary>
-    public class frmNotification : frmTableRows
+    public class frmNotification : frmManageList
     {
         /// <summary>وقتی اطلاعیه‌ای نیست، فرم خودش بسته شود</summary>
         public bool closeForm = false;
 
-        public frmNotification()
-            : base("news", classEnum.frmNews)
+        public frmNotification() : base("اطلاعیه‌ها", classEnum.frmNews, () => selectRows("SELECT * FROM news"))
         {
             Name = "frmNotification";
-            Text = "اطلاعیه‌ها";
+            Load += frmNotification_Load;
         }
 
-        protected override void rowsFilled(DataTable dt)
+        private void frmNotification_Load(object sender, EventArgs e)
         {
-            if (closeForm && dt.Rows.Count == 0)
+            DataTable table = dgvData.DataSource as DataTable;
+            if (closeForm && (table == null || table.Rows.Count == 0))
                 BeginInvoke(new MethodInvoker(Close));
         }
     }

@@ -5,13 +5,11 @@ namespace mChapyar
     /// <summary>
     /// داشبورد
     /// </summary>
-    public class frmShowWrapup : frmTableRows
+    public class frmShowWrapup : frmManageList
     {
-        public frmShowWrapup()
-            : base("WrapupLog", classEnum.frmWrapup)
+        public frmShowWrapup() : base("داشبورد", classEnum.frmWrapup, () => selectRows("SELECT * FROM WrapupLog"))
         {
             Name = "frmShowWrapup";
-            Text = "داشبورد";
         }
     }
 }

@@ -455,8 +455,7 @@ namespace mChapyar
         {
             // The string passed in gives this instance its own form name, separate from the
             // workbook variant opened from the workbook button.
-            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrderItems_new");
-            frm.showOrders = false;
+            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrderItems_new", false, false);
             showForm(frm, "مدیریت آیتم‌ها");
         }
         #endregion
@@ -525,9 +524,7 @@ namespace mChapyar
 
         private void btnFrmMAnageOrderItem_workBook_Click(object sender, EventArgs e)
         {
-            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrderItem_new_workbook");
-            frm.workBookMode = true;
-            frm.showOrders = false;
+            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrderItem_new_workbook", false, false, true);
             frm.Text = "کارتابل آیتمی";
             showForm(frm, "کارتابل آیتمی");
         }
@@ -585,8 +582,7 @@ namespace mChapyar
 
         private void btnFrmAccountReport_roozname_Click(object sender, EventArgs e)
         {
-            frmAccountReport frm = new frmAccountReport("");
-            frm.pageType = 8;
+            frmAccountReport frm = new frmAccountReport("", false, (BELNOREL.Enums.AccountReportPageType)8);
             showForm(frm, "دفتر روزنامه");
         }
 

@@ -90,5 +90,12 @@ namespace BELNOREL.ChapyarBT.BUS
         buyVaSefaresh = 18,
         factorReturnPishnavis = 19,
         sooratHesab = 20,
+        doBatchSofarshi = 21,
+        doBatchTolidi = 22,
+        MostAdedCostService = 23,
+        Exit = 24,
+        after_molayemat = 25,
+        barget_mabda = 26,
+        bargiri = 27,
 	}
 }

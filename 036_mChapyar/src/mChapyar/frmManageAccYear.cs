@@ -7,25 +7,24 @@ namespace mChapyar
     /// <summary>
     /// سال مالی
     /// </summary>
-    public class frmManageAccYear : frmManageList
+    public class frmManageAccYear : frmTableRows
     {
         /// <summary>
         /// فرم پنهان باز شده تا سال مالی فعال را برای برنامه تعیین کند
         /// </summary>
         public bool programmerLoad = false;
 
-        public frmManageAccYear() : base("سال مالی", classEnum.frmAccYear, () => selectRows("SELECT * FROM accYear"))
+        public frmManageAccYear()
+            : base("accYear", classEnum.frmAccYear)
         {
             Name = "frmManageAccYear";
-            Load += frmManageAccYear_Load;
+            Text = "سال مالی";
         }
 
         /// <summary>سال مالی فعال، سال جاری برنامه می‌شود</summary>
-        private void frmManageAccYear_Load(object sender, EventArgs e)
+        protected override void rowsFilled(DataTable dt)
         {
-            DataTable table = dgvData.DataSource as DataTable;
-            if (table == null) return;
-            foreach (DataRow row in table.Rows)
+            foreach (DataRow row in dt.Rows)
                 if (row["isActive"] != DBNull.Value && Convert.ToBoolean(row["isActive"]))
                 {
                     Properties.Settings.Default.accYearID = Convert.ToInt32(row["id"]);

@@ -5,11 +5,13 @@ namespace mChapyar
     /// <summary>
     /// مدیریت گروه‌های دسترسی
     /// </summary>
-    public class frmManageAccessGroup : frmManageList
+    public class frmManageAccessGroup : frmTableRows
     {
-        public frmManageAccessGroup() : base("مدیریت گروه‌های دسترسی", classEnum.frmManageAccessGroup, () => selectRows("SELECT * FROM accessGroup"))
+        public frmManageAccessGroup()
+            : base("accessGroup", classEnum.frmManageAccessGroup)
         {
             Name = "frmManageAccessGroup";
+            Text = "مدیریت گروه‌های دسترسی";
         }
     }
 }

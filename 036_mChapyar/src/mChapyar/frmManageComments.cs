@@ -5,11 +5,13 @@ namespace mChapyar
     /// <summary>
     /// مدیریت توضیحات
     /// </summary>
-    public class frmManageComments : frmManageList
+    public class frmManageComments : frmTableRows
     {
-        public frmManageComments() : base("مدیریت توضیحات", classEnum.frmComments, () => selectRows("SELECT * FROM comments"))
+        public frmManageComments()
+            : base("comments", classEnum.frmComments)
         {
             Name = "frmManageComments";
+            Text = "مدیریت توضیحات";
         }
     }
 }

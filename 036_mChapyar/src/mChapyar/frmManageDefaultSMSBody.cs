@@ -5,11 +5,13 @@ namespace mChapyar
     /// <summary>
     /// مدیریت متن‌های پیشفرض
     /// </summary>
-    public class frmManageDefaultSMSBody : frmManageList
+    public class frmManageDefaultSMSBody : frmTableRows
     {
-        public frmManageDefaultSMSBody() : base("مدیریت متن‌های پیشفرض", classEnum.frmDefaultSMSBody, () => selectRows("SELECT * FROM defaultSMSBody"))
+        public frmManageDefaultSMSBody()
+            : base("defaultSMSBody", classEnum.frmDefaultSMSBody)
         {
             Name = "frmManageDefaultSMSBody";
+            Text = "مدیریت متن‌های پیشفرض";
         }
     }
 }

@@ -1,28 +1,27 @@
 using mChapyar.utils_class;
-using Telerik.WinControls.UI;
 
 namespace mChapyar
 {
     /// <summary>
     /// مدیریت اخبار
     /// </summary>
-    public class frmManageNews : frmManageList
+    public class frmManageNews : frmTableRows
     {
-        public frmManageNews() : base("مدیریت اخبار", classEnum.frmManageNews, () => selectRows("SELECT * FROM news"))
+        public frmManageNews()
+            : base("news", classEnum.frmManageNews)
         {
             Name = "frmManageNews";
-            dgvData.CellDoubleClick += dgvData_CellDoubleClick;
+            Text = "مدیریت اخبار";
         }
 
         /// <summary>خبر انتخاب‌شده در frmNews ویرایش می‌شود</summary>
-        private void dgvData_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        protected override void rowChosen(int id)
         {
-            if (e.Row == null || e.RowIndex < 0) return;
             using (frmNews frm = new frmNews())
             {
-                frm.ID = System.Convert.ToInt32(e.Row.Cells["id"].Value);
+                frm.ID = id;
                 frm.ShowDialog();
-                if (frm.submitted) dgvData.DataSource = selectRows("SELECT * FROM news");
+                if (frm.submitted) fillRows();
             }
         }
     }

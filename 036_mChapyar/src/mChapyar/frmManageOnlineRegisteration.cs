@@ -5,11 +5,13 @@ namespace mChapyar
     /// <summary>
     /// درخواست‌های عضویت
     /// </summary>
-    public class frmManageOnlineRegisteration : frmManageList
+    public class frmManageOnlineRegisteration : frmTableRows
     {
-        public frmManageOnlineRegisteration() : base("درخواست‌های عضویت", classEnum.frmManageOnlineRegisteration, () => selectRows("SELECT * FROM online_register"))
+        public frmManageOnlineRegisteration()
+            : base("online_register", classEnum.frmManageOnlineRegisteration)
         {
             Name = "frmManageOnlineRegisteration";
+            Text = "درخواست‌های عضویت";
         }
     }
 }

@@ -5,11 +5,13 @@ namespace mChapyar
     /// <summary>
     /// درخواست عضویت تلگرامی
     /// </summary>
-    public class frmManageTelegramRegisteration : frmManageList
+    public class frmManageTelegramRegisteration : frmTableRows
     {
-        public frmManageTelegramRegisteration() : base("درخواست عضویت تلگرامی", classEnum.frmManageTelegram, () => selectRows("SELECT * FROM telegramRegisteration"))
+        public frmManageTelegramRegisteration()
+            : base("telegramRegisteration", classEnum.frmManageTelegram)
         {
             Name = "frmManageTelegramRegisteration";
+            Text = "درخواست عضویت تلگرامی";
         }
     }
 }

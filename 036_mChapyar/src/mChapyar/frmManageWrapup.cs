@@ -5,11 +5,13 @@ namespace mChapyar
     /// <summary>
     /// خلاصه گزارش
     /// </summary>
-    public class frmManageWrapup : frmManageList
+    public class frmManageWrapup : frmTableRows
     {
-        public frmManageWrapup() : base("خلاصه گزارش", classEnum.frmManageWrapup, () => selectRows("SELECT * FROM Wrapup"))
+        public frmManageWrapup()
+            : base("Wrapup", classEnum.frmManageWrapup)
         {
             Name = "frmManageWrapup";
+            Text = "خلاصه گزارش";
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Windows.Forms;
 using mChapyar.utils_class;
@@ -8,21 +7,21 @@ namespace mChapyar
     /// <summary>
     /// اطلاعیه‌ها
     /// </summary>
-    public class frmNotification : frmManageList
+    public class frmNotification : frmTableRows
     {
         /// <summary>وقتی اطلاعیه‌ای نیست، فرم خودش بسته شود</summary>
         public bool closeForm = false;
 
-        public frmNotification() : base("اطلاعیه‌ها", classEnum.frmNews, () => selectRows("SELECT * FROM news"))
+        public frmNotification()
+            : base("news", classEnum.frmNews)
         {
             Name = "frmNotification";
-            Load += frmNotification_Load;
+            Text = "اطلاعیه‌ها";
         }
 
-        private void frmNotification_Load(object sender, EventArgs e)
+        protected override void rowsFilled(DataTable dt)
         {
-            DataTable table = dgvData.DataSource as DataTable;
-            if (closeForm && (table == null || table.Rows.Count == 0))
+            if (closeForm && dt.Rows.Count == 0)
                 BeginInvoke(new MethodInvoker(Close));
         }
     }

@@ -5,11 +5,13 @@ namespace mChapyar
     /// <summary>
     /// داشبورد
     /// </summary>
-    public class frmShowWrapup : frmManageList
+    public class frmShowWrapup : frmTableRows
     {
-        public frmShowWrapup() : base("داشبورد", classEnum.frmWrapup, () => selectRows("SELECT * FROM WrapupLog"))
+        public frmShowWrapup()
+            : base("WrapupLog", classEnum.frmWrapup)
         {
             Name = "frmShowWrapup";
+            Text = "داشبورد";
         }
     }
 }

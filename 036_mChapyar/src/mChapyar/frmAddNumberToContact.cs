@@ -9,6 +9,8 @@ namespace mChapyar
     public class frmAddNumberToContact : frmTableRows
     {
         public string _number = "";
+        /// <summary>فردی که شماره به او افزوده شد؛ -1 اگر کسی انتخاب نشد</summary>
+        public int personID = -1;
 
         public frmAddNumberToContact()
             : base("person", classEnum.personClass)
@@ -20,6 +22,7 @@ namespace mChapyar
         protected override void rowChosen(int id)
         {
             new PersonSMSMobilesClass().insert(_number, id, false);
+            personID = id;
             Close();
         }
     }

@@ -61,7 +61,7 @@ namespace mChapyar
             this.cmxPaperType = new mChapyar.user_control.ucSelectItem();
             this.cmxPaperMaterial = new mChapyar.user_control.ucSelectItem();
             this.ucfldGermaj = new BELNOREL.UserControls.ucFieldControl();
-            this.ucwhSize = new mChapyar.user_control.ucSelectWidthHeight();
+            this.ucwhSize = new BELNOREL.UserControls.ucSelectWidthHeight();
             this.cmxPaperBrand = new mChapyar.user_control.ucSelectItem();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData.MasterTemplate)).BeginInit();
@@ -603,7 +603,7 @@ namespace mChapyar
         private mChapyar.user_control.ucSelectItem cmxPaperType;
         private mChapyar.user_control.ucSelectItem cmxPaperMaterial;
         private BELNOREL.UserControls.ucFieldControl ucfldGermaj;
-        private mChapyar.user_control.ucSelectWidthHeight ucwhSize;
+        private BELNOREL.UserControls.ucSelectWidthHeight ucwhSize;
         private mChapyar.user_control.ucSelectItem cmxPaperBrand;
         private Telerik.WinControls.UI.RadButton btnSearchInsertSelect;
     }

@@ -23,7 +23,7 @@ namespace mChapyar
 		private RadButton btnDeleteNode;
 		private RadButton btnAddChildNode;
 		private System.Windows.Forms.ToolTip toolTip1;
-		private mChapyar.user_control.ucSelectWidthHeight ucSelectWidthHeight1;
+		private BELNOREL.UserControls.ucSelectWidthHeight ucSelectWidthHeight1;
 		private BELNOREL.UserControls.InheritedControls.farsiTextBox txtName;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
@@ -453,7 +453,7 @@ namespace mChapyar
 			this.btnCancel_2 = new Telerik.WinControls.UI.RadButton();
 			this.btnSubmit = new Telerik.WinControls.UI.RadButton();
 			this.txtName = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
-			this.ucSelectWidthHeight1 = new mChapyar.user_control.ucSelectWidthHeight();
+			this.ucSelectWidthHeight1 = new BELNOREL.UserControls.ucSelectWidthHeight();
 			this.label1 = new System.Windows.Forms.Label();
 			this.splitter1 = new System.Windows.Forms.Splitter();
 			this.panel1 = new System.Windows.Forms.Panel();

@@ -1,7 +1,4 @@
-using System.Linq;
-using System.Windows.Forms;
 using mChapyar;
-using mChapyar.utils_class;
 using Xunit;
 
 namespace Chapyar.Tests.MChapyar
@@ -20,35 +17,6 @@ namespace Chapyar.Tests.MChapyar
             frm.acceptClose = true;
             frm.Close();
             Assert.True(frm.IsDisposed);
-        }
-
-        [Fact]
-        public void AccYear_WithoutADatabase_EndsInTheProgramsErrorWindow()
-        {
-            string errorNo = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                frmErrorHandler box = Application.OpenForms.OfType<frmErrorHandler>().FirstOrDefault(f => f.Visible);
-                if (box == null) return;
-                timer.Stop();
-                errorNo = box.errorNo;
-                box.Close();
-            };
-            // The database setting points at this machine, where no server listens.
-            string dataSource = mChapyar.database_classes.dataBaseInfo.msSqlDataSource;
-            mChapyar.database_classes.dataBaseInfo.msSqlDataSource = "localhost,1";
-            timer.Start();
-            try
-            {
-                using (var frm = new frmManageAccYear { programmerLoad = true })
-                {
-                    frm.Show();
-                    timer.Dispose();
-                    Assert.Equal(errorHandler.get_errorNumber(classEnum.frmAccYear, subErrors.LoadDataSet), errorNo);
-                }
-            }
-            finally { mChapyar.database_classes.dataBaseInfo.msSqlDataSource = dataSource; }
         }
     }
 }

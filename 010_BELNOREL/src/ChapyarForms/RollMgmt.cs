@@ -226,7 +226,7 @@ namespace BELNOREL.ChapyarForms
             int flow = 0, process = 0;
             // Both values stay 0 when the store has no return point; the rules decide whether such
             // a point counts.
-            store.ReadReturnPoint(orderItemId, ref flow, ref process);
+            store.ReadReturnPoint(orderItemId, out flow, out process);
             if (RollUseDeleteRules.ParentReturns(flow, process))
             {
                 OrderBusBase.GetInstance().UpdateStatus(orderItemId,
@@ -254,7 +254,7 @@ namespace BELNOREL.ChapyarForms
 
             // The return point is the priority to put back.
             int flow = 0, process = 0;
-            store.ReadReturnPoint(orderItemId, ref flow, ref process);
+            store.ReadReturnPoint(orderItemId, out flow, out process);
             if (RollUseDeleteRules.ParentReturns(flow, process))
             {
                 OrderBusBase.GetInstance().UpdateStatus(orderItemId,

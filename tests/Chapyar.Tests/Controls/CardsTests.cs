@@ -1,10 +1,16 @@
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarForms.RelatedUserControls.CardView;
+using BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList;
+using WelsaNex.Business.BusinessObject;
+using WelsaNex.ValueObject;
 using BELNOREL.ChapyarForms.RelatedUserControls.OrderItems;
 using ixtaTra;
 using Xunit;
@@ -63,6 +69,41 @@ namespace Chapyar.Tests.Controls
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        }
+    
+
+        /// <summary>
+        /// Order-item rows as the board reads them from its stage query.
+        /// </summary>
+        private static BindingList<OrderItemVOBase> StageRows(params object[][] rows)
+        {
+            var table = new DataTable();
+            table.Columns.Add("id", typeof(int));
+            table.Columns.Add("orderID", typeof(int));
+            table.Columns.Add("caption", typeof(string));
+            table.Columns.Add("KalaName", typeof(string));
+            table.Columns.Add("CatID", typeof(int));
+            table.Columns.Add("ItemPriority", typeof(int));
+            foreach (var row in rows) table.Rows.Add(row);
+            return new BindingList<OrderItemVOBase>(new OrderItemBusBase().GetList(table));
+        }
+
+        [Fact]
+        public void StageList_ShowsTheOrderItemsGivenToIt_AndTheSearchNarrowsThem()
+        {
+            using (var list = new UCAutomationList())
+            {
+                list.BindList(StageRows(
+                    new object[] { 1, 10, "", "کارت ویزیت", 0, 1 },
+                    new object[] { 2, 11, "", "بروشور", 0, 2 },
+                    new object[] { 3, 12, "", "بروشور", 5, 3 },
+                    new object[] { 4, 12, "", "بروشور", 5, 4 }), 1, 2);
+
+                Assert.Equal(4, ((ISearchableAutomationItem)list).getTotal());
+                var found = list.Search(new SearchItemInput { Text = "بروشور" });
+                Assert.Equal(new[] { 2, 3 }, found.ItemList.Select(r => r.MatchedOrderItemId).OrderBy(i => i).ToArray());
+                Assert.False(list.Search(new SearchItemInput { Text = "سربرگ" }).Result);
             }
         }
     }

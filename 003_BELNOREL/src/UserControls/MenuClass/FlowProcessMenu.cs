@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
+using ProgramSetting = BELNOREL.ChapyarBT.ProgramSetting;
 using BELNOREL.ChapyarForms;
 using WelsaNex.Business.BusinessObject;
 using WelsaNex.Business.ValueObject;
@@ -142,21 +143,21 @@ namespace BELNOREL.UserControls.MenuClass
                     // item always moves without categorizing.
                     if (menu.ValueObjectList.Count() > 1)
                     {
-                        if (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.ASK_EVERYTIME)
+                        if (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.DoNotCategorize)
                         {
                             processItem._action = ChangeFlowProcessWithoutCategory;
                         }
-                        else if (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.CATEGORIZE)
+                        else if (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.Categorize)
                         {
                             processItem._action = ChangeFlowProcessWithCategory;
                         }
 
-                        // In CUSTOM mode with the categorize module active, the process item
+                        // In Question mode with the categorize module active, the process item
                         // becomes a submenu tagged with the flow, so clicking the parent itself
                         // sends flowID only and flowProcessID 0; the two children carry the
                         // process tag and Parent flowItem so they resolve both ids.
                         if (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess ==
-                                ConfigWrapper.ItemCategorySettingEnum.CUSTOM &&
+                                ConfigWrapper.ItemCategorySettingEnum.Question &&
                             ProgramSetting.mySettingClass.isModuleActive(ProgramSetting.ModulesEnum.CATEGORIZE_MODULE))
                         {
                             processItem.Tag = flow;

@@ -96,7 +96,7 @@ namespace smsManager
 
                 var ver = Assembly.GetEntryAssembly().GetName().Version;
                 var ps_version = $"{ver.Major}.{ver.Minor}.{ver.Build}";
-                RegistryClass.SetRegistry(RegistryVariables.BELNOREL_Version, ps_version);
+                RegistryClass.SetRegistry(RegistryVariables.SMSManagerVersion, ps_version);
 
                 var version = RegistryClass.GetRegistry(RegistryVariables.Chapyar_Version).ToString();
                 Version chapyarVersion = null;

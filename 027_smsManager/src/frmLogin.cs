@@ -512,7 +512,7 @@ namespace smsManager
                 txtPass.Text = Properties.Settings.Default.SmsPassword;
                 chxAutomaticLogin.Checked = Properties.Settings.Default.LoginAutomatically;
 
-                lblVersion.Text = RegistryClass.GetRegistry(RegistryVariables.BELNORELVersion).ToString();
+                lblVersion.Text = RegistryClass.GetRegistry(RegistryVariables.SMSManagerVersion).ToString();
                 btnLoginJustSMS.Enabled = MessengerDeviceBus.WebSmsModuleIsActive() ||
                                           MessengerDeviceBus.GsmSmsModuleIsActive();
 
@@ -615,7 +615,7 @@ namespace smsManager
         {
             Properties.Settings.Default.LastLoginMode = LoginModeEnum.Just_Telegram;
 
-            if (!ProgramSetting.mySettingClass.isModuleActive(ProgramSetting.ModulesEnum.تلگرام))
+            if (!BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.Telegram))
                 tools.showMessageBox("خطا", "افزونه تلگرام برای شما فعال نیست، برای فعالسازی تماس بگیرید", false, "");
             else
                 login(true);

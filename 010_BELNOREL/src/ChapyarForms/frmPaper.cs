@@ -536,7 +536,7 @@ namespace BELNOREL.ChapyarForms
             // otems.
             if (e.CellElement.Value == null)
                 return;
-            e.CellElement.ResetValue(Telerik.WinControls.UI.GridViewDataCellElement.DrawTextProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.CellElement.ResetValue(Telerik.WinControls.UI.GridDataCellElement.DrawTextProperty, Telerik.WinControls.ValueResetFlags.Local);
             switch (e.Column.Name)
             {
                 case "OBJECT_TYPE":
@@ -649,7 +649,7 @@ namespace BELNOREL.ChapyarForms
         {
             // The delete button image is set on every format pass because cell elements are
             // reused.
-            e.CellElement.ResetValue(Telerik.WinControls.UI.GridViewDataCellElement.DrawTextProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.CellElement.ResetValue(Telerik.WinControls.UI.GridDataCellElement.DrawTextProperty, Telerik.WinControls.ValueResetFlags.Local);
             switch (e.Column.Name)
             {
                 case "deleteColumn":

@@ -63,7 +63,7 @@ namespace mChapyar
             this.rcpSearch = new mChapyar.user_control.DerivedControl.MyRadCollapsiblePanel();
             this.cmxStore = new mChapyar.user_control.ucSelectItem();
             this.cmxStockTakingEnumeration = new mChapyar.user_control.ucSelectItem();
-            this.ucSelectRasteGroup1 = new mChapyar.user_control.ucSelectRasteGroup();
+            this.ucSelectRasteGroup1 = new BELNOREL.UserControls.ucSelectRasteGroup();
             this.btnSearch = new Telerik.WinControls.UI.RadButton();
             this.txtSearch = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label2 = new System.Windows.Forms.Label();

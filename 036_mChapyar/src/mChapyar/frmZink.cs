@@ -5,6 +5,7 @@ namespace mChapyar
     using mChapyar.database_classes;
     using mChapyar.Properties;
     using mChapyar.user_control;
+    using BELNOREL.UserControls;
     using mChapyar.utils_class;
     using System;
     using System.ComponentModel;

@@ -146,6 +146,7 @@ namespace Telerik.WinControls
         public void Invalidate() { ElementTree?.Control?.Invalidate(); }
 
         protected internal virtual void OnClick(EventArgs e) { Click?.Invoke(this, e); }
+        public bool DoubleClickEnabled { get; set; }
         protected internal virtual void OnDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
         protected internal virtual void OnMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
         protected internal virtual void OnMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }

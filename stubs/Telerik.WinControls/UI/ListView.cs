@@ -497,6 +497,10 @@ namespace Telerik.WinControls.UI
         public CardViewEditorItem EditorItem { get; }
         public ListViewDetailColumn CardField { get; set; }
         public float TextProportionalSize { get; set; } = 0.5f;
+        public LayoutItemTextSizeMode TextSizeMode { get; set; }
+        private string fieldName;
+        /// <summary>The name of the data field the item shows: its card field's name unless set.</summary>
+        public string FieldName { get { return fieldName ?? CardField?.Name; } set { fieldName = value; } }
 
         protected virtual CardViewEditorItem CreateEditorItem() { return new CardViewEditorItem(); }
 

@@ -96,30 +96,7 @@ namespace BELNOREL.UserControls
                 throw new Exception("Init Configuration Class. --> config");
             // Groups are reloaded before the default group is chosen, so that its id is in the list.
             cmxGroups.LoadDataSet(SelectedRaste, null);
-            switch ((rasteEnum)SelectedRaste)
-            {
-                case rasteEnum.design:
-                    cmxGroups.SelectedInt = config.DEFAULT_GROUP_ID_FOR_DESIGN;
-                    break;
-                case rasteEnum.digital:
-                    cmxGroups.SelectedInt = config.DEFAULT_GROUP_ID_FOR_DIGITALL;
-                    break;
-                case rasteEnum.largeFormat:
-                    cmxGroups.SelectedInt = config.DEFAULT_GROUP_ID_FOR_LARGE_FORMAT;
-                    break;
-                case rasteEnum.laser:
-                    cmxGroups.SelectedInt = config.DEFAULT_GROUP_ID_FOR_LASER;
-                    break;
-                case rasteEnum.offset:
-                    cmxGroups.SelectedInt = config.DEFAULT_GROUP_ID_FOR_OFFSET;
-                    break;
-                case rasteEnum.sayer:
-                    cmxGroups.SelectedInt = config.DEFAULT_GROUP_ID_FOR_SAYER;
-                    break;
-                default:
-                    cmxGroups.SelectedInt = -1;
-                    break;
-            }
+            cmxGroups.SelectedInt = config.getDefaultGroup((rasteEnum)SelectedRaste);
             SelectedRasteChanged?.Invoke(this, EventArgs.Empty);
         }
     }

@@ -19,6 +19,7 @@ using Telerik.WinControls;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.Tools;
 using BELNOREL.ChapyarForms.UtilLib;
+using BELNOREL.FileProcessing;
 
 namespace BELNOREL.ChapyarForms
 {
@@ -51,7 +52,7 @@ namespace BELNOREL.ChapyarForms
         public ConfigOrTempReportConfigClass newConfig = new ConfigOrTempReportConfigClass();
         public List<transactionSanad_listClass> transactionItems = new List<transactionSanad_listClass>();
 
-        public reportFilesEnum reportType = reportFilesEnum.Factor;
+        public reportFilesEnum reportType = reportFilesEnum.factorOrder;
         public decimal _overallBedehkari = 0, _overallBestankari = 0;
         public string _tashkhis = "", _condition = "", _reportTile = "";
         public decimal _mande = 0;
@@ -122,8 +123,8 @@ namespace BELNOREL.ChapyarForms
                 return;
             }
 
-            if (Orders.Any() && (reportType == reportFilesEnum.Factor
-                                 || reportType == reportFilesEnum.OrderWithBarcode))
+            if (Orders.Any() && (reportType == reportFilesEnum.factorOrder
+                                 || reportType == reportFilesEnum.factorOrder_new))
             {
                 // A batch of orders is rendered one after another into the same report object.
                 // PrintReport shows or prints it only when the last order has been added.
@@ -149,7 +150,7 @@ namespace BELNOREL.ChapyarForms
                 // The column list is loaded only on the first order. Later orders in a batch, and
                 // re-renders after configuration changes, reuse the same list.
                 if (tempRCCList.Count == 0)
-                    tempRCCList = rccClass.getList(rccClass.SelectByReportIDTemplateID(reportType == reportFilesEnum.Factor ? 5 : -1, reportType, reportType == reportFilesEnum.Factor ? ReportColumnsEnum.THUMBNAIL.ToString() + " DESC" : ""));
+                    tempRCCList = rccClass.getList(rccClass.SelectByReportIDTemplateID(reportType == reportFilesEnum.factorOrder ? 5 : -1, reportType, reportType == reportFilesEnum.factorOrder ? ReportColumnsEnum.printPriority.ToString() + " DESC" : ""));
                 myPrintSetting.tempRCCList = tempRCCList;
 
                 // Sending is enabled when either the order or the caller-supplied person id refers
@@ -177,7 +178,7 @@ namespace BELNOREL.ChapyarForms
         private void ConfigureTaxCollectorSendButton(orderClass order)
         {
             btnSendToTaxCollector.Visible = false;
-            if (reportType != reportFilesEnum.Factor && reportType != reportFilesEnum.OrderWithBarcode)
+            if (reportType != reportFilesEnum.factorOrder && reportType != reportFilesEnum.factorOrder_new)
                 return;
 
             int? orderId = GetOrderId(order);
@@ -214,9 +215,9 @@ namespace BELNOREL.ChapyarForms
         }
         private bool IsAccountingReportType()
         {
-            return reportType == reportFilesEnum.Receipt
-                || reportType == reportFilesEnum.ItemProfitByDate
-                || reportType == reportFilesEnum.AccountingReportNoe2;
+            return reportType == reportFilesEnum.payResid
+                || reportType == reportFilesEnum.printProfit
+                || reportType == reportFilesEnum.printSanad;
         }
 
         private void ApplyReportFactorSizeOverride()
@@ -249,7 +250,7 @@ namespace BELNOREL.ChapyarForms
         {
             switch (reportType)
             {
-                case reportFilesEnum.Factor:
+                case reportFilesEnum.factorOrder:
                     {
                         chxFactorHandedOverToPerson.Visible = true;
                         chxFactorHandedOverToPerson.Checked = order.FACTOR_HANDED_OVER_TO_PERSON;
@@ -281,51 +282,51 @@ namespace BELNOREL.ChapyarForms
                         }
                     }
                     break;
-                case reportFilesEnum.AccountReportGroup1:
+                case reportFilesEnum.accountReportNoe1:
                     PrintDescriptionForSend = ("گزارش صورت‌حساب").AddToSet(_condition, " - ");
                     IOFAccountReportNoe1Properties.printPayDetail = newConfig.PRINT_PAY_DETAIL;
 
                     myPrintSetting.printAccountNoe1(accDataSet, rpt, _overallBedehkari, _overallBestankari, Math.Abs(_overallBestankari - _overallBedehkari), _tashkhis, DesignMode, _condition, _reportTile, _printUserDescription, IOFAccountReportNoe1Properties);
                     break;
-                case reportFilesEnum.Receipt:
+                case reportFilesEnum.payResid:
                     transactionSanadClass tsc = new transactionSanadClass();
                     tsc.select(_transactionSanadID, true, false);
                     PrintDescriptionForSend = ("رسید " + tsc.FA_ENTRY_DATE).AddToSet(tsc.DESCRIPTION, " - ");
                     myPrintSetting.printResid(_transactionSanadID, _sarfaslCodes, previewControl1, DesignMode);
                     break;
-                case reportFilesEnum.GardeshKar:
+                case reportFilesEnum.gardeshKar:
                     PrintDescriptionForSend = ("فرم گردش کار " + order.ORDER_TYPE_STRING + " شماره " + (newConfig.CONFIG.ORDER_ID_OR_FACTOR_ID_IN_REPORT_NOE1 == 1 ? order.ID.ToString() : order.FACTOR_ID)).AddToSet(order.CAPTION, " - ");
                     myPrintSetting.printGardeshKar(order, previewControl1, DesignMode);
                     break;
-                case reportFilesEnum.AllAccount:///gardeshhesab
+                case reportFilesEnum.allAccountReport:///gardeshhesab
                     myPrintSetting.printAllAccount(orderDataSet, previewControl1, _overallBedehkari, _overallBestankari, _overallAccount, _tashkhis, DesignMode, allAccountPageType);
                     break;
-                case reportFilesEnum.AccountReportGulestan:
+                case reportFilesEnum.accountReport:
                     PrintDescriptionForSend = ("گزارش صورت‌حساب").AddToSet(_condition, " - ");
                     myPrintSetting.printAccount(accDataSet, previewControl1, _overallBedehkari, _overallBestankari, Math.Abs(_overallBestankari - _overallBedehkari), _tashkhis, _mande, DesignMode, _condition, _reportTile, _printUserDescription);
                     break;
-                case reportFilesEnum.TableReport:
+                case reportFilesEnum.tablePrint:
                     myPrintSetting.printTable(previewControl1, _dataList, _dgv, _reportName, _condition, _fromDate, _toDate, DesignMode, dataEventHandler);
                     break;
-                case reportFilesEnum.ItemProfitByDate:
+                case reportFilesEnum.printProfit:
                     myPrintSetting.printProfit(previewControl1, ItemProfitClass, DesignMode);
                     break;
-                case reportFilesEnum.AccountingReportNoe2:
+                case reportFilesEnum.printSanad:
                     myPrintSetting.printSanad(_transactionSanadID, previewControl1, DesignMode);
                     break;
-                case reportFilesEnum.Thumbnails:
+                case reportFilesEnum.printThumbnails:
                     myPrintSetting.printThumbnails(previewControl1, Thumbnails, DesignMode);
                     break;
-                case reportFilesEnum.Delivery:
+                case reportFilesEnum.deliveryDocument_Item:
                     myPrintSetting.PrintDeliveryDoument(rpt, false, Orders, OrderItems, previewControl1, newConfig, DesignMode);
                     break;
-                case reportFilesEnum.DeliverySigns:
+                case reportFilesEnum.deliveryDocument_Order:
                     myPrintSetting.PrintDeliveryDoument(rpt, true, Orders, OrderItems, previewControl1, newConfig, DesignMode);
                     break;
-                case reportFilesEnum.DeliveryInfo:
+                case reportFilesEnum.deliveryInfo_Item:
                     myPrintSetting.PrintDeliveryInfo(rpt, true, DeliveryRequestData, previewControl1, newConfig, DesignMode);
                     break;
-                case reportFilesEnum.BalanceSheetGeneral:
+                case reportFilesEnum.balanceSheet:
                     myPrintSetting.PrintBalanceSheet(rpt, _balanceSheetPrintingParams, DesignMode);
                     break;
             }
@@ -448,7 +449,7 @@ namespace BELNOREL.ChapyarForms
             {
                 // The handed-over checkbox is shown only for Factor reports, so only they write
                 // its state back to every order when the form closes.
-                if (reportType == reportFilesEnum.Factor)
+                if (reportType == reportFilesEnum.factorOrder)
                 {
                     if (Orders.Any())
                     {
@@ -502,8 +503,8 @@ namespace BELNOREL.ChapyarForms
                 // values.
                 int width = 826;
                 int height = 1169;
-                if ((reportType == reportFilesEnum.Factor
-                        || reportType == reportFilesEnum.OrderWithBarcode)
+                if ((reportType == reportFilesEnum.factorOrder
+                        || reportType == reportFilesEnum.factorOrder_new)
                     || IsAccountingReportType())
                 {
 
@@ -632,7 +633,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                if (!ProgramSetting.mySettingClass.isModuleActive(ProgramSetting.ModulesEnum.isTelegram))
+                if (!ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ChapyarBT.ProgramSetting.ModulesEnum.isTelegram))
                 {
                     toolsSpace.tools.showMessageBox("خطا", "این امکان در این نسخه وجود ندارد، برای ارتقا نرم‌افزار تماس بگیرید");
                     return;
@@ -691,8 +692,8 @@ namespace BELNOREL.ChapyarForms
         {
             switch (reportType)
             {
-                case reportFilesEnum.Factor:
-                case reportFilesEnum.OrderWithBarcode:
+                case reportFilesEnum.factorOrder:
+                case reportFilesEnum.factorOrder_new:
                     // When Orders is empty this falls back to oc, which must then be non-null.
                     refID = Orders.FirstOrDefault()?.ID ?? oc.ID;
                     refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.order;
@@ -713,18 +714,18 @@ namespace BELNOREL.ChapyarForms
         {
             string pdfPath = CreatePdf();
             if (pdfPath != "")
-                ProcessTools.ProcessTools.OpenProcess(pdfPath);
+                Tools.ProcessTools.ProcessTools.OpenProcess(pdfPath);
         }
 
         private void btnSendTelegram_AcceptOrNot_Click(object sender, EventArgs e)
         {
-            if (!ProgramSetting.mySettingClass.isModuleActive(ProgramSetting.ModulesEnum.isTelegram))
+            if (!ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ChapyarBT.ProgramSetting.ModulesEnum.isTelegram))
             {
                 toolsSpace.tools.showMessageBox("خطا", "این امکان در این نسخه وجود ندارد، برای ارتقا نرم‌افزار تماس بگیرید");
                 return;
             }
-            if (reportType == reportFilesEnum.Factor
-                || reportType == reportFilesEnum.OrderWithBarcode)
+            if (reportType == reportFilesEnum.factorOrder
+                || reportType == reportFilesEnum.factorOrder_new)
             {
                 if (SendToSinglePerson())
                 {
@@ -741,13 +742,13 @@ namespace BELNOREL.ChapyarForms
                             {
                                 // Every order in the batch is marked at the first send step before
                                 // the message is queued.
-                                o.updateColumn(o.ID, orderEnum.SEND_TELEGRAM_STATUS.ToString(), (int)SendTelegramStateEnum.first_step_send);
+                                o.updateColumn(o.ID, orderEnum.TelegramStatus.ToString(), (int)SendTelegramStateEnum.first_step_send);
                             }
                         }
                         else
                         {
                             personId = oc.PERSON_ID;
-                            oc.updateColumn(oc.ID, orderEnum.SEND_TELEGRAM_STATUS.ToString(), (int)SendTelegramStateEnum.first_step_send);
+                            oc.updateColumn(oc.ID, orderEnum.TelegramStatus.ToString(), (int)SendTelegramStateEnum.first_step_send);
                         }
 
                         SendTelegramMessage(personId, pdfFile_AfterAccept, telegramKeyboardType, -1, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.unknown);
@@ -816,7 +817,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                if (!ProgramSetting.mySettingClass.isModuleActive(ProgramSetting.ModulesEnum.isTelegramYar))
+                if (!ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ChapyarBT.ProgramSetting.ModulesEnum.isTelegramYar))
                 {
                     toolsSpace.tools.showMessageBox("خطا", "این امکان در این نسخه وجود ندارد، برای ارتقا نرم‌افزار تماس بگیرید");
                     return;
@@ -853,7 +854,7 @@ namespace BELNOREL.ChapyarForms
                             // The leading digit of each stored mobile number is replaced with 98.
                             // The last four digits are passed as a separate value.
                             var _mobile = mobile.MOBILE.Remove(0, 1).Insert(0, "98");
-                            tRC.insert(TelegramRequestTypeEnum.personCustomerProduct, PrintDescriptionForSend, pc.NAME, mobile.MOBILE.Substring(mobile.MOBILE.Length - 4, 4), _mobile, PrintDescriptionForSend, TelegramRequestStatusEnum.inQueue, pc.ID, pdfFile, telegramKeyboardType: BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.unknown, refId: refID, refType: refType);
+                            tRC.insert(TelegramRequestTypeEnum.personCustomerProduct, PrintDescriptionForSend, pc.NAME, mobile.MOBILE.Substring(mobile.MOBILE.Length - 4, 4), _mobile, PrintDescriptionForSend, TelegramRequestStatusEnum.inQueue, pc.ID, pdfFile, _telegramKeyboardType: BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.unknown, _refID: refID, _refType: refType);
                             count++;
                         }
                         // No message is shown when the person has no mobile numbers.
@@ -916,12 +917,12 @@ namespace BELNOREL.ChapyarForms
                         iTextSharp.text.Rectangle pageSize = iTextSharp.text.PageSize.A4;
                         switch (reportType)
                         {
-                            case reportFilesEnum.Factor:
+                            case reportFilesEnum.factorOrder:
                                 pageSize = GetPdfPageSize(newConfig.ACTIVE_FACTOR_SIZE);
                                 break;
-                            case reportFilesEnum.Receipt:
-                            case reportFilesEnum.AccountingReportNoe2:
-                            case reportFilesEnum.ItemProfitByDate:
+                            case reportFilesEnum.payResid:
+                            case reportFilesEnum.printSanad:
+                            case reportFilesEnum.printProfit:
                                 pageSize = GetPdfPageSize(newConfig.ACTIVE_FACTOR_SIZE);
                                 break;
                         }
@@ -1028,7 +1029,7 @@ namespace BELNOREL.ChapyarForms
 
         private void updateFactorHandedOverToPerson(orderClass order)
         {
-            order.updateColumn(order.ID, orderEnum.FACTOR_HANDED_OVER_TO_PERSON.ToString(), chxFactorHandedOverToPerson.Checked);
+            order.updateColumn(order.ID, orderEnum.factorHandedOverToPerson.ToString(), chxFactorHandedOverToPerson.Checked);
         }
         #endregion
         #endregion

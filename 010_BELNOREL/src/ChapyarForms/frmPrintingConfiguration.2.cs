@@ -73,34 +73,34 @@ namespace BELNOREL.ChapyarForms
                             // it was instead of overwriting it with a value the user could not
                             // see.
                             if (txtFactorDescription.Visible &&
-                                txtFactorDescription.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.factorDescription, txtFactorDescription.Text);
+                                txtFactorDescription.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.factorDescription.ToString(), txtFactorDescription.Text);
                             if (chkPrintFactorIDOnFactor.Visible &&
                                 chkPrintFactorIDOnFactor
                                     .Enabled) ConfigWrapper.Instance.PrintFactorIdOnFactor = chkPrintFactorIDOnFactor.Checked;
                             if (cmxDefaultFactorSize.Visible &&
                                 cmxDefaultFactorSize.Enabled) ConfigWrapper.Instance.DefaultFactorSize = cmxDefaultFactorSize.Text;
                             if (chxPrintComapnyAddressOnFactor.Visible &&
-                                chxPrintComapnyAddressOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyAddressOnFactor, chxPrintComapnyAddressOnFactor.Checked);
+                                chxPrintComapnyAddressOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyAddressOnFactor.ToString(), chxPrintComapnyAddressOnFactor.Checked);
                             if (chxPrintCompanyTelOnFactor.Visible &&
-                                chxPrintCompanyTelOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyTelOnFactor, chxPrintCompanyTelOnFactor.Checked);
+                                chxPrintCompanyTelOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyTelOnFactor.ToString(), chxPrintCompanyTelOnFactor.Checked);
                             if (chxPrintCompanyNameOnFactor.Visible &&
-                                chxPrintCompanyNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyNameOnFactor, chxPrintCompanyNameOnFactor.Checked);
+                                chxPrintCompanyNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyNameOnFactor.ToString(), chxPrintCompanyNameOnFactor.Checked);
                             if (chxPrintOrderDescriptionOnFactor.Visible &&
-                                chxPrintOrderDescriptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderDescriptionOnFactor, chxPrintOrderDescriptionOnFactor.Checked);
+                                chxPrintOrderDescriptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderDescriptionOnFactor.ToString(), chxPrintOrderDescriptionOnFactor.Checked);
                             if (chxPrintDaryaftiOrPardakhtiOnFactor.Visible &&
-                                chxPrintDaryaftiOrPardakhtiOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printDaryaftiOrPardakhtiOnFactor, chxPrintDaryaftiOrPardakhtiOnFactor.Checked);
+                                chxPrintDaryaftiOrPardakhtiOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printDaryaftiOrPardakhtiOnFactor.ToString(), chxPrintDaryaftiOrPardakhtiOnFactor.Checked);
                             if (chxPrintOrderRemainOnFactor.Visible &&
-                                chxPrintOrderRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderRemainOnFactor, chxPrintOrderRemainOnFactor.Checked);
+                                chxPrintOrderRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderRemainOnFactor.ToString(), chxPrintOrderRemainOnFactor.Checked);
                             if (chxPrintPersonRemainOnFactor.Visible &&
-                                chxPrintPersonRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPersonRemainOnFactor, chxPrintPersonRemainOnFactor.Checked);
+                                chxPrintPersonRemainOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPersonRemainOnFactor.ToString(), chxPrintPersonRemainOnFactor.Checked);
                             if (chxPrintPrintTimeOnFactor.Visible &&
-                                chxPrintPrintTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPrintTimeOnFactor, chxPrintPrintTimeOnFactor.Checked);
+                                chxPrintPrintTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPrintTimeOnFactor.ToString(), chxPrintPrintTimeOnFactor.Checked);
                             if (chxPrintPersonSubscriptionIDOnFactor.Visible &&
-                                chxPrintPersonSubscriptionIDOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPersonSubscriptionIDOnFactor, chxPrintPersonSubscriptionIDOnFactor.Checked);
+                                chxPrintPersonSubscriptionIDOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPersonSubscriptionIDOnFactor.ToString(), chxPrintPersonSubscriptionIDOnFactor.Checked);
                             if (chxPrintEghtesadiCodeOnFactor.Visible &&
-                                chxPrintEghtesadiCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printEghtesadiCodeOnFactor, chxPrintEghtesadiCodeOnFactor.Checked);
+                                chxPrintEghtesadiCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printEghtesadiCodeOnFactor.ToString(), chxPrintEghtesadiCodeOnFactor.Checked);
                             if (chxPrintPostalCodeOnFactor.Visible &&
-                                chxPrintPostalCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPostalCodeOnFactor, chxPrintPostalCodeOnFactor.Checked);
+                                chxPrintPostalCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printPostalCodeOnFactor.ToString(), chxPrintPostalCodeOnFactor.Checked);
                             if (cmxFactorTypeID.Visible && cmxFactorTypeID.Enabled)
                             {
                                 // Both branches of this conditional produce the selected value, so
@@ -111,104 +111,104 @@ namespace BELNOREL.ChapyarForms
                                 // report types, even when the combo is shown for other reports.
                                 if (reportType == reportFilesEnum.invoice ||
                                     reportType == reportFilesEnum.radiologyInvoice)
-                                    newConfig.CONFIG.updateColumn(1, configurationEnum.factorTypeID, factorPrintingTypesEnum);
+                                    newConfig.CONFIG.updateColumn(1, configurationEnum.factorTypeID.ToString(), factorPrintingTypesEnum);
                             }
                             if (chxPrintOrderTitleOnFactor.Visible &&
-                                chxPrintOrderTitleOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderTitleOnFactor, chxPrintOrderTitleOnFactor.Checked);
+                                chxPrintOrderTitleOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderTitleOnFactor.ToString(), chxPrintOrderTitleOnFactor.Checked);
                             if (chxPrintSizeForQuantityBasedThings.Visible &&
-                                chxPrintSizeForQuantityBasedThings.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSizeForQuantityBasedOnes, chxPrintSizeForQuantityBasedThings.Checked);
+                                chxPrintSizeForQuantityBasedThings.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSizeForQuantityBasedOnes.ToString(), chxPrintSizeForQuantityBasedThings.Checked);
                             if (chxPrintThumbnailsOnFactor.Visible &&
-                                chxPrintThumbnailsOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printThumbnailOnFactor, chxPrintThumbnailsOnFactor.Checked);
+                                chxPrintThumbnailsOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printThumbnailOnFactor.ToString(), chxPrintThumbnailsOnFactor.Checked);
                             if (chxPrintCompanyIconOnFactor.Visible &&
-                                chxPrintCompanyIconOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyIconOnFactor, chxPrintCompanyIconOnFactor.Checked);
+                                chxPrintCompanyIconOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyIconOnFactor.ToString(), chxPrintCompanyIconOnFactor.Checked);
                             if (txtImageDPIForPrint.Visible &&
-                                txtImageDPIForPrint.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.imageDPIForPrint, txtImageDPIForPrint.getNumber());
+                                txtImageDPIForPrint.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.imageDPIForPrint.ToString(), txtImageDPIForPrint.getNumber());
                             if (rdbThumbnailAtEnd.Visible &&
-                                rdbThumbnailAtEnd.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.THUMBNAIL_AT_END, rdbThumbnailAtEnd.Checked);
+                                rdbThumbnailAtEnd.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.THUMBNAIL_AT_END.ToString(), rdbThumbnailAtEnd.Checked);
                             if (chxPrintKalaNameOnFactor.Visible &&
-                                chxPrintKalaNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printKalaNameOnFactor, chxPrintKalaNameOnFactor.Checked);
+                                chxPrintKalaNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printKalaNameOnFactor.ToString(), chxPrintKalaNameOnFactor.Checked);
                             if (chxPrintFactorDateOnFactor.Visible &&
-                                chxPrintFactorDateOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorDateOnFactor, chxPrintFactorDateOnFactor.Checked);
+                                chxPrintFactorDateOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorDateOnFactor.ToString(), chxPrintFactorDateOnFactor.Checked);
                             if (chxPrintUserNameOnFactor.Visible &&
-                                chxPrintUserNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printUserNameOnFactor, chxPrintUserNameOnFactor.Checked);
+                                chxPrintUserNameOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printUserNameOnFactor.ToString(), chxPrintUserNameOnFactor.Checked);
                             if (chxPrintSignatureOnFactor.Visible &&
-                                chxPrintSignatureOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSignatureOnFactor, chxPrintSignatureOnFactor.Checked);
+                                chxPrintSignatureOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSignatureOnFactor.ToString(), chxPrintSignatureOnFactor.Checked);
                             // The signature position is stored as 1 for the end of the invoice and
                             // 2 otherwise. The session settings below use the same encoding.
                             if (rdbSignatureEndOfFactor.Visible &&
-                                rdbSignatureEndOfFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSignatureOnFactorType, rdbSignatureEndOfFactor.Checked ? 1 : 2);
+                                rdbSignatureEndOfFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSignatureOnFactorType.ToString(), rdbSignatureEndOfFactor.Checked ? 1 : 2);
                             if (txtDefaultFactorDesignName.Visible &&
-                                txtDefaultFactorDesignName.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.DefaultFactorDesignName, txtDefaultFactorDesignName.Text);
+                                txtDefaultFactorDesignName.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.DefaultFactorDesignName.ToString(), txtDefaultFactorDesignName.Text);
                             if (chxPrintItemDesignOnFactor.Visible &&
-                                chxPrintItemDesignOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemDesignOnFactor, chxPrintItemDesignOnFactor.Checked);
+                                chxPrintItemDesignOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemDesignOnFactor.ToString(), chxPrintItemDesignOnFactor.Checked);
                             if (chxPrintItemServiceOnFactor.Visible &&
-                                chxPrintItemServiceOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemServiceOnFactor, chxPrintItemServiceOnFactor.Checked);
+                                chxPrintItemServiceOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemServiceOnFactor.ToString(), chxPrintItemServiceOnFactor.Checked);
                             if (chkPrintItemPropertiesOnFactor.Visible &&
-                                chkPrintItemPropertiesOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemPropertiesOnFactor, chkPrintItemPropertiesOnFactor.Checked);
+                                chkPrintItemPropertiesOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printItemPropertiesOnFactor.ToString(), chkPrintItemPropertiesOnFactor.Checked);
                             if (chxPrintRowWithZeroValue.Visible &&
-                                chxPrintRowWithZeroValue.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printRowWithZeroValueOnFactor, chxPrintRowWithZeroValue.Checked);
+                                chxPrintRowWithZeroValue.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printRowWithZeroValueOnFactor.ToString(), chxPrintRowWithZeroValue.Checked);
                             if (txtFactorHeaderHeight.Visible &&
-                                txtFactorHeaderHeight.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.factorHeaderHeight, txtFactorHeaderHeight.Text);
+                                txtFactorHeaderHeight.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.factorHeaderHeight.ToString(), txtFactorHeaderHeight.Text);
                             if (chxPrintFactorHeader.Visible &&
-                                chxPrintFactorHeader.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeader, chxPrintFactorHeader.Checked);
+                                chxPrintFactorHeader.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeader.ToString(), chxPrintFactorHeader.Checked);
                             if (chxPrintMelliCodeOnFactor.Visible &&
-                                chxPrintMelliCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printMelliCodeOnFactor, chxPrintMelliCodeOnFactor.Checked);
+                                chxPrintMelliCodeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printMelliCodeOnFactor.ToString(), chxPrintMelliCodeOnFactor.Checked);
                             // This flag depends only on visibility, not on Enabled. It is stored
                             // as true only when all three boxes are checked, so turning off either
                             // header also clears it.
                             if (chxPrintFactorHeader.Visible && chxPrintMainHeaderOnFactor.Visible)
-                                newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeaderWithMainHeader, chxPrintFactorHeaderWithMainHeader.Checked && chxPrintFactorHeader.Checked && chxPrintMainHeaderOnFactor.Checked);
+                                newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeaderWithMainHeader.ToString(), chxPrintFactorHeaderWithMainHeader.Checked && chxPrintFactorHeader.Checked && chxPrintMainHeaderOnFactor.Checked);
                             if (txtThumbnailSizeOnFactor.Visible &&
-                                txtThumbnailSizeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.thumbnailSizeOnFactor, txtThumbnailSizeOnFactor.decimal_number);
+                                txtThumbnailSizeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.thumbnailSizeOnFactor.ToString(), txtThumbnailSizeOnFactor.decimal_number);
                             if (chxPrintFactorTimeOnFactor.Visible &&
-                                chxPrintFactorTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorTimeOnFactor, chxPrintFactorTimeOnFactor.Checked);
+                                chxPrintFactorTimeOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorTimeOnFactor.ToString(), chxPrintFactorTimeOnFactor.Checked);
                             if (chxPrintSharayetForoosh.Visible &&
-                                chxPrintSharayetForoosh.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSharayetForoosh, chxPrintSharayetForoosh.Checked);
-                            if (rdbNaghdi.Visible && rdbNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.IsFactorNaghdi, rdbNaghdi.Checked);
-                            if (rdbNonNaghdi.Visible && rdbNonNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.IsFactorNonNaghdi, rdbNonNaghdi.Checked);
+                                chxPrintSharayetForoosh.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printSharayetForoosh.ToString(), chxPrintSharayetForoosh.Checked);
+                            if (rdbNaghdi.Visible && rdbNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.IsFactorNaghdi.ToString(), rdbNaghdi.Checked);
+                            if (rdbNonNaghdi.Visible && rdbNonNaghdi.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.IsFactorNonNaghdi.ToString(), rdbNonNaghdi.Checked);
                             if (txtFactorSubTitle.Visible &&
-                                txtFactorSubTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.FactorSubTitle, txtFactorSubTitle.Text);
+                                txtFactorSubTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.FactorSubTitle.ToString(), txtFactorSubTitle.Text);
                             if (chxPrintOrderCaptionOnFactor.Visible &&
-                                chxPrintOrderCaptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderCaptionOnFactor, chxPrintOrderCaptionOnFactor.Checked);
+                                chxPrintOrderCaptionOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printOrderCaptionOnFactor.ToString(), chxPrintOrderCaptionOnFactor.Checked);
                             if (chxPrintMainHeaderOnFactor.Visible &&
-                                chxPrintMainHeaderOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printMainHeaderOnFactor, chxPrintMainHeaderOnFactor.Checked);
+                                chxPrintMainHeaderOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printMainHeaderOnFactor.ToString(), chxPrintMainHeaderOnFactor.Checked);
 
                             if (chxPrintVatOnFactor.Visible &&
-                                chxPrintVatOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printVatOnFactor, chxPrintVatOnFactor.Checked);
+                                chxPrintVatOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printVatOnFactor.ToString(), chxPrintVatOnFactor.Checked);
                             if (chxPrintAvarezOnFactor.Visible &&
-                                chxPrintAvarezOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printAvarezOnFactor, chxPrintAvarezOnFactor.Checked);
+                                chxPrintAvarezOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printAvarezOnFactor.ToString(), chxPrintAvarezOnFactor.Checked);
 
                             if (txtFactorTitle.Visible &&
-                                txtFactorTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.defaultFactorTitle, txtFactorTitle.Text);
+                                txtFactorTitle.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.defaultFactorTitle.ToString(), txtFactorTitle.Text);
 
                             if (chxPrintCompanyNameOnCompanyDetailOnFactor.Visible &&
-                                chxPrintCompanyNameOnCompanyDetailOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyNameOnFactorCompanyDetails, chxPrintCompanyNameOnCompanyDetailOnFactor.Checked);
+                                chxPrintCompanyNameOnCompanyDetailOnFactor.Enabled) newConfig.CONFIG.updateColumn(1, configurationEnum.printCompanyNameOnFactorCompanyDetails.ToString(), chxPrintCompanyNameOnCompanyDetailOnFactor.Checked);
 
                             // This and the following blocks are limited to particular report
                             // types. A control left visible for another report type does not
                             // change these defaults.
                             if (chxPrintPayDetails.Visible &&
-                                chxPrintPayDetails.Enabled && reportType == reportFilesEnum.peopleBuySellDetailed) newConfig.CONFIG.updateColumn(1, configurationEnum.printPayDetail, chxPrintPayDetails.Checked);
+                                chxPrintPayDetails.Enabled && reportType == reportFilesEnum.peopleBuySellDetailed) newConfig.CONFIG.updateColumn(1, configurationEnum.printPayDetail.ToString(), chxPrintPayDetails.Checked);
 
                             if (chxFactorHeaderHeightWithHeader.Visible &&
-                                chxFactorHeaderHeightWithHeader.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeaderHeightWithHeader, chxFactorHeaderHeightWithHeader.Checked);
+                                chxFactorHeaderHeightWithHeader.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printFactorHeaderHeightWithHeader.ToString(), chxFactorHeaderHeightWithHeader.Checked);
 
                             if (chxBuyerBox.Visible &&
-                                chxBuyerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printBuyerBox, chxBuyerBox.Checked);
+                                chxBuyerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printBuyerBox.ToString(), chxBuyerBox.Checked);
                             if (chxSellerBox.Visible &&
-                                chxSellerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printSellerBox, chxSellerBox.Checked);
+                                chxSellerBox.Enabled && (reportType == reportFilesEnum.peopleBuySellDetailed || reportType == reportFilesEnum.invoice)) newConfig.CONFIG.updateColumn(1, configurationEnum.printSellerBox.ToString(), chxSellerBox.Checked);
 
                             if (chxPrintPicDescription.Visible &&
-                                chxPrintPicDescription.Enabled && reportType == reportFilesEnum.invoice) newConfig.CONFIG.updateColumn(1, configurationEnum.printPicDescription, chxPrintPicDescription.Checked);
+                                chxPrintPicDescription.Enabled && reportType == reportFilesEnum.invoice) newConfig.CONFIG.updateColumn(1, configurationEnum.printPicDescription.ToString(), chxPrintPicDescription.Checked);
                             if (txtDeliveryDetail.Visible &&
                                 txtDeliveryDetail.Enabled && (reportType == reportFilesEnum.TransferOrder ||
-                                                              reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.DeliveryDetailText, txtDeliveryDetail.Text);
+                                                              reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.DeliveryDetailText.ToString(), txtDeliveryDetail.Text);
                             if (chxPrintDeliveryDate.Visible &&
                                 chxPrintDeliveryDate.Enabled && (reportType == reportFilesEnum.TransferOrder ||
-                                                                 reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.printDeliveryDateOnFactor, chxPrintDeliveryDate.Checked);
+                                                                 reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.printDeliveryDateOnFactor.ToString(), chxPrintDeliveryDate.Checked);
                             if (chxPrintCustomerNameInDelivery.Visible &&
                                 chxPrintCustomerNameInDelivery.Enabled && (reportType == reportFilesEnum.TransferOrder ||
-                                                                           reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.PrintPersonNameOnDeliveryReport, chxPrintCustomerNameInDelivery.Checked);
+                                                                           reportType == reportFilesEnum.sendOrder)) newConfig.CONFIG.updateColumn(1, configurationEnum.PrintPersonNameOnDeliveryReport.ToString(), chxPrintCustomerNameInDelivery.Checked);
                             // The size, landing, signature texts and the settings below check only
                             // Visible, so they are written even when the control is disabled.
                             if (txtFactorWidth.Visible) ConfigWrapper.Instance.DefaultFactorWidth = txtFactorWidth.decimal_number;
@@ -258,7 +258,7 @@ namespace BELNOREL.ChapyarForms
 
                     }
                     else if (chxPrintPrintTimeOnFactor.Visible && chxPrintPrintTimeOnFactor.Enabled)
-                        newConfig.CONFIG.updateColumn(1, configurationEnum.printPrintTimeOnFactor,
+                        newConfig.CONFIG.updateColumn(1, configurationEnum.printPrintTimeOnFactor.ToString(),
                                                       chxPrintPrintTimeOnFactor.Checked);
                 }
 

@@ -186,6 +186,14 @@ namespace BELNOREL
 		}
 
 		/// <summary>
+		/// A list's selected value as an int; nothing selected (null or DBNull) is -1.
+		/// </summary>
+		public static int intValueNew(this object value)
+		{
+			return value == null || value == DBNull.Value ? -1 : Convert.ToInt32(value);
+		}
+
+		/// <summary>
 		/// "True" in any case, or "1", is true; anything else is false.
 		/// </summary>
 		public static bool ToBoolean(this string value)

@@ -19,7 +19,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
             using (var frmprinting = new frmPrinting())
             {
                 frmprinting.Thumbnails = Thumbnails;
-                frmprinting.reportType = reportFilesEnum.imageList;
+                frmprinting.reportType = reportFilesEnum.printThumbnails;
                 // -1 is passed as the person id for reports that are not tied to one person.
                 frmprinting._personID = -1;
                 frmprinting.ShowDialog();
@@ -55,7 +55,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
                 frmprinting._reportTile = _reportTitle;
                 frmprinting._condition = _condition;
                 frmprinting._printUserDescription = printUserDescription;
-                frmprinting.reportType = reportFilesEnum.accountNoe1;
+                frmprinting.reportType = reportFilesEnum.accountReportNoe1;
                 frmprinting._personID = _personID;
                 frmprinting.IOFAccountReportNoe1Properties = new ReportLib.AccountReportNoe1Properties(
                     nc_date, sarfaslCode1, sarfaslCode2, nc_fromDate, fromDate, nc_toDate, toDate, companyID, selectMandeBefore, printPayDetail
@@ -85,7 +85,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
             {
                 frmprinting.Orders = _orders;
                 frmprinting.OrderItems = _orderItems;
-                frmprinting.reportType = isOrder ? reportFilesEnum.deliveryOrder : reportFilesEnum.deliveryInvoice;
+                frmprinting.reportType = isOrder ? reportFilesEnum.deliveryDocument_Order : reportFilesEnum.deliveryDocument_Item;
                 frmprinting.ShowDialog();
             }
         }
@@ -98,7 +98,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
             using (var frmprinting = new frmPrinting())
             {
                 frmprinting.DeliveryRequestData = data;
-                frmprinting.reportType = reportFilesEnum.deliveryInfo;
+                frmprinting.reportType = reportFilesEnum.deliveryInfo_Item;
                 frmprinting.ShowDialog();
             }
         }
@@ -118,7 +118,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
                 frmprinting._overallAccount = overallAccount;
                 frmprinting._tashkhis = tashkhis;
                 frmprinting.allAccountPageType = _pageType;
-                frmprinting.reportType = reportFilesEnum.allAccount;
+                frmprinting.reportType = reportFilesEnum.allAccountReport;
                 frmprinting._personID = -1;
                 frmprinting.ShowDialog();
             }
@@ -136,7 +136,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
                 frmprinting._reportTile = _reportTitle;
                 frmprinting._printUserDescription = printUserDescription;
                 frmprinting._condition = _condition;
-                frmprinting.reportType = reportFilesEnum.acountDatset;
+                frmprinting.reportType = reportFilesEnum.accountReport;
                 frmprinting._mande = mande;
                 frmprinting._personID = _personID;
                 frmprinting.ShowDialog();
@@ -146,7 +146,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
         /// <summary>
         /// When no dates are given they stay at default(DateTime).
         /// </summary>
-        public static void preparePrintTable(IEnumerable dataList, RadGridView dgv, string _reportName, string _condition, EventHandler dataEventHandler = null,
+        public static void preparePrintTable(IEnumerable dataList, RadGridView dgv, string _reportName, string _condition = "", EventHandler dataEventHandler = null,
             DateTime _fromDate = new DateTime(), DateTime _toDate = new DateTime())
         {
             using (var frmprinting = new frmPrinting())
@@ -156,7 +156,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
                 frmprinting._dgv = dgv;
                 frmprinting._fromDate = _fromDate;
                 frmprinting._toDate = _toDate;
-                frmprinting.reportType = reportFilesEnum.dataListDataset;
+                frmprinting.reportType = reportFilesEnum.tablePrint;
                 frmprinting._dataList = dataList;
                 frmprinting._personID = -1;
                 frmprinting.dataEventHandler = dataEventHandler;
@@ -170,7 +170,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
             {
                 frmprinting._transactionSanadID = _transactionSanadID;
                 frmprinting._sarfaslCodes = _sarfaslCodes;
-                frmprinting.reportType = reportFilesEnum.residDataset;
+                frmprinting.reportType = reportFilesEnum.payResid;
                 frmprinting._personID = _personID;
                 frmprinting.ShowDialog();
             }
@@ -181,7 +181,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
             using (var frmprinting = new frmPrinting())
             {
                 frmprinting._transactionSanadID = _transactionSanadID;
-                frmprinting.reportType = reportFilesEnum.sanadDataset;
+                frmprinting.reportType = reportFilesEnum.printSanad;
                 frmprinting.ShowDialog();
             }
         }
@@ -191,7 +191,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
             using (var frmprinting = new frmPrinting())
             {
                 frmprinting.ItemProfitClass = ipc;
-                frmprinting.reportType = reportFilesEnum.profitAndReSell;
+                frmprinting.reportType = reportFilesEnum.printProfit;
                 frmprinting._personID = -1;
                 frmprinting.ShowDialog();
             }

@@ -1,6 +1,6 @@
 using BELNOREL;
 using BELNOREL.Tools;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Drawing;
 using Telerik.WinControls.UI;
 
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     public class frmSelectReportColumns : RadForm
     {
@@ -19,7 +19,7 @@ namespace mChapyar
         private RadButton btnSubmit;
         private RadCheckBox chxMergeColumns;
         private Label label1;
-        private user_control.btnHelp btnHelp1;
+        private FormHelper.btnHelp btnHelp1;
         private RadButton btnDownPriority;
         private RadButton btnUpPriority;
         private Label label5;
@@ -51,7 +51,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmSelectReportColumns, subErrors.btnUpPriority_Click, ex);
+                ErrorHandler.writeError(classEnum.frmSelectReportColumns, subErrors.btnUpPriority_Click, ex);
             }
         }
 
@@ -94,7 +94,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmSelectReportColumns, subErrors.ChangePosition, ex);
+                ErrorHandler.writeError(classEnum.frmSelectReportColumns, subErrors.ChangePosition, ex);
             }
         }
 
@@ -118,7 +118,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmSelectReportColumns, subErrors.btnDownPriority_Click, ex);
+                ErrorHandler.writeError(classEnum.frmSelectReportColumns, subErrors.btnDownPriority_Click, ex);
             }
         }
 
@@ -195,7 +195,7 @@ namespace mChapyar
             this.chxMergeColumns = new RadCheckBox();
             this.label1 = new Label();
             this.panel1 = new Panel();
-            this.btnHelp1 = new user_control.btnHelp();
+            this.btnHelp1 = new FormHelper.btnHelp();
             this.btnCancel = new RadButton();
             this.btnSubmit = new RadButton();
             this.groupBox1.SuspendLayout();
@@ -268,7 +268,7 @@ namespace mChapyar
             // btnDownPriority
             // 
             this.btnDownPriority.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnDownPriority.Image = global::mChapyar.Properties.Resources.down4;
+            this.btnDownPriority.Image = global::BELNOREL.ChapyarForms.Properties.Resources.down4;
             this.btnDownPriority.ImageAlignment = ContentAlignment.MiddleCenter;
             this.btnDownPriority.Location = new Point(10, 169);
             this.btnDownPriority.Name = "btnDownPriority";
@@ -279,7 +279,7 @@ namespace mChapyar
             // btnUpPriority
             // 
             this.btnUpPriority.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnUpPriority.Image = global::mChapyar.Properties.Resources.up4;
+            this.btnUpPriority.Image = global::BELNOREL.ChapyarForms.Properties.Resources.up4;
             this.btnUpPriority.ImageAlignment = ContentAlignment.MiddleCenter;
             this.btnUpPriority.Location = new Point(10, 139);
             this.btnUpPriority.Name = "btnUpPriority";

@@ -514,7 +514,7 @@ namespace BELNOREL.ChapyarForms
                     /*check height*/
                     try
                     {
-                        float x = row.countedHeight;
+                        decimal x = row.countedHeight;
                     }
                     catch (Exception er)
                     {
@@ -525,7 +525,7 @@ namespace BELNOREL.ChapyarForms
                     /*check width*/
                     try
                     {
-                        float x = row.countedWidth;
+                        decimal x = row.countedWidth;
                     }
                     catch (Exception er)
                     {
@@ -536,7 +536,7 @@ namespace BELNOREL.ChapyarForms
                     /*check metraj*/
                     try
                     {
-                        float x = row.countedMetraj;
+                        decimal x = row.countedMetraj;
                     }
                     catch (Exception er)
                     {
@@ -547,7 +547,7 @@ namespace BELNOREL.ChapyarForms
                     /*check qty*/
                     try
                     {
-                        float x = row.countedQty;
+                        decimal x = row.countedQty;
                     }
                     catch (Exception er)
                     {

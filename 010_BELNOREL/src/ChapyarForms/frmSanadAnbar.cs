@@ -190,7 +190,7 @@ namespace BELNOREL.ChapyarForms
                     , 0/*جمع تغیییر قیمت سفارش*/
                     , 0/*جمع کل با مالیات بر ارزش افزوده و با تغییرات سفارش*/
                     , txtQtyKala.decimal_number/*تعداد کالا که در واحد سفارش قید می شود. در صورتی که تحویل به دو ترتیب داشته باشیم. مثلا با متراژ و تعداد پس همین تعداد متراژ که در گزارش نمایش داده می شود و هر موقع صورت حساب چاپ شد ایتم جزعییات صورت حساب برای نمایش تعدادی است که در واحد سفارش و همین متراژحاصل شده  ثبت خواهد شد*/
-                    , config);
+                    , config, null);
                 // The price is rounded to two decimals before display, e.g. 1234.5678 shows as
                 // 1234.57.
                 txtOverallPriceInOrderItem.Text = Math.Round(overallPrice, 2).ToString();
@@ -232,7 +232,7 @@ namespace BELNOREL.ChapyarForms
                 }
 
                 // select config
-                config.select(selectLogo: false, selectSoundAndBackground: true);
+                config.select(_dontSelectImage: false);
 
                 // entry date
                 DateTime lServerDate = dataBaseUtils.get_server_current_dateTime("frmKalaEntry");

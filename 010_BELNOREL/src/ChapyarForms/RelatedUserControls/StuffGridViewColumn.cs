@@ -8,7 +8,7 @@ using BELNOREL.ChapyarBT.inventoryDataSetTableAdapters;
 using toolsSpace;
 using BELNOREL.UserControls;
 
-namespace mChapyar.user_control.DerivedControl
+namespace BELNOREL.ChapyarForms.RelatedUserControls
 {
     /// <summary>
     /// برای فیلتر کالا استفاده می شود

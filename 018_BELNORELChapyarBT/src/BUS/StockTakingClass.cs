@@ -1,11 +1,11 @@
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
 
 
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     /// <summary>
     /// A single StockTaking row. The select, insert, update and delete methods work on the
@@ -65,23 +65,23 @@ namespace mChapyar.database_classes
                     if(isSingle)
                     sdr.Read();
 
-                    Id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.Id.ToString(), SdrType.column);
-                    enumerationID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.enumerationID.ToString(), SdrType.column);
-                    stuffID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.stuffID.ToString(), SdrType.column);
-                    stuffType = (StuffTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.stuffType.ToString(), SdrType.column);
-                    storeID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.storeID.ToString(), SdrType.column);
-                    actualQty = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualQty.ToString(), SdrType.column);
-                    actualMetraj = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualMetraj.ToString(), SdrType.column);
-                    actualWidth = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualWidth.ToString(), SdrType.column);
-                    actualHeight = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualHeight.ToString(), SdrType.column);
-                    countedQty = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedQty.ToString(), SdrType.column);
-                    countedMetraj = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedMetraj.ToString(), SdrType.column);
-                    countedWidth = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedWidth.ToString(), SdrType.column);
-                    countedHeight = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedHeight.ToString(), SdrType.column);
-                    buyPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.buyPrice.ToString(), SdrType.column);
-                    status = (StockTakingStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.status.ToString(), SdrType.column);
-                    entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, StockTakingEnum.entryDate.ToString(), SdrType.column);
-                    modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, StockTakingEnum.modifyDate.ToString(), SdrType.column);
+                    Id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.Id.ToString());
+                    enumerationID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.enumerationID.ToString());
+                    stuffID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.stuffID.ToString());
+                    stuffType = (StuffTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.stuffType.ToString());
+                    storeID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.storeID.ToString());
+                    actualQty = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualQty.ToString());
+                    actualMetraj = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualMetraj.ToString());
+                    actualWidth = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualWidth.ToString());
+                    actualHeight = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.actualHeight.ToString());
+                    countedQty = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedQty.ToString());
+                    countedMetraj = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedMetraj.ToString());
+                    countedWidth = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedWidth.ToString());
+                    countedHeight = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.countedHeight.ToString());
+                    buyPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, StockTakingEnum.buyPrice.ToString());
+                    status = (StockTakingStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, StockTakingEnum.status.ToString());
+                    entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, StockTakingEnum.entryDate.ToString());
+                    modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, StockTakingEnum.modifyDate.ToString());
 
                     // Loading details runs a second query on the same connection while this reader
                     // is still open. That needs the connection to allow several active result
@@ -124,7 +124,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.initializeVariables, error, false);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.initializeVariables, error);
                 throw error;
             }
         }
@@ -179,7 +179,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.getList, error, false);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.getList, error);
                 throw error;
             }
         }
@@ -230,7 +230,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.selectWithUniqueColumn, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.selectWithUniqueColumn, error);
                 throw error;
             }
             finally
@@ -264,7 +264,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.selectRelToColumn, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.selectRelToColumn, error);
                 throw error;
             }
         }
@@ -306,7 +306,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.ordinaryInsert, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.ordinaryInsert, error);
                 throw error;
             }
             finally
@@ -352,7 +352,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.updateWithUniqueColumn, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.updateWithUniqueColumn, error);
                 throw error;
             }
             finally
@@ -388,7 +388,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.updateColumn, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.updateColumn, error);
                 throw error;
             }
             finally
@@ -429,7 +429,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.updateColumnRelateToColumn, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.updateColumnRelateToColumn, error);
                 throw error;
             }
             finally
@@ -455,7 +455,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.deleteWithUniqueCloumn, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.deleteWithUniqueCloumn, error);
                 throw error;
             }
             finally
@@ -484,7 +484,62 @@ namespace mChapyar.database_classes
             }
             catch (Exception error)
             {
-                errorHandler.writeError(classEnum.StockTakingClass, subErrors.deleteRelToColumn, error);
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.deleteRelToColumn, error);
+                throw error;
+            }
+            finally
+            {
+                closeConnection();
+            }
+        }
+
+        /// <summary>
+        /// Adds a row with zero counts, in the given store, for every goods item that keeps a stock
+        /// log and has no row of its own in that store for the period yet; returns the rows added.
+        /// </summary>
+        public int InsertAllStuff(int _enumerationID, int _storeID)
+        {
+            try
+            {
+                string query = @"INSERT INTO StockTaking (enumerationID,stuffID,stuffType,storeID,actualQty,actualMetraj,actualWidth,actualHeight,countedQty,countedMetraj,countedWidth,countedHeight,buyPrice,status,entryDate,modifyDate) " +
+                               "SELECT @enumerationID,id,stuffType,@storeID,0,0,0,0,0,0,0,0,0,@status,@entryDate,@entryDate FROM AllStuff " +
+                               "WHERE uniqueID NOT IN (SELECT uniqueID FROM StockTaking WHERE enumerationID=@enumerationID AND storeID=@storeID) AND haveToLogStore=1 AND isDeleted=0";
+                SqlCommand cmd = new SqlCommand(query, con);
+                cmd.Parameters.AddWithValue("@enumerationID", _enumerationID);
+                cmd.Parameters.AddWithValue("@storeID", _storeID);
+                cmd.Parameters.AddWithValue("@status", (int)StockTakingStatusEnum.Added);
+                cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime());
+                openConnection();
+                return cmd.ExecuteNonQuery();
+            }
+            catch (Exception error)
+            {
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.LoadAllStuff_Transaction, error);
+                throw error;
+            }
+            finally
+            {
+                closeConnection();
+            }
+        }
+
+        /// <summary>
+        /// Deletes the rows whose store has been deleted or whose goods item is gone or marked
+        /// deleted; returns the rows deleted.
+        /// </summary>
+        public int PruneStockTakings()
+        {
+            try
+            {
+                string query = @"DELETE FROM StockTaking WHERE storeID NOT IN (SELECT id FROM store) " +
+                               "OR NOT EXISTS (SELECT 1 FROM AllStuff a WHERE a.id=StockTaking.stuffID AND a.stuffType=StockTaking.stuffType AND a.isDeleted=0)";
+                SqlCommand cmd = new SqlCommand(query, con);
+                openConnection();
+                return cmd.ExecuteNonQuery();
+            }
+            catch (Exception error)
+            {
+                ErrorHandler.writeError(classEnum.StockTakingClass, subErrors.deleteRelToColumn, error);
                 throw error;
             }
             finally

@@ -736,6 +736,69 @@ namespace BELNOREL.ChapyarBT.BUS
                 throw ex;
             }
         }
+        /// <summary>
+        /// For a sold good that adds its combination after the order, writes one stock row for each
+        /// good the main good is combined of, out of the store (into it for a return). The rows stand
+        /// under an immediate-combination using-material sanad of the order item, which
+        /// deleteRelToUsingMaterial removes again before the item's rows are rebuilt. Each row takes
+        /// its width, height, qty and metraj from getRealProperty, and an equal share of the item's
+        /// price. Returns the number of rows written.
+        /// </summary>
+        public int insertCombinedKalas(int orderItemID, int personID, int storeID, int mainKalaID, int refID, refTypeEnum refType, bool isReturn, FrmOrder_pageTypeEnum pageType, decimal width, decimal height, decimal metrajMoraba, decimal qty, decimal amountInVahed, decimal overallAmountInVahed, decimal vahedPrice, decimal overallPrice, DateTime entryDate = new DateTime())
+        {
+            try
+            {
+                var kc = new kalaCombinationClass();
+                List<kalaCombinationClass> items;
+                try
+                {
+                    kc.openConnection();
+                    items = kc.getList(kc.selectRelToColumn(kalaCombinationEnum.mainKalaID.ToString(), mainKalaID));
+                }
+                finally
+                {
+                    kc.closeConnection();
+                }
+                if (items.Count == 0) return 0;
+
+                var mainKala = new kalaClass();
+                mainKala.select(mainKalaID, true, false);
+                string description = "سند مواد مصرفی " + mainKala.NAME;
+                var usingMaterialSanad = new UsingMaterialSanadClass();
+                int usingMaterialSanadID = usingMaterialSanad.Insert(description, overallPrice, entryDate, storeID, true);
+                new UsingMaterialSanadItemsClass().Insert(usingMaterialSanadID, orderItemID, refTypeEnum.orderItems, overallPrice, entryDate);
+                int sanadAnbarID = new sanadAnbarClass().insert(usingMaterialSanadID, refTypeEnum.usingMaterialSanad, description, StuffTypeEnum.Both, entryDate);
+                var usingMaterialSanadMaterials = new UsingMaterialSanadMaterialsClass();
+
+                int count = 0;
+                foreach (kalaCombinationClass item in items)
+                {
+                    // [0] width, [1] height, [2] qty, [3] metraj
+                    List<decimal> real = kc.getRealProperty(width, height, qty, item);
+                    kalaClass kala = item.COMBINED_OF_KALA;
+                    decimal itemOverallPrice = overallPrice / items.Count;
+                    decimal itemVahedPrice = real[2] != 0 ? itemOverallPrice / real[2] : 0;
+                    decimal overallQty = real[2] * kala.AMOUNT_IN_VAHED;
+                    var side = new decimal[] { real[0], real[1], real[3], real[2], kala.AMOUNT_IN_VAHED, overallQty, itemVahedPrice, itemOverallPrice };
+                    var none = new decimal[8];
+                    decimal[] input = isReturn ? side : none, output = isReturn ? none : side;
+                    MathOperationTypeEnum add = MathOperationTypeEnum.Addition, nothing = (MathOperationTypeEnum)(-1);
+
+                    int id = insert(sanadAnbarID, kala.ID, storeID, usingMaterialSanadID, refTypeEnum.usingMaterialSanad, input[0], input[1], input[2], input[3], input[4], input[5], input[6], input[7]
+                        , output[0], output[1], output[2], output[3], output[4], output[5], output[6], output[7], -1, StuffTypeEnum.Kala, personID, kala.VAHED_ID, kala.ID
+                        , isReturn ? kala.AMOUNT_IN_VAHED : 0, isReturn ? 0 : kala.AMOUNT_IN_VAHED, isReturn ? add : nothing, isReturn ? nothing : add
+                        , isReturn ? itemOverallPrice : 0, isReturn ? 0 : itemOverallPrice, description, kala.PRICE_CALC_TYPE, entryDate, orderItemID);
+                    if (id > 0) count++;
+                    usingMaterialSanadMaterials.Insert(usingMaterialSanadID, item.COMBINED_OF_KALA_ID, -1, real[0], real[1], false, real[2], 100 / items.Count, itemOverallPrice, entryDate, 0);
+                }
+                return count;
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.writeError(classEnum.kalaLogClass, subErrors.insert, ex);
+                throw ex;
+            }
+        }
         //============================================
         public int update(int _id,int _sanadAnbarID ,int _kalaID, int _storeID, int _refID, int _refType, decimal _inWidth, decimal _inHeight, decimal _inMetrajMoraba, decimal _inVahedQty, decimal _inAmountInVahed, decimal _inOverallQty, decimal _inVahedPrice, decimal _inOverallPrice, decimal _outWidth, decimal _outHeight, decimal _outMetrajMoraba, decimal _outVahedQty, decimal _outAmountInVahed, decimal _outOverallQty, decimal _outVahedPrice, decimal _outOverallPrice, int _paperID, StuffTypeEnum _priceGroupRefType, int _personID, int _SelectedVahedID, int _stuffID, decimal _inDefaultVahedRatio, decimal _outDefaultVahedRatio, MathOperationTypeEnum _inDefaultVahedOperationType, MathOperationTypeEnum _outDefaultVahedOperationType, decimal _inQtyByDefaultVahed, decimal _outQtyByDefaultVahed)
         {

@@ -576,7 +576,7 @@ WHERE tsl.id=@id";
                 return null;
             }
         }
-        public int insert(int _transactionID, string _colCode, string _moeinCode, string _tafziliCode, string _sarfaslCode, decimal _bedehkar, decimal _bestankar, int _refID, refTypeEnum _refType, string _description, financeType _financeT, bool _notConsider, bool _disableTrigger = false)
+        public int insert(int _transactionID, string _colCode, string _moeinCode, string _tafziliCode, string _sarfaslCode, decimal _bedehkar, decimal _bestankar, int _refID, refTypeEnum _refType, string _description, financeType _financeT, bool _notConsider = false, bool _disableTrigger = false)
         {
             try
             {

@@ -55,5 +55,9 @@ namespace BELNOREL.IChapyarBT.Enums
         ItemPrice = 44,
         ItemTotalCount = 45,
         ItemTotalPrice = 46,
+        CheapestKalaPrice = 47,
+        FactorMarkazi_SupplierName = 48,
+        KALA_TOTAL_PRICE = 49,
+        KALA_GROSS_PROFIT_COST = 50,
     }
 }

@@ -7,6 +7,7 @@ namespace BELNOREL.IChapyarBT.Enums
     {
         Initiator=-1,
         SellOrder =1,
-        BuyOrder =2
+        BuyOrder =2,
+        OrderAfterMolayemat = 3
     }
 }

@@ -458,6 +458,8 @@ namespace BELNOREL.ExceptionHandling
         ترمیم_و_ساماندهی_سیستم,
         سایر_فرم_ها,
         عمومی,
-        من
+        من,
+        FormLoad,
+        telegram
     }
 }

@@ -1447,6 +1447,15 @@ namespace BELNOREL.ExceptionHandling {
         smsManagerContexMenuStrip = 1323,
         frmManageWrapupReporting_Timer_Tick = 1324,
         frmManageWrapupReporting_Timer_Tick_Outer = 1325,
+        TelegramOperation = 1326,
+        ReportingOperation = 1327,
+        ConnectionNotOk = 1328,
+        frmTelegramSendReceive_Load_ConfigSelect = 1329,
+        btnStartStop_RunWorkerAsyncBgwInitConnection = 1330,
+        ProcessRequest_InnerException = 1331,
+        ProcessRequest_TelegramyarReceiveImageOrDoc = 1332,
+        CheckUserExistence = 1333,
+        keyBoard_Tick = 1334,
 
     }
 }

@@ -6,8 +6,6 @@ namespace BELNOREL.ChapyarBT.BUS
     public enum SecondaryUpdateTypeEnum
     {
         UpdateByEntryDate,
-        UpdateById,
-        ByDate = 2,
-        ById = 3,
+        UpdateById
     }
 }

@@ -6,6 +6,7 @@ namespace BELNOREL.ChapyarBT.BUS {
 		None = -1,
 		Manual,
 		Automatic,
-		Auto = Automatic
+		Auto = Automatic,
+		BeforeLeaving = 3
 	}
 }

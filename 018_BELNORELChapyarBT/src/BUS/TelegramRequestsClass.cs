@@ -335,7 +335,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// Inserts one request and returns its new id, or -1 if the batch yields a null. entryDate
         /// and doneDate both take the server's current time, and errorText starts empty.
         /// </summary>
-        public int insert(TelegramRequestTypeEnum _telegramRequestType, string _requestText, string _firstName, string _lastName, string _mobile, string _stringText, TelegramRequestStatusEnum _telegramRequestStatus, int _personID, string _telegramFileToSendPath, TelegramKeyboardTypeEnum _telegramKeyboardType, int _refID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum _refType, bool _isFuture, bool _HasTelegramSignature, DateTime _futureSendDate = default(DateTime))
+        public int insert(TelegramRequestTypeEnum _telegramRequestType, string _requestText, string _firstName, string _lastName, string _mobile, string _stringText, TelegramRequestStatusEnum _telegramRequestStatus, int _personID, string _telegramFileToSendPath, TelegramKeyboardTypeEnum _telegramKeyboardType, int _refID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum _refType, bool _isFuture = false, bool _HasTelegramSignature = false, DateTime _futureSendDate = default(DateTime))
         {
             try
             {

@@ -23,6 +23,7 @@ namespace BELNOREL.ChapyarBT.BUS {
         isFuture,
         futureSendDate,
         HasTelegramSignature,
-        response_text
+        response_text,
+        ProcessingBlock
     }
 }

@@ -54,6 +54,7 @@ namespace BELNOREL.ChapyarBT.BUS
         radiologyInvoice = 44,
         sendOrder = 45,
         فاکتور_آزاد = 46,
+        orderReport = 47,
     }
 
     /// <summary>

@@ -67,6 +67,8 @@ namespace BELNOREL.ChapyarBT.BUS
                     // in groups must use those same names.
                     enumID = (ChapyarGroupEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, serviceEnum.enumID.ToString(), -1, "");
                     canDelete = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, serviceEnum.canDelete.ToString(), -1, "");
+                    IsOnline = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, groupsEnum.IsOnline.ToString(), -1, "");
+                    Color = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, groupsEnum.color.ToString(), -1, "");
                     rasteTable.con = con;
                     // The true argument keeps the shared connection open, so the caller's reader
                     // stays usable.
@@ -126,6 +128,8 @@ namespace BELNOREL.ChapyarBT.BUS
             isDelete = groupsC.isDelete;
             enumID = groupsC.enumID;
             canDelete = groupsC.canDelete;
+            IsOnline = groupsC.IsOnline;
+            Color = groupsC.Color;
         }
 
         /// <summary>
@@ -343,6 +347,17 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 closeConnection();
             }
+        }
+
+        /// <summary>
+        /// Inserts the group as the other insert does, then stores its IsOnline flag on the row
+        /// (the given id, or the new one).
+        /// </summary>
+        public int insert(string _name, groupTypeEnum _groupType, string _description, int _raste, int _inheriFromID, bool _isOnline, int _id)
+        {
+            int result = insert(_name, _groupType, _description, _raste, _inheriFromID, _id);
+            updateColumn(_id != -1 ? _id : result, groupsEnum.IsOnline.ToString(), _isOnline);
+            return result;
         }
 
         public void IdentityInsert(string _name, groupTypeEnum _groupType, string _description, int _raste, int _inheriFromID, int _id)
@@ -630,6 +645,23 @@ namespace BELNOREL.ChapyarBT.BUS
                 enumID = value;
             }
         }
+
+        public bool IsOnline { get; set; }
+
+        /// <summary>
+        /// The group's HTML colour, as the color column holds it.
+        /// </summary>
+        public string Color { get; set; }
+
+        /// <summary>
+        /// Not a column: the group's depth in the tree that shows it.
+        /// </summary>
+        public int Level { get; set; }
+
+        /// <summary>
+        /// Not a column: the tree node that shows the group.
+        /// </summary>
+        public object Tag { get; set; }
 
         public bool CAN_DELETE
         {

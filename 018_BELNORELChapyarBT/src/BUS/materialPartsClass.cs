@@ -573,10 +573,19 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
-        /// <summary>
-        /// volume has no property here; it can be set only through the constructor, init,
-        /// InitializeVariables or the database methods.
-        /// </summary>
+        public decimal VOLUME
+        {
+            get
+            {
+                return volume;
+            }
+
+            set
+            {
+                volume = value;
+            }
+        }
+
         public DateTime ENTRY_DATE
         {
             get

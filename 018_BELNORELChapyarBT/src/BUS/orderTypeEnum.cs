@@ -97,5 +97,13 @@ namespace BELNOREL.ChapyarBT.BUS
         after_molayemat = 25,
         barget_mabda = 26,
         bargiri = 27,
+        رول_چاپ = 28,
+        در_حال_چاپ = 29,
+        رول = 30,
+        تک_برگی = 31,
+        Print = 32,
+        Chapkhane = 33,
+        Design = 34,
+        Size = 35,
 	}
 }

@@ -15,7 +15,7 @@ namespace BELNOREL.ChapyarBT.BUS
     /// percentages, plus, when details are loaded, the referenced item, its price group and the
     /// interval, stair and property pricing lists.
     /// </summary>
-    public class priceGroupClass : mainDataBase
+    public class priceGroupClass : mainDataBase, WelsaNex.ValueObject.IPricingInterface
     {
 
         #region varnames
@@ -1276,6 +1276,9 @@ namespace BELNOREL.ChapyarBT.BUS
             get { return group.NAME; }
 
         }
+        public decimal BuyPrice => BUY_PRICE;
+        public decimal SellPrice => SELL_PRICE;
+
         public decimal BUY_PRICE
         {
             get { return buyPrice; }

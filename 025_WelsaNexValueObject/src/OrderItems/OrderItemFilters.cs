@@ -241,16 +241,6 @@ namespace WelsaNex.ValueObject.OrderItems
                 property.SetValue(this, property.GetValue(source));
         }
 
-        /// <summary>
-        /// Stores these filters as JSON in searchTemplate under the given name.
-        /// </summary>
-        public searchClass SaveTemplate(string name)
-        {
-            string extra = JsonConvert.SerializeObject(this);
-            int id = new searchTemplateClass().SaveTemplate(extra, (int)BelongsTo, name);
-            return new searchClass { Id = id, Name = name, BelongsTo = (int)BelongsTo, Extra = extra };
-        }
-
         public void LoadFromTemplate(searchClass template)
         {
             SetProperties(JsonConvert.DeserializeObject<OrderItemFilters>(template.Extra));

@@ -45,6 +45,27 @@ namespace WelsaNex.ValueObject.OrderItems
         }
 
         /// <summary>
+        /// Stores these filters as JSON in searchTemplate under the given name.
+        /// </summary>
+        public BELNOREL.ChapyarBT.BUS.searchClass SaveTemplate(string name)
+        {
+            string extra = JsonConvert.SerializeObject(this);
+            int id = new BELNOREL.ChapyarBT.BUS.searchTemplateClass().SaveTemplate(extra, (int)BelongsTo, name);
+            return new BELNOREL.ChapyarBT.BUS.searchClass { Id = id, Name = name, BelongsTo = (int)BelongsTo, Extra = extra };
+        }
+
+        /// <summary>
+        /// Takes every filter value of the template's stored JSON (read as T), each through its
+        /// setter, so the bound fields follow.
+        /// </summary>
+        public void LoadFromTemplate<T>(BELNOREL.ChapyarBT.BUS.searchTemplateClass template) where T : OrderItemFiltersBase
+        {
+            T source = JsonConvert.DeserializeObject<T>(template.Extra);
+            foreach (var property in typeof(T).GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(this, property.GetValue(source));
+        }
+
+        /// <summary>
         /// The positive ids as a comma list, for example 3 and 7 give "3,7"; no id gives "".
         /// </summary>
         public static string FormatRegistererUserIds(IEnumerable<int> userIds)

@@ -17,7 +17,7 @@ namespace WelsaNex.Business.BusinessObject
     /// Cheque business object; the generic CRUD members throw, and only the cheque checks and
     /// queries work.
     /// </summary>
-    public class ChequeBUS : IBusinessObject
+    public class ChequeBUS : IBusinessObject, IDisposable
     {
         private static readonly NLog.Logger Logger = NLog.LogManager.GetCurrentClassLogger();
         private ChequeDA DataAccess = new ChequeDA();
@@ -52,11 +52,11 @@ namespace WelsaNex.Business.BusinessObject
 
         /// <summary>
         /// A cheque can be deleted only when no accounting transaction refers to it through a line
-        /// with refType 3 and a finance type other than 0 or 1. The out list holds every line of
+        /// with refType 3 and a finance type other than 0 or 1. The list it fills holds every line of
         /// each such transaction, not only the lines that refer to the cheque, so the caller can
         /// show the whole blocking document.
         /// </summary>
-        public bool IsChequeDeletable(int chequeId, out List<transactionSanad_listClass> preventiveDocuments)
+        public bool IsChequeDeletable(int chequeId, ref List<transactionSanad_listClass> preventiveDocuments)
         {
             using (var _tr = new transactionSanad_listClass())
             {

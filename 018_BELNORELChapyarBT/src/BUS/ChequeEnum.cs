@@ -34,6 +34,7 @@ namespace BELNOREL.ChapyarBT.BUS {
 		IS_MIDYEAR,
 		CHEQUE_NATURE,
 		chequeStatusID,
-		isTest
+		isTest,
+		sayadID
 	}
 }

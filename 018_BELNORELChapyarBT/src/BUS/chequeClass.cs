@@ -66,6 +66,9 @@ namespace BELNOREL.ChapyarBT.BUS
         private financeType finance = financeType.unKnown;
         private int chequeSetID;
         private int chequeBandID = -1;
+        private string sayadID = "";
+        private bool isOpening;
+        private bool openingMidYear;
 
         public ChequeClass()
         {
@@ -76,6 +79,16 @@ namespace BELNOREL.ChapyarBT.BUS
         /// initDetail, and kharj is loaded as a person or as a ledger heading depending on
         /// kharjRef. Each select runs on this object's connection.
         /// </summary>
+        /// <summary>
+        /// As the constructor below, with the opening flag and the Sayad id of the cheque.
+        /// </summary>
+        public ChequeClass(int _id, string _serial, DateTime _entryDate, DateTime _chequeDate, int _personID, bool _isDaryafti, decimal _price, int _accountID, int _bankID, string _bankAccountNo, string _bankBranch, bool _isDelete, ChequeStatus _status, string _description, int _cashID, int _laidToAccountID, int _kharjID, int _lastLogID, int _accYearID, int _userID, string _poshtNomre, refTypeEnum _kharjRef, string _entrySarfaslCode, int _chequeSetID, financeType _finance, int _chequeBandID, bool _isOpening, string _sayadId, bool initDetail)
+            : this(_id, _serial, _entryDate, _chequeDate, _personID, _isDaryafti, _price, _accountID, _bankID, _bankAccountNo, _bankBranch, _isDelete, _status, _description, _cashID, _laidToAccountID, _kharjID, _lastLogID, _accYearID, _userID, _poshtNomre, _kharjRef, _entrySarfaslCode, _chequeSetID, _finance, _chequeBandID, initDetail)
+        {
+            isOpening = _isOpening;
+            sayadID = _sayadId;
+        }
+
         public ChequeClass(int _id , string _serial, DateTime _entryDate, DateTime _chequeDate, int _personID, bool _isDaryafti, decimal _price, int _accountID, int _bankID, string _bankAccountNo, string _bankBranch, bool _isDelete, ChequeStatus _status, string _description, int _cashID, int _laidToAccountID, int _kharjID, int _lastLogID, int _accYearID, int _userID, string _poshtNomre, refTypeEnum _kharjRef, string _entrySarfaslCode, int _chequeSetID, financeType _finance,int _chequeBandID, bool initDetail = false)
         {
             id = _id;
@@ -173,6 +186,9 @@ namespace BELNOREL.ChapyarBT.BUS
                     finance = (financeType)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, ChequeEnum.finance.ToString(), -1);
                     chequeBandID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, ChequeEnum.chequeBandID.ToString(), -1);
                     chequeSetID = (int)dataBaseUtils.return_Sdr_value(System.TypeCode.Int32, sdr, ChequeEnum.chequeSetID.ToString(), -1);
+                    sayadID = (string)dataBaseUtils.return_Sdr_value(System.TypeCode.String, sdr, ChequeEnum.sayadID.ToString(), -1);
+                    isOpening = (bool)dataBaseUtils.return_Sdr_value(System.TypeCode.Boolean, sdr, ChequeEnum.IsOpening.ToString(), -1);
+                    openingMidYear = (bool)dataBaseUtils.return_Sdr_value(System.TypeCode.Boolean, sdr, ChequeEnum.IS_MIDYEAR.ToString(), -1);
 
 
                     account.con = con;
@@ -255,7 +271,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// default: -1 for ids and the band, an empty string for the code, and false for sendSMS.
         /// The other columns are read directly and throw on DBNull.
         /// </summary>
-        public void initClassByRow(accountingDataSet.chequeRow cr , bool initDetail = false)
+        public void initClassByRow(accountingDataSet.chequeRow cr , bool initDetail = false, bool _dontClose = false)
         {
             id = cr.id;
             serial = cr.serial;
@@ -319,6 +335,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 user.con = con;
                 user.select(userID, true, false);
             }
+            // The related selects keep the shared connection open; it is closed here unless the
+            // caller goes on with it.
+            if (!_dontClose) closeConnection();
         }
 
 
@@ -470,7 +489,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
-        public SqlDataReader selectRelToColumn(string columnName = "" , object value = null,string orderByColumn = "" , string groupByColumn = "")
+        public SqlDataReader selectRelToColumn(string columnName = "" , object value = null,string orderByColumn = "" , string groupByColumn = "", int _isDelete = 0)
         {
             try
             {
@@ -481,8 +500,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "" && Enum.GetNames(typeof(ChequeEnum)).FirstOrDefault(f => f.ToLower() == columnName.ToLower()) == null)
                     throw new ArgumentException("columnName");
 
-                // Rows with isDelete set are always left out here, unlike selectAll and search.
-                string q = @"SELECT * FROM Cheque WHERE 1=1 AND isDelete=0 "+
+                // Only rows of the given isDelete are read (by default the ones not deleted); -1
+                // reads them all, as in selectAll and search.
+                string q = @"SELECT * FROM Cheque WHERE 1=1 "+ (_isDelete != -1 ? " AND isDelete=" + (_isDelete == 1 ? "1 " : "0 ") : "") +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "")+
                     (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")+
                     (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
@@ -511,13 +531,13 @@ namespace BELNOREL.ChapyarBT.BUS
         /// laidToAccountID, kharjID and lastLogID are not set here and are set later by their own
         /// update methods. Returns the new id, or -1 when OUTPUT gives DBNull.
         /// </summary>
-        public int insert(string _serial, DateTime _entryDate, DateTime _chequeDate, int _personID, bool _isDaryafti, decimal _price, int _accountID, int _bankID, string _bankAccountNo, string _bankBranch, bool _isDelete, ChequeStatus _status, string _description, int _cashID, string _poshtNomre , refTypeEnum _kharjRef,string _entrySarfaslCode,financeType _finance,int _chequeBandID,int _chequeSetID,int _id = -1)
+        public int insert(string _serial, DateTime _entryDate, DateTime _chequeDate, int _personID, bool _isDaryafti, decimal _price, int _accountID, int _bankID, string _bankAccountNo, string _bankBranch, bool _isDelete, ChequeStatus _status, string _description, int _cashID, string _poshtNomre , refTypeEnum _kharjRef,string _entrySarfaslCode,financeType _finance,int _chequeBandID,int _chequeSetID,int _id = -1, bool _isOpening = false, string _sayadId = "")
         {
             try
             {
-                string q = @"INSERT INTO Cheque ("+(_id != -1 ? "id," : "")+@"serial,entryDate,chequeDate,personID,isDaryafti,price,accountID,bankID,bankAccountNo,bankBranch,isDelete,status,description,cashID,accYearID,userID,poshtNomre,kharjRef,entrySarfaslCode,finance,chequeBandID,chequeSetID) OUTPUT INSERTED.id VALUES ("
+                string q = @"INSERT INTO Cheque ("+(_id != -1 ? "id," : "")+@"serial,entryDate,chequeDate,personID,isDaryafti,price,accountID,bankID,bankAccountNo,bankBranch,isDelete,status,description,cashID,accYearID,userID,poshtNomre,kharjRef,entrySarfaslCode,finance,chequeBandID,chequeSetID,IsOpening,sayadID) OUTPUT INSERTED.id VALUES ("
                              +(_id != -1 ? _id + "," : "")
-                             +@"@serial,@entryDate,@chequeDate,@personID,@isDaryafti,@price,@accountID,@bankID,@bankAccountNo,@bankBranch,@isDelete,@status,@description,@cashID,@accYearID,@userID,@poshtNomre,@kharjRef,@entrySarfaslCode,@finance,@chequeBandID,@chequeSetID);"; 
+                             +@"@serial,@entryDate,@chequeDate,@personID,@isDaryafti,@price,@accountID,@bankID,@bankAccountNo,@bankBranch,@isDelete,@status,@description,@cashID,@accYearID,@userID,@poshtNomre,@kharjRef,@entrySarfaslCode,@finance,@chequeBandID,@chequeSetID,@IsOpening,@sayadID);"; 
                 if (_id != -1)
                 {
                     q = q.Insert(0, "SET IDENTITY_INSERT Cheque ON;");
@@ -546,6 +566,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@finance", (int)_finance);
                 command.Parameters.AddWithValue("@chequeBandID", _chequeBandID);
                 command.Parameters.AddWithValue("@chequeSetID", _chequeSetID);
+                command.Parameters.AddWithValue("@IsOpening", _isOpening);
+                command.Parameters.AddWithValue("@sayadID", _sayadId ?? "");
 
                 openConnection();
                 object result = command.ExecuteScalar();
@@ -561,6 +583,49 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 closeConnection();
             }
+        }
+
+        public int insert(string _serial, DateTime _entryDate, DateTime _chequeDate, int _personID, bool _isDaryafti, decimal _price, int _accountID, int _bankID, string _bankAccountNo, string _bankBranch, bool _isDelete, ChequeStatus _status, string _description, int _cashID, string _poshtNomre, refTypeEnum _kharjRef, string _entrySarfaslCode, financeType _finance, int _chequeBandID, int _chequeSetID, bool _isOpening, string _sayadId)
+        {
+            return insert(_serial, _entryDate, _chequeDate, _personID, _isDaryafti, _price, _accountID, _bankID, _bankAccountNo, _bankBranch, _isDelete, _status, _description, _cashID, _poshtNomre, _kharjRef, _entrySarfaslCode, _finance, _chequeBandID, _chequeSetID, -1, _isOpening, _sayadId);
+        }
+
+        /// <summary>
+        /// The edit of a cheque's own fields: as the update below, with kharjRef kept as this
+        /// object holds it, and the Sayad id. The bank is stored by its id; its name is not a
+        /// column.
+        /// </summary>
+        public int update(int _id, string _serial, DateTime _entryDate, DateTime _chequeDate, int _personID, bool _isDaryafti, decimal _price, int _accountID, int _bankID, string _bankName, string _bankAccountNo, string _bankBranch, bool _isDelete, string _description, string _poshtNomre, string _entrySarfaslCode, string _sayadId)
+        {
+            int result = update(_id, _serial, _entryDate, _chequeDate, _personID, _isDaryafti, _price, _accountID, _bankID, _bankAccountNo, _bankBranch, _isDelete, _description, _poshtNomre, kharjRef, _entrySarfaslCode);
+            updateColumn(_id, ChequeEnum.sayadID.ToString(), _sayadId ?? "");
+            return result;
+        }
+
+        /// <summary>
+        /// Puts the values just saved by update into this object, with the person and bank
+        /// already loaded by the caller.
+        /// </summary>
+        public void initRowByParams(int _id, string _serial, DateTime _entryDate, DateTime _chequeDate, personClass _person, bool _isDaryafti, decimal _price, int _accountID, banksClass _bank, int _bankID, string _bankAccountNo, string _bankBranch, bool _isDelete, string _description, string _poshtNomre, string _entrySarfaslCode, string _sayadId)
+        {
+            id = _id;
+            serial = _serial;
+            entryDate = _entryDate;
+            chequeDate = _chequeDate;
+            person = _person;
+            personID = _person.ID;
+            isDaryafti = _isDaryafti;
+            price = _price;
+            accountID = _accountID;
+            bank = _bank;
+            bankID = _bankID;
+            bankAccountNo = _bankAccountNo;
+            bankBranch = _bankBranch;
+            isDelete = _isDelete;
+            description = _description;
+            poshtNomre = _poshtNomre;
+            entrySarfaslCode = _entrySarfaslCode;
+            sayadID = _sayadId;
         }
 
         // for Daryafti and eNers
@@ -900,6 +965,119 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
             }
         }
 
+        public bool Delete(ChequeClass cheque)
+        {
+            return delete(cheque.ID);
+        }
+
+        public bool Delete(accountingDataSet.chequeRow row)
+        {
+            return delete(row.id);
+        }
+
+        /// <summary>
+        /// Takes the cheque's price off the person's line of each document that registered the
+        /// cheque (its line of refType cheque with the finance type daryaft or pardakht): the credit
+        /// of a received cheque, the debit of a paid one. A person's line left at zero is removed.
+        /// </summary>
+        public int SubtractChequeValueFromTransactions(ChequeClass cheque)
+        {
+            try
+            {
+                string documents = "(SELECT transactionID FROM transactionSanad_list WHERE refType=@chequeRef AND refID=@chequeID AND financeT IN (@daryaft,@pardakht))";
+                string q = "UPDATE transactionSanad_list SET " + (cheque.IS_DARYAFTI ? "bestankar=bestankar-@price" : "bedehkar=bedehkar-@price") +
+                           " WHERE refType=@personRef AND refID=@personID AND transactionID IN " + documents + ";" +
+                           " DELETE FROM transactionSanad_list WHERE refType=@personRef AND refID=@personID AND bedehkar=0 AND bestankar=0 AND transactionID IN " + documents + ";";
+                SqlCommand command = GetSqlCommand(q);
+                command.Parameters.AddWithValue("@price", cheque.PRICE);
+                command.Parameters.AddWithValue("@chequeRef", (int)refTypeEnum.chequeClass);
+                command.Parameters.AddWithValue("@chequeID", cheque.ID);
+                command.Parameters.AddWithValue("@daryaft", (int)financeType.daryaft);
+                command.Parameters.AddWithValue("@pardakht", (int)financeType.pardakht);
+                command.Parameters.AddWithValue("@personRef", (int)refTypeEnum.personList);
+                command.Parameters.AddWithValue("@personID", cheque.PERSON_ID);
+                openConnection();
+                return command.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.updateColumn, ex);
+                throw ex;
+            }
+            finally
+            {
+                closeConnection();
+            }
+        }
+
+        /// <summary>
+        /// Removes the cheque's own lines from the documents that registered it, and a document
+        /// left with no line.
+        /// </summary>
+        public int RemoveChequeTransactions(ChequeClass cheque)
+        {
+            try
+            {
+                string q = "SELECT DISTINCT transactionID INTO #chequeDocuments FROM transactionSanad_list WHERE refType=@chequeRef AND refID=@chequeID AND financeT IN (@daryaft,@pardakht);" +
+                           " DELETE FROM transactionSanad_list WHERE refType=@chequeRef AND refID=@chequeID AND financeT IN (@daryaft,@pardakht);" +
+                           " DELETE FROM transactionSanad WHERE id IN (SELECT transactionID FROM #chequeDocuments) AND NOT EXISTS (SELECT 1 FROM transactionSanad_list WHERE transactionID=transactionSanad.id);";
+                SqlCommand command = GetSqlCommand(q);
+                command.Parameters.AddWithValue("@chequeRef", (int)refTypeEnum.chequeClass);
+                command.Parameters.AddWithValue("@chequeID", cheque.ID);
+                command.Parameters.AddWithValue("@daryaft", (int)financeType.daryaft);
+                command.Parameters.AddWithValue("@pardakht", (int)financeType.pardakht);
+                openConnection();
+                return command.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.writeError(classEnum.ChequeClass, subErrors.deleteWithUniqueCloumn, ex);
+                throw ex;
+            }
+            finally
+            {
+                closeConnection();
+            }
+        }
+
+        static readonly NLog.Logger Logger = NLog.LogManager.GetCurrentClassLogger();
+
+        /// <summary>
+        /// Logs a warning when the heading a cheque operation now posts to differs from the one the
+        /// cheque's last log of the given status points at (a person's heading, or a heading
+        /// itself). A cheque with no such log, or a log of another kind of counterparty, is left
+        /// alone.
+        /// </summary>
+        public static void LogCounterpartyMismatch(int chequeID, ChequeStatus status, string description, string sarfaslCode)
+        {
+            var logs = new chequeLogsClass();
+            List<chequeLogsClass> list;
+            try
+            {
+                logs.openConnection();
+                list = logs.getList(logs.selectRelToChequeID(chequeID));
+            }
+            finally
+            {
+                logs.closeConnection();
+            }
+            chequeLogsClass last = list.LastOrDefault(l => l.STATUS == status);
+            if (last == null) return;
+            string logged = null;
+            if (last.REF_TYPE == refTypeEnum.person)
+            {
+                var p = new personClass();
+                if (p.select(last.REF_ID, false)) logged = p.SARFASL_CODE;
+            }
+            else if (last.REF_TYPE == refTypeEnum.sarfasl)
+            {
+                var s = new sarfaslClass();
+                if (s.select(last.REF_ID)) logged = s.SARFASL_CODE;
+            }
+            if (!string.IsNullOrEmpty(logged) && logged != sarfaslCode)
+                Logger.Warn($"cheque {chequeID} ({description}): posted to {sarfaslCode}, its {status} log points at {logged}");
+        }
+
         public List<int> getChequeIDS(int _orderID)
         {
             try
@@ -1221,6 +1399,32 @@ delete from transactionSanad_list where refType=3 AND refID=" + ccThisCheque.ID 
             get { return financeTypeManager.getNameStatic(FINANCE); }
         }
         
+        public string SAYAD_ID
+        {
+            get { return sayadID; }
+            set { sayadID = value; }
+        }
+
+        public bool IS_OPENING
+        {
+            get { return isOpening; }
+            set { isOpening = value; }
+        }
+
+        public bool OPENING_MID_YEAR
+        {
+            get { return openingMidYear; }
+            set { openingMidYear = value; }
+        }
+
+        /// <summary>
+        /// The heading a spent cheque went to: the person's heading, or the heading itself.
+        /// </summary>
+        public sarfaslClass KHARJ_ACCOUNT
+        {
+            get { return kharjRef == refTypeEnum.person ? kharj.SARFASL : kharjSarfasl; }
+        }
+
         public int CHEQUE_BAND_ID
         {
             get { return chequeBandID; }

@@ -279,6 +279,31 @@ namespace BELNOREL.ChapyarBT.BUS
         }
 
         /// <summary>
+        /// Links the log to the correction document posted for it.
+        /// </summary>
+        public int UpdateCorrectionDocumentId(int _id, int _relatedCorrectionDocumentId)
+        {
+            try
+            {
+                string query = "UPDATE chequeLogs SET relatedCorrectionDocumentId=@relatedCorrectionDocumentId WHERE id=@id";
+                SqlCommand cmd = GetSqlCommand(query);
+                cmd.Parameters.AddWithValue("@id", _id);
+                cmd.Parameters.AddWithValue("@relatedCorrectionDocumentId", _relatedCorrectionDocumentId);
+                openConnection();
+                return cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.writeError(classEnum.chequeLogsClass, subErrors.updateFlag, ex);
+                throw;
+            }
+            finally
+            {
+                closeConnection();
+            }
+        }
+
+        /// <summary>
         /// True only when at least one row was removed. A missing id and a failure both give false.
         /// </summary>
         public bool delete(int _id)

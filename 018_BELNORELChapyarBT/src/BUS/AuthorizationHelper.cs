@@ -25,7 +25,7 @@ namespace BELNOREL.ChapyarBT.BUS
             return accessGroupUtils.checkAccess(ppe, _AccessType, _userID, showAlert, functionToHandleAskingPassword ?? functionToHanldeAskingPassword);
         }
 
-        public static bool CheckAccess(programPartsEnum ppe, accessTypeEnum _AccessType, bool showAlert = true, Func<bool> functionToHandleAskingPassword = null)
+        public static bool CheckAccess(programPartsEnum ppe, accessTypeEnum _AccessType = accessTypeEnum.use, bool showAlert = true, Func<bool> functionToHandleAskingPassword = null)
         {
             return CheckAccess(ppe, _AccessType, mainDataBase.GlobalUserID, showAlert, functionToHandleAskingPassword);
         }

@@ -4200,7 +4200,46 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[0];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            for (int i = 0; i < 2; i++) {
+                this._commandCollection[i] = new global::System.Data.SqlClient.SqlCommand();
+                this._commandCollection[i].Connection = this.Connection;
+                this._commandCollection[i].CommandText = "select_transactionSanad_list";
+                this._commandCollection[i].CommandType = global::System.Data.CommandType.StoredProcedure;
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sarfasl1", global::System.Data.SqlDbType.NVarChar, 50));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sarfasl2", global::System.Data.SqlDbType.NVarChar, 50));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@untilDate", global::System.Data.SqlDbType.DateTime));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@all", global::System.Data.SqlDbType.Bit));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@fromDate", global::System.Data.SqlDbType.DateTime));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@companyID", global::System.Data.SqlDbType.Int));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@selectMandeBefore", global::System.Data.SqlDbType.Bit));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sortType", global::System.Data.SqlDbType.Int));
+            }
+            // the same procedure, for the lines of one order
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@orderID", global::System.Data.SqlDbType.Int));
+        }
+
+        private int FillWith(accountingDataSet.select_transactionSanad_listDataTable dataTable, int command, params object[] values) {
+            this.Adapter.SelectCommand = this.CommandCollection[command];
+            for (int i = 0; i < values.Length; i++) {
+                this.Adapter.SelectCommand.Parameters[i].Value = values[i] ?? global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+
+        /// <summary>
+        /// The lines of the headings from sarfasl1 to sarfasl2 up to untilDate (from fromDate
+        /// unless all), with the balance before fromDate as a first line when selectMandeBefore.
+        /// </summary>
+        public virtual int Fill(accountingDataSet.select_transactionSanad_listDataTable dataTable, string sarfasl1, string sarfasl2, global::System.Nullable<global::System.DateTime> untilDate, global::System.Nullable<bool> all, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<int> companyID, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<int> sortType) {
+            return FillWith(dataTable, 0, sarfasl1, sarfasl2, untilDate, all, fromDate, companyID, selectMandeBefore, sortType);
+        }
+
+        public virtual int FillByOrder(accountingDataSet.select_transactionSanad_listDataTable dataTable, string sarfasl1, string sarfasl2, global::System.Nullable<global::System.DateTime> untilDate, global::System.Nullable<bool> all, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<int> orderID, global::System.Nullable<int> companyID, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<int> sortType) {
+            return FillWith(dataTable, 1, sarfasl1, sarfasl2, untilDate, all, fromDate, companyID, selectMandeBefore, sortType, orderID);
         }
     }
     
@@ -4298,13 +4337,36 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT id, name, entryDate, isDelete, description, daramadSarfaslCode, hazineSarfaslCode FROM markaz_hazine WHERE (@showDeleted = 1 OR isDelete = 0) UNION ALL SELECT -1, N'انتخاب نشده', GETDATE(), 0, N'', N'', N'' WHERE @withoutNone = 0";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@showDeleted", global::System.Data.SqlDbType.Bit));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@withoutNone", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT id, name, entryDate, isDelete, description, daramadSarfaslCode, hazineSarfaslCode FROM markaz_hazine WHERE (name LIKE @search OR description LIKE @search) AND (@nc_isDelete = 1 OR isDelete = @isDelete)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@search", global::System.Data.SqlDbType.NVarChar, 4000));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@isDelete", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_isDelete", global::System.Data.SqlDbType.Bit));
+        }
+
+        /// <summary>
+        /// The cost centres whose name or description matches search (a LIKE pattern); with
+        /// nc_isDelete the deleted ones too, else only those whose isDelete is the one given.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillBySearch(accountingDataSet.markaz_hazineDataTable dataTable, string search, global::System.Nullable<bool> isDelete, global::System.Nullable<bool> nc_isDelete) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)search) ?? global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[1].Value = isDelete.HasValue ? (object)isDelete.Value : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[2].Value = nc_isDelete.HasValue ? (object)nc_isDelete.Value : global::System.DBNull.Value;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

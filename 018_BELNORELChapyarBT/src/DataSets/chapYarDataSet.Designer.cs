@@ -12787,11 +12787,40 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT id, sarfaslCode AS code, name, sarfaslCode + N' - ' + name AS codeWithName FROM sarfasl UNION ALL SELECT -1, N'', N'هیچکدام', N'هیچکدام'";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            // the headings of one level: kol (no moein code), moein (no tafzili code), tafzili
+            string[] levels = { "moeinCode = N''", "moeinCode <> N'' AND tafziliCode = N''", "tafziliCode <> N''" };
+            for (int i = 0; i < levels.Length; i++) {
+                this._commandCollection[i + 1] = new global::System.Data.SqlClient.SqlCommand();
+                this._commandCollection[i + 1].Connection = this.Connection;
+                this._commandCollection[i + 1].CommandText = "SELECT id, sarfaslCode AS code, name, sarfaslCode + N' - ' + name AS codeWithName FROM sarfasl WHERE deleted = 0 AND " + levels[i] + " ORDER BY sarfaslCode";
+                this._commandCollection[i + 1].CommandType = global::System.Data.CommandType.Text;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private int FillByLevel(chapYarDataSet.sarfaslDataTable dataTable, int command) {
+            this.Adapter.SelectCommand = this.CommandCollection[command];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+
+        public virtual int FillByJustColCode(chapYarDataSet.sarfaslDataTable dataTable) {
+            return FillByLevel(dataTable, 1);
+        }
+
+        public virtual int FillByJustMoeinCode(chapYarDataSet.sarfaslDataTable dataTable) {
+            return FillByLevel(dataTable, 2);
+        }
+
+        public virtual int FillByJustTafziliCode(chapYarDataSet.sarfaslDataTable dataTable) {
+            return FillByLevel(dataTable, 3);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -16,7 +16,7 @@ namespace WelsaNex.Business.BusinessObject
     /// Business object for the ordered steps (processes) of a flow, with a shared lazily created
     /// instance.
     /// </summary>
-    public class FlowProcessBO : IBusinessObject
+    public class FlowProcessBO : IBusinessObject, IDisposable
     {
         private FlowProcessDA DataAccess = new FlowProcessDA();
 

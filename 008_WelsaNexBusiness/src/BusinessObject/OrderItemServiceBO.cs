@@ -71,6 +71,17 @@ namespace WelsaNex.Business.BusinessObject
             }
         }
 
+        /// <summary>
+        /// True when the service's row is gone: deleted now, or never saved (no id yet).
+        /// </summary>
+        public bool Delete(OrderItemServiceVO service)
+        {
+            if (service.Id <= 0)
+                return true;
+            using (orderItemServicesClass ois = new orderItemServicesClass())
+                return ois.delete(service.Id);
+        }
+
         public DataTable SelectByOrderItem(int orderItemId)
         {
             DataTable table = new DataTable();

@@ -276,7 +276,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
-        public int insert(string _name, groupTypeEnum _groupType, string _description, int _raste, int _inheriFromID, int _id = -1, bool _disableTrigger = false)
+        public int insert(string _name, groupTypeEnum _groupType, string _description, int _raste, int _inheriFromID = -1, int _id = -1, bool _disableTrigger = false)
         {
             try
             {

@@ -92,7 +92,7 @@ namespace BELNOREL.ChapyarForms
                     // the source row number is used instead.
                     int PersonId = person.insert(sss.COL_CODE + tafziliCode, lname, firstname,
                         contactCollection, "", "",
-                        "", companyID, (int)personStatus.Hoghooghi,
+                        "", companyID, (int)creditCalculatetKind.auto,
                         0M, -1, toolsSpace.tools.convertArabicToFarsiString(
                         address),
                         true, "", companyID == -1 ? (int)personType.Haghighi : (int)personType.Haghoghi, toolsSpace.tools.convertArabicToFarsiString(personDesc).ToString(), false,
@@ -172,7 +172,7 @@ namespace BELNOREL.ChapyarForms
                         {
                             transactionSanadClass sTS = new transactionSanadClass();
                             sanadAvalDoreCode = sTS.insert(-1, ChapyarBT.mainDataBase.GlobalAccYearID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.BedeBeS14, "تراز اول دوره مانده حساب افراد",
-                                DateTime.MinValue, ChapyarHelper.ChapyarSystem.Enums.refStatusEnum.Ghati,
+                                DateTime.MinValue, 0,
                                 false, -1, -1L).Item1;
                         }
 
@@ -321,7 +321,7 @@ namespace BELNOREL.ChapyarForms
                 personClass person = new personClass();
                 int PersonId = person.insert(sss.COL_CODE + tafziliCode, lname, firstname,
                     contactCollection, "", "",
-                    "", companyID, (int)personStatus.Hoghooghi,
+                    "", companyID, (int)creditCalculatetKind.auto,
                     0M, -1, toolsSpace.tools.convertArabicToFarsiString(
                     address),
                     true, "", companyID == -1 ? (int)personType.Haghighi : (int)personType.Haghoghi, toolsSpace.tools.convertArabicToFarsiString(personDesc).ToString(), false,
@@ -435,7 +435,7 @@ namespace BELNOREL.ChapyarForms
                 personClass person = new personClass();
                 int PersonId = person.insert(sss.COL_CODE + tafziliCode, lname, firstname,
                     contactCollection, fax,
-                    site, "", companyID, (int)personStatus.Hoghooghi,
+                    site, "", companyID, (int)creditCalculatetKind.auto,
                     0M, -1, toolsSpace.tools.convertArabicToFarsiString(
                     address),
                     true, "", companyID == -1 ? (int)personType.Haghighi : (int)personType.Haghoghi, toolsSpace.tools.convertArabicToFarsiString(persondesc).ToString(), false,
@@ -589,7 +589,7 @@ namespace BELNOREL.ChapyarForms
                 personClass person = new personClass();
                 int PersonId = person.insert(sss.COL_CODE + tafziliCode, lname, firstname,
                     contactCollection, fax,
-                    site, "", companyID, (int)personStatus.Hoghooghi,
+                    site, "", companyID, (int)creditCalculatetKind.auto,
                     0M, 1, toolsSpace.tools.convertArabicToFarsiString(
                     address),
                     true, "", companyID == -1 ? (int)personType.Haghighi : (int)personType.Haghoghi, toolsSpace.tools.convertArabicToFarsiString(personDesc).ToString(), false,

@@ -376,22 +376,22 @@ namespace BELNOREL.UserControls
                 cmxGroups.LoadDataSet((int?)cmxRaste.SelectedValue ?? -1, null);
                 switch ((int)cmxRaste.SelectedValue)
                 {
-                    case (int)Rastes.Design:
+                    case (int)Rastes.design:
                         cmxGroups.SelectedValue = config.DEFAULT_GROUP_ID_FOR_DESIGN;
                         break;
-                    case (int)Rastes.Digitall:
+                    case (int)Rastes.digital:
                         cmxGroups.SelectedValue = config.DEFAULT_GROUP_ID_FOR_DIGITALL;
                         break;
-                    case (int)Rastes.LargeFormat:
+                    case (int)Rastes.largeFormat:
                         cmxGroups.SelectedValue = config.DEFAULT_GROUP_ID_FOR_LARGE_FORMAT;
                         break;
-                    case (int)Rastes.Laser:
+                    case (int)Rastes.laser:
                         cmxGroups.SelectedValue = config.DEFAULT_GROUP_ID_FOR_LASER;
                         break;
                     case (int)Rastes.Offset:
                         cmxGroups.SelectedValue = config.DEFAULT_GROUP_ID_FOR_OFFSET;
                         break;
-                    case (int)Rastes.Sayer:
+                    case (int)Rastes.sayer:
                         cmxGroups.SelectedValue = config.DEFAULT_GROUP_ID_FOR_SAYER;
                         break;
 

@@ -52,6 +52,9 @@ namespace BELNOREL.ChapyarForms
         /// <summary>In select mode the ticked rows are returned in SelectedKalaIDList.</summary>
         public bool OpenForSelectMultipleRow { get; set; }
         public int SelectedID { get; set; } = -1;
+        /// <summary>The chosen item's group and category, set with SelectedID.</summary>
+        public int SelectedGroupID { get; set; } = -1;
+        public int SelectedRasteID { get; set; } = -1;
         public List<int> SelectedKalaIDList { get; set; } = new List<int>();
 
         #endregion
@@ -169,6 +172,16 @@ namespace BELNOREL.ChapyarForms
             if (SelectMode && DialogResult == DialogResult.OK)
             {
                 SelectedID = GetSelectedID();
+                if (ClassBindingSource.Current is DataRowView row)
+                {
+                    SelectedGroupID = Convert.ToInt32(row[kalaEnum.groupID.ToString()]);
+                    SelectedRasteID = Convert.ToInt32(row[kalaEnum.raste.ToString()]);
+                }
+                else if (ClassBindingSource.Current is kalaClass kala)
+                {
+                    SelectedGroupID = kala.GROUP_ID;
+                    SelectedRasteID = kala.RASTE;
+                }
                 if (OpenForSelectMultipleRow)
                     SelectedKalaIDList = dgvData.ChoosedIDs;
             }
@@ -354,7 +367,7 @@ namespace BELNOREL.ChapyarForms
                         // The combination item is disabled while the fiscal year is temporarily
                         // closed. Its click handler checks this again, because the menu can stay
                         // open across a change.
-                        itemCombination.Enabled = !AccYearConclusionHelper.IsTemporaryConclusionMutationLocked(programPartsEnum.kala1);
+                        itemCombination.Enabled = !AccYearConclusionHelper.IsTemporaryConclusionMutationLocked(programPartsEnum.kala1, accessTypeEnum.Edit);
 
                         RadMenuItem itemMaterialPart = new RadMenuItem();
                         itemMaterialPart.Text = "ثبت قطعات کالا";
@@ -742,10 +755,10 @@ namespace BELNOREL.ChapyarForms
         {
             // Access is checked before the lock and before the selection; each failed check
             // returns without opening the form.
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.kala1))
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.kala1, accessTypeEnum.Edit))
                 return;
 
-            if (AccYearConclusionHelper.IsTemporaryConclusionMutationLocked(programPartsEnum.kala1))
+            if (AccYearConclusionHelper.IsTemporaryConclusionMutationLocked(programPartsEnum.kala1, accessTypeEnum.Edit))
             {
                 tools.showMessageBox("خطا", "سال مالی فعلی به صورت موقت بسته شده است. امکان ثبت، ویرایش یا حذف در این بخش وجود ندارد.");
                 return;

@@ -64,7 +64,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void UpdatePriority(int newPriority, int oldPriority)
         {
-            using (var trans = dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
+            using (var trans = BELNOREL.ChapyarBT.dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
                         System.Transactions.IsolationLevel.ReadCommitted))
             {
                 try
@@ -137,7 +137,7 @@ namespace BELNOREL.ChapyarForms
             {
                 var success = false;
 
-                using (var trans = dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
+                using (var trans = BELNOREL.ChapyarBT.dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
                     System.Transactions.IsolationLevel.ReadCommitted))
                 {
                     try
@@ -171,13 +171,13 @@ namespace BELNOREL.ChapyarForms
                 return;
             }
 
-            var loadLayout = dgvData.LoadLayout("");
+            dgvData.LoadLayout("");
             Search();
 
 
             // Runs after LoadLayout so that the per-user column visibility is applied on top of
             // the saved grid layout.
-            accessGroupUtils.setColumnVisible(-1, Name, dgvData, mainDataBase.GlobalUserID);
+            accessGroupUtils.setColumnVisible(-1, Name, dgvData, BELNOREL.ChapyarBT.mainDataBase.GlobalUserID);
         }
 
         /// <summary>
@@ -616,7 +616,7 @@ namespace BELNOREL.ChapyarForms
                     recoverMenu.DeleteFromTransh = DeleteFromTrash;
                     recoverMenu.RecoveryFromTrash = RecoveryFromTrash;
                     RadContextMenuBuilder builder = new RadContextMenuBuilder();
-                    e.ContextMenu = builder.BuildMenu(recoverMenu);
+                    e.ContextMenu = (RadDropDownMenu)builder.BuildMenu(recoverMenu);
 
                 }
             }
@@ -646,7 +646,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void BtnDefaultFlow_Click(object sender, EventArgs e)
         {
-            var isActive = mySettingClass.isModuleActive(ModulesEnum.NordeNia);
+            var isActive = BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ModulesEnum.NordeNia);
             if (!isActive)
             {
                 toolsSpace.tools.showMessageBox("خطا", "این افزونه برای شما فعال نیست.");

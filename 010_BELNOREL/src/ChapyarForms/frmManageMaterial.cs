@@ -178,7 +178,7 @@ namespace BELNOREL.ChapyarForms
             btnCancel_Click(null, null);
         }
 
-        public void PerformInsertingItems(List<int> orderItemIDs,bool service)
+        public void PerformInsertingItems(List<int> orderItemIDs,bool service = false)
         {
             foreach (int itemID in orderItemIDs)
             {
@@ -340,7 +340,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageMaterial, BELNOREL.ExceptionHandling.subErrors.frmManageMaterial.frmManageMaterial_Load_1, ex);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageMaterial, BELNOREL.ExceptionHandling.subErrors.formLoad, ex);
                 // Closing is posted with BeginInvoke because the form cannot be closed from inside
                 // its own Load handler.
                 this.BeginInvoke(new MethodInvoker(Close));
@@ -419,7 +419,7 @@ namespace BELNOREL.ChapyarForms
                     }
                     catch(Exception s)
                     {
-                        ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.frmManageMaterial.dgvMaterials_CellFormatting_2,s,false);
+                        ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.CellFormatting,s,false);
                     }
                     break;
                 case "qty":
@@ -448,7 +448,7 @@ namespace BELNOREL.ChapyarForms
                     }
                     catch(Exception f)
                     {
-                        ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.frmManageMaterial.dgvMaterials_CellFormatting_3,f,false);
+                        ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.CellFormatting,f,false);
                     }
                     break;
                 case "percent":
@@ -623,7 +623,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.frmManageMaterial.MasterTemplate_CellClick_4, ex, true);
+                ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.MasterTemplate_CellClick, ex, true);
             }
         }
 
@@ -653,7 +653,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.frmManageMaterial.rlvServices_DragDrop_5,ex,true);
+                ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.rlvServices_DragDrop,ex,true);
             }
         }
 
@@ -727,7 +727,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.frmManageMaterial.dgvMaterials_CellValueChanged_6, ex,true);
+                ErrorManager.writeError(classEnum.frmManageMaterial, subErrors.dgvMaterials_CellValueChanged, ex,true);
             }
             finally
             {
@@ -842,7 +842,7 @@ namespace BELNOREL.ChapyarForms
                     bool isNewSanad = SanadID == -1;
                     if (isNewSanad)
                     {
-                        SanadID = umsc.Insert(txtDescription.Text, txtOverallPrice.decimal_number, ucDatePicker1.SelectedDate.Value, cmxStore.SelectedInt);
+                        SanadID = umsc.Insert(txtDescription.Text, txtOverallPrice.decimal_number, ucDatePicker1.SelectedDate.Value, cmxStore.SelectedInt, false);
                     }
                     else
                     {
@@ -982,7 +982,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageMaterial, BELNOREL.ExceptionHandling.subErrors.frmManageMaterial.btnSubmit_Click, ex);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageMaterial, BELNOREL.ExceptionHandling.subErrors.btnSubmit_Click, ex);
             }
         }
 

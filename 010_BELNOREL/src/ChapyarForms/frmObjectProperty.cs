@@ -204,7 +204,7 @@ namespace BELNOREL.ChapyarForms
             {
                 // The lock check comes first, so nothing is validated or saved while the fiscal
                 // year is temporarily closed.
-                if (AccYearConclusionHelper.IsTemporaryConclusionMutationLocked(programPartsEnum.objectProperty))
+                if (AccYearConclusionHelper.IsTemporaryConclusionMutationLocked(programPartsEnum.objectProperty, accessTypeEnum.Edit))
                 {
                     tools.showMessageBox("خطا", "سال مالی فعلی به صورت موقت بسته شده است. امکان ثبت، ویرایش یا حذف در این بخش وجود ندارد.");
                     return;
@@ -258,7 +258,7 @@ namespace BELNOREL.ChapyarForms
                     return;
                 // UpdateInsert returns the saved ID. getSavedID reads it after the dialog closes,
                 // which matters for inserts and copies that had no ID before.
-                opc.ID = CurrentID = opc.UpdateInsert(opc);
+                opc.ID = CurrentID = opc.UpdateInsert(opc, opc.ENUM_ID == BELNOREL.ChapyarBT.Utils.ChapyarPropertyEnum.NULL, opc.ENUM_ID);
                 CurrentID = opc.ID;
                 submitted = true;
                 this.Close();

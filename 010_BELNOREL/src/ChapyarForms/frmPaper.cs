@@ -447,7 +447,7 @@ namespace BELNOREL.ChapyarForms
         {
             using (frmIDNameTable f = new frmIDNameTable())
             {
-                f.tableID = Utils.tablesEnum.paperTypeTable;
+                f.tableID = BELNOREL.ChapyarBT.BUS.tablesEnum.paperType;
                 f.ShowDialog();
                 // The table is refilled after the dialog closes so that entries added there appear
                 // in the combo. Table ID 2 feeds the type list.
@@ -479,7 +479,7 @@ namespace BELNOREL.ChapyarForms
         {
             using (frmIDNameTable f = new frmIDNameTable())
             {
-                f.tableID = Utils.tablesEnum.paperMaterialTable;
+                f.tableID = BELNOREL.ChapyarBT.BUS.tablesEnum.paperMaterial;
                 f.ShowDialog();
                 // Table ID 3 fills the separate material dataset, so it does not overwrite the
                 // type list.

@@ -179,7 +179,7 @@ namespace Telerik.WinControls.UI
             set { if (GridCell != null) GridCell.ReadOnly = value; }
         }
         public bool IsSelected { get { return GridCell?.Selected ?? false; } set { if (GridCell != null) GridCell.Selected = value; } }
-        public DataGridViewCellStyle Style { get { return GridCell?.Style ?? new DataGridViewCellStyle(); } }
+        public GridViewCellStyle Style { get { return new GridViewCellStyle(GridCell?.Style ?? new DataGridViewCellStyle()); } }
         public void BeginEdit() { if (GridCell != null) { GridCell.DataGridView.CurrentCell = GridCell; GridCell.DataGridView.BeginEdit(true); } }
         public void EnsureVisible() { }
 
@@ -334,5 +334,17 @@ namespace Telerik.WinControls.UI
         public void CopyTo(GridViewRowInfo[] array, int index) { rows.CopyTo(array, index); }
         public IEnumerator<GridViewRowInfo> GetEnumerator() { return rows.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    /// <summary>A cell's own style: the colours go to the grid cell's style underneath.</summary>
+    public class GridViewCellStyle
+    {
+        readonly DataGridViewCellStyle style;
+        internal GridViewCellStyle(DataGridViewCellStyle style) { this.style = style; }
+        public System.Drawing.Color BackColor { get { return style.BackColor; } set { style.BackColor = value; } }
+        public System.Drawing.Color ForeColor { get { return style.ForeColor; } set { style.ForeColor = value; } }
+        public bool CustomizeFill { get; set; }
+        public bool DrawFill { get; set; }
+        public int NumberOfColors { get; set; }
     }
 }

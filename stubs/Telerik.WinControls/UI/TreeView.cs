@@ -190,6 +190,15 @@ namespace Telerik.WinControls.UI
                     return true;
             return false;
         }
+
+        /// <summary>The nodes a drag carries: the dragged node (the tree selects one node at a time).</summary>
+        protected virtual List<RadTreeNode> GetDraggedNodes(RadTreeNode draggedNode)
+        {
+            var nodes = new List<RadTreeNode>();
+            if (draggedNode != null)
+                nodes.Add(draggedNode);
+            return nodes;
+        }
     }
 
     public class RadTreeView : TreeView, RadControl, ISupportInitialize
@@ -398,5 +407,36 @@ namespace Telerik.WinControls.UI
             dropTarget = (target as TreeNodeElement)?.Data;
             service.Drop(target, PointToClient(new Point(e.X, e.Y)));
         }
+
+        /// <summary>Every checked node of the tree, at any depth.</summary>
+        public IEnumerable<RadTreeNode> CheckedNodes { get { return Flatten(Nodes).Where(n => n.Checked).ToList(); } }
+        public bool KeyboardSearchEnabled { get; set; }
+        public bool ShowDragHint { get; set; }
+        public bool ShowDropHint { get; set; }
+        public event TreeNodeValueChangedEventHandler ValueChanged;
+
+        /// <summary>An in-place edit that ends with a new text sets it on the node and raises ValueChanged.</summary>
+        protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e)
+        {
+            base.OnAfterLabelEdit(e);
+            var node = e.Node as RadTreeNode;
+            if (e.CancelEdit || e.Label == null || node == null)
+                return;
+            e.CancelEdit = true;
+            node.Text = e.Label;
+            ValueChanged?.Invoke(this, new TreeNodeValueChangedEventArgs(node));
+        }
+
+        private static IEnumerable<RadTreeNode> Flatten(IEnumerable<RadTreeNode> nodes)
+        {
+            foreach (RadTreeNode node in nodes)
+            {
+                yield return node;
+                foreach (RadTreeNode child in Flatten(node.Nodes))
+                    yield return child;
+            }
+        }
     }
+
+    public delegate void TreeNodeValueChangedEventHandler(object sender, TreeNodeValueChangedEventArgs e);
 }

@@ -118,15 +118,15 @@ namespace mChapyar.user_control
             // same order as the grid rows.
             var dataRow = orderDataSet.orderItemServices.Rows[dgvData.SelectedRows[0].Index];
 
-            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.SERVICE_ID.ToString()] = oisc.SERVICE_ID;
+            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.serviceID.ToString()] = oisc.SERVICE_ID;
             dataRow["ServiceName"] = oisc.SERVICE.NAME;
-            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.RELATED_PARTNER_ID.ToString()] = oisc.RELATED_PARTNER_ID;
-            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.BUY_PRICE.ToString()] = oisc.BUY_PRICE;
-            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.OVERALL_BUY_PRICE.ToString()] = oisc.OVERALL_BUY_PRICE;
-            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.OVERALL_PRICE.ToString()] = oisc.OVERALL_PRICE;
+            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.relatedPartnerID.ToString()] = oisc.RELATED_PARTNER_ID;
+            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.buyPrice.ToString()] = oisc.BUY_PRICE;
+            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.overallBuyPrice.ToString()] = oisc.OVERALL_BUY_PRICE;
+            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.overallPrice.ToString()] = oisc.OVERALL_PRICE;
             dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.QTY.ToString()] = oisc.QTY;
-            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.VAHED_PERCENT.ToString()] = oisc.VAHED_PERCENT;
-            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.VAHED_PRICE.ToString()] = oisc.VAHED_PRICE;
+            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.vahedPercent.ToString()] = oisc.VAHED_PERCENT;
+            dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.vahedPrice.ToString()] = oisc.VAHED_PRICE;
             dataRow[BELNOREL.ChapyarBT.BUS.orderItemServicesEnum.DESCRIPTION.ToString()] = oisc.DESCRIPTION;
         }
 

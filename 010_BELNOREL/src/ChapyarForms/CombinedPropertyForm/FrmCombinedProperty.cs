@@ -69,7 +69,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
         private readonly ToastManager _toastHelper = new ToastManager();
 
         private DisplayDataType _currentDisplayDataType;
-        private CombinedPropertyPricingVO.PriceFieldEnum _currentPriceField = CombinedPropertyPricingVO.PriceFieldEnum.UnDefined;
+        private CombinedPropertyPricingVO.PriceFieldEnum _currentPriceField = CombinedPropertyPricingVO.PriceFieldEnum.UnKnown;
         private readonly DataTable _currentDataTable = new DataTable();
 
         private bool _saveNeedPricing;
@@ -208,14 +208,14 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
 
         private void UpdateFormByCurrentPriceField(CombinedPropertyPricingVO.PriceFieldEnum value)
         {
-            tool_ShowBuyPrice.Checked = value == CombinedPropertyPricingVO.PriceFieldEnum.Buy;
-            tool_ShowSellPrice.Checked = value == CombinedPropertyPricingVO.PriceFieldEnum.Sell;
+            tool_ShowBuyPrice.Checked = value == CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice;
+            tool_ShowSellPrice.Checked = value == CombinedPropertyPricingVO.PriceFieldEnum.SellPrice;
 
-            if (value == CombinedPropertyPricingVO.PriceFieldEnum.Sell)
+            if (value == CombinedPropertyPricingVO.PriceFieldEnum.SellPrice)
             {
                 tool_SelectPriceType.Text = tool_ShowSellPrice.Text;
             }
-            else if (value == CombinedPropertyPricingVO.PriceFieldEnum.Buy)
+            else if (value == CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice)
             {
                 tool_SelectPriceType.Text = tool_ShowBuyPrice.Text;
             }
@@ -524,7 +524,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
             if (menuItem != null)
             {
                 Debug.Assert(menuItem.Tag != null, "menuItem.Tag != null");
-                CombinedPropertyPricingVO.PriceFieldEnum value = ((bool)(menuItem.Tag?.ToString() == "buy") && menuItem.Checked) ? CombinedPropertyPricingVO.PriceFieldEnum.Buy : CombinedPropertyPricingVO.PriceFieldEnum.Sell;
+                CombinedPropertyPricingVO.PriceFieldEnum value = ((bool)(menuItem.Tag?.ToString() == "buy") && menuItem.Checked) ? CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice : CombinedPropertyPricingVO.PriceFieldEnum.SellPrice;
                 UpdateCurrentPriceField(value);
             }
         }
@@ -896,7 +896,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
 
                     for (var i = 0; i < treeListView1.Items.Count; i++)
                     {
-                        object item = treeListView1.Items[i].RowObject;
+                        object item = ((OLVListItem)treeListView1.Items[i]).RowObject;
                         if (ids.Any(p => p.ToString().Equals((item as DataRowView)?["ID"].ToString())))
                         {
                             treeListView1.CheckObject(item);
@@ -1248,7 +1248,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
             foreach (int id in CurrentCombinedPropertiesNodeObject.Select(p => p.Id))
             {
                 if (!IntervalManager.CheckForHasRefID(id))
-                    SetPriceTypeByRefID(id, CombinedPropertyVO.PricingTypeEnum.SimplePrice);
+                    SetPriceTypeByRefID(id, CombinedPropertyVO.PricingTypeEnum.Simple);
             }
         }
 
@@ -1365,11 +1365,11 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                             lstCombinedid.Add(combinedid);
                             foreach (groupsClass grp in CurrentGroupList)
                             {
-                                var columnName = GetColumnName(grp, CombinedPropertyPricingVO.PriceFieldEnum.Sell);
+                                var columnName = GetColumnName(grp, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
 
                                 gridRow[columnName] = "0";
 
-                                columnName = GetColumnName(grp, CombinedPropertyPricingVO.PriceFieldEnum.Buy);
+                                columnName = GetColumnName(grp, CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice);
                                 gridRow[columnName] = "0";
                             }
                         }
@@ -1383,8 +1383,8 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                                 uc.AddRecord(combinedid, displayValue);
 
                                 if (uc.CurrentType == AdvancedPricingTypeEnum.Interval)
-                                    combinedVO.PricingType = CombinedPropertyVO.PricingTypeEnum.IntervalPrice;
-                                else combinedVO.PricingType = CombinedPropertyVO.PricingTypeEnum.TemplatePrice;
+                                    combinedVO.PricingType = CombinedPropertyVO.PricingTypeEnum.Interval;
+                                else combinedVO.PricingType = CombinedPropertyVO.PricingTypeEnum.Stair;
 
                                 if (combinedVO.ListOfPricingValue != null)
                                 {
@@ -1421,7 +1421,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
         {
             _saveNeedPricing = true;
             if (!IntervalManager.CheckForHasRefID(RefID))
-                SetPriceTypeByRefID(RefID, CombinedPropertyVO.PricingTypeEnum.SimplePrice);
+                SetPriceTypeByRefID(RefID, CombinedPropertyVO.PricingTypeEnum.Simple);
         }
 
 
@@ -2154,7 +2154,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
             treeListView1.ShowKeyColumns = false;
             treeListView1.DataSource = _currentDataTable;
             treeListView1.ExpandAll();
-            CurrentPriceField = CombinedPropertyPricingVO.PriceFieldEnum.Sell;
+            CurrentPriceField = CombinedPropertyPricingVO.PriceFieldEnum.SellPrice;
             tool_ShowSellPrice.Checked = true;
         }
 
@@ -2179,7 +2179,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
             CurrentGroupList = bus.getList(bus.selectRelToGroupType(groupTypeEnum.PersonPrice));
             foreach (groupsClass group in CurrentGroupList)
             {
-                string buyColumnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.Buy);
+                string buyColumnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice);
                 _currentDataTable.Columns.Add(buyColumnName, typeof(decimal));
 
                 var column = new OLVColumn();
@@ -2193,7 +2193,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                 treeListView1.AllColumns.Add(column);
                 treeListView1.Columns.Add(column);
 
-                string sellColumnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.Sell);
+                string sellColumnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
                 _currentDataTable.Columns.Add(sellColumnName, typeof(decimal));
                 _dicColumnByPriceGroup.Add(group.ID, column);
             }
@@ -2251,7 +2251,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
         private static string GetColumnName(groupsClass item, CombinedPropertyPricingVO.PriceFieldEnum field)
         {
             string name = "Group_" + item.ID;
-            if (field == CombinedPropertyPricingVO.PriceFieldEnum.Sell) return name + "_Sell";
+            if (field == CombinedPropertyPricingVO.PriceFieldEnum.SellPrice) return name + "_Sell";
             return name + "_Buy";
         }
 
@@ -2270,7 +2270,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
             {
                 // With the filter on, only nodes with a non-zero price in the price field
                 // currently shown (buy or sell) are kept.
-                if (showOnlyNonZero && !vo.CheckHasNonZeroPricing(CurrentPriceField == CombinedPropertyPricingVO.PriceFieldEnum.Sell)) continue;
+                if (showOnlyNonZero && !vo.CheckHasNonZeroPricing(CurrentPriceField == CombinedPropertyPricingVO.PriceFieldEnum.SellPrice)) continue;
                 lstVisible.Add(vo);
             }
 
@@ -2305,10 +2305,10 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
 
             foreach (groupsClass group in CurrentGroupList)
             {
-                var columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.Sell);
-                newRow[columnName] = item.GetPriceByGroupID(group.ID, CombinedPropertyPricingVO.PriceFieldEnum.Sell);
-                columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.Buy);
-                newRow[columnName] = item.GetPriceByGroupID(group.ID, CombinedPropertyPricingVO.PriceFieldEnum.Buy);
+                var columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
+                newRow[columnName] = item.GetPriceByGroupID(group.ID, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
+                columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice);
+                newRow[columnName] = item.GetPriceByGroupID(group.ID, CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice);
             }
 
             return newRow;
@@ -2330,16 +2330,16 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
 
                 foreach (groupsClass group in CurrentGroupList)
                 {
-                    var columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.Sell);
+                    var columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
                     // A direct cast to decimal needs a value in each price cell.
                     // FillDataRowFromCombinedObject fills every group's buy and sell columns for
                     // each row it creates.
                     var price = (decimal)_currentDataTable.Rows[i][columnName];
-                    vo.SetPriceByGroupID(group.ID, price, CombinedPropertyPricingVO.PriceFieldEnum.Sell);
+                    vo.SetPriceByGroupID(group.ID, price, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
 
-                    columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.Buy);
+                    columnName = GetColumnName(group, CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice);
                     price = (decimal)_currentDataTable.Rows[i][columnName];
-                    vo.SetPriceByGroupID(group.ID, price, CombinedPropertyPricingVO.PriceFieldEnum.Buy);
+                    vo.SetPriceByGroupID(group.ID, price, CombinedPropertyPricingVO.PriceFieldEnum.BuyPrice);
                 }
             }
         }
@@ -2515,7 +2515,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                     CombinedPropertyVO vo = CurrentCombinedPropertiesNodeObject.FirstOrDefault(p => p.Id == id);
                     if (vo != null)
                     {
-                        if (vo.PricingType == CombinedPropertyVO.PricingTypeEnum.SimplePrice) e.Item.ForeColor = Color.Black;
+                        if (vo.PricingType == CombinedPropertyVO.PricingTypeEnum.Simple) e.Item.ForeColor = Color.Black;
                         else e.Item.ForeColor = Color.Red;
 
                         if (vo.Invisible) e.Item.BackColor = Color.LightGray;

@@ -96,7 +96,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                    // Each cell gets the combination's price for that group; the column is typed
                    // decimal, so the value must convert to decimal.
                    newRow[columnName] =
-                        comb.GetPriceByGroupID(group.ID);
+                        comb.GetPriceByGroupID(group.ID, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
                 }
 
                 ret.Rows.Add(newRow);
@@ -132,7 +132,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                     // here.
                     var price = (decimal)(table.Rows[i][columnName]);
 
-                    vo.SetPriceByGroupID(group.ID, price);
+                    vo.SetPriceByGroupID(group.ID, price, CombinedPropertyPricingVO.PriceFieldEnum.SellPrice);
                 }
             }
         }

@@ -3,18 +3,17 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using mChapyar.utils_class;
 using toolsSpace;
-using mChapyar.database_classes;
+using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
-using kalaClass = mChapyar.database_classes.kalaClass;
-using configurationClass = mChapyar.database_classes.configurationClass;
+using BELNOREL.ChapyarBT.ProgramSetting;
+using BELNOREL.ExceptionHandling;
 using BELNOREL.Tools;
-using combinationRelateToEnum = BELNOREL.ChapyarBT.BUS.combinationRelateToEnum;
-using kalaCombinationEnum = BELNOREL.ChapyarBT.BUS.kalaCombinationEnum;
-using kalaEnum = BELNOREL.ChapyarBT.BUS.kalaEnum;
+using errorHandler = BELNOREL.ExceptionHandling.ErrorHandler;
+using userBehaviourLogStatic = mChapyar.database_classes.userBehaviourLogStatic;
+using behaviourTypeEnum = mChapyar.database_classes.behaviourTypeEnum;
 
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     public partial class frmKalaCombination : Telerik.WinControls.UI.RadForm
     {
@@ -117,7 +116,7 @@ namespace mChapyar
 
         private void frmKalaCombination_Load(object sender, EventArgs e)
         {
-            userBehaviourLogStatic.insert(mChapyar.Properties.Settings.Default.userID, behaviourTypeEnum.open_form, this.Name);
+            userBehaviourLogStatic.insert(mainDataBase.GlobalUserID, behaviourTypeEnum.open_form, this.Name);
 
             if (!mySettingClass.isModuleActive(ModulesEnum.کالای_ترکیبی))
             {
@@ -260,7 +259,7 @@ namespace mChapyar
 
         private void frmKalaCombination_FormClosed(object sender, FormClosedEventArgs e)
         {
-            userBehaviourLogStatic.insert(mChapyar.Properties.Settings.Default.userID, behaviourTypeEnum.close_form, this.Name);
+            userBehaviourLogStatic.insert(mainDataBase.GlobalUserID, behaviourTypeEnum.close_form, this.Name);
             // The configuration loaded in Load is disposed here, once the form has closed.
             config.Dispose();
         }
@@ -273,7 +272,7 @@ namespace mChapyar
                 case "delete":
                     GridCommandCellElement commandCell = e.CellElement as GridCommandCellElement;
                     commandCell.CommandButton.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-                    commandCell.CommandButton.Image = mChapyar.Properties.Resources.delete;
+                    commandCell.CommandButton.Image = BELNOREL.ChapyarForms.Properties.Resources.delete;
                     break;
             }
         }

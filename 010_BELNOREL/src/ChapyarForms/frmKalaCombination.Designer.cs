@@ -1,4 +1,4 @@
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     partial class frmKalaCombination
     {
@@ -104,7 +104,7 @@ namespace mChapyar
             this.txtHeightProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label22 = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.ucSelectKala1 = new mChapyar.user_control.ucSelectKala();
+            this.ucSelectKala1 = new BELNOREL.UserControls.ucSelectKala();
             this.rdbQtyMetrProportion = new Telerik.WinControls.UI.RadRadioButton();
             this.txtQtyMetrProportion = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblQtyMetrProportion = new System.Windows.Forms.Label();
@@ -120,7 +120,7 @@ namespace mChapyar
             this.panel2 = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.panel4 = new System.Windows.Forms.Panel();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel3 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.cmxMetrajXQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.combinationRelateToEnumManagerBindingSource4)).BeginInit();
@@ -168,9 +168,9 @@ namespace mChapyar
             // 
             // enumBinder1
             // 
-            this.enumBinder1.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            this.enumBinder1.Source = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn1.DataSource = this.enumBinder1;
-            gridViewComboBoxColumn1.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn1.DataType = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn1.DisplayMember = "Description";
             gridViewComboBoxColumn1.FieldName = "WIDTH_RELATE_TO";
             gridViewComboBoxColumn1.HeaderText = "WIDTH_RELATE_TO";
@@ -181,9 +181,9 @@ namespace mChapyar
             // 
             // enumBinder2
             // 
-            this.enumBinder2.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            this.enumBinder2.Source = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn2.DataSource = this.enumBinder2;
-            gridViewComboBoxColumn2.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn2.DataType = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn2.DisplayMember = "Description";
             gridViewComboBoxColumn2.FieldName = "HEIGHT_RELATE_TO";
             gridViewComboBoxColumn2.HeaderText = "HEIGHT_RELATE_TO";
@@ -194,9 +194,9 @@ namespace mChapyar
             // 
             // enumBinder3
             // 
-            this.enumBinder3.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            this.enumBinder3.Source = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn3.DataSource = this.enumBinder3;
-            gridViewComboBoxColumn3.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn3.DataType = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn3.DisplayMember = "Description";
             gridViewComboBoxColumn3.FieldName = "METRAJ_RELATE_TO";
             gridViewComboBoxColumn3.HeaderText = "METRAJ_RELATE_TO";
@@ -207,9 +207,9 @@ namespace mChapyar
             // 
             // enumBinder4
             // 
-            this.enumBinder4.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            this.enumBinder4.Source = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn4.DataSource = this.enumBinder4;
-            gridViewComboBoxColumn4.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn4.DataType = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn4.DisplayMember = "Description";
             gridViewComboBoxColumn4.FieldName = "QTY_RELATE_TO";
             gridViewComboBoxColumn4.HeaderText = "QTY_RELATE_TO";
@@ -220,9 +220,9 @@ namespace mChapyar
             // 
             // enumBinder5
             // 
-            this.enumBinder5.Source = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            this.enumBinder5.Source = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn5.DataSource = this.enumBinder5;
-            gridViewComboBoxColumn5.DataType = typeof(mChapyar.database_classes.combinationRelateToEnum);
+            gridViewComboBoxColumn5.DataType = typeof(BELNOREL.ChapyarBT.BUS.combinationRelateToEnum);
             gridViewComboBoxColumn5.DisplayMember = "Description";
             gridViewComboBoxColumn5.FieldName = "METRAJ_X_QTY_RELATE_TO";
             gridViewComboBoxColumn5.HeaderText = "METRAJ_X_QTY_RELATE_TO";
@@ -351,7 +351,7 @@ namespace mChapyar
             this.btnAddKalaCombination.Controls.Add(this.farsiTextBox9);
             this.btnAddKalaCombination.Controls.Add(this.farsiTextBox10);
             this.btnAddKalaCombination.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnAddKalaCombination.Image = mChapyar.Properties.Resources.add;
+            this.btnAddKalaCombination.Image = BELNOREL.ChapyarForms.Properties.Resources.add;
             this.btnAddKalaCombination.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAddKalaCombination.Location = new System.Drawing.Point(528, 1);
             this.btnAddKalaCombination.Name = "btnAddKalaCombination";
@@ -879,7 +879,7 @@ namespace mChapyar
             gridViewTextBoxColumn6.Name = "METRAJ_X_QTY_RELATE_TO_NAME";
             gridViewTextBoxColumn6.ReadOnly = true;
             gridViewTextBoxColumn6.Width = 113;
-            gridViewTextBoxColumn7.DataType = typeof(mChapyar.database_classes.kalaClass);
+            gridViewTextBoxColumn7.DataType = typeof(BELNOREL.ChapyarBT.BUS.kalaClass);
             gridViewTextBoxColumn7.EnableExpressionEditor = false;
             gridViewTextBoxColumn7.FieldName = "MAIN_KALA";
             gridViewTextBoxColumn7.HeaderText = "MAIN_KALA";
@@ -895,7 +895,7 @@ namespace mChapyar
             gridViewTextBoxColumn8.IsVisible = false;
             gridViewTextBoxColumn8.Name = "MAIN_KALA_NAME";
             gridViewTextBoxColumn8.ReadOnly = true;
-            gridViewTextBoxColumn9.DataType = typeof(mChapyar.database_classes.kalaClass);
+            gridViewTextBoxColumn9.DataType = typeof(BELNOREL.ChapyarBT.BUS.kalaClass);
             gridViewTextBoxColumn9.EnableExpressionEditor = false;
             gridViewTextBoxColumn9.FieldName = "COMBINED_OF_KALA";
             gridViewTextBoxColumn9.HeaderText = "COMBINED_OF_KALA";
@@ -946,7 +946,7 @@ namespace mChapyar
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCancel.Image = mChapyar.Properties.Resources.cancel2;
+            this.btnCancel.Image = BELNOREL.ChapyarForms.Properties.Resources.cancel2;
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.Location = new System.Drawing.Point(501, 3);
             this.btnCancel.Name = "btnCancel";
@@ -960,7 +960,7 @@ namespace mChapyar
             // 
             this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSubmit.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnSubmit.Image = mChapyar.Properties.Resources.ok;
+            this.btnSubmit.Image = BELNOREL.ChapyarForms.Properties.Resources.ok;
             this.btnSubmit.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSubmit.Location = new System.Drawing.Point(600, 3);
             this.btnSubmit.Name = "btnSubmit";
@@ -974,7 +974,7 @@ namespace mChapyar
             // 
             this.btnDeleteRecord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnDeleteRecord.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteRecord.Image = mChapyar.Properties.Resources.delete;
+            this.btnDeleteRecord.Image = BELNOREL.ChapyarForms.Properties.Resources.delete;
             this.btnDeleteRecord.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnDeleteRecord.Location = new System.Drawing.Point(48, 3);
             this.btnDeleteRecord.Name = "btnDeleteRecord";
@@ -1185,8 +1185,8 @@ namespace mChapyar
             // 
             this.ucSelectKala1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ucSelectKala1.CaptionWidth = 50;
-            this.ucSelectKala1.CMX_StuffType_ListType = mChapyar.user_control.ItemListType.StuffType_KalaPaper;
-            this.ucSelectKala1.DefaultStuffType = mChapyar.database_classes.StuffTypeEnum.Kala;
+            this.ucSelectKala1.CMX_StuffType_ListType = BELNOREL.UserControls.ItemListType.StuffType_KalaPaper;
+            this.ucSelectKala1.DefaultStuffType = BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala;
             this.ucSelectKala1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ucSelectKala1.Location = new System.Drawing.Point(299, 3);
             this.ucSelectKala1.Name = "ucSelectKala1";
@@ -1194,7 +1194,7 @@ namespace mChapyar
             this.ucSelectKala1.SelectedGroupID = -1;
             this.ucSelectKala1.SelectedRasteID = -1;
             this.ucSelectKala1.SelectedStuffID = -1;
-            this.ucSelectKala1.SelectedStuffType = mChapyar.database_classes.StuffTypeEnum.Initiator;
+            this.ucSelectKala1.SelectedStuffType = BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Initiator;
             this.ucSelectKala1.ShowAll = false;
             this.ucSelectKala1.ShowSearchGroupButton = false;
             this.ucSelectKala1.ShowSearchKalaButton = true;
@@ -1551,7 +1551,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder5;
         private System.Windows.Forms.BindingSource kalaCombinationClassBindingSource;
         private Telerik.WinControls.UI.RadButton btnDeleteRecord;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadCheckBox chxPerformAfterOrderAdded;
         private Telerik.WinControls.UI.RadCollapsiblePanel radCollapsiblePanel1;
         private System.Windows.Forms.Label label14;
@@ -1602,6 +1602,6 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadRadioButton rdbMetrMetrProportion;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMetrMetrProportion;
         private System.Windows.Forms.Label lblMetrMetrProportion;
-        private mChapyar.user_control.ucSelectKala ucSelectKala1;
+        private BELNOREL.UserControls.ucSelectKala ucSelectKala1;
     }
 }

@@ -118,7 +118,7 @@ namespace BELNOREL.ChapyarForms
                 }
                 catch (Exception ex)
                 {
-                    ErrorManager.writeError(raste, UpdatePriorityDatabase, ex, true);
+                    ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.UpdatePriority, ex, true);
                 }
             }
 
@@ -148,7 +148,7 @@ namespace BELNOREL.ChapyarForms
                     }
                     catch (Exception ex)
                     {
-                        ErrorManager.writeError(raste, deleteRaste, ex, true);
+                        ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.delete, ex, true);
                         toolsSpace.tools.showMessageBox("خطا", "خطا در حذف رسته، لطفا دوباره امتحان کنید");
                     }
                 }
@@ -250,7 +250,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(raste, editRaste, ex, true);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.btnEdit_Click, ex, true);
             }
         }
 
@@ -349,7 +349,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(raste, printRaste, ex, true);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.btnPrint_Click, ex, true);
             }
 
 

@@ -93,7 +93,7 @@ namespace Telerik.WinControls
 namespace Telerik.WinControls.UI.Data
 {
     /// <summary>Gives a list control or column the values of an enum: each with its name as text.</summary>
-    public class EnumBinder
+    public class EnumBinder : IListSource
     {
         private Type source;
         private object target;
@@ -117,6 +117,15 @@ namespace Telerik.WinControls.UI.Data
             properties.Find("DisplayMember", false)?.SetValue(target, "Description");
             properties.Find("ValueMember", false)?.SetValue(target, "Value");
             properties.Find("DataSource", false)?.SetValue(target, items);
+        }
+
+        /// <summary>Set as a list's or column's DataSource, the binder gives the enum's items.</summary>
+        public bool ContainsListCollection { get { return false; } }
+        public System.Collections.IList GetList()
+        {
+            if (source == null || !source.IsEnum)
+                return new List<EnumItem>();
+            return Enum.GetValues(source).Cast<object>().Select(v => new EnumItem { Description = Enum.GetName(source, v), Value = v }).ToList();
         }
     }
 }

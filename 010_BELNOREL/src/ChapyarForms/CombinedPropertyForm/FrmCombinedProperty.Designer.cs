@@ -199,6 +199,8 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
             this.treeListView1.AllColumns.Add(this.AddTypeText);
             this.treeListView1.Columns.AddRange(new ColumnHeader[] { this.SelfCombinationValue, this.AddTypeText });
             this.treeListView1.CheckBoxes = true;
+            this.treeListView1.IsSimpleDragSource = true;
+            this.treeListView1.IsSimpleDropSink = true;
             this.treeListView1.FullRowSelect = true;
             this.treeListView1.Dock = DockStyle.Fill;
             this.treeListView1.RightToLeft = RightToLeft.Yes;

@@ -158,6 +158,14 @@ namespace Telegram.Td.Api
         public string LastName { get; set; }
         public string Username { get; set; }
         public string PhoneNumber { get; set; }
+        public Usernames Usernames { get; set; }
+    }
+
+    public class Usernames : BaseObject
+    {
+        public string[] ActiveUsernames { get; set; }
+        public string EditableUsername { get; set; }
+        public override string ToString() => EditableUsername;
     }
 
     public class Users : BaseObject

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
-using BELNOREL.ChapyarBT.chapYarDataSetTableAdapters;
+using BELNOREL.ChapyarBT.BUS;
 
 namespace BELNOREL.ChapyarForms
 {
@@ -20,6 +20,12 @@ namespace BELNOREL.ChapyarForms
         /// <summary>The chosen row's id, or -1 when none was chosen.</summary>
         public int selectedID { get; set; } = -1;
 
+        /// <summary>Deleted rows are listed too (the settlement of a deleted heading looks for its owner).</summary>
+        public bool IncludeDeletedRecords { get; set; }
+
+        /// <summary>The row whose heading has this code is selected when the list opens.</summary>
+        public string FocusSarfaslCode { get; set; }
+
         public frmManageCash()
         {
             this.Text = "مدیریت صندوق‌ها";
@@ -33,7 +39,7 @@ namespace BELNOREL.ChapyarForms
             this.Font = SystemFonts.MessageBoxFont;
 
             var layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 1, Padding = new Padding(12), RightToLeft = RightToLeft.No };
-            _lstRows = new ListBox { RightToLeft = RightToLeft.Yes, Width = 300, Height = 320, DisplayMember = "name", ValueMember = "id" };
+            _lstRows = new ListBox { RightToLeft = RightToLeft.Yes, Width = 300, Height = 320, DisplayMember = "CASH_NAME", ValueMember = "ID" };
             _lstRows.DoubleClick += BtnSelect_Click;
             _btnSelect = new Button { Text = "انتخاب" };
             _btnSelect.Click += BtnSelect_Click;
@@ -51,10 +57,13 @@ namespace BELNOREL.ChapyarForms
         private void FrmManageUser_Load(object sender, EventArgs e)
         {
             _btnSelect.Visible = selectMode;
-            var rows = new chapYarDataSet.cashDataTable();
-            // Every cash type; deleted cash boxes are left out by the query.
-            new cashTableAdapter().FillByCashTypeExtendedRow(rows, -1, false);
+            var rowsClass = new cashClass();
+            rowsClass.openConnection();
+            var rows = rowsClass.getList(rowsClass.selectAll(-1, IncludeDeletedRecords ? -1 : 0));
+            rowsClass.closeConnection();
             _lstRows.DataSource = rows;
+            if (!string.IsNullOrWhiteSpace(FocusSarfaslCode))
+                _lstRows.SelectedIndex = rows.FindIndex(r => r.SARFASL_CODE == FocusSarfaslCode || r.SARFASL_CODE2 == FocusSarfaslCode);
         }
 
         private void BtnSelect_Click(object sender, EventArgs e)

@@ -7672,7 +7672,7 @@ namespace BELNOREL.ChapyarBT {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnid = base.Columns["id"];
-                this.columnname = base.Columns["name"];
+                this.columnname = base.Columns["cashName"];
                 this.columncashType = base.Columns["cashType"];
             }
             
@@ -7680,7 +7680,7 @@ namespace BELNOREL.ChapyarBT {
             private void InitClass() {
                 this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid);
-                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnname = new global::System.Data.DataColumn("cashName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnname);
                 this.columncashType = new global::System.Data.DataColumn("cashType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncashType);
@@ -12665,11 +12665,11 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT id, name + N' - ' + accountNumber AS nameNumber FROM bankAccount WHERE deleted = 0";
+            this._commandCollection[0].CommandText = "SELECT ba.id, b.name + N' - ' + ba.bankAccountNo AS nameNumber FROM bankAccount ba LEFT JOIN banks b ON b.id = ba.bankID WHERE ba.isDelete = 0";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT id, name + N' - ' + accountNumber AS nameNumber FROM bankAccount WHERE deleted = 0 UNION ALL SELECT -1, N'انتخاب نشده'";
+            this._commandCollection[1].CommandText = "SELECT ba.id, b.name + N' - ' + ba.bankAccountNo AS nameNumber FROM bankAccount ba LEFT JOIN banks b ON b.id = ba.bankID WHERE ba.isDelete = 0 UNION ALL SELECT -1, N'انتخاب نشده'";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -13222,7 +13222,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "cash";
             tableMapping.ColumnMappings.Add("id", "id");
-            tableMapping.ColumnMappings.Add("name", "name");
+            tableMapping.ColumnMappings.Add("cashName", "cashName");
             tableMapping.ColumnMappings.Add("cashType", "cashType");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -13238,7 +13238,7 @@ namespace BELNOREL.ChapyarBT.chapYarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT id, name, cashType FROM cash WHERE deleted = 0 AND (@cashType = -1 OR cashType = @cashType) UNION ALL SELECT -1, N'انتخاب نشده', -1 WHERE @extended = 1";
+            this._commandCollection[0].CommandText = "SELECT id, cashName, cashType FROM cash WHERE isDelete = 0 AND (@cashType = -1 OR cashType = @cashType) UNION ALL SELECT -1, N'انتخاب نشده', -1 WHERE @extended = 1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@cashType", global::System.Data.SqlDbType.Int));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@extended", global::System.Data.SqlDbType.Bit));

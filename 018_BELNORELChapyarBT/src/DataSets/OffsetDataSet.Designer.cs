@@ -3689,11 +3689,29 @@ namespace BELNOREL.ChapyarBT.OffsetDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT l.id, l.name, l.width, l.height, l.vahedID, v.name AS vahedName, l.printVahedID, l.description, l.entryDate, l.modifyDate FROM LithographyNew l LEFT JOIN vahed v ON v.id = l.vahedID UNION ALL SELECT -1, N'نامشخص', 0, 0, -1, N'', -1, N'', GETDATE(), GETDATE()";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT l.id, l.name, l.width, l.height, l.vahedID, v.name AS vahedName, l.printVahedID, l.description, l.entryDate, l.modifyDate FROM LithographyNew l LEFT JOIN vahed v ON v.id = l.vahedID WHERE l.name LIKE @search";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@search", global::System.Data.SqlDbType.NVarChar, 4000));
+        }
+
+        /// <summary>
+        /// The lithographies whose name matches search (a LIKE pattern).
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillBySearch(OffsetDataSet.LithographyNewDataTable dataTable, string search) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)search) ?? global::System.DBNull.Value;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -309,6 +309,9 @@ namespace BELNOREL.ChapyarBT.BUS
             finance = (financeType)cr.finance;
             try { chequeBandID = cr.chequeBandID; }
             catch (Exception) { chequeBandID = -1; }
+            isOpening = cr["IsOpening"] as bool? ?? false;
+            openingMidYear = cr["IS_MIDYEAR"] as bool? ?? false;
+            sayadID = cr["sayadId"] as string ?? "";
 
             account.con = con;
             account.select(accountID, true);

@@ -555,6 +555,28 @@ namespace BELNOREL.ChapyarBT {
                 base.Columns.Add(this.columndescription);
                 this.columnentryDate = new global::System.Data.DataColumn("entryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnentryDate);
+                // the names the cheque grid shows beside the ids, and the opening and Sayad columns
+                foreach (string name in DisplayColumns)
+                    base.Columns.Add(name, typeof(string));
+                base.Columns.Add("IsOpening", typeof(bool));
+                base.Columns.Add("IS_MIDYEAR", typeof(bool));
+                base.Columns.Add("sayadId", typeof(string));
+            }
+
+            static readonly string[] DisplayColumns = { "personName", "chequeName", "dryft_prdkht", "bankName", "cashName", "kharjName", "userName", "accountName", "fa_status", "kharjRefName" };
+
+            /// <summary>
+            /// Adds a cheque's row with the names the grid shows, in the order the cheque screen
+            /// passes them.
+            /// </summary>
+            public chequeRow AddchequeRow(int id, string serial, global::System.DateTime entryDate, global::System.DateTime chequeDate, int personID, bool isDaryafti, decimal price, int accountID, int bankID, string bankAccountNo, string bankBranch, bool isDelete, int status, string description, int cashID, int laidToAccountID, int kharjID, int lastLogID, int accYearID, int userID, string poshtNomre, string personName, string chequeName, string dryft_prdkht, string bankName, string cashName, string kharjName, string userName, string accountName, string fa_status, int kharjRef, string kharjRefName, string entrySarfaslCode, int chequeSetID, int finance, int chequeBandID, bool isOpening, bool openingMidYear, string sayadId) {
+                chequeRow row = this.NewchequeRow();
+                object[] values = { id, serial, entryDate, chequeDate, personID, isDaryafti, price, accountID, bankID, bankAccountNo, bankBranch, isDelete, status, description, cashID, laidToAccountID, kharjID, lastLogID, accYearID, userID, poshtNomre, personName, chequeName, dryft_prdkht, bankName, cashName, kharjName, userName, accountName, fa_status, kharjRef, kharjRefName, entrySarfaslCode, chequeSetID, finance, chequeBandID, isOpening, openingMidYear, sayadId };
+                string[] names = { "id", "serial", "entryDate", "chequeDate", "personID", "isDaryafti", "price", "accountID", "bankID", "bankAccountNo", "bankBranch", "isDelete", "status", "description", "cashID", "laidToAccountID", "kharjID", "lastLogID", "accYearID", "userID", "poshtNomre", "personName", "chequeName", "dryft_prdkht", "bankName", "cashName", "kharjName", "userName", "accountName", "fa_status", "kharjRef", "kharjRefName", "entrySarfaslCode", "chequeSetID", "finance", "chequeBandID", "IsOpening", "IS_MIDYEAR", "sayadId" };
+                for (int i = 0; i < names.Length; i++)
+                    row[names[i]] = values[i] ?? global::System.DBNull.Value;
+                this.Rows.Add(row);
+                return row;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

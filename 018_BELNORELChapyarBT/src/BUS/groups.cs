@@ -247,6 +247,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@gt", (int)_groupType);
                 if (_searchSTR != "")
                     cmd.Parameters.AddWithValue("@searchStr", tools.replaceACharWithPercent(_searchSTR, true, '*'));
+                // Its callers read the list straight from here, so the connection is opened here.
+                openConnection();
                 return cmd.ExecuteReader();
             }
             catch (Exception ex)

@@ -1371,6 +1371,7 @@ namespace BELNOREL.ChapyarBT {
             private global::System.Data.DataColumn columnrefType;
             
             private global::System.Data.DataColumn columntsRefType;
+            private global::System.Data.DataColumn columntsRefID;
             
             private global::System.Data.DataColumn columnsarfaslCode;
             
@@ -1451,6 +1452,13 @@ namespace BELNOREL.ChapyarBT {
             public global::System.Data.DataColumn tsRefTypeColumn {
                 get {
                     return this.columntsRefType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tsRefIDColumn {
+                get {
+                    return this.columntsRefID;
                 }
             }
             
@@ -1537,6 +1545,7 @@ namespace BELNOREL.ChapyarBT {
                 this.columnrefID = base.Columns["refID"];
                 this.columnrefType = base.Columns["refType"];
                 this.columntsRefType = base.Columns["tsRefType"];
+                this.columntsRefID = base.Columns["tsRefID"];
                 this.columnsarfaslCode = base.Columns["sarfaslCode"];
                 this.columnbedehkar = base.Columns["bedehkar"];
                 this.columnbestankar = base.Columns["bestankar"];
@@ -1558,6 +1567,8 @@ namespace BELNOREL.ChapyarBT {
                 base.Columns.Add(this.columnrefType);
                 this.columntsRefType = new global::System.Data.DataColumn("tsRefType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntsRefType);
+                this.columntsRefID = new global::System.Data.DataColumn("tsRefID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntsRefID);
                 this.columnsarfaslCode = new global::System.Data.DataColumn("sarfaslCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsarfaslCode);
                 this.columnbedehkar = new global::System.Data.DataColumn("bedehkar", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -1727,6 +1738,21 @@ namespace BELNOREL.ChapyarBT {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int tsRefID {
+                get {
+                    try {
+                        return ((int)(this[this.tableselect_transactionSanad_list.tsRefIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tsRefID\' in table \'select_transactionSanad_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableselect_transactionSanad_list.tsRefIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string sarfaslCode {
                 get {
                     try {
@@ -1859,6 +1885,16 @@ namespace BELNOREL.ChapyarBT {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettsRefTypeNull() {
                 this[this.tableselect_transactionSanad_list.tsRefTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstsRefIDNull() {
+                return this.IsNull(this.tableselect_transactionSanad_list.tsRefIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettsRefIDNull() {
+                this[this.tableselect_transactionSanad_list.tsRefIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4206,6 +4242,7 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("refID", "refID");
             tableMapping.ColumnMappings.Add("refType", "refType");
             tableMapping.ColumnMappings.Add("tsRefType", "tsRefType");
+            tableMapping.ColumnMappings.Add("tsRefID", "tsRefID");
             tableMapping.ColumnMappings.Add("sarfaslCode", "sarfaslCode");
             tableMapping.ColumnMappings.Add("bedehkar", "bedehkar");
             tableMapping.ColumnMappings.Add("bestankar", "bestankar");

@@ -761,6 +761,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
                 if (items.Count == 0) return 0;
 
+                // As in insert, the default date means now, by the server's clock.
+                if (entryDate == new DateTime())
+                    entryDate = dataBaseUtils.get_server_current_dateTime(con.ConnectionString);
                 var mainKala = new kalaClass();
                 mainKala.select(mainKalaID, true, false);
                 string description = "سند مواد مصرفی " + mainKala.NAME;

@@ -36,6 +36,25 @@ namespace BELNOREL.UserControls
             btnManageGroups.Click += BtnManageGroups_Click;
             Controls.Add(lstGroups);
             Controls.Add(btnManageGroups);
+            SearchGroupTextBox.Dock = DockStyle.Top;
+            SearchGroupTextBox.TextChanged += SearchGroupTextBox_TextChanged;
+            Controls.Add(SearchGroupTextBox);
+        }
+
+        /// <summary>
+        /// The search box of the list: typing selects the first group whose name holds the text.
+        /// </summary>
+        [Browsable(false)]
+        public TextBox SearchGroupTextBox { get; } = new TextBox();
+
+        private void SearchGroupTextBox_TextChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < lstGroups.Items.Count; i++)
+                if (((GroupItem)lstGroups.Items[i]).Name.Contains(SearchGroupTextBox.Text))
+                {
+                    lstGroups.SelectedIndex = i;
+                    return;
+                }
         }
 
         [DefaultValue(groupTypeEnum.relateToPersons)]

@@ -325,12 +325,12 @@ namespace BELNOREL.UserControls
             if (RefType == refTypeEnum.orderitems)
             {
                 StuffID = Ref_OrderItem.KALA_ID;
-                StuffType = (StuffTypeEnum)Enum.Parse(typeof(StuffTypeEnum), ((int)BELNORELProductTypeEnum.Kala).ToString());
+                StuffType = (StuffTypeEnum)Enum.Parse(typeof(StuffTypeEnum), ((int)StuffTypeEnum.Kala).ToString());
             }
             else if (RefType == refTypeEnum.orderitemsservices)
             {
                 StuffID = Ref_OrderItemService.SERVICE_ID;
-                StuffType = (StuffTypeEnum)Enum.Parse(typeof(StuffTypeEnum), ((int)BELNORELProductTypeEnum.Service).ToString());
+                StuffType = (StuffTypeEnum)Enum.Parse(typeof(StuffTypeEnum), ((int)StuffTypeEnum.Service).ToString());
             }
 
             decimal servicesVAHED_PERCENT = RefType == refTypeEnum.orderitems ? 0 : Ref_OrderItemService.VAHED_PERCENT;

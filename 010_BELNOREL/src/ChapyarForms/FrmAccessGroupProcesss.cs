@@ -286,8 +286,8 @@ namespace BELNOREL.ChapyarForms
                             {
                                 // A null cell counts as false, so a stage with no stored default
                                 // starts with editing and alerts off.
-                                accessGroupProcessOBj.AllowEditOrder = (bool)(dt.Rows[0].GetCell("AllowEditOrderItem") ?? false);
-                                accessGroupProcessOBj.SENDALERT = (bool)(dt.Rows[0].GetCell("SendAlert") ?? false);
+                                accessGroupProcessOBj.AllowEditOrder = (dt.Rows[0]["AllowEditOrderItem"] as bool? ?? false);
+                                accessGroupProcessOBj.SENDALERT = (dt.Rows[0]["SendAlert"] as bool? ?? false);
                             }
                         }
                     }

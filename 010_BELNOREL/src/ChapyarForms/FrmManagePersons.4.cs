@@ -22,7 +22,7 @@ namespace BELNOREL.ChapyarForms
         /// <summary>
         /// فعالسازی حساب آنلاین برای لیست افرادی که در لیست تعیین شده
         /// </summary>
-        private void panel_right_Click()
+        private void GenerateAuthenticationForChoosedPeople()
         {
             try
             {
@@ -115,7 +115,7 @@ namespace BELNOREL.ChapyarForms
         /// value when the person has no valid mobile or the number belongs to another person, and
         /// records the person in the matching list.
         /// </summary>
-        private bool TryGetValidMobileAndPassword(PersonVO person, out Tuple<string, string> mobileAndPassword)
+        private bool IsMobileNumberValid(PersonVO person, out Tuple<string, string> mobileAndPassword)
         {
             using (var personSMSMobilesBus = new PersonSMSMobilesBus())
             {
@@ -166,7 +166,7 @@ namespace BELNOREL.ChapyarForms
         /// This is compared against the configured default group, not against any group the person
         /// currently has.
         /// </summary>
-        private static bool IsOnlinePriceGroupDefault(PersonVO person)
+        private static bool DoesPersonHasOnlinePriceGroup(PersonVO person)
         {
             return person.OnlinePriceGroupID == ConfigWrapper.Instance.DefaultOnlinePriceGroupId;
         }
@@ -196,6 +196,16 @@ namespace BELNOREL.ChapyarForms
                 // The connection is closed on every path, including the early false return.
                 personObj.closeConnection();
             }
+        }
+
+        /// <summary>
+        /// پس از ثبت کلمه عبور جدید، انتخاب ردیف فرد برداشته و کلمه عبور برایش پیامک می شود
+        /// </summary>
+        private void NotifyPersonHasNewPass(ref PersonVO person, ref Tuple<string, string> mobileAndPassword)
+        {
+            var a = new PersonForOnlineAccount { person = person, mobileAndPassword = mobileAndPassword };
+            ClearRowIsChoosedCell(ref a);
+            sendSMS(ref a);
         }
 
         /// <summary>

@@ -255,7 +255,7 @@ namespace BELNOREL.ChapyarForms
             chxRoundToOneMeter.Checked = configWrapper.RoundToOneMeter ?? false;
 
             var pc = new personClass();
-            pc.selectMaxSubscriptionID(openMainDb: false);
+            pc.selectMaxSubscriptionID(initDetail: false);
             // The next subscription number is the current maximum plus one. An empty maximum
             // counts as 0, so the first person gets "1" and a maximum of "41" gives "42". A
             // maximum that is not a whole number makes Convert.ToInt64 throw, and that is reported

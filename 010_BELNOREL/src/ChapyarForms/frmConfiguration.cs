@@ -508,7 +508,7 @@ namespace BELNOREL.ChapyarForms
                     this.groupsTableAdapter.FillByGroupType(this.chapYarDataSet.groups, (int)groupTypeEnum.service);
                     this.groupsTableAdapter.FillByGroupType(this.chapYarDataSet1.groups, (int)groupTypeEnum.product);
 
-                    this.usersTableAdapter.Fill(this.chapYarDataSet.users, true, (int)deviceTypeEnum.laser, false, -1);
+                    this.usersTableAdapter.Fill(this.chapYarDataSet.users, true, (int)rasteEnum.laser, false, -1);
 
                     UtilLib.PersonSelectorDataProvider.Fill(this.orderDataSet.person);
                     UtilLib.PersonSelectorDataProvider.Fill(this.orderDataSet1.person, 1);

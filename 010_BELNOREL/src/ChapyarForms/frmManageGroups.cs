@@ -23,6 +23,9 @@ namespace BELNOREL.ChapyarForms
         public bool selectMode { get; set; }
         /// <summary>The chosen group's id, or -1 when none was chosen.</summary>
         public int selectedID { get; set; } = -1;
+        /// <summary>The raste whose groups are listed, or -1 for the groups of every raste.</summary>
+        public int Raste { get; set; } = -1;
+
         /// <summary>True once a group was added.</summary>
         public bool Submitted { get; private set; }
 
@@ -72,6 +75,8 @@ namespace BELNOREL.ChapyarForms
         {
             var groups = new chapYarDataSet.groupsDataTable();
             new groupsTableAdapter().FillByGroupTypeNotExtended(groups, (int)type);
+            if (Raste != -1)
+                groups.DefaultView.RowFilter = "raste = " + Raste;
             _lstGroups.DataSource = groups;
         }
 

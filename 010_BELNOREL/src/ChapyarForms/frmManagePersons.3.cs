@@ -204,7 +204,8 @@ namespace BELNOREL.ChapyarForms
                         personSmsBus.closeConnection();
                     }
                 }
-                _telegramRequestsBus.insert(TelegramRequestTypeEnum.InsertContact, "افزودن همه مخاطبین", "", "", string.Join(",", mobiles), "");
+                _telegramRequestsBus.insert(TelegramRequestTypeEnum.InsertContact, "افزودن همه مخاطبین", "", "", string.Join(",", mobiles), "",
+                    TelegramRequestStatusEnum.WAIT_FOR_JOB, -1, "", TelegramKeyboardTypeEnum.None, -1, refTypeEnum.PERSON, false, false);
             }
             catch (Exception ex)
             {

@@ -277,7 +277,7 @@ namespace BELNOREL.ChapyarForms
                     "-نام" + " " + companyname + " " +
                     lastCode + " " + "-موبایل" + " "
                     + number, companyname, lastCode, number, "",
-                    TelegramRequestStatusEnum.WAIT_FOR_JOB, Pc.ID, "", TelegramKeyboardTypeEnum.None, Pc.ID, refTypeEnum.PERSON);
+                    TelegramRequestStatusEnum.WAIT_FOR_JOB, Pc.ID, "", TelegramKeyboardTypeEnum.None, Pc.ID, refTypeEnum.PERSON, false, false);
 
                 tools.showMessageBox("پیام", "این درخواست (افزودن شماره موبایل به تلگرامیار) در صف انتظار قرار گرفت، طی لحظات آتی انجام خواهد شد", false);
             }
@@ -308,7 +308,7 @@ namespace BELNOREL.ChapyarForms
 
                 tgRequests.insert(TelegramRequestTypeEnum.ADD_TO_TELEGRAMYAR, "" + "-نام" + " " + companyname + " " +
                     lastCode + " " + "-موبایل" + " " + number, companyname, lastCode, number, "", TelegramRequestStatusEnum.WAIT_FOR_JOB,
-                    Pc.ID, "", TelegramKeyboardTypeEnum.None, Pc.ID, refTypeEnum.PERSON);
+                    Pc.ID, "", TelegramKeyboardTypeEnum.None, Pc.ID, refTypeEnum.PERSON, false, false);
 
                 tools.showMessageBox("پیام", "این درخواست (افزودن شماره موبایل به تلگرامیار) در صف انتظار قرار گرفت، طی لحظات آتی انجام خواهد شد", false);
             }

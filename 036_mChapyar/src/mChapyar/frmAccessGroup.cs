@@ -155,7 +155,7 @@ namespace mChapyar
             // The width is restored only when a saved value exists for this user, form and panel.
             // Otherwise the designer width stays.
             if (ufcc.select(Properties.Settings.Default.userID, this.Name, splitPanel1.Name,
-                mChapyar.utils_class.propertyNames.width.ToString()))
+                BELNOREL.ChapyarForms.UtilLib.propertyNames.width.ToString()))
                 splitPanel1.Width = Convert.ToInt32(ufcc.PROPERTY_VALUE);
         }
         void initiateChxes()
@@ -296,7 +296,7 @@ namespace mChapyar
             // The panel width is saved on every close, including cancel and the early close when
             // access is denied.
             ufcc.updateOrInsert(Properties.Settings.Default.userID, this.Name, splitPanel1.Name,
-                 mChapyar.utils_class.propertyNames.width.ToString(), splitPanel1.Width.ToString());
+                 BELNOREL.ChapyarForms.UtilLib.propertyNames.width.ToString(), splitPanel1.Width.ToString());
             database_classes.userBehaviourLogStatic.insert(Properties.Settings.Default.userID, database_classes.behaviourTypeEnum.close_form, this.Name, "");
         }
         private void btnCancel_Click(object sender, EventArgs e)

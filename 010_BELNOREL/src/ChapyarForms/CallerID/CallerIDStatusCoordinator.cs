@@ -140,12 +140,12 @@ namespace BELNOREL.ChapyarForms.CallerID
 
         private bool CanShow(callLogClass clc)
         {
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.تماس_های_ورودی_و_خروجی_و_ثبت_یادداشت_تماس, accessTypeEnum.دریافت, _ShowErrorMessage: false) && clc.CALL_TYPE == callTypeEnum.ورودی)
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.تماس_های_ورودی_و_خروجی_و_ثبت_یادداشت_تماس, accessTypeEnum.دریافت, showAlert: false) && clc.CALL_TYPE == callTypeEnum.ورودی)
             {
                 return false;
             }
 
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.اسکرین_پاپ_آپ_کالرآیدی, accessTypeEnum.دریافت, _ShowErrorMessage: false) && clc.CALL_TYPE == callTypeEnum.خروجی)
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.اسکرین_پاپ_آپ_کالرآیدی, accessTypeEnum.دریافت, showAlert: false) && clc.CALL_TYPE == callTypeEnum.خروجی)
             {
                 return false;
             }
@@ -233,11 +233,11 @@ namespace BELNOREL.ChapyarForms.CallerID
 
                         try
                         {
-                            new callLogHistoryClass().Insert(clc.ID, eventForm.ID, _host.CurrentUserID, callLogHistoryTypeEnum.parseToEventLog, _addOriglogEvents: false);
+                            new callLogHistoryClass().Insert(clc.ID, eventForm.ID, _host.CurrentUserID, callLogHistoryTypeEnum.parseToEventLog);
                         }
                         catch (Exception ex3)
                         {
-                            ErrorManager.writeError(ex3, _saveIntoDB: false);
+                            ErrorManager.writeError(ex3);
                         }
                     }
                 };
@@ -260,7 +260,7 @@ namespace BELNOREL.ChapyarForms.CallerID
             }
             catch (Exception exception)
             {
-                ErrorManager.writeError(exception, _saveIntoDB: false);
+                ErrorManager.writeError(exception);
                 return -1;
             }
         }

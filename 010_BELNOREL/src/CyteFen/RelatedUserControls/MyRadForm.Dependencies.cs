@@ -240,7 +240,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             };
 
             ucSelectPerson.CallFrmManagePerson = (showPartner,searchIsSeller) => {
-                using (var frm = new FrmManagePersons() { SelectMode = true })
+                using (var frm = new FrmManagePersons(false) { SelectMode = true })
                 {
                     frm.IsPartner = showPartner;
                     // True only when searchIsSeller is 1; the second test never changes the

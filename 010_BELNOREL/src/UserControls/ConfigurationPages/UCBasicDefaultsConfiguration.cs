@@ -21,7 +21,7 @@ namespace BELNOREL.UserControls.ConfigurationPages
         public UCBasicDefaultsConfiguration()
         {
             InitializeComponent();
-            var imageBmp = Resources.search1;
+            var imageBmp = BELNOREL.ChapyarForms.Properties.Resources.search1;
             if (imageBmp != null)
             {
                 btnSearchAccessGroups.Image = imageBmp;

@@ -11,6 +11,7 @@ using BELNOREL.ExceptionManager;
 using BELNOREL.SMS;
 using BELNOREL.SMS.Strategies.Abstraction;
 using BELNOREL.UserControls.InheritedControls;
+using BELNOREL.UserControls.DialogForms;
 using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.ChapyarSystem.Enums;
 using ChapyarHelper.ToastNotification;

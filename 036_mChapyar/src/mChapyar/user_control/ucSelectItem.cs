@@ -1524,7 +1524,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Banks)
             {
-                using (frmManageBank mBank = new frmManageBank())
+                using (BELNOREL.ChapyarForms.frmManageBank mBank = new BELNOREL.ChapyarForms.frmManageBank())
                 {
                     mBank.SelectMode = true;
                     mBank.ShowDialog();
@@ -1534,7 +1534,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.StockTakingEnumeration || ListType == ItemListType.StockTakingEnumeration_Status)
             {
-                using (frmManageStockTakingEnumeration mStockTakingEnumeration = new frmManageStockTakingEnumeration())
+                using (BELNOREL.ChapyarForms.FrmManageStockTakingEnumeration mStockTakingEnumeration = new BELNOREL.ChapyarForms.FrmManageStockTakingEnumeration())
                 {
                     mStockTakingEnumeration.SelectMode = true;
                     mStockTakingEnumeration.ShowDialog();
@@ -1554,7 +1554,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Process || ListType == ItemListType.Process_BasedOn_accessGroupID)
             {
-                using (frmManageProcess eProcess = new frmManageProcess())
+                using (BELNOREL.ChapyarForms.frmManageProcess eProcess = new BELNOREL.ChapyarForms.frmManageProcess())
                 {
                     eProcess.selectMode = true;
                     eProcess.ShowDialog();

@@ -45,15 +45,4 @@ namespace mChapyar.utils_class
         unKnown=999
 
     }
-    /// <summary>
-    /// Keys for saved window layout: size, position and the maximized flag.
-    /// </summary>
-    public enum propertyNames
-    {
-        width=0,
-        height=1,
-        xLocation=2,
-        yLocation=3,
-        isMaximized=4
-    }
 }

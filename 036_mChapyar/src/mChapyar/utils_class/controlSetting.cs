@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using BELNOREL.ChapyarForms.UtilLib;
 
 namespace mChapyar.utils_class 
 {

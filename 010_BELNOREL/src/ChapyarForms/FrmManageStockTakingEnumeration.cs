@@ -1,16 +1,16 @@
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
 
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     /// <summary>
     /// مدیریت شمارش‌های انبارگردانی
     /// </summary>
-    public class frmManageStockTakingEnumeration : frmTableRows
+    public class FrmManageStockTakingEnumeration : frmTableRows
     {
-        public frmManageStockTakingEnumeration()
+        public FrmManageStockTakingEnumeration()
             : base("StockTakingEnumeration", classEnum.frmManageStockTakingEnumeration)
         {
-            Name = "frmManageStockTakingEnumeration";
+            Name = "FrmManageStockTakingEnumeration";
             Text = "مدیریت شمارش‌های انبارگردانی";
         }
 

@@ -1,6 +1,6 @@
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
 
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     /// <summary>
     /// مدیریت روندهای موجود

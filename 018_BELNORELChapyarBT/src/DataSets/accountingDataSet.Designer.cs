@@ -555,6 +555,28 @@ namespace BELNOREL.ChapyarBT {
                 base.Columns.Add(this.columndescription);
                 this.columnentryDate = new global::System.Data.DataColumn("entryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnentryDate);
+                // the names the cheque grid shows beside the ids, and the opening and Sayad columns
+                foreach (string name in DisplayColumns)
+                    base.Columns.Add(name, typeof(string));
+                base.Columns.Add("IsOpening", typeof(bool));
+                base.Columns.Add("IS_MIDYEAR", typeof(bool));
+                base.Columns.Add("sayadId", typeof(string));
+            }
+
+            static readonly string[] DisplayColumns = { "personName", "chequeName", "dryft_prdkht", "bankName", "cashName", "kharjName", "userName", "accountName", "fa_status", "kharjRefName" };
+
+            /// <summary>
+            /// Adds a cheque's row with the names the grid shows, in the order the cheque screen
+            /// passes them.
+            /// </summary>
+            public chequeRow AddchequeRow(int id, string serial, global::System.DateTime entryDate, global::System.DateTime chequeDate, int personID, bool isDaryafti, decimal price, int accountID, int bankID, string bankAccountNo, string bankBranch, bool isDelete, int status, string description, int cashID, int laidToAccountID, int kharjID, int lastLogID, int accYearID, int userID, string poshtNomre, string personName, string chequeName, string dryft_prdkht, string bankName, string cashName, string kharjName, string userName, string accountName, string fa_status, int kharjRef, string kharjRefName, string entrySarfaslCode, int chequeSetID, int finance, int chequeBandID, bool isOpening, bool openingMidYear, string sayadId) {
+                chequeRow row = this.NewchequeRow();
+                object[] values = { id, serial, entryDate, chequeDate, personID, isDaryafti, price, accountID, bankID, bankAccountNo, bankBranch, isDelete, status, description, cashID, laidToAccountID, kharjID, lastLogID, accYearID, userID, poshtNomre, personName, chequeName, dryft_prdkht, bankName, cashName, kharjName, userName, accountName, fa_status, kharjRef, kharjRefName, entrySarfaslCode, chequeSetID, finance, chequeBandID, isOpening, openingMidYear, sayadId };
+                string[] names = { "id", "serial", "entryDate", "chequeDate", "personID", "isDaryafti", "price", "accountID", "bankID", "bankAccountNo", "bankBranch", "isDelete", "status", "description", "cashID", "laidToAccountID", "kharjID", "lastLogID", "accYearID", "userID", "poshtNomre", "personName", "chequeName", "dryft_prdkht", "bankName", "cashName", "kharjName", "userName", "accountName", "fa_status", "kharjRef", "kharjRefName", "entrySarfaslCode", "chequeSetID", "finance", "chequeBandID", "IsOpening", "IS_MIDYEAR", "sayadId" };
+                for (int i = 0; i < names.Length; i++)
+                    row[names[i]] = values[i] ?? global::System.DBNull.Value;
+                this.Rows.Add(row);
+                return row;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1349,6 +1371,7 @@ namespace BELNOREL.ChapyarBT {
             private global::System.Data.DataColumn columnrefType;
             
             private global::System.Data.DataColumn columntsRefType;
+            private global::System.Data.DataColumn columntsRefID;
             
             private global::System.Data.DataColumn columnsarfaslCode;
             
@@ -1429,6 +1452,13 @@ namespace BELNOREL.ChapyarBT {
             public global::System.Data.DataColumn tsRefTypeColumn {
                 get {
                     return this.columntsRefType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tsRefIDColumn {
+                get {
+                    return this.columntsRefID;
                 }
             }
             
@@ -1515,6 +1545,7 @@ namespace BELNOREL.ChapyarBT {
                 this.columnrefID = base.Columns["refID"];
                 this.columnrefType = base.Columns["refType"];
                 this.columntsRefType = base.Columns["tsRefType"];
+                this.columntsRefID = base.Columns["tsRefID"];
                 this.columnsarfaslCode = base.Columns["sarfaslCode"];
                 this.columnbedehkar = base.Columns["bedehkar"];
                 this.columnbestankar = base.Columns["bestankar"];
@@ -1536,6 +1567,8 @@ namespace BELNOREL.ChapyarBT {
                 base.Columns.Add(this.columnrefType);
                 this.columntsRefType = new global::System.Data.DataColumn("tsRefType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntsRefType);
+                this.columntsRefID = new global::System.Data.DataColumn("tsRefID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntsRefID);
                 this.columnsarfaslCode = new global::System.Data.DataColumn("sarfaslCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsarfaslCode);
                 this.columnbedehkar = new global::System.Data.DataColumn("bedehkar", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -1705,6 +1738,21 @@ namespace BELNOREL.ChapyarBT {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int tsRefID {
+                get {
+                    try {
+                        return ((int)(this[this.tableselect_transactionSanad_list.tsRefIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tsRefID\' in table \'select_transactionSanad_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableselect_transactionSanad_list.tsRefIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string sarfaslCode {
                 get {
                     try {
@@ -1837,6 +1885,16 @@ namespace BELNOREL.ChapyarBT {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettsRefTypeNull() {
                 this[this.tableselect_transactionSanad_list.tsRefTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstsRefIDNull() {
+                return this.IsNull(this.tableselect_transactionSanad_list.tsRefIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettsRefIDNull() {
+                this[this.tableselect_transactionSanad_list.tsRefIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4184,6 +4242,7 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("refID", "refID");
             tableMapping.ColumnMappings.Add("refType", "refType");
             tableMapping.ColumnMappings.Add("tsRefType", "tsRefType");
+            tableMapping.ColumnMappings.Add("tsRefID", "tsRefID");
             tableMapping.ColumnMappings.Add("sarfaslCode", "sarfaslCode");
             tableMapping.ColumnMappings.Add("bedehkar", "bedehkar");
             tableMapping.ColumnMappings.Add("bestankar", "bestankar");
@@ -4200,7 +4259,46 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[0];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            for (int i = 0; i < 2; i++) {
+                this._commandCollection[i] = new global::System.Data.SqlClient.SqlCommand();
+                this._commandCollection[i].Connection = this.Connection;
+                this._commandCollection[i].CommandText = "select_transactionSanad_list";
+                this._commandCollection[i].CommandType = global::System.Data.CommandType.StoredProcedure;
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sarfasl1", global::System.Data.SqlDbType.NVarChar, 50));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sarfasl2", global::System.Data.SqlDbType.NVarChar, 50));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@untilDate", global::System.Data.SqlDbType.DateTime));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@all", global::System.Data.SqlDbType.Bit));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@fromDate", global::System.Data.SqlDbType.DateTime));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@companyID", global::System.Data.SqlDbType.Int));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@selectMandeBefore", global::System.Data.SqlDbType.Bit));
+                this._commandCollection[i].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@sortType", global::System.Data.SqlDbType.Int));
+            }
+            // the same procedure, for the lines of one order
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@orderID", global::System.Data.SqlDbType.Int));
+        }
+
+        private int FillWith(accountingDataSet.select_transactionSanad_listDataTable dataTable, int command, params object[] values) {
+            this.Adapter.SelectCommand = this.CommandCollection[command];
+            for (int i = 0; i < values.Length; i++) {
+                this.Adapter.SelectCommand.Parameters[i].Value = values[i] ?? global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+
+        /// <summary>
+        /// The lines of the headings from sarfasl1 to sarfasl2 up to untilDate (from fromDate
+        /// unless all), with the balance before fromDate as a first line when selectMandeBefore.
+        /// </summary>
+        public virtual int Fill(accountingDataSet.select_transactionSanad_listDataTable dataTable, string sarfasl1, string sarfasl2, global::System.Nullable<global::System.DateTime> untilDate, global::System.Nullable<bool> all, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<int> companyID, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<int> sortType) {
+            return FillWith(dataTable, 0, sarfasl1, sarfasl2, untilDate, all, fromDate, companyID, selectMandeBefore, sortType);
+        }
+
+        public virtual int FillByOrder(accountingDataSet.select_transactionSanad_listDataTable dataTable, string sarfasl1, string sarfasl2, global::System.Nullable<global::System.DateTime> untilDate, global::System.Nullable<bool> all, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<int> orderID, global::System.Nullable<int> companyID, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<int> sortType) {
+            return FillWith(dataTable, 1, sarfasl1, sarfasl2, untilDate, all, fromDate, companyID, selectMandeBefore, sortType, orderID);
         }
     }
     
@@ -4298,13 +4396,36 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT id, name, entryDate, isDelete, description, daramadSarfaslCode, hazineSarfaslCode FROM markaz_hazine WHERE (@showDeleted = 1 OR isDelete = 0) UNION ALL SELECT -1, N'انتخاب نشده', GETDATE(), 0, N'', N'', N'' WHERE @withoutNone = 0";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@showDeleted", global::System.Data.SqlDbType.Bit));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@withoutNone", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT id, name, entryDate, isDelete, description, daramadSarfaslCode, hazineSarfaslCode FROM markaz_hazine WHERE (name LIKE @search OR description LIKE @search) AND (@nc_isDelete = 1 OR isDelete = @isDelete)";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@search", global::System.Data.SqlDbType.NVarChar, 4000));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@isDelete", global::System.Data.SqlDbType.Bit));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@nc_isDelete", global::System.Data.SqlDbType.Bit));
+        }
+
+        /// <summary>
+        /// The cost centres whose name or description matches search (a LIKE pattern); with
+        /// nc_isDelete the deleted ones too, else only those whose isDelete is the one given.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillBySearch(accountingDataSet.markaz_hazineDataTable dataTable, string search, global::System.Nullable<bool> isDelete, global::System.Nullable<bool> nc_isDelete) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)search) ?? global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[1].Value = isDelete.HasValue ? (object)isDelete.Value : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[2].Value = nc_isDelete.HasValue ? (object)nc_isDelete.Value : global::System.DBNull.Value;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

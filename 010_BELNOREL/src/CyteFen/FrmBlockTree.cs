@@ -9,6 +9,7 @@ using Telerik.WinControls.UI;
 using GalrelorHelper.Business.BusinessObject;
 using WelsaNex.ValueObject;
 using toolsSpace;
+using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarForms
 {
@@ -124,12 +125,12 @@ namespace BELNOREL.ChapyarForms
             get
             {
                 if (cmxSectionType.SelectedValue == null)
-                    return BlockVO.blockSectionTypeEnum.None;
+                    return BlockVO.blockSectionTypeEnum.Initiator;
                 int t = 0;
                 if (int.TryParse(cmxSectionType.SelectedValue.ToString(), out t))
                     return (BlockVO.blockSectionTypeEnum)(t);
                 else
-                    return BlockVO.blockSectionTypeEnum.None;
+                    return BlockVO.blockSectionTypeEnum.Initiator;
             }
             set
             {
@@ -511,7 +512,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         BlockVO parentBlockVO = e.Node.Parent.Tag as BlockVO;
                         int refType = BlockVO.blockSectionTypeEnumManager.GetRelatedRefType(parentBlockVO.SectionType);
-                        if (refType == (int)BlockVO.blockSectionTypeEnum.Product)
+                        if (refType == (int)refTypeEnum.kala)
                         {
                             RadMenuItem mnuInsertItem = new RadMenuItem();
                             mnuInsertItem.Name = "mnuInsertItem";
@@ -522,7 +523,7 @@ namespace BELNOREL.ChapyarForms
                             mnuInsertItem.Click += MnuInsertItem_Click;
                             e.Menu.DropDown.Items.Add(mnuInsertItem);
                         }
-                        else if (refType == (int)BlockVO.blockSectionTypeEnum.CustomerGroup)
+                        else if (refType == (int)refTypeEnum.person)
                         {
                             RadMenuItem mnuInsertItem = new RadMenuItem();
                             mnuInsertItem.Name = "mnuInsertItem";
@@ -569,7 +570,7 @@ namespace BELNOREL.ChapyarForms
                 if (blockItem != null)
                 {
                     // Product items get no edit entry. Returning here skips adding mnuUpdate.
-                    if (blockItem.RefType==(int)BlockVO.blockSectionTypeEnum.Product)
+                    if (blockItem.RefType==(int)refTypeEnum.kala)
                     {
                         return;
                     }
@@ -611,10 +612,10 @@ namespace BELNOREL.ChapyarForms
                 return;
             using (frmManageBlockItemDetail frm = new frmManageBlockItemDetail())
             {
-                frm.Init(SelectedBlockGroup.BlockId, SelectedBlockGroup.Id, (int)BlockVO.blockSectionTypeEnum.CustomerGroup, (BlockVO.blockSectionTypeEnum)(radTreeView1.SelectedNode.Parent.Tag as BlockVO).SectionType);
+                frm.Init(SelectedBlockGroup.BlockId, SelectedBlockGroup.Id, (int)refTypeEnum.person, (BlockVO.blockSectionTypeEnum)(radTreeView1.SelectedNode.Parent.Tag as BlockVO).SectionType);
                 frm.ShowDialog();
                 // Reloads the group's children after the dialog, whatever result it returned.
-                FillBlockItemsChild(SelectedBlockGroup.Id,(int)BlockVO.blockSectionTypeEnum.CustomerGroup,radTreeView1.SelectedNode);
+                FillBlockItemsChild(SelectedBlockGroup.Id,(int)refTypeEnum.person,radTreeView1.SelectedNode);
             }
         }
         private void MnuInsertSliderItem_Click(object sender, EventArgs e)
@@ -682,7 +683,7 @@ namespace BELNOREL.ChapyarForms
                                 int refType = BlockVO.blockSectionTypeEnumManager.GetRelatedRefType(bv.SectionType);
                                 // Only detail (-1) and customer-group ref types have an item
                                 // editor. Other ref types do nothing.
-                                if (refType == -1 || refType == (int)BlockVO.blockSectionTypeEnum.CustomerGroup)
+                                if (refType == -1 || refType == (int)refTypeEnum.person)
                                 {
                                     using (frmBlockItemDetail frm = new frmBlockItemDetail())
                                     {
@@ -762,7 +763,7 @@ namespace BELNOREL.ChapyarForms
                 return;
             BlockItemBus bib = new BlockItemBus();
             // The current product IDs are passed in as the preselection, with duplicates removed.
-            List<int> allProducts = bib.GetRefIDByBlockGrupID(SelectedBlockGroup.Id, (int)BlockVO.blockSectionTypeEnum.Product);
+            List<int> allProducts = bib.GetRefIDByBlockGrupID(SelectedBlockGroup.Id, (int)refTypeEnum.kala);
             if (allProducts != null && allProducts.Count > 0)
                 allProducts = allProducts.Distinct().ToList();
             using (FrmManageKala frm = new FrmManageKala())
@@ -775,8 +776,8 @@ namespace BELNOREL.ChapyarForms
                 {
                     // The selection returned by the dialog is passed to InsertUpdate for this
                     // group, and the children are rebuilt from storage.
-                    bib.InsertUpdate(frm.SelectedKalaIDList, (int)BlockVO.blockSectionTypeEnum.Product, SelectedBlockGroup.Id);
-                    FillBlockItemsChild(SelectedBlockGroup.Id, (int)BlockVO.blockSectionTypeEnum.Product, radTreeView1.SelectedNode);
+                    bib.InsertUpdate(frm.SelectedKalaIDList, (int)refTypeEnum.kala, SelectedBlockGroup.Id);
+                    FillBlockItemsChild(SelectedBlockGroup.Id, (int)refTypeEnum.kala, radTreeView1.SelectedNode);
                 }
             }
         }
@@ -790,7 +791,7 @@ namespace BELNOREL.ChapyarForms
             txtName.Clear();
             CurrentFormMode = BlockformModeEnum.None;
             ucSelectIcon1.SelectedID = -1;
-            CurrentBlockSectionType= BlockVO.blockSectionTypeEnum.None;
+            CurrentBlockSectionType= BlockVO.blockSectionTypeEnum.Initiator;
         }
         /// <summary>
         /// An empty name is rejected before any mode is handled. Every branch ends in RefreshForm,

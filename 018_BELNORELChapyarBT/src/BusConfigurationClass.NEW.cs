@@ -3284,6 +3284,14 @@ namespace BELNOREL.ChapyarBT
                 }
             }
 
+            // Mono's GDI+ cannot measure a font of a private collection; there the same family
+            // installed in the user's Fonts folder, where the files were read from, stands for it.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                try { globalFontFamily = new FontFamily(globalFontFamily.Name); }
+                catch (ArgumentException) { }
+            }
+
             // Safe-mode bookkeeping is closed here unless the chosen family is the Vazirmatn file
             // loaded by this instance. When Vazirmatn is active, BeginFontSafeApplyIfNeeded opens
             // the apply step instead, so a Vazirmatn apply is not marked done before it has run.

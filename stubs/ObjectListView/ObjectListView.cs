@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace BrightIdeasSoftware
 {
-    public class ObjectListView : ListView
+    public class ObjectListView : ListView, ISupportInitialize
     {
         public enum CellEditActivateMode
         {
@@ -363,6 +363,10 @@ namespace BrightIdeasSoftware
                 box.Dispose();
             }
         }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 
     public class FastObjectListView : ObjectListView

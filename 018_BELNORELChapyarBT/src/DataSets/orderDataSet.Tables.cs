@@ -18435,6 +18435,23 @@ namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
+
+        /// <summary>
+        /// The orders of the order board's search, the rows from start to end in orderByColumn's order. Each value goes to the procedure's parameter of its name; an nc_ flag beside a value
+        /// tells the procedure to leave that filter out.
+        /// </summary>
+        public virtual orderDataSet.selectOrdersDataTable GetData(string searchStr, int orderType, bool nc_orderType, int orderStatus, bool nc_orderStatus, string @process, int accessGroupID, bool nc_accessGroupIDWorkBook, bool nc_processID, bool nc_process, int factorOrderID, bool nc_factorOrderID, string factorID, bool nc_projectID, int projectID, bool isOnline, bool nc_isOnline, long trackingCode, bool nc_trackingCode, int designerID, bool nc_designerID, int workbook_designerId, bool nc_workbook_designerId, global::System.Nullable<global::System.DateTime> fromDate, bool nc_fromDate, global::System.Nullable<global::System.DateTime> toDate, bool nc_toDate, bool justPishFactor, bool notConsiderJustPishFactor, int tasvieStatus, int @start, int @end, int orderByColumn, int selectedFlowID, bool readyToDelivery, int chapchiID, bool nc_chapchiID, bool formLoadFirstTime, int inquiryStatus, bool hasOnlineModule, global::System.Nullable<decimal> minimumOrderPrice, global::System.Nullable<decimal> maximumOrderPrice, int personId, bool notConsiderTaxCollectorStatus, string taxCollectorStatus, string registererUserIDs, bool nc_registererUserIDs, int vatStatus) {
+            string[] names = { "@searchStr", "@orderType", "@nc_orderType", "@orderStatus", "@nc_orderStatus", "@process", "@accessGroupID", "@nc_accessGroupIDWorkBook", "@nc_processID", "@nc_process", "@factorOrderID", "@nc_factorOrderID", "@factorID", "@nc_projectID", "@projectID", "@isOnline", "@nc_isOnline", "@trackingCode", "@nc_trackingCode", "@designerID", "@nc_designerID", "@workbook_designerId", "@nc_workbook_designerId", "@fromDate", "@nc_fromDate", "@toDate", "@nc_toDate", "@justPishFactor", "@notConsiderJustPishFactor", "@tasvieStatus", "@start", "@end", "@orderByColumn", "@selectedFlowID", "@readyToDelivery", "@chapchiID", "@nc_chapchiID", "@formLoadFirstTime", "@inquiryStatus", "@hasOnlineModule", "@minimumOrderPrice", "@maximumOrderPrice", "@personId", "@notConsiderTaxCollectorStatus", "@taxCollectorStatus", "@registererUserIDs", "@nc_registererUserIDs", "@vatStatus" };
+            object[] values = { searchStr, orderType, nc_orderType, orderStatus, nc_orderStatus, @process, accessGroupID, nc_accessGroupIDWorkBook, nc_processID, nc_process, factorOrderID, nc_factorOrderID, factorID, nc_projectID, projectID, isOnline, nc_isOnline, trackingCode, nc_trackingCode, designerID, nc_designerID, workbook_designerId, nc_workbook_designerId, fromDate, nc_fromDate, toDate, nc_toDate, justPishFactor, notConsiderJustPishFactor, tasvieStatus, @start, @end, orderByColumn, selectedFlowID, readyToDelivery, chapchiID, nc_chapchiID, formLoadFirstTime, inquiryStatus, hasOnlineModule, minimumOrderPrice, maximumOrderPrice, personId, notConsiderTaxCollectorStatus, taxCollectorStatus, registererUserIDs, nc_registererUserIDs, vatStatus };
+            var command = new global::System.Data.SqlClient.SqlCommand("sp_selectOrders_search", this.Connection);
+            command.CommandType = global::System.Data.CommandType.StoredProcedure;
+            for (int i = 0; i < names.Length; i++)
+                command.Parameters.AddWithValue(names[i], values[i] ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand = command;
+            orderDataSet.selectOrdersDataTable dataTable = new orderDataSet.selectOrdersDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
@@ -20494,6 +20511,23 @@ namespace BELNOREL.ChapyarBT.orderDataSetTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
+            orderDataSet.manageOrderItemsDataTable dataTable = new orderDataSet.manageOrderItemsDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        /// <summary>
+        /// The order items of the order board's search, the rows from start to end in orderByColumn's order. Each value goes to the procedure's parameter of its name; an nc_ flag beside a value
+        /// tells the procedure to leave that filter out.
+        /// </summary>
+        public virtual orderDataSet.manageOrderItemsDataTable GetDataBySearch(string searchStr, int orderType, bool nc_orderType, int orderStatus, bool nc_orderStatus, string @process, int accessGroupID, bool nc_accessGroupIDWorkBook, bool nc_processID, bool nc_process, int raste, bool nc_raste, int groupID, bool nc_groupID, int deviceID, bool nc_deviceID, int designerID, bool nc_designerID, int workbook_designerId, bool nc_workbook_designerId, int factorOrderID, bool nc_factorOrderID, string factorID, string formNumber, bool nc_projectID, int projectID, bool isOnline, bool nc_isOnline, long trackingCode, bool nc_trackingCode, global::System.Nullable<global::System.DateTime> fromDate, bool nc_fromDate, global::System.Nullable<global::System.DateTime> toDate, bool nc_toDate, bool justPishFactor, bool notConsiderJustPishFactor, int tasvieStatus, int chapchiID, bool nc_chapchiID, int @start, int @end, int orderByColumn, int selectedFlowID, bool readyToDelivery, bool formLoadFirstTime, int personId, int inquiryStatus, bool hasOnlineModule, global::System.Nullable<decimal> minimumOrderPrice, global::System.Nullable<decimal> maximumOrderPrice, string registererUserIDs, bool nc_registererUserIDs, int vatStatus) {
+            string[] names = { "@searchStr", "@orderType", "@nc_orderType", "@orderStatus", "@nc_orderStatus", "@process", "@accessGroupID", "@nc_accessGroupIDWorkBook", "@nc_processID", "@nc_process", "@raste", "@nc_raste", "@groupID", "@nc_groupID", "@deviceID", "@nc_deviceID", "@designerID", "@nc_designerID", "@workbook_designerId", "@nc_workbook_designerId", "@factorOrderID", "@nc_factorOrderID", "@factorID", "@formNumber", "@nc_projectID", "@projectID", "@isOnline", "@nc_isOnline", "@trackingCode", "@nc_trackingCode", "@fromDate", "@nc_fromDate", "@toDate", "@nc_toDate", "@justPishFactor", "@notConsiderJustPishFactor", "@tasvieStatus", "@chapchiID", "@nc_chapchiID", "@start", "@end", "@orderByColumn", "@selectedFlowID", "@readyToDelivery", "@formLoadFirstTime", "@personId", "@inquiryStatus", "@hasOnlineModule", "@minimumOrderPrice", "@maximumOrderPrice", "@registererUserIDs", "@nc_registererUserIDs", "@vatStatus" };
+            object[] values = { searchStr, orderType, nc_orderType, orderStatus, nc_orderStatus, @process, accessGroupID, nc_accessGroupIDWorkBook, nc_processID, nc_process, raste, nc_raste, groupID, nc_groupID, deviceID, nc_deviceID, designerID, nc_designerID, workbook_designerId, nc_workbook_designerId, factorOrderID, nc_factorOrderID, factorID, formNumber, nc_projectID, projectID, isOnline, nc_isOnline, trackingCode, nc_trackingCode, fromDate, nc_fromDate, toDate, nc_toDate, justPishFactor, notConsiderJustPishFactor, tasvieStatus, chapchiID, nc_chapchiID, @start, @end, orderByColumn, selectedFlowID, readyToDelivery, formLoadFirstTime, personId, inquiryStatus, hasOnlineModule, minimumOrderPrice, maximumOrderPrice, registererUserIDs, nc_registererUserIDs, vatStatus };
+            var command = new global::System.Data.SqlClient.SqlCommand("sp_manageOrderItems_search", this.Connection);
+            command.CommandType = global::System.Data.CommandType.StoredProcedure;
+            for (int i = 0; i < names.Length; i++)
+                command.Parameters.AddWithValue(names[i], values[i] ?? global::System.DBNull.Value);
+            this.Adapter.SelectCommand = command;
             orderDataSet.manageOrderItemsDataTable dataTable = new orderDataSet.manageOrderItemsDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -4259,7 +4259,7 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             for (int i = 0; i < 2; i++) {
                 this._commandCollection[i] = new global::System.Data.SqlClient.SqlCommand();
                 this._commandCollection[i].Connection = this.Connection;
@@ -4276,6 +4276,15 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
             }
             // the same procedure, for the lines of one order
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@orderID", global::System.Data.SqlDbType.Int));
+            // the kol, moein or tafzili ledger of one heading code
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "select_transactionSanad_list_ColMoeinTafzili";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.StoredProcedure;
+            string[] names = { "@removeRowIds", "@code", "@fromDate", "@untilDate", "@all", "@isKol", "@isMoein", "@isTafzili", "@selectMandeBefore", "@sortType" };
+            global::System.Data.SqlDbType[] types = { global::System.Data.SqlDbType.NVarChar, global::System.Data.SqlDbType.NVarChar, global::System.Data.SqlDbType.DateTime, global::System.Data.SqlDbType.DateTime, global::System.Data.SqlDbType.Bit, global::System.Data.SqlDbType.Bit, global::System.Data.SqlDbType.Bit, global::System.Data.SqlDbType.Bit, global::System.Data.SqlDbType.Bit, global::System.Data.SqlDbType.Int };
+            for (int i = 0; i < names.Length; i++)
+                this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter(names[i], types[i]));
         }
 
         private int FillWith(accountingDataSet.select_transactionSanad_listDataTable dataTable, int command, params object[] values) {
@@ -4295,6 +4304,14 @@ namespace BELNOREL.ChapyarBT.accountingDataSetTableAdapters {
         /// </summary>
         public virtual int Fill(accountingDataSet.select_transactionSanad_listDataTable dataTable, string sarfasl1, string sarfasl2, global::System.Nullable<global::System.DateTime> untilDate, global::System.Nullable<bool> all, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<int> companyID, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<int> sortType) {
             return FillWith(dataTable, 0, sarfasl1, sarfasl2, untilDate, all, fromDate, companyID, selectMandeBefore, sortType);
+        }
+
+        /// <summary>
+        /// The lines of one heading code at the level the flags name, leaving out the line ids in
+        /// removeRowIds (a comma list); the code comes quoted as the ledger screen writes it.
+        /// </summary>
+        public virtual int FillByColMoeinTafzili(accountingDataSet.select_transactionSanad_listDataTable dataTable, string removeRowIds, string code, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<global::System.DateTime> untilDate, global::System.Nullable<bool> all, global::System.Nullable<bool> isKol, global::System.Nullable<bool> isMoein, global::System.Nullable<bool> isTafzili, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<int> sortType) {
+            return FillWith(dataTable, 2, removeRowIds, code, fromDate, untilDate, all, isKol, isMoein, isTafzili, selectMandeBefore, sortType);
         }
 
         public virtual int FillByOrder(accountingDataSet.select_transactionSanad_listDataTable dataTable, string sarfasl1, string sarfasl2, global::System.Nullable<global::System.DateTime> untilDate, global::System.Nullable<bool> all, global::System.Nullable<global::System.DateTime> fromDate, global::System.Nullable<int> orderID, global::System.Nullable<int> companyID, global::System.Nullable<bool> selectMandeBefore, global::System.Nullable<int> sortType) {

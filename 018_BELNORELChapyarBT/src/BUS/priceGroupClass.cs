@@ -1180,6 +1180,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 return str;
             }
         }
+        // a looked-up object for display; a price group's backup keeps only its ids and prices
+        [System.Xml.Serialization.XmlIgnore]
         public kalaClass KALA
         {
             get { return kala; }
@@ -1190,6 +1192,8 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             get { return KALA.NAME; }
         }
+        // a looked-up object for display; a price group's backup keeps only its ids and prices
+        [System.Xml.Serialization.XmlIgnore]
         public serviceClass SERVICE
         {
             get { return service; }
@@ -1341,6 +1345,8 @@ namespace BELNOREL.ChapyarBT.BUS
             get { return isDeleted; }
             set { isDeleted = value; }
         }
+        // a looked-up object for display; a price group's backup keeps only its ids and prices
+        [System.Xml.Serialization.XmlIgnore]
         public paperClass PAPER
         {
             get { return paper; }

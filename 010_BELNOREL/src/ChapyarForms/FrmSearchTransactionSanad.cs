@@ -70,8 +70,8 @@ namespace BELNOREL.ChapyarForms
                 // Widens the range to whole days: the start date from midnight and the end date
                 // through the end of its day. A single-day search then covers every voucher
                 // entered that day.
-                fromDate = fadpFromDate.SelectedDate.getZeroTime().Value;
-                untilDate = fadpUntilDate.SelectedDate.get24Time().Value;
+                fromDate = tools.getZeroTime(fadpFromDate.SelectedDate).Value;
+                untilDate = tools.get24Time(fadpUntilDate.SelectedDate).Value;
             }
             string filterMethod = null;
 
@@ -376,7 +376,7 @@ namespace BELNOREL.ChapyarForms
             {
                 transactionSanadClass tsc = new transactionSanadClass();
                 orderClass oc = new orderClass();
-                tsc.select(dgvData.SelectedRows[0].Cells["ID"].Value.int_parse());
+                tsc.select(dgvData.SelectedRows[0].Cells["ID"].Value.ToInt());
                 bool openSanadForm = true;
 
                 if (tsc.REF_TYPE == refTypeEnum.TT_order

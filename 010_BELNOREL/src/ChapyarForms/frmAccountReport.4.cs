@@ -122,18 +122,16 @@ namespace BELNOREL.ChapyarForms
 
                     caches.AddRange(tableLists.Select(it => new CacheVO
                     {
-                        PersonId = mainDataBase.GlobalUserID,
-                        EntityName = FactorColumnEnum.ItemTotalPrice.ToString(),
-                        Module = ModuleEnum.Reports,
-                        SubsystemTopic = FactorColumnEnum.ItemPrice.ToString()
+                        RefID = it.Item1,
+                        RefType = (int)refTypeEnum.Order,
+                        KeyColumn = FactorColumnEnum.ItemTotalPrice.ToString()
                     }).ToList());
 
                     caches.AddRange(tableLists.Select(it => new CacheVO
                     {
-                        PersonId = mainDataBase.GlobalUserID,
-                        EntityName = FactorColumnEnum.ItemTotalCount.ToString(),
-                        Module = ModuleEnum.Reports,
-                        SubsystemTopic = FactorColumnEnum.ItemCount.ToString()
+                        RefID = it.Item1,
+                        RefType = (int)refTypeEnum.Order,
+                        KeyColumn = FactorColumnEnum.ItemTotalCount.ToString()
                     }).ToList());
 
                     if (CacheBus.GetInstance().TryGetUnavailableCaches(caches, out unavailable))

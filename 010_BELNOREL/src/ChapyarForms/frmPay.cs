@@ -47,7 +47,7 @@ namespace BELNOREL.ChapyarForms
         decimal havaleRemainAccount = 0;
         decimal daryaftPardakhtRemainAccount = 0;
 
-        public frmPay(orderTypeEnum _orderType)
+        public frmPay(orderTypeEnum _orderType = (orderTypeEnum)(-1))
         {
             InitializeComponent();
             this.SubscribeEvents(true);

@@ -10,6 +10,10 @@ using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ExceptionHandling;
+using BELNOREL.ExceptionManager;
+using ChapyarHelper.ChapyarSystem.Enums;
+using mChapyar.database_classes;
 using Telerik.WinControls;
 using toolsSpace;
 
@@ -137,7 +141,7 @@ namespace BELNOREL.ChapyarForms
                 cashTableAdapter.FillByCashTypeExtendedRow(chapYarDataSet1.cash, 1, false);
                 bankAccountsTableAdapter.FillByExtendedRow(this.chapYarDataSet.bankAccounts);
                 usersClass uc = new usersClass();
-                uc.select(Properties.Settings.Default.userID, false, false);
+                uc.select(mainDataBase.GlobalUserID, false, false);
 
                 // All box combos start at the user's default. When CHANGE_SANDOOGH is false, the
                 // user cannot change them.
@@ -170,7 +174,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmPayType, subErrors.initializeForm, ex, false, "", false, false);
+                ErrorManager.writeError(classEnum.frmPayType, subErrors.initializeForm, ex, false, "", false);
                 hasError = true;
                 // Rethrown so that frmPayType_Load marks the error and closes.
                 throw ex;
@@ -188,9 +192,9 @@ namespace BELNOREL.ChapyarForms
             try
             {
                 sarfaslClass takhfifSarfasl = new sarfaslClass();
-                takhfifSarfasl.selectBySarfaslCode(defaultSarfasl.sarfaslCode(sarfasls.takhfifat_hazine), false);
+                takhfifSarfasl.selectBySarfaslCode(DefaultSarfasl.GetSarfaslCode(sarfasls.takhfifat_hazine), false);
                 sarfaslClass takhfifSarfasl1 = new sarfaslClass();
-                takhfifSarfasl1.selectBySarfaslCode(defaultSarfasl.sarfaslCode(sarfasls.takhfifat_daramad), false);
+                takhfifSarfasl1.selectBySarfaslCode(DefaultSarfasl.GetSarfaslCode(sarfasls.takhfifat_daramad), false);
 
                 cashClass cc = new cashClass();
                 bankAccountClass ba = new bankAccountClass();
@@ -387,7 +391,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmPayType, subErrors.addTransaction, ex, true, "", false, false);
+                ErrorManager.writeError(classEnum.frmPayType, subErrors.addTransaction, ex, true, "", false);
                 hasError = true;
             }
         }
@@ -568,14 +572,14 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void btnAddCheque_Click(object sender, EventArgs e)
         {
-            using (frmManageCheque1 frmCheque = new frmManageCheque1())
+            using (FrmManageCheque frmCheque = new FrmManageCheque(false))
             {
                 // HazineDaramad is true only when the caller set a sarfasl code.
                 frmCheque.HazineDaramad = HazineOrDaramadSarFaslCode == -1 ? false : true;
                 sarfaslClass sarfasl = new sarfaslClass();
                 sarfasl.select(HazineOrDaramadSarFaslCode, false);
-                frmCheque.sarfaslCode = sarfasl.SARFASL_CODE;
-                frmCheque.pageType = 2;
+                frmCheque.SarfaslCode = sarfasl.SARFASL_CODE;
+                frmCheque.PageType = FrmManageCheque.ManageChequePageTypeEnum.AddingPayOrReceiveCheque;
                 int person = personID;
                 // For bank-to-bank transfers the person is -2, and the paying bank account is
                 // IDRight.
@@ -584,18 +588,18 @@ namespace BELNOREL.ChapyarForms
                     person = -2;
                     frmCheque.PardakhtiChequeBankID = IDRight;
                 }
-                frmCheque.personID = person;
-                frmCheque.isDaryafti = isDaryafti;
+                frmCheque.PersonID = person;
+                frmCheque.IsDaryafti = isDaryafti;
                 // The dialog gets this same list instance, and the reference is replaced with the
                 // dialog's list when it closes.
-                frmCheque.cheques = cheques;
-                frmCheque.cashID = (int)cmxSandooghCheque.SelectedValue;
+                frmCheque.Cheques = cheques;
+                frmCheque.CashID = (int)cmxSandooghCheque.SelectedValue;
                 frmCheque.Finance = finance;
                 frmCheque.ShowDialog();
-                if (frmCheque.submitted)
+                if (frmCheque.DialogResult == DialogResult.OK)
                 {
-                    txtCheque.Text = frmCheque.overallAmount.ToString();
-                    cheques = frmCheque.cheques;
+                    txtCheque.Text = frmCheque.OverallAmount.ToString();
+                    cheques = frmCheque.Cheques;
                     btnDeleteCheque.Enabled = cheques.Count > 0;
                 }
                 else
@@ -604,7 +608,7 @@ namespace BELNOREL.ChapyarForms
                     // dialog left it.
                     decimal val = 0;
                     txtCheque.Text = val.ToString();
-                    cheques = frmCheque.cheques;
+                    cheques = frmCheque.Cheques;
                     btnDeleteCheque.Enabled = cheques.Count > 0;
                 }
             }
@@ -616,14 +620,14 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void btnAddKharjCheque_Click(object sender, EventArgs e)
         {
-            using (frmManageCheque1 frmCheque = new frmManageCheque1())
+            using (FrmManageCheque frmCheque = new FrmManageCheque(false))
             {
                 frmCheque.HazineDaramad = true;
                 sarfaslClass sarfasl = new sarfaslClass();
                 sarfasl.select(HazineOrDaramadSarFaslCode, false);
-                frmCheque.sarfaslCode = sarfasl.SARFASL_CODE;
-                frmCheque.pageType = 3;
-                frmCheque.selected_cheques = kharjCheques;
+                frmCheque.SarfaslCode = sarfasl.SARFASL_CODE;
+                frmCheque.PageType = FrmManageCheque.ManageChequePageTypeEnum.SelectingCheque;
+                kharjCheques.ForEach(frmCheque.SelectedCheques.Add);
                 frmCheque.Finance = finance;
                 // An exception from the dialog is swallowed. The submitted check then decides
                 // whether anything changes.
@@ -634,10 +638,10 @@ namespace BELNOREL.ChapyarForms
                 catch (Exception)
                 {
                 }
-                if (frmCheque.submitted)
+                if (frmCheque.DialogResult == DialogResult.OK)
                 {
-                    txtKharjCheque.Text = frmCheque.overallAmount.ToString();
-                    kharjCheques = frmCheque.cheques;
+                    txtKharjCheque.Text = frmCheque.OverallAmount.ToString();
+                    kharjCheques = frmCheque.Cheques;
                     if (kharjCheques.Count > 0)
                         btnDeleteKharjCheques.Enabled = true;
                     else
@@ -875,7 +879,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmPayType, subErrors.btnSubmit_Click, ex, true, "", false, false);
+                ErrorManager.writeError(classEnum.frmPayType, subErrors.btnSubmit_Click, ex, true, "", false);
                 hasError = true;
             }
         }
@@ -911,7 +915,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmPayType, subErrors.formClose, ex, true, "", false, false);
+                ErrorManager.writeError(classEnum.frmPayType, subErrors.formClose, ex, true, "", false);
                 hasError = true;
                 this.BeginInvoke(new MethodInvoker(Close));
             }

@@ -836,7 +836,7 @@ namespace BELNOREL.ChapyarForms
                             pageFinance = remainAccount < 0 ? financeType.Deposit : financeType.Withdraw,
                             refID = -1,
                             refType = refTypeEnum.None,
-                            amount = Math.Abs(remainAccount),
+                            overallAmount = Math.Abs(remainAccount),
                             personID = GetCurrentRow().personID,
                             closeAfterSubmit = true,
                             disableThings = true,

@@ -172,6 +172,8 @@ namespace Telerik.WinControls.UI
             if (disposing) { element.ClosePopup(); EditorControl.Dispose(); }
             base.Dispose(disposing);
         }
+
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
     }
 
     public class RadMultiColumnComboBoxElement : LightVisualElement

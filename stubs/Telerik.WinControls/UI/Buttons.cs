@@ -303,5 +303,7 @@ namespace Telerik.WinControls.UI
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public void BeginInit() { }
         public void EndInit() { }
+        // A radio button has no third state of its own; the flag is only kept.
+        public bool IsThreeState { get; set; }
     }
 }

@@ -1524,7 +1524,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Banks)
             {
-                using (frmManageBank mBank = new frmManageBank())
+                using (BELNOREL.ChapyarForms.frmManageBank mBank = new BELNOREL.ChapyarForms.frmManageBank())
                 {
                     mBank.SelectMode = true;
                     mBank.ShowDialog();

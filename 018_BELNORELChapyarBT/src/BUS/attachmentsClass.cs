@@ -1,10 +1,11 @@
-namespace mChapyar.database_classes
+namespace BELNOREL.ChapyarBT.BUS
 {
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;
     using System.Linq;
-    using mChapyar.utils_class;
+    using BELNOREL.ExceptionHandling;
+    using ChapyarHelper.ChapyarSystem.Enums;
 
     /// <summary>
     /// Each instance holds one attachments row and also runs the queries against that table through
@@ -86,7 +87,7 @@ namespace mChapyar.database_classes
             catch (Exception ex)
             {
                 // The caller gets false and cannot tell a logged failure from a missing row.
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.initializeVariables, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.initializeVariables, ex);
                 return false;
             }
 
@@ -142,7 +143,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.getList, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.getList, ex);
                 return lst;
             }
         }
@@ -190,7 +191,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.selectWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.selectWithUniqueColumn, ex);
                 return false;
             }
             finally
@@ -242,7 +243,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.selectRelToColumn, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.selectRelToColumn, ex);
                 return null;
             }
         }
@@ -282,7 +283,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.ordinaryInsert, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.ordinaryInsert, ex);
                 return -1;
             }
             finally
@@ -317,7 +318,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.updateWithUniqueColumn, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.updateWithUniqueColumn, ex);
                 return -1;
             }
             finally
@@ -359,7 +360,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.updateColumn, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.updateColumn, ex);
                 return -1;
             }
             finally
@@ -409,7 +410,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.updateColumnRelateToColumn, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.updateColumnRelateToColumn, ex);
                 return -1;
             }
             finally
@@ -438,7 +439,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.deleteWithUniqueCloumn, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.deleteWithUniqueCloumn, ex);
                 return false;
             }
             finally
@@ -473,7 +474,7 @@ namespace mChapyar.database_classes
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.attachmentsClass, subErrors.deleteRelToColumn, ex);
+                ErrorHandler.writeError(classEnum.attachmentsClass, subErrors.deleteRelToColumn, ex);
                 return false;
             }
             finally

@@ -20,7 +20,7 @@ namespace BELNOREL.ChapyarForms
         public FrmReorderSecondaryIdsConfirm(SecondaryUpdateTypeEnum updateType)
         {
             _updateType = updateType;
-            this.Text = updateType == SecondaryUpdateTypeEnum.ByDate ? "مرتب‌سازی شماره اسناد بر اساس تاریخ" : "مرتب‌سازی شماره اسناد بر اساس شماره اتوماتیک";
+            this.Text = updateType == SecondaryUpdateTypeEnum.UpdateByEntryDate ? "مرتب‌سازی شماره اسناد بر اساس تاریخ" : "مرتب‌سازی شماره اسناد بر اساس شماره اتوماتیک";
             this.Name = nameof(FrmReorderSecondaryIdsConfirm);
             this.StartPosition = FormStartPosition.CenterParent;
             this.ShowInTaskbar = false;

@@ -542,7 +542,7 @@ namespace BELNOREL.ChapyarForms
                 !AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.View, false))
                 return;
 
-            using (FrmReorderSecondaryIdsConfirm f = new FrmReorderSecondaryIdsConfirm(SecondaryUpdateTypeEnum.ByDate))
+            using (FrmReorderSecondaryIdsConfirm f = new FrmReorderSecondaryIdsConfirm(SecondaryUpdateTypeEnum.UpdateByEntryDate))
             {
                 f.ShowDialog();
             }
@@ -554,7 +554,7 @@ namespace BELNOREL.ChapyarForms
                 !AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.View, false))
                 return;
 
-            using (FrmReorderSecondaryIdsConfirm f = new FrmReorderSecondaryIdsConfirm(SecondaryUpdateTypeEnum.ById))
+            using (FrmReorderSecondaryIdsConfirm f = new FrmReorderSecondaryIdsConfirm(SecondaryUpdateTypeEnum.UpdateById))
             {
                 f.ShowDialog();
             }

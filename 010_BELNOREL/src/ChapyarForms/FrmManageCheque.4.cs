@@ -388,7 +388,7 @@ namespace BELNOREL.ChapyarForms
                                     var TransactionClass = new transactionSanadClass();
                                     var sid = TransactionClass.insert(-1, mainDataBase.GlobalAccYearID, refTypeEnum.CHEQUE_OPENING, "سند چک افتتاحیه در بین سال مالی",
                                         default(DateTime), default(int));
-                                    TransactionClass.select(sid.Item1, refreshMode: false);
+                                    TransactionClass.select(sid.Item1);
 
                                     //force to add sanad on interface
                                     using (var frm = new FrmTransaction(BELNOREL.Enums.TransactionSanadMode.SanadFromCheque, mainDataBase.MainDBEmptyClass.con))
@@ -465,7 +465,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         // Each remaining cheque is reloaded by its ID before it is handed back in
                         // Cheques.
-                        item.select(item.ID, refreshMode: false);
+                        item.select(item.ID);
                     }
                     Cheques.AddRange(SelectedCheques);
 

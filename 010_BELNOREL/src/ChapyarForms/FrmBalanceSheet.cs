@@ -553,7 +553,7 @@ namespace BELNOREL.ChapyarForms
             // Renaming btnPrintGeneralMode_Click would send it to table printing.
             if (callerName == nameof(btnPrintGeneralMode_Click))
             {
-                using (var printingForm = new frmPrinting(BELNOREL.ChapyarBT.BUS.reportFilesEnum.BalanceSheet, _printingParams))
+                using (var printingForm = new frmPrinting(BELNOREL.ChapyarBT.BUS.reportFilesEnum.balanceSheet, _printingParams))
                 {
                     printingForm.ShowDialog();
                 }

@@ -81,7 +81,7 @@ namespace BELNOREL.ChapyarForms
                     // Items are matched on TRANSACTION_ID, so the automatic number is the key
                     // here; the secondary (voucher) number only serves to find the automatic
                     // number first.
-                    transactionItemList = transactionItem.getList(transactionItem.selectRelToColumn(BELNOREL.ChapyarBT.BUS.transactionSanad_listEnum.transactionID.ToString(), tID), -1, 0, allowAutoQueryData: true);
+                    transactionItemList = transactionItem.getList(transactionItem.selectRelToColumn(BELNOREL.ChapyarBT.BUS.transactionSanad_listEnum.transactionID.ToString(), tID), -1, 0);
                     // A voucher with no items is deleted at once, and IsSanadDeleted tells the
                     // caller that nothing more may be done with it. The close is queued because
                     // this can run during Load.

@@ -35,21 +35,9 @@ namespace Chapyar.Tests.Accounts
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        /// <summary>
-        /// Mono's GDI+ measures no font of a private font collection, so the screens' font is taken
-        /// from the installed family of the same name.
-        /// </summary>
-        internal static void UseInstalledGlobalFont()
-        {
-            var config = BELNOREL.ChapyarBT.ConfigWrapper.Instance;
-            typeof(BELNOREL.ChapyarBT.ConfigWrapper).GetField("globalFontFamily", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .SetValue(config, new System.Drawing.FontFamily(config.GlobalFontFamily.Name));
-        }
-
         [Fact]
         public void ReceivedCheque_WithoutABankFromTheList_IsNotRegistered()
         {
-            UseInstalledGlobalFont();
             using (var frm = new FrmCheque { IsDaryafti = true })
             {
                 Child<TextBox>(frm, "txtChequeNo").Text = "123456";
@@ -59,6 +47,18 @@ namespace Chapyar.Tests.Accounts
 
                 Assert.Contains(shown, t => t.StartsWith("بانک مورد نظر باید حتما از لیست انتخاب شود"));
                 Assert.False(frm.Submitted);
+            }
+        }
+
+        [Fact]
+        public void DepositingReceivedCheques_WithoutABankAccount_PostsNothing()
+        {
+            using (var frm = new FrmOperationOnCheque { Operation = OpType.KhabandanBeHesab, IsDaryafti = true })
+            {
+                string[] shown = AnswerMessageBox(() => Child<Telerik.WinControls.UI.RadButton>(frm, "btnSubmit").PerformClick());
+
+                Assert.Contains("بانکی که قرار است به آن خوابانده شود را مشخص نکرده‌اید.", shown);
+                Assert.False(frm.Submittd);
             }
         }
     }

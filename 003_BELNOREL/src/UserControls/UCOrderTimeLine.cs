@@ -195,7 +195,7 @@ namespace BELNOREL.UserControls
             ucSelectPicture.LoadBlobByID(row.USER.ProfileImageID);
             // A picture is set only when bytes were loaded. Otherwise the box shows text alone.
             if (ucSelectPicture.FileBytes!=null)
-                shape.DiagramShapeElement.Image = ucSelectPicture.FileBytes.ToImage().ResizeImage(64,64);
+                shape.DiagramShapeElement.Image = ucSelectPicture.FileBytes.ConvertByteArrayToImage().ResizeImage(64,64);
             shape.DiagramShapeElement.ImageAlignment=ContentAlignment.TopRight;
             shape.DiagramShapeElement.TextImageRelation=TextImageRelation.TextBeforeImage;
             shape.DiagramShapeElement.TextAlignment=ContentAlignment.MiddleRight;

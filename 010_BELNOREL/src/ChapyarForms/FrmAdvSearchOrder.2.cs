@@ -190,7 +190,7 @@ namespace BELNOREL.ChapyarForms
             // and order. If the grid is filtered or sorted, the wrong ids could be read or the
             // index could go past the end of the table.
             for (int i = 0; i < dgvData.Rows.Count; i++)
-                pIDs.Add(orderDataSet.advSearchOrders[i].GetCell("orderItemID").ToInt());
+                pIDs.Add(orderDataSet.advSearchOrders[i]["orderItemID"].ToInt());
             var PropBus = new tableRefIDPropertyClass();
             // The ids are passed with the order item reference type, so they are looked up as
             // order item ids. If the grid is empty, the list passed here is empty.

@@ -328,17 +328,17 @@ namespace BELNOREL.ChapyarForms
         private void btnPrintGeneralStatistics_Click(object sender, EventArgs e)
         {
 
-            ReportProvider.preparePrintTable(statisticsItemsBindingSource, dgvGeneralStatistics, "گزارش آمار کلی");
+            ReportProvider.preparePrintTable(statisticsItemsBindingSource, dgvGeneralStatistics, "گزارش آمار کلی", "");
         }
 
         private void btnPrintDesignerStatistics_Click(object sender, EventArgs e)
         {
-            ReportProvider.preparePrintTable(statisticsItemsBindingSource4, dgvDesignerStatistics, "گزارش آمار کلی طراح");
+            ReportProvider.preparePrintTable(statisticsItemsBindingSource4, dgvDesignerStatistics, "گزارش آمار کلی طراح", "");
         }
 
         private void btnPrintPerDayStatistics_Click(object sender, EventArgs e)
         {
-            ReportProvider.preparePrintTable(statisticsItemsBindingSource2, dgvPerDayStatistics, "گزارش آمار بر اساس تاریخ");
+            ReportProvider.preparePrintTable(statisticsItemsBindingSource2, dgvPerDayStatistics, "گزارش آمار بر اساس تاریخ", "");
         }
 
         private void btnPrintPerDayDiagram_Click(object sender, EventArgs e)
@@ -349,7 +349,7 @@ namespace BELNOREL.ChapyarForms
         private void btnPrintPersonStatistics_Click(object sender, EventArgs e)
         {
 
-            ReportProvider.preparePrintTable(statisticsItemsBindingSource1, dgvPersonStatistics, "گزارش آمار بر اساس افراد");
+            ReportProvider.preparePrintTable(statisticsItemsBindingSource1, dgvPersonStatistics, "گزارش آمار بر اساس افراد", "");
 
         }
 
@@ -386,7 +386,7 @@ namespace BELNOREL.ChapyarForms
         private void btnPrintKalaStatistics_Click(object sender, EventArgs e)
         {
 
-            ReportProvider.preparePrintTable(statisticsItemsBindingSource3, dgvKalaStatistics, "گزارش آمار بر اساس افراد");
+            ReportProvider.preparePrintTable(statisticsItemsBindingSource3, dgvKalaStatistics, "گزارش آمار بر اساس افراد", "");
 
         }
 
@@ -501,7 +501,7 @@ namespace BELNOREL.ChapyarForms
                     // does not repeat the query.
                     if (_itemResultNeedUpdate)
                     {
-                        Search(searchItemResult: true);
+                        Search(true, false, false, false, false);
                         _itemResultNeedUpdate = false;
                     }
                 }
@@ -509,7 +509,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (_serviceResultNeedUpdate)
                     {
-                        Search(searchServiceResult: true);
+                        Search(false, false, true, false, false);
                         _serviceResultNeedUpdate = false;
                     }
                 }
@@ -517,7 +517,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (_fileResultNeedUpdate)
                     {
-                        Search(searchResultFile : true);
+                        Search(false, true, false, false, false);
                         _fileResultNeedUpdate = false;
                     }
                 }
@@ -525,7 +525,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (_processResultNeedUpdate)
                     {
-                        Search(searchResultProcess : true);
+                        Search(false, false, false, true, false);
                         _processResultNeedUpdate = false;
                     }
                 }
@@ -536,7 +536,7 @@ namespace BELNOREL.ChapyarForms
                     // until the flag is set anew.
                     if (_processResultNeedUpdate)
                     {
-                        Search(searchResultProperty : true);
+                        Search(false, false, false, false, true);
                         _processResultNeedUpdate = false;
                     }
                 }

@@ -78,7 +78,7 @@ namespace BELNOREL.ChapyarForms
 
         private void btnPrintProcessResult_Click(object sender, EventArgs e)
         {
-            ReportProvider.preparePrintTable(ucDGV_ADVSearch_OrderItems1.DGVBindingSource, ucDGV_ADVSearch_OrderItems1.DGV, "گزارش تغییرات مراحل");
+            ReportProvider.preparePrintTable(ucDGV_ADVSearch_OrderItems1.DGVBindingSource, ucDGV_ADVSearch_OrderItems1.DGV, "گزارش تغییرات مراحل", "");
         }
 
         private void ChangeGroupsInBatches(BELNOREL.IChapyarBT.Enums.AddRemoveEnum addRemove)

@@ -153,7 +153,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         var tsBus = new transactionSanadClass();
                         tsBus.updateColumn(transactionId, "refId", txtOrderId.getNumber());
-                        tsBus.updateColumn(transactionId, "refType", (int)TransactionSanadReferenceType.order);
+                        tsBus.updateColumn(transactionId, "refType", (int)ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.order);
                         tsBus.updateColumn(transactionId, "personID", order.PERSON_ID);
                         // The order is marked settled only after all three voucher columns are
                         // written; none of these writes is undone if a later one throws.

@@ -226,7 +226,7 @@ namespace BELNOREL.ChapyarForms
             {
                 using (var scope = dataBaseUtils.getTransaction())
                 {
-                    orderClass.NewEmptyClass.delete(currentID, false, deleteComplete: true);
+                    orderClass.NewEmptyClass.delete(currentID, false, _deleteDependancy: true);
                     TransactionSanadBus.GetInstance().deleteRelToRef(currentID, refTypeEnum.orderPayment);
 
                     scope.Complete();

@@ -78,7 +78,7 @@ namespace BELNOREL.ChapyarForms
 
                 // The new invoice is opened in insert mode with everything prefilled, and frmOrder
                 // saves it itself when the user submits.
-                frmOrder.Open(InsertEditDeleteEum.Insert, -2);
+                frmOrder.Open(InsertEditDeleteEum.Insert, -2, orderTypeEnum.sale);
 
                 frmOrder.ShowDialog();
 
@@ -159,7 +159,8 @@ namespace BELNOREL.ChapyarForms
                                                 ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderItem,
                                                 item.STATUS,
                                                 item.LastFlowID,
-                                                item.LAST_PROCESS_ID
+                                                item.LAST_PROCESS_ID,
+                                                false
                                             );
                         }
 
@@ -177,7 +178,8 @@ namespace BELNOREL.ChapyarForms
                                                 ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderItem,
                                                 innerItemEach.STATUS,
                                                 innerItemEach.LastFlowID,
-                                                innerItemEach.LAST_PROCESS_ID
+                                                innerItemEach.LAST_PROCESS_ID,
+                                                false
                                             );
                             }   
                         }

@@ -213,7 +213,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
             decimal vahed = txtVahedPrice.decimal_number;
             priceObject.StuffQty = qty;
             priceObject.VahedPrice = vahed;
-            priceObject.DiscountPercent = txtDiscountPercent.decimal_number;
+            priceObject.SetDiscountPercent(txtDiscountPercent.decimal_number);
             lblOverallPrice.Text = priceObject.OveralItemPrice.ToString("#,0");
             OnTotalValueChanged?.Invoke(priceObject.OveralItemPrice);
             Ch4640QtyOrVahedChanged?.Invoke(qty, vahed);

@@ -266,11 +266,11 @@ namespace BELNOREL.ChapyarForms
 
                 // A null HasProperty value becomes an empty string before conversion to bool, and
                 // the popup opens only when that conversion yields true.
-                if ((e.Row?.Cells["HasProperty"]?.Value.GetNull() ?? "").ToString().To<bool>())
+                if ((e.Row?.Cells["HasProperty"]?.Value.GetNull() ?? "").ToString().ToBoolean())
                 {
 
                     // A missing row or cell gives 0 here.
-                    int orderItemID = e.Row?.Cells["orderItemID"]?.Value.GetNull().To<int>() ?? 0;
+                    int orderItemID = e.Row?.Cells["orderItemID"]?.Value.GetNull().ToInt() ?? 0;
                     tableRefIDPropertyClass t = new tableRefIDPropertyClass();
                     // Properties are looked up by the item ID with the order item table as the
                     // reference type.
@@ -351,7 +351,7 @@ namespace BELNOREL.ChapyarForms
                     // completed only after the second one.
                     neworderClass.updateColumn(_orderID, orderEnum.Tasvye.ToString(), _tasvye);
 
-                    neworderClass.updateColumn(_orderID, orderEnum.TasvyeID.ToString(), 0);
+                    neworderClass.updateColumn(_orderID, orderEnum.tasvyeType.ToString(), (int)TasvyeTypeEnum.Manual);
 
                     scope.Complete();
 

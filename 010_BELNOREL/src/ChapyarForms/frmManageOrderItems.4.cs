@@ -85,7 +85,7 @@ namespace BELNOREL.ChapyarForms
                     item.select(id,false, false);
                     // Loads the order's pre-invoice flag and its start and last flow/step, because
                     // the checks and the SMS call below read them from item.ORDER.
-                    item.ORDER.SelectColumns(item.ORDER_ID, orderEnum.شماره_پیش_فاکتور_پرراسس,orderEnum.مرحله_یا_جریان_شروع_سفارش, orderEnum.جریان_و_مرحله_آخر_سفارش);
+                    item.ORDER.SelectColumns(item.ORDER_ID, orderEnum.IsPishFactor,orderEnum.LastFlowID, orderEnum.lastProcessID);
 
                     // Pre-invoice, deleted and finished items are reported one by one and skipped.
                     // The rest of the batch still goes on.
@@ -199,7 +199,7 @@ namespace BELNOREL.ChapyarForms
                                 // The order's last step is read again after the item update. When
                                 // SMS goes to orders only, the order's step decides whether the
                                 // SMS is active.
-                                OB.SelectColumns(item.ORDER_ID, new orderEnum[] { orderEnum.جریان_و_مرحله_آخر_سفارش });
+                                OB.SelectColumns(item.ORDER_ID, new orderEnum[] { orderEnum.lastProcessID });
                                 processesClass PR = new processesClass();
                                 PR.select(ConfigWrapper.Instance.SendSMSJustToOrders ? OB.LAST_PROCESS_ID : ProcessID, false);
                                 if (PR.ACTIVE_SMS == true)
@@ -261,7 +261,7 @@ namespace BELNOREL.ChapyarForms
                     return Tuple.Create(false, false);
                 }
             }
-            if (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.FlowProcessDoGroupingWithSystemSetting || ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.FlowProcessDoGroupingWithAskingUser)
+            if (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.Categorize || ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess == ConfigWrapper.ItemCategorySettingEnum.Question)
             {
                 // If grouping is configured but the user lacks access, answering No cancels the
                 // operation. Answering Yes moves the items without grouping.
@@ -270,11 +270,11 @@ namespace BELNOREL.ChapyarForms
             }
             switch (ConfigWrapper.Instance.ItemCategorizeOnUpdateFlowProcess)
             {
-                case ConfigWrapper.ItemCategorySettingEnum.DoesntDoGrouping:
+                case ConfigWrapper.ItemCategorySettingEnum.DoNotCategorize:
                     return Tuple.Create(false, false);
-                case ConfigWrapper.ItemCategorySettingEnum.FlowProcessDoGroupingWithSystemSetting:
+                case ConfigWrapper.ItemCategorySettingEnum.Categorize:
                     return Tuple.Create(true, false);
-                case ConfigWrapper.ItemCategorySettingEnum.FlowProcessDoGroupingWithAskingUser:
+                case ConfigWrapper.ItemCategorySettingEnum.Question:
                     return Tuple.Create((tools.showMessageBox("سوال", "آیا مایل به گروه بندی آیتم ها می باشید؟", false, "", RightToLeft.Yes) == DialogResult.Yes), false);
                 default:
                     return Tuple.Create(false, false);

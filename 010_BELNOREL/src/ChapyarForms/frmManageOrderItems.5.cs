@@ -599,7 +599,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     frmp.oc = o;
                     frmp._personID = o.PERSON_ID;
-                    frmp.reportType = reportFilesEnum.Factor;
+                    frmp.reportType = reportFilesEnum.factorOrder;
                     // Priceless mode prints the invoice without prices; the normal button always
                     // passes false.
                     frmp.IsPricelessMode = pricelessMode;

@@ -269,7 +269,7 @@ namespace BELNOREL.ChapyarForms
                     case "orderItemCaption":
                         // The item caption is updated by matching the order item ID column, not
                         // the order ID.
-                        orderItem.updateColumnRelateToColumn(ChapyarBT.BUS.orderItemsEnum.caption.ToString(), ChapyarBT.BUS.orderItemsEnum.orderITemID.ToString(), e.Value ?? "", _orderItemID, false);
+                        orderItem.updateColumnRelateToColumn(ChapyarBT.BUS.orderItemsEnum.caption.ToString(), ChapyarBT.BUS.orderItemsEnum.id.ToString(), e.Value ?? "", _orderItemID, false);
                         break;
                     case "transfereeName":
                         order.updateColumn(_orderID, ChapyarBT.BUS.orderEnum.transfereeName.ToString(), e.Value ?? "", false, false);

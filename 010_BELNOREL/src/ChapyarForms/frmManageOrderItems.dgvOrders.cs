@@ -30,7 +30,7 @@ namespace BELNOREL.ChapyarForms
             {
                 case "OrderCaption":
                     // An emptied cell is saved as an empty string rather than null.
-                    co.updateColumn(currentOrderID, orderEnum.orderTitle.ToString(), e.Value ?? "", false, false, false);
+                    co.updateColumn(currentOrderID, orderEnum.caption.ToString(), e.Value ?? "", false, false, false);
                     break;
                 case "transfereeName":
                     co.updateColumn(currentOrderID, orderEnum.transfereeName.ToString(), e.Value ?? "", false, false, false);
@@ -146,7 +146,7 @@ namespace BELNOREL.ChapyarForms
                     case "ins":
                         // The value is turned to a string and then an int before it is used as the
                         // key, because the cell may hold any numeric type.
-                        e.CellElement.Text = WelsaNex.ValueObject.Accounting.TaxInvoiceSubjectVO.InsText[e.CellElement.Value.ToStr().ToInt()];
+                        e.CellElement.Text = WelsaNex.ValueObject.Accounting.TaxInvoiceSubjectVO.InsText[e.CellElement.Value.ToInt()];
                         break;
 
                 }
@@ -191,7 +191,7 @@ namespace BELNOREL.ChapyarForms
             // clicks get the grid's default menu.
             if (e.ContextMenuProvider is GridDataCellElement && CurrentRowOrderObject != null)
             {
-                e.ContextMenu.SetFont(ConfigWrapper.Instance.GlobalFontFamily, FontStyle.Regular);
+                tools.SetFont(e.ContextMenu, ConfigWrapper.Instance.GlobalFontFamily, FontStyle.Regular);
 
                 // The items that change an order are added only when the screen is not in
                 // concluded mode. Printing, logs and reports are still offered.
@@ -223,7 +223,7 @@ namespace BELNOREL.ChapyarForms
                             AddTasvyeManually(e.ContextMenu);
                             b1 = true;
                         }
-                        else if (CurrentRowTasvyeType == TasvyeTypeEnum.manually)
+                        else if (CurrentRowTasvyeType == TasvyeTypeEnum.Manual)
                         {
                             AddKhoroojAzTasvye(e.ContextMenu);
                             b1 = true;

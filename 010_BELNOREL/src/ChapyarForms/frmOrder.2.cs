@@ -130,7 +130,7 @@ namespace BELNOREL.ChapyarForms
             ucOrderItem1.IsBargasht = isBargasht;
             ucOrderItem1.PageType = PageType;
 
-            ucOrderItemServiceGet_Overal.CurrentMaster = orderItemServices.UCOrderItemServiceGet.OrderItemServiceMaster.Order;
+            ucOrderItemServiceGet_Overal.CurrentMaster = UCOrderItemServiceGet.OrderItemServiceMaster.Order;
             return true;
         }
 
@@ -410,7 +410,7 @@ namespace BELNOREL.ChapyarForms
                 }
             }
 
-            this.cmxCustomer.EditorControl.SetFont(ConfigWrapper.Instance.GlobalFontFamily);
+            tools.SetFont(this.cmxCustomer.EditorControl, ConfigWrapper.Instance.GlobalFontFamily);
             ucOrderItemServiceGet_Overal.ShowMultiplyQtyKala = false;
             ucServiceGridView.SetDataSource(orderItemServicesClassBindingSource1);
 

@@ -4,6 +4,7 @@ using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.ChapyarForms.UtilLib;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.IChapyarBT;
+using BELNOREL.IChapyarBT.Enums;
 using BELNOREL.Pos;
 using BELNOREL.ReportLib;
 using BELNOREL.UserControls;
@@ -16,6 +17,7 @@ using System.Linq;
 using System.Windows.Forms;
 using tools = toolsSpace.tools;
 using static ChapyarHelper.SharedModels.AccountingSharedModels.Enums;
+using OrderPartnerOn = ChapyarHelper.SharedModels.AccountingSharedModels.Enums.OrderPartnerOn;
 using System.Transactions;
 using System.Data.SqlClient;
 using ChapyarHelper.ChapyarSystem;
@@ -552,7 +554,7 @@ namespace BELNOREL.ChapyarForms
                 CurrentID = -1;
 
                 tools.showMessageBox("خطا", "خطا در روند سفارش \r\n این سفارش را حذف کنید \r\n لطفا بعد از رفع مشکل دوباره امتحان کنید");
-                ExceptionManager.writeError
+                BELNOREL.ExceptionManager.ErrorManager.writeError
                     (classEnum.frmOrder,
                     subErrors.Unidentified,
                     er, true);

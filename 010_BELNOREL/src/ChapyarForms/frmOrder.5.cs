@@ -20,7 +20,7 @@ namespace BELNOREL.ChapyarForms
                 // The permission is checked for the no-permission setting as well as the ask
                 // setting. A user without access is told to group by hand, and grouping does not
                 // happen in either mode.
-                if (!AuthorizationHelper.CheckAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.OrdersOrderItemSelfServiceItemsCategorySettingButton))
+                if (!BELNOREL.ChapyarBT.BUS.AuthorizationHelper.CheckAccess(BELNOREL.ChapyarBT.BUS.programPartsEnum.OrdersOrderItemSelfServiceItemsCategorySettingButton, BELNOREL.ChapyarBT.BUS.accessTypeEnum.access))
                 {
                     tools.showMessageBox("خطا", "با توجه به عدم دسترسی به گروه\u200Cبندی، امکان گروه\u200Cبندی آیتمها وجود نداشت، این عملیات را بصورت دستی انجام دهید، یا اجازه دسترسی مرتبط را از مدیر دریافت کنید.");
                     return false;
@@ -336,7 +336,7 @@ namespace BELNOREL.ChapyarForms
         {
             // The status call returns a pair of values that are passed on as they are to the
             // priority update for this item.
-            Tuple<int, int> next = WelsaNex.Business.BusinessObject.OrderBusBase.GetInstance().UpdateDefaultPreparingStatus(oic.KALA_ID, oic.ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.OrderItems);
+            Tuple<int, int> next = WelsaNex.Business.BusinessObject.OrderBusBase.GetInstance().UpdateDefaultPreparingStatus(oic.KALA_ID, oic.ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.OrderItems, false);
             WelsaNex.Business.BusinessObject.OrderItemBusBase.getInstance().UpdateOrderItemByLastPriority(oic.ID, next.Item1, next.Item2);
         }
 

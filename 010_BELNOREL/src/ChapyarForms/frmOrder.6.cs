@@ -310,7 +310,7 @@ namespace BELNOREL.ChapyarForms
                     insertOrderItemServices(oic);
 
                     orderLogClass.insertOrderLog(orderItemID, refTypeEnum.OrderItem, orderStatusEnum.New);
-                    if (updateneedDefault != UpdateDefaultFlowProcess.False)
+                    if (updateneedDefault != UpdateDefaultFlowProcess.None)
                         UpdateOrderItemDefaultFlowProcess(oic);
                     // Only designs not flagged NEED_REMOVE are stored.
                     if (oic.ORDER_ITEM_DESIGNS.Any(oidc => oidc.NEED_REMOVE == false))

@@ -38,7 +38,7 @@ namespace BELNOREL.ChapyarForms
         private void itemCopy_Click(object sender, EventArgs e)
         {
             // Copying counts as an insert, so it needs insert access.
-            if (!AllowOrderItemCrud(accessTypeEnum.insert, withNotify: true))
+            if (!AllowOrderItemCrud(accessTypeEnum.insert, showAlert: true))
                 return;
             if (orderItemsBindingSource.Current != null)
             {
@@ -160,7 +160,7 @@ namespace BELNOREL.ChapyarForms
         {
             if (cmxCustomer.SelectedValue != null)
             {
-                using (frmAccountReport f = new frmAccountReport("", false, AccountReportPageType.singlePerson, (int)cmxCustomer.SelectedValue))
+                using (frmAccountReport f = new frmAccountReport("", false, BELNOREL.Enums.AccountReportPageType.singlePerson, (int)cmxCustomer.SelectedValue))
                 {
                     f.ShowDialog();
                 }
@@ -243,7 +243,7 @@ namespace BELNOREL.ChapyarForms
             {
                 nudFactorID.Enabled = true;
                 switchToFactor = true;
-                if (config.UpdateEntryDateWhenConvertPishfactorToFactor)
+                if (ConfigWrapper.Instance.UpdateEntryDateWhenConvertPishfactorToFactor)
                 {
                     // Factor date and entry date both take the same server time, so the two always
                     // match after the switch.
@@ -320,7 +320,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.ErrorManager.writeError(classEnum.Unknown, subErrors.Custom, ex);
+                ExceptionManager.ErrorManager.writeError(classEnum.Unknown, subErrors.Custom, ex);
             }
         }
 
@@ -353,7 +353,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.ErrorManager.writeError(classEnum.Unknown, subErrors.Custom, ex);
+                ExceptionManager.ErrorManager.writeError(classEnum.Unknown, subErrors.Custom, ex);
             }
         }
 
@@ -393,7 +393,7 @@ namespace BELNOREL.ChapyarForms
 
         private void barbtnAddItem_Click(object sender, EventArgs e)
         {
-            if (!AllowOrderItemCrud(accessTypeEnum.insert, withNotify: true))
+            if (!AllowOrderItemCrud(accessTypeEnum.insert, showAlert: true))
                 return;
             OrderItemMode = InsertEditDeleteEum.insert;
         }
@@ -404,7 +404,7 @@ namespace BELNOREL.ChapyarForms
             var submitOp = OrderItemMode == InsertEditDeleteEum.edit
                 ? accessTypeEnum.update
                 : accessTypeEnum.insert;
-            if (!AllowOrderItemCrud(submitOp, withNotify: true))
+            if (!AllowOrderItemCrud(submitOp, showAlert: true))
                 return;
             ucOrderItem1.DoSave();
             // Marks the order as having unconfirmed changes for the closing prompt.
@@ -496,7 +496,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.ErrorManager.writeError(ex, true,
+                ExceptionManager.ErrorManager.writeError(ex, true,
                     "", "btnDropDownPreview_Click",
                     @"D:\old-e\projects\chapyar\ChapyarHelper\BELNOREL.ChapyarForms\frmOrder.cs",
                     3808, "");

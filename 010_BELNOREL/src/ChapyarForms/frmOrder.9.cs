@@ -5,6 +5,7 @@ using WelsaNex.IValueObjectNS;
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.IChapyarBT.Enums;
 using BELNOREL.ChapyarBT.userAuditLogData;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.Pos;
@@ -36,7 +37,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void UpsertOrderItemPriceCaches()
         {
-            if (BusinessObject.OrderBusBase.GetInstance().TryGetProperties(CurrentOrderObject.ID, out var itemGoodsDetails))
+            if (WelsaNex.Business.BusinessObject.OrderBusBase.GetInstance().TryGetProperties(CurrentOrderObject.ID, out var itemGoodsDetails))
             {
                 var lst = new List<CacheVO>();
                 // All total-price entries come first, then all gross-profit entries, so each line
@@ -72,7 +73,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void InsertOrderItemPriceCaches()
         {
-            var hasProperties = BusinessObject.OrderBusBase.GetInstance().TryGetProperties(CurrentID, out var itemGoodsDetails);
+            var hasProperties = WelsaNex.Business.BusinessObject.OrderBusBase.GetInstance().TryGetProperties(CurrentID, out var itemGoodsDetails);
             if (hasProperties)
             {
                 var lst = new List<CacheVO>();
@@ -96,7 +97,7 @@ namespace BELNOREL.ChapyarForms
                     lst.Add(ch);
                     lst.Add(ch1);
                 }
-                BusinessObject.CacheBus.GetInstance().Insert(lst);
+                WelsaNex.Business.BusinessObject.CacheBus.GetInstance().Insert(lst);
             }
         }
 

@@ -101,7 +101,7 @@ namespace BELNOREL.ChapyarForms
                     (!chxPishFactor.Checked ? nudFactorID.Value.ToString() : "0", orderTypeEnum.order, (bool)chxPishFactor.Checked, txtOrderTitle.Text
                     , CurrentOrderObject.ENTRY_DATE, CurrentOrderObject.ENTRY_DATE, (int)cmxPerson.SelectedValue, txtExhibitiveName.Text, txtDescription.Text,
                     getOverallDeliveryDate(),
-                    CurrentOrderObject.DELIVERY_ADDRESS, CurrentOrderObject.TRANSFEREE_It_SELF, CurrentOrderObject.TRANSFEREE_NAME, CurrentOrderObject.TRANSFEREE_TEL, CurrentOrderObject.TRANSFEREE_DETAILS, isFromWeb: false, RoundToTomans: decimal.Zero
+                    CurrentOrderObject.DELIVERY_ADDRESS, CurrentOrderObject.TRANSFEREE_It_SELF, CurrentOrderObject.TRANSFEREE_NAME, CurrentOrderObject.TRANSFEREE_TEL, CurrentOrderObject.TRANSFEREE_DETAILS, _isDeleted: false, _ezafatPrice: decimal.Zero
                     , CurrentOrderObject.OVERALL_ITEMS_PPRICES, txtKasr100.decimal_number,
                     System.Convert.ToDecimal(toolsSpace.tools.numberToMoney(lblOrderServicePrice.Text)),
                     txtDiscount.decimal_number, txtOverallOrderPrice.decimal_number,
@@ -366,7 +366,7 @@ namespace BELNOREL.ChapyarForms
                     return;
                 }
                 priceGroupClass pgc = new priceGroupClass();
-                oi.RELATED_PARTNER.select(oi.RELATED_PARTNER_ID, selectProperities: true, selectOpenningCards: false);
+                oi.RELATED_PARTNER.select(oi.RELATED_PARTNER_ID, initDetail: true);
                 // The buy price comes from the partner's price group for this product. When no row
                 // matches, the unit buy price is 0.
                 if (pgc.select((int)StuffTypeEnum.Kala, oi.RELATED_PARTNER.PRICE_GROUP_ID, oi.KALA.ID))

@@ -285,7 +285,7 @@ namespace BELNOREL.ChapyarForms
                 tools.SetFont(cmxPerson.EditorControl, ConfigWrapper.Instance.GlobalFontFamily);
                 tools.SetFont(cmxPartner.EditorControl, ConfigWrapper.Instance.GlobalFontFamily);
                 config.select(false, true);
-                ThisUser.select(mainDataBase.GlobalUserID, selectChildrend: false, selectPriceVariables: false);
+                ThisUser.select(mainDataBase.GlobalUserID, _initDetail: false);
 
                 initVariables();
                 // An existing order or a preset person loads its data synchronously, so the steps
@@ -350,7 +350,7 @@ namespace BELNOREL.ChapyarForms
             // The handler is detached while binding so filling the list does not fire it. Then it
             // is reattached and fired once on purpose.
             ucSelectRaste.OnSelectedValueChange -= UcSelectRaste_OnSelectedValueChange;
-            ucSelectRaste.Bind(UCSelectItem2.TableNameEnum.Raste, new System.Collections.Specialized.NameValueCollection { { "isShown", "1" }, { "isnull(isDelete,0)", "0" } }, "priority");
+            ucSelectRaste.Bind(UCSelectItem2.TableNameEnum.rasteTable, new System.Collections.Specialized.NameValueCollection { { "isShown", "1" }, { "isnull(isDelete,0)", "0" } }, "priority");
             ucSelectRaste.OnSelectedValueChange += UcSelectRaste_OnSelectedValueChange;
 
             ucSelectRaste.FireChangeItemEvent();

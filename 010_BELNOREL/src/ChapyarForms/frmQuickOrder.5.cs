@@ -188,7 +188,7 @@ namespace BELNOREL.ChapyarForms
             // The group handler is off during Bind so binding does not reload items. It then fires
             // once through FireChangeItemEvent after the default group is set.
             ucSelectGroup.OnSelectedValueChange -= UcSelectGroup_OnSelectedValueChange;
-            ucSelectGroup.Bind(BELNOREL.UserControls.UCSelectItem2.TableNameEnum.groupkala_all, $" raste = {Raste} and isdelete = 0 ", "priority");
+            ucSelectGroup.Bind(BELNOREL.UserControls.UCSelectItem2.TableNameEnum.groups, $" raste = {Raste} and isdelete = 0 ", "priority");
             ucSelectGroup.OnSelectedValueChange += UcSelectGroup_OnSelectedValueChange;
 
             switch (Raste)

@@ -33,57 +33,57 @@ namespace BELNOREL.ChapyarForms
 
             // Rebuilds the whole current item from the on-screen controls every time, so whatever
             // the controls show overwrites what the item held. Raste 5 routes the device combo
-            // into device_job_title_id and sends -1 as deviceId; every other raste does the
+            // into _relatedDesigner and sends -1 as _deviceID; every other raste does the
             // reverse.
             CurrentOrderItem.InitializeVariables(
-                 thisOrderItemIndex: getValidOrderItemIndex()
-                , ORDER_ITEM_DETAIL_ID: -1
-                , order_type: orderTypeEnum.sell
-                , storeId: (int)(cmxStore.SelectedValue ?? -1)
-                , deviceId: (CurrentRasteID != 5 ? (int)(cmxDevice.SelectedValue ?? -1) : -1)
-                , RasteId: CurrentRasteID
-                , group_id: CurrentGroupID
-                , kalaId: (int)(cmxKala.SelectedValue ?? -1)
-                , title: txtItemCaption.Text
-                , tedad: txtQtyKala.decimal_number
-                , metraj_feal: txtQtyKala.decimal_number * CurrentKalaObject.AMOUNT_IN_VAHED
-                , metraj_morabae: decimal.One
-                , paye_id: -1
-                , height: BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.OrderItemSizeGuard.ParseDisplayDecimal(txtWidth.Text)
-                , width: BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.OrderItemSizeGuard.ParseDisplayDecimal(txtHeight.Text)
-                , quadratic_meter: GetPhysicalMetrajMorabae()
-                , is_cm: rdbCM.IsChecked
-                , amount_in_vahed: -1
-                , barcode: -1
-                , parent_id: -1
-                , device_job_title_id: CurrentRasteID == 5 ? (int)(cmxDevice.SelectedValue ?? -1) : -1
-                , essentioal_label_is_printed_before: false
-                , essentioal_label_print_date: ""
-                , essentioal_label_print_date_milladi: default(DateTime)
-                , totalyUnitPrice: ucAdvancedPricing.VahedPrice
-                , totalyUnitPriceAfterDiscount: ucAdvancedPricing.TotalPrice
-                , lbl_service_price: Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblServicePrice.Text))
-                , lbl_design_price: Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblDesignPrice.Text))
-                , totalyPriceAfterDiscountAndAllOfset: ucAdvancedPricing.TotalPriceWithOrderOfset + Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblServicePrice.Text)) + Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblDesignPrice.Text)) + ucAdvancedPricing.VatPrice
+                 _id: getValidOrderItemIndex()
+                , _orderID: -1
+                , _orderType: orderTypeEnum.sell
+                , _storeID: (int)(cmxStore.SelectedValue ?? -1)
+                , _deviceID: (CurrentRasteID != 5 ? (int)(cmxDevice.SelectedValue ?? -1) : -1)
+                , _raste: CurrentRasteID
+                , _groupID: CurrentGroupID
+                , _kalaID: (int)(cmxKala.SelectedValue ?? -1)
+                , _caption: txtItemCaption.Text
+                , _qty: txtQtyKala.decimal_number
+                , _tiraj: txtQtyKala.decimal_number * CurrentKalaObject.AMOUNT_IN_VAHED
+                , _qtyInSanad: decimal.One
+                , _defaultPaperSizeID: -1
+                , _width: BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.OrderItemSizeGuard.ParseDisplayDecimal(txtWidth.Text)
+                , _height: BELNOREL.ChapyarForms.RelatedUserControls.OrderItems.OrderItemSizeGuard.ParseDisplayDecimal(txtHeight.Text)
+                , _metrajMoraba: GetPhysicalMetrajMorabae()
+                , _isCM: rdbCM.IsChecked
+                , _roo: -1
+                , _goosheha: -1
+                , _ghateKalaID: -1
+                , _relatedDesigner: CurrentRasteID == 5 ? (int)(cmxDevice.SelectedValue ?? -1) : -1
+                , _relateToJeld: false
+                , _description: ""
+                , _deliveryDate: default(DateTime)
+                , _vahedPrice: ucAdvancedPricing.VahedPrice
+                , _overallKalaPrice: ucAdvancedPricing.TotalPrice
+                , _overallServicesPrice: Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblServicePrice.Text))
+                , _overallDesignPrice: Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblDesignPrice.Text))
+                , _overallPrice: ucAdvancedPricing.TotalPriceWithOrderOfset + Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblServicePrice.Text)) + Convert.ToDecimal(toolsSpace.tools.moneyToNumber(lblDesignPrice.Text)) + ucAdvancedPricing.VatPrice
                 , true
                 , chxRoundToOneMeter.Checked
                 , RoundDimensionTo
-                , customer_id: (int)(cmxPartner.SelectedValue ?? -1)
-                , orderItemUserTitle: ""
-                , DiscountPercent: ucAdvancedPricing.DiscountPercent
-                , Discount: ucAdvancedPricing.Discount
-                , hasBasketCustomer: chxHavePartner.Checked
-                , totalyVahedBuyPrice: vahedBuyPrice
-                , totalOverAllBuyPrices: overallBuyPrice
-                , CounterId: mainDataBase.GlobalUserID
-                , zakedHasVat: false //در این قسمت مالیات بر ارزش افزوده یعنی ودت در زکات اعمال نشده است   
-                , zakedPercent: 0m
-                , stuffTypeId: StuffTypeEnum.Normal
-                , VahedID: CurrentKalaObject.VAHED_ID
-                , latValue: ucLat1.LatValue
-                , OverallPropertyAddedPrice: ucAdvancedPricing.OVERALL_PROPERTY_ADDED_PRICE
-                , vatLaw: ucAdvancedPricing.VatPercent
-                , totalyVat: ucAdvancedPricing.VatPrice
+                , _relatedPartnerID: (int)(cmxPartner.SelectedValue ?? -1)
+                , _formNumber: ""
+                , _discountPercent: ucAdvancedPricing.DiscountPercent
+                , _discountAmount: ucAdvancedPricing.Discount
+                , _havePartner: chxHavePartner.Checked
+                , _buyPrice: vahedBuyPrice
+                , _overallBuyPrice: overallBuyPrice
+                , _userID: mainDataBase.GlobalUserID
+                , _isOnline: false //در این قسمت مالیات بر ارزش افزوده یعنی ودت در زکات اعمال نشده است   
+                , _overallOffsetPrice: 0m
+                , _stuffType: StuffTypeEnum.Normal
+                , _SelectedVahedID: CurrentKalaObject.VAHED_ID
+                , _latValue: ucLat1.LatValue
+                , _overallPropertyAddedPrice: ucAdvancedPricing.OVERALL_PROPERTY_ADDED_PRICE
+                , vatPercent: ucAdvancedPricing.VatPercent
+                , vatPrice: ucAdvancedPricing.VatPrice
                 );
 
             // The pricing entries are cloned so that ucAdvancedPricing.ClearItems after adding to
@@ -105,7 +105,7 @@ namespace BELNOREL.ChapyarForms
             args.SessionID = SessionID;
             args.CurrentOrderItem = CurrentOrderItem;
             string methodSignature = AuditLogOperationInfo.getMethodSignaturs();
-            AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.SAVE, CurrentOrderItem.ID, (int)refTypeEnum.OrderItem, args, SessionID, methodSignature);
+            AuditLogOperationInfo.SaveLog(AuditLogOperationInfo.AuditLogType.QuickOrder_UpdateOrderItem, CurrentOrderItem.ID, (int)refTypeEnum.OrderItem, args, SessionID, methodSignature);
             UpdateKalaAndServiceCaption();
         }
         private decimal getValue(IntervalPricingClass p)
@@ -174,7 +174,7 @@ namespace BELNOREL.ChapyarForms
 
             AddQuickOrderDiagLog("AddToBasketBeforeFormulaCheck");
             bool cancelled, recalculated, formulaChanged;
-            Utils.FormulaChangeHelper.ProcessOrderItemFormulaChanges(CurrentOrderItem, CurrentOrderObject, out cancelled, out recalculated, out formulaChanged);
+            BELNOREL.ChapyarBT.Utils.FormulaChangeHelper.ProcessOrderItemFormulaChanges(CurrentOrderItem, CurrentOrderObject, out cancelled, out recalculated, out formulaChanged);
             if (cancelled) return;
             ApplyFormulaChangeResultToUi(CurrentOrderItem, formulaChanged, recalculated, false);
             AddQuickOrderDiagLog("AddToBasketAfterFormulaCheck");
@@ -241,7 +241,7 @@ namespace BELNOREL.ChapyarForms
             // selection refresh after the reset.
             cmxKala_SelectedValueChanged(null, null);
             calcMetrajMorabae();
-            RefreshQuickShowOrderItemsForm(activateOrderItemsForm: false);
+            RefreshQuickShowOrderItemsForm(refreshData: false);
         }
 
         void SetPartnerEnabled(bool enabled)
@@ -367,7 +367,7 @@ namespace BELNOREL.ChapyarForms
         {
             using (frmIDNameTable frm = new frmIDNameTable())
             {
-                frm.tableID = Utils.tablesEnum.DELIVERY_TYPES;
+                frm.tableID = BELNOREL.ChapyarBT.BUS.tablesEnum.deliveryTypes;
                 frm.ShowDialog();
                 // After the list is edited, the delivery types are refilled into chapYarDataSet1
                 // with table id 1. Accept types below use chapYarDataSet with table id 0.
@@ -379,7 +379,7 @@ namespace BELNOREL.ChapyarForms
         {
             using (frmIDNameTable frm = new frmIDNameTable())
             {
-                frm.tableID = Utils.tablesEnum.ACCEPT_TYPES;
+                frm.tableID = BELNOREL.ChapyarBT.BUS.tablesEnum.acceptTypes;
                 frm.ShowDialog();
                 this.idNameTableTableAdapter.FillByTableID(this.chapYarDataSet.idNameTable, 0);
             }

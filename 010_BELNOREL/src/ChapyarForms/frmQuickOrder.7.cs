@@ -165,7 +165,7 @@ namespace BELNOREL.ChapyarForms
             var methodsInfo = BELNOREL.ChapyarBT.userAuditLogData.AuditLogOperationInfo.getMethodSignaturs(FilOrderItemInput);
             // Each load into the editor is recorded as an Edit audit entry holding both the item
             // and the price object.
-            BELNOREL.ChapyarBT.userAuditLogData.AuditLogOperationInfo.SaveLog(AuditLogType.Edit, FilOrderItemInput.ID, 9, clr, SessionID, methodsInfo);
+            BELNOREL.ChapyarBT.userAuditLogData.AuditLogOperationInfo.SaveLog(AuditLogType.QuickOrder_FillOrderItem, FilOrderItemInput.ID, 9, clr, SessionID, methodsInfo);
 
 
             RefreshQuickShowOrderItemsForm(true);

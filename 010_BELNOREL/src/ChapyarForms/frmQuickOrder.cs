@@ -246,6 +246,15 @@ namespace BELNOREL.ChapyarForms
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.idNameTableTableAdapter idNameTableTableAdapter;
         private Telerik.WinControls.UI.RadDropDownList cmxDeliveryType;
         private BindingSource idNameTableBindingSource1;
+        // Begun by InitializeComponentPart4, though no other part lays them out.
+        private BindingSource tblOfficialCompanyBindingSource = new BindingSource();
+        private BindingSource dataSet1BindingSource = new BindingSource();
+        private BindingSource usp_OrderBindingSource = new BindingSource();
+        private BindingSource orderPayByCreditBindingSource = new BindingSource();
+        private BindingSource selectedPersonOrderBindingSource = new BindingSource();
+        private TextBox txtEndTime_thirdPage = new TextBox();
+        private Telerik.WinControls.UI.RadPageViewPage tptSearch = new Telerik.WinControls.UI.RadPageViewPage();
+        private Telerik.WinControls.UI.RadGridView rgvWorkResults = new Telerik.WinControls.UI.RadGridView();
         private ucLat ucLat1;
         private Label label18;
         private Label lblDimensionRoundToValue;

@@ -229,7 +229,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         // Column 0 holds the id, set by the rows added during load.
                         var ID = Convert.ToInt32(lvRelatedOnes.Items[i][0]);
-                        per.setNull(ID);
+                        per.setNull(ID, personEnum.companyID);
                     }
                     break; // person == > company
             }

@@ -344,7 +344,7 @@ public partial class frmManageOrderItems : RelatedUserControls.MyRadForm, IPrewa
                 string formNumber = toolsSpace.tools.replaceACharWithPercent( ucFilterBar.FormNumber, true, '*' );
                 int selectedProject = ucFilterBar.SelectedProject;
                 bool isOnline = ucFilterBar.IsOnline;
-                long trackingCode = ucFilterBar.TrackingCode.ToLong();
+                long trackingCode = (long)ucFilterBar.TrackingCode.ToDecimal();
                 DateTime? fromDate = ucFilterBar.FromDate;
                 DateTime? toDate = ucFilterBar.ToDate;
                 bool justPishFactor = ucFilterBar.JustPishFactor;
@@ -465,7 +465,7 @@ public partial class frmManageOrderItems : RelatedUserControls.MyRadForm, IPrewa
             }
             else
             {
-                bool nc_trackingCode = ucFilterBar.TrackingCode.ToLong() == 0;
+                bool nc_trackingCode = (long)ucFilterBar.TrackingCode.ToDecimal() == 0;
                 String searchStr = toolsSpace.tools.replaceACharWithPercent( ucFilterBar.SearchString, true, '*' );
                 int orderType = ucFilterBar.SelectedOrderType;
                 bool nc_orderType = ucFilterBar.SelectedOrderType < 0;
@@ -480,7 +480,7 @@ public partial class frmManageOrderItems : RelatedUserControls.MyRadForm, IPrewa
                 int factorOrderID = ucFilterBar.FactorOrderID.ToInt();
                 string factorID = toolsSpace.tools.replaceACharWithPercent( ucFilterBar.FactorID, true, '*' );
                 bool isOnline = ucFilterBar.IsOnline;
-                long trackingCode = ucFilterBar.TrackingCode.ToLong();
+                long trackingCode = (long)ucFilterBar.TrackingCode.ToDecimal();
                 DateTime? fromDate = ucFilterBar.FromDate;
                 DateTime? toDate = ucFilterBar.ToDate;
                 bool justPishFactor = ucFilterBar.JustPishFactor;

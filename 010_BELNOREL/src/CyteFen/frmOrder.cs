@@ -229,14 +229,14 @@ namespace BELNOREL.ChapyarForms
         {
             // Both data sets get the same adapters; the second argument picks which id-name table
             // is loaded into each.
-            this.idNameTableTableAdapter.FillByTableID(this.renveRiaDataSet.idNameTable, 0);
-            this.idNameTableTableAdapter.FillByTableID(this.renveRiaDataSet1.idNameTable, 1);
-            this.usersTableAdapter.Fill(renveRiaDataSet.users, true, 1, false, -1);
-            this.usersTableAdapter.Fill(renveRiaDataSet1.users, true, 1, false, -1);
+            this.idNameTableTableAdapter.FillByTableID(this.chapYarDataSet.idNameTable, 0);
+            this.idNameTableTableAdapter.FillByTableID(this.chapYarDataSet1.idNameTable, 1);
+            this.usersTableAdapter.Fill(chapYarDataSet.users, true, 1, false, -1);
+            this.usersTableAdapter.Fill(chapYarDataSet1.users, true, 1, false, -1);
             // Sales load persons with -1 and purchases with 1, so the customer combo only lists
             // the matching side.
             PersonSelectorDataProvider.Fill(this.orderDataSet.person, IsForosh ? -1 : 1);
-            this.keywordTableAdapter.Fill(renveRiaDataSet.keyword);
+            this.keywordTableAdapter.Fill(chapYarDataSet.keyword);
         }
         private void InitFilterDescriptor()
         {
@@ -355,7 +355,7 @@ namespace BELNOREL.ChapyarForms
                         // loop; a good that appears on two lines keeps its second line.
                         for (int i = 0; i < notAVAILGoods.Count(); i++)
                         {
-                            var item = orderItemsBindingSource.Cast<orderItemsClass>().FirstOrDefault(x => x.KALA_ID == notAVAILGoods[i]);
+                            var item = orderItemsBindingSource.Cast<orderItemsClass>().FirstOrDefault(x => x.KALA_ID == notAVAILGoods.ElementAt(i));
                             if (item != null)
                             {
                                 orderItemsBindingSource.Remove(item);

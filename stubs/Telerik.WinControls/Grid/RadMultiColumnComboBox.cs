@@ -172,6 +172,8 @@ namespace Telerik.WinControls.UI
             if (disposing) { element.ClosePopup(); EditorControl.Dispose(); }
             base.Dispose(disposing);
         }
+
+        public AutoCompleteMode AutoCompleteMode { get { return textBox.AutoCompleteMode; } set { textBox.AutoCompleteMode = value; } }
     }
 
     public class RadMultiColumnComboBoxElement : LightVisualElement

@@ -131,7 +131,7 @@ partial class frmManageOrderItems
                         throw new ApplicationException("Unhandled Scenario");
                 }
             }
-            ((frmManageMaterial)rlv.FindForm()).PerformInsertingItems(items);
+            ((frmManageMaterial)rlv.FindForm()).PerformInsertingItems(items, false);
             // The grid update is closed before rowAdded runs. If an exception occurs earlier,
             // EndUpdate is skipped.
             dragGrid.EndUpdate(true);

@@ -155,8 +155,8 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                if (AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.GUIRequired, true) &&
-                    AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.editAccounting, ChapyarBT.mainDataBase.GlobalUserID, true))
+                if (ChapyarBT.BUS.AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.GUIRequired, true) &&
+                    ChapyarBT.BUS.AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.editAccounting, ChapyarBT.mainDataBase.GlobalUserID, true))
                 {
                     //دریافت مانده سفارش
 
@@ -327,7 +327,7 @@ namespace BELNOREL.ChapyarForms
                 PerfLog($"ReloadCurrentOrderItem: started. orderId={orderId}, orderItemId={orderItemId}.");
 
                 ManageAllWaitingBars(true);
-                ucNote1.OpenAsync(orderItemId, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.item, ChapyarBT.BUS.eventTypeEnum.Panel);
+                ucNote1.OpenAsync(orderItemId, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.item, ChapyarBT.BUS.eventTypeEnum.Panel, ChapyarBT.BUS.subEventTypeEnum.insertComment);
                 PerfLog($"ReloadCurrentOrderItem: note async opened in {_ritT.ElapsedMilliseconds}ms.");
                 _ritT.Restart();
                 LoadOrderItemDetails();

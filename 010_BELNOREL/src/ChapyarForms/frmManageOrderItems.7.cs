@@ -143,7 +143,7 @@ namespace BELNOREL.ChapyarForms
                             processableOrders.AddRange(_selectedOrders.Where(o => orderBus.IsFinishable(o)));
                             processableOrders.ForEach(oc =>
                             {
-                                orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.تایید_و_شکل_گیری_شده, processCode: -1, sendSMS: true, LAST_PROCESS_ID: -1);
+                                orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.تایید_و_شکل_گیری_شده, -1, -1, true);
                                 using (var p = new processesClass())
                                 {
                                     // The process record is loaded by the order's LAST_PROCESS_ID
@@ -157,7 +157,7 @@ namespace BELNOREL.ChapyarForms
                                             // A random five-digit value from 10000 to 99998 is
                                             // passed with each text. Next's upper bound is
                                             // exclusive.
-                                            s.sendProcessSMS(oc.ID, refTypeEnum.فاکتور, new Random().Next(10000, 99999).ToString(), LAST_PROCESS_EXECUTION_FLOW_ID: oc.LastFlowID, LAST_PROCESS_ID: oc.LAST_PROCESS_ID);
+                                            s.sendProcessSMS(oc.ID, refTypeEnum.فاکتور, new Random().Next(10000, 99999).ToString(), -1, -1, oc.LastFlowID, oc.LAST_PROCESS_ID);
                                         }
                                     }
                                 }
@@ -184,7 +184,7 @@ namespace BELNOREL.ChapyarForms
                              processableOrders.AddRange(_selectedOrders.Where(o => orderBus.IsReturnable(o)));
                              processableOrders.ForEach(oc =>
                              {
-                                 orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.ثبت_شده, processCode: -1, sendSMS: true, LAST_PROCESS_ID: -1);
+                                 orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.ثبت_شده, -1, -1, true);
                              });
                          }, () => {
                              ReloadProvidedOrderId(processableOrders.Select(oc => oc.ID));
@@ -439,7 +439,7 @@ namespace BELNOREL.ChapyarForms
                         allOrders.AddRange(_selectedOrders);
                         foreach (var o in allOrders)
                         {
-                            deleteOrder(o);
+                            DeleteOrder(o);
                             dgvOrders.ClearSelection(o.ID);
                         }
                     }
@@ -456,7 +456,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         o.ORDER_TYPE = CurrentRowOrderType;
                         o.STATUS = CurrentRowOrderStatus;
-                        deleteOrder(o);
+                        DeleteOrder(o);
                         dgvOrders.ClearSelection(o.ID);
                     }
                 }
@@ -553,7 +553,7 @@ namespace BELNOREL.ChapyarForms
                 SafeClose();
             }
             Opacity = 1;
-            if (ProgramSetting.mySettingClass.isModuleActive(ProgramSetting.ModulesEnum.TemplateManagement_108))
+            if (mySettingClass.isModuleActive(ModulesEnum.TemplateManagement_108))
             {
                 btnHelp1.ShowTranslateButton = true;
                 FormTools.UpdateForm(this);
@@ -603,7 +603,7 @@ namespace BELNOREL.ChapyarForms
         private void PerfLog(string message)
         {
             GlobalLogHelper.AddLog(string.Format("[perf][frmManageOrderItems] {0} elapsed={1}ms",
-                message, _firstAppearanceWatch.ElapsedMilliseconds), verbosity: VerbosityLevelEnum._4_Debug);
+                message, _firstAppearanceWatch.ElapsedMilliseconds), verbosityLevel: VerbosityLevelEnum._4_Debug);
         }
         /// <summary>
         /// Layout loading is queued at most once per form instance. The queued call does nothing if
@@ -649,6 +649,124 @@ namespace BELNOREL.ChapyarForms
                 ReloadCurrentOrderItem();
                 PerfLog("Initial pending details reload executed.");
             }
+        }
+
+        private void frmManageOrderItems_Load(object sender, EventArgs e)
+        {
+            PerfLog("Load: entered.");
+            QueueDeferredLoadLayout();
+            ShownMethod();
+        }
+
+        /// <summary>
+        /// The lists the form's binding sources show: rastes, processes, users, devices, cost
+        /// centres, order types and statuses.
+        /// </summary>
+        private void LoadDataSet()
+        {
+            rasteTableTableAdapter.FillByExtended(chapYarDataSet.rasteTable, false, false, false, true);
+            processesTableAdapter.Fill(orderDataSet.processes, true, -1, true, -1, true);
+            usersTableAdapter.Fill(chapYarDataSet.users, true, 1, false);
+            deviceTableAdapter.Fill(chapYarDataSet.device, true, -1, true, -1, true);
+            markaz_hazineTableAdapter.FillByExtendedRow(accountingDataSet.markaz_hazine, false, false);
+            orderTypeEnumManagerBindingSource.DataSource = orderTypeEnumManager.GetOrderTypes();
+            orderStatusEnumManagerBindingSource.DataSource = orderStatusEnumManager.GetOrderStatuses();
+        }
+
+        /// <summary>
+        /// A mouse-down on an item row starts a drag; the rows are dropped on the list of
+        /// frmManageMaterial (used materials) or on the grid of FrmMergeFactors.
+        /// </summary>
+        private void InitDragDropThingForRadGridView()
+        {
+            BaseGridBehavior behavior = (BaseGridBehavior)dgvOrderItems.GridBehavior;
+            behavior.UnregisterBehavior(typeof(GridViewDataRowInfo));
+            behavior.RegisterBehavior(typeof(GridViewDataRowInfo), new MyGridDataRowBehavior());
+            var svc = dgvOrderItems.GridViewElement.GetService<Telerik.WinControls.RadDragDropService>();
+            svc.PreviewDragOver += (s, e) => e.CanDrop = DropTarget(e.HitTarget) != null;
+            svc.PreviewDragDrop += (s, e) =>
+            {
+                Control target = DropTarget(e.HitTarget);
+                if (target == null) return;
+                e.Handled = true;
+                if (target is RadListView rlv)
+                    MoveRows(rlv, dgvOrderItems, dgvOrderItems.SelectedRows.Cast<GridViewRowInfo>().ToList());
+                else
+                    AddSelectedOrderItemsToMerge((RadGridView)target, dgvOrderItems.SelectedRows.Cast<GridViewRowInfo>().ToList());
+            };
+        }
+
+        private static Control DropTarget(object hitTarget)
+        {
+            Control control = (hitTarget as Telerik.WinControls.RadElement)?.ElementTree?.Control;
+            if (control is RadListView && control.FindForm() is frmManageMaterial) return control;
+            if (control is RadGridView && control.FindForm() is FrmMergeFactors) return control;
+            return null;
+        }
+
+        /// <summary>
+        /// A concluded year is shown read-only: nothing is edited, deleted or moved.
+        /// </summary>
+        private void InitFormInConclusion()
+        {
+            btnEdit.Enabled = btnDelete.Enabled = btnDoneOrCorrection.Enabled = btnRemainOrder.Enabled =
+                btnEdit_order.Enabled = btnDone_order.Enabled = btnRevertDone_order.Enabled =
+                btnNextPhase.Enabled = btnPreviousPhase.Enabled = btnPhases.Enabled = false;
+            dgvOrders.ReadOnly = dgvOrderItems.ReadOnly = true;
+        }
+
+        /// <summary>
+        /// The grids' layouts, or with dockLayout the dock layout SaveDockLayout stored for this user.
+        /// </summary>
+        private void LoadLayout(bool dockLayout = false)
+        {
+            if (!dockLayout)
+            {
+                if (showOrders)
+                    dgvOrders.LoadLayout();
+                dgvOrderItems.LoadLayout();
+                return;
+            }
+            WelsaNex.ValueObject.UITemplateVO vo = new WelsaNex.Business.BusinessObject.UITemplateBus().GetEntity(Name + "_" + fileDockNew.Name, "پیش فرض", mainDataBase.GlobalUserID);
+            if (!string.IsNullOrEmpty(vo?.TemplateContent))
+                using (var stream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(vo.TemplateContent)))
+                    fileDockNew.LoadFromXml(stream);
+            _dockLayoutLoaded = true;
+            ApplyItemsOnlyPaneMode();
+        }
+
+        /// <summary>
+        /// Without the order list only the items pane is shown.
+        /// </summary>
+        private void ApplyItemsOnlyPaneMode()
+        {
+            mnu_ShowOrders.Visibility = showOrders ? Telerik.WinControls.ElementVisibility.Visible : Telerik.WinControls.ElementVisibility.Collapsed;
+            if (!showOrders && docOrders.DockState != DockState.Hidden)
+                docOrders.DockState = DockState.Hidden;
+        }
+
+        /// <summary>
+        /// Loads the given page of the search again (1 is the first).
+        /// </summary>
+        private void SearchOrderInSequence(int page)
+        {
+            jump = page - 1;
+            LoadNext();
+        }
+
+        /// <summary>
+        /// The finishable items among those given are marked done, as btnDone_order does for orders.
+        /// </summary>
+        private void btn_delivery_orderItem_Click(List<orderDataSet.manageOrderItemsRow> items)
+        {
+            foreach (var item in items.Where(i => orderBus.IsFinishable(i)))
+                orderBus.UpdateStatus(item.orderItemID, refTypeEnum.سفارش_آیتم, orderStatusEnum.تایید_و_شکل_گیری_شده, -1, -1, true);
+        }
+
+        private void btn_back_delivery_orderItem_Click(List<orderDataSet.manageOrderItemsRow> items)
+        {
+            foreach (var item in items.Where(i => orderBus.IsReturnable(i)))
+                orderBus.UpdateStatus(item.orderItemID, refTypeEnum.سفارش_آیتم, orderStatusEnum.ثبت_شده, -1, -1, true);
         }
     }
 }

@@ -221,9 +221,9 @@ namespace BELNOREL.ChapyarForms
                     }
                 }
             }
-            catch (NullReferenceException)
+            catch (NullReferenceException ex)
             {
-                ErrorHandler.writeError();
+                ErrorHandler.writeError(ex);
                 tools.showMessageBox("خطا",
                     "ویوی صفحات باید بروز شود. بعد از تایید این پیام صفحه بسته شده و ریست ویوی صفحات انجام خواهد شد.");
                 Close();

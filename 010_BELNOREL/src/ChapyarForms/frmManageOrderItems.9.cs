@@ -279,7 +279,6 @@ namespace BELNOREL.ChapyarForms
                 if (buttonWidthChanged && dgvOrders.ChoosedIDs.Count < 2)
                 {
                     ShrinkOrderSelectionButtons();
-                    abj();
                     btnDelete.Text = "حذف سفارش";
                     btnDone_order.Text = "تمام شد.";
                     btnRevertDone_order.Text = "اصلاح اتمام";

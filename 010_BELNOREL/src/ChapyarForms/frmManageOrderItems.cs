@@ -240,7 +240,7 @@ namespace BELNOREL.ChapyarForms
             // The label shows the range as start to start+countResult; with start 100 and 50
             // results it reads 100 to 150.
             lblLoadNumber_orders.Text = lblLoadNumber.Text = string.Format(LoadText, start, start + countResult);
-            if (printMode != printModeEnum.none)
+            if (printMode != printModeEnum.None)
             {
                 string header = "";
                 // The search text is added to the report header only when it is non-empty.

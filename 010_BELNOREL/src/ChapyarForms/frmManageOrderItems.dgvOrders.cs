@@ -243,7 +243,7 @@ namespace BELNOREL.ChapyarForms
                 if (dgvOrders.ChoosedIDs.Any())
                     AddReprintSelectedOrders(e.ContextMenu);
                 AddPrintOrderDeliveryDocument(e.ContextMenu);
-                AddPrintDeliveryInfo(e.ContextMenu);
+                AddPrintDeliveryInfo(e.ContextMenu, false);
                 AddMenuItemSeprator(e.ContextMenu);
                 AddRelateOrderServices(e.ContextMenu);
                 AddMenuItemSeprator(e.ContextMenu);
@@ -299,7 +299,7 @@ namespace BELNOREL.ChapyarForms
                 }
 
                 if (!(CurrentRowOrderStatus == orderStatusEnum.closed))
-                    AddShowInAdvancedAutomation(e.ContextMenu);
+                    AddShowInAdvancedAutomation(e.ContextMenu, false);
 
             }
         }
@@ -548,7 +548,7 @@ namespace BELNOREL.ChapyarForms
             {
                 // Settling by hand needs its own permission, and a message is shown when it is
                 // denied. Leaving settlement has no such check.
-                if (!AuthorizationHelper.CheckAccess(programPartsEnum.frmManageOrderItem_ManuallyTasvyeKardan, accessTypeEnum.CanView, showMessageBox: true))
+                if (!AuthorizationHelper.CheckAccess(programPartsEnum.frmManageOrderItem_ManuallyTasvyeKardan, accessTypeEnum.CanView, showAlert: true))
                     return;
 
                 if (dgvOrderItems.SelectedRows.Count > 0)

@@ -44,7 +44,7 @@ public partial class frmManageOrderItems : RelatedUserControls.MyRadForm, IPrewa
         var itemIDs = dgvOrderItems.SelectedRows.Select( t => Convert.ToInt32( t.Cells[ "orderItemID" ].Value ) );
         var selectedItems = new List<orderDataSet.manageOrderItemsRow>();
         selectedItems.AddRange( orderDataSet.manageOrderItems.Where( it => itemIDs.Contains( it.orderItemID ) ) );
-        var processableItems = new List<orderDataSet.manageOrderItemsRow>();
+        var processableItems = new List<orderDataSet.manageOrderItemsRow>( selectedItems );
         try
         {
             // The button's Tag selects between marking items done and undoing that.

@@ -89,6 +89,7 @@ namespace BELNOREL.ChapyarForms.Properties
         internal static System.Drawing.Bitmap download_16x16_1 { get { return GetBitmap("download_16x16_1"); } }
         internal static System.Drawing.Bitmap edit4 { get { return GetBitmap("edit4"); } }
         internal static System.Drawing.Bitmap email1 { get { return GetBitmap("email1"); } }
+        internal static System.Drawing.Bitmap estelam2 { get { return GetBitmap("estelam2"); } }
         internal static System.Drawing.Bitmap excel1 { get { return GetBitmap("excel1"); } }
         internal static System.Drawing.Bitmap expand1 { get { return GetBitmap("expand1"); } }
         internal static System.Drawing.Bitmap expandall { get { return GetBitmap("expandall"); } }

@@ -174,6 +174,7 @@ namespace Telerik.WinControls.UI
         }
 
         public AutoCompleteMode AutoCompleteMode { get { return textBox.AutoCompleteMode; } set { textBox.AutoCompleteMode = value; } }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
     }
 
     public class RadMultiColumnComboBoxElement : LightVisualElement

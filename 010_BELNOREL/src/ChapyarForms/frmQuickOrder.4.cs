@@ -64,7 +64,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void checkAccess()
         {
-            if (pageType == FormType.OrderAfterMolayemat)
+            if (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.OrderAfterMolayemat)
             {
                 if (!mySettingClass.isModuleActive(ModulesEnum.afterMolayemat))
                 {
@@ -86,7 +86,7 @@ namespace BELNOREL.ChapyarForms
             }
 
 
-            if (pageType == FormType.OrderAfterMolayemat)
+            if (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.OrderAfterMolayemat)
             {
                 if (this.isBargasht)
                 {

@@ -271,15 +271,15 @@ namespace BELNOREL.ChapyarForms
                                     {
                                         RefID = Oi.ID,
                                         RefType = 9,
-                                        KeyColumn = FactorColumnEnum.ProductName.ToString(),
-                                        ValueColumn = myPrintSetting.GetColumnValue(Oi, FactorColumnEnum.ProductName, 0, CurrentOrderObject, CurrentOrderObject.ORDER_TYPE)
+                                        KeyColumn = FactorColumnEnum.KalaName.ToString(),
+                                        ValueColumn = myPrintSetting.GetColumnValue(Oi, FactorColumnEnum.KalaName, 0, CurrentOrderObject, CurrentOrderObject.ORDER_TYPE)
                                     };
                                     CacheVO qtyCell = new CacheVO
                                     {
                                         RefID = Oi.ID,
                                         RefType = 9,
-                                        KeyColumn = FactorColumnEnum.QuantityMain.ToString(),
-                                        ValueColumn = myPrintSetting.GetColumnValue(Oi, FactorColumnEnum.QuantityMain, 0, CurrentOrderObject, CurrentOrderObject.ORDER_TYPE)
+                                        KeyColumn = FactorColumnEnum.Qty.ToString(),
+                                        ValueColumn = myPrintSetting.GetColumnValue(Oi, FactorColumnEnum.Qty, 0, CurrentOrderObject, CurrentOrderObject.ORDER_TYPE)
                                     };
                                     vos.Add(keyCell);
                                     vos.Add(qtyCell);

@@ -439,7 +439,7 @@ namespace BELNOREL.ChapyarForms
 						// When a SellInvoice workflow exists and this is not a return invoice, the
 						// workflow starts. Otherwise the default preparing status is applied, but
 						// only if the config requires it.
-						if (WorkFlowFacade.GetInstance().workFlowIsExist(WorkFlowConstant.SellInvoice) && !inRetInvoice && (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder))
+						if (WorkFlowFacade.GetInstance().workFlowIsExist(WorkFlowConstant.SellInvoice) && !isBargasht && (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder))
 						{
 							if (!chxPishFactor.Checked)
 							{
@@ -448,7 +448,7 @@ namespace BELNOREL.ChapyarForms
 									WorkFlowConstant.SellInvoice,
 									refTypeEnum.order_items,
 									tmpOrderItemID,
-									global.OrderIsEnterCountered
+									false
 									);
 							}
 						}

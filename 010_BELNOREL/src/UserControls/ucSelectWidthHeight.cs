@@ -1,3 +1,4 @@
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.UserControls.InheritedControls;
 using System;
 using System.Windows.Forms;
@@ -6,13 +7,14 @@ namespace BELNOREL.UserControls
 {
     /// <summary>
     /// انتخاب ابعاد: width and height, in centimetres or millimetres. WidthHeightchanged is raised
-    /// whenever either of them changes.
+    /// whenever either of them changes. The drop-down lists the default paper sizes; picking one
+    /// fills the width and height with it.
     /// </summary>
     public class ucSelectWidthHeight : UserControl
     {
         private readonly TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 7, RowCount = 1 };
         private readonly Label lblDropDown = new Label { AutoSize = true, Anchor = AnchorStyles.Right, Visible = false };
-        private readonly ComboBox cmxSizes = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
+        private readonly ucSelectItem cmxSizes = new ucSelectItem { ListType = ItemListType.DefaultPaperSize, Visible = false };
         private readonly Label lblWidth = new Label { Text = "عرض:", AutoSize = true, Anchor = AnchorStyles.Right };
         private readonly farsiTextBox txtWidth = new farsiTextBox { NUMERIC = true, Dock = DockStyle.Fill, Text = "0" };
         private readonly Label lblHeight = new Label { Text = "طول:", AutoSize = true, Anchor = AnchorStyles.Right };
@@ -31,6 +33,33 @@ namespace BELNOREL.UserControls
             Controls.Add(tbl);
             txtWidth.TextChanged += (s, e) => WidthHeightchanged?.Invoke(this, e);
             txtHeight.TextChanged += (s, e) => WidthHeightchanged?.Invoke(this, e);
+            cmxSizes.SelectedIndexChanged += (s, e) => FillFromSelectedSize();
+        }
+
+        public ucSelectItem DropDownList => cmxSizes;
+
+        public void LoadDataset()
+        {
+            cmxSizes.LoadDataSet();
+        }
+
+        /// <summary>
+        /// Selects the default size of the current width and height, or none when no size has them.
+        /// </summary>
+        public void UpdateDefaultSizeComboBox()
+        {
+            var size = new defaultPaperSizeClass();
+            cmxSizes.SelectedValue = size.selectByWidthHeight(SelectedWidth, SelectedHeight) ? size.ID : -1;
+        }
+
+        private void FillFromSelectedSize()
+        {
+            var size = new defaultPaperSizeClass();
+            if (cmxSizes.SelectedInt <= 0 || !size.select(cmxSizes.SelectedInt))
+                return;
+            SelectedWidth = (decimal)size.WIDTH;
+            SelectedHeight = (decimal)size.HEIGHT;
+            IS_CM = size.IS_CM;
         }
 
         public event EventHandler WidthHeightchanged;

@@ -247,6 +247,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@gt", (int)_groupType);
                 if (_searchSTR != "")
                     cmd.Parameters.AddWithValue("@searchStr", tools.replaceACharWithPercent(_searchSTR, true, '*'));
+                // Its callers read the list straight from here, so the connection is opened here.
+                openConnection();
                 return cmd.ExecuteReader();
             }
             catch (Exception ex)
@@ -276,7 +278,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
-        public int insert(string _name, groupTypeEnum _groupType, string _description, int _raste, int _inheriFromID, int _id = -1, bool _disableTrigger = false)
+        public int insert(string _name, groupTypeEnum _groupType, string _description, int _raste, int _inheriFromID = -1, int _id = -1, bool _disableTrigger = false)
         {
             try
             {

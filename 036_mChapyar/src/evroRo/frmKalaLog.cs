@@ -1,3 +1,5 @@
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using vahedTypeEnum = BELNOREL.ChapyarBT.BUS.vahedTypeEnum;
 using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
 using BELNOREL.ChapyarBT;
 namespace mChapyar

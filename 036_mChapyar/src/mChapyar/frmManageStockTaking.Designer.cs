@@ -842,7 +842,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnEndStockTaking;
         private Telerik.WinControls.UI.RadButton btnLoadWithCurrentStuffBalance;
         private Telerik.WinControls.UI.RadButton btnZeroAll;
-        private user_control.ucSelectRasteGroup ucSelectRasteGroup1;
+        private BELNOREL.UserControls.ucSelectRasteGroup ucSelectRasteGroup1;
         private Telerik.WinControls.UI.RadButton btnSaveTemporary;
         private user_control.DerivedControl.MyRadGridView dgvStockTaking;
         private System.Windows.Forms.Label label2;

@@ -342,6 +342,6 @@ namespace mChapyar
         private GroupBox groupBox3;
         private Panel panel3;
         private user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadSummary ucQuickSanadAnbar_SanadSummary1;
-        private user_control.General.ucFormOperations ucFormOperations1;
+        private BELNOREL.ChapyarForms.FormHelper.ucFormOperations ucFormOperations1;
     }
 }

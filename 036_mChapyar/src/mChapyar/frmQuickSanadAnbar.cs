@@ -1,3 +1,10 @@
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using vahedTypeEnum = BELNOREL.ChapyarBT.BUS.vahedTypeEnum;
+using OrderItemOffsetParameterClass = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass;
+using rooEnum = BELNOREL.ChapyarBT.BUS.rooEnum;
+using OrderItemOffsetParameterEnum = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterEnum;
+using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
+using DoRooTypeEnum = BELNOREL.ChapyarBT.BUS.DoRooTypeEnum;
 using BELNOREL;
 using BELNOREL.Tools;
 using mChapyar.database_classes;
@@ -202,7 +209,7 @@ namespace mChapyar
             {
                 // The selector is opened for the current row's stuff type, so it only offers items
                 // of that kind.
-                using (frmKalaSelector f = new frmKalaSelector(ucQuickSanadAnbar_SanadItems1.CurrentRow.StuffType))
+                using (BELNOREL.ChapyarForms.frmKalaSelector f = new BELNOREL.ChapyarForms.frmKalaSelector(ucQuickSanadAnbar_SanadItems1.CurrentRow.StuffType))
                 {
                     f.ShowDialog();
                     // The row is changed only when the selector was submitted; cancelling leaves
@@ -863,8 +870,8 @@ namespace mChapyar
                         decimal out_price_per_vahed = 0;
                         decimal in_overall_price = 0;
                         decimal out_overall_price = 0;
-                        MathOperationTypeEnum in_operation_type = MathOperationTypeEnum.na;
-                        MathOperationTypeEnum out_operation_type = MathOperationTypeEnum.na;
+                        MathOperationTypeEnum in_operation_type = MathOperationTypeEnum.None;
+                        MathOperationTypeEnum out_operation_type = MathOperationTypeEnum.None;
 
                         // For a Paper row this holds -1 and for any other stuff type it holds the
                         // row's KalaID. The same value goes to kalaLog.insert as its second
@@ -910,13 +917,13 @@ namespace mChapyar
                                 if (row.VoroodKhorooj == VoroodKhoroojEnum.Vorood)
                                 {
                                     in_konverter = 1;
-                                    in_operation_type = MathOperationTypeEnum.multiply;
+                                    in_operation_type = MathOperationTypeEnum.Multiply;
                                     in_new_value = row.Qty;
                                 }
                                 else
                                 {
                                     out_konverter = 1;
-                                    out_operation_type = MathOperationTypeEnum.multiply;
+                                    out_operation_type = MathOperationTypeEnum.Multiply;
                                     out_new_value = row.Qty;
                                 }
                             }
@@ -932,13 +939,13 @@ namespace mChapyar
                             if (row.VoroodKhorooj == VoroodKhoroojEnum.Vorood)
                             {
                                 in_konverter = kala.AMOUNT_IN_VAHED;
-                                in_operation_type = MathOperationTypeEnum.multiply;
+                                in_operation_type = MathOperationTypeEnum.Multiply;
                                 in_new_value = row.Qty * kala.AMOUNT_IN_VAHED;
                             }
                             else
                             {
                                 out_konverter = kala.AMOUNT_IN_VAHED;
-                                out_operation_type = MathOperationTypeEnum.multiply;
+                                out_operation_type = MathOperationTypeEnum.Multiply;
                                 out_new_value = row.Qty * kala.AMOUNT_IN_VAHED;
                             }
                         }

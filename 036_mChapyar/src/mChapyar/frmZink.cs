@@ -14,6 +14,8 @@ namespace mChapyar
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
     using toolsSpace;
+    using ucSelectItem = mChapyar.user_control.ucSelectItem;
+    using ucSelectPerson = mChapyar.user_control.ucSelectPerson;
 
     public partial class frmZink : RadForm
     {

@@ -81,7 +81,7 @@ namespace mChapyar
             this.btnSearchDefaultSMSBody = new Telerik.WinControls.UI.RadButton();
             this.cmxDefaultSMSBody = new Telerik.WinControls.UI.RadDropDownList();
             this.defaultSMSBodyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.smsDataset = new mRenveria.smsDataset();
+            this.smsDataset = new mChapyar.smsDataset();
             this.lblSmsNo = new System.Windows.Forms.Label();
             this.lblSmsCountNotification = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -145,7 +145,7 @@ namespace mChapyar
             this.label10 = new System.Windows.Forms.Label();
             this.lblDate = new System.Windows.Forms.Label();
             this.btnSend = new Telerik.WinControls.UI.RadButton();
-            this.defaultSMSBodyTableAdapter = new mRenveria.smsDatasetTableAdapters.defaultSMSBodyTableAdapter();
+            this.defaultSMSBodyTableAdapter = new mChapyar.smsDatasetTableAdapters.defaultSMSBodyTableAdapter();
             this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.smsCounterBackgWorker = new System.ComponentModel.BackgroundWorker();
             this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
@@ -1809,7 +1809,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnAddDefaultSMSBody;
         private smsDataset smsDataset;
         private System.Windows.Forms.BindingSource defaultSMSBodyBindingSource;
-        private mRenveria.smsDatasetTableAdapters.defaultSMSBodyTableAdapter defaultSMSBodyTableAdapter;
+        private mChapyar.smsDatasetTableAdapters.defaultSMSBodyTableAdapter defaultSMSBodyTableAdapter;
         private BELNOREL.ChapyarBT.chapYarDataSet renveRiaDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;

@@ -1,3 +1,4 @@
+using ReportColumnsClass = BELNOREL.ChapyarBT.BUS.ReportColumnsClass;
 using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
 using BELNOREL.ChapyarBT;
 using System;

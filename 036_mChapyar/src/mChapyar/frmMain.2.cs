@@ -215,6 +215,9 @@ namespace mChapyar
                 this.KeyDown += frmMain_KeyDown;
 
                 loaded = true;
+                // The background jobs (inbox, tasks, user notifications, audit purge) run while
+                // the main window is open.
+                BELNOREL.Jobs.JobHelper.StartJobs();
                 // Closes the waiting form on success. The finally block repeats this for the error
                 // path, and a second Kill on an exited process throws and is ignored there.
                 waitingProcess.Kill();
@@ -429,6 +432,7 @@ namespace mChapyar
             this.config.Dispose();
 
             tools.setRegistery("timeMode", this.timeMode, @"PHAB");
+            BELNOREL.Jobs.JobHelper.StopJobs();
             // Ends the application, including any other open forms.
             Application.Exit();
         }

@@ -942,8 +942,8 @@ namespace mChapyar
                                 kalaID,
                                 decimal.Zero,
                                 kc.AMOUNT_IN_VAHED,
-                                MathOperationTypeEnum.subsetting,
-                                MathOperationTypeEnum.addition,
+                                MathOperationTypeEnum.Subtraction,
+                                MathOperationTypeEnum.Addition,
                                 decimal.Zero,
                             //------------ویژگی جدید برای این که در گزارشات مانده بدست بیاید گذاشتیم--------
                                 qty * kc.AMOUNT_IN_VAHED,
@@ -1100,7 +1100,7 @@ namespace mChapyar
                         tools.showMessageBox("خطا", "این آیتم (" + oic.KALA_NAME.AddToSet(oic.CAPTION, " / ") + ") متعلف به پیش‌فاکتور است و بعد از تبدیل شدن به فاکتور امکان ثبت مواد مصرفی برای آن وجود دارد", this.TopMost);
                         continue;
                     }
-                    if (oic.ORDER.ORDER_TYPE != OrderTypeEnum.sale)
+                    if (oic.ORDER.ORDER_TYPE != orderTypeEnum.sell)
                     {
                         tools.showMessageBox("خطا", "این آیتم (" + oic.KALA_NAME.AddToSet(oic.CAPTION, " / ") + ") مربوط به فاکتور فروش نیست. مواد مصرفی فقط برای فاکتورهای فروش کارایی دارد", this.TopMost);
                         continue;
@@ -1170,7 +1170,7 @@ namespace mChapyar
                     tools.showMessageBox("خطا", "این خدمت (" + oisc.SERVICE_NAME + ") متعلف به پیش‌فاکتور است و بعد از تبدیل شدن به فاکتور امکان ثبت مواد مصرفی برای آن وجود دارد", this.TopMost);
                     continue;
                 }
-                if (oic.ORDER.ORDER_TYPE != OrderTypeEnum.sale)
+                if (oic.ORDER.ORDER_TYPE != orderTypeEnum.sell)
                 {
                     tools.showMessageBox("خطا", "این خدمت (" + oisc.SERVICE_NAME + ") مربوط به فاکتور فروش نیست. مواد مصرفی فقط برای فاکتورهای فروش کارایی دارد", this.TopMost);
                     continue;

@@ -283,7 +283,7 @@ namespace mChapyar
                                cmxPaperBrand.SelectedInt, cmxPaperBrand.SelectedText
                                 );
                             //insert new zero priceGroups
-                            priceGroupClass.AddZeroPriceGroups(StuffTypeEnum.Paper, id);
+                            priceGroupClass.AddZeroPriceGroups(BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Paper, id);
                             //add unit
                             var _pv = new paperVahedClass();
                             _pv.insert(id, ChapyarVaheds.Varagh.ID, true);

@@ -481,7 +481,7 @@ namespace mChapyar
                 serviceClass s = new serviceClass();
                 // The highest priority in the table is the last place, so moving down stops there.
                 // The maximum is read across all services, not only the filtered ones.
-                s.selectMaxPriority();
+                s.selectMaxPriority(-1);
                 if (priority == s.PRIORITY) return;
 
                 changePriority(priority, priority + 1);

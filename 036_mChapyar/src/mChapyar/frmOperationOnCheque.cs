@@ -1,3 +1,7 @@
+using refTypeEnum = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum;
+using dataBaseUtils = mChapyar.database_classes.dataBaseUtils;
+using chequeLogsClass = BELNOREL.ChapyarBT.BUS.chequeLogsClass;
+using bankAccountClass = BELNOREL.ChapyarBT.BUS.bankAccountClass;
 using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
 using BELNOREL.ChapyarBT;
 using System;

@@ -416,7 +416,7 @@ namespace mChapyar
             }
             paperVahedRelationClassBindingSource.Add(_relation);
 
-            _relation = new paperVahedRelationClass(-1, ID, (int)(cmxVahed2.SelectedValue ?? (object)(-1)), (int)(cmxVahed1.SelectedValue ?? (object)(-1)), txtRatio.decimal_number, MathOperationTypeEnum.multiplaction);
+            _relation = new paperVahedRelationClass(-1, ID, (int)(cmxVahed2.SelectedValue ?? (object)(-1)), (int)(cmxVahed1.SelectedValue ?? (object)(-1)), txtRatio.decimal_number, MathOperationTypeEnum.Multiplication);
             // The reverse row may already exist from an earlier entry made in the opposite order;
             // it is then skipped silently.
             if (paperVahedRelationClassBindingSource.Contains(_relation))

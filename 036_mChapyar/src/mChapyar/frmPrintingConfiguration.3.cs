@@ -1,3 +1,4 @@
+using ReportColumnsClass = BELNOREL.ChapyarBT.BUS.ReportColumnsClass;
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;

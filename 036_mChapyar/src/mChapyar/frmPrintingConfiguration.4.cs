@@ -26,8 +26,9 @@ namespace mChapyar
                 // types need a chosen print template instead.
                 if (reportType == reportFilesEnum.accountReportNoe1)
                 {
-                    using (frmColumnChooser frm = new frmColumnChooser(rpt, reportType))
+                    using (frmReportColumnChooser frm = new frmReportColumnChooser())
                     {
+                        frm.Open(rpt, reportType);
                         // TempForm is set before ShowDialog so the child form works on the passed
                         // list for this session.
                         frm.TempForm = true;

@@ -1,3 +1,4 @@
+using ReportColumnsClass = BELNOREL.ChapyarBT.BUS.ReportColumnsClass;
 using BELNOREL.ChapyarBT;
 using BELNOREL.UserControls.InheritedControls;
 using Microsoft.VisualBasic;

@@ -1,3 +1,4 @@
+using BELNOREL.FileProcessing;
 using System;
 using System.Collections.Generic;
 using System.Data;

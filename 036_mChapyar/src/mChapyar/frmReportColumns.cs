@@ -1,3 +1,4 @@
+using ReportColumnsClass = BELNOREL.ChapyarBT.BUS.ReportColumnsClass;
 using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
 using mChapyar.database_classes;
 using mChapyar.user_control;

@@ -231,7 +231,7 @@ namespace mChapyar
             this.ucFormula1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucFormula1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.ucFormula1.Formula = "";
-            this.ucFormula1.FormulaFillType = 1;
+            this.ucFormula1.FormulaFillType = BELNOREL.ChapyarBT.Utils.variable.VariablesFillTypeEnum.All;
             this.ucFormula1.Location = new System.Drawing.Point(3, 17);
             this.ucFormula1.Name = "ucFormula1";
             this.ucFormula1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

@@ -22,7 +22,7 @@ namespace mChapyar
         private void btnUpgradeCheque_Click(object sender, EventArgs e)
         {
             BELNOREL.ChapyarBT.BUS.ChequeClass ck = new BELNOREL.ChapyarBT.BUS.ChequeClass();
-            database_classes.chequeLogsClass ckl = new database_classes.chequeLogsClass();
+            BELNOREL.ChapyarBT.BUS.chequeLogsClass ckl = new BELNOREL.ChapyarBT.BUS.chequeLogsClass();
             System.Data.SqlClient.SqlCommand v3Com = new System.Data.SqlClient.SqlCommand("SELECT * FROM cheque", v3Connection);
             v3Connection.Open();
             SqlDataReader dr = v3Com.ExecuteReader();

@@ -1,3 +1,4 @@
+using ReportColumnsClass = BELNOREL.ChapyarBT.BUS.ReportColumnsClass;
 using System;
 using BELNOREL.ChapyarBT;
 using vahedTypeEnum = BELNOREL.ChapyarBT.BUS.vahedTypeEnum;

@@ -187,7 +187,7 @@ namespace mChapyar.user_control.Zink
             this.cmxLithography.CaptionWidth = 50;
             this.cmxLithography.HelperValue1 = null;
             this.cmxLithography.HelperValue2 = null;
-            this.cmxLithography.ListType = mChapyar.ItemListType.Lithography;
+            this.cmxLithography.ListType = mChapyar.user_control.ItemListType.Lithography;
             this.cmxLithography.Location = new System.Drawing.Point(362, 30);
             this.cmxLithography.Name = "cmxLithography";
             this.cmxLithography.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

@@ -1,3 +1,4 @@
+using PaperSizeHierarchyEnum = BELNOREL.ChapyarBT.BUS.PaperSizeHierarchyEnum;
 using BELNOREL.UserControls.InheritedControls;
 using mChapyar.database_classes;
 using mChapyar.utils_class;
@@ -67,7 +68,7 @@ namespace mChapyar
                 // A width or height of zero is refused before any database work.
                 if (this.ucSelectWidthHeight1.SelectedWidth == 0 || this.ucSelectWidthHeight1.SelectedHeight == 0)
                 {
-                    mChapyar.toolsSpace.tools.showMessageBox("خطا",  "آندازه صفر قابل قبول نیست", false);
+                    toolsSpace.tools.showMessageBox("خطا",  "آندازه صفر قابل قبول نیست", false);
                     return;
                 }
 
@@ -84,7 +85,7 @@ namespace mChapyar
 						// must match.
 						string path = rtvSizes.PathSeparator + txtName.Text;
 						if(ContainPath(path)){
-							mChapyar.toolsSpace.tools.showMessageBox("خطا", "این گره از قبل در جای مناسب درج شده است", false);
+							toolsSpace.tools.showMessageBox("خطا", "این گره از قبل در جای مناسب درج شده است", false);
 							return;
 						}
 						
@@ -104,7 +105,7 @@ namespace mChapyar
 						string path = rtn.FullPath +rtvSizes.PathSeparator+ txtName.Text;
 						if (ContainPath(path))
 						{
-							mChapyar.toolsSpace.tools.showMessageBox("خطا", "این گره از قبل در جای مناسب درج شده است", false);
+							toolsSpace.tools.showMessageBox("خطا", "این گره از قبل در جای مناسب درج شده است", false);
 							return;
 						}
 
@@ -155,7 +156,7 @@ namespace mChapyar
 						//مسیر که ساخته شد با مسیر مورد نظر تفاوت دارد پس حتما از گره های دیگر است
 						if ((int)rtvSizes.GetNodeByPath(path).Tag != (int)rtn.Tag)
 						{
-							mChapyar.toolsSpace.tools.showMessageBox("خطا", "این گره از قبل در جای مناسب وجود دارد", false);
+							toolsSpace.tools.showMessageBox("خطا", "این گره از قبل در جای مناسب وجود دارد", false);
 							return;
 						}
 					}
@@ -165,7 +166,7 @@ namespace mChapyar
 					PSHC.update((int)rtn.Tag, ucSelectWidthHeight1.DropDownList.SelectedInt, ucSelectWidthHeight1.SelectedWidth, ucSelectWidthHeight1.SelectedHeight, txtName.Text, "", rtn.FullPath, false);
 
 					rtn.Text = txtName.Text;
-					mChapyar.toolsSpace.tools.showMessageBox("پیام", "تغییرات اعمال شد", false);
+					toolsSpace.tools.showMessageBox("پیام", "تغییرات اعمال شد", false);
 
 				}
 
@@ -373,12 +374,12 @@ namespace mChapyar
                 RadTreeNode RTN = rtvSizes.SelectedNode;
                 if (RTN == null)
                 {
-                    mChapyar.toolsSpace.tools.showMessageBox("خطا", "هیچ اندازه‌ای انتخاب نشده است", false);
+                    toolsSpace.tools.showMessageBox("خطا", "هیچ اندازه‌ای انتخاب نشده است", false);
                     return;
                 }
                 else
                 {
-                    if (mChapyar.toolsSpace.tools.showMessageBox("سوال", "آیا مایل به حذف این اندازه هستید؟ توجه کنید که تمام فرزندان آن نیز حذف خواهند شد", false) == DialogResult.Yes)
+                    if (toolsSpace.tools.showMessageBox("سوال", "آیا مایل به حذف این اندازه هستید؟ توجه کنید که تمام فرزندان آن نیز حذف خواهند شد", false) == DialogResult.Yes)
                     {
                         PaperSizeHierarchyClass PSHS = new PaperSizeHierarchyClass();
                         int id = (int)RTN.Tag;
@@ -406,7 +407,7 @@ namespace mChapyar
             {
                 if (this.rtvSizes.SelectedNode == null)
                 {
-                    mChapyar.toolsSpace.tools.showMessageBox("خطا", "حتما باید یک سطر انتخاب شده باشد تا بتوانید فرزندی به آن اضافه کنید", false);
+                    toolsSpace.tools.showMessageBox("خطا", "حتما باید یک سطر انتخاب شده باشد تا بتوانید فرزندی به آن اضافه کنید", false);
                     return;
                 }
                 ClearDetail();

@@ -15,6 +15,8 @@ using orderDataSet = BELNOREL.ChapyarBT.orderDataSet;
 using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 using subEventTypeEnum = BELNOREL.ChapyarBT.BUS.subEventTypeEnum;
 using BELNOREL.ChapyarForms;
+using BELNOREL;
+using orderDataSetTableAdapters = BELNOREL.ChapyarBT.orderDataSetTableAdapters;
 
 namespace mChapyar
 {
@@ -130,7 +132,7 @@ namespace mChapyar
             // seller and partner flags pass 1 to filter and -1 to ignore, and the deleted flag
             // passes 0 to hide deleted rows and -1 to show all.
             if (txtSearch.Text == "" && txtPersonID.Text == "0" && txtSubscriptionID.Text == "0" && selectedGroups.Count == 0)
-                personTableAdapter.Fill(this.orderDataSet.person, chxJustShowIsNotDelete.Checked ? 0 : -1, chxIsSeller.Checked ? 1 : -1, chxIsPartner.Checked ? 1 : -1);
+                personTableAdapter.Fill(this.orderDataSet.person, chxJustShowIsNotDelete.Checked ? 0 : -1, chxIsSeller.Checked ? 1 : -1, chxIsPartner.Checked ? 1 : -1, -1);
             else
             {
                 // Only one criterion applies, in this order: text, person ID, subscription ID,
@@ -149,7 +151,7 @@ namespace mChapyar
                 else if (selectedGroups.Count != 0)
                 {
                     // Group IDs are sent as one comma-joined string, e.g. [3, 7] becomes "3,7".
-                    personTableAdapter.FillByGroupIDs(this.orderDataSet.person, String.Join(",",selectedGroups));
+                    personTableAdapter.FillByGroupIDs(this.orderDataSet.person, String.Join(",",selectedGroups), -1);
                 }
             }
             p.Kill();
@@ -428,10 +430,8 @@ namespace mChapyar
             if (this.dgvData.SelectedRows.Count > 0)
             {
                 int id = (int)dgvData.SelectedRows[0].Cells["id"].Value;
-                using (frmAccountReport f = new frmAccountReport(""))
+                using (frmAccountReport f = new frmAccountReport("", false, (BELNOREL.Enums.AccountReportPageType)1, id))
                 {
-                    f.personID = id;
-                    f.pageType = 1;
                     f.ShowDialog();
                 }
             }

@@ -1,4 +1,3 @@
-using refTypeEnum = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum;
 using dataBaseUtils = mChapyar.database_classes.dataBaseUtils;
 using chequeLogsClass = BELNOREL.ChapyarBT.BUS.chequeLogsClass;
 using bankAccountClass = BELNOREL.ChapyarBT.BUS.bankAccountClass;
@@ -199,7 +198,7 @@ namespace mChapyar
                                 {
                                     // The cheque's current LAST_LOG_ID is stored as the new log's
                                     // predecessor. Undo later walks back along this link.
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.vosool_nazd_sandoogh, cheque.CASH_ID, refTypeEnum.cash, "وصول نقدی چک " + cheque.CHEQUE_NAME + " به صندوق " + cheque.CASH.CASH_NAME, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.vosool_nazd_sandoogh, cheque.CASH_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.cash, "وصول نقدی چک " + cheque.CHEQUE_NAME + " به صندوق " + cheque.CASH.CASH_NAME, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.vosool_nazd_sandoogh);
                                     // The new log id becomes the cheque's last log, so a later
                                     // undo starts from this step.
@@ -218,7 +217,7 @@ namespace mChapyar
                                 {
                                     // A paid cheque is collected at the bank, so its log
                                     // references the cheque's own account rather than a cash box.
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.vosool_nazd_bank, cheque.ACCOUNT_ID, refTypeEnum.bankAccount, "وصول چک پرداختی " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.vosool_nazd_bank, cheque.ACCOUNT_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.bankAccount, "وصول چک پرداختی " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.vosool_nazd_bank);
                                     cheque.updateLastLogID(cheque.ID, newLogID);
 
@@ -234,7 +233,7 @@ namespace mChapyar
                                     // The chosen target cash box is logged and stored on the
                                     // cheque. The entries move the amount from the cheque's
                                     // current box to the target box.
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.transfer, cash.ID, refTypeEnum.cash, "انتقال چک " + cheque.CHEQUE_NAME + " به صندوق " + cash.CASH_NAME, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.transfer, cash.ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.cash, "انتقال چک " + cheque.CHEQUE_NAME + " به صندوق " + cash.CASH_NAME, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.transfer);
                                     // The cash box id is updated after the entries are built from
                                     // cheque.CASH, whose loading is not part of this form.
@@ -250,7 +249,7 @@ namespace mChapyar
                             case opType.khabandan_be_hesab:
                                 if (isDaryafti)
                                 {
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.khabide_shode_be_hesab, bankAcc.ID, refTypeEnum.bankAccount, "به حساب خواباندن چک " + cheque.CHEQUE_NAME + "به حساب " + bankAcc.BANK_NAME_PLUS_ACCOUNT_NO, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.khabide_shode_be_hesab, bankAcc.ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.bankAccount, "به حساب خواباندن چک " + cheque.CHEQUE_NAME + "به حساب " + bankAcc.BANK_NAME_PLUS_ACCOUNT_NO, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.khabide_shode_be_hesab);
                                     // The laid-to account is stored on the cheque. Later
                                     // collection and bounce operations read it back from
@@ -271,7 +270,7 @@ namespace mChapyar
                                     // cheque, not the combo. Different cheques in one batch may go
                                     // to different accounts.
                                     bankAcc = cheque.LAID_TO_ACCOUNT;
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.vosool_nazd_bank, bankAcc.ID, refTypeEnum.bankAccount, " وصول چک " + cheque.CHEQUE_NAME + " به حساب " + bankAcc.BANK_NAME_PLUS_ACCOUNT_NO, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.vosool_nazd_bank, bankAcc.ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.bankAccount, " وصول چک " + cheque.CHEQUE_NAME + " به حساب " + bankAcc.BANK_NAME_PLUS_ACCOUNT_NO, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.vosool_nazd_bank);
                                     cheque.updateLastLogID(cheque.ID, newLogID);
 
@@ -285,7 +284,7 @@ namespace mChapyar
                             case opType.bargasht_be_taraf_hesab:
                                 if (isDaryafti)
                                 {
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_be_Person, cheque.PERSON_ID, refTypeEnum.person, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_be_Person, cheque.PERSON_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.bargashti_be_Person);
                                     cheque.updateLastLogID(cheque.ID, newLogID);
 
@@ -298,7 +297,7 @@ namespace mChapyar
                             case opType.bargasht_khabide_shode_be_sandoogh:
                                 if (isDaryafti)
                                 {
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_be_Cash, cheque.CASH_ID, refTypeEnum.cash, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_be_Cash, cheque.CASH_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.cash, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.bargashti_be_Cash);
                                     cheque.updateLastLogID(cheque.ID, newLogID);
 
@@ -313,7 +312,7 @@ namespace mChapyar
                             case opType.bargasht_kharj_shode_be_sandoogh:
                                 if (isDaryafti)
                                 {
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_be_Cash, cheque.CASH_ID, refTypeEnum.cash, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_be_Cash, cheque.CASH_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.cash, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.bargashti_be_Cash);
                                     cheque.updateLastLogID(cheque.ID, newLogID);
 
@@ -328,7 +327,7 @@ namespace mChapyar
                             case opType.bargasht_pardakhty:
                                 if (!isDaryafti)
                                 {
-                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_pardakhty, cheque.ACCOUNT.ID, refTypeEnum.bankAccount, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
+                                    newLogID = chequeLog.insert(cheque.ID, ChequeStatus.bargashti_pardakhty, cheque.ACCOUNT.ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.bankAccount, " برگشت چک " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID);
                                     cheque.updateChequeState(cheque.ID, ChequeStatus.bargashti_pardakhty);
                                     cheque.updateLastLogID(cheque.ID, newLogID);
 

@@ -173,6 +173,7 @@ namespace Telerik.WinControls.UI
             base.Dispose(disposing);
         }
 
+        public AutoCompleteMode AutoCompleteMode { get { return textBox.AutoCompleteMode; } set { textBox.AutoCompleteMode = value; } }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
     }
 

@@ -806,12 +806,12 @@ namespace mChapyar
                 // movements for their component goods.
                 if (oc.KALA.ADD_COMBINATION_AFTER_ORDER_ADDED && !isBargasht && pageType == 1)
                 {
-                    klc.insertCombinedKalas(oc,
+                    klc.insertCombinedKalas(oc.ID,
                                            cmxCustomer.SelectedValue == null ? -1 : (int)cmxCustomer.SelectedValue,
                                            oc.STORE_ID,
                                            oc.KALA_ID,
                                            ID,
-                                           refTypeEnum.factorOrder,
+                                           (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.factorOrder,
                                            isBargasht,
                                            (BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum)pageType,
                                            width,

@@ -9,7 +9,9 @@ using BELNOREL;
 using BELNOREL.Tools;
 using mChapyar.database_classes;
 using mChapyar.database_classes.ViewClasses;
-using mChapyar.user_control.Kala;
+using RowKala = BELNOREL.UserControls.RowKala;
+using ucManageRowKala = BELNOREL.UserControls.ucManageRowKala;
+using VoroodKhoroojEnum = BELNOREL.IChapyarBT.Enums.VoroodKhoroojEnum;
 using mChapyar.user_control.QuickSanadAnbar;
 using mChapyar.utils_class;
 using System;
@@ -82,13 +84,13 @@ namespace mChapyar
                         ucQuickSanadAnbar_SanadDetails1.ShowFactorID = false;
                         // Warehouse documents use the stock-log column layout; orders use the
                         // purchase layout below.
-                        ucQuickSanadAnbar_SanadItems1.ManageRowKalaControl.ColumnsMode = user_control.Kala.ucManageRowKala.ColumnsModeEnum.KalaLog;
+                        ucQuickSanadAnbar_SanadItems1.ManageRowKalaControl.ColumnsMode = ucManageRowKala.ColumnsModeEnum.KalaLog;
                         break;
 
                     case PageModeEnum.Order:
                         ucQuickSanadAnbar_SanadDetails1.ShowPerson = true;
                         ucQuickSanadAnbar_SanadDetails1.ShowFactorID = true;
-                        ucQuickSanadAnbar_SanadItems1.ManageRowKalaControl.ColumnsMode = user_control.Kala.ucManageRowKala.ColumnsModeEnum.BuyOrder;
+                        ucQuickSanadAnbar_SanadItems1.ManageRowKalaControl.ColumnsMode = ucManageRowKala.ColumnsModeEnum.BuyOrder;
                         break;
 
                     default:

@@ -1,4 +1,4 @@
-using mChapyar.user_control.Kala;
+using BELNOREL.UserControls;
 using mChapyar.user_control.QuickSanadAnbar;
 using Telerik.WinControls.UI;
 using Xunit;

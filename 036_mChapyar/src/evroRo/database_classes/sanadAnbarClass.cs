@@ -699,7 +699,7 @@ namespace mChapyar.database_classes
                 // always false and the page type is always buyFactor.
                 if (_orderItem.KALA.ADD_COMBINATION_AFTER_ORDER_ADDED && order.ORDER_TYPE == orderTypeEnum.sell)
                 {
-                    kl.insertCombinedKalas(_orderItem, order.PERSON_ID, _orderItem.STORE_ID, _orderItem.KALA_ID, ID, refTypeEnum.factorOrder, (order.ORDER_TYPE == orderTypeEnum.bargashtSell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy), (order.ORDER_TYPE == orderTypeEnum.sell ? BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder : BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.BuyOrder),width,height,_orderItem.METRAJ_MORABA,_orderItem.QTY,kala.AMOUNT_IN_VAHED, _orderItem.QTY*kala.AMOUNT_IN_VAHED,_orderItem.VAHED_PRICE,_orderItem.OVERALL_KALA_PRICE,entryDate:_orderItem.ENTRY_DATE==default(DateTime)?entryDate:_orderItem.ENTRY_DATE);
+                    kl.insertCombinedKalas(_orderItem.ID, order.PERSON_ID, _orderItem.STORE_ID, _orderItem.KALA_ID, ID, (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.factorOrder, (order.ORDER_TYPE == orderTypeEnum.bargashtSell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy), (order.ORDER_TYPE == orderTypeEnum.sell ? BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder : BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.BuyOrder),width,height,_orderItem.METRAJ_MORABA,_orderItem.QTY,kala.AMOUNT_IN_VAHED, _orderItem.QTY*kala.AMOUNT_IN_VAHED,_orderItem.VAHED_PRICE,_orderItem.OVERALL_KALA_PRICE,entryDate:_orderItem.ENTRY_DATE==default(DateTime)?entryDate:_orderItem.ENTRY_DATE);
                 }
             }
             // If no main row was written, the voucher is deleted with its rows and null is

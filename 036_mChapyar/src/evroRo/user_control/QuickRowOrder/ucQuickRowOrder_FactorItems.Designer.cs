@@ -15,7 +15,7 @@ namespace mChapyar.user_control.QuickRowOrder
 
         private void InitializeComponent()
         {
-            this.ucManageRowKala1 = new mChapyar.user_control.Kala.ucManageRowKala();
+            this.ucManageRowKala1 = new BELNOREL.UserControls.ucManageRowKala();
             this.SuspendLayout();
             // 
             // ucManageRowKala1
@@ -40,6 +40,6 @@ namespace mChapyar.user_control.QuickRowOrder
             this.ResumeLayout(false);
         }
 
-        private mChapyar.user_control.Kala.ucManageRowKala ucManageRowKala1;
+        private BELNOREL.UserControls.ucManageRowKala ucManageRowKala1;
     }
 }

@@ -15,13 +15,13 @@ namespace mChapyar.user_control.QuickSanadAnbar
 
         private void InitializeComponent()
         {
-            this.ucManageRowKala1 = new mChapyar.user_control.Kala.ucManageRowKala();
+            this.ucManageRowKala1 = new BELNOREL.UserControls.ucManageRowKala();
             this.SuspendLayout();
             // 
             // ucManageRowKala1
             // 
             this.ucManageRowKala1.Change_CellValueChanged = false;
-            this.ucManageRowKala1.ColumnsMode = mChapyar.user_control.Kala.ucManageRowKala.ColumnsModeEnum.KalaLog;
+            this.ucManageRowKala1.ColumnsMode = BELNOREL.UserControls.ucManageRowKala.ColumnsModeEnum.KalaLog;
             this.ucManageRowKala1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucManageRowKala1.Location = new System.Drawing.Point(0, 0);
             this.ucManageRowKala1.Name = "ucManageRowKala1";
@@ -44,6 +44,6 @@ namespace mChapyar.user_control.QuickSanadAnbar
             this.ResumeLayout(false);
         }
 
-        private mChapyar.user_control.Kala.ucManageRowKala ucManageRowKala1;
+        private BELNOREL.UserControls.ucManageRowKala ucManageRowKala1;
     }
 }

@@ -30,12 +30,12 @@ namespace mChapyar.user_control.QuickSanadAnbar
             InitializeComponent();
         }
 
-        public user_control.Kala.ucManageRowKala ManageRowKalaControl
+        public BELNOREL.UserControls.ucManageRowKala ManageRowKalaControl
         {
             get { return this.ucManageRowKala1; }
         }
 
-        public user_control.Kala.RowKala CurrentRow
+        public BELNOREL.UserControls.RowKala CurrentRow
         {
             get
             {
@@ -43,7 +43,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             }
         }
 
-        public List<user_control.Kala.RowKala> RowKalaList
+        public List<BELNOREL.UserControls.RowKala> RowKalaList
         {
             get
             {
@@ -73,7 +73,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             set
             {
                 this._priceType = value;
-                this.ucManageRowKala1.PriceType = value;
+                this.ucManageRowKala1.PriceType = (BELNOREL.ChapyarBT.BUS.PriceTypeEnum)value;
             }
         }
 
@@ -81,7 +81,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
         {
             // Keeps the same configuration object that the inner grid receives.
             this.config = _config;
-            this.ucManageRowKala1.InitControl(_config);
+            this.ucManageRowKala1.InitControl(new BELNOREL.ChapyarBT.BUS.configurationClass());
         }
 
         public void LoadDataSet()
@@ -104,7 +104,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             }
         }
 
-        internal void UpdateCurrentRow(user_control.Kala.ucManageRowKala.ColumnsEnum column, object value)
+        internal void UpdateCurrentRow(BELNOREL.UserControls.ucManageRowKala.ColumnsEnum column, object value)
         {
             this.ucManageRowKala1.UpdateCurrentRow(column, value);
         }

@@ -1,4 +1,4 @@
-using mChapyar.user_control.Kala;
+using BELNOREL.UserControls;
 using mChapyar.utils_class;
 using System;
 using System.Collections.Generic;

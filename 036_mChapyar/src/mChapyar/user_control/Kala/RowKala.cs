@@ -79,7 +79,7 @@ namespace mChapyar.user_control.Kala
             // A KALA_ID of -1 marks a paper entry, so PAPER_ID is used as the item ID instead.
             int _kalaID = v.KALA_ID == -1 ? v.PAPER_ID : v.KALA_ID;
             VoroodKhoroojEnum voroodKhorooj = ((v.IN_VAHED_QTY> 0) ? VoroodKhoroojEnum.Vorood : VoroodKhoroojEnum.Khorooj); ;
-            this._stuffType = (database_classes.StuffTypeEnum)v.PRICE_GROUP_REF_TYPE;
+            this._stuffType = v.PRICE_GROUP_REF_TYPE;
             this._kalaID = _kalaID;
             // kalaName holds the item ID, not text; the grid column is expected to map the ID to a
             // display name.
@@ -100,7 +100,7 @@ namespace mChapyar.user_control.Kala
             this._actionNext = __actionNext;
             // Kala entries take their unit from KALA, all other stuff types from the paper's
             // default unit, so the matching navigation object must be loaded.
-            _vahedID = (v.PRICE_GROUP_REF_TYPE == BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala ? v.KALA.VAHED_ID : v.PAPER.DefaultVahed.ID);
+            _vahedID = (v.PRICE_GROUP_REF_TYPE == database_classes.StuffTypeEnum.Kala ? v.KALA.VAHED_ID : v.PAPER.DefaultVahed.ID);
         }
         /// <summary>
         /// Builds a row from an order item. Buy and sell-return orders count as incoming; every

@@ -1,13 +1,14 @@
 using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.inventoryDataSetTableAdapters;
-using mChapyar.database_classes;
-using mChapyar.utils_class;
+using BELNOREL.ExceptionHandling;
+using BELNOREL.IChapyarBT.Enums;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-namespace mChapyar.user_control.Kala
+namespace BELNOREL.UserControls
 {
     /// <summary>
     /// The item rows of a quick document: one grid row per good or paper, read and written through
@@ -163,7 +164,7 @@ namespace mChapyar.user_control.Kala
                 }
                 catch (Exception ex)
                 {
-                    errorHandler.writeError(classEnum.ucManageRowKala, subErrors.UpdateColumnVisibility, ex, false);
+                    ErrorHandler.writeError(classEnum.ucManageRowKala, subErrors.UpdateColumnVisibility, ex);
                     throw;
                 }
             }
@@ -196,7 +197,7 @@ namespace mChapyar.user_control.Kala
                 }
                 catch (Exception ex)
                 {
-                    errorHandler.writeError(classEnum.ucManageRowKala, subErrors.GetRowKalaList, ex, false);
+                    ErrorHandler.writeError(classEnum.ucManageRowKala, subErrors.GetRowKalaList, ex);
                     throw;
                 }
             }
@@ -219,7 +220,7 @@ namespace mChapyar.user_control.Kala
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucManageRowKala, subErrors.LoadDataSet, ex, false);
+                ErrorHandler.writeError(classEnum.ucManageRowKala, subErrors.LoadDataSet, ex);
                 throw;
             }
         }
@@ -228,13 +229,13 @@ namespace mChapyar.user_control.Kala
         /// Shows the stock rows of a warehouse document; the rows stay as loaded (Initiator) until
         /// the user edits them.
         /// </summary>
-        public void FillGridByKalaLogList(List<BELNOREL.ChapyarBT.BUS.kalaLogClass> kalaLogList)
+        public void FillGridByKalaLogList(List<kalaLogClass> kalaLogList)
         {
             try
             {
                 VariableInitializing = true;
                 dgvData.Rows.Clear();
-                foreach (BELNOREL.ChapyarBT.BUS.kalaLogClass v in kalaLogList)
+                foreach (kalaLogClass v in kalaLogList)
                 {
                     RowKala rk = new RowKala(v, actionNextEnum.Initiator);
                     GridViewRowInfo newRow = dgvData.Rows.AddNew();
@@ -246,7 +247,7 @@ namespace mChapyar.user_control.Kala
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucManageRowKala, subErrors.FillGridByKalaLogList, ex, false);
+                ErrorHandler.writeError(classEnum.ucManageRowKala, subErrors.FillGridByKalaLogList, ex);
                 throw;
             }
             finally

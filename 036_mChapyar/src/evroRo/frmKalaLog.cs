@@ -320,7 +320,7 @@ namespace mChapyar
                 {
                     this.gpxKalaRemain.Visible = true;
                     kalaLogClass class3 = new kalaLogClass();
-                    class3.getStoreKalaRemainQuantity((int) (this.cmxStore.SelectedValue ?? -1), this.ucSelectKala1.SelectedStuffID, -1, -1, new DateTime(), new DateTime(), -1M, -1M, -2, -1, refTypeEnum.unKnown);
+                    class3.GetStoreKalaRemainQuantity((int) (this.cmxStore.SelectedValue ?? -1), this.ucSelectKala1.SelectedStuffID, -1, -1, new DateTime(), new DateTime(), -1M, -1M, -2, -1, null);
                     // Only one label gets a number, chosen by the item's unit type; the other
                     // shows "---". Values are rounded to 2 decimals, so 12.345 shows as 12.35.
                     this.lblRemainQty.Text = (class2.VAHED_TYPE == vahedTypeEnum.quantity_based) ? (Math.Round(class3.SUM_VAHED_QTY, 2) + " " + class2.VAHED_NAME) : "---";

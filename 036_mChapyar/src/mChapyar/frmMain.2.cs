@@ -448,7 +448,7 @@ namespace mChapyar
 
         private void btnFrmManagePriceGroup_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmManagePriceGroups(), "گروه‌های قیمت", false);
+            this.showForm(new frmManagePriceGroups(false), "گروه‌های قیمت", false);
         }
 
         private void btnFrmManageComapny_Click(object sender, EventArgs e)

@@ -11,6 +11,7 @@ using System.IO;
 using System.Transactions;
 using BELNOREL.Tools;
 using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using BELNOREL.ChapyarForms;
 
 namespace mChapyar
 {

@@ -311,7 +311,7 @@ namespace mChapyar
         {
             if (cmxDefaultPriceGroup.SelectedValue != null)
             {
-                using (var frm = new frmManagePriceGroups())
+                using (var frm = new frmManagePriceGroups(false))
                 {
                     frm.groupID = (int)cmxDefaultPriceGroup.SelectedValue;
                     frm.kalaOrServices =1;

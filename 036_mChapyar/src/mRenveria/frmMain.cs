@@ -685,7 +685,7 @@ namespace mChapyar
 
         private void btnFrmManageStockTaking_Click(object sender, EventArgs e)
         {
-            showForm(new frmManageStockTaking(frmManageStockTaking.FormModeEnum.StockTakingInProgress), "انبارگردانی");
+            showForm(new FrmManageStockTaking(FrmManageStockTaking.FormModeEnum.StockTakingInProgress, -1), "انبارگردانی");
         }
 
         private void radButtonElement2_Click(object sender, EventArgs e)

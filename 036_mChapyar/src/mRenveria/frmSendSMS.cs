@@ -18,6 +18,7 @@ using Telerik.WinControls.UI;
 using toolsSpace;
 using orderDataSet = BELNOREL.ChapyarBT.orderDataSet;
 using BELNOREL.ChapyarForms;
+using BELNOREL;
 
 namespace mChapyar
 {
@@ -544,7 +545,7 @@ namespace mChapyar
                             // placeholders resolve for that person. Typed numbers carry Tag -1 and
                             // are loaded with id -1.
                             _order.PERSON.select(Convert.ToInt32(rlvMobiles.Items[i].Tag),true,false);
-                            string _text = variable.calcSMSString(txtSMSBody.Text, _order, new orderItemsClass(),refTypeEnum.factorOrder);
+                            string _text = variable.calcSMSString(txtSMSBody.Text, _order, new orderItemsClass(),refTypeEnum.factorOrder, new BELNOREL.ChapyarBT.BUS.ChequeClass(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, 0, "");
 
                             // Drops the first character of the formatted number and prefixes "98"
                             // to get the form used for Telegram requests. For example, a formatted
@@ -564,7 +565,7 @@ namespace mChapyar
                             // A separate row is queued for each ticked channel, so one recipient
                             // can get up to three queued messages.
                             if (chxSendType_SMS.Checked)
-                              _smsMessage.insert("", _mobile, _text, "", -1, refTypeEnum.unKnown, default(BELNOREL.SMS.smsStatusEnum), 0, chxSendFuture.Checked, chxSendFuture.Checked ? _dd : dataBaseUtils.get_server_current_dateTime(), smsTypeEnum.send, -1, "", DateTime.MinValue, "", TelegramKeyboardTypeEnum.Initiator);
+                              _smsMessage.insert("", _mobile, _text, "", -1, refTypeEnum.unKnown, default(BELNOREL.Enums.smsStatusEnum), 0, chxSendFuture.Checked, chxSendFuture.Checked ? _dd : dataBaseUtils.get_server_current_dateTime(), smsTypeEnum.send, -1, "", DateTime.MinValue, "", TelegramKeyboardTypeEnum.Initiator);
 
 
                             if (chxSendType_Telegramyar.Checked)
@@ -594,9 +595,9 @@ namespace mChapyar
                         cusr.select(Settings.Default.userID, false, false);
                         // The current user's name and a line break go before the body, so the
                         // manager sees who wrote it. Placeholders are resolved against person -1.
-                        string _txt = variable.calcSMSString(cusr.NAME + ":\r\n" + txtSMSBody.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder);
+                        string _txt = variable.calcSMSString(cusr.NAME + ":\r\n" + txtSMSBody.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder, new BELNOREL.ChapyarBT.BUS.ChequeClass(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, 0, "");
                         smsMessageClass _smsMessage = new smsMessageClass();
-                        _smsMessage.insert("", _mngMobile, _txt, "", -1, refTypeEnum.unKnown, default(BELNOREL.SMS.smsStatusEnum), 0, chxSendFuture.Checked, chxSendFuture.Checked ? _dd : dataBaseUtils.get_server_current_dateTime(), smsTypeEnum.send, -1, "", DateTime.MinValue, "", TelegramKeyboardTypeEnum.Initiator);
+                        _smsMessage.insert("", _mngMobile, _txt, "", -1, refTypeEnum.unKnown, default(BELNOREL.Enums.smsStatusEnum), 0, chxSendFuture.Checked, chxSendFuture.Checked ? _dd : dataBaseUtils.get_server_current_dateTime(), smsTypeEnum.send, -1, "", DateTime.MinValue, "", TelegramKeyboardTypeEnum.Initiator);
                     }
                     tools.showMessageBox("پیام", "تعداد " + c + " عدد پیام در صف ارسال قرار گرفته\u200Cاند. با مراجعه به بخش پشت زمینه چاپیار می\u200Cتوانید از روند ارسال آگاه شوید", false);
                     this.Close();
@@ -641,8 +642,8 @@ namespace mChapyar
                         // values.
                         _order.PERSON_ID = Convert.ToInt32(rlvMobiles.Items[0].Tag);
                         _order.PERSON.select(Convert.ToInt32(rlvMobiles.Items[0].Tag),true,false);
-                        string _text =variable.calcSMSString(txtSMSBody.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder);
-                        string _title = variable.calcSMSString(txtSubject.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder);
+                        string _text =variable.calcSMSString(txtSMSBody.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder, new BELNOREL.ChapyarBT.BUS.ChequeClass(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, 0, "");
+                        string _title = variable.calcSMSString(txtSubject.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder, new BELNOREL.ChapyarBT.BUS.ChequeClass(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, 0, "");
                         txtShowSMSBody.Text = _text;
                         txtSampleSubject.Text = _title;
                     }
@@ -662,7 +663,7 @@ namespace mChapyar
                     usersClass cusr = new usersClass();
                     cusr.select(Settings.Default.userID, false, false);
                     string _txt =
-                        variable.calcSMSString(cusr.NAME + ":\r\n" + txtSMSBody.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder);
+                        variable.calcSMSString(cusr.NAME + ":\r\n" + txtSMSBody.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder, new BELNOREL.ChapyarBT.BUS.ChequeClass(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, 0, "");
                     txtShowSMSBody.Text = _txt;
                 }
             }
@@ -732,8 +733,8 @@ namespace mChapyar
                 // person.
                 _order.PERSON.select(Convert.ToInt32(rlvMobiles.Items[i].Tag),true,false);
                 
-                string _text = variable.calcSMSString(txtSMSBody.Text, _order, new orderItemsClass(),refTypeEnum.factorOrder);
-                string _title = variable.calcSMSString(txtSubject.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder);
+                string _text = variable.calcSMSString(txtSMSBody.Text, _order, new orderItemsClass(),refTypeEnum.factorOrder, new BELNOREL.ChapyarBT.BUS.ChequeClass(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, 0, "");
+                string _title = variable.calcSMSString(txtSubject.Text, _order, new orderItemsClass(), refTypeEnum.factorOrder, new BELNOREL.ChapyarBT.BUS.ChequeClass(), BELNOREL.ChapyarBT.Utils.financeType.unKnown, 0, "");
                
                 
 

@@ -1534,7 +1534,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.StockTakingEnumeration || ListType == ItemListType.StockTakingEnumeration_Status)
             {
-                using (frmManageStockTakingEnumeration mStockTakingEnumeration = new frmManageStockTakingEnumeration())
+                using (BELNOREL.ChapyarForms.FrmManageStockTakingEnumeration mStockTakingEnumeration = new BELNOREL.ChapyarForms.FrmManageStockTakingEnumeration())
                 {
                     mStockTakingEnumeration.SelectMode = true;
                     mStockTakingEnumeration.ShowDialog();
@@ -1554,7 +1554,7 @@ namespace mChapyar.user_control
             }
             else if (ListType == ItemListType.Process || ListType == ItemListType.Process_BasedOn_accessGroupID)
             {
-                using (frmManageProcess eProcess = new frmManageProcess())
+                using (BELNOREL.ChapyarForms.frmManageProcess eProcess = new BELNOREL.ChapyarForms.frmManageProcess())
                 {
                     eProcess.selectMode = true;
                     eProcess.ShowDialog();

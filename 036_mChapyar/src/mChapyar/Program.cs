@@ -197,6 +197,7 @@ namespace mChapyar
                 GlobalLogHelper.AddLog("Program started ... ");
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                BELNOREL.ChapyarForms.UtilLib.ErrorManagerProvider.Register();
                 TransactionmanagerHelper.OverrideMaximumTimeout(TimeSpan.FromMinutes(120.0));
                 RegistryClass.SetRegistry(RegistryVariables.Version, "4.8.20");
 

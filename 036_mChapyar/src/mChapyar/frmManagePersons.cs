@@ -449,11 +449,11 @@ namespace mChapyar
                 int id = (int)dgvData.SelectedRows[0].Cells["id"].Value;
                 using (frmManageEventLog f = new frmManageEventLog())
                 {
-                    f._eventType = eventTypeEnum.Initiator;
+                    f._eventType = BELNOREL.ChapyarBT.BUS.eventTypeEnum.Initiator;
                     f._subEventType = subEventTypeEnum.Initiator;
                     f._callNo = "";
                     f._refID = id;
-                    f._refType = refTypeEnum.person;
+                    f._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person;
                     f.ShowDialog();
                 }
             }

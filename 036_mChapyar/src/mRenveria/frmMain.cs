@@ -99,7 +99,7 @@ namespace mChapyar
 
                     frmManageEventLog frm = new frmManageEventLog();
                     frm._refID = pc.ID;
-                    frm._refType = utils_class.refTypeEnum.person;
+                    frm._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person;
                     frm._description = LogString;
 
                     // The title uses the company name once a person is known, otherwise the

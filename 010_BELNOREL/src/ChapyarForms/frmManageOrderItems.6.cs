@@ -155,8 +155,8 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                if (AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.GUIRequired, true) &&
-                    AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.editAccounting, ChapyarBT.mainDataBase.GlobalUserID, true))
+                if (ChapyarBT.BUS.AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.GUIRequired, true) &&
+                    ChapyarBT.BUS.AuthorizationHelper.CheckAccess(ChapyarBT.BUS.programPartsEnum.ManageOrder, ChapyarBT.BUS.accessTypeEnum.editAccounting, ChapyarBT.mainDataBase.GlobalUserID, true))
                 {
                     //دریافت مانده سفارش
 
@@ -269,7 +269,7 @@ namespace BELNOREL.ChapyarForms
                     case "orderItemCaption":
                         // The item caption is updated by matching the order item ID column, not
                         // the order ID.
-                        orderItem.updateColumnRelateToColumn(ChapyarBT.BUS.orderItemsEnum.caption.ToString(), ChapyarBT.BUS.orderItemsEnum.orderITemID.ToString(), e.Value ?? "", _orderItemID, false);
+                        orderItem.updateColumnRelateToColumn(ChapyarBT.BUS.orderItemsEnum.caption.ToString(), ChapyarBT.BUS.orderItemsEnum.id.ToString(), e.Value ?? "", _orderItemID, false);
                         break;
                     case "transfereeName":
                         order.updateColumn(_orderID, ChapyarBT.BUS.orderEnum.transfereeName.ToString(), e.Value ?? "", false, false);
@@ -327,7 +327,7 @@ namespace BELNOREL.ChapyarForms
                 PerfLog($"ReloadCurrentOrderItem: started. orderId={orderId}, orderItemId={orderItemId}.");
 
                 ManageAllWaitingBars(true);
-                ucNote1.OpenAsync(orderItemId, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.item, ChapyarBT.BUS.eventTypeEnum.Panel);
+                ucNote1.OpenAsync(orderItemId, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.item, ChapyarBT.BUS.eventTypeEnum.Panel, ChapyarBT.BUS.subEventTypeEnum.insertComment);
                 PerfLog($"ReloadCurrentOrderItem: note async opened in {_ritT.ElapsedMilliseconds}ms.");
                 _ritT.Restart();
                 LoadOrderItemDetails();

@@ -552,7 +552,7 @@ namespace smsManager
 
             // Either the authorization flag or the LoggedIn phase is enough to show the logged-in
             // view, since one may be updated before the other.
-            if (client.HaveAuthorization || client.CurrentAuthPhase == TelegramyarClientAuthPhase.LoggedIn)
+            if (client.HaveAuthorization || client.CurrentAuthPhase == TelegramyarClientAuthPhase.Ready)
             {
                 ApplyTelegramyarLoggedInUiAsync();
                 return;
@@ -578,7 +578,7 @@ namespace smsManager
                     lblAuthorizationNotification.Visible = false;
                     AuthorizationState = AuthorizationStateEnum.WaitPassword;
                     break;
-                case TelegramyarClientAuthPhase.WaitPhone:
+                case TelegramyarClientAuthPhase.WaitPhoneNumber:
                     lblTelegramyarNotification.Text = "برای دریافت کد، «بررسی شماره» را بزنید.";
                     lblTelegramyarNotification.ForeColor = Color.Green;
                     lblTelegramyarNotification.Visible = true;
@@ -591,14 +591,14 @@ namespace smsManager
                 // LoggedOut shows the same leaving message as LoggingOut, because the full reset
                 // happens only when session cleanup completes.
                 case TelegramyarClientAuthPhase.LoggingOut:
-                case TelegramyarClientAuthPhase.LoggedOut:
+                case TelegramyarClientAuthPhase.Closing:
                     lblTelNotification.Visible = false;
                     lblTelegramyarNotification.Text = "در حال خروج از تلگرامیار...";
                     lblTelegramyarNotification.ForeColor = Color.Green;
                     lblTelegramyarNotification.Visible = true;
                     lblAuthorizationNotification.Visible = false;
                     break;
-                case TelegramyarClientAuthPhase.Failed:
+                case TelegramyarClientAuthPhase.Closed:
                     // A failed phase that needs a new session clears the stored mobile and all
                     // inputs; otherwise, with a stored number, the user is sent back to the phone
                     // step to retry.

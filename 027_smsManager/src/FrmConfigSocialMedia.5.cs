@@ -1,9 +1,11 @@
 using BELNOREL;
 using BELNOREL.ChapyarBT;
+using ProgramSetting = BELNOREL.ChapyarBT.ProgramSetting;
 using BELNOREL.ExceptionHandling;
 using BELNOREL.ExceptionManager;
 using BELNOREL.Telegram;
 using BELNOREL.Telegram.Bridge;
+using static BELNOREL.Telegram.TelegramSocial;
 using ChapyarHelper.Forms;
 using ChapyarHelper.ToastNotification;
 using tools = toolsSpace.tools;
@@ -111,23 +113,23 @@ namespace smsManager
                 Color red = System.Drawing.Color.Red;
                 switch (e.ConnectionState)
                 {
-                    case ConnectionState.PendingConnecting:
+                    case BELNOREL.Telegram.Bridge.ConnectionState.PendingConnecting:
                         lblConnectionState.Text = "در حال اتصال";
                         lblConnectionState.ForeColor = red;
                         break;
-                    case ConnectionState.ConnectionStateReady:
+                    case BELNOREL.Telegram.Bridge.ConnectionState.ConnectionStateReady:
                         lblConnectionState.Text = "با موفقیت وصل شدید";
                         lblConnectionState.ForeColor = System.Drawing.Color.Green;
                         break;
-                    case ConnectionState.ConnectionStateConnectingToProxy:
+                    case BELNOREL.Telegram.Bridge.ConnectionState.ConnectionStateConnectingToProxy:
                         lblConnectionState.Text = "در حال اتصال به پروکسی";
                         lblConnectionState.ForeColor = red;
                         break;
-                    case ConnectionState.Connecting:
+                    case BELNOREL.Telegram.Bridge.ConnectionState.Connecting:
                         lblConnectionState.Text = "در حال اتصال";
                         lblConnectionState.ForeColor = red;
                         break;
-                    case ConnectionState.WaitingForNetwork:
+                    case BELNOREL.Telegram.Bridge.ConnectionState.WaitingForNetwork:
                         lblConnectionState.Text = "منتظر شبکه";
                         lblConnectionState.ForeColor = red;
                         break;
@@ -161,6 +163,55 @@ namespace smsManager
 
             btnSwitchBot.Enabled = btnTestBotToken.Enabled = true;
             txtToken.Enabled = false;
+        }
+
+        private async void btnTest_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.telegramSocial) == false)
+                {
+                    tools.showMessageBox("خطا", "این افزونه برای شما فعال نیست. برای فعالسازی با دفتر تماس بگیرید");
+                    return;
+                }
+                // Mirrors btnTestBotToken_Click: a logout in "logout" mode, otherwise registration
+                // of a non-empty token.
+                if (this.btnTestBotToken.Tag?.ToString() == "logout")
+                {
+                    this.txtToken.Text = "";
+                    BELNOREL.ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+
+                    Bot.Logout();
+
+
+                    this.txtToken.Enabled = this.btnTestBotToken.Enabled = true;
+                    lblBotNotification.Text = "برای اتصال به ربات توکن آن را در فیلد زیر وارد کنید و دکمه ثبت ربات را بزنید";
+                    lblBotNotification.ForeColor = Color.Green;
+                    this.btnTestBotToken.Tag = "login";
+                    this.btnTestBotToken.Text = "ثبت ربات";
+                    this.btnTestBotToken.Image = Properties.Resources.ok;
+                    btnSwitchBot.Enabled = false;
+                }
+                else if (this.txtToken.Text != "")
+                {
+                    BELNOREL.ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+
+                    if (Bot.ClientStarted==false)
+                    {
+                        Bot.BotToken = this.txtToken.Text;
+                        Bot.CreateTdClient();
+                    }
+                    else
+                    {
+                        TestConfig(this.txtToken.Text);
+                    }
+                    btnSwitchBot.Enabled = this.btnTestBotToken.Enabled = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(ex, true);
+            }
         }
 
         private void telegram_OnWaitBotToken(object sender, EventArgs e)
@@ -212,6 +263,29 @@ namespace smsManager
             PopulateTelegramyarFromConfig();
             ApplyTelegramyarLogoutVisibility();
             EndTelegramyarButtonLoading();
+        }
+
+        /// <summary>
+        /// Shows the last connection state again, as the state handler showed it.
+        /// </summary>
+        private void UpdateConnectionStatus()
+        {
+            Telegram_OnConnectionStateChenged(this, new ConnectionStateArgs(lastConnectionState));
+        }
+
+        /// <summary>
+        /// The stored Telegram settings of the settings page, read again from the configuration.
+        /// </summary>
+        private void EnsureSettingsLoaded()
+        {
+            txtDefaultTelegramTempPath.Text = ConfigWrapper.Instance.defaultTelegramTempPath;
+            txtTelegramyarDelay.Text = ConfigWrapper.Instance.TelegramyarDelayInSeconds.ToString();
+            txtTelegramSignature.Text = ConfigWrapper.Instance.TelegramSignature;
+        }
+
+        private void PopulateTelegramyarFromConfig()
+        {
+            txtTel.Text = string.IsNullOrWhiteSpace(ConfigWrapper.Instance.TelegramyarMobile) ? "" : ConfigWrapper.Instance.TelegramyarMobile.GetTelephonFormat(true);
         }
 
         private void telegram_OnWaitPassword(object sender, EventArgs e)

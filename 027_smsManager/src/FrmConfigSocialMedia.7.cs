@@ -9,6 +9,7 @@ using ChapyarHelper.ChapyarSystem.Enums;
 using BELNOREL;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.ProgramSetting;
+using ProgramSetting = BELNOREL.ChapyarBT.ProgramSetting;
 using BELNOREL.Controls;
 using BELNOREL.Telegram;
 using BELNOREL.Telegram.Bridge;

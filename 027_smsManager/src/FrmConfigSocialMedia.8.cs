@@ -18,39 +18,6 @@ namespace smsManager
     public partial class FrmConfigSocialMedia : Telerik.WinControls.UI.RadForm
     {
 
-        /// <summary>
-        /// Marks which Telegram request is awaiting an answer. None means nothing is pending.
-        /// </summary>
-        enum TelegramyarPendingAction
-        {
-            None = 0,
-            CheckPhone = 1,
-            CheckCode = 2,
-            CheckPassword = 3,
-            Logout = 4,
-        }
-
-        /// <summary>
-        /// The values start at -1 for an unknown state.
-        /// </summary>
-        enum AuthorizationStateEnum
-        {
-            UnKnown = -1,
-            WaitPhoneNumber = 0,
-            WaitCode = 1,
-            WaitPassword = 2,
-            Loggedin = 3,
-            WaitRegisteration = 4,
-            LoggedOut = 5,
-        }
-        enum ConnectionState
-        {
-            Connecting,
-            Connected,
-            Disconnected,
-            Disconnecting,
-            TryAgain
-        }
 
         private async void btnTestBotToken_Click(object sender, EventArgs e)
         {
@@ -424,55 +391,6 @@ namespace smsManager
             // BELNOREL disconnect detaches chat/auth observers; dispose releases the transient handler.
             DisposeEitaaAuthHandler();
             ChapyarBT.ConfigWrapper.saveConfig();
-        }
-
-        private async void btnTest_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ChapyarBT.ProgramSetting.ModulesEnum.telegramSocial) == false)
-                {
-                    tools.showMessageBox("خطا", "این افزونه برای شما فعال نیست. برای فعالسازی با دفتر تماس بگیرید");
-                    return;
-                }
-                // Mirrors btnTestBotToken_Click: a logout in "logout" mode, otherwise registration
-                // of a non-empty token.
-                if (this.btnTestBotToken.Tag?.ToString() == "logout")
-                {
-                    this.txtToken.Text = "";
-                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
-
-                    Bot.Logout();
-
-
-                    this.txtToken.Enabled = this.btnTestBotToken.Enabled = true;
-                    lblBotNotification.Text = "برای اتصال به ربات توکن آن را در فیلد زیر وارد کنید و دکمه ثبت ربات را بزنید";
-                    lblBotNotification.ForeColor = Color.Green;
-                    this.btnTestBotToken.Tag = "login";
-                    this.btnTestBotToken.Text = "ثبت ربات";
-                    this.btnTestBotToken.Image = Properties.Resources.ok;
-                    btnSwitchBot.Enabled = false;
-                }
-                else if (this.txtToken.Text != "")
-                {
-                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
-
-                    if (Bot.ClientStarted==false)
-                    {
-                        Bot.BotToken = this.txtToken.Text;
-                        Bot.CreateTdClient();
-                    }
-                    else
-                    {
-                        TestConfig(this.txtToken.Text);
-                    }
-                    btnSwitchBot.Enabled = this.btnTestBotToken.Enabled = false;
-                }
-            }
-            catch (Exception ex)
-            {
-                ErrorManager.writeError(ex, true);
-            }
         }
     }
 }

@@ -24,6 +24,40 @@ namespace smsManager
     public partial class FrmConfigSocialMedia : Telerik.WinControls.UI.RadForm
     {
 
+        /// <summary>
+        /// Marks which Telegram request is awaiting an answer. None means nothing is pending.
+        /// </summary>
+        enum TelegramyarPendingAction
+        {
+            None = 0,
+            CheckPhone = 1,
+            CheckCode = 2,
+            CheckPassword = 3,
+            Logout = 4,
+        }
+
+        /// <summary>
+        /// The values start at -1 for an unknown state.
+        /// </summary>
+        enum AuthorizationStateEnum
+        {
+            UnKnown = -1,
+            WaitPhoneNumber = 0,
+            WaitCode = 1,
+            WaitPassword = 2,
+            Loggedin = 3,
+            WaitRegisteration = 4,
+            LoggedOut = 5,
+        }
+        enum ConnectionState
+        {
+            Connecting,
+            Connected,
+            Disconnected,
+            Disconnecting,
+            TryAgain
+        }
+
         #region telegram
 
         int NumberOfTryToReconnect = 0;
@@ -499,7 +533,7 @@ namespace smsManager
                 "۵. تا اتصال موفق منتظر بمانید.";
         }
 
-        private void ReportWhatsappProgress(string step, byte[] screenshot)
+        private void ReportWhatsappProgress(string step, byte[] screenshot = null)
         {
             // A late progress report can arrive after the form is closed. Touching disposed
             // controls or calling BeginInvoke on a disposed form would throw, so the report is

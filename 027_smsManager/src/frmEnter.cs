@@ -163,7 +163,7 @@ namespace smsManager
                     frmReporting.Hide();
                 }
 
-                tsmiProgramVersion.Text = "نسخه " + RegistryClass.GetRegistry(RegistryVariables.ProgramVersion).ToString();
+                tsmiProgramVersion.Text = "نسخه " + RegistryClass.GetRegistry(RegistryVariables.SMSManagerVersion).ToString();
 
                 if (TaxCollectorIsReady())
                 {

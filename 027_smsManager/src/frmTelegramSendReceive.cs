@@ -19,6 +19,7 @@ using smsManager.Strategies.Infrastructure;
 using smsManager.Strategies.ScheduledTasks;
 using smsManager.Strategies.Services;
 using Telerik.WinControls.UI;
+using toolsSpace;
 using TDApi = Telegram.Td.Api;
 
 namespace smsManager
@@ -735,7 +736,7 @@ namespace smsManager
             }
             catch (Exception ex)
             {
-                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmSendReceive, BELNOREL.ExceptionHandling.subErrors.frmTelegramSendReceive_Load, ex);
+                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.frmTelegramSendReceive_Load, ex);
             }
         }
 
@@ -1680,15 +1681,15 @@ namespace smsManager
 
                         if (willDisableTheRequest)
                         {
-                            req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
+                            req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
                         }
 
                     }
                     // The done date and error text are written for every exception, whether or not
                     // it has an inner exception. Without an inner exception, the text is the outer
                     // message.
-                    req.updateColumn(req.ID, TelegramRequestsEnum.DoneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
-                    req.updateColumn(req.ID, TelegramRequestsEnum.ErrorText.ToString(), customErrorStr);
+                    req.updateColumn(req.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                    req.updateColumn(req.ID, TelegramRequestsEnum.errorText.ToString(), customErrorStr);
 
                 }
             }
@@ -1704,8 +1705,8 @@ namespace smsManager
             // 5 seconds.
             var retryTime = new TimeSpan(0, 0, floodException);
 
-            req.updateColumn(req.ID, TelegramRequestsEnum.DoneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
-            req.updateColumn(req.ID, TelegramRequestsEnum.ErrorText.ToString(), "به دلیل استفاده از این شماره تلگرام در چند نرم‌افزار تلگرامی مختلف بعد از گذشت " + retryTime.getHumanReadableTime() + " می‌توانید از تلگرامیار استفاده کنید");
+            req.updateColumn(req.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+            req.updateColumn(req.ID, TelegramRequestsEnum.errorText.ToString(), "به دلیل استفاده از این شماره تلگرام در چند نرم‌افزار تلگرامی مختلف بعد از گذشت " + StringExtension.getHumanReadableTime(retryTime) + " می‌توانید از تلگرامیار استفاده کنید");
 
             await Task.Delay(retryTime);
         }
@@ -1772,7 +1773,7 @@ namespace smsManager
                 operationTypeEnum keyboardType = operationTypeEnum.noKeyboard;
                 TDApi.ReplyMarkup keyboardMarkup = null;
 
-                if (req.TELEGRAM_KEYBOARD_TYPE != TelegramKeyboardTypeEnum.noKeyboard)
+                if (req.TELEGRAM_KEYBOARD_TYPE != TelegramKeyboardTypeEnum.None)
                 {
                     keyboardMarkup = TelegramUtils.keyboards[req.TELEGRAM_KEYBOARD_TYPE];
                     if (req.TELEGRAM_KEYBOARD_TYPE == TelegramKeyboardTypeEnum.telegramStoreKeyboard)
@@ -1805,41 +1806,41 @@ namespace smsManager
                     // Status, response and done date are written before the two log inserts. If an
                     // insert throws, the catch then overwrites the status with Failure even though
                     // the message was sent.
-                    req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
-                    req.updateColumn(req.ID, TelegramRequestsEnum.ResponseJsonText.ToString(), relevantMessage.ToString());
-                    req.updateColumn(req.ID, TelegramRequestsEnum.DoneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                    req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
+                    req.updateColumn(req.ID, TelegramRequestsEnum.response_text.ToString(), relevantMessage.ToString());
+                    req.updateColumn(req.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                     var messageType = TelegramUtils.GetMessageType(relevantMessage);
                     var messageText = TelegramUtils.GetMessageText(relevantMessage);
                     var messageDate = DateTimeOffset.FromUnixTimeSeconds(relevantMessage.Date).DateTime;
 
                     tlc.insert(
-                        token: TelegramSocial.Bot.BotToken,
-                        fromName: TelegramSocial.Bot.MyProfileName,
-                        fromId: TelegramSocial.Bot.MyProfile.Id,
-                        toChatId: relevantMessage.ChatId,
-                        messageType: (int)messageType,
-                        smsType: smsTypeEnum.Sent,
-                        messageText: messageText,
-                        uniqueIndex: "",
-                        smsStatus: BELNOREL.Enums.smsStatusEnum.success,
+                        _botToken: TelegramSocial.Bot.BotToken,
+                        _botName: TelegramSocial.Bot.MyProfileName,
+                        _botID: TelegramSocial.Bot.MyProfile.Id,
+                        _chatID: relevantMessage.ChatId,
+                        _messageType: (int)messageType,
+                        _SendOrReceive: smsTypeEnum.Sent,
+                        _messageText: messageText,
+                        _messagePicturePath: "",
+                        _MessageStatus: BELNOREL.Enums.smsStatusEnum.success,
                         messageDate
                     );
                     tmrc.insert(
-                        personId: pc.ID,
-                        chatId: pc.CHAT_ID,
-                        messageId: relevantMessage.Id,
-                        refId: req.REF_ID,
-                        refType: req.REF_TYPE,
-                        returnTextID: keyboardType,
-                        sendDate: messageDate
+                        _personID: pc.ID,
+                        _chatID: pc.CHAT_ID,
+                        _messageID: relevantMessage.Id,
+                        _refID: req.REF_ID,
+                        _refType: req.REF_TYPE,
+                        _operationType: keyboardType,
+                        _entryDate: messageDate
                     );
 
                 }
             }
             catch (Exception ex)
             {
-                req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
-                req.updateColumn(req.ID, TelegramRequestsEnum.ErrorText.ToString(), "Telegram Error: " + ex.Message);
+                req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
+                req.updateColumn(req.ID, TelegramRequestsEnum.errorText.ToString(), "Telegram Error: " + ex.Message);
             }
 
         }
@@ -1861,7 +1862,7 @@ namespace smsManager
                 operationTypeEnum keyboardType = operationTypeEnum.noKeyboard;
                 TDApi.ReplyMarkup keyboardMarkup = null;
 
-                if (req.TELEGRAM_KEYBOARD_TYPE != TelegramKeyboardTypeEnum.noKeyboard)
+                if (req.TELEGRAM_KEYBOARD_TYPE != TelegramKeyboardTypeEnum.None)
                 {
                     keyboardMarkup = TelegramUtils.keyboards[req.TELEGRAM_KEYBOARD_TYPE];
                     if (req.TELEGRAM_KEYBOARD_TYPE == TelegramKeyboardTypeEnum.telegramStoreKeyboard)
@@ -1888,40 +1889,40 @@ namespace smsManager
 
                 if (relevantMessage != null)
                 {
-                    req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
-                    req.updateColumn(req.ID, TelegramRequestsEnum.ResponseJsonText.ToString(), relevantMessage.ToString());
-                    req.updateColumn(req.ID, TelegramRequestsEnum.DoneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                    req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
+                    req.updateColumn(req.ID, TelegramRequestsEnum.response_text.ToString(), relevantMessage.ToString());
+                    req.updateColumn(req.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                     var messageType = TelegramUtils.GetMessageType(relevantMessage);
                     var messageText = TelegramUtils.GetMessageText(relevantMessage);
                     var messageDate = DateTimeOffset.FromUnixTimeSeconds(relevantMessage.Date).DateTime;
 
                     tlc.insert(
-                        token: TelegramSocial.Bot.BotToken,
-                        fromName: TelegramSocial.Bot.MyProfileName,
-                        fromId: TelegramSocial.Bot.MyProfile.Id,
-                        toChatId: relevantMessage.ChatId,
-                        messageType: (int)messageType,
-                        smsType: smsTypeEnum.Sent,
-                        messageText: messageText,
-                        uniqueIndex: "",
-                        smsStatus: BELNOREL.Enums.smsStatusEnum.success,
+                        _botToken: TelegramSocial.Bot.BotToken,
+                        _botName: TelegramSocial.Bot.MyProfileName,
+                        _botID: TelegramSocial.Bot.MyProfile.Id,
+                        _chatID: relevantMessage.ChatId,
+                        _messageType: (int)messageType,
+                        _SendOrReceive: smsTypeEnum.Sent,
+                        _messageText: messageText,
+                        _messagePicturePath: "",
+                        _MessageStatus: BELNOREL.Enums.smsStatusEnum.success,
                         messageDate
                     );
                     tmrc.insert(
-                        personId: pc.ID,
-                        chatId: pc.CHAT_ID,
-                        messageId: relevantMessage.Id,
-                        refId: req.REF_ID,
-                        refType: req.REF_TYPE,
-                        returnTextID: keyboardType,
-                        sendDate: messageDate
+                        _personID: pc.ID,
+                        _chatID: pc.CHAT_ID,
+                        _messageID: relevantMessage.Id,
+                        _refID: req.REF_ID,
+                        _refType: req.REF_TYPE,
+                        _operationType: keyboardType,
+                        _entryDate: messageDate
                     );
                 }
             }
             catch (Exception ex)
             {
-                req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
-                req.updateColumn(req.ID, TelegramRequestsEnum.ErrorText.ToString(), "Telegram Error: " + ex.Message);
+                req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
+                req.updateColumn(req.ID, TelegramRequestsEnum.errorText.ToString(), "Telegram Error: " + ex.Message);
             }
         }
 
@@ -1940,7 +1941,7 @@ namespace smsManager
                 operationTypeEnum keyboardType = operationTypeEnum.noKeyboard;
                 TDApi.ReplyMarkup keyboardMarkup = null;
 
-                if (req.TELEGRAM_KEYBOARD_TYPE != TelegramKeyboardTypeEnum.noKeyboard)
+                if (req.TELEGRAM_KEYBOARD_TYPE != TelegramKeyboardTypeEnum.None)
                 {
                     keyboardMarkup = TelegramUtils.keyboards[req.TELEGRAM_KEYBOARD_TYPE];
                     if (req.TELEGRAM_KEYBOARD_TYPE == TelegramKeyboardTypeEnum.telegramStoreKeyboard)
@@ -1970,33 +1971,33 @@ namespace smsManager
 
                     if (relevantMessage != null)
                     {
-                        req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
-                        req.updateColumn(req.ID, TelegramRequestsEnum.ResponseJsonText.ToString(), relevantMessage.ToString());
-                        req.updateColumn(req.ID, TelegramRequestsEnum.DoneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                        req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
+                        req.updateColumn(req.ID, TelegramRequestsEnum.response_text.ToString(), relevantMessage.ToString());
+                        req.updateColumn(req.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                         var messageType = TelegramUtils.GetMessageType(relevantMessage);
                         var messageText = TelegramUtils.GetMessageText(relevantMessage);
                         var messageDate = DateTimeOffset.FromUnixTimeSeconds(relevantMessage.Date).DateTime;
 
                         tlc.insert(
-                            token: TelegramSocial.Bot.BotToken,
-                            fromName: TelegramSocial.Bot.MyProfileName,
-                            fromId: TelegramSocial.Bot.MyProfile.Id,
-                            toChatId: relevantMessage.ChatId,
-                            messageType: (int)messageType,
-                            smsType: smsTypeEnum.Sent,
-                            messageText: messageText,
-                            uniqueIndex: "",
-                            smsStatus: BELNOREL.Enums.smsStatusEnum.success,
+                            _botToken: TelegramSocial.Bot.BotToken,
+                            _botName: TelegramSocial.Bot.MyProfileName,
+                            _botID: TelegramSocial.Bot.MyProfile.Id,
+                            _chatID: relevantMessage.ChatId,
+                            _messageType: (int)messageType,
+                            _SendOrReceive: smsTypeEnum.Sent,
+                            _messageText: messageText,
+                            _messagePicturePath: "",
+                            _MessageStatus: BELNOREL.Enums.smsStatusEnum.success,
                             messageDate
                         );
                         tmrc.insert(
-                            personId: pc.ID,
-                            chatId: pc.CHAT_ID,
-                            messageId: relevantMessage.Id,
-                            refId: req.REF_ID,
-                            refType: req.REF_TYPE,
-                            returnTextID: keyboardType,
-                            sendDate: messageDate
+                            _personID: pc.ID,
+                            _chatID: pc.CHAT_ID,
+                            _messageID: relevantMessage.Id,
+                            _refID: req.REF_ID,
+                            _refType: req.REF_TYPE,
+                            _operationType: keyboardType,
+                            _entryDate: messageDate
                         );
 
                     }
@@ -2004,8 +2005,8 @@ namespace smsManager
             }
             catch (Exception ex)
             {
-                req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
-                req.updateColumn(req.ID, TelegramRequestsEnum.ErrorText.ToString(), "Telegram Error: " + ex.Message);
+                req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
+                req.updateColumn(req.ID, TelegramRequestsEnum.errorText.ToString(), "Telegram Error: " + ex.Message);
             }
         }
 
@@ -2017,10 +2018,10 @@ namespace smsManager
             {
                 req.updateColumn(
                     req.ID,
-                    TelegramRequestsEnum.ResponseStatus.ToString(),
+                    TelegramRequestsEnum.telegramRequestStatus.ToString(),
                     (int)TelegramRequestStatusEnum.Failure);
                 req.updateColumn(req.ID,
-                    TelegramRequestsEnum.ErrorText.ToString(),
+                    TelegramRequestsEnum.errorText.ToString(),
                     "این مشتری در لیست مشتریان شما قرار ندارد");
                 return false;
             }
@@ -2047,10 +2048,10 @@ namespace smsManager
             {
                 req.updateColumn(
                     req.ID,
-                    TelegramRequestsEnum.ResponseStatus.ToString(),
+                    TelegramRequestsEnum.telegramRequestStatus.ToString(),
                     (int)TelegramRequestStatusEnum.Failure);
                 req.updateColumn(req.ID,
-                    TelegramRequestsEnum.ErrorText.ToString(),
+                    TelegramRequestsEnum.errorText.ToString(),
                     "این مشتری عضو ربات نیست");
                 return false;
             }
@@ -2109,18 +2110,18 @@ namespace smsManager
                 }
                 if (tdMessage != null)
                 {
-                    req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
-                    req.updateColumn(req.ID, TelegramRequestsEnum.ErrorText.ToString(), tdMessage.ToString());
-                    req.updateColumn(req.ID, TelegramRequestsEnum.DoneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                    req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.messageSent);
+                    req.updateColumn(req.ID, TelegramRequestsEnum.errorText.ToString(), tdMessage.ToString());
+                    req.updateColumn(req.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                 }
             }
             catch (Exception ex)
             {
                 hasError = true;
                 BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.ProcessRequest_TelegramyarReceiveImageOrDoc, ex);
-                req.updateColumn(req.ID, TelegramRequestsEnum.ResponseStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
-                req.updateColumn(req.ID, TelegramRequestsEnum.ErrorText.ToString(), ex.Message);
-                req.updateColumn(req.ID, TelegramRequestsEnum.DoneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                req.updateColumn(req.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.Failure);
+                req.updateColumn(req.ID, TelegramRequestsEnum.errorText.ToString(), ex.Message);
+                req.updateColumn(req.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                 errorMessage = ex.Message;
                 // The error is rethrown after being recorded, so ProcessRequestAsync also writes
                 // its done date and error text. The finally block below still appends to the
@@ -2138,12 +2139,12 @@ namespace smsManager
                     wlc.select(req.REF_ID);
                     wlc.updateColumn(
                         req.REF_ID,
-                        WrapupLogEnum.DESCRIPTION_LOG.ToString(),
+                        WrapupLogEnum.descriptionLog.ToString(),
                         wlc.DESCRIPTION_LOG + "\r\n" + LogHelper.EmptyClass.GetLogTime(now) + " - " +
                         (hasError ? "ارسال با خطا مواجه شد \r\n" : "ارسال شد ") + errorMessage);
                     if (!hasError)
                     {
-                        wlc.updateColumn(req.REF_ID, WrapupLogEnum.SEND_DATE.ToString(), now);
+                        wlc.updateColumn(req.REF_ID, WrapupLogEnum.sendDate.ToString(), now);
                     }
                 }
             }
@@ -2218,14 +2219,14 @@ namespace smsManager
                     if (user == null)
                     {
                         req.updateColumn(req.ID,
-                            TelegramRequestsEnum.ResponseStatus.ToString(),
+                            TelegramRequestsEnum.telegramRequestStatus.ToString(),
                             (int)TelegramRequestStatusEnum.Failure);
                         req.updateColumn(req.ID,
-                            TelegramRequestsEnum.ErrorText.ToString(),
+                            TelegramRequestsEnum.errorText.ToString(),
                             "ارسال پیام به این شماره مقدور نمی‌باشد." +
                             " احتمالا عضو تلگرام نیست");
                         req.updateColumn(req.ID,
-                            TelegramRequestsEnum.DoneDate.ToString(),
+                            TelegramRequestsEnum.doneDate.ToString(),
                             dataBaseUtils.get_server_current_dateTime());
                     }
                 }
@@ -2447,10 +2448,10 @@ namespace smsManager
                     // A resend sets the status to ReadyToSend, clears the processing block and
                     // error text, and moves the entry date to now. The moved date also keeps the
                     // row in the today-only view.
-                    trc.updateColumn(id, TelegramRequestsEnum.ResponseStatus.ToString(), TelegramRequestStatusEnum.ReadyToSend);
+                    trc.updateColumn(id, TelegramRequestsEnum.telegramRequestStatus.ToString(), TelegramRequestStatusEnum.ReadyToSend);
                     trc.updateColumn(id, TelegramRequestsEnum.ProcessingBlock.ToString(), false);
-                    trc.updateColumn(id, TelegramRequestsEnum.ErrorText.ToString(), "");
-                    trc.updateColumn(id, TelegramRequestsEnum.EntryDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                    trc.updateColumn(id, TelegramRequestsEnum.errorText.ToString(), "");
+                    trc.updateColumn(id, TelegramRequestsEnum.entryDate.ToString(), dataBaseUtils.get_server_current_dateTime());
                 }
                 search();
             }

@@ -1840,7 +1840,7 @@ namespace smsManager.Strategies.Services
                 ? "[smsManager][EitaaDriver] " + step + ". Url='" + url + "'."
                 : "[smsManager][EitaaDriver] " + step + ". " + detail + " Url='" + url + "'.";
             logger.Info(line);
-            GlobalLogHelper.AddLog(line, default(DateTime), VerbosityLevelEnum.DebugVerbosity);
+            GlobalLogHelper.AddLog(line, default(DateTime), VerbosityLevelEnum.DEBUG);
         }
     }
 }

@@ -156,7 +156,7 @@ namespace smsManager
                     verbosityLevel: VerbosityLevelEnum.Informative);
                 BELNOREL.ExceptionManager.ErrorManager.writeError(
                     BELNOREL.ExceptionHandling.classEnum.FormLoad,
-                    BELNOREL.ExceptionHandling.subErrors.GeneralError,
+                    BELNOREL.ExceptionHandling.subErrors.general,
                     ex);
             }
             finally

@@ -180,7 +180,7 @@ namespace smsManager
             {
                 // Close is posted rather than called directly, so the form closes after this async
                 // continuation has finished.
-                ErrorHandler.writeError(classEnum.CNPRchapyar, subErrors.smsManagerContexMenuStrip, ex);
+                ErrorHandler.writeError(classEnum.frmEnter, subErrors.smsManagerContexMenuStrip, ex);
                 BeginInvoke((MethodInvoker)Close);
             }
         }
@@ -408,7 +408,7 @@ namespace smsManager
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.CNPRchapyar, subErrors.TelegramOperation, ex);
+                ErrorHandler.writeError(classEnum.frmEnter, subErrors.TelegramOperation, ex);
                 toolsSpace.tools.showMessageBox("خطا", "باز کردن افزونه پیام‌رسان با خطا مواجه شد.");
             }
         }
@@ -418,7 +418,7 @@ namespace smsManager
             // logged.
             if (ex != null)
             {
-                ErrorHandler.writeError(classEnum.CNPRchapyar, subError, ex);
+                ErrorHandler.writeError(classEnum.frmEnter, subError, ex);
             }
 
             toolsSpace.tools.showMessageBox("خطا", "ارتباط با پایگاه داده برقرار نشد. نام سرور، نام پایگاه داده و اطلاعات ورود را بررسی کنید.");
@@ -483,7 +483,7 @@ namespace smsManager
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError(classEnum.CNPRchapyar, subErrors.ReportingOperation, ex);
+                ErrorHandler.writeError(classEnum.frmEnter, subErrors.ReportingOperation, ex);
             }
         }
 

@@ -464,7 +464,7 @@ namespace smsManager
             }
             catch (Exception ex)
             {
-                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.frmTelegramSendReceive_InitForm, ex);
+                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.InitForm, ex);
                 // The error is logged and rethrown, so the load handler can show a database error
                 // in the status strip.
                 throw ex;
@@ -730,13 +730,13 @@ namespace smsManager
                 }
                 catch (Exception ex)
                 {
-                    BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.frmTelegramSendReceive_InitForm, ex);
+                    BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.InitForm, ex);
                     insertError(1, BuildDatabaseGridErrorMessage(ex));
                 }
             }
             catch (Exception ex)
             {
-                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.frmTelegramSendReceive_Load, ex);
+                BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmTelegramSendReceive, BELNOREL.ExceptionHandling.subErrors.formLoad, ex);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BELNOREL.ChapyarForms;
@@ -10,27 +11,28 @@ namespace Chapyar.Tests.Accounts
     public class ChequeFormTests
     {
         /// <summary>
-        /// Runs the action and closes the first message box it shows, returning the box's texts.
+        /// Runs the action and closes each message box it shows, the program's and the error
+        /// window's, returning their texts.
         /// </summary>
         internal static string[] AnswerMessageBox(Action action)
         {
-            string[] texts = null;
+            var texts = new List<string>();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                MsgBox box = Application.OpenForms.OfType<MsgBox>().FirstOrDefault(f => f.Visible);
-                if (box == null) return;
-                timer.Stop();
-                texts = box.Controls.OfType<Label>().Select(l => l.Text).ToArray();
-                box.Close();
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f is MsgBox || f.GetType().Name == "MessageBoxForm")).ToList())
+                {
+                    texts.AddRange(box.Controls.OfType<Label>().Select(l => l.Text));
+                    box.Close();
+                }
             };
             timer.Start();
             action();
             timer.Dispose();
-            return texts ?? new string[0];
+            return texts.ToArray();
         }
 
-        static T Child<T>(Form form, string name) where T : Control
+        internal static T Child<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }

@@ -82,11 +82,15 @@ namespace BELNOREL.ChapyarForms
 
         private void frmTableRows_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!editable || rows == null || rows.GetChanges() == null)
+            if (!editable || rows == null)
+                return;
+            dgvRows.EndEdit();
+            foreach (DataRowView row in rows.DefaultView)
+                row.EndEdit();
+            if (rows.GetChanges() == null)
                 return;
             try
             {
-                dgvRows.EndEdit();
                 adapter.Update(rows);
             }
             catch (Exception ex)

@@ -85,7 +85,7 @@ namespace mChapyar
             this.label1 = new System.Windows.Forms.Label();
             this.checkAccountConflictTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.checkAccountConflictTableAdapter();
             this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMain.MasterTemplate)).BeginInit();
@@ -794,7 +794,7 @@ namespace mChapyar
         private System.Windows.Forms.BindingSource personBindingSource;
         private orderDataSet orderDataSet;
         private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private BELNOREL.UserControls.UCDatePicker ucdpTo;
         private BELNOREL.UserControls.UCDatePicker ucdpFrom;
         private System.Windows.Forms.Label label4;

@@ -119,7 +119,7 @@ namespace mChapyar
             this.txtChequeNo = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblChequeNoDaryafti = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
@@ -1232,7 +1232,7 @@ namespace mChapyar
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtPoshtNomre;
         private System.Windows.Forms.Label lblPoshtNomre;
         private System.Windows.Forms.Label lblNotifyPoshtnomre;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private BELNOREL.UserControls.UCDatePicker fadpChequeDate;
         private BELNOREL.UserControls.UCDatePicker fadpEntryDate;
         private user_control.ucSelectItem cmxBanks;

@@ -79,7 +79,7 @@ namespace mChapyar
         private Label label1;
         private BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter personTableAdapter;
         private RadCheckBox chxNotConsiderDate;
-        private btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private ucSelectKala ucSelectKala1;
         private Panel panel1;
 
@@ -527,7 +527,7 @@ namespace mChapyar
             this.mainToolTip = new ToolTip(this.components);
             this.btnPrint = new RadButton();
             this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
-            this.btnHelp1 = new btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new Panel();
             this.groupBox1.SuspendLayout();
             ((ISupportInitialize)this.chxNotConsiderDate).BeginInit();

@@ -19,7 +19,7 @@ namespace mChapyar
         {
             this.components = new System.ComponentModel.Container();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.chxFactorHandedOverToPerson = new Telerik.WinControls.UI.RadCheckBox();
             this.previewControl1 = new FastReport.Preview.PreviewControl();
             this.btnConvertTo = new Telerik.WinControls.UI.RadDropDownButton();
@@ -322,7 +322,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadMenuItem btnConvertToRTF;
         private Telerik.WinControls.UI.RadButton btnPrintImage;
         private Telerik.WinControls.UI.RadCheckBox chxFactorHandedOverToPerson;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadMenuItem btnConvertToPDF;
         private Telerik.WinControls.UI.RadSplitButton btnsendWithTelegram;
         private Telerik.WinControls.UI.RadMenuItem btnSendTelegram_Regular;

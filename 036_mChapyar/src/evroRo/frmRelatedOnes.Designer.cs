@@ -21,7 +21,7 @@ namespace mChapyar
             this.lvRelatedOnes = new Telerik.WinControls.UI.RadListView();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnConfirm = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.lvRelatedOnes)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).BeginInit();
@@ -143,7 +143,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadListView lvRelatedOnes;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadButton btnConfirm;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.Panel panel1;
     }
 }

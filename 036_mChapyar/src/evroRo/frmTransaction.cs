@@ -411,7 +411,7 @@ namespace mChapyar
             btnSubmit = new Telerik.WinControls.UI.RadButton();
             lblWarning = new global::System.Windows.Forms.Label();
             chxAttach = new Telerik.WinControls.UI.RadCheckBox();
-            btnHelp1 = new btnHelp();
+            btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             panel1 = new Panel();
             ((global::System.ComponentModel.ISupportInitialize)dgvTransactions).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)dgvTransactions.MasterTemplate).BeginInit();
@@ -1027,7 +1027,7 @@ namespace mChapyar
 
         private Telerik.WinControls.UI.RadCheckBox chxAttach;
 
-        private btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
 
         private Panel panel1;
     }

@@ -38,7 +38,7 @@ namespace mChapyar
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private Telerik.WinControls.UI.RadButton btnUnCheckAll;
         private Telerik.WinControls.UI.RadButton btnCheckAll;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.Panel panel2;
         private System.ComponentModel.IContainer components = null;
 
@@ -358,7 +358,7 @@ namespace mChapyar
             this.splitPanel2 = new Telerik.WinControls.UI.SplitPanel();
             this.trvAccessGroup = new System.Windows.Forms.TreeView();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel2 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSubmit)).BeginInit();

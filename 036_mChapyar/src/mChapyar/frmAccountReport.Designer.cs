@@ -118,7 +118,7 @@ namespace mChapyar
             this.accountReportNoe1TableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.AccountReportNoe1TableAdapter();
             this.select_transactionSanad_listTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.select_transactionSanad_listTableAdapter();
             this.orderItemsClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.enumBinder3 = new Telerik.WinControls.UI.Data.EnumBinder();
             this.enumBinder4 = new Telerik.WinControls.UI.Data.EnumBinder();
             this.enumBinder7 = new Telerik.WinControls.UI.Data.EnumBinder();

@@ -224,7 +224,7 @@ namespace mChapyar
         private BindingSource orderStatusEnumManagerBindingSource1;
         private BindingSource processesBindingSource1;
         private Telerik.WinControls.UI.GridViewTemplate gridViewTemplate3;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private RadPageViewPage pageServiceResult;
         private RadGridView dgvServiceResult;
         private Panel panel8;

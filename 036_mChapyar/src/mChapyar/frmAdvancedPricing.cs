@@ -24,7 +24,7 @@ namespace mChapyar
         
         private System.ComponentModel.IContainer components = null;
         private GroupBox gpxMain;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private RadButton btnCancel;
         private RadButton btnSubmit;
         private GroupBox gpxPricing;
@@ -508,7 +508,7 @@ namespace mChapyar
             this.ucSelectProperty = new mChapyar.user_control.ucSelectProperty();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxMain.SuspendLayout();
             this.gpxPricing.SuspendLayout();

@@ -188,7 +188,7 @@ namespace mChapyar
         private Label label2;
         private Label label5;
         private RadButton btnSearchGroups;
-        private btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Panel panel1;
         private System.ComponentModel.IContainer components = null;
 
@@ -219,7 +219,7 @@ namespace mChapyar
             this.errorProvider1 = new ErrorProvider(this.components);
             this.btnCancel = new RadButton();
             this.btnSubmit = new RadButton();
-            this.btnHelp1 = new btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new Panel();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnSearchGroups)).BeginInit();

@@ -523,7 +523,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label149;
         private System.Windows.Forms.Label label146;
         private System.Windows.Forms.Label label147;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.Label label153;
         private Telerik.WinControls.UI.RadCheckBox chxConsiderVat;
         private Telerik.WinControls.UI.RadCheckBox chxConsiderAvarez;

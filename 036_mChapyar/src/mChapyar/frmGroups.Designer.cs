@@ -35,7 +35,7 @@ namespace mChapyar
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxInfo.SuspendLayout();
@@ -346,7 +346,7 @@ namespace mChapyar
         private BELNOREL.ChapyarBT.chapYarDataSet chapYarDataSet;
         private System.Windows.Forms.BindingSource groupsBindingSource;
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private System.Windows.Forms.Panel panel1;

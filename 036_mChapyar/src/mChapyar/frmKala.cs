@@ -138,7 +138,7 @@ namespace mChapyar
         private System.Windows.Forms.RadioButton rdbAmountInVahedBAsed;
         private System.Windows.Forms.RadioButton rdbItsPrice;
         private System.Windows.Forms.Label label120;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private Telerik.WinControls.UI.RadPageViewPage radPageViewPage2;

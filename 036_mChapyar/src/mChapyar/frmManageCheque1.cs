@@ -1595,7 +1595,7 @@ namespace mChapyar
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.chequeTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.chequeTableAdapter();
             this.btnPrint = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -2733,7 +2733,7 @@ namespace mChapyar
         private System.Windows.Forms.BindingSource chequeBindingSource;
         private BELNOREL.ChapyarBT.accountingDataSetTableAdapters.chequeTableAdapter chequeTableAdapter;
         private Telerik.WinControls.UI.RadButton btnPrint;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtChequeID;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;

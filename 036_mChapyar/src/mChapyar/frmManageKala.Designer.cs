@@ -103,7 +103,7 @@ namespace mChapyar
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.lblDescription = new System.Windows.Forms.Label();
             this.ClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.label2 = new System.Windows.Forms.Label();
             this.btnUpPriority = new Telerik.WinControls.UI.RadButton();
             this.label5 = new System.Windows.Forms.Label();
@@ -1143,7 +1143,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnUpPriority;
         private System.Windows.Forms.Label label5;
         private Telerik.WinControls.UI.RadButton btnSortPriority;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.Label lblDescription;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;

@@ -182,7 +182,7 @@ namespace mChapyar
             this.selectOrdersTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.selectOrdersTableAdapter();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             ((System.ComponentModel.ISupportInitialize)(this.fileDock)).BeginInit();
             this.fileDock.SuspendLayout();
             this.toolWindow4.SuspendLayout();

@@ -170,7 +170,7 @@ namespace mChapyar
             this.selectOrdersTableAdapter = new mChapyar.orderDataSetTableAdapters.selectOrdersTableAdapter();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.rasteTableTableAdapter = new mChapyar.chapYarDataSetTableAdapters.rasteTableTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             ((System.ComponentModel.ISupportInitialize)(this.fileDock)).BeginInit();
             this.fileDock.SuspendLayout();
             this.toolWindow4.SuspendLayout();

@@ -201,7 +201,7 @@ namespace mChapyar
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOrderRemain;
         private Telerik.WinControls.UI.RadDropDownList cmxOrderByColumn;
         private System.Windows.Forms.Label label11;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.CheckBox chxIsTelegram;
         private Telerik.WinControls.UI.RadDropDownList cmxTelegramStatus;
         private System.Windows.Forms.Label label6;

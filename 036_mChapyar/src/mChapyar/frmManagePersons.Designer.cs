@@ -113,7 +113,7 @@ namespace mChapyar
             this.btnMakeSubscriptionIDForAllPerosons = new Telerik.WinControls.UI.RadMenuItem();
             this.btnMakeSubscriptionIDBasedOnMobile = new Telerik.WinControls.UI.RadMenuItem();
             this.btnAddAllMobilesToTelegramyar = new Telerik.WinControls.UI.RadMenuItem();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.btnPrint = new Telerik.WinControls.UI.RadButton();
             this.chxSelectAll = new Telerik.WinControls.UI.RadCheckBox();
             this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
@@ -1208,7 +1208,7 @@ namespace mChapyar
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSelectedGroups;
         private Telerik.WinControls.UI.RadButton btnChooseGroups;
         private Telerik.WinControls.UI.RadCheckBox chxSelectAll;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadButton btnPrint;
         private Telerik.WinControls.UI.RadSplitButton radSplitButton1;
         private Telerik.WinControls.UI.RadMenuItem btnMakeSubscriptionIDForAllPerosons;

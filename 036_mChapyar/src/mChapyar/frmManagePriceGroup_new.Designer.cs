@@ -102,7 +102,7 @@ namespace mChapyar
             this.inventoryDataSet = new mChapyar.inventoryDataSet();
             this.priceGroupTableAdapter = new mChapyar.inventoryDataSetTableAdapters.priceGroupTableAdapter();
             this.label10 = new System.Windows.Forms.Label();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.groupsTableAdapter = new mChapyar.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.priceCalcTypeEnumManagerBindingSource)).BeginInit();
@@ -898,7 +898,7 @@ namespace mChapyar
         private System.Windows.Forms.BindingSource priceGroupBindingSource;
         private mChapyar.inventoryDataSetTableAdapters.priceGroupTableAdapter priceGroupTableAdapter;
         private System.Windows.Forms.Label label10;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private user_control.ucSelectRasteGroup ucSelectRasteGroup1;
         private System.Windows.Forms.BindingSource groupsBindingSource;
         private chapYarDataSetTableAdapters.groupsTableAdapter groupsTableAdapter;

@@ -59,7 +59,7 @@ namespace mChapyar
         public int LoadGroupID = -1;
         public bool EnableRaste = true;
         public bool EnableGroups = true;
-        private btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadButton btnPrint;
         private Telerik.WinControls.UI.RadButton btnUpPriority;
         private Label label5;
@@ -606,7 +606,7 @@ namespace mChapyar
             this.btnAdd = new Telerik.WinControls.UI.RadButton();
             this.btnEdit = new Telerik.WinControls.UI.RadButton();
             this.dgvData = new Telerik.WinControls.UI.RadGridView();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.btnPrint = new Telerik.WinControls.UI.RadButton();
             this.btnUpPriority = new Telerik.WinControls.UI.RadButton();
             this.label5 = new System.Windows.Forms.Label();

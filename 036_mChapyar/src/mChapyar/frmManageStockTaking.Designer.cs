@@ -77,7 +77,7 @@ namespace mChapyar
             this.btnLoadLastPrice = new Telerik.WinControls.UI.RadButton();
             this.btnLoadAveragePrice = new Telerik.WinControls.UI.RadButton();
             this.pnlFormOperation = new System.Windows.Forms.Panel();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.btnSaveTemporary = new Telerik.WinControls.UI.RadButton();
             this.btnEndStockTaking = new Telerik.WinControls.UI.RadButton();
@@ -847,7 +847,7 @@ namespace mChapyar
         private user_control.DerivedControl.MyRadGridView dgvStockTaking;
         private System.Windows.Forms.Label label2;
         private user_control.ucSelectItem cmxStockTakingEnumeration;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private inventoryDataSet inventoryDataSet;
         private System.Windows.Forms.BindingSource stockTakingBindingSource;
         private BELNOREL.ChapyarBT.inventoryDataSetTableAdapters.StockTakingTableAdapter stockTakingTableAdapter;

@@ -261,7 +261,7 @@ namespace mChapyar
             this.accountTypeColumn = new OLVColumn();
             this.btnAdd = new RadButton();
             this.dgvData = new RadGridView();
-            this.btnHelp1 = new btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             ((ISupportInitialize)(this.btnSearch)).BeginInit();
             ((ISupportInitialize)(this.btnEdit)).BeginInit();
@@ -661,7 +661,7 @@ namespace mChapyar
         private RadButton btnAdd;
         private RadGridView dgvData;
         private RadCheckBox chxJustShowIsNotDelete;
-        private btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.Panel panel1;
     }
 }

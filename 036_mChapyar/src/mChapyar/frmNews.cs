@@ -146,7 +146,7 @@ namespace mChapyar
         private FarsiLibrary.Win.Controls.FADatePicker fadpEntryDate;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label2;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor newsEditor;
         private System.Windows.Forms.Panel panel1;
 
@@ -181,7 +181,7 @@ namespace mChapyar
             this.label1 = new System.Windows.Forms.Label();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             this.groupBox1.SuspendLayout();
             this.newsEditor.Toolbar1.SuspendLayout();

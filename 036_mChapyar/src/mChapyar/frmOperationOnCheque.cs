@@ -58,7 +58,7 @@ namespace mChapyar
         private FarsiLibrary.Win.Controls.FADatePicker fadpEntryDate;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtMemo;
         private Label label7;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Panel panel1;
         /// <summary>
         /// Set by the caller. These are the cheques shown in the grid and processed on submit.
@@ -535,7 +535,7 @@ namespace mChapyar
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.cashTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.cashTableAdapter();
             this.bankAccountsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.bankAccountsTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new Panel();
             ((ISupportInitialize)this.dataListView1).BeginInit();
             ((ISupportInitialize)this.ClassBindingSource).BeginInit();

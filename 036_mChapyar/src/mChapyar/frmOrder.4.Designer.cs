@@ -397,7 +397,7 @@ namespace mChapyar
             this.farsiTextBox5 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.farsiTextBox6 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label29 = new System.Windows.Forms.Label();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
             this.cmxGroupsInKala = new Telerik.WinControls.UI.RadDropDownList();
             ((System.ComponentModel.ISupportInitialize)(this.cmxCustomer)).BeginInit();

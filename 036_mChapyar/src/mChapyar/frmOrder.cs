@@ -378,7 +378,7 @@ namespace mChapyar
         private FarsiLibrary.Win.Controls.FADatePicker fadpEntryDate;
         private FarsiLibrary.Win.Controls.FADatePicker fadpFactorDate;
         private FarsiLibrary.Win.Controls.FADatePicker fadpDeliveryDateInRelateDesign;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadCheckBox chxConsiderTaxAsHazine;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtOrderPersonTel;
         private Label label59;

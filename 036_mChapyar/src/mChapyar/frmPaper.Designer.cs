@@ -115,7 +115,7 @@ namespace mChapyar
             this.idNameTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.idNameTableTableAdapter();
             this.defaultPaperSizeTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.defaultPaperSizeTableAdapter();
             this.objectPropertyTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.objectPropertyTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -1464,7 +1464,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.BindingSource vahedClassBindingSource;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private mChapyar.user_control.ucSelectItem cmxRaste;
         private mChapyar.user_control.ucSelectItem cmxGroups;
         private System.Windows.Forms.Label label19;

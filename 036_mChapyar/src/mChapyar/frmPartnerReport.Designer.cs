@@ -50,7 +50,7 @@ namespace mChapyar
             this.farsiTextBox1 = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.orderRelatedPartnerReportTableAdapter = new BELNOREL.ChapyarBT.accountingDataSetTableAdapters.orderRelatedPartnerReportTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnPrintDgvKala)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvKala)).BeginInit();
@@ -433,6 +433,6 @@ namespace mChapyar
         private accountingDataSet accountingDataSet1;
         private Telerik.WinControls.UI.RadButton btnPrintDgvKala;
         private Telerik.WinControls.UI.RadButton btnPrintDgvServices;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
     }
 }

@@ -80,7 +80,7 @@ namespace mChapyar
         private RadMultiColumnComboBox cmxPersonInDaryaftPardakht;
         private RadMultiColumnComboBox cmxPersonsInHavale;
         private RadButton btnSearchPersons;
-        private btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private BELNOREL.UserControls.UCDatePicker ucDatePicker1;
         private Label label13;
         private TableLayoutPanel tableLayoutPanel1;

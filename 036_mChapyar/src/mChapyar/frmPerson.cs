@@ -128,7 +128,7 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox30;
         private RadRadioButton rdbOnlineOrderShowType2;
         private RadRadioButton rdbOnlineorderShowType1;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private RadButton btnDeleteTel;
         private RadButton btnDeleteEmail;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;

@@ -116,7 +116,7 @@ namespace mChapyar
             this.chxPrintPayDetails = new Telerik.WinControls.UI.RadCheckBox();
             this.panel3 = new System.Windows.Forms.Panel();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.btnRefresh = new Telerik.WinControls.UI.RadButton();
             this.chxSaveAsDefault = new Telerik.WinControls.UI.RadCheckBox();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -1467,7 +1467,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnRefresh;
         private Telerik.WinControls.UI.RadCheckBox chxSaveAsDefault;
         private Telerik.WinControls.UI.RadCheckBox chxPrintMainHeaderOnFactor;
-        private user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private Telerik.WinControls.UI.RadPageView radPageView1;
         private Telerik.WinControls.UI.RadPageViewPage pgFactorDetails;

@@ -62,7 +62,7 @@ namespace mChapyar
             this.label39 = new System.Windows.Forms.Label();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxRelateFiles.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvOrderItemFiles)).BeginInit();
@@ -593,7 +593,7 @@ namespace mChapyar
         private System.Windows.Forms.BindingSource orderItemFilesClassBindingSource;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtFileDescription;
         private System.Windows.Forms.Label label78;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder1;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder2;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder3;

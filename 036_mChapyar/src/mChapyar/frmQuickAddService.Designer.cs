@@ -136,7 +136,7 @@ namespace mChapyar
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxMain.SuspendLayout();
@@ -1484,7 +1484,7 @@ namespace mChapyar
         private System.Windows.Forms.Panel pnlPartner;
         private Telerik.WinControls.UI.Data.EnumBinder enumBinder1;
         private System.Windows.Forms.Label lblVahed;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private System.Windows.Forms.Panel panel1;

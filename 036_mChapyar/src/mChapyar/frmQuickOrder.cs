@@ -219,7 +219,7 @@ namespace mChapyar
             this.btnSubmit_main = new Telerik.WinControls.UI.RadSplitButton();
             this.btnPreview = new Telerik.WinControls.UI.RadMenuItem();
             this.btnSubmit = new Telerik.WinControls.UI.RadMenuItem();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.txtAvarezPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.lblAvarez = new System.Windows.Forms.Label();
             this.txtVatPrice = new BELNOREL.UserControls.InheritedControls.farsiTextBox();

@@ -17,7 +17,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadGridView dgvDataDetails;
         private System.Windows.Forms.BindingSource orderItemsClassBindingSource;
         private Telerik.WinControls.UI.RadButton btnCancel;
-        private btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private Panel panel1;
         private IContainer components = null;
         public orderClass _order_cart = new orderClass();
@@ -196,7 +196,7 @@ namespace mChapyar
             this.dgvDataDetails = new Telerik.WinControls.UI.RadGridView();
             this.orderItemsClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvDataDetails)).BeginInit();

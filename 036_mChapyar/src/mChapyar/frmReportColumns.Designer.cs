@@ -53,7 +53,7 @@ namespace mChapyar
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.btnSubmit = new Telerik.WinControls.UI.RadButton();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.groupBox6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvFactorColumns)).BeginInit();
@@ -378,7 +378,7 @@ namespace mChapyar
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
         private RadGridView dgvAllColumns;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.Panel panel1;
         private RadButton btnCancel;
         private RadButton btnSubmit;

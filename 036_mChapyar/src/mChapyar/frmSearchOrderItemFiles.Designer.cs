@@ -46,7 +46,7 @@ namespace mChapyar
             this.label1 = new System.Windows.Forms.Label();
             this.orderItemFilesClassBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dgvTransactions = new Telerik.WinControls.UI.RadGridView();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.panel1 = new System.Windows.Forms.Panel();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnSearch)).BeginInit();
@@ -389,7 +389,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadButton btnSearch;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSearch;
         private System.Windows.Forms.Label label1;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.Panel panel1;
     }
 }

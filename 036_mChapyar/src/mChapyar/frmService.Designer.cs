@@ -54,7 +54,7 @@ namespace mChapyar
             this.groupsTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.groupsTableAdapter();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.vahedTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.vahedTableAdapter();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.rasteTableTableAdapter = new BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gpxInfo.SuspendLayout();
@@ -646,7 +646,7 @@ namespace mChapyar
         private System.Windows.Forms.GroupBox groupBox32;
         private System.Windows.Forms.RadioButton rdbKalaQtyBased;
         private System.Windows.Forms.RadioButton rdbItsPrice;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.BindingSource rasteTableBindingSource;
         private BELNOREL.ChapyarBT.chapYarDataSetTableAdapters.rasteTableTableAdapter rasteTableTableAdapter;
         private Telerik.WinControls.UI.RadCheckBox chxIsPriceShow;

@@ -50,7 +50,7 @@ namespace mChapyar
             this.allAccountReportBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.orderDataSet = new BELNOREL.ChapyarBT.orderDataSet();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             this.txtOverallAccountSum = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.txtBestankarSum = new BELNOREL.UserControls.InheritedControls.farsiTextBox();
             this.label5 = new System.Windows.Forms.Label();
@@ -1051,7 +1051,7 @@ namespace mChapyar
         private Telerik.WinControls.UI.RadRadioButton rdbFromBedehkar;
         private Telerik.WinControls.UI.RadCheckBox chxNotShowTasvie;
         private Telerik.WinControls.Themes.Windows8Theme windows8Theme1;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private BELNOREL.UserControls.UCDatePicker fadpToDate;
         private BELNOREL.UserControls.UCDatePicker fadpFromDate;
         private System.Windows.Forms.Label label8;

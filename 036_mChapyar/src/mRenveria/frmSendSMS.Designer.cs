@@ -150,7 +150,7 @@ namespace mChapyar
             this.smsCounterBackgWorker = new System.ComponentModel.BackgroundWorker();
             this.personTableAdapter = new BELNOREL.ChapyarBT.orderDataSetTableAdapters.personTableAdapter();
             this.emailBG = new System.ComponentModel.BackgroundWorker();
-            this.btnHelp1 = new mChapyar.user_control.btnHelp();
+            this.btnHelp1 = new BELNOREL.ChapyarForms.FormHelper.btnHelp();
             ((System.ComponentModel.ISupportInitialize)(this.pageViewMain)).BeginInit();
             this.pageViewMain.SuspendLayout();
             this.pageSMSBody.SuspendLayout();
@@ -1837,7 +1837,7 @@ namespace mChapyar
         private System.ComponentModel.BackgroundWorker emailBG;
         private BELNOREL.UserControls.InheritedControls.farsiTextBox txtSampleSubject;
         private System.Windows.Forms.Label label5;
-        private mChapyar.user_control.btnHelp btnHelp1;
+        private BELNOREL.ChapyarForms.FormHelper.btnHelp btnHelp1;
         private System.Windows.Forms.GroupBox groupBox35;
         private Telerik.WinControls.UI.RadCheckBox chxSendType_bot;
         private Telerik.WinControls.UI.RadCheckBox chxSendType_Telegramyar;

@@ -378,7 +378,7 @@ namespace mChapyar
       {
           if (CurrentlyRightClickedGridView != null)
           {
-              frmColumnChooser fcc = new frmColumnChooser(CurrentlyRightClickedGridView);
+              BELNOREL.ChapyarForms.frmColumnChooser fcc = new BELNOREL.ChapyarForms.frmColumnChooser(CurrentlyRightClickedGridView);
               // Shown modeless and TopMost so it stays above this form while columns are changed.
               fcc.TopMost = true;
               fcc.Show();

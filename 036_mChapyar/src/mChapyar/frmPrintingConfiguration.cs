@@ -36,7 +36,7 @@ namespace mChapyar
         /// <summary>
         /// Column settings kept as a separate list from newConfig, starting empty.
         /// </summary>
-        public List<database_classes.ReportColumnsClass> tempRCCList = new List<database_classes.ReportColumnsClass>();
+        public List<ReportColumnsClass> tempRCCList = new List<ReportColumnsClass>();
         private List<Panel> Panels = new List<Panel>();
         /// <summary>
         /// Set to true while Load fills the controls. Handlers can check it to ignore change events

@@ -27,7 +27,7 @@ namespace mChapyar.utils_class
     public class myPrintSetting
     {
         public const string ReportDirectory = @"\reports";
-		public static List<database_classes.ReportColumnsClass> tempRCCList = new List<database_classes.ReportColumnsClass>();
+		public static List<ReportColumnsClass> tempRCCList = new List<ReportColumnsClass>();
 		public static database_classes.ConfigOrTempReportConfigClass newConfig = new database_classes.ConfigOrTempReportConfigClass();
 		public static int orderID = -1;
 		public static database_classes.orderClass oc = new database_classes.orderClass();
@@ -42,7 +42,7 @@ namespace mChapyar.utils_class
 		/// </summary>
 		public static void Clear()
 		{
-			tempRCCList = new List<database_classes.ReportColumnsClass>();
+			tempRCCList = new List<ReportColumnsClass>();
 			newConfig = new database_classes.ConfigOrTempReportConfigClass();
 			orderID = -1;
 			oc = new database_classes.orderClass();
@@ -1176,7 +1176,7 @@ namespace mChapyar.utils_class
 			tempRCCList = tempRCCList.OrderByDescending(x=> x.PRINT_PRIORITY).ToList();
 
 			tb.PrintRow(0);
-			foreach (database_classes.ReportColumnsClass r in tempRCCList)
+			foreach (ReportColumnsClass r in tempRCCList)
 			{
 				cellFactorHeader.Text = r.ALIAS_NAME;
 				tb.PrintColumn(0);
@@ -1204,7 +1204,7 @@ namespace mChapyar.utils_class
 						// RADIF records the printed row number; the picture labels show it.
 						item.RADIF = radifI;
 						int count = 0;
-						foreach (database_classes.ReportColumnsClass r in tempRCCList)
+						foreach (ReportColumnsClass r in tempRCCList)
 						{
 							cellFactorData.Text = GetColumnValue(item, r, radifI);
 							cellFactorData.Font = new System.Drawing.Font(GetFontName(r), cellFactorData.Font.Size);
@@ -1233,7 +1233,7 @@ namespace mChapyar.utils_class
 					radifI++;
 					item.OffsetPaperRadif = radifI;
 					int count = 0;
-					foreach (database_classes.ReportColumnsClass r in tempRCCList)
+					foreach (ReportColumnsClass r in tempRCCList)
 					{
 						cellFactorData.Text = GetColumnValue(item.OrderItemOffsetParameter, r, radifI);
 						cellFactorData.Font = new System.Drawing.Font(GetFontName(r), cellFactorData.Font.Size);
@@ -1261,7 +1261,7 @@ namespace mChapyar.utils_class
 							// one's row number.
 							item.OffsetZinkRadif = radifI;
 							count = 0;
-							foreach (database_classes.ReportColumnsClass r in tempRCCList)
+							foreach (ReportColumnsClass r in tempRCCList)
 							{
 								cellFactorData.Text = GetColumnValue(lith, r, radifI);
 								cellFactorData.Font = new System.Drawing.Font(GetFontName(r), cellFactorData.Font.Size);
@@ -1284,7 +1284,7 @@ namespace mChapyar.utils_class
 							radifI++;
 							item.OffsetPrintRadif = radifI;
 							count = 0;
-							foreach (database_classes.ReportColumnsClass r in tempRCCList)
+							foreach (ReportColumnsClass r in tempRCCList)
 							{
 								cellFactorData.Text = GetColumnValue(lith, r, radifI);
 								cellFactorData.Font = new System.Drawing.Font(GetFontName(r), cellFactorData.Font.Size);
@@ -1316,7 +1316,7 @@ namespace mChapyar.utils_class
 							tb.PrintRow(1);
 							radifI++;
 							int count = 0;
-							foreach (database_classes.ReportColumnsClass r in tempRCCList)
+							foreach (ReportColumnsClass r in tempRCCList)
 							{
 								cellFactorData.Text = GetColumnValue(services, r, radifI);
 								cellFactorData.Font = new System.Drawing.Font(GetFontName(r), cellFactorData.Font.Size);
@@ -1344,7 +1344,7 @@ namespace mChapyar.utils_class
 							tb.PrintRow(1);
 							radifI++;
 							int count = 0;
-							foreach (database_classes.ReportColumnsClass r in tempRCCList)
+							foreach (ReportColumnsClass r in tempRCCList)
 							{
 								cellFactorData.Text = GetColumnValue(design, r, radifI);
 								cellFactorData.Font = new System.Drawing.Font(GetFontName(r), cellFactorData.Font.Size);
@@ -1379,7 +1379,7 @@ namespace mChapyar.utils_class
 						tb.PrintRow(1);
 						radifI++;
 						int count = 0;
-						foreach (database_classes.ReportColumnsClass r in tempRCCList)
+						foreach (ReportColumnsClass r in tempRCCList)
 						{
 							cellFactorData.Text = GetColumnValue(orderFactorServices, r, radifI);
 							cellFactorData.Font = new System.Drawing.Font(GetFontName(r), cellFactorData.Font.Size);
@@ -1404,7 +1404,7 @@ namespace mChapyar.utils_class
 			{
 				tb.PrintRow(2);
 				int sumCount = 0;
-				foreach (database_classes.ReportColumnsClass r in tempRCCList)
+				foreach (ReportColumnsClass r in tempRCCList)
 				{
 					if (r.SHOW_SUM)
 					{
@@ -1449,7 +1449,7 @@ namespace mChapyar.utils_class
 		/// </summary>
 		private static string GetColumnValue(object o, FactorColumnEnum fce, int radif)
 		{
-			return GetColumnValue(o, new database_classes.ReportColumnsClass(-1, -1, ((int)fce).ToString(), "", -1, false, false, reportFilesEnum.UnKnown), radif);
+			return GetColumnValue(o, new ReportColumnsClass(-1, -1, ((int)fce).ToString(), "", -1, false, false, reportFilesEnum.UnKnown), radif);
 		}
 		
 		/// <summary>
@@ -1459,7 +1459,7 @@ namespace mChapyar.utils_class
 		/// becomes "---". A non-number in the list throws from Convert.ToInt32; an enum value
 		/// without a case throws from default.
 		/// </summary>
-		private static string GetColumnValue(object o, database_classes.ReportColumnsClass col, int radif)
+		private static string GetColumnValue(object o, ReportColumnsClass col, int radif)
 		{
 			string defaultIfValueZero = "---";
 			string[] cols = col.FACTOR_COLUMN_ID.Split(new char[] { ',' });
@@ -2146,7 +2146,7 @@ namespace mChapyar.utils_class
 		/// Picks the cell font from the column IDs; with several IDs the last one decides. Numeric
 		/// and money columns get one family, all others the other.
 		/// </summary>
-		private static string GetFontName(database_classes.ReportColumnsClass col)
+		private static string GetFontName(ReportColumnsClass col)
 		{
 			string[] cols = col.FACTOR_COLUMN_ID.Split(new char[] { ',' });
 			string colName = "";

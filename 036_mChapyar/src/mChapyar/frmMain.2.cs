@@ -443,7 +443,7 @@ namespace mChapyar
 
         private void btnFrmConfiguration_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmConfiguration(), "تنظیمات برنامه", false);
+            this.showForm(new frmConfiguration(false), "تنظیمات برنامه", false);
         }
 
         private void btnFrmManagePriceGroup_Click(object sender, EventArgs e)

@@ -214,10 +214,10 @@ namespace mChapyar
         }
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            using (frmKala f = new frmKala())
+            using (BELNOREL.ChapyarForms.FrmKala f = new BELNOREL.ChapyarForms.FrmKala())
             {
                 f.ShowDialog();
-                if (f.submitted)
+                if (f.Submitted)
                 {
                     kalaClass focusedObject = new kalaClass();
                     focusedObject.select(f.ID);
@@ -271,11 +271,11 @@ namespace mChapyar
             if (ClassBindingSource.Current != null)
             {
                 int ID = ((kalaClass)ClassBindingSource.Current).ID;
-                using (frmKala f = new frmKala())
+                using (BELNOREL.ChapyarForms.FrmKala f = new BELNOREL.ChapyarForms.FrmKala())
                 {
                     f.ID = ID;
                     f.ShowDialog();
-                    if (f.submitted)
+                    if (f.Submitted)
                     {
                         updateCurrentRow(f.ID);
                     }
@@ -520,12 +520,12 @@ namespace mChapyar
             if (ClassBindingSource.Current != null)
             {
                 int ID = ((kalaClass)ClassBindingSource.Current).ID;
-                using (frmKala f = new frmKala())
+                using (BELNOREL.ChapyarForms.FrmKala f = new BELNOREL.ChapyarForms.FrmKala())
                 {
                     f.CopyID = ID;
                     f.CopyMode = true;
                     f.ShowDialog();
-                    if (f.submitted)
+                    if (f.Submitted)
                     {
                         int newKalaID = f.ID;
                         kalaClass focusedObject = new kalaClass();

@@ -158,11 +158,11 @@ namespace mChapyar
         }
         private void btnAddPerson_Click(object sender, EventArgs e)
         {
-            using (frmPerson frm = new frmPerson())
+            using (BELNOREL.ChapyarForms.FrmPerson frm = new BELNOREL.ChapyarForms.FrmPerson())
             {
-                frm.callNos = this.callNos;
+                frm.CallNos = this.callNos;
                 frm.ShowDialog();
-                if (frm.submitted)
+                if (frm.Submitted)
                 {
                     btnSearch_Click(null, null);
                     // The search runs again first, so the new person's row exists before it is
@@ -201,12 +201,12 @@ namespace mChapyar
             // and closes this form.
             if (this.callNos.Count >= 1 && chatID == -1 && userName == "" && passWord == "")
             {
-                using (frmPerson frm = new frmPerson())
+                using (BELNOREL.ChapyarForms.FrmPerson frm = new BELNOREL.ChapyarForms.FrmPerson())
                 {
                     frm.ID = (int)dgvData.SelectedRows[0].Cells["id"].Value;
-                    frm.callNos = this.callNos;
+                    frm.CallNos = this.callNos;
                     frm.ShowDialog();
-                    if (frm.submitted)
+                    if (frm.Submitted)
                     {
                         this.selectedID = frm.ID;
                         this.Close();
@@ -216,13 +216,13 @@ namespace mChapyar
             }
             if (userName != "" && passWord != "" && chatID == -1)
             {
-                using (frmPerson frm = new frmPerson())
+                using (BELNOREL.ChapyarForms.FrmPerson frm = new BELNOREL.ChapyarForms.FrmPerson())
                 {
                     frm.ID = (int)dgvData.SelectedRows[0].Cells["id"].Value;
-                    frm.userName = userName;
-                    frm.password = passWord;
+                    frm.UserName = userName;
+                    frm.Password = passWord;
                     frm.ShowDialog();
-                    if (frm.submitted)
+                    if (frm.Submitted)
                     {
                         this.selectedID = frm.ID;
                         this.Close();
@@ -232,13 +232,13 @@ namespace mChapyar
             }
             else if (chatID != -1 && userName == "" && passWord == "")
             {
-                using (frmPerson frm = new frmPerson())
+                using (BELNOREL.ChapyarForms.FrmPerson frm = new BELNOREL.ChapyarForms.FrmPerson())
                 {
                     frm.ID = (int)dgvData.SelectedRows[0].Cells["id"].Value;
                     frm.ChatID = chatID;
-                    frm.callNos = this.callNos;
+                    frm.CallNos = this.callNos;
                     frm.ShowDialog();
-                    if (frm.submitted)
+                    if (frm.Submitted)
                     {
                         this.selectedID = frm.ID;
                         this.Close();
@@ -262,12 +262,12 @@ namespace mChapyar
             if (personBindingSource.Current != null)
             {
                 int id = (int)dgvData.SelectedRows[0].Cells["id"].Value;
-                using (frmPerson frm = new frmPerson())
+                using (BELNOREL.ChapyarForms.FrmPerson frm = new BELNOREL.ChapyarForms.FrmPerson())
                 {
                     frm.ID = id;
-                    frm.callNos = this.callNos;
+                    frm.CallNos = this.callNos;
                     frm.ShowDialog();
-                    if (frm.submitted)
+                    if (frm.Submitted)
                     {
                         // After an edit, only the selected row is refreshed. A full search would
                         // lose the current position.

@@ -2,13 +2,16 @@ using System;
 using System.Reflection;
 using System.Runtime.Serialization;
 using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.Enums;
+using BELNOREL.SMS;
 using smsManager;
 using Xunit;
 
 namespace Chapyar.Tests.Sms
 {
     /// <summary>
-    /// smsManager's messenger windows: the send loop's pacing and the Eitaa login's wait.
+    /// smsManager's windows: the messenger send loop's pacing, the Eitaa login's wait and the SMS
+    /// gateway login's error text.
     /// </summary>
     public class MessengerQueueTests
     {
@@ -35,6 +38,17 @@ namespace Chapyar.Tests.Sms
 
             Assert.Equal("02:05", format.Invoke(null, new object[] { 125 }));
             Assert.Equal("00:00", format.Invoke(null, new object[] { -3 }));
+        }
+
+        [Fact]
+        public void GatewayLoginError_ShowsTheCodeOnceBesideTheMessage()
+        {
+            var format = typeof(frmLogin).GetMethod("FormatLoginApiError", BindingFlags.NonPublic | BindingFlags.Static);
+            Func<MessageStatus, string> text = s => (string)format.Invoke(null, new object[] { s });
+
+            Assert.Equal("12\r\nbad user", text(new MessageStatus(smsStatusEnum.LoginUnSuccessful, "12", "bad user")));
+            Assert.Equal("error 12", text(new MessageStatus(smsStatusEnum.LoginUnSuccessful, "12", "error 12")));
+            Assert.Equal("12", text(new MessageStatus(smsStatusEnum.LoginUnSuccessful, "12", null)));
         }
     }
 }

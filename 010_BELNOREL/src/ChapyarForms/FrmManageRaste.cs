@@ -64,7 +64,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void UpdatePriority(int newPriority, int oldPriority)
         {
-            using (var trans = dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
+            using (var trans = BELNOREL.ChapyarBT.dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
                         System.Transactions.IsolationLevel.ReadCommitted))
             {
                 try
@@ -118,7 +118,7 @@ namespace BELNOREL.ChapyarForms
                 }
                 catch (Exception ex)
                 {
-                    ErrorManager.writeError(raste, UpdatePriorityDatabase, ex, true);
+                    ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.UpdatePriority, ex, true);
                 }
             }
 
@@ -137,7 +137,7 @@ namespace BELNOREL.ChapyarForms
             {
                 var success = false;
 
-                using (var trans = dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
+                using (var trans = BELNOREL.ChapyarBT.dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.Required,
                     System.Transactions.IsolationLevel.ReadCommitted))
                 {
                     try
@@ -148,7 +148,7 @@ namespace BELNOREL.ChapyarForms
                     }
                     catch (Exception ex)
                     {
-                        ErrorManager.writeError(raste, deleteRaste, ex, true);
+                        ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.delete, ex, true);
                         toolsSpace.tools.showMessageBox("خطا", "خطا در حذف رسته، لطفا دوباره امتحان کنید");
                     }
                 }
@@ -171,13 +171,13 @@ namespace BELNOREL.ChapyarForms
                 return;
             }
 
-            var loadLayout = dgvData.LoadLayout("");
+            dgvData.LoadLayout("");
             Search();
 
 
             // Runs after LoadLayout so that the per-user column visibility is applied on top of
             // the saved grid layout.
-            accessGroupUtils.setColumnVisible(-1, Name, dgvData, mainDataBase.GlobalUserID);
+            accessGroupUtils.setColumnVisible(-1, Name, dgvData, BELNOREL.ChapyarBT.mainDataBase.GlobalUserID);
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(raste, editRaste, ex, true);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.btnEdit_Click, ex, true);
             }
         }
 
@@ -349,7 +349,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(raste, printRaste, ex, true);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageRaste, BELNOREL.ExceptionHandling.subErrors.btnPrint_Click, ex, true);
             }
 
 
@@ -616,7 +616,7 @@ namespace BELNOREL.ChapyarForms
                     recoverMenu.DeleteFromTransh = DeleteFromTrash;
                     recoverMenu.RecoveryFromTrash = RecoveryFromTrash;
                     RadContextMenuBuilder builder = new RadContextMenuBuilder();
-                    e.ContextMenu = builder.BuildMenu(recoverMenu);
+                    e.ContextMenu = (RadDropDownMenu)builder.BuildMenu(recoverMenu);
 
                 }
             }
@@ -646,7 +646,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void BtnDefaultFlow_Click(object sender, EventArgs e)
         {
-            var isActive = mySettingClass.isModuleActive(ModulesEnum.NordeNia);
+            var isActive = BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ModulesEnum.NordeNia);
             if (!isActive)
             {
                 toolsSpace.tools.showMessageBox("خطا", "این افزونه برای شما فعال نیست.");

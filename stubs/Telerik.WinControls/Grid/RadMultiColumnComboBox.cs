@@ -172,6 +172,9 @@ namespace Telerik.WinControls.UI
             if (disposing) { element.ClosePopup(); EditorControl.Dispose(); }
             base.Dispose(disposing);
         }
+
+        public AutoCompleteMode AutoCompleteMode { get { return textBox.AutoCompleteMode; } set { textBox.AutoCompleteMode = value; } }
+        public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
     }
 
     public class RadMultiColumnComboBoxElement : LightVisualElement

@@ -8,20 +8,29 @@ using BELNOREL.ChapyarForms.UtilLib;
 namespace BELNOREL.ChapyarForms
 {
     /// <summary>
-    /// Shows the profit of one order (ItemProfit: its sales and purchases of goods and services,
-    /// related costs and incomes) and prints it.
+    /// Shows the profit of one order, or of one project (مرکز هزینه) in a date range (ItemProfit:
+    /// its sales and purchases of goods and services, related costs and incomes) and prints it.
     /// </summary>
     public class FrmSood : MyRadForm
     {
-        private readonly orderClass order;
         private ItemProfit profit;
+
+        public int orderID = -1;
+        public int projectID = -1;
+        /// <summary>The range of a project's figures; an open end when null.</summary>
+        public DateTime? fromDate;
+        public DateTime? toDate;
 
         private TableLayoutPanel tblMain;
         private RadButton btnPrint;
 
-        public FrmSood(orderClass order)
+        public FrmSood(orderClass order) : this()
         {
-            this.order = order;
+            this.orderID = order.ID;
+        }
+
+        public FrmSood()
+        {
             InitializeComponent();
             this.Load += FrmSood_Load;
             this.btnPrint.Click += (s, e) => ReportProvider.preparePrintProfit(profit);
@@ -30,7 +39,8 @@ namespace BELNOREL.ChapyarForms
 
         private void FrmSood_Load(object sender, EventArgs e)
         {
-            profit = new ItemProfit(order.ID, -1);
+            profit = new ItemProfit();
+            profit.CalculateProfit(orderID, projectID, fromDate, toDate);
             AddRow("فروش کالا", profit.FOROOSH_KALA);
             AddRow("فروش خدمات", profit.FOROOSH_KHADAMAT);
             AddRow("درآمد مرتبط", profit.RELATED_DARAMAD);
@@ -60,7 +70,7 @@ namespace BELNOREL.ChapyarForms
             this.Name = "FrmSood";
             this.RightToLeft = RightToLeft.Yes;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "سود سفارش";
+            this.Text = "گزارش سود";
         }
     }
 }

@@ -381,7 +381,7 @@ namespace BELNOREL.ChapyarForms
                 if (!TryGetProfitRange(out DateTime? profitFromDate, out DateTime? profitToDate))
                     return;
                 int projectID = Convert.ToInt32(dgvData.SelectedRows[0].Cells["id"].Value);
-                using (frmProfitReport frm = new frmProfitReport())
+                using (FrmSood frm = new FrmSood())
                 {
                     frm.projectID = projectID;
                     frm.fromDate = profitFromDate;

@@ -231,7 +231,7 @@ namespace mChapyar
             if (ClassBindingSource.Current != null)
             {
                 int orderID = ((orderClass)ClassBindingSource.Current).ID;
-                using (frmProfitReport frm = new frmProfitReport())
+                using (FrmSood frm = new FrmSood())
                 {
                     frm.orderID = orderID;
                     frm.ShowDialog();

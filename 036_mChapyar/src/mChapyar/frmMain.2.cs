@@ -314,7 +314,7 @@ namespace mChapyar
 
         private void btnFrmManageCheque_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmManageCheque1(), "مدیریت چک‌ها", false);
+            this.showForm(new FrmManageCheque(false), "مدیریت چک‌ها", false);
         }
 
         private void btnFrmAccountReport_bankAccounts_Click(object sender, EventArgs e)
@@ -376,14 +376,16 @@ namespace mChapyar
 
         private void btnFrmBuyOrder_Click(object sender, EventArgs e)
         {
-            frmOrder frm = new frmOrder();
-            frm.pageType = 2;
+            BELNOREL.ChapyarForms.frmOrder frm = new BELNOREL.ChapyarForms.frmOrder();
+            frm.Open(BELNOREL.InsertEditDeleteEum.Insert, -1, BELNOREL.ChapyarBT.BUS.orderTypeEnum.buy);
             this.showForm(frm, "سفارش خرید", true);
         }
 
         private void btnFrmOrder_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmOrder(), "سفارش فروش", true);
+            BELNOREL.ChapyarForms.frmOrder frm = new BELNOREL.ChapyarForms.frmOrder();
+            frm.Open(BELNOREL.InsertEditDeleteEum.Insert, -1, BELNOREL.ChapyarBT.BUS.orderTypeEnum.sell);
+            this.showForm(frm, "سفارش فروش", true);
         }
 
         #endregion
@@ -406,7 +408,7 @@ namespace mChapyar
 
         private void btnFrmShowAllAccount_persons_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmShowAllAccount(), "صورت‌حساب کلی", false);
+            this.showForm(new BELNOREL.ChapyarForms.frmShowAllAccount(false), "صورت‌حساب کلی", false);
         }
 
         private void btnFrmManageStore_Click(object sender, EventArgs e)
@@ -495,7 +497,7 @@ namespace mChapyar
 
         private void btnFrmAdvSearchOrder_Click(object sender, EventArgs e)
         {
-            this.showForm(new frmAdvSearchOrder(), "جستجوی پیشرفته", false);
+            this.showForm(new FrmAdvSearchOrder(), "جستجوی پیشرفته", false);
         }
 
         private void btnFrmOrderChoosedForPack_Click(object sender, EventArgs e)
@@ -586,19 +588,18 @@ namespace mChapyar
         private void btnFrmOrder_Bargasht_Click(object sender, EventArgs e)
         {
 
-            frmOrder frm = new frmOrder();
+            BELNOREL.ChapyarForms.frmOrder frm = new BELNOREL.ChapyarForms.frmOrder();
             frm.Name = "frmOrder_bargasht";
-            frm.isBargasht = true;
+            frm.Open(BELNOREL.InsertEditDeleteEum.Insert, -1, BELNOREL.ChapyarBT.BUS.orderTypeEnum.bargashtSell);
             showForm(frm, "سفارش برگشت از فروش", true);
         }
 
 
         private void btnFrmBuyOrder_Bargasht_Click(object sender, EventArgs e)
         {
-            frmOrder frm = new frmOrder();
+            BELNOREL.ChapyarForms.frmOrder frm = new BELNOREL.ChapyarForms.frmOrder();
             frm.Name = "frmBuyOrder_bargasht";
-            frm.isBargasht = true;
-            frm.pageType = 2;
+            frm.Open(BELNOREL.InsertEditDeleteEum.Insert, -1, BELNOREL.ChapyarBT.BUS.orderTypeEnum.bargashtBuy);
             showForm(frm, "سفارش برگشت از خرید", true);
         }
 
@@ -609,7 +610,8 @@ namespace mChapyar
 
         private void btnfrmQuickBuyOrder_Click(object sender, EventArgs e)
         {
-            frmQuickSanadAnbar fqsa = new frmQuickSanadAnbar(-1, frmQuickSanadAnbar.PageModeEnum.Order);
+            BELNOREL.ChapyarForms.frmOrder fqsa = new BELNOREL.ChapyarForms.frmOrder();
+            fqsa.Open(BELNOREL.InsertEditDeleteEum.Insert, -1, BELNOREL.ChapyarBT.BUS.orderTypeEnum.buy);
 
             showForm(fqsa, "ثبت سریع خرید", false);
         }
@@ -959,7 +961,7 @@ namespace mChapyar
 
         private void btnFrmTransaction_Click(object sender, EventArgs e)
         {
-            showForm(new frmTransaction(),"صدور سند حسابداری", true);
+            showForm(new FrmTransaction(BELNOREL.Enums.TransactionSanadMode.Insert, BELNOREL.ChapyarBT.mainDataBase.MainDBEmptyClass.con),"صدور سند حسابداری", true);
         }
 
         private void btnFrmSanadAnbar_Click(object sender, EventArgs e)

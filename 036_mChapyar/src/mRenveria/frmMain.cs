@@ -292,12 +292,12 @@ namespace mChapyar
                         // person.
                         if (tools.showMessageBox("سوال", "این مشتری ثبت نشده است، آیا مایل به ثبت این مشتری هستید؟ در صورتی که این مشتری از قبل وجود دارد خیر را انتخاب کرده و تلفن مشتری مورد نظرتان را بروز کنید", false) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            using (frmPerson My = new frmPerson())
+                            using (BELNOREL.ChapyarForms.FrmPerson My = new BELNOREL.ChapyarForms.FrmPerson())
                             {
-                                My.callNos.Add(callNo);
+                                My.CallNos.Add(callNo);
                                 My.ShowDialog();
 
-                                if (My.submitted)
+                                if (My.Submitted)
                                 {
                                     pc.select(My.ID, true, false);
                                 }
@@ -376,14 +376,14 @@ namespace mChapyar
                 {
                     if (tools.showMessageBox("سوال", "این مشتری ثبت نشده است، آیا مایل به ثبت این مشتری هستید؟ در صورتی که این مشتری از قبل وجود دارد خیر را انتخاب کرده و تلفن مشتری مورد نظرتان را بروز کنید", false) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        using (frmPerson My = new frmPerson())
+                        using (BELNOREL.ChapyarForms.FrmPerson My = new BELNOREL.ChapyarForms.FrmPerson())
                         {
-                            My.callNos.Add(callNo);
+                            My.CallNos.Add(callNo);
                             My.ShowDialog();
 
                             // Only a submitted new person is used; closing the person form without
                             // submitting aborts the order.
-                            if (My.submitted)
+                            if (My.Submitted)
                             {
                                 pc.select(My.ID, true, false);
                             }
@@ -558,13 +558,12 @@ namespace mChapyar
 
         private void btnOldFrmManageOrder_Click(object sender, EventArgs e)
         {
-            showForm(new frmManageOrders(), "مدیریت سفارشات قدیمی");
+            showForm(new frmManageOrderItems("frmManageOrders_new", true, false), "مدیریت سفارشات قدیمی");
         }
 
         private void btnOfFrmmanageOrder_workBook_Click(object sender, EventArgs e)
         {
-            frmManageOrders frm = new frmManageOrders();
-            frm.workBookMode = true;
+            frmManageOrderItems frm = new frmManageOrderItems("frmManageOrder_new_workbook", true, false, true);
             showForm(frm, "کارتابل سفارشی قدیمی");
         }
 

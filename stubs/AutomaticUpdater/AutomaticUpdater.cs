@@ -68,7 +68,7 @@ namespace wyDay.Controls
         public string ViewError { get; set; }
     }
 
-    public class AutomaticUpdater : ContainerControl
+    public class AutomaticUpdater : ContainerControl, ISupportInitialize
     {
         public event BeforeHandler BeforeChecking;
         public event BeforeHandler BeforeDownloading;
@@ -116,5 +116,9 @@ namespace wyDay.Controls
         {
             return false;
         }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 }

@@ -53,13 +53,13 @@ namespace Telerik.WinControls.UI
         public ListViewDataItem Add(string text)
         {
             var item = new ListViewDataItem(text);
-            Add(item);
+            base.Add(item);
             return item;
         }
 
-        public void AddRange(params ListViewDataItem[] items) { foreach (ListViewDataItem item in items) Add(item); }
+        public void AddRange(params ListViewDataItem[] items) { foreach (ListViewDataItem item in items) base.Add(item); }
         public void ForEach(Action<ListViewDataItem> action) { foreach (ListViewDataItem item in this.ToList()) action(item); }
-        public void AddRange(IEnumerable<ListViewDataItem> items) { foreach (ListViewDataItem item in items) Add(item); }
+        public void AddRange(IEnumerable<ListViewDataItem> items) { foreach (ListViewDataItem item in items) base.Add(item); }
 
         protected override void InsertItem(int index, ListViewDataItem item) { base.InsertItem(index, item); owner.OnItemAdded(index, item); }
         protected override void SetItem(int index, ListViewDataItem item) { RemoveItem(index); InsertItem(index, item); }
@@ -70,7 +70,7 @@ namespace Telerik.WinControls.UI
         public ListViewDataItem Add(params object[] values)
         {
             var item = new ListViewDataItem(Convert.ToString(values.FirstOrDefault()), values.Select(v => Convert.ToString(v)).ToArray());
-            Add(item);
+            base.Add(item);
             return item;
         }
     }

@@ -158,7 +158,7 @@ namespace mChapyar
                 }
                 catch (Exception ex)
                 {
-                    this.Hide();
+                    this.Invoke(new MethodInvoker(this.Hide));
                     tools.showMessageBox("خطا", "ارتباط با پایگاه داده برقرار نشد، تنظیمات پایگاه داده را وارد کنید", false);
                     errorHandler.writeError(classEnum.applicationError, subErrors.sqlConnection, ex, false, "", false, false);
                     using (frmDBConfig s = new frmDBConfig()) { s.ShowDialog(); }
@@ -200,7 +200,7 @@ namespace mChapyar
                     }
                     else
                     {
-                        this.Hide();
+                        this.Invoke(new MethodInvoker(this.Hide));
                         tools.showMessageBox("خطا", "قفل سخت افزاری شناسایی نشد. \r\n" +
                               " کد خطا: " + res, false);
                         using (frmDBConfig s = new frmDBConfig()) { s.ShowDialog(); }

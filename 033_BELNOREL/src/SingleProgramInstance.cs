@@ -17,11 +17,13 @@ namespace BELNOREL
 
         public SingleProgramInstance(string mutexName)
         {
-            mutex = new Mutex(true, mutexName, out owned);
+            mutex = new Mutex(false, mutexName);
+            owned = mutex.WaitOne(0, false);
         }
 
         /// <summary>
-        /// True when this copy took the mutex, that is when no other copy holds it.
+        /// True when this copy holds the mutex (the program's own field may have taken it first),
+        /// that is when no other copy holds it.
         /// </summary>
         public bool IsSingleInstance
         {

@@ -1013,6 +1013,15 @@ namespace BELNOREL.Telegram
             GlobalLogHelper.AddLog(this.ToString() + " - " + logString);
         }
 
+        /// <summary>
+        /// An error that the settings window hands on after showing it: kept in the client's log.
+        /// </summary>
+        public Task Core_OnRecievingException(Exception ex)
+        {
+            AddLog($"Exception received. {ex.Message}");
+            return Task.CompletedTask;
+        }
+
         public override string ToString()
         {
             return string.Format("TelegramSocialClient, Name='{0}', IsBot='{1}'", Name, IsBot);

@@ -39,6 +39,14 @@ namespace BELNOREL.ChapyarBT
             }
         }
 
+        /// <summary>
+        /// Each setting is written as it is set; what is left to keep is the settings file.
+        /// </summary>
+        public static void saveConfig()
+        {
+            Properties.Settings.Default.Save();
+        }
+
         #endregion
 
         #region Fields

@@ -17,14 +17,43 @@ namespace smsManager
 {
     public partial class FrmConfigSocialMedia : Telerik.WinControls.UI.RadForm
     {
+        // The number composed from the code and phone boxes, and the one an Eitaa start keeps.
+        private string PhoneNumber;
+        private string _pendingPhoneNumber;
+        // SMSStrategyFactory.TelegramId or EitaaId: the messenger the login panels work on.
+        private string _activeMessengerId;
 
+        /// <summary>
+        /// Starts the Eitaa login for the number through the login button's own flow.
+        /// </summary>
+        private System.Threading.Tasks.Task StartEitaa(string phoneNumber)
+        {
+            txtEitaaNumber.Text = phoneNumber;
+            BtnLoginEitaa_Click(this, EventArgs.Empty);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        private void btnContinueResendCode_Click(object sender, EventArgs e)
+        {
+            TelegramSocial.Client.SendCodeRequest(PhoneNumber);
+        }
+
+        private void LogException(string message)
+        {
+            logger.Error(message);
+        }
+
+        private void LogRadFlags(string step)
+        {
+            logger.Debug($"[{step}] Enabled={Enabled} Visible={Visible}");
+        }
 
         private async void btnTestBotToken_Click(object sender, EventArgs e)
         {
             try
             {
                 // Both bot actions are blocked unless the module is licensed.
-                if (ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(ChapyarBT.ProgramSetting.ModulesEnum.telegramSocial) == false)
+                if (BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive(BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum.telegramSocial) == false)
                 {
                     tools.showMessageBox("خطا", "این افزونه برای شما فعال نیست. برای فعالسازی با دفتر تماس بگیرید");
                     return;
@@ -36,9 +65,9 @@ namespace smsManager
                     this.txtToken.Text = "";
                     // The stored token is cleared before the logout, so a reopened dialog does not
                     // reconnect with it.
-                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+                    BELNOREL.ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
 
-                    await Bot.Logout();
+                    Bot.Logout();
 
 
                     this.txtToken.Enabled = this.btnTestBotToken.Enabled = true;
@@ -51,7 +80,7 @@ namespace smsManager
                 }
                 else if (this.txtToken.Text != "")
                 {
-                    ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
+                    BELNOREL.ChapyarBT.ConfigWrapper.Instance.TelegramBotToken = this.txtToken.Text;
 
                     // The first registration creates the client with the token. Later ones test
                     // the new token against the running client.
@@ -78,9 +107,9 @@ namespace smsManager
         {
             // Only this exception type in debug mode goes to the error log. Every other case shows
             // the message box.
-            if (ex is BELNOREL.Telegram.Bridge.EitaaAuthenticationFailedException && debugMode)
+            if (ex is BELNOREL.Telegram.Bridge.EitaaAuthenticationFailedException && DebugHelper.DebugMode)
             {
-                ExceptionManager.ErrorManager.writeError(ex, true, "",
+                ErrorManager.writeError(ex, true, "",
                     "ApplyEitaaAuthResult", "", 0, "");
             }
             else
@@ -104,7 +133,7 @@ namespace smsManager
                 // dashes are removed.
                 PhoneNumber = txtInternationPhoneCode.Text.Replace("+", "") + txtPhoneNumber.Text;
                 PhoneNumber = PhoneNumber.Replace("-", "");
-                if (VerifyTel(PhoneNumber) == false)
+                if (BELNOREL.StringExtension.IS_MobileNumber(PhoneNumber) == false)
                 {
                     lblAuthPhonenumberMessage.Text = "شماره تلفن نامعتبر است، لطفا شماره را کنترل نموده و در صورت نیاز به پشتیبانی تماس بگیرید.";
                     lblAuthPhonenumberMessage.Visible = true;
@@ -113,10 +142,7 @@ namespace smsManager
                 // Disabled until the server answers. The change-number link enables it again.
                 btnContinueAuthPhonenumber.Enabled = false;
 
-                await TelegramSocial.Client.ExecuteAsync(new SetAuthenticationPhoneNumber
-                {
-                    PhoneNumber = PhoneNumber
-                });
+                TelegramSocial.Client.SendCodeRequest(PhoneNumber);
 
             }
             catch (Exception ex)
@@ -136,15 +162,15 @@ namespace smsManager
             {
                 // In the Start phase no phone has been submitted yet, so the click is routed to
                 // the Eitaa verification send.
-                if (Client.CurrentAuthPhase == BELNOREL.Telegram.TelegramyarClientAuthPhase.Start)
+                if (Client.CurrentAuthPhase == BELNOREL.Telegram.TelegramyarClientAuthPhase.Unknown)
                 {
-                    btnSendEitaaVerification_Click(sender, e);
+                    BtnSendEitaaVerification_Click(sender, e);
                     return;
                 }
 
                 // The phone step did not complete, so the phone is resubmitted instead of checking
                 // the code.
-                if (Client.CurrentAuthPhase == BELNOREL.Telegram.TelegramyarClientAuthPhase.AuthPhoneSubmitted)
+                if (Client.CurrentAuthPhase == BELNOREL.Telegram.TelegramyarClientAuthPhase.WaitPhoneNumber)
                 {
                     // Falls back to the composed phone number when no pending number was kept.
                     if (string.IsNullOrWhiteSpace(_pendingPhoneNumber))
@@ -156,35 +182,35 @@ namespace smsManager
                     Enabled = false;
                     // Records which request is in flight so the answer can be matched to the step
                     // that sent it.
-                    _pendingAction = TelegramyarPendingAction.CheckPhone;
-                    await Client.SetPhoneNumber(PhoneNumber);
+                    telegramyarPendingAction = TelegramyarPendingAction.CheckPhone;
+                    Client.SendCodeRequest(PhoneNumber);
                     return;
                 }
 
                 btnSubmitCode.Enabled = false;
                 Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 SwitchAuthPanel(pnlAuthMessage);
-                if(Client.CurrentMessenger== Telegramyar.MessengerEnum.telegram)
+                if(_activeMessengerId == SMSStrategyFactory.TelegramId)
                 {
                     Enabled = false;
                     // Set before the call so the reply, which may come back through an event,
                     // finds the matching pending action.
-                    _pendingAction = TelegramyarPendingAction.CheckCode;
-                    await Client.CheckAuthenticationCode(txtAuthCode.Text.Trim());
+                    telegramyarPendingAction = TelegramyarPendingAction.CheckCode;
+                    Client.CheckAuthenticationCode(txtAuthCode.Text.Trim());
                 }
-                else if (Client.CurrentMessenger == Telegramyar.MessengerEnum.eitaa)
+                else if (_activeMessengerId == SMSStrategyFactory.EitaaId)
                 {
                     // Keep the dialog interactive so Eitaa can surface name/password prompts.
                     Enabled = true;
                     string code = txtAuthCode.Text.Trim();
-                    string name = ChapyarHelper.AI.PersianGrammerCorrector.Correction(this.txtName.Text.Trim());
+                    string name = tools.convertArabicToFarsiString(this.txtName.Text.Trim());
                     string phoneForRetry = PhoneNumber;
 
                     // Defer heavy work until the UI thread is actually waiting on the click.
                     await System.Threading.Tasks.Task.Yield();
                     // Copied to a local so the handler used for the submit stays the same even if
                     // it is disposed or replaced during the await.
-                    var handler = CurrentEitaaHandler;
+                    var handler = PendingEitaaAuthHandler;
                     if (handler == null) return;
 
                     try
@@ -193,7 +219,7 @@ namespace smsManager
                         LogEitaaDiagnostic(
                             "Verify code",
                             "mapped stage=" + result.Stage + " error=" + (result.Error?.GetType().Name ?? "none"));
-                        if (result.Stage == BELNOREL.Telegramyar.AuthorizationStageEnum.Complete
+                        if (result.Stage == Strategies.Services.EitaaAuthStage.Connected
                             && result.Error == null)
                         {
                             LogEitaaDiagnostic("Verify code", "chat shell not visible yet; leaving OTP UI");
@@ -261,14 +287,14 @@ namespace smsManager
                 // _pendingAction and later updates.
                 if (_activeMessengerId == SMSStrategyFactory.EitaaId)
                 {
-                    var handler = CurrentEitaaHandler;
+                    var handler = PendingEitaaAuthHandler;
                     if (handler == null) return;
                     var result = await handler.SubmitPasswordAsync(txtPassword.Text);
                     ApplyEitaaAuthResult(result);
                     return;
                 }
-                _pendingAction = TelegramyarPendingAction.CheckPassword;
-                await TelegramyarClient.CurrentClient.CheckAuthenticationPassword(txtPassword.Text);
+                telegramyarPendingAction = TelegramyarPendingAction.CheckPassword;
+                Client.CheckAuthenticationPassword(txtPassword.Text);
             }
             catch (Exception ex)
             {
@@ -368,9 +394,9 @@ namespace smsManager
 
             // The phone panel is shown only when there is no authorization. A logged-in session
             // keeps its current panel.
-            if (!HaveAuthorization)
+            if (!Client.HaveAuthorization)
             {
-                _pendingAction = TelegramyarPendingAction.None;
+                telegramyarPendingAction = TelegramyarPendingAction.None;
                 SwitchAuthPanel(pnlEnterPhonenumber);
             }
 
@@ -390,7 +416,7 @@ namespace smsManager
         {
             // BELNOREL disconnect detaches chat/auth observers; dispose releases the transient handler.
             DisposeEitaaAuthHandler();
-            ChapyarBT.ConfigWrapper.saveConfig();
+            BELNOREL.ChapyarBT.ConfigWrapper.saveConfig();
         }
     }
 }

@@ -108,6 +108,27 @@ namespace smsManager
             timerTelRetry = new System.Windows.Forms.Timer(components);
             btnCancel = new global::Telerik.WinControls.UI.RadButton();
             btnSubmit = new global::Telerik.WinControls.UI.RadButton();
+            pnlEnterPhonenumber = new System.Windows.Forms.Panel();
+            txtInternationPhoneCode = new global::BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            txtPhoneNumber = new global::BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            btnContinueAuthPhonenumber = new global::Telerik.WinControls.UI.RadButton();
+            lblAuthPhonenumberMessage = new System.Windows.Forms.Label();
+            lnk_SingUpQuestion = new System.Windows.Forms.LinkLabel();
+            pnlAuthCode = new System.Windows.Forms.Panel();
+            txtAuthCode = new global::BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            btnSubmitCode = new global::Telerik.WinControls.UI.RadButton();
+            lnkResendCode = new System.Windows.Forms.LinkLabel();
+            pnlAuthCloudPassword = new System.Windows.Forms.Panel();
+            txtPassword = new System.Windows.Forms.TextBox();
+            btnSubmitPassword = new global::Telerik.WinControls.UI.RadButton();
+            lblWrongPasswordMessage = new System.Windows.Forms.Label();
+            pnlAuthTelegram = new System.Windows.Forms.Panel();
+            pnlAuthMessage = new System.Windows.Forms.Panel();
+            pnlAuthRegistration = new System.Windows.Forms.Panel();
+            pnlAuthEitaaPhone = new System.Windows.Forms.Panel();
+            pnlAuthEitaaRegister = new System.Windows.Forms.Panel();
+            txtName = new global::BELNOREL.UserControls.InheritedControls.farsiTextBox();
+            lblTestResult = new System.Windows.Forms.Label();
             groupBox1.SuspendLayout();
             dpxonlineFolderingType.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)cmxFolderTypePart1).BeginInit();
@@ -1615,6 +1636,91 @@ namespace smsManager
             btnSubmit.Text = "تایید (F2)";
             btnSubmit.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             // 
+            // pnlEnterPhonenumber
+            // 
+            pnlEnterPhonenumber.Name = "pnlEnterPhonenumber";
+            // 
+            // txtInternationPhoneCode
+            // 
+            txtInternationPhoneCode.Name = "txtInternationPhoneCode";
+            // 
+            // txtPhoneNumber
+            // 
+            txtPhoneNumber.Name = "txtPhoneNumber";
+            // 
+            // btnContinueAuthPhonenumber
+            // 
+            btnContinueAuthPhonenumber.Name = "btnContinueAuthPhonenumber";
+            // 
+            // lblAuthPhonenumberMessage
+            // 
+            lblAuthPhonenumberMessage.Name = "lblAuthPhonenumberMessage";
+            // 
+            // lnk_SingUpQuestion
+            // 
+            lnk_SingUpQuestion.Name = "lnk_SingUpQuestion";
+            lnk_SingUpQuestion.Text = "اکانت ندارید؟";
+            // 
+            // pnlAuthCode
+            // 
+            pnlAuthCode.Name = "pnlAuthCode";
+            // 
+            // txtAuthCode
+            // 
+            txtAuthCode.Name = "txtAuthCode";
+            // 
+            // btnSubmitCode
+            // 
+            btnSubmitCode.Name = "btnSubmitCode";
+            // 
+            // lnkResendCode
+            // 
+            lnkResendCode.Name = "lnkResendCode";
+            // 
+            // pnlAuthCloudPassword
+            // 
+            pnlAuthCloudPassword.Name = "pnlAuthCloudPassword";
+            // 
+            // txtPassword
+            // 
+            txtPassword.Name = "txtPassword";
+            // 
+            // btnSubmitPassword
+            // 
+            btnSubmitPassword.Name = "btnSubmitPassword";
+            // 
+            // lblWrongPasswordMessage
+            // 
+            lblWrongPasswordMessage.Name = "lblWrongPasswordMessage";
+            // 
+            // pnlAuthTelegram
+            // 
+            pnlAuthTelegram.Name = "pnlAuthTelegram";
+            // 
+            // pnlAuthMessage
+            // 
+            pnlAuthMessage.Name = "pnlAuthMessage";
+            // 
+            // pnlAuthRegistration
+            // 
+            pnlAuthRegistration.Name = "pnlAuthRegistration";
+            // 
+            // pnlAuthEitaaPhone
+            // 
+            pnlAuthEitaaPhone.Name = "pnlAuthEitaaPhone";
+            // 
+            // pnlAuthEitaaRegister
+            // 
+            pnlAuthEitaaRegister.Name = "pnlAuthEitaaRegister";
+            // 
+            // txtName
+            // 
+            txtName.Name = "txtName";
+            // 
+            // lblTestResult
+            // 
+            lblTestResult.Name = "lblTestResult";
+            // 
             // FrmConfigSocialMedia
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -1704,5 +1810,27 @@ namespace smsManager
             ((System.ComponentModel.ISupportInitialize)this).EndInit();
             ResumeLayout(false);
         }
+
+        private System.Windows.Forms.Panel pnlEnterPhonenumber;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtInternationPhoneCode;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtPhoneNumber;
+        private Telerik.WinControls.UI.RadButton btnContinueAuthPhonenumber;
+        private System.Windows.Forms.Label lblAuthPhonenumberMessage;
+        private System.Windows.Forms.LinkLabel lnk_SingUpQuestion;
+        private System.Windows.Forms.Panel pnlAuthCode;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtAuthCode;
+        private Telerik.WinControls.UI.RadButton btnSubmitCode;
+        private System.Windows.Forms.LinkLabel lnkResendCode;
+        private System.Windows.Forms.Panel pnlAuthCloudPassword;
+        private System.Windows.Forms.TextBox txtPassword;
+        private Telerik.WinControls.UI.RadButton btnSubmitPassword;
+        private System.Windows.Forms.Label lblWrongPasswordMessage;
+        private System.Windows.Forms.Panel pnlAuthTelegram;
+        private System.Windows.Forms.Panel pnlAuthMessage;
+        private System.Windows.Forms.Panel pnlAuthRegistration;
+        private System.Windows.Forms.Panel pnlAuthEitaaPhone;
+        private System.Windows.Forms.Panel pnlAuthEitaaRegister;
+        private BELNOREL.UserControls.InheritedControls.farsiTextBox txtName;
+        private System.Windows.Forms.Label lblTestResult;
     }
 }

@@ -160,8 +160,8 @@ namespace smsManager
         {
             try
             {
-                // In the Start phase no phone has been submitted yet, so the click is routed to
-                // the Eitaa verification send.
+                // While no phase is known (Unknown) no phone has been submitted yet, so the click
+                // is routed to the Eitaa verification send.
                 if (Client.CurrentAuthPhase == BELNOREL.Telegram.TelegramyarClientAuthPhase.Unknown)
                 {
                     BtnSendEitaaVerification_Click(sender, e);

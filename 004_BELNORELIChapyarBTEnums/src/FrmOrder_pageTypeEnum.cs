@@ -8,6 +8,9 @@ namespace BELNOREL.IChapyarBT.Enums
         Initiator=-1,
         SellOrder =1,
         BuyOrder =2,
-        OrderAfterMolayemat = 3
+        OrderAfterMolayemat = 3,
+        Designer = 4,
+        distribute = 5,
+        machinarScreen = 6
     }
 }

@@ -45,4 +45,12 @@ namespace mChapyar.utils_class
         unKnown=999
 
     }
+
+    /// <summary>
+    /// Whose price a price-group row gives: 1 is the customer's (sell) price, 2 the partner's (buy).
+    /// </summary>
+    public enum priceOwnersEnum
+    {
+        partner = 2
+    }
 }

@@ -1,3 +1,4 @@
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -266,14 +267,14 @@ namespace mChapyar
             // The refType decides how the owning order is found. An order item gives its order,
             // and a factor order is the order itself. For a service row, the order comes from the
             // service directly when its REF_TYPE is factorOrder, otherwise from its order item.
-            if ((int?)this.dgvMain.SelectedRows[0].Cells["refType"].Value == (int)refTypeEnum.orderItem)
+            if ((int?)this.dgvMain.SelectedRows[0].Cells["refType"].Value == (int)refTypeEnum.orderItems)
             {
                 orderItemsClass oic = new orderItemsClass();
                 oic.select((int?)this.dgvMain.SelectedRows[0].Cells["refID"].Value ?? -1);
                 ID = oic.ORDER_ID;
                 type = oic.ORDER_TYPE;
             }
-            else if ((int?)this.dgvMain.SelectedRows[0].Cells["refType"].Value == (int)refTypeEnum.orderItemService)
+            else if ((int?)this.dgvMain.SelectedRows[0].Cells["refType"].Value == (int)refTypeEnum.orderItemServices)
             {
                 orderItemServicesClass ois = new orderItemServicesClass();
                 ois.select((int?)this.dgvMain.SelectedRows[0].Cells["refID"].Value ?? -1);
@@ -301,7 +302,7 @@ namespace mChapyar
             {
                 // kharid and bargashtSell orders open with pageType 1; every other type, including
                 // unKnown, opens with pageType 2.
-                if (type == orderTypeEnum.kharid || type == orderTypeEnum.bargashtSell)
+                if (type == orderTypeEnum.buy || type == orderTypeEnum.bargashtSell)
                 {
                     f.pageType = 1;
                     f.ID = ID;

@@ -1,3 +1,7 @@
+using refTypeEnum = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum;
+using chequeLogsClass = BELNOREL.ChapyarBT.BUS.chequeLogsClass;
+using ChequeStatus = BELNOREL.ChapyarBT.BUS.ChequeStatus;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
 using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
 using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 using System;

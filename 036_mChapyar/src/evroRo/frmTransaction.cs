@@ -1,3 +1,7 @@
+using ChequeClass = BELNOREL.ChapyarBT.BUS.ChequeClass;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using transactionSanad_listEnum = BELNOREL.ChapyarBT.BUS.transactionSanad_listEnum;
 using FarsiLibrary.Win.Controls;
 using mChapyar.database_classes;
 using mChapyar.Properties;
@@ -61,7 +65,7 @@ namespace mChapyar
                 transactionSanadlistClassBindingSource.AddNew();
             }
 
-            using (var frmManageSarfasl = new frmManageSarfasl
+            using (var frmManageSarfasl = new BELNOREL.ChapyarForms.frmManageSarfasl
             {
                 selectMode = true
             })
@@ -227,7 +231,7 @@ namespace mChapyar
                         {
                             foreach (var current in tsList)
                             {
-                                tslc.insert(ID, current.SARFASL.COL_CODE, current.SARFASL.MOEIN_CODE, current.SARFASL.TAFZILI_CODE, current.SARFASL_CODE, current.BEDEHKAR, current.BESTANKAR, current.REF_ID, current.REF_TYPE, current.DESCRIPTION ?? "", current.FINANCE_TYPE);
+                                tslc.insert(ID, current.SARFASL.COL_CODE, current.SARFASL.MOEIN_CODE, current.SARFASL.TAFZILI_CODE, current.SARFASL_CODE, current.BEDEHKAR, current.BESTANKAR, current.REF_ID, current.REF_TYPE, current.DESCRIPTION ?? "", current.FINANCE_TYPE, current.NOT_CONSIDER);
                             }
                         }
 
@@ -248,10 +252,10 @@ namespace mChapyar
 
             if (chxAttach.Checked)
             {
-                using (frmManageAttachments frmManageAttachments = new frmManageAttachments())
+                using (BELNOREL.ChapyarForms.frmManageAttachments frmManageAttachments = new BELNOREL.ChapyarForms.frmManageAttachments())
                 {
                     frmManageAttachments._refID = ID;
-                    frmManageAttachments._refType = refTypeEnum.transactionSanad;
+                    frmManageAttachments._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.transactionSanad;
                     frmManageAttachments.ShowDialog();
                 }
             }

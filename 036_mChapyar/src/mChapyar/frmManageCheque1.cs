@@ -92,7 +92,7 @@ namespace mChapyar
                 // status, text and date filters are ignored.
                 if (txtChequeID.getNumber() > 0)
                 {
-                    this.chequeTableAdapter.FillBySearchID(this.accountingDataSet.cheque, rdbDaryaft.IsChecked, false, !chxJustShowIsNotDelete.Checked, !chxJustShowIsNotDelete.Checked, tools.replaceACharWithPercent(txtChequeID.Text));
+                    this.chequeTableAdapter.FillBySearchID_new(this.accountingDataSet.cheque, rdbDaryaft.IsChecked, !chxJustShowIsNotDelete.Checked, !chxJustShowIsNotDelete.Checked, tools.replaceACharWithPercent(txtChequeID.Text));
                 }
                 else
                 {
@@ -102,7 +102,7 @@ namespace mChapyar
                     // selected or the matching "not considered" box is ticked. Status -1 and an
                     // empty search text are likewise passed as "ignore" flags.
                     this.chequeTableAdapter.FillBy_sp_fillCheque_search(this.accountingDataSet.cheque, rdbDaryaft.IsChecked, false, !chxJustShowIsNotDelete.Checked, !chxJustShowIsNotDelete.Checked, (int)cmxStatus.SelectedValue, (int)cmxStatus.SelectedValue == -1,
-                        tools.replaceACharWithPercent(txtSearch.Text), txtSearch.Text == "", udpFromDate.SelectedDate, (rdbEntryDate.IsChecked || chxNotConsiderFromDate.Checked), udpToDate.SelectedDate, (rdbEntryDate.IsChecked || chxNotConsiderToDate.Checked), udpFromDate.SelectedDate, (rdbChequeDate.IsChecked || chxNotConsiderFromDate.Checked), udpToDate.SelectedDate, (rdbChequeDate.IsChecked || chxNotConsiderToDate.Checked));
+                        tools.replaceACharWithPercent(txtSearch.Text), txtSearch.Text == "", udpFromDate.SelectedDate, (rdbEntryDate.IsChecked || chxNotConsiderFromDate.Checked), udpToDate.SelectedDate, (rdbEntryDate.IsChecked || chxNotConsiderToDate.Checked), udpFromDate.SelectedDate, (rdbChequeDate.IsChecked || chxNotConsiderFromDate.Checked), udpToDate.SelectedDate, (rdbChequeDate.IsChecked || chxNotConsiderToDate.Checked), null, true, false, false, null, null);
                 }
             }
         }
@@ -124,7 +124,8 @@ namespace mChapyar
         {
             accountingDataSet.chequeRow r = accountingDataSet.cheque.AddchequeRow(cc.ID, cc.SERIAL, cc.ENTRY_DATE, cc.CHEQUE_DATE, cc.PERSON_ID, cc.IS_DARYAFTI, cc.PRICE, cc.ACCOUNT_ID, cc.BANK_ID, cc.BANK_ACCOUNT_NO,
                 cc.BANK_BRANCH, cc.IS_DELETE, (int)cc.STATUS, cc.DESCRIPTION, cc.CASH_ID, cc.LAID_TO_ACCOUNT_ID, cc.KHARJ_ID, cc.LAST_LOG_ID, cc.ACC_YEAR_ID, cc.USER_ID, cc.POSHT_NOMRE, cc.PERSON_NAME, cc.CHEQUE_NAME, cc.DARYAFT_OR_PARDAKHTY, cc.BANK_NAME, cc.CASH_NAME,
-                cc.KHARJ_NAME, cc.USER_NAME, cc.LAID_TO_ACCOUNT.BANK_NAME_PLUS_ACCOUNT_NO, csm.getName(cc.STATUS, csms), (int)cc.KHARJ_REF, cc.KHARJ_NAME, cc.CHOOSED, cc.ENTRY_SARFASL_CODE, cc.CHEQUE_SET_ID, cc.SEND_SMS, (int)cc.FINANCE, cc.CHEQUE_BAND_ID);
+                cc.KHARJ_NAME, cc.USER_NAME, cc.LAID_TO_ACCOUNT.BANK_NAME_PLUS_ACCOUNT_NO, csm.getName(cc.STATUS, csms), (int)cc.KHARJ_REF, cc.KHARJ_NAME, cc.ENTRY_SARFASL_CODE, cc.CHEQUE_SET_ID, (int)cc.FINANCE, cc.CHEQUE_BAND_ID, cc.IS_OPENING, cc.OPENING_MID_YEAR, cc.SAYAD_ID);
+            r.CHOOSED = cc.CHOOSED;
         }
 
         private void AddChequeToGridWithButton(bool isDaryaftani)
@@ -300,7 +301,7 @@ namespace mChapyar
                 // The default load number from configuration is stored here.
                 loadNumber = config.DEFUALTLOADNUMBER;
                 // The default range is the current month by the server's clock, not the client's.
-                DateTime ci = dataBaseUtils.get_server_current_dateTime();
+                DateTime ci = database_classes.dataBaseUtils.get_server_current_dateTime();
                 udpFromDate.SelectedDate = tools.getStartOfMonth(ci);
                 udpToDate.SelectedDate = tools.getEndOfMonth(ci);
 
@@ -1215,9 +1216,9 @@ namespace mChapyar
 
         private void tsmiShowLog_Click(object sender, EventArgs e)
         {
-            using (frmChequelog f = new frmChequelog())
+            using (BELNOREL.ChapyarForms.FrmChequelog f = new BELNOREL.ChapyarForms.FrmChequelog())
             {
-                f.chequeID = Convert.ToInt32(dgvData.SelectedRows[0].Cells["id"].Value);
+                f.ChequeID = Convert.ToInt32(dgvData.SelectedRows[0].Cells["id"].Value);
                 f.ShowDialog();
             }
         }

@@ -79,7 +79,7 @@ namespace mChapyar
                 database_classes.sarfaslClass currentSarFasl = new database_classes.sarfaslClass();
                 currentSarFasl.selectBySarfaslCode(f_sarfaslCode, false);
 
-                using (frmReceivedAmount frmNew = new frmReceivedAmount())
+                using (frmPay frmNew = new frmPay())
                 {
                     database_classes.orderItemsClass cls = new database_classes.orderItemsClass();
                     cls.select(Convert.ToInt32(e.Row.Cells["id"].Value), true, false);
@@ -87,7 +87,7 @@ namespace mChapyar
                     cls.RELATED_PARTNER.select((int)cls.RELATED_PARTNER_ID, true, false);
                     // The dialog starts from the remaining balance shown in the grid row, not from
                     // a fresh database value.
-                    frmNew.overallAmount = Convert.ToDecimal(e.Row.Cells["remainAmount"].Value);
+                    frmNew.amount = Convert.ToDecimal(e.Row.Cells["remainAmount"].Value);
 
                     database_classes.orderClass order = new database_classes.orderClass();
                     order.select((int)cls.ORDER_ID, true, false);
@@ -99,7 +99,7 @@ namespace mChapyar
                     frmNew.comment = "واسط سفارش شماره " + cls.ORDER_ID + " - مربوط به آیتم شماره " + cls.ID;
                     // The payment dialog opens only for a positive balance. A balance of zero or
                     // less shows the settled message instead.
-                    if (frmNew.overallAmount > 0)
+                    if (frmNew.amount > 0)
                         frmNew.ShowDialog();
                     else
                         toolsSpace.tools.showMessageBox("پیام", "این سفارش تسویه شده است", false);
@@ -123,13 +123,13 @@ namespace mChapyar
                 database_classes.sarfaslClass currentSarFasl = new database_classes.sarfaslClass();
                 currentSarFasl.selectBySarfaslCode(f_sarfaslCode, false);
 
-                using (frmReceivedAmount frmNew = new frmReceivedAmount())
+                using (frmPay frmNew = new frmPay())
                 {
                     database_classes.orderItemServicesClass cls = new database_classes.orderItemServicesClass();
                     cls.select(Convert.ToInt32(e.Row.Cells["id"].Value));
 
                     cls.RELATED_PARTNER.select((int)cls.RELATED_PARTNER_ID, true, false);
-                    frmNew.overallAmount = Convert.ToDecimal(e.Row.Cells["remainAmount"].Value);
+                    frmNew.amount = Convert.ToDecimal(e.Row.Cells["remainAmount"].Value);
 
                     frmNew.pageFinance = BELNOREL.ChapyarBT.Utils.financeType.pardakht;
                     frmNew.personID = cls.RELATED_PARTNER_ID;
@@ -154,7 +154,7 @@ namespace mChapyar
                         frmNew.comment = "واسط سفارش شماره " + relatedOrderID + " - مربوط به خدمت شماره " + cls.ID;
                     }
 
-                    if (frmNew.overallAmount > 0)
+                    if (frmNew.amount > 0)
                         frmNew.ShowDialog();
                     else
                         toolsSpace.tools.showMessageBox("پیام", "این سفارش تسویه شده است", false);

@@ -1,3 +1,6 @@
+using chequeLogsClass = BELNOREL.ChapyarBT.BUS.chequeLogsClass;
+using chequeSetClass = BELNOREL.ChapyarBT.BUS.chequeSetClass;
+using transactionSanad_listClass = BELNOREL.ChapyarBT.BUS.transactionSanad_listClass;
 using System;
 using mChapyar.database_classes;
 using toolsSpace;
@@ -264,7 +267,7 @@ namespace mChapyar
                                                 // previous log. LastLogID is set to the new log only
                                                 // afterwards, so swapping these two steps would link
                                                 // the log to itself.
-                                                int newLog = chequeLog.insert(tsl.CHEQUE.ID, ChequeStatus.kharj_shode, personIDForChequeReport, utils_class.refTypeEnum.person, "خرج چک", false, tsl.CHEQUE.LAST_LOG_ID);
+                                                int newLog = chequeLog.insert(tsl.CHEQUE.ID, ChequeStatus.kharj_shode, personIDForChequeReport, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person, "خرج چک", false, tsl.CHEQUE.LAST_LOG_ID);
                                                 
                                                 // On a payment, the spent cheque points at the
                                                 // person, and kharjRef below is 2. On every other
@@ -290,7 +293,7 @@ namespace mChapyar
                                             // Only lines whose reference type is cheque are
                                             // repointed at the new cheque. The other lines keep
                                             // the REF_ID they came with.
-                                            if (tsl.REF_TYPE == utils_class.refTypeEnum.cheque)
+                                            if (tsl.REF_TYPE == ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.cheque)
                                                 tsl.REF_ID = tsl.CHEQUE.ID;
 
                                             #region ثبت لاگ ثبت چک
@@ -298,7 +301,7 @@ namespace mChapyar
                                             chequeLogsClass newChequeLog = new chequeLogsClass();
                                             // The registration log is the first log in the
                                             // cheque's chain, so its previous-log argument is -1.
-                                            int chequeLogID = newChequeLog.insert(tsl.CHEQUE.ID, ChequeStatus.sabt_shode, tsl.CHEQUE.ID, utils_class.refTypeEnum.cheque, "ثبت چک به شماره " + tsl.CHEQUE.ID.ToString(), false, -1);
+                                            int chequeLogID = newChequeLog.insert(tsl.CHEQUE.ID, ChequeStatus.sabt_shode, tsl.CHEQUE.ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.cheque, "ثبت چک به شماره " + tsl.CHEQUE.ID.ToString(), false, -1);
                                             tsl.CHEQUE.updateLastLogID(tsl.CHEQUE.ID, chequeLogID);
 
                                             #endregion
@@ -327,7 +330,7 @@ namespace mChapyar
                                             // collected-at-bank status.
                                             if (pageFinance == financeType.banktoBank)
                                             {
-                                                chequeLogID = newChequeLog.insert(tsl.CHEQUE.ID, ChequeStatus.vosool_nazd_bank, tsl.CHEQUE.ACCOUNT_ID, utils_class.refTypeEnum.bankAccount, "وصول آنی چک بانک به بانک", false, tsl.CHEQUE.LAST_LOG_ID);
+                                                chequeLogID = newChequeLog.insert(tsl.CHEQUE.ID, ChequeStatus.vosool_nazd_bank, tsl.CHEQUE.ACCOUNT_ID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.bankAccount, "وصول آنی چک بانک به بانک", false, tsl.CHEQUE.LAST_LOG_ID);
                                                 tsl.CHEQUE.updateLastLogID(tsl.CHEQUE.ID, chequeLogID);
                                                 tsl.CHEQUE.updateChequeState(tsl.CHEQUE.ID, ChequeStatus.vosool_nazd_bank);
                                             }
@@ -386,7 +389,7 @@ namespace mChapyar
                             {
                                 frmManageAttachments fma = new frmManageAttachments();
                                 fma._refID = tID;
-                                fma._refType = refTypeEnum.transactionSanad;
+                                fma._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.transactionSanad;
                                 fma.ShowDialog();
                             }
                             if (closeAfterSubmit)
@@ -449,9 +452,8 @@ namespace mChapyar
                 // cannot throw.
                 if ((int)(cmxPersonInDaryaftPardakht.SelectedValue ?? -1) != -1)
                 {
-                    using (frmAccountReport frmAccountReport = new frmAccountReport(""))
+                    using (frmAccountReport frmAccountReport = new frmAccountReport("", false, BELNOREL.Enums.AccountReportPageType.person, (int)cmxPersonInDaryaftPardakht.SelectedValue))
                     {
-                        frmAccountReport.personID = (int)cmxPersonInDaryaftPardakht.SelectedValue;
                         frmAccountReport.ShowDialog();
                     }
 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 using BELNOREL.Tools;
 using BELNOREL.TypeExtension;
+using BELNOREL;
 
 using toolsSpace;
 

@@ -74,17 +74,17 @@ namespace mChapyar
                     allAccountReportTableAdapter.FillByPerson(orderDataSet.allAccountReport, !chxFromDateActive.Checked, fadpFromDate.SelectedDate, !chxToDateActive.Checked, fadpToDate.SelectedDate, untilRemain, !chxUntilActive.Checked, fromRemain, !chxFromActive.Checked,chxNotShowTasvie.Checked);
                     break;
                 case 2:
-                    allAccountReportTableAdapter.FillByCash(orderDataSet.allAccountReport, !chxFromDateActive.Checked, fadpFromDate.SelectedDate, !chxToDateActive.Checked, fadpToDate.SelectedDate, untilRemain, !chxUntilActive.Checked, fromRemain, !chxFromActive.Checked, chxNotShowTasvie.Checked);
+                    allAccountReportTableAdapter.FillByCash(orderDataSet.allAccountReport, !chxFromDateActive.Checked, !chxToDateActive.Checked, fadpFromDate.SelectedDate, fadpToDate.SelectedDate, chxNotShowTasvie.Checked, untilRemain, !chxUntilActive.Checked, fromRemain, !chxFromActive.Checked);
                     break;
                 case 3:
-                    allAccountReportTableAdapter.FillByBankAccount(orderDataSet.allAccountReport, !chxFromDateActive.Checked, fadpFromDate.SelectedDate, !chxToDateActive.Checked, fadpToDate.SelectedDate, untilRemain, !chxUntilActive.Checked, fromRemain, !chxFromActive.Checked, chxNotShowTasvie.Checked);
+                    allAccountReportTableAdapter.FillByBankAccount(orderDataSet.allAccountReport, !chxFromDateActive.Checked, !chxToDateActive.Checked, fadpFromDate.SelectedDate, fadpToDate.SelectedDate, chxNotShowTasvie.Checked, untilRemain, !chxUntilActive.Checked, fromRemain, !chxFromActive.Checked);
                     break;
                 case 4:
                     dgvTransactions.Columns["companyID"].IsVisible = true;
                     dgvTransactions.Columns["companyName"].IsVisible = true; 
                     dgvTransactions.Columns["sarfaslCode"].IsVisible = false; 
                     dgvTransactions.Columns["name"].IsVisible = false; 
-                    allAccountReportTableAdapter.FillByCompany(orderDataSet.allAccountReport, !chxFromDateActive.Checked, fadpFromDate.SelectedDate, !chxToDateActive.Checked, fadpToDate.SelectedDate, untilRemain, !chxUntilActive.Checked, fromRemain, !chxFromActive.Checked, chxNotShowTasvie.Checked);
+                    allAccountReportTableAdapter.FillByCompany(orderDataSet.allAccountReport, !chxFromDateActive.Checked, !chxToDateActive.Checked, fadpFromDate.SelectedDate, fadpToDate.SelectedDate, chxNotShowTasvie.Checked, untilRemain, !chxUntilActive.Checked, fromRemain, !chxFromActive.Checked);
                     break;
             }
 
@@ -382,11 +382,11 @@ if (!accessGroupUtils.checkAccess(programPartsEnum.صورتحساب_کلی , acc
 int personID=(int)dgvTransactions.SelectedRows[0].Cells["personID"].Value ;
                 using (frmManageEventLog frm = new frmManageEventLog())
                 {
-                    frm._eventType = eventTypeEnum.callEvent;
+                    frm._eventType = BELNOREL.ChapyarBT.BUS.eventTypeEnum.callEvent;
                     frm._subEventType = subEventTypeEnum.Initiator;
                     frm._callNo = "";
                     frm._refID = personID;
-                    frm._refType = refTypeEnum.person;
+                    frm._refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.person;
                     frm.ShowDialog();
                     ((RadMenuItem)sender).Click -= itemCallEventLog_Click;
                 }
@@ -397,9 +397,8 @@ int personID=(int)dgvTransactions.SelectedRows[0].Cells["personID"].Value ;
             if (dgvTransactions.SelectedRows.Count > 0)
             {
 int personID=Convert.ToInt32( dgvTransactions.SelectedRows[0].Cells["personID"].Value );
-                using (frmAccountReport frm = new frmAccountReport(""))
+                using (frmAccountReport frm = new frmAccountReport("", false, BELNOREL.Enums.AccountReportPageType.person, personID))
                 {
-                    frm.personID = personID;
                     frm.ShowDialog();
                     ((RadMenuItem)sender).Click -= itemPersonAccount_Click;
                 }

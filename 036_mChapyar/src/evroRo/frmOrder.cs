@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using BELNOREL;
@@ -12,6 +13,11 @@ using System.Drawing.Drawing2D;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI.Export;
 using System.Runtime.CompilerServices;
+using toolsSpace;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
+using sarfasls = BELNOREL.ChapyarBT.BUS.sarfasls;
+using transactionSanad_listEnum = BELNOREL.ChapyarBT.BUS.transactionSanad_listEnum;
+using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
 
 namespace mChapyar
 {
@@ -33,7 +39,7 @@ namespace mChapyar
                     // The ID of a new item is written back to oic before its children are saved,
                     // because the children use oic.ID as their parent key.
                     oic.ID = oic.insert(ID,
-                                       isBargasht ? (pageType == 1 ? orderTypeEnum.bargashtFroosh : orderTypeEnum.bargashtBuy) : (pageType == 1 ? orderTypeEnum.froosh : orderTypeEnum.kharid),
+                                       isBargasht ? (pageType == 1 ? orderTypeEnum.bargashtSell : orderTypeEnum.bargashtBuy) : (pageType == 1 ? orderTypeEnum.sell : orderTypeEnum.buy),
                                        oic.STORE_ID,
                                        oic.DEVICE_ID,
                                        oic.RASTE,
@@ -114,7 +120,7 @@ namespace mChapyar
                     // fixed values and does not send IS_ONLINE.
                     oic.update(oic.ID,
                                ID,
-                               (isBargasht ? (pageType == 1 ? orderTypeEnum.bargashtFroosh : orderTypeEnum.bargashtBuy) : (pageType == 1 ? orderTypeEnum.froosh : orderTypeEnum.kharid)),
+                               (isBargasht ? (pageType == 1 ? orderTypeEnum.bargashtSell : orderTypeEnum.bargashtBuy) : (pageType == 1 ? orderTypeEnum.sell : orderTypeEnum.buy)),
                                oic.STORE_ID,
                                oic.DEVICE_ID,
                                oic.RASTE,
@@ -465,7 +471,7 @@ namespace mChapyar
             }
 
             //set parameters
-            string sarfaslCodePerson = defaultSarfasl.sarfaslCode(!isBargasht ? pageType == 1 ? sarfasls.froosh : sarfasls.kharid : pageType == 1 ? sarfasls.bargashtFroosh : sarfasls.bargashtkharid);
+            string sarfaslCodePerson = defaultSarfasl.sarfaslCode(!isBargasht ? pageType == 1 ? sarfasls.froosh : sarfasls.kharid : pageType == 1 ? sarfasls.bargashtFroosh : sarfasls.bargashtAzKharid);
             // The discount account and the tax account depend on chxConsiderTaxAsHazine only for
             // purchases. For sales the checkbox is ignored.
             string sarfaslCode2 = defaultSarfasl.sarfaslCode(pageType == 1 ? sarfasls.takhfifFroosh : chxConsiderTaxAsHazine.Checked ? sarfasls.hazine : sarfasls.takhfifkharid);
@@ -474,7 +480,7 @@ namespace mChapyar
             // The goods account follows order.ORDER_TYPE as already stored, not isBargasht and
             // pageType. A sale or a purchase return selects kalaFroosh, and anything else selects
             // kalaKharid.
-            string sarfaslKalaCode = defaultSarfasl.sarfaslCode((order.ORDER_TYPE == orderTypeEnum.froosh || order.ORDER_TYPE == orderTypeEnum.bargashtBuy) ? sarfasls.kalaFroosh : sarfasls.kalaKharid);
+            string sarfaslKalaCode = defaultSarfasl.sarfaslCode((order.ORDER_TYPE == orderTypeEnum.sell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy) ? sarfasls.kalaFroosh : sarfasls.kalaKharid);
 
             //get SarfaslCode
             sarfaslClass sarfaslFinancePerson = new sarfaslClass();
@@ -524,7 +530,8 @@ namespace mChapyar
                       ID,
                       refTypeEnum.factorOrder,
                       p.NAME + " - " + order.ORDER_TYPE_STRING + " شماره " + ID,
-                      financeType.other);
+                      financeType.other,
+                      false);
 
             // This row holds VAT against sarfaslCode2. Despite their names, sarfaslHazine takes
             // the VAT and sarfaslHazineMaliyatEzafe takes the avarez.
@@ -569,7 +576,8 @@ namespace mChapyar
                       ID,
                       refTypeEnum.factorOrder,
                       " فاکتور " + order.ORDER_TYPE_STRING + " شماره " + ID,
-                      financeType.other);
+                      financeType.other,
+                      false);
 
 
             // The rounding row also reverses columns, as does the discount row that follows.
@@ -585,7 +593,8 @@ namespace mChapyar
                       ID,
                       refTypeEnum.factorOrder,
                       " گردنمودن فاکتور " + order.ORDER_TYPE_STRING + " شماره " + ID,
-                      financeType.other);
+                      financeType.other,
+                      false);
 
             tsl.insert(tID,
                       sarfaslKala.COL_CODE,
@@ -597,7 +606,8 @@ namespace mChapyar
                       ID,
                       refTypeEnum.factorOrder,
                       " تخفیف بابت فاکتور شماره " + ID,
-                      financeType.other);
+                      financeType.other,
+                      false);
 
             return tID;
         }
@@ -637,7 +647,7 @@ namespace mChapyar
             {
                 // The item's earlier movement rows are removed before new ones are inserted, so
                 // saving the same order again does not double-count stock.
-                klc.deleteRelToUsingMaterial(oc.ID, refTypeEnum.orderItems);
+                klc.deleteRelToUsingMaterial(oc.ID, (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.orderItems);
 
                 #region mohaseba
                 // kc is a shared field that is reloaded for each item. Everything below that reads
@@ -651,7 +661,7 @@ namespace mChapyar
 
                 decimal outWidth1 = 0, outHeight1 = 0, outMetr1 = 0, outQty1 = 0, outQty2 = 0, outQty3 = 0, outFee1 = 0, outOverall1 = 0;
                 decimal inWidth1 = 0, inHeight1 = 0, inMetr1 = 0, inQty1 = 0, inQty2 = 0, inQty3 = 0, inFee1 = 0, inOverall1 = 0;
-                MathOperationTypeEnum out1 = MathOperationTypeEnum.NONE, in1 = MathOperationTypeEnum.NONE;
+                MathOperationTypeEnum out1 = MathOperationTypeEnum.None, in1 = MathOperationTypeEnum.None;
                 decimal outStuffQty1 = 0, inStuffQty1 = 0, outSanadQty1 = 0, inSanadQty1 = 0;
 
                 // A purchase, or a sales return, books stock coming in. A sale, or a purchase
@@ -733,7 +743,7 @@ namespace mChapyar
                              oc.KALA_ID,
                              oc.STORE_ID,
                              ID,
-                             refTypeEnum.factorOrder,
+                             (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.factorOrder,
                              outWidth1,
                              outHeight1,
                              outMetr1,
@@ -751,7 +761,7 @@ namespace mChapyar
                              inFee1,
                              inOverall1,
                              -1,
-                             StuffTypeEnum.Kala,
+                             BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala,
                              -1,
                              kc.VAHED_ID,
                              oc.KALA_ID,
@@ -761,6 +771,8 @@ namespace mChapyar
                              in1,
                              outSanadQty1,
                              inSanadQty1,
+                             "",
+                             (BELNOREL.ChapyarBT.BUS.priceCalcTypeEnum)kc.PRICE_CALC_TYPE,
                              oc.ENTRY_DATE == new DateTime() ? entryDate : oc.ENTRY_DATE) > 0)
                     hasKalaLog = true;
 
@@ -775,7 +787,7 @@ namespace mChapyar
                                  oc.KALA_ID,
                                  oc.STORE_ID,
                                  ID,
-                                 refTypeEnum.factorOrder,
+                                 (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.factorOrder,
                                  width,
                                  height,
                                  oc.METRAJ_MORABA,
@@ -787,16 +799,18 @@ namespace mChapyar
                                  0, 0, 0, 0, 0, 0, 0,
                                  0,
                                  -1,
-                                 StuffTypeEnum.Kala,
+                                 BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala,
                                  -1,
                                  kc.VAHED_ID,
                                  oc.KALA_ID,
                                  kc.AMOUNT_IN_VAHED,
                                  0,
                                  MathOperationTypeEnum.plus,
-                                 MathOperationTypeEnum.NONE,
+                                 MathOperationTypeEnum.None,
                                  oc.QTY * kc.AMOUNT_IN_VAHED,
                                  0,
+                                 "",
+                                 (BELNOREL.ChapyarBT.BUS.priceCalcTypeEnum)kc.PRICE_CALC_TYPE,
                                  oc.ENTRY_DATE);
                 }
                 #endregion for child
@@ -845,7 +859,7 @@ namespace mChapyar
 
             order.update(ID,
                          nudFactorID.Value.ToString(),
-                         isBargasht ? (pageType == 1 ? orderTypeEnum.bargashtFroosh : orderTypeEnum.bargashtBuy) : (pageType == 1 ? orderTypeEnum.froosh : orderTypeEnum.kharid),
+                         isBargasht ? (pageType == 1 ? orderTypeEnum.bargashtSell : orderTypeEnum.bargashtBuy) : (pageType == 1 ? orderTypeEnum.sell : orderTypeEnum.buy),
                          rdbIsPishFactor.IsChecked,
                          txtOrderTitle.Text,//title
                          fadpFactorDate.SelectedDateTime.Value,//factorDate
@@ -886,6 +900,84 @@ namespace mChapyar
         }
 
         /// <summary>
+        /// Saves the order in one transaction: a new order (ID -1, or -2 for a merged one) is
+        /// inserted with its keywords and items, a stored one is updated and its removed rows
+        /// deleted. An invoice also gets its accounting voucher and stock document (a pro-forma
+        /// gets neither), and a new invoice then opens the payment dialog. The blank entry row at
+        /// the end of the items is dropped before saving and put back if saving fails.
+        /// </summary>
+        private void btnSubmit_Click(object sender, EventArgs e)
+        {
+            if ((int)(cmxCustomer.SelectedValue ?? -1) == -1)
+            {
+                tools.showMessageBox("خطا", "مشتری مورد نظر را مشخص نکرده\u200Cاید", false);
+                mainPageView.SelectedPage = pageOrderDetails;
+                return;
+            }
+            if (order.ORDER_ITEMS.Count <= 1)
+            {
+                tools.showMessageBox("خطا", "هیچی آیتمی برای این سفارش ثبت نکرده\u200Cاید", false);
+                mainPageView.SelectedPage = pageItems;
+                return;
+            }
+
+            bool isEdit = ID > 0;
+            int transactionID = -1;
+            order.ORDER_ITEMS.RemoveAt(order.ORDER_ITEMS.Count - 1);
+            try
+            {
+                using (System.Transactions.TransactionScope scope = dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.RequiresNew))
+                {
+                    if (isEdit)
+                    {
+                        updateOrder(ID);
+                        new orderKeyWordClass().deleteRelToColumn("orderID", ID);
+                        insertOrderKeyWords(ID);
+                        updateOrderItems(ID);
+                        foreach (int deletedID in deletedItems)
+                            new orderItemsClass().delete(deletedID);
+                        foreach (int deletedID in deletedItemServices)
+                            new orderItemServicesClass().delete(deletedID);
+                        foreach (int deletedID in deletedOverallServices)
+                            new orderItemServicesClass().delete(deletedID);
+                        foreach (int deletedID in deletedFiles)
+                            new orderItemFilesClass().delete(deletedID);
+                    }
+                    else
+                    {
+                        addRelategTags();
+                        ID = insertOrderSpecifications();
+                        insertOrderItems(ID, false);
+                    }
+                    if (!rdbIsPishFactor.IsChecked)
+                    {
+                        // An edited invoice books a new voucher and marks the old rows notConsider.
+                        transactionID = insertOrderTransactions(ID, -1, txtOverallOrderPrice.decimal_number, txtKasr100.decimal_number, txtDiscount.decimal_number, isEdit,
+                                                                order.ORDER_ITEMS.Sum(x => x.DISCOUNT_AMOUNT), txtVatPrice.decimal_number, txtAvarezPrice.decimal_number);
+                        insertKalaLogs(ID, null);
+                    }
+                    scope.Complete();
+                }
+                submitted = changeSubmitted = true;
+            }
+            catch (Exception ex)
+            {
+                if (!isEdit)
+                    ID = -1;
+                order.ORDER_ITEMS.Add(new orderItemsClass());
+                errorHandler.writeError(classEnum.frmOrder, subErrors.btnSubmit_Click, ex, true, "", false, false);
+                return;
+            }
+
+            tools.showMessageBox("پیام", "سفارش به شماره  " + ID + (isEdit ? " ویرایش شد." : " به ثبت رسید"), false);
+            if (!isEdit && !rdbIsPishFactor.IsChecked)
+                insertPay(ID, txtOverallOrderPrice.decimal_number, transactionID);
+            if (chxPrintFactor.Checked)
+                printFactor(ID);
+            Close();
+        }
+
+        /// <summary>
         /// Opens the payment dialog for the order and returns the transaction ID the dialog leaves
         /// in f.tID.
         /// </summary>
@@ -893,14 +985,14 @@ namespace mChapyar
         {
             try
             {
-                using (frmReceivedAmount f = new frmReceivedAmount())
+                using (frmPay f = new frmPay())
                 {
                     // A sale or a purchase return opens the dialog as bestankar, and a purchase or
                     // a sales return as dayri.
                     f.pageFinance = (isBargasht ? pageType == 1 ? financeType.dayri : financeType.bestankar : pageType == 1 ? financeType.bestankar : financeType.dayri);
                     f.refID = OrderID;
                     f.refType = refTypeEnum.factorOrder;
-                    f.overallAmount = amount;
+                    f.amount = amount;
                     f.personID = (int)cmxCustomer.SelectedValue;
                     f.transactionDate = Convert.ToDateTime(fadpEntryDate.SelectedDateTime.Value.ToShortDateString() + " " + txtEntryTime.Text.Replace("-", ""));
                     f.tID = transactionID;

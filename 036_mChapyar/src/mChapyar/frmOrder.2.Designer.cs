@@ -270,5 +270,107 @@ namespace mChapyar
             addFilesToGrid(txtPath);
             txtFilePath.Text = "";
         }
+
+        private void btnSearchPersons_Click(object sender, EventArgs e)
+        {
+            using (frmManagePersons f = new frmManagePersons())
+            {
+                f.selectMode = true;
+                f.ShowDialog();
+                // Refilling the person table resets the combo, so the customer is put back, or the
+                // person picked in the dialog is taken.
+                object selectedValue = f.selectedID != -1 ? f.selectedID : cmxCustomer.SelectedValue;
+                personTableAdapter.FillByExtendedRow(orderDataSet.person, 0, pageType == 1 ? -1 : 1, -1);
+                cmxCustomer.SelectedValue = selectedValue;
+            }
+        }
+
+        private void btnOpenFile_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dlg = (OpenFileDialog)toolsSpace.tools.InitFileDialog(true))
+            {
+                dlg.Multiselect = true;
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    // The paths are kept in the box joined by '|', each once.
+                    foreach (string file in dlg.FileNames)
+                    {
+                        if (!txtFilePath.Text.Contains(file))
+                            txtFilePath.Text += file + "|";
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds each path to the item's files with its image details. The list ends at the first
+        /// empty entry (the one after the trailing '|'). With one file, its printed size in metres
+        /// (pixels / DPI * 2.54 / 100) becomes the item's width and height.
+        /// </summary>
+        private void addFilesToGrid(string[] p)
+        {
+            bool isRGB = false;
+            int addedCounter = 0;
+            decimal lastFileWidth = 0, lastFileHeight = 0;
+            foreach (string file in p)
+            {
+                if (file == "")
+                    break;
+                System.IO.FileInfo fileInfo = new System.IO.FileInfo(file);
+                BELNOREL.FileProcessing.FileDetails details = new BELNOREL.FileProcessing.FileDetails();
+                // A file whose details cannot be read is added with no size, resolution or
+                // thumbnail.
+                try
+                {
+                    details = new BELNOREL.FileProcessing.FileProcessor().ProcessWithExiff(file, Properties.Resources.new_file_md, 500);
+                }
+                catch (Exception)
+                {
+                }
+                decimal widthInPixel = (decimal)details.WIDTH_PIXEL, heightInPixel = (decimal)details.HEIGHT_PIXEL;
+                decimal horizontalResolution = details.HORIZONTAL_RESOLUTION, vertialResolution = details.VERTICAL_RESOLUTION;
+                string colorMode = details.COLOR_MODE ?? "";
+                lastFileWidth = horizontalResolution != 0 ? widthInPixel / horizontalResolution * 2.54M / 100 : 0;
+                lastFileHeight = vertialResolution != 0 ? heightInPixel / vertialResolution * 2.54M / 100 : 0;
+                if (colorMode.ToLower().Contains("rgb"))
+                    isRGB = true;
+
+                orderItemFileBindingSource.Add(new database_classes.orderItemFilesClass(-1, thisOrderItemIndex, fileInfo.Name, file, chxIsChapOne.Checked, chxIsSendFromEmail.Checked, fileInfo.Extension,
+                    widthInPixel, heightInPixel, horizontalResolution, vertialResolution, colorMode, details.ALL_SPECIFICATION, false, txtFileDescription.Text, details.THUMBNAIL, config, database_classes.TelegramStatusEnum.Initiator));
+                addedCounter++;
+            }
+            if (addedCounter <= 1)
+            {
+                txtWidthInRelateDesign.Text = txtWidth.Text = Math.Round(lastFileWidth, 2).ToString();
+                txtHeightInRelateDesign.Text = txtHeight.Text = Math.Round(lastFileHeight, 2).ToString();
+            }
+            if (isRGB)
+            {
+                toolsSpace.tools.showMessageBox("هشدار", "در بین فایل\u200Cهای وارد شده، فایل با فرمت \r\n RGB \r\n وجود دارد", false);
+            }
+        }
+
+        /// <summary>
+        /// Escape closes the form. Enter adds the files in the path box or the keyword in the
+        /// keyword box when that box has the focus, and saves the order on the confirm page.
+        /// </summary>
+        private void frmOrder_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Alt || e.Control || e.Shift)
+                return;
+            if (e.KeyCode == Keys.Escape)
+            {
+                Close();
+            }
+            else if (e.KeyCode == Keys.Return)
+            {
+                if (txtFilePath.Focused && txtFilePath.Text != "")
+                    btnAddRelateFile_Click(null, null);
+                else if (txtKeyword.Focused)
+                    btnAddKeyWord_Click(null, null);
+                else if (mainPageView.SelectedPage == pageConfirm)
+                    btnSubmit_Click(null, null);
+            }
+        }
     }
 }

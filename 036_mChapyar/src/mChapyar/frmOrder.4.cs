@@ -38,22 +38,22 @@ namespace mChapyar
                     switch ((int)cmxRasteInService.SelectedValue)
                     {
 
-                        case (int)utils_class.services_groupsEnum.service_groupCreative:
+                        case (int)BELNOREL.ChapyarBT.Utils.rasteEnum.design:
                             cmxGroupsInService.SelectedValue = config.DEFAULT_GROUP_ID_FOR_DESIGN;
                             break;
-                        case (int)utils_class.services_groupsEnum.service_groupDigital:
+                        case (int)BELNOREL.ChapyarBT.Utils.rasteEnum.digital:
                             cmxGroupsInService.SelectedValue = config.DEFAULT_GROUP_ID_FOR_DIGITALL;
                             break;
-                        case (int)utils_class.services_groupsEnum.service_groupLargeFormat:
+                        case (int)BELNOREL.ChapyarBT.Utils.rasteEnum.largeFormat:
                             cmxGroupsInService.SelectedValue = config.DEFAULT_GROUP_ID_FOR_LARGE_FORMAT;
                             break;
-                        case (int)utils_class.services_groupsEnum.service_groupLaser:
+                        case (int)BELNOREL.ChapyarBT.Utils.rasteEnum.laser:
                             cmxGroupsInService.SelectedValue =config.DEFAULT_GROUP_ID_FOR_LASER;
                             break;
-                        case (int)utils_class.services_groupsEnum.service_groupOffset:
+                        case (int)BELNOREL.ChapyarBT.Utils.rasteEnum.offset:
                             cmxGroupsInService.SelectedValue = config.DEFAULT_GROUP_ID_FOR_OFFSET;
                             break;
-                        case (int)utils_class.services_groupsEnum.service_groupSayer:
+                        case (int)BELNOREL.ChapyarBT.Utils.rasteEnum.sayer:
                             cmxGroupsInService.SelectedValue =config.DEFAULT_GROUP_ID_FOR_SAYER;
                             break;
                     }
@@ -182,7 +182,7 @@ namespace mChapyar
                 // This checks the kala "show all" box, not the services one.
                 if (chxShowAll_kala.Checked)
                 {
-                    serviceTableAdapter.Fill(chapYarDataSet1.service);
+                    serviceTableAdapter.FillByExtendedRow(chapYarDataSet1.service);
                 }
                 else
                 {
@@ -468,7 +468,7 @@ namespace mChapyar
                         //order id
                         btnAddToBasket.Tag.ToString() != "edit" ? thisOrderIndex : order.ORDER_ITEMS[thisOrderItemIndex].ORDER_ID,
                         //OrderTypeEnum.
-                        (isBargasht == false ? pageType == 1 ? orderTypeEnum.Foroush : orderTypeEnum.Kharid : pageType == 1 ? orderTypeEnum.Bargasht_Az_Forush : orderTypeEnum.Bargasht_Az_Kharid),
+                        (isBargasht == false ? pageType == 1 ? orderTypeEnum.sell : orderTypeEnum.buy : pageType == 1 ? orderTypeEnum.bargashtSell : orderTypeEnum.bargashtBuy),
                         //StoreID
                         (int)(cmxStore.SelectedValue ?? -1),
                         //DeviceID

@@ -33,6 +33,39 @@ namespace mChapyar
             }
         }
 
+        private void btnAddKeyWord_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtKeyword.Text))
+            {
+                tools.showMessageBox("خطا", "فیلد مورد نظر نمی تواند خالی باشد", false);
+            }
+            else if (rlvTags.FindItemByKey(txtKeyword.Text) != null)
+            {
+                tools.showMessageBox("خطا", "این کلیدواژه وجود دارد", false);
+            }
+            else
+            {
+                addTAG(txtKeyword.Text);
+                txtKeyword.Text = "";
+                txtKeyword.Focus();
+                // A keyword typed here is offered in the list from now on.
+                keywordTableAdapter.Fill(chapYarDataSet.keyword);
+            }
+        }
+
+        /// <summary>
+        /// The tag's key is its text, so a repeat is found by FindItemByKey.
+        /// </summary>
+        private void addTAG(string p)
+        {
+            ListViewDataItem tagItem = new ListViewDataItem();
+            tagItem.Text = p;
+            tagItem.Key = p;
+            tagItem.Value = p;
+            tagItem.Image = mChapyar.Properties.Resources.tag1;
+            rlvTags.Items.Add(tagItem);
+        }
+
         int insertOrderSpecifications()
         {
             // Builds the entry timestamp from the picked date plus the time text with every '-'

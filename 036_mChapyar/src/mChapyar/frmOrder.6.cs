@@ -98,7 +98,7 @@ namespace mChapyar
 
                 updateAllPricesInOrderItem(false, false);
 
-                barlblNotification.Text = "شما در حال ویرایش آیتم " + BELNOREL.TypeExtension.StringExtension.Join(" / ", new object[] { oic.CAPTION, oic.KALA_NAME }) + " هستید";
+                barlblNotification.Text = "شما در حال ویرایش آیتم " + BELNOREL.StringExtension.Join(" / ", new object[] { oic.CAPTION, oic.KALA_NAME }) + " هستید";
 
                 InsertEditMode = BELNOREL.InsertEditDeleteEum.edit;
             }
@@ -122,7 +122,7 @@ namespace mChapyar
                 database_classes.usingMaterialSanad_ItemsClass usmCls = new database_classes.usingMaterialSanad_ItemsClass();
                 if (usmCls.selectByRefIDRefType(oic.ID, utils_class.refTypeEnum.orderItems, 0))
                 {
-                    showMessageBox("خطا", "از قبل برای آیتم " + BELNOREL.TypeExtension.StringExtension.AddToSet(oic.KALA_NAME, oic.CAPTION, " / ") + " سند مواد مصرفی به شماره " + usmCls.USING_MATERIAL_SANAD_ID + " زده شده است، ابتدا باید این سند حذف شود تا بتوانید این آیتم را ویرایش کنید", TopMost);
+                    showMessageBox("خطا", "از قبل برای آیتم " + BELNOREL.StringExtension.AddToSet(oic.KALA_NAME, oic.CAPTION, " / ") + " سند مواد مصرفی به شماره " + usmCls.USING_MATERIAL_SANAD_ID + " زده شده است، ابتدا باید این سند حذف شود تا بتوانید این آیتم را ویرایش کنید", TopMost);
                     return true;
                 }
                 return false;
@@ -423,16 +423,16 @@ namespace mChapyar
         {
             using (frmManageUser fmu = new frmManageUser())
             {
-                fmu.selectMode = true;
+                fmu.SelectMode = true;
                 fmu.userType = BELNOREL.ChapyarBT.BUS.userTypeEnum.designer;
                 fmu.ShowDialog();
                 // The designer list is reloaded after the dialog so that users added there can be
                 // selected. This one fills chapYarDataSet1, while the item-level button fills
                 // chapYarDataSet.
                 usersTableAdapter.Fill(this.chapYarDataSet1.users, true, 1, false);
-                if (fmu.selectedID != -1)
+                if (fmu.SelectedID != -1)
                 {
-                    cmxRelateDesignerInRelatedDesign.SelectedValue = fmu.selectedID;
+                    cmxRelateDesignerInRelatedDesign.SelectedValue = fmu.SelectedID;
                 }
             }
         }
@@ -440,13 +440,13 @@ namespace mChapyar
         {
             using (frmManageUser fmu = new frmManageUser())
             {
-                fmu.selectMode = true;
+                fmu.SelectMode = true;
                 fmu.userType = BELNOREL.ChapyarBT.BUS.userTypeEnum.designer;
                 fmu.ShowDialog();
                 usersTableAdapter.Fill(this.chapYarDataSet.users, true, 1, false);
-                if (fmu.selectedID != -1)
+                if (fmu.SelectedID != -1)
                 {
-                    cmxRelatedDesignerInOrderItem.SelectedValue = fmu.selectedID;
+                    cmxRelatedDesignerInOrderItem.SelectedValue = fmu.SelectedID;
                 }
             }
         }
@@ -585,7 +585,7 @@ namespace mChapyar
                 {
                     // With show-all on, the full service list is loaded, and the raste and group
                     // are left as they are.
-                    serviceTableAdapter.Fill(chapYarDataSet2.service);
+                    serviceTableAdapter.FillByExtendedRow(chapYarDataSet2.service);
                 }
                 else
                 {
@@ -686,11 +686,9 @@ namespace mChapyar
             if (cmxCustomer.SelectedValue != null)
             {
 
-                using (frmAccountReport fmar = new frmAccountReport(""))
+                // The cast assumes the customer combo holds an int value.
+                using (frmAccountReport fmar = new frmAccountReport("", false, BELNOREL.Enums.AccountReportPageType.singlePerson, (int)cmxCustomer.SelectedValue))
                 {
-                    // The cast assumes the customer combo holds an int value.
-                    fmar.personID = (int)cmxCustomer.SelectedValue;
-                    fmar.pageType = 1;
                     fmar.ShowDialog();
                 }
             }

@@ -211,7 +211,7 @@ namespace mChapyar
         {
             if (chxShowAll_services.Checked)
             {
-                this.serviceTableAdapter.Fill(this.chapYarDataSet1.service);
+                this.serviceTableAdapter.FillByExtendedRow(this.chapYarDataSet1.service);
             }
             else
             {
@@ -225,7 +225,7 @@ namespace mChapyar
         {
             if (chxShowAll_orderService.Checked)
             {
-                this.serviceTableAdapter.Fill(this.chapYarDataSet2.service);
+                this.serviceTableAdapter.FillByExtendedRow(this.chapYarDataSet2.service);
             }
             else
             {
@@ -305,7 +305,10 @@ namespace mChapyar
                 {
                     gpxKalaRemain.Visible = true;
                     kalaLogClass klc = new kalaLogClass();
-                    klc.getStoreKalaRemainQuantity((int)(cmxStore.SelectedValue ?? -1), (int)(cmxKala.SelectedValue ?? -1),  -1, -1, DateTime.MinValue, DateTime.MinValue, -1, -1, -2, -1, refTypeEnum.unKnown);
+                    decimal sumQtyMultiplyMetraj = 0, sumVahedQty = 0;
+                    klc.getStoreKalaRemainQuantity_UCOrderItem((int)(cmxStore.SelectedValue ?? -1), (int)(cmxKala.SelectedValue ?? -1), ref sumQtyMultiplyMetraj, ref sumVahedQty);
+                    klc.SUM_QTY_MULTIPLY_METRAJ = sumQtyMultiplyMetraj;
+                    klc.SUM_VAHED_QTY = sumVahedQty;
 
                     // Rounded to 2 decimals. For kala that are not quantity-based, "---" is shown
                     // instead of a number.
@@ -372,7 +375,7 @@ namespace mChapyar
 
         private void btnPrevPhaseSize_Click(object sender, EventArgs e)
         {
-            if (pageType == (int)orderTypeEnum.mix) pageViewItems.SelectedPage = pageRelateFiles;
+            if (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder) pageViewItems.SelectedPage = pageRelateFiles;
             else pageViewItems.SelectedPage = pageChooseItem;
         }
 
@@ -388,7 +391,7 @@ namespace mChapyar
 
         private void btnNextPhase_priceCalc_Click_1(object sender, EventArgs e)
         {
-            mainPageView.SelectedPage = pageType == (int)orderTypeEnum.mix ? pageOrderServices : pageConfirm;
+            mainPageView.SelectedPage = pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? pageOrderServices : pageConfirm;
         }
 
 
@@ -415,7 +418,7 @@ namespace mChapyar
 
                 // A mix order passes -1 for the order type, otherwise the normal type, and the
                 // partner list is filtered by that.
-                this.personTableAdapter.FillByExtendedRow(orderDataSet1.person, 0, (pageType == (int)orderTypeEnum.mix) ? -1 : (int)orderTypeEnum.normal, 1);
+                this.personTableAdapter.FillByExtendedRow(orderDataSet1.person, 0, (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder) ? -1 : 1, 1);
                 cmxPartner_kala.SelectedValue = remmembered_drop_down_selected_value;
 
             }
@@ -513,7 +516,7 @@ namespace mChapyar
                     remmembered_drop_down_selected_value = f.selectedID;
                 }
 
-                this.personTableAdapter.FillByExtendedRow(orderDataSet1.person, 0, (pageType == (int)orderTypeEnum.mix) ? -1 : (int)orderTypeEnum.normal, 1);
+                this.personTableAdapter.FillByExtendedRow(orderDataSet1.person, 0, (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder) ? -1 : 1, 1);
                 cmxPartner_services.SelectedValue = remmembered_drop_down_selected_value;
 
             }
@@ -533,7 +536,7 @@ namespace mChapyar
                 {
                     remmembered_drop_down_selected_value = f.selectedID;
                 }
-                this.personTableAdapter.FillByExtendedRow(orderDataSet1.person, 0, (pageType == (int)orderTypeEnum.mix) ? -1 : (int)orderTypeEnum.normal, 1);
+                this.personTableAdapter.FillByExtendedRow(orderDataSet1.person, 0, (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder) ? -1 : 1, 1);
                 cmxPartnerInOverallServices.SelectedValue = remmembered_drop_down_selected_value;
 
             }
@@ -558,7 +561,7 @@ namespace mChapyar
             // the field is left unchanged.
             if (pg.select((int)priceOwnersEnum.partner, p.PRICE_GROUP_ID, (int)(cmxServices.SelectedValue ?? -1)))
             {
-                txtBuyPriceInItemServices.Text = pageType==(int)orderTypeEnum.mix? pg.BUY_PRICE.ToString() : "0";
+                txtBuyPriceInItemServices.Text = pageType==(int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder? pg.BUY_PRICE.ToString() : "0";
             }
             updateAllPricesInOrderItem(false, false);
         }
@@ -783,6 +786,31 @@ namespace mChapyar
         private void txtQtyInSanad_TextChanged(object sender, EventArgs e)
         {
             calcTirajZink();
+        }
+
+        /// <summary>
+        /// The area in square metres; centimetres are divided by 100 first, so 120 by 80 cm gives
+        /// 0.96. The flag keeps txtMetrajMoraba's own handler from taking the write for a user edit.
+        /// </summary>
+        private void calcMetrajMorabae()
+        {
+            allowChangingcalcMetrajMorabae = false;
+            decimal width = rdbCM.IsChecked ? txtWidth.decimal_number / 100 : txtWidth.decimal_number;
+            decimal height = rdbCM.IsChecked ? txtHeight.decimal_number / 100 : txtHeight.decimal_number;
+            txtMetrajMoraba.Text = Math.Round(width * height, 4).ToString();
+            allowChangingcalcMetrajMorabae = true;
+        }
+
+        /// <summary>
+        /// The print run is the item quantity times the kala's amount per unit; the plate run is
+        /// that divided by the quantity per sheet, or the whole run when no quantity is given.
+        /// </summary>
+        private void calcTirajZink()
+        {
+            decimal tiraj = txtQtyKala.decimal_number * kc.AMOUNT_IN_VAHED;
+            txtTiraj.Text = tools.numberToMoney(tiraj.ToString(), true);
+            decimal zink = txtQtyInSanad.decimal_number != 0 ? tiraj / txtQtyInSanad.decimal_number : tiraj;
+            txtTirajZink.Text = tools.numberToMoney(zink.ToString(), true);
         }
 
         private void txtWidthAndHeight_TextChanged(object sender, EventArgs e)

@@ -481,12 +481,12 @@ namespace mChapyar
                     else
                     {
                         btnSearchUserInItem.Visible = lblRelatedDesignInOrderItem.Visible = cmxRelatedDesignerInOrderItem.Visible = false;
-                        if (pageType != (int)pageTypeEnum.Designer) // برای طراحی پیدا نمی شود
+                        if (pageType != (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.Designer) // برای طراحی پیدا نمی شود
                             chxHaveDesign.Visible = true;
                     }
                     // Only the distribute page toggles the offset/digital layout. The nested if is
                     // the whole body of this if, so other pages skip both calls.
-                    if (pageType == (int)pageTypeEnum.distribute)
+                    if (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.distribute)
                         // Make stuff visible or not
                         if ((int)((Telerik.WinControls.UI.RadDropDownList)sender).SelectedValue == (int)rasteEnum.دیجیتال ||
                             (int)((Telerik.WinControls.UI.RadDropDownList)sender).SelectedValue == (int)rasteEnum.افست)
@@ -558,11 +558,11 @@ namespace mChapyar
             priceGroupClass pr = new priceGroupClass();
             personClass per = new personClass();
             per.select((int)(cmxPartner_kala.SelectedValue ?? -1), true, false);
-            if (pr.select((int)priceGroupTypes.خدمات, per.PRICE_GROUP_ID, (int)(this.cmxServicesInOverallService.SelectedValue ?? -1)))
+            if (pr.select((int)PriorityHandler.priceGroupTypeEnum.Service, per.PRICE_GROUP_ID, (int)(this.cmxServicesInOverallService.SelectedValue ?? -1)))
             {
                 // The real buy price is shown only on the machinarScreen page; every other page
                 // gets 0. When no price is found, the box keeps its previous text.
-                txtBuyPriceInOverallServices.Text = pageType == (int)pageTypeEnum.machinarScreen ? pr.BUY_PRICE.ToString() : "0";
+                txtBuyPriceInOverallServices.Text = pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.machinarScreen ? pr.BUY_PRICE.ToString() : "0";
             }
             updateAllPricesInOrderItem(false, false);
         }

@@ -360,5 +360,442 @@ namespace mChapyar
             storeclass.closeConnection();
         }
 
+        /// <summary>
+        /// The lists of the form are filled once: papers, default paper sizes, units, trades and
+        /// the two enum lists; the groups follow the chosen trade.
+        /// </summary>
+        private void initDataSets()
+        {
+            paperTableAdapter.Fill(chapYarDataSet.paper);
+            defaultPaperSizeTableAdapter.FillByExtendedRow(chapYarDataSet.defaultPaperSize);
+            vahedTableAdapter.Fill(chapYarDataSet.vahed);
+            rasteTableTableAdapter.FillByExtended(chapYarDataSet.rasteTable, false, false, false, true);
+
+            vtemcs = vtemc.getList();
+            vahedTypeEnumManagerBindingSource.DataSource = vtemcs;
+            vahedTypeEnumManagerBindingSource.ResetBindings(false);
+
+            pctemcs = pctemc.getFrmKalaList();
+            priceCalcTypeEnumManagerBindingSource.DataSource = pctemcs;
+            priceCalcTypeEnumManagerBindingSource.ResetBindings(false);
+
+            ucFormula1.LoadDataSet();
+            cmxRaste_SelectedIndexChanged(null, null);
+            cmxPriceCalcType_SelectedIndexChanged(null, null);
+        }
+
+        /// <summary>
+        /// A new kala gets the next free code; an existing one, or the one copied, is read and
+        /// shown. A copy keeps the new code.
+        /// </summary>
+        private void initFormInUpdateMode()
+        {
+            if (ID == -1)
+            {
+                kc.selectMaxID();
+                nudID.Value = kc.ID + 1;
+                nudID.Enabled = true;
+            }
+            if (ID != -1 || CopyMode)
+            {
+                kc.select(CopyMode ? CopyID : ID, true, false);
+                if (!CopyMode)
+                {
+                    nudID.Value = kc.ID;
+                    nudID.Enabled = false;
+                }
+                txtName.Text = kc.NAME;
+                // The groups of the trade are filled once the group is known, so the fill of the
+                // trade's handler is held back meanwhile.
+                allowFillGroups = false;
+                cmxRaste.SelectedValue = kc.RASTE;
+                allowFillGroups = true;
+                groupsTableAdapter.FillByRaste(chapYarDataSet.groups, kc.RASTE, 2);
+                cmxGroups.SelectedValue = kc.GROUP_ID;
+                txtDescription.Text = kc.DESCRIPTION;
+                txtDelay.Text = kc.DELIVERY_DELAY.ToString();
+                cmxVahedType.SelectedValue = (int)kc.VAHED_TYPE;
+                cmxRelatedVahed.SelectedValue = kc.VAHED_ID;
+                txtAmountInVahed.Text = kc.AMOUNT_IN_VAHED.ToString();
+                txtDefaultQty.Text = kc.DEFAULT_QTY.ToString();
+                rdbDefaultCM.IsChecked = kc.DEFAULT_METRAJ == 2;
+                cmxDefaultPaperSizes.SelectedValue = kc.DEFAULT_PAPER_SIZE_ID;
+                txtWidth.Text = kc.DEFAULT_WIDTH.ToString();
+                txtHeight.Text = kc.DEFAULT_HEIGHT.ToString();
+                cmxPriceCalcType.SelectedValue = (int)kc.PRICE_CALC_TYPE;
+                ucFormula1.Formula = kc.PRICE_CALC_TYPE == priceCalcTypeEnum.formula_based ? kc.FORMULA : "";
+                txtDefaultPass.Text = kc.PASS.ToString();
+                txtPass3time.Text = kc.PASS3_TIME.ToString();
+                txtFormulaInTime.Text = kc.TIME_FORMULA;
+                // One weight is stored; large format shows it on its page, offset and digital on theirs.
+                if (kc.RASTE == (int)BELNOREL.ChapyarBT.Utils.rasteEnum.largeFormat)
+                {
+                    txtWeight.Text = kc.WEIGHT.ToString();
+                    txtWeightPasvand.Text = kc.WEIGHT_PASVAND;
+                }
+                else
+                {
+                    txtWeightOffset.Text = kc.WEIGHT.ToString();
+                    txtWeightPasvandOffset.Text = kc.WEIGHT_PASVAND;
+                }
+                rdbYesItsPaper.IsChecked = kc.IS_PAPER;
+                rdbNoItsNotPaper.IsChecked = !kc.IS_PAPER;
+                cmxRelatedPaper.SelectedValue = kc.PAPER_ID;
+                chxIsOnline.Checked = kc.KALA_TYPE == kalaOrServiceTypeEnum.online;
+                chxIsEstelam.Checked = kc.IS_ESTELAM;
+                chxIsPriceShow.Checked = kc.IS_PRICE_SHOW;
+                chxIsEstelam.Enabled = chxIsPriceShow.Enabled = chxIsOnline.Checked;
+                chxCustomSize.Checked = kc.CUSTOM_SIZE;
+                chxHaveToLogStore.Checked = kc.HAVE_TO_LOG_STORE;
+                switch (kc.VAHED_PRICE_CALC_TYPE_FOR_FORMULA)
+                {
+                    case vahedPriceCalcTypeForFormulaEnum.itsPrice: rdbItsPrice.Checked = true; break;
+                    case vahedPriceCalcTypeForFormulaEnum.kalaQtyBased: rdbKalaQtyBased.Checked = true; break;
+                    case vahedPriceCalcTypeForFormulaEnum.amountInVahedBased: rdbAmountInVahedBAsed.Checked = true; break;
+                }
+
+                defaultKalaSizeClass dksc = new defaultKalaSizeClass();
+                dksc.openConnection();
+                defaultKalaSizeClassBindingSource.DataSource = dksc.getList(dksc.selectRelToColumn(defaultKalaSizeEnum.kalaID.ToString(), CopyMode ? CopyID : ID));
+                defaultKalaSizeClassBindingSource.ResetBindings(false);
+                dksc.closeConnection();
+
+                // Opening stock is entered only when a kala is first made.
+                if (!CopyMode)
+                    mainPageView.Pages.Remove(pageInitLog);
+            }
+            else
+            {
+                chxIsPriceShow.Checked = true;
+                chxIsEstelam.Enabled = chxIsPriceShow.Enabled = chxIsOnline.Checked;
+            }
+        }
+
+        private void btnSubmit_Click(object sender, EventArgs e)
+        {
+            ValidateChildren(ValidationConstraints.Enabled);
+            int raste = (int)(cmxRaste.SelectedValue ?? -1);
+            if (string.IsNullOrWhiteSpace(txtName.Text))
+            {
+                toolsSpace.tools.showMessageBox("خطا", "نام کالا را مشخص نکرده‌اید", false);
+                txtName.Focus();
+            }
+            else if (raste == -1)
+            {
+                toolsSpace.tools.showMessageBox("خطا", "نام رسته را مشخص نکرده‌اید", false);
+                cmxRaste.Focus();
+            }
+            else if ((int)(cmxGroups.SelectedValue ?? -1) == -1)
+            {
+                toolsSpace.tools.showMessageBox("خطا", "نام گروه را مشخص نکرده‌اید", false);
+                cmxGroups.Focus();
+            }
+            else if ((int)(cmxRelatedVahed.SelectedValue ?? -1) == -1)
+            {
+                toolsSpace.tools.showMessageBox("خطا", "واحد را مشخص نکرده‌اید", false);
+                cmxRelatedVahed.Focus();
+            }
+            else if ((int)(cmxPriceCalcType.SelectedValue ?? -1) == -1)
+            {
+                toolsSpace.tools.showMessageBox("خطا", "نحوه محاسبه قیمت را مشخص نکرده‌اید", false);
+                cmxPriceCalcType.Focus();
+            }
+            else if ((int)cmxPriceCalcType.SelectedValue == (int)priceCalcTypeEnum.formula_based && string.IsNullOrWhiteSpace(ucFormula1.Formula))
+            {
+                toolsSpace.tools.showMessageBox("خطا", "فرمول را مشخص نکرده‌اید", false);
+                ucFormula1.FormulaTextBox.Focus();
+            }
+            else
+            {
+                priceCalcTypeEnum priceCalcType = (priceCalcTypeEnum)(int)cmxPriceCalcType.SelectedValue;
+                string formula = priceCalcType == priceCalcTypeEnum.formula_based ? ucFormula1.Formula.Replace(" ", "") : "";
+                bool largeFormat = raste == (int)BELNOREL.ChapyarBT.Utils.rasteEnum.largeFormat;
+                decimal weight = largeFormat ? txtWeight.decimal_number : txtWeightOffset.decimal_number;
+                string weightPasvand = largeFormat ? txtWeightPasvand.Text : txtWeightPasvandOffset.Text;
+                BELNOREL.ChapyarBT.BUS.vahedTypeEnum vahedType = (BELNOREL.ChapyarBT.BUS.vahedTypeEnum)(int)(cmxVahedType.SelectedValue ?? -1);
+                kalaOrServiceTypeEnum kalaType = chxIsOnline.Checked ? kalaOrServiceTypeEnum.online : kalaOrServiceTypeEnum.notOnline;
+                int paperID = rdbYesItsPaper.IsChecked ? (int)(cmxRelatedPaper.SelectedValue ?? -1) : -1;
+                if (ID != -1)
+                {
+                    kc.update(ID, txtName.Text, raste, (int)cmxGroups.SelectedValue, paperID, txtDescription.Text, vahedType,
+                        (int)cmxRelatedVahed.SelectedValue, cmxRelatedVahed.Text, txtAmountInVahed.decimal_number, rdbDefaultCM.IsChecked ? 2 : 1,
+                        (int)(cmxDefaultPaperSizes.SelectedValue ?? -1), txtWidth.decimal_number, txtHeight.decimal_number, txtDefaultQty.decimal_number,
+                        (int)txtDelay.decimal_number, priceCalcType, txtDefaultPass.decimal_number, weight, weightPasvand, rdbYesItsPaper.IsChecked,
+                        formula, txtPass3time.decimal_number, txtFormulaInTime.Text, kalaType, chxIsEstelam.Checked, chxCustomSize.Checked,
+                        chxHaveToLogStore.Checked, getVahedPriceCalcTypeForFormula(), chxIsPriceShow.Checked);
+                }
+                else
+                {
+                    ID = kc.insert((int)nudID.Value, txtName.Text, raste, (int)cmxGroups.SelectedValue, paperID, txtDescription.Text, vahedType,
+                        (int)cmxRelatedVahed.SelectedValue, cmxRelatedVahed.Text, txtAmountInVahed.decimal_number, rdbDefaultCM.IsChecked ? 2 : 1,
+                        (int)(cmxDefaultPaperSizes.SelectedValue ?? -1), txtWidth.decimal_number, txtHeight.decimal_number, txtDefaultQty.decimal_number,
+                        (int)txtDelay.decimal_number, priceCalcType, txtDefaultPass.decimal_number, weight, weightPasvand, rdbYesItsPaper.IsChecked,
+                        formula, txtPass3time.decimal_number, txtFormulaInTime.Text, false, kalaType, chxIsEstelam.Checked, chxCustomSize.Checked,
+                        chxHaveToLogStore.Checked, getVahedPriceCalcTypeForFormula(), false, chxIsPriceShow.Checked);
+                }
+                if (ID != -1)
+                {
+                    // Sizes added to the list in this form (id -1) are stored for the kala.
+                    foreach (object item in defaultKalaSizeClassBindingSource.List)
+                    {
+                        defaultKalaSizeClass size = item as defaultKalaSizeClass;
+                        if (size != null && size.ID == -1)
+                            new defaultKalaSizeClass().insert(ID, size.WIDTH, size.HEIGHT, size.IS_CM, size.QTY, size.ENTRY_DATE, size.NAME);
+                    }
+                    submitted = true;
+                    Close();
+                }
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            submitted = false;
+            Close();
+        }
+
+        private void btnAddGroup_Click(object sender, EventArgs e)
+        {
+            using (frmGroups f = new frmGroups())
+            {
+                f.raste = (BELNOREL.ChapyarBT.Utils.rasteEnum)(int)(cmxRaste.SelectedValue ?? -1);
+                f.ShowDialog();
+                if (cmxRaste.SelectedValue != null)
+                    groupsTableAdapter.FillByRaste(chapYarDataSet.groups, (int)cmxRaste.SelectedValue, 2);
+            }
+        }
+
+        private void btnAddVahed_Click(object sender, EventArgs e)
+        {
+            using (BELNOREL.ChapyarForms.frmManageVahed frm = new BELNOREL.ChapyarForms.frmManageVahed())
+            {
+                frm.ShowDialog();
+                vahedTableAdapter.Fill(chapYarDataSet.vahed);
+            }
+        }
+
+        private void btnAddDefaultPaperSize_Click(object sender, EventArgs e)
+        {
+            using (frmDefaultPaperSize f = new frmDefaultPaperSize())
+            {
+                f.ShowDialog();
+                defaultPaperSizeTableAdapter.FillByExtendedRow(chapYarDataSet.defaultPaperSize);
+            }
+        }
+
+        private void btnAddPapaer_Click(object sender, EventArgs e)
+        {
+            using (frmPaper f = new frmPaper())
+            {
+                f.ShowDialog();
+                paperTableAdapter.Fill(chapYarDataSet.paper);
+            }
+        }
+
+        private void rdbYesItsPaper_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        {
+            pnlPaper.Visible = rdbYesItsPaper.IsChecked;
+        }
+
+        /// <summary>
+        /// The groups follow the trade, and each trade shows its own page: large format its page,
+        /// offset and digital theirs.
+        /// </summary>
+        private void cmxRaste_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmxRaste.SelectedValue == null || !(cmxRaste.SelectedValue is int))
+                return;
+            int raste = (int)cmxRaste.SelectedValue;
+            if (allowFillGroups)
+                groupsTableAdapter.FillByRaste(chapYarDataSet.groups, raste, 2);
+            pageLargeformat.Item.Visibility = raste == (int)BELNOREL.ChapyarBT.Utils.rasteEnum.largeFormat ? Telerik.WinControls.ElementVisibility.Visible : Telerik.WinControls.ElementVisibility.Collapsed;
+            pageOffsetAndDigitall.Item.Visibility = raste == (int)BELNOREL.ChapyarBT.Utils.rasteEnum.offset || raste == (int)BELNOREL.ChapyarBT.Utils.rasteEnum.digital ? Telerik.WinControls.ElementVisibility.Visible : Telerik.WinControls.ElementVisibility.Collapsed;
+        }
+
+        private void cmxVahedType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmxVahedType.SelectedValue == null || !(cmxVahedType.SelectedValue is int))
+                return;
+            int id = (int)cmxVahedType.SelectedValue;
+            pnlRelateVahed.Visible = id != (int)BELNOREL.ChapyarBT.BUS.vahedTypeEnum.Initiator;
+            if (id == (int)BELNOREL.ChapyarBT.BUS.vahedTypeEnum.metric_based)
+                cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.metric_based;
+            else if (id == (int)BELNOREL.ChapyarBT.BUS.vahedTypeEnum.quantity_based)
+                cmxPriceCalcType.SelectedValue = (int)priceCalcTypeEnum.quantity_based;
+        }
+
+        /// <summary>
+        /// The formula rows of the price layout show only for a formula price.
+        /// </summary>
+        private void cmxPriceCalcType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool formula = cmxPriceCalcType.SelectedValue is int && (int)cmxPriceCalcType.SelectedValue == (int)priceCalcTypeEnum.formula_based;
+            gpcFormula.Enabled = formula;
+            tlpPriceType.RowStyles[1].Height = formula ? 100 : 0;
+            tlpPriceType.RowStyles[2].Height = formula ? 100 : 0;
+        }
+
+        private void txtDefaultQty_TextChanged(object sender, EventArgs e)
+        {
+            if (cmxRelatedVahed.SelectedValue != null)
+            {
+                vahedClass vc = new vahedClass();
+                vc.select((int)cmxRelatedVahed.SelectedValue, false);
+                lblVahedNameWithAmount.Text = vc.NAME + " (" + (txtAmountInVahed.decimal_number * txtDefaultQty.decimal_number).ToString() + ")";
+            }
+        }
+
+        #region Validations
+        private void control_validated(object sender, EventArgs e)
+        {
+            errorProvider1.SetError((Control)sender, "");
+        }
+
+        private void nudID_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            // Only a new kala's code is checked: zero is not a code, and a code in use is taken.
+            if (nudID.Enabled)
+            {
+                if (nudID.Value == 0)
+                {
+                    stopIt = true;
+                    errorProvider1.SetError(nudID, "مقدار صفر معتبر نیست");
+                }
+                else if (new mChapyar.database_classes.kalaClass().select((int)nudID.Value, false, false))
+                {
+                    stopIt = true;
+                    errorProvider1.SetError(nudID, "این کد وجود دارد");
+                }
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void txtName_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (String.IsNullOrEmpty(((TextBox)sender).Text))
+            {
+                stopIt = true;
+                errorProvider1.SetError((Control)sender, "پر کردن این فیلد اجباری است");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxRaste_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (cmxRaste.SelectedValue == null || (int)cmxRaste.SelectedValue == -1)
+            {
+                stopIt = true;
+                errorProvider1.SetError(cmxRaste, "لطفا مقدار معتبری وارد نمایید");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxGroups_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (cmxGroups.SelectedValue == null)
+            {
+                stopIt = true;
+                errorProvider1.SetError(cmxGroups, "لطفا مقدار معتبری وارد نمایید");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxVahedType_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (cmxVahedType.SelectedValue == null || (int)cmxVahedType.SelectedValue == -1)
+            {
+                stopIt = true;
+                errorProvider1.SetError(cmxVahedType, "لطفا مقدار معتبری وارد نمایید");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxRelatedVahed_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (cmxRelatedVahed.SelectedValue == null)
+            {
+                stopIt = true;
+                errorProvider1.SetError(cmxRelatedVahed, "لطفا مقدار معتبری وارد نمایید");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxDefaultPaperSizes_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (cmxDefaultPaperSizes.SelectedValue == null)
+            {
+                stopIt = true;
+                errorProvider1.SetError(cmxDefaultPaperSizes, "لطفا مقدار معتبری وارد نمایید");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void txtAmountInVahed_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (txtAmountInVahed.decimal_number <= 0)
+            {
+                stopIt = true;
+                errorProvider1.SetError(txtAmountInVahed, "حداقل تعداد در واحد یک می باشد");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxPriceCalcType_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (cmxPriceCalcType.SelectedValue == null || (int)cmxPriceCalcType.SelectedValue == -1)
+            {
+                stopIt = true;
+                errorProvider1.SetError(cmxPriceCalcType, "لطفا مقدار معتبری وارد نمایید");
+            }
+            if ((int)(cmxPriceCalcType.SelectedValue ?? -1) == (int)priceCalcTypeEnum.formula_based && ucFormula1.Formula == "")
+            {
+                stopIt = true;
+                errorProvider1.SetError(ucFormula1.FormulaTextBox, "فرمول مورد نظر را مشخص کنید، این فیلد نمی تواند خالی باشد");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxPriceCalcType_Validated(object sender, EventArgs e)
+        {
+            errorProvider1.SetError(cmxPriceCalcType, "");
+            errorProvider1.SetError(ucFormula1.FormulaTextBox, "");
+        }
+
+        /// <summary>
+        /// The pass counts are needed for offset and digital kalas only.
+        /// </summary>
+        private void txtDefaultPass_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            int raste = (int)(cmxRaste.SelectedValue ?? -1);
+            if ((raste == (int)BELNOREL.ChapyarBT.Utils.rasteEnum.offset || raste == (int)BELNOREL.ChapyarBT.Utils.rasteEnum.digital)
+                && ((farsiTextBox)sender).decimal_number < 0)
+            {
+                stopIt = true;
+                errorProvider1.SetError((Control)sender, "مقدار معتبری وارد کنید");
+            }
+            e.Cancel = stopIt;
+        }
+
+        private void cmxRelatedPaper_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool stopIt = false;
+            if (rdbYesItsPaper.IsChecked && (int)(cmxRelatedPaper.SelectedValue ?? -1) == -1)
+            {
+                stopIt = true;
+                errorProvider1.SetError(cmxRelatedPaper, "مقدار معتبری وارد کنید");
+            }
+            e.Cancel = stopIt;
+        }
+        #endregion
     }
 }

@@ -812,7 +812,7 @@ namespace mChapyar
                             // cast assumes mainParent is always that form type.
                             if (mainParent != null)
                             {
-                                ((frmManageOrderItems)mainParent).refreshDGV(refID, oic.ORDER_ID);
+                                ((BELNOREL.ChapyarForms.frmManageOrderItems)mainParent).RefreshDatabaseOnly();
                             }
                         }
                         else if (refTYpe == utils_class.refTypeEnum.orderItemServices)
@@ -918,7 +918,7 @@ namespace mChapyar
                                 SanadAnbarID,
                                 kalaID,
                                 cmxStore.SelectedInt,
-                                this.SanadID, utils_class.refTypeEnum.usingMaterialSanad,
+                                this.SanadID, (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)utils_class.refTypeEnum.usingMaterialSanad,
                                 decimal.Zero,//قیمت خرید
                                 decimal.Zero,
                                 decimal.Zero,
@@ -936,7 +936,7 @@ namespace mChapyar
                                 stuffPrice,
                                 price,
                                 -1,
-                                StuffTypeEnum.Kala,
+                                BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala,
                                 -1,
                                 kc.VAHED_ID,
                                 kalaID,
@@ -947,6 +947,7 @@ namespace mChapyar
                                 decimal.Zero,
                             //------------ویژگی جدید برای این که در گزارشات مانده بدست بیاید گذاشتیم--------
                                 qty * kc.AMOUNT_IN_VAHED,
+                                "", (BELNOREL.ChapyarBT.BUS.priceCalcTypeEnum)kc.PRICE_CALC_TYPE,
                                 ucDatePicker1.SelectedDate.Value);
                     }
 
@@ -1196,6 +1197,14 @@ namespace mChapyar
             if (e.ContextMenuProvider is GridDataCellElement)
             {
                 e.ContextMenu.Items.Clear();
+            }
+        }
+
+        private void MasterTemplate_ToolTipTextNeeded(object sender, ToolTipTextNeededEventArgs e)
+        {
+            if (sender is GridHeaderCellElement)
+            {
+                e.ToolTipText = ((GridHeaderCellElement)sender).Text;
             }
         }
 

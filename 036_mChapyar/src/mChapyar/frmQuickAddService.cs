@@ -329,7 +329,7 @@ namespace mChapyar
                 // be selected.
                 if (chxShowAll.Checked)
                 {
-                    this.serviceTableAdapter.Fill(this.chapYarDataSet.service);
+                    this.serviceTableAdapter.FillByExtendedRow(this.chapYarDataSet.service);
                 }
                 else
                 {
@@ -499,7 +499,8 @@ namespace mChapyar
                 decimal.Zero,//discountPercent
                 this._refType == refTypeEnum.orderItems ? (this.thisOIC.OVERALL_KALA_PRICE + this.thisOIC.OVERALL_DESIGN_PRICE) : this._order_cart.OVERALL_ITEMS_PPRICES,//OverallKalaPriceInFactorItems
                 orderItemService.QTY,
-                config
+                config,
+                null
                 );
 
             // Sell total uses the unit price and percent. The percent base is the line's goods
@@ -529,7 +530,8 @@ namespace mChapyar
                 decimal.Zero,//discountPercent
                 this._refType == refTypeEnum.orderItems ? (this.thisOIC.OVERALL_KALA_PRICE + this.thisOIC.OVERALL_DESIGN_PRICE) : this._order_cart.OVERALL_ITEMS_PPRICES,//OverallKalaPriceInFactorItems
                 orderItemService.QTY,
-                config
+                config,
+                null
                 );
             // -2 is the preview from txt_TextChanged. Other IDs are grid rows whose stored totals
             // are updated.

@@ -3,12 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using BELNOREL;
 using BELNOREL.TypeExtension;
 
 using mChapyar.database_classes;
 using toolsSpace;
 using groupsClass = BELNOREL.ChapyarBT.BUS.groupsClass;
 using sarfasls = BELNOREL.ChapyarBT.BUS.sarfasls;
+using groupTypeEnum = BELNOREL.ChapyarBT.BUS.groupTypeEnum;
 
 namespace mChapyar
 {
@@ -99,7 +101,7 @@ namespace mChapyar
                 // The account is created before the person so that the next row's lookup of the
                 // last sub-account sees this one. Its name is the title, a space, then the full
                 // name.
-                int sarfaslID = srfClass.insert(kolCode, moeinCode, "", kolCode + moeinCode, (onvanShoghli != "" ? onvanShoghli + " " : "") + firstNameLastName, srfClass.GROUP_CODE, srfClass.MAHIAT);
+                int sarfaslID = srfClass.insert(kolCode, moeinCode, "", kolCode + moeinCode, (onvanShoghli != "" ? onvanShoghli + " " : "") + firstNameLastName, srfClass.GROUP_CODE, srfClass.MAHIAT, false, -1, false);
 
 
                 // -1 means no company. It also selects person type 1 instead of 2 in the insert
@@ -122,7 +124,7 @@ namespace mChapyar
                     else
                     {
                         // insert the company into company table first
-                        companyID = companyCls6x.insert(company);
+                        companyID = companyCls6x.insert(company, "", "", "");
                     }
                 }
 
@@ -179,7 +181,7 @@ namespace mChapyar
                 // Only an 11-character mobile is added to the SMS numbers.
                 if (mobile != "")
                     if (mobile.Length == 11)
-                        personSMSMobilesC.insert(mobile.ToString(), id2);
+                        personSMSMobilesC.insert(mobile.ToString(), id2, true);
 
                 // An 8-digit landline is treated as a local number and given the "021" prefix. For
                 // example, "88776655" becomes "02188776655", which then passes the 11-character
@@ -188,7 +190,7 @@ namespace mChapyar
                     tels = tels.Insert(0, "021");
                 if (tels.Length == 11)
                 {
-                    personSMSMobilesC.insert(tels, id2);
+                    personSMSMobilesC.insert(tels, id2, true);
                 }
 
                 // This runs last, after the phone numbers are stored, so the helper columns are
@@ -274,7 +276,7 @@ namespace mChapyar
                 String groupName = tools.convertArabicToFarsiString(GetSdrValueString(sdr, "groupname"));
 
                 // The account name starts with the title from the source row when one is present.
-                int sarfaslID = srfClass.insert(kolCode, moeinCode, "", kolCode + moeinCode, (onvanShoghli != "" ? onvanShoghli + " " : "") + firstNameLastName, srfClass.GROUP_CODE, srfClass.MAHIAT);
+                int sarfaslID = srfClass.insert(kolCode, moeinCode, "", kolCode + moeinCode, (onvanShoghli != "" ? onvanShoghli + " " : "") + firstNameLastName, srfClass.GROUP_CODE, srfClass.MAHIAT, false, -1, false);
 
 
                 int companyID = -1;
@@ -329,7 +331,7 @@ namespace mChapyar
                 PersonSMSMobilesClass personSMSMobilesC = new PersonSMSMobilesClass();
                 if (mobile != "")
                     if (mobile.Length == 11)
-                        personSMSMobilesC.insert(mobile.ToString(), id2);
+                        personSMSMobilesC.insert(mobile.ToString(), id2, true);
 
                 personEmailsClass personEmailsClass = new personEmailsClass();
                 if (emails.ToString() != "")
@@ -354,7 +356,7 @@ namespace mChapyar
                     else
                     {
                         // insert the group into groups table first
-                        gid = gCls.insert(groupName, groupTypeEnum.relateToPersons);
+                        gid = gCls.insert(groupName, groupTypeEnum.relateToPersons, "", -1);
                     }
 
                     // -1 means no group ID was found or returned, so no link row is written.
@@ -439,7 +441,7 @@ namespace mChapyar
                 String site = GetSdrValueString(sdr, "site");
                 String groupName = tools.convertArabicToFarsiString(GetSdrValueString(sdr, "groupname"));
 
-                int sarfaslID = srfClass.insert(kolCode, moeinCode, "", kolCode + moeinCode, (onvanShoghli != "" ? onvanShoghli + " " : "") + firstNameLastName, srfClass.GROUP_CODE, srfClass.MAHIAT);
+                int sarfaslID = srfClass.insert(kolCode, moeinCode, "", kolCode + moeinCode, (onvanShoghli != "" ? onvanShoghli + " " : "") + firstNameLastName, srfClass.GROUP_CODE, srfClass.MAHIAT, false, -1, false);
 
 
                 int companyID = -1;
@@ -457,7 +459,7 @@ namespace mChapyar
                     else
                     {
                         // insert the company into company table first
-                        companyID = companyCls6x.insert(company);
+                        companyID = companyCls6x.insert(company, "", "", "");
                     }
                 }
 
@@ -516,17 +518,17 @@ namespace mChapyar
                 // are stored.
                 if (mobile1 != "")
                     if (mobile1.Length == 11)
-                        personSMSMobilesC.insert(mobile1.ToString(), id2);
+                        personSMSMobilesC.insert(mobile1.ToString(), id2, true);
                 if (mobile2.ToString() != "")
                     if (mobile2.Length == 11)
-                        personSMSMobilesC.insert(mobile2, id2);
+                        personSMSMobilesC.insert(mobile2, id2, true);
 
                 if (tel1.ToString() != "")
                     if (tel1.Length == 11)
-                        personSMSMobilesC.insert(tel1, id2);
+                        personSMSMobilesC.insert(tel1, id2, true);
                 if (tel2.ToString() != "")
                     if (tel2.Length == 11)
-                        personSMSMobilesC.insert(tel2, id2);
+                        personSMSMobilesC.insert(tel2, id2, true);
                 
                 personEmailsClass personEmailsClass = new personEmailsClass();
                 if (emails.ToString() != "")
@@ -548,7 +550,7 @@ namespace mChapyar
                     else
                     {
                         // insert the group into groups table first
-                        gid = gCls.insert(groupName, groupTypeEnum.relateToPersons);
+                        gid = gCls.insert(groupName, groupTypeEnum.relateToPersons, "", -1);
                     }
 
                     if (!(gid == -1))

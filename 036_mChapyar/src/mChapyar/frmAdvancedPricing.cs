@@ -9,6 +9,9 @@ namespace mChapyar
     using mChapyar.database_classes;
     using System.Transactions;
     using mChapyar.utils_class;
+    using WelsaNex.IValueObjectNS;
+    using orderDataSet = BELNOREL.ChapyarBT.orderDataSet;
+    using AdvancedPricingTypeEnum = BELNOREL.ChapyarBT.BUS.AdvancedPricingTypeEnum;
 
 
     public class frmAdvancedPricing : RadForm
@@ -162,9 +165,15 @@ namespace mChapyar
                 }
                 else
                 {
-                    ucDGVIntervalPricing1.LoadDataSet(pgc.IntervalPricingList);
-                    ucDGVPropertyPricing1.LoadDataSet(pgc.PropertyPricingList);
-                    ucDGVStairPricing1.LoadDataSet(pgc.StairPricingList);
+                    // The price group holds its temporary rows in the BELNOREL.ChapyarBT.BUS
+                    // classes; the grids take the same rows in their own classes.
+                    ucDGVIntervalPricing1.LoadDataSet(pgc.IntervalPricingList.Select(x => new IntervalPricingClass(x.ID, x.PRICE_GROUP_ID, x.REF_ID, x.REFT_YPE, x.GROUP_ID
+                                                        , x.FROM_VALUE, x.TO_VALUE, x.BUY_PRICE, x.BUY_PERCENT, x.SELL_PRICE, x.SELL_PERCENT)).ToList());
+                    ucDGVPropertyPricing1.LoadDataSet(pgc.PropertyPricingList.Select(x => new PropertyPricingClass(x.ID, x.PRICE_GROUP_ID, x.REF_ID, x.REF_TYPE, x.GROUP_ID
+                                                        , x.PROPERTY_ID, x.PROPERTY_VALUE == null ? null : System.Text.Encoding.UTF8.GetString(x.PROPERTY_VALUE), x.ADD_OR_DECREASE
+                                                        , x.BUY_PRICE, x.BUY_PERCENT, x.SELL_PRICE, x.SELL_PERCENT, x.IS_ZARIB)).ToList());
+                    ucDGVStairPricing1.LoadDataSet(pgc.StairPricingList.Select(x => new StairPricingClass(x.ID, x.PRICE_GROUP_ID, x.REF_ID, x.REF_TYPE, x.GROUP_ID
+                                                        , x.STAIR_VOLUME, x.BUY_PRICE, x.BUY_PERCENT, x.SELL_PRICE, x.SELL_PERCENT)).ToList());
                 }
 
                 // Designer settings for these controls are not assumed to be current here. The tab
@@ -176,7 +185,7 @@ namespace mChapyar
             }
             catch (System.Exception ex)
             {
-                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.formLoad, ex, _isfatal: true);
+                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.formLoad, ex, true);
                 // The close is deferred with BeginInvoke because Close is not called directly from
                 // inside the Load handler.
                 this.BeginInvoke(new MethodInvoker(this.Close));
@@ -236,36 +245,35 @@ namespace mChapyar
                         {
                             var row = item.Row as orderDataSet.IntervalPricingRow;
 
-                            ipc.insert(priceGroupID: PriceGroupID, refID: pgc.REF_ID, kindOrService: pgc.KIND_OR_SERVICE
-                                        , refpricegroupiD: pgc.PRICE_GROUP_ID, fromValue: (decimal)row.fromValue, toValue: (decimal)row.toValue
-                                        , buyPrice: row.buyPrice, buyPercent: row.buyPercent
-                                        , sellPrice: row.sellPrice, sellPercent: row.sellPercent
-                                        , isForProperty: false);
+                            ipc.insert(_priceGroupID: PriceGroupID, _refID: pgc.REF_ID, _refType: pgc.KIND_OR_SERVICE
+                                        , _groupID: pgc.PRICE_GROUP_ID, _fromValue: (decimal)row.fromValue, _toValue: (decimal)row.toValue
+                                        , _buyPrice: row.buyPrice, _buyPercent: row.buyPercent
+                                        , _sellPrice: row.sellPrice, _sellPercent: row.sellPercent);
                         }
 
                         foreach (DataRowView item in ucDGVPropertyPricing1.DataSource)
                         {
                             var row = item.Row as orderDataSet.PropertyPricingRow;
 
-                            ppc.insert(priceGroupID: PriceGroupID, refID: pgc.REF_ID, kindOrService: pgc.KIND_OR_SERVICE
-                                        , refpricegroupiD: pgc.PRICE_GROUP_ID, propID: row.propertyID, propValue: row.propertyValue
-                                        , addOrDecrease: row.addOrDecrease
-                                        , buyPrice: row.buyPrice, buyPercent: row.buyPercent
-                                        , sellPrice: row.sellPrice, sellPercent: row.sellPercent, row.isZarib, false);
+                            ppc.insert(_priceGroupID: PriceGroupID, _refID: pgc.REF_ID, _refType: pgc.KIND_OR_SERVICE
+                                        , _groupID: pgc.PRICE_GROUP_ID, _propertyID: row.propertyID, _propertyValue: row.propertyValue == null ? null : System.Text.Encoding.UTF8.GetString(row.propertyValue)
+                                        , _addOrDecrease: row.addOrDecrease
+                                        , _buyPrice: row.buyPrice, _buyPercent: row.buyPercent
+                                        , _sellPrice: row.sellPrice, _sellPercent: row.sellPercent, _isZarib: row.isZarib, _disableTrigger: false);
                         }
                         foreach (DataRowView item in ucDGVStairPricing1.DataSource)
                         {
                             var row = item.Row as orderDataSet.StairPricingRow;
 
-                            spc.insert( priceGroupID: PriceGroupID
-                                        , refID: pgc.REF_ID
-                                        , kindOrService: pgc.KIND_OR_SERVICE
-                                        , refpricegroupiD: pgc.PRICE_GROUP_ID
-                                        , stairVolume: (decimal)row.stairVolume
-                                        , buyPrice: row.buyPrice
-                                        , buyPercent: row.buyPercent
-                                        , sellPrice: row.sellPrice
-                                        , sellPercent: row.sellPercent);
+                            spc.insert( _priceGroupID: PriceGroupID
+                                        , _refID: pgc.REF_ID
+                                        , _refType: pgc.KIND_OR_SERVICE
+                                        , _groupID: pgc.PRICE_GROUP_ID
+                                        , _stairVolume: (decimal)row.stairVolume
+                                        , _buyPrice: row.buyPrice
+                                        , _buyPercent: row.buyPercent
+                                        , _sellPrice: row.sellPrice
+                                        , _sellPercent: row.sellPercent);
                         }
                         ts.Complete();
                     }
@@ -274,49 +282,49 @@ namespace mChapyar
                 {
                     // In temporary mode nothing is written to the database. The settings go into
                     // pgc's lists, which are passed to the caller by reference, and the rows get
-                    // priceGroupID -1 along with refpriceGroupID set to this group.
+                    // id -1 along with priceGroupID set to this group.
                     pgc.IS_ADVANCED = chxAdvancedActive.Checked;
                     pgc.DEFAULT_ADVANCED_PRICING_TYPE = rdbIntervalPricing.Checked ? AdvancedPricingTypeEnum.IntervalPricing : AdvancedPricingTypeEnum.StairPricing;
 
                     // New lists replace the old ones, so rows removed in the grids are dropped and
                     // nothing is kept from earlier temporary edits.
-                    pgc.IntervalPricingList = new List<IntervalPricingClass>();
-                    pgc.StairPricingList = new List<StairPricingClass>();
-                    pgc.PropertyPricingList = new List<PropertyPricingClass>();
+                    pgc.IntervalPricingList = new List<BELNOREL.ChapyarBT.BUS.IntervalPricingClass>();
+                    pgc.StairPricingList = new List<BELNOREL.ChapyarBT.BUS.StairPricingClass>();
+                    pgc.PropertyPricingList = new List<BELNOREL.ChapyarBT.BUS.PropertyPricingClass>();
 
                     foreach (DataRowView item in ucDGVIntervalPricing1.DataSource)
                     {
                         var row = item.Row as orderDataSet.IntervalPricingRow;
 
-                        pgc.IntervalPricingList.Add(new IntervalPricingClass(priceGroupID: -1, refpriceGroupID: PriceGroupID
-                                                    , refID: pgc.REF_ID, kindOrService: pgc.KIND_OR_SERVICE, refpricegroupiD: pgc.PRICE_GROUP_ID
-                                                    , fromValue: (decimal)row.fromValue, toValue: (decimal)row.toValue
-                                                    , buyPrice: row.buyPrice, buyPercent: row.buyPercent
-                                                    , sellPrice: row.sellPrice, sellPercent: row.sellPercent));
+                        pgc.IntervalPricingList.Add(new BELNOREL.ChapyarBT.BUS.IntervalPricingClass(_id: -1, _priceGroupID: PriceGroupID
+                                                    , _refID: pgc.REF_ID, _refType: pgc.KIND_OR_SERVICE, _groupID: pgc.PRICE_GROUP_ID
+                                                    , _fromValue: (decimal)row.fromValue, _toValue: (decimal)row.toValue
+                                                    , _buyPrice: row.buyPrice, _buyPercent: row.buyPercent
+                                                    , _sellPrice: row.sellPrice, _sellPercent: row.sellPercent, _personPriceGroupID: 0));
                     }
 
                     foreach (DataRowView item in ucDGVPropertyPricing1.DataSource)
                     {
                         var row = item.Row as orderDataSet.PropertyPricingRow;
 
-                        pgc.PropertyPricingList.Add(new PropertyPricingClass(priceGroupID: -1, refpriceGroupID: PriceGroupID
-                                                    , refID: pgc.REF_ID, kindOrService: pgc.KIND_OR_SERVICE, refpricegroupiD: pgc.PRICE_GROUP_ID
-                                                    , propID: row.propertyID, propValue: row.propertyValue
-                                                    , addOrDecrease: row.addOrDecrease
-                                                    , buyPrice: row.buyPrice, buyPercent: row.buyPercent
-                                                    , sellPrice: row.sellPrice, sellPercent: row.sellPercent, row.isZarib));
+                        pgc.PropertyPricingList.Add(new BELNOREL.ChapyarBT.BUS.PropertyPricingClass(_id: -1, _priceGroupID: PriceGroupID
+                                                    , _refID: pgc.REF_ID, _refType: pgc.KIND_OR_SERVICE, _groupID: pgc.PRICE_GROUP_ID
+                                                    , _propertyID: row.propertyID, _propertyValue: row.propertyValue
+                                                    , _addOrDecrease: row.addOrDecrease
+                                                    , _buyPrice: row.buyPrice, _buyPercent: row.buyPercent
+                                                    , _sellPrice: row.sellPrice, _sellPercent: row.sellPercent, _isZarib: row.isZarib));
                     }
                     foreach (DataRowView item in ucDGVStairPricing1.DataSource)
                     {
                         var row = item.Row as orderDataSet.StairPricingRow;
                         
-                        pgc.StairPricingList.Add(new StairPricingClass(priceGroupID: -1, refpriceGroupID: PriceGroupID
-                                                    , refID: pgc.REF_ID, kindOrService: pgc.KIND_OR_SERVICE, refpricegroupiD: pgc.PRICE_GROUP_ID
-                                                    , stairVolume: (decimal)row.stairVolume
-                                                    , buyPrice: row.buyPrice
-                                                    , buyPercent: row.buyPercent
-                                                    , sellPrice: row.sellPrice
-                                                    , sellPercent: row.sellPercent));
+                        pgc.StairPricingList.Add(new BELNOREL.ChapyarBT.BUS.StairPricingClass(_id: -1, _priceGroupID: PriceGroupID
+                                                    , _refID: pgc.REF_ID, _refType: pgc.KIND_OR_SERVICE, _groupID: pgc.PRICE_GROUP_ID
+                                                    , _stairVolume: (decimal)row.stairVolume
+                                                    , _buyPrice: row.buyPrice
+                                                    , _buyPercent: row.buyPercent
+                                                    , _sellPrice: row.sellPrice
+                                                    , _sellPercent: row.sellPercent));
                     }
 
                 }
@@ -327,7 +335,7 @@ namespace mChapyar
             }
             catch (System.Exception ex)
             {
-                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnSubmit_Click, ex, _isfatal: true);
+                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnSubmit_Click, ex, true);
             }
         }
 
@@ -383,7 +391,7 @@ namespace mChapyar
             }
             catch (System.Exception ex)
             {
-                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnAddIntervalPricing_Click, ex, _isfatal: true);
+                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnAddIntervalPricing_Click, ex, true);
             }
         }
 
@@ -420,7 +428,7 @@ namespace mChapyar
             }
             catch (System.Exception ex)
             {
-                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnAddStairPricing_Click, ex, _isfatal: true);
+                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnAddStairPricing_Click, ex, true);
             }
         }
 
@@ -453,7 +461,7 @@ namespace mChapyar
             }
             catch (System.Exception ex)
             {
-                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnAddProperty_Click, ex, _isfatal: true);
+                errorHandler.writeError(classEnum.frmAdvancedPricing, subErrors.btnAddProperty_Click, ex, true);
             }
         }
         protected override void Dispose(bool disposing)

@@ -197,7 +197,7 @@ namespace mChapyar
             this.pageRelateToVahed.Text = "واحد";
             this.pageRelateToVahed.Controls.Add(Row(new Label { Text = "نوع واحد", AutoSize = true }, this.cmxVahedType, this.pnlRelateVahed));
             // 
-            // pageRelatetoPriceCalc: row 0 the price type, row 1 the formula, row 2 how a formula kala's unit price is taken
+            // pageRelatetoPriceCalc: row 0 the price type, row 1 how a formula kala's unit price is taken, row 2 the formula
             // 
             this.cmxPriceCalcType.Name = "cmxPriceCalcType";
             this.cmxPriceCalcType.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -226,11 +226,11 @@ namespace mChapyar
             this.tlpPriceType.ColumnCount = 1;
             this.tlpPriceType.RowCount = 3;
             this.tlpPriceType.RowStyles.Add(new RowStyle(SizeType.Absolute, 40F));
-            this.tlpPriceType.RowStyles.Add(new RowStyle(SizeType.Absolute, 100F));
+            this.tlpPriceType.RowStyles.Add(new RowStyle(SizeType.Absolute, 40F));
             this.tlpPriceType.RowStyles.Add(new RowStyle(SizeType.Absolute, 100F));
             this.tlpPriceType.Controls.Add(Row(new Label { Text = "نوع محاسبه قیمت", AutoSize = true }, this.cmxPriceCalcType), 0, 0);
-            this.tlpPriceType.Controls.Add(this.gpcFormula, 0, 1);
-            this.tlpPriceType.Controls.Add(Row(this.rdbItsPrice, this.rdbKalaQtyBased, this.rdbAmountInVahedBAsed), 0, 2);
+            this.tlpPriceType.Controls.Add(Row(this.rdbItsPrice, this.rdbKalaQtyBased, this.rdbAmountInVahedBAsed), 0, 1);
+            this.tlpPriceType.Controls.Add(this.gpcFormula, 0, 2);
             this.pageRelatetoPriceCalc.Name = "pageRelatetoPriceCalc";
             this.pageRelatetoPriceCalc.Text = "قیمت‌گذاری";
             this.pageRelatetoPriceCalc.Controls.Add(this.tlpPriceType);

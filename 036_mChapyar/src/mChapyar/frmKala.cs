@@ -625,13 +625,12 @@ namespace mChapyar
         }
 
         /// <summary>
-        /// The formula rows of the price layout show only for a formula price.
+        /// The formula row of the price layout shows only for a formula price.
         /// </summary>
         private void cmxPriceCalcType_SelectedIndexChanged(object sender, EventArgs e)
         {
             bool formula = cmxPriceCalcType.SelectedValue is int && (int)cmxPriceCalcType.SelectedValue == (int)priceCalcTypeEnum.formula_based;
-            gpcFormula.Enabled = formula;
-            tlpPriceType.RowStyles[1].Height = formula ? 100 : 0;
+            gpcFormula.Visible = formula;
             tlpPriceType.RowStyles[2].Height = formula ? 100 : 0;
         }
 

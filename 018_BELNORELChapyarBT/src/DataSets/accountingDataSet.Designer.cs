@@ -183,6 +183,8 @@ namespace BELNOREL.ChapyarBT {
             
             private global::System.Data.DataColumn columnisDaryafti;
             
+            private global::System.Data.DataColumn columnCHOOSED;
+            
             private global::System.Data.DataColumn columnisDelete;
             
             private global::System.Data.DataColumn columnkharjID;
@@ -338,6 +340,13 @@ namespace BELNOREL.ChapyarBT {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHOOSEDColumn {
+                get {
+                    return this.columnCHOOSED;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn isDeleteColumn {
                 get {
                     return this.columnisDelete;
@@ -484,6 +493,7 @@ namespace BELNOREL.ChapyarBT {
                 this.columnchequeBandID = base.Columns["chequeBandID"];
                 this.columnchequeSetID = base.Columns["chequeSetID"];
                 this.columnisDaryafti = base.Columns["isDaryafti"];
+                this.columnCHOOSED = base.Columns["CHOOSED"];
                 this.columnisDelete = base.Columns["isDelete"];
                 this.columnkharjID = base.Columns["kharjID"];
                 this.columnkharjRef = base.Columns["kharjRef"];
@@ -529,6 +539,10 @@ namespace BELNOREL.ChapyarBT {
                 base.Columns.Add(this.columnchequeSetID);
                 this.columnisDaryafti = new global::System.Data.DataColumn("isDaryafti", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnisDaryafti);
+                // Not a stored column: the cheque lists tick the cheques chosen on them with it.
+                this.columnCHOOSED = new global::System.Data.DataColumn("CHOOSED", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnCHOOSED.DefaultValue = false;
+                base.Columns.Add(this.columnCHOOSED);
                 this.columnisDelete = new global::System.Data.DataColumn("isDelete", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnisDelete);
                 this.columnkharjID = new global::System.Data.DataColumn("kharjID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -852,6 +866,16 @@ namespace BELNOREL.ChapyarBT {
                 }
                 set {
                     this[this.tablecheque.isDaryaftiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CHOOSED {
+                get {
+                    return ((bool)(this[this.tablecheque.CHOOSEDColumn]));
+                }
+                set {
+                    this[this.tablecheque.CHOOSEDColumn] = value;
                 }
             }
             

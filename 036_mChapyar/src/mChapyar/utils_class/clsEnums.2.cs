@@ -53,4 +53,14 @@ namespace mChapyar.utils_class
     {
         partner = 2
     }
+
+    /// <summary>
+    /// Whether a property's price change adds to the price (1, «افزایش») or takes from it (2, «کاهش»);
+    /// stored as addOrDecrease of the property pricing rows.
+    /// </summary>
+    public enum ppChangeTypeEnum
+    {
+        Increase = 1,
+        Decrease = 2
+    }
 }

@@ -8,6 +8,10 @@ using Telerik.WinControls.UI;
 using mChapyar.utils_class;
 using Microsoft.VisualBasic;
 using System.Runtime.CompilerServices;
+using userTypeEnum = BELNOREL.ChapyarBT.BUS.userTypeEnum;
+using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+using project_orderEnum = BELNOREL.ChapyarBT.BUS.project_orderEnum;
+using financeType = BELNOREL.ChapyarBT.Utils.financeType;
 
 namespace mChapyar
 {
@@ -231,7 +235,7 @@ namespace mChapyar
             if (ClassBindingSource.Current != null)
             {
                 int orderID = ((orderClass)ClassBindingSource.Current).ID;
-                using (FrmSood frm = new FrmSood())
+                using (BELNOREL.ChapyarForms.FrmSood frm = new BELNOREL.ChapyarForms.FrmSood())
                 {
                     frm.orderID = orderID;
                     frm.ShowDialog();
@@ -249,7 +253,7 @@ namespace mChapyar
             if (ClassBindingSource.Current != null)
             {
                 int orderID = ((orderClass)ClassBindingSource.Current).ID;
-                using (frmManageMarkazHazine frm = new frmManageMarkazHazine())
+                using (BELNOREL.ChapyarForms.frmManageMarkazHazine frm = new BELNOREL.ChapyarForms.frmManageMarkazHazine())
                 {
                     frm.orderID = orderID;
                     frm.ShowDialog();
@@ -282,7 +286,7 @@ namespace mChapyar
             if (ClassBindingSource.Current != null)
             {
                 int orderID = ((orderClass)ClassBindingSource.Current).ID;
-                using (frmPartnerReport frm = new frmPartnerReport())
+                using (BELNOREL.ChapyarForms.frmPartnerReport frm = new BELNOREL.ChapyarForms.frmPartnerReport())
                 {
                     frm.orderID = orderID;
                     frm.ShowDialog();
@@ -398,7 +402,7 @@ namespace mChapyar
         void itemCompanyInfo_Click(object sender, EventArgs e)
         {
             int companyID = ((orderClass)ClassBindingSource.Current).PERSON.COMPANY_ID;
-            using (frmCompany frm = new frmCompany())
+            using (BELNOREL.ChapyarForms.frmCompany frm = new BELNOREL.ChapyarForms.frmCompany())
             {
                 frm.justForShow = true;
                 frm.ID = companyID;
@@ -409,13 +413,9 @@ namespace mChapyar
         void itemCompanyAccount_Click(object sender, EventArgs e)
         {
             int companyID = ((orderClass)ClassBindingSource.Current).PERSON.COMPANY_ID;
-            using (frmAccountReport frm = new frmAccountReport(""))
+            // The organisation statement here, and the person statement below.
+            using (BELNOREL.ChapyarForms.frmAccountReport frm = new BELNOREL.ChapyarForms.frmAccountReport("", false, BELNOREL.Enums.AccountReportPageType.Company, companyID))
             {
-                // pageType 4 selects the organisation statement here, and pageType 1 the person
-                // statement below. The two values must stay matched to what frmAccountReport
-                // expects.
-                frm.pageType = 4;
-                frm.companyID = companyID;
                 frm.ShowDialog();
             }
         }
@@ -427,10 +427,10 @@ namespace mChapyar
             if (orderItemsClassBindingSource.Current != null)
             {
                 int orderID = Convert.ToInt32(((orderClass)ClassBindingSource.Current).ID);
-                using (frmShowServices frm = new frmShowServices())
+                using (BELNOREL.ChapyarForms.frmShowServices frm = new BELNOREL.ChapyarForms.frmShowServices())
                 {
                     frm.orderID = orderID;
-                    frm.refType = refTypeEnum.factorOrder;
+                    frm.refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.factorOrder;
                     frm.ShowDialog();
                 }
 
@@ -440,9 +440,9 @@ namespace mChapyar
         void itemPersonInfo_Click(object sender, EventArgs e)
         {
             int personID = ((orderClass)ClassBindingSource.Current).PERSON_ID;
-            using (frmPerson frm = new frmPerson())
+            using (BELNOREL.ChapyarForms.FrmPerson frm = new BELNOREL.ChapyarForms.FrmPerson())
             {
-                frm.justForShow = true;
+                frm.JustForShow = true;
                 frm.ID = personID;
                 frm.ShowDialog();
             }
@@ -451,10 +451,8 @@ namespace mChapyar
         void itemPersonAccount_Click(object sender, EventArgs e)
         {
             int personID = ((orderClass)ClassBindingSource.Current).PERSON_ID;
-            using (frmAccountReport frm = new frmAccountReport(""))
+            using (BELNOREL.ChapyarForms.frmAccountReport frm = new BELNOREL.ChapyarForms.frmAccountReport("", false, BELNOREL.Enums.AccountReportPageType.Person, personID))
             {
-                frm.pageType = 1;
-                frm.personID = personID;
                 frm.ShowDialog();
             }
         }
@@ -464,13 +462,13 @@ namespace mChapyar
         /// </summary>
         void itemOrderLog_Click(object sender, EventArgs e)
         {
-            using (frmOrderLog frm = new frmOrderLog())
+            using (BELNOREL.ChapyarForms.FrmOrderLog frm = new BELNOREL.ChapyarForms.FrmOrderLog())
             {
                 // The menu item's Tag decides what the history is for. "order" shows the whole
                 // order, and any other tag uses the current order-item row, which must then be
                 // non-null.
-                frm.refID = ((RadMenuItem)sender).Tag.ToString() == "order" ? ((orderClass)ClassBindingSource.Current).ID : ((orderItemsClass)orderItemsClassBindingSource.Current).ID;
-                frm.refType = ((RadMenuItem)sender).Tag.ToString() == "order" ? refTypeEnum.factorOrder : refTypeEnum.orderItem;
+                frm.RefID = ((RadMenuItem)sender).Tag.ToString() == "order" ? ((orderClass)ClassBindingSource.Current).ID : ((orderItemsClass)orderItemsClassBindingSource.Current).ID;
+                frm.RefType = ((RadMenuItem)sender).Tag.ToString() == "order" ? ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.factorOrder : ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderItems;
                 frm.ShowDialog();
             }
         }
@@ -537,7 +535,7 @@ namespace mChapyar
             // The order is loaded fresh rather than taken from the grid, so OVERALL_PRICE reflects
             // the stored value.
             fo.select(orderID, true, false);
-            using (frmReceivedAmount frm = new frmReceivedAmount())
+            using (BELNOREL.ChapyarForms.frmPay frm = new BELNOREL.ChapyarForms.frmPay())
             {
 
                 // The amount offered is the order total minus what has already been paid. For
@@ -545,7 +543,7 @@ namespace mChapyar
                 // or less means the order is settled, and the dialog is skipped.
                 frm.overallAmount = fo.OVERALL_PRICE - curr_jamPardakhtRwara;
                 frm.refID = orderID;
-                frm.refType = refTypeEnum.factorOrder;
+                frm.refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.factorOrder;
                 // Sales and buy returns receive money from the person. Buys and sales returns pay
                 // money out.
                 switch (((orderClass)ClassBindingSource.Current).ORDER_TYPE)

@@ -21,7 +21,7 @@ namespace mChapyar
         {
             using (frmChangeName o = new frmChangeName())
             {
-                o.classID = stcID;
+                o.classID = stcID.ToString();
                 o.pageType = 2;
                 o.ShowDialog();
                 stcID = Convert.ToInt32(o.classID);
@@ -342,7 +342,7 @@ namespace mChapyar
                 }
                 catch (Exception ex)
                 {
-                    utils_class.errorHandler.writeError(utils_class.classEnum.frmAdvSearchOrder, subErrors.radGridView1_CellDoubleClick, ex, false);
+                    utils_class.errorHandler.writeError(utils_class.classEnum.frmAdvSearchOrder, utils_class.subErrors.radGridView1_CellDoubleClick, ex, false);
                     // The usual cause is a path on a shared drive that this machine cannot reach,
                     // so the message tells the user to share the drive and to store full paths in
                     // network mode.
@@ -357,7 +357,7 @@ namespace mChapyar
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            utils_class.myPrintSetting.preparePrintTable(advSearchOrdersBindingSource, dgvData, "گزارش جستجوی پیشرفته");
+            utils_class.myPrintSetting.preparePrintTable(advSearchOrdersBindingSource, dgvData, "گزارش جستجوی پیشرفته", "");
         }
 
 
@@ -479,12 +479,12 @@ namespace mChapyar
             }
             catch (OutOfMemoryException ex)
             {
-                utils_class.errorHandler.writeError(utils_class.classEnum.frmAdvSearchOrder, subErrors.calcStatistic, ex, false);
+                utils_class.errorHandler.writeError(utils_class.classEnum.frmAdvSearchOrder, utils_class.subErrors.calcStatistic, ex, false);
                 tools.showMessageBox("خطا", "با توجه به کمبود حافظه این جستجو انجام‌پذیر نیست، برای رفع مشکل جستجوی مورد نظر خود را با استفاده از بازه‌های زمانی یا پارامترهای دیگر محدود کنید.", false);
             }
             catch (Exception ex)
             {
-                utils_class.errorHandler.writeError(utils_class.classEnum.frmAdvSearchOrder, subErrors.calcStatistic, ex, true);
+                utils_class.errorHandler.writeError(utils_class.classEnum.frmAdvSearchOrder, utils_class.subErrors.calcStatistic, ex, true);
             }
         }
 
@@ -530,17 +530,17 @@ namespace mChapyar
 
         private void btnPrintGeneralStatistics_Click(object sender, EventArgs e)
         {
-            utils_class.myPrintSetting.preparePrintTable(statisticsItemsBindingSource, dgvGeneralStatistics, "گزارش آمار کلی");
+            utils_class.myPrintSetting.preparePrintTable(statisticsItemsBindingSource, dgvGeneralStatistics, "گزارش آمار کلی", "");
         }
 
         private void btnPrintDesignerStatistics_Click(object sender, EventArgs e)
         {
-            utils_class.myPrintSetting.preparePrintTable(statisticsItemsBindingSource4, dgvDesignerStatistics, "گزارش آمار کلی طراح");
+            utils_class.myPrintSetting.preparePrintTable(statisticsItemsBindingSource4, dgvDesignerStatistics, "گزارش آمار کلی طراح", "");
         }
 
         private void btnPrintPerDayStatistics_Click(object sender, EventArgs e)
         {
-            utils_class.myPrintSetting.preparePrintTable(statisticsItemsBindingSource2, dgvPerDayStatistics, "گزارش آمار بر اساس تاریخ");
+            utils_class.myPrintSetting.preparePrintTable(statisticsItemsBindingSource2, dgvPerDayStatistics, "گزارش آمار بر اساس تاریخ", "");
         }
 
         private void btnPrintPerDayDiagram_Click(object sender, EventArgs e)

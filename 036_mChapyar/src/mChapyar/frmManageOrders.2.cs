@@ -194,11 +194,10 @@ namespace mChapyar
                 int orderItemID = Convert.ToInt32(((orderItemsClass)orderItemsClassBindingSource.Current).ID);
                 if (((orderItemsClass)orderItemsClassBindingSource.Current).ORDER_ITEM_DESIGNS.Count > 0)
                 {
-                    using (frmQuickAddDesign frmDesignForItem = new frmQuickAddDesign())
+                    BELNOREL.ChapyarBT.BUS.orderItemsClass item = new BELNOREL.ChapyarBT.BUS.orderItemsClass();
+                    item.select(orderItemID);
+                    using (frmQuickAddDesign frmDesignForItem = new frmQuickAddDesign(item))
                     {
-                        frmDesignForItem.thisOrderItemIndex = orderItemID;
-                        frmDesignForItem._order_cart = (orderClass)ClassBindingSource.Current;
-                        frmDesignForItem.allowEdit = false;
                         frmDesignForItem.ShowDialog();
 
                     }
@@ -211,9 +210,8 @@ namespace mChapyar
             {
                 int orderID = Convert.ToInt32(((orderClass)ClassBindingSource.Current).ID);
                 int orderItemID = Convert.ToInt32(((orderItemsClass)orderItemsClassBindingSource.Current).ID);
-                using (frmShowFiles f = new frmShowFiles())
+                using (frmDisplayOrderItemFiles f = new frmDisplayOrderItemFiles())
                 {
-                    f.orderID = orderID;
                     f.orderItemID = orderItemID;
                     f.ShowDialog();
                 }
@@ -227,9 +225,9 @@ namespace mChapyar
                 int orderItemID = Convert.ToInt32(((orderItemsClass)orderItemsClassBindingSource.Current).ID);
                 using (frmShowServices f = new frmShowServices())
                 {
-                    f.orderID = orderID;
-                    f.orderItemID = orderItemID;
-                    f.refType = refTypeEnum.orderItems;
+                    // The services are those recorded against the item, so the item is the reference.
+                    f.orderID = orderItemID;
+                    f.refType = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderItems;
                     f.ShowDialog();
                 }
             }
@@ -611,17 +609,17 @@ namespace mChapyar
             // Order type is applied after status, so buy and return orders always show their type
             // color and hide the status color. Sell orders keep the status color because sell has
             // no case here.
-            if ((int)r.RowInfo.Cells["ORDER_TYPE"].Value != (int)orderTypeEnum.none)
+            if ((int)r.RowInfo.Cells["ORDER_TYPE"].Value != (int)orderTypeEnum.Initiator)
             {
                 switch ((int)r.RowInfo.Cells["ORDER_TYPE"].Value)
                 {
                     case (int)orderTypeEnum.buy:
                         r.BackColor = config.BUY_ORDER_COLOR;
                         break;
-                    case (int)orderTypeEnum.buyBargasht:
+                    case (int)orderTypeEnum.bargashtBuy:
                         r.BackColor = config.BUY_BARGASHT_ORDER_COLOR;
                         break;
-                    case (int)orderTypeEnum.sellBargasht:
+                    case (int)orderTypeEnum.bargashtSell:
                         r.BackColor = config.SELL_BARGASHT_ORDER_COLOR;
                         break;
                 }
@@ -660,10 +658,8 @@ namespace mChapyar
         {
             if (dgvData.SelectedRows.Count > 0)
             {
-                using (frmAccountReport f = new frmAccountReport(""))
+                using (frmAccountReport f = new frmAccountReport("", false, BELNOREL.Enums.AccountReportPageType.Person, Convert.ToInt32(((orderClass)ClassBindingSource.Current).PERSON_ID)))
                 {
-                    f.personID = Convert.ToInt32(((orderClass)ClassBindingSource.Current).PERSON_ID);
-                    f.pageType = 1;
                     f.ShowDialog();
                 }
             }

@@ -451,6 +451,114 @@ namespace mChapyar
             
         }
 
+        private void btnAddBuyOrder_Click(object sender, EventArgs e)
+        {
+            if (!accessGroupUtils.checkAccess(programPartsEnum.سفارش_خرید,
+                    accessTypeEnum.insert, true))
+                return;
+            using (frmOrder frm = new frmOrder())
+            {
+                frm.pageType = 2;
+                frm.ShowDialog();
+                if (frm.submitted)
+                {
+                    orderClass newc = new orderClass();
+                    newc.select(frm.ID, true, false);
+                    ClassBindingSource.Add(newc);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the selected order in the order form, on the buy page for buy orders and buy
+        /// returns, and reloads its row when the form is submitted.
+        /// </summary>
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (ClassBindingSource.Current == null)
+                return;
+            orderClass current = (orderClass)ClassBindingSource.Current;
+            using (frmOrder frm = new frmOrder())
+            {
+                if (current.ORDER_TYPE == orderTypeEnum.buy || current.ORDER_TYPE == orderTypeEnum.bargashtBuy)
+                    frm.pageType = 2;
+                frm.isBargasht = current.ORDER_TYPE == orderTypeEnum.bargashtSell || current.ORDER_TYPE == orderTypeEnum.bargashtBuy;
+                frm.ID = current.ID;
+                frm.ShowDialog();
+                if (frm.submitted)
+                    updateRow(current.ID);
+            }
+        }
+
+        /// <summary>
+        /// Puts the selected order in the deleted status; removing it for good is the context
+        /// menu's item for deleted orders.
+        /// </summary>
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (ClassBindingSource.Current == null)
+                return;
+            orderClass current = (orderClass)ClassBindingSource.Current;
+            if (!accessGroupUtils.checkAccess(programPartsEnum.سفارشات, accessTypeEnum.delete, true))
+                return;
+            if (tools.showMessageBox("سوال", "آیا مایل به حذف این سفارش هستید؟", false) == DialogResult.Yes)
+            {
+                current.updateColumn(current.ID, orderEnum.status.ToString(), (int)orderStatusEnum.deleted);
+                updateRow(current.ID);
+            }
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            search();
+        }
+
+        private void btnPrintFactor_Click(object sender, EventArgs e)
+        {
+            if (ClassBindingSource.Current == null)
+                return;
+            orderClass current = (orderClass)ClassBindingSource.Current;
+            current.select(current.ID, true, false);
+            using (frmPrinting f = new frmPrinting())
+            {
+                f.oc = current;
+                f._personID = current.PERSON_ID;
+                f.reportType = BELNOREL.ChapyarBT.BUS.reportFilesEnum.factorOrder;
+                f.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Enter in one of the search boxes searches; Escape closes the form.
+        /// </summary>
+        private void frmManageOrders_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return && !e.Alt && !e.Control && !e.Shift)
+            {
+                if (txtSearch.Focused || txtFactorID.Focused || txtFactorOrderID.Focused || txtFormNumber.Focused)
+                    search();
+            }
+            else if (e.KeyCode == Keys.Escape)
+                Close();
+        }
+
+        /// <summary>
+        /// Reads the order with this ID again from the database and puts it in place of its row.
+        /// </summary>
+        private void updateRow(int ID)
+        {
+            for (int i = 0; i < ClassBindingSource.Count; i++)
+            {
+                if (((orderClass)ClassBindingSource[i]).ID == ID)
+                {
+                    orderClass fresh = new orderClass();
+                    fresh.select(ID, true, false);
+                    ClassBindingSource[i] = fresh;
+                    return;
+                }
+            }
+        }
+
        
     }
 }

@@ -45,4 +45,22 @@ namespace mChapyar.utils_class
         unKnown=999
 
     }
+
+    /// <summary>
+    /// Whose price a price-group row gives: 1 is the customer's (sell) price, 2 the partner's (buy).
+    /// </summary>
+    public enum priceOwnersEnum
+    {
+        partner = 2
+    }
+
+    /// <summary>
+    /// Whether a property's price change adds to the price (1, «افزایش») or takes from it (2, «کاهش»);
+    /// stored as addOrDecrease of the property pricing rows.
+    /// </summary>
+    public enum ppChangeTypeEnum
+    {
+        Increase = 1,
+        Decrease = 2
+    }
 }

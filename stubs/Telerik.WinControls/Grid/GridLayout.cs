@@ -40,7 +40,7 @@ namespace Telerik.WinControls.UI
             var root = doc.AppendChild(doc.CreateElement("RadGridView"));
             WriteSettings(root, this, gridSettings);
             root.AppendChild(WriteTemplate(doc, "MasterTemplate", masterTemplate));
-            using (var writer = XmlWriter.Create(stream, new XmlWriterSettings { Indent = true, CloseOutput = false })) doc.Save(writer);
+            using (var writer = XmlWriter.Create(stream, new XmlWriterSettings { Indent = true, CloseOutput = false, Encoding = new System.Text.UTF8Encoding(false) })) doc.Save(writer);
         }
 
         public virtual void LoadLayout(string fileName)

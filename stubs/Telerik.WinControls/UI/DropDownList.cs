@@ -361,6 +361,7 @@ namespace Telerik.WinControls.UI
             if (dataSource == null)
                 return;
             object keptValue = SelectedValue;
+            int keptIndex = selectedIndex;
             IList list = ListBindingHelper.GetList(dataSource) as IList;
             items.BeginUpdate();
             items.Clear();
@@ -384,7 +385,7 @@ namespace Telerik.WinControls.UI
                 RadListDataItem kept = keptValue == null ? null : items.FirstOrDefaultByValue(keptValue);
                 SelectedIndex = kept != null ? items.IndexOf(kept) : 0;
             }
-            else
+            else if (keptIndex != -1)
             {
                 SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs(-1));
                 SelectedValueChanged?.Invoke(this, EventArgs.Empty);

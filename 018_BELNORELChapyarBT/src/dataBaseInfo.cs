@@ -78,7 +78,8 @@ namespace BELNOREL.ChapyarBT
 
         private static object GetDbConfigRegistryValue(string key)
         {
-            return toolsSpace.tools.getRegistery(GetDbConfigStorageKey(key), PHAB);
+            // A value never written reads as -1, the "not set" its readers test for.
+            return toolsSpace.tools.getRegistery(GetDbConfigStorageKey(key), PHAB) ?? -1;
         }
 
         private static bool GetDbConfigRegistryBoolean(string key)

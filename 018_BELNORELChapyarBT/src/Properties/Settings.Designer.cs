@@ -19,13 +19,15 @@ namespace BELNOREL.ChapyarBT.Properties
 
         /// <summary>
         /// The connection of the TableAdapters; dataBaseInfo.SaveDataSetConnectionString keeps it.
+        /// Until one is kept, the program's own connection (dataBaseInfo.ConnectionString).
         /// </summary>
         [UserScopedSetting, DefaultSettingValue(""), DebuggerNonUserCode]
         public string ChapyarConnectionString
         {
             get
             {
-                return (string)this["ChapyarConnectionString"];
+                string kept = (string)this["ChapyarConnectionString"];
+                return string.IsNullOrEmpty(kept) ? dataBaseInfo.ConnectionString : kept;
             }
             set
             {

@@ -5,6 +5,7 @@ namespace BELNOREL.ChapyarBT.BUS
     using System.Data.SqlClient;
     using System.Linq;
     using BELNOREL.ExceptionHandling;
+    using BELNOREL.TypeExtension;
 
     /// <summary>
     /// The offset print settings of one order item: its form, paper and the print and zink totals,
@@ -22,15 +23,50 @@ namespace BELNOREL.ChapyarBT.BUS
         private decimal finalHeight;
         private int numberOfPage;
         private decimal tiraj;
+        private bool roo1Color_c;
+        private bool roo1Color_m;
+        private bool roo1Color_y;
+        private bool roo1Color_k;
+        private bool roo1HaveExtraColor;
+        private rooEnum rooMode = rooEnum.Initiator;
+        private DoRooTypeEnum doRooType = DoRooTypeEnum.Initiator;
+        private bool roo2Color_c;
+        private bool roo2Color_m;
+        private bool roo2Color_y;
+        private bool roo2Color_k;
+        private bool roo2HaveExtraColor;
+        private int selectedFormID = -1;
+        private int insideFormCount;
         private int paperID = -1;
+        private decimal paperCount;
+        private decimal pertiPercent;
+        private decimal pertiCount;
         private decimal paperPlusPertiCount;
         private int selectedPaperVahedID = -1;
+        private int fromStoreID = -1;
+        private int immediateStoreID = -1;
+        private bool havePaperPartner;
+        private int paperPartnerID = -1;
+        private decimal paperBuyVahedPrice;
+        private decimal paperBuyOverallPrice;
+        private DateTime entryDate;
+        private DateTime modifyDate;
+        private decimal marginTop;
+        private decimal marginRight;
+        private decimal marginLeft;
+        private decimal marginBottom;
+        private decimal marginGap;
         private decimal overallPaperPrice;
-        private decimal paperVahedPrice;
-        private decimal paperDiscount;
         private decimal overallZinkPrice;
         private decimal overallPrintPrice;
+        private decimal overallDesignPrice;
+        private decimal overallItemServicesPrice;
         private decimal overallOffsetPrice;
+        private decimal paperVahedPrice;
+        private bool isFromStore;
+        private bool isImmediateBuy;
+        private decimal paperDiscountPercent;
+        private decimal paperDiscount;
         private decimal formWidth;
         private decimal formHeight;
         private int roo1NumberOfMainColor;
@@ -42,8 +78,45 @@ namespace BELNOREL.ChapyarBT.BUS
         private paperClass paper;
         private orderClass order;
         private List<OrderItemLithographyNewClass> lithographyList;
+        private List<MotherFormDetailsClass> motherFormDetails;
+        private List<orderItemOffsetExtraColorClass> roo1ExtraColors;
+        private List<orderItemOffsetExtraColorClass> roo2ExtraColors;
 
         #endregion
+
+        public OrderItemOffsetParameterClass()
+        {
+        }
+
+        /// <summary>
+        /// One row of the table, its columns in the order insert takes them, with the id and the two
+        /// dates; the colour counts of the two sides come last.
+        /// </summary>
+        public OrderItemOffsetParameterClass(int _id, int _orderID, int _orderItemID, string _orderItemCaption, decimal _finalWidth, decimal _finalHeight, int _numberOfPage, decimal _tiraj,
+            bool _roo1Color_c, bool _roo1Color_m, bool _roo1Color_y, bool _roo1Color_k, bool _roo1_haveExtraColor, rooEnum _rooMode, DoRooTypeEnum _doRooType,
+            bool _roo2Color_c, bool _roo2Color_m, bool _roo2Color_y, bool _roo2Color_k, bool _roo2_haveExtraColor, int _selectedFormID, int _insideFormCount,
+            int _paperID, decimal _paperCount, decimal _pertiPercent, decimal _pertiCount, decimal _paperPlusPertiCount, int _selectedPaperVahedID,
+            bool _isFromStore, bool _isImmediateBuy, int _fromStoreID, int _immediateStoreID, bool _havePaperPartner, int _paperPartnerID,
+            decimal _paperBuyVahedPrice, decimal _paperBuyOverallPrice, DateTime _entryDate, DateTime _modifyDate,
+            decimal _marginTop, decimal _marginRight, decimal _marginLeft, decimal _marginBottom, decimal _marginGap,
+            decimal _paperVahedPrice, decimal _paperDiscountPercent, decimal _paperDiscount, decimal _overallPaperPrice, decimal _overallZinkPrice,
+            decimal _overallPrintPrice, decimal _overallDesignPrice, decimal _overallItemServicesPrice, decimal _overallOffsetPrice,
+            decimal _formWidth, decimal _formHeight, int _roo1_NumberOfMainColor, int _roo2_NumberOfMainColor)
+        {
+            id = _id; orderID = _orderID; orderItemID = _orderItemID; orderItemCaption = _orderItemCaption;
+            finalWidth = _finalWidth; finalHeight = _finalHeight; numberOfPage = _numberOfPage; tiraj = _tiraj;
+            roo1Color_c = _roo1Color_c; roo1Color_m = _roo1Color_m; roo1Color_y = _roo1Color_y; roo1Color_k = _roo1Color_k; roo1HaveExtraColor = _roo1_haveExtraColor;
+            rooMode = _rooMode; doRooType = _doRooType;
+            roo2Color_c = _roo2Color_c; roo2Color_m = _roo2Color_m; roo2Color_y = _roo2Color_y; roo2Color_k = _roo2Color_k; roo2HaveExtraColor = _roo2_haveExtraColor;
+            selectedFormID = _selectedFormID; insideFormCount = _insideFormCount;
+            paperID = _paperID; paperCount = _paperCount; pertiPercent = _pertiPercent; pertiCount = _pertiCount; paperPlusPertiCount = _paperPlusPertiCount; selectedPaperVahedID = _selectedPaperVahedID;
+            isFromStore = _isFromStore; isImmediateBuy = _isImmediateBuy; fromStoreID = _fromStoreID; immediateStoreID = _immediateStoreID; havePaperPartner = _havePaperPartner; paperPartnerID = _paperPartnerID;
+            paperBuyVahedPrice = _paperBuyVahedPrice; paperBuyOverallPrice = _paperBuyOverallPrice; entryDate = _entryDate; modifyDate = _modifyDate;
+            marginTop = _marginTop; marginRight = _marginRight; marginLeft = _marginLeft; marginBottom = _marginBottom; marginGap = _marginGap;
+            paperVahedPrice = _paperVahedPrice; paperDiscountPercent = _paperDiscountPercent; paperDiscount = _paperDiscount; overallPaperPrice = _overallPaperPrice; overallZinkPrice = _overallZinkPrice;
+            overallPrintPrice = _overallPrintPrice; overallDesignPrice = _overallDesignPrice; overallItemServicesPrice = _overallItemServicesPrice; overallOffsetPrice = _overallOffsetPrice;
+            formWidth = _formWidth; formHeight = _formHeight; roo1NumberOfMainColor = _roo1_NumberOfMainColor; roo2NumberOfMainColor = _roo2_NumberOfMainColor;
+        }
 
         /// <summary>
         /// Reads one row; with isSingle the first row is read here, otherwise the caller has read it.
@@ -63,6 +136,18 @@ namespace BELNOREL.ChapyarBT.BUS
                 finalHeight = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.finalHeight.ToString(), 0);
                 numberOfPage = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, OrderItemOffsetParameterEnum.numberOfPage.ToString(), 0);
                 tiraj = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.tiraj.ToString(), 0);
+                roo1Color_c = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo1Color_c.ToString());
+                roo1Color_m = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo1Color_m.ToString());
+                roo1Color_y = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo1Color_y.ToString());
+                roo1Color_k = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo1Color_k.ToString());
+                roo1HaveExtraColor = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo1_haveExtraColor.ToString());
+                rooMode = (rooEnum)(int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, OrderItemOffsetParameterEnum.rooMode.ToString(), (int)rooEnum.Initiator);
+                doRooType = (DoRooTypeEnum)(int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, OrderItemOffsetParameterEnum.doRooType.ToString(), (int)DoRooTypeEnum.Initiator);
+                roo2Color_c = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo2Color_c.ToString());
+                roo2Color_m = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo2Color_m.ToString());
+                roo2Color_y = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo2Color_y.ToString());
+                roo2Color_k = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo2Color_k.ToString());
+                roo2HaveExtraColor = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, OrderItemOffsetParameterEnum.roo2_haveExtraColor.ToString());
                 paperID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, OrderItemOffsetParameterEnum.paperID.ToString());
                 paperPlusPertiCount = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, OrderItemOffsetParameterEnum.paperPlusPertiCount.ToString(), 0);
                 selectedPaperVahedID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, OrderItemOffsetParameterEnum.selectedPaperVahedID.ToString());
@@ -82,6 +167,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 paper = null;
                 order = null;
                 lithographyList = null;
+                motherFormDetails = null;
+                roo1ExtraColors = null;
+                roo2ExtraColors = null;
                 return true;
             }
             catch (Exception ex)
@@ -117,6 +205,149 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
+        /// <summary>
+        /// The columns that insert and updateByColumn write, in the order of their arguments.
+        /// </summary>
+        private static readonly OrderItemOffsetParameterEnum[] writtenColumns =
+        {
+            OrderItemOffsetParameterEnum.orderID, OrderItemOffsetParameterEnum.orderItemID, OrderItemOffsetParameterEnum.orderItemCaption,
+            OrderItemOffsetParameterEnum.finalWidth, OrderItemOffsetParameterEnum.finalHeight, OrderItemOffsetParameterEnum.numberOfPage, OrderItemOffsetParameterEnum.tiraj,
+            OrderItemOffsetParameterEnum.roo1Color_c, OrderItemOffsetParameterEnum.roo1Color_m, OrderItemOffsetParameterEnum.roo1Color_y, OrderItemOffsetParameterEnum.roo1Color_k,
+            OrderItemOffsetParameterEnum.roo1_haveExtraColor, OrderItemOffsetParameterEnum.rooMode, OrderItemOffsetParameterEnum.doRooType,
+            OrderItemOffsetParameterEnum.roo2Color_c, OrderItemOffsetParameterEnum.roo2Color_m, OrderItemOffsetParameterEnum.roo2Color_y, OrderItemOffsetParameterEnum.roo2Color_k,
+            OrderItemOffsetParameterEnum.roo2_haveExtraColor, OrderItemOffsetParameterEnum.selectedFormID, OrderItemOffsetParameterEnum.insideFormCount,
+            OrderItemOffsetParameterEnum.paperID, OrderItemOffsetParameterEnum.paperCount, OrderItemOffsetParameterEnum.pertiPercent, OrderItemOffsetParameterEnum.pertiCount,
+            OrderItemOffsetParameterEnum.paperPlusPertiCount, OrderItemOffsetParameterEnum.selectedPaperVahedID,
+            OrderItemOffsetParameterEnum.IsFromStore, OrderItemOffsetParameterEnum.IsImmediateBuy, OrderItemOffsetParameterEnum.fromStoreID, OrderItemOffsetParameterEnum.immediateStoreID,
+            OrderItemOffsetParameterEnum.havePaperPartner, OrderItemOffsetParameterEnum.paperPartnerID, OrderItemOffsetParameterEnum.paperBuyVahedPrice, OrderItemOffsetParameterEnum.paperBuyOverallPrice,
+            OrderItemOffsetParameterEnum.MarginTop, OrderItemOffsetParameterEnum.MarginRight, OrderItemOffsetParameterEnum.MarginLeft, OrderItemOffsetParameterEnum.MarginBottom, OrderItemOffsetParameterEnum.MarginGap,
+            OrderItemOffsetParameterEnum.paperVahedPrice, OrderItemOffsetParameterEnum.paperDiscountPercent, OrderItemOffsetParameterEnum.paperDiscount,
+            OrderItemOffsetParameterEnum.overallPaperPrice, OrderItemOffsetParameterEnum.overallZinkPrice, OrderItemOffsetParameterEnum.overallPrintPrice,
+            OrderItemOffsetParameterEnum.overallDesignPrice, OrderItemOffsetParameterEnum.overallItemServicesPrice, OrderItemOffsetParameterEnum.overallOffsetPrice,
+            OrderItemOffsetParameterEnum.FormWidth, OrderItemOffsetParameterEnum.FormHeight,
+            OrderItemOffsetParameterEnum.roo1_NumberOfMainColor, OrderItemOffsetParameterEnum.roo2_NumberOfMainColor,
+            OrderItemOffsetParameterEnum.roo1_NumberOfExtraColor, OrderItemOffsetParameterEnum.roo2_NumberOfExtraColor,
+            OrderItemOffsetParameterEnum.orderItemOffsetPrintParameterString, OrderItemOffsetParameterEnum.orderItemOffsetPaperParameterString,
+            OrderItemOffsetParameterEnum.orderItemOffsetFormParameterString, OrderItemOffsetParameterEnum.orderItemOffsetZinkParameterString,
+            OrderItemOffsetParameterEnum.orderItemOffsetDesignParameterString, OrderItemOffsetParameterEnum.orderItemOffsetServiceParameterString,
+            OrderItemOffsetParameterEnum.LR_Padding, OrderItemOffsetParameterEnum.UB_Padding, OrderItemOffsetParameterEnum.HasSupervisor, OrderItemOffsetParameterEnum.ColorTypeBasedOn
+        };
+
+        private static void addWrittenColumns(SqlCommand cmd, params object[] values)
+        {
+            for (int i = 0; i < writtenColumns.Length; i++)
+                cmd.Parameters.AddWithValue("@" + writtenColumns[i], values[i] ?? DBNull.Value);
+        }
+
+        /// <summary>
+        /// Inserts a new row and returns its id, or -1 on failure. Entry and modify dates come from
+        /// the server clock.
+        /// </summary>
+        public int insert(int _orderID, int _orderItemID, string _orderItemCaption, decimal _finalWidth, decimal _finalHeight, int _numberOfPage, decimal _tiraj,
+            bool _roo1Color_c, bool _roo1Color_m, bool _roo1Color_y, bool _roo1Color_k, bool _roo1_haveExtraColor, rooEnum _rooMode, DoRooTypeEnum _doRooType,
+            bool _roo2Color_c, bool _roo2Color_m, bool _roo2Color_y, bool _roo2Color_k, bool _roo2_haveExtraColor, int _selectedFormID, int _insideFormCount,
+            int _paperID, decimal _paperCount, decimal _pertiPercent, decimal _pertiCount, decimal _paperPlusPertiCount, int _selectedPaperVahedID,
+            bool _isFromStore, bool _isImmediateBuy, int _fromStoreID, int _immediateStoreID, bool _havePaperPartner, int _paperPartnerID,
+            decimal _paperBuyVahedPrice, decimal _paperBuyOverallPrice, decimal _marginTop, decimal _marginRight, decimal _marginLeft, decimal _marginBottom, decimal _marginGap,
+            decimal _paperVahedPrice, decimal _paperDiscountPercent, decimal _paperDiscount, decimal _overallPaperPrice, decimal _overallZinkPrice,
+            decimal _overallPrintPrice, decimal _overallDesignPrice, decimal _overallItemServicesPrice, decimal _overallOffsetPrice, decimal _formWidth, decimal _formHeight,
+            int _roo1_NumberOfMainColor, int _roo2_NumberOfMainColor, int _roo1_NumberOfExtraColor, int _roo2_NumberOfExtraColor,
+            string _printParameterString, string _paperParameterString, string _formParameterString, string _zinkParameterString, string _designParameterString, string _serviceParameterString,
+            decimal _LR_Padding, decimal _UB_Padding, bool _hasSupervisor, int _colorTypeBasedOn, bool _disableTrigger = false)
+        {
+            try
+            {
+                string sql = "INSERT INTO OrderItemOffsetParameter (" + string.Join(",", writtenColumns) + ",entryDate,modifyDate) VALUES (@"
+                    + string.Join(",@", writtenColumns) + ",@entryDate,@modifyDate); SELECT SCOPE_IDENTITY();";
+                if (_disableTrigger)
+                {
+                    sql = sql.Insert(0, " DISABLE TRIGGER OrderItemOffsetParameter_insert_syncID ON OrderItemOffsetParameter;");
+                    sql += " ENABLE TRIGGER OrderItemOffsetParameter_insert_syncID ON OrderItemOffsetParameter;";
+                }
+                SqlCommand cmd = GetSqlCommand(sql);
+                addWrittenColumns(cmd, _orderID, _orderItemID, _orderItemCaption, _finalWidth, _finalHeight, _numberOfPage, _tiraj,
+                _roo1Color_c, _roo1Color_m, _roo1Color_y, _roo1Color_k, _roo1_haveExtraColor, (int)_rooMode, (int)_doRooType,
+                _roo2Color_c, _roo2Color_m, _roo2Color_y, _roo2Color_k, _roo2_haveExtraColor, _selectedFormID, _insideFormCount,
+                _paperID, _paperCount, _pertiPercent, _pertiCount, _paperPlusPertiCount, _selectedPaperVahedID,
+                _isFromStore, _isImmediateBuy, _fromStoreID, _immediateStoreID, _havePaperPartner, _paperPartnerID,
+                _paperBuyVahedPrice, _paperBuyOverallPrice, _marginTop, _marginRight, _marginLeft, _marginBottom, _marginGap,
+                _paperVahedPrice, _paperDiscountPercent, _paperDiscount, _overallPaperPrice, _overallZinkPrice,
+                _overallPrintPrice, _overallDesignPrice, _overallItemServicesPrice, _overallOffsetPrice, _formWidth, _formHeight,
+                _roo1_NumberOfMainColor, _roo2_NumberOfMainColor, _roo1_NumberOfExtraColor, _roo2_NumberOfExtraColor,
+                _printParameterString, _paperParameterString, _formParameterString, _zinkParameterString, _designParameterString, _serviceParameterString,
+                _LR_Padding, _UB_Padding, _hasSupervisor, _colorTypeBasedOn);
+                cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime());
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
+                openConnection();
+                object ID = cmd.ExecuteScalar();
+                return ID == null || ID == DBNull.Value ? -1 : Convert.ToInt32(ID);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.writeError(classEnum.OrderItemOffsetParameterClass, subErrors.insert, ex);
+                return -1;
+            }
+            finally
+            {
+                closeConnection();
+            }
+        }
+
+        /// <summary>
+        /// Overwrites the written columns of the rows whose column equals the value, and refreshes
+        /// their modify date. Returns the number of rows changed, or -1 on failure.
+        /// </summary>
+        public int updateByColumn(string columnName, object value, int _orderID, int _orderItemID, string _orderItemCaption, decimal _finalWidth, decimal _finalHeight, int _numberOfPage, decimal _tiraj,
+            bool _roo1Color_c, bool _roo1Color_m, bool _roo1Color_y, bool _roo1Color_k, bool _roo1_haveExtraColor, rooEnum _rooMode, DoRooTypeEnum _doRooType,
+            bool _roo2Color_c, bool _roo2Color_m, bool _roo2Color_y, bool _roo2Color_k, bool _roo2_haveExtraColor, int _selectedFormID, int _insideFormCount,
+            int _paperID, decimal _paperCount, decimal _pertiPercent, decimal _pertiCount, decimal _paperPlusPertiCount, int _selectedPaperVahedID,
+            bool _isFromStore, bool _isImmediateBuy, int _fromStoreID, int _immediateStoreID, bool _havePaperPartner, int _paperPartnerID,
+            decimal _paperBuyVahedPrice, decimal _paperBuyOverallPrice, decimal _marginTop, decimal _marginRight, decimal _marginLeft, decimal _marginBottom, decimal _marginGap,
+            decimal _paperVahedPrice, decimal _paperDiscountPercent, decimal _paperDiscount, decimal _overallPaperPrice, decimal _overallZinkPrice,
+            decimal _overallPrintPrice, decimal _overallDesignPrice, decimal _overallItemServicesPrice, decimal _overallOffsetPrice, decimal _formWidth, decimal _formHeight,
+            int _roo1_NumberOfMainColor, int _roo2_NumberOfMainColor, int _roo1_NumberOfExtraColor, int _roo2_NumberOfExtraColor,
+            string _printParameterString, string _paperParameterString, string _formParameterString, string _zinkParameterString, string _designParameterString, string _serviceParameterString,
+            decimal _LR_Padding, decimal _UB_Padding, bool _hasSupervisor, int _colorTypeBasedOn, bool _disableTrigger = false)
+        {
+            try
+            {
+                if (!Enum.GetNames(typeof(OrderItemOffsetParameterEnum)).Contains(columnName))
+                    return -1;
+                string sql = "UPDATE OrderItemOffsetParameter SET " + string.Join(",", writtenColumns.Select(c => c + "=@" + c))
+                    + ",modifyDate=@modifyDate WHERE " + columnName + "=@cn;";
+                if (_disableTrigger)
+                {
+                    sql = sql.Insert(0, " DISABLE TRIGGER OrderItemOffsetParameter_update_syncID ON OrderItemOffsetParameter;");
+                    sql += " ENABLE TRIGGER OrderItemOffsetParameter_update_syncID ON OrderItemOffsetParameter;";
+                }
+                SqlCommand cmd = GetSqlCommand(sql);
+                addWrittenColumns(cmd, _orderID, _orderItemID, _orderItemCaption, _finalWidth, _finalHeight, _numberOfPage, _tiraj,
+                _roo1Color_c, _roo1Color_m, _roo1Color_y, _roo1Color_k, _roo1_haveExtraColor, (int)_rooMode, (int)_doRooType,
+                _roo2Color_c, _roo2Color_m, _roo2Color_y, _roo2Color_k, _roo2_haveExtraColor, _selectedFormID, _insideFormCount,
+                _paperID, _paperCount, _pertiPercent, _pertiCount, _paperPlusPertiCount, _selectedPaperVahedID,
+                _isFromStore, _isImmediateBuy, _fromStoreID, _immediateStoreID, _havePaperPartner, _paperPartnerID,
+                _paperBuyVahedPrice, _paperBuyOverallPrice, _marginTop, _marginRight, _marginLeft, _marginBottom, _marginGap,
+                _paperVahedPrice, _paperDiscountPercent, _paperDiscount, _overallPaperPrice, _overallZinkPrice,
+                _overallPrintPrice, _overallDesignPrice, _overallItemServicesPrice, _overallOffsetPrice, _formWidth, _formHeight,
+                _roo1_NumberOfMainColor, _roo2_NumberOfMainColor, _roo1_NumberOfExtraColor, _roo2_NumberOfExtraColor,
+                _printParameterString, _paperParameterString, _formParameterString, _zinkParameterString, _designParameterString, _serviceParameterString,
+                _LR_Padding, _UB_Padding, _hasSupervisor, _colorTypeBasedOn);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
+                openConnection();
+                return cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.writeError(classEnum.OrderItemOffsetParameterClass, subErrors.updateByColumn, ex);
+                return -1;
+            }
+            finally
+            {
+                closeConnection();
+            }
+        }
+
         public void init(OrderItemOffsetParameterClass other)
         {
             OrderItemOffsetParameterClass copy = other;
@@ -128,7 +359,16 @@ namespace BELNOREL.ChapyarBT.BUS
             roo1NumberOfMainColor = copy.roo1NumberOfMainColor; roo2NumberOfMainColor = copy.roo2NumberOfMainColor;
             roo1NumberOfExtraColor = copy.roo1NumberOfExtraColor; roo2NumberOfExtraColor = copy.roo2NumberOfExtraColor;
             printParameterString = copy.printParameterString;
+            roo1Color_c = copy.roo1Color_c; roo1Color_m = copy.roo1Color_m; roo1Color_y = copy.roo1Color_y; roo1Color_k = copy.roo1Color_k; roo1HaveExtraColor = copy.roo1HaveExtraColor;
+            rooMode = copy.rooMode; doRooType = copy.doRooType;
+            roo2Color_c = copy.roo2Color_c; roo2Color_m = copy.roo2Color_m; roo2Color_y = copy.roo2Color_y; roo2Color_k = copy.roo2Color_k; roo2HaveExtraColor = copy.roo2HaveExtraColor;
+            selectedFormID = copy.selectedFormID; insideFormCount = copy.insideFormCount; paperCount = copy.paperCount; pertiPercent = copy.pertiPercent; pertiCount = copy.pertiCount;
+            isFromStore = copy.isFromStore; isImmediateBuy = copy.isImmediateBuy; fromStoreID = copy.fromStoreID; immediateStoreID = copy.immediateStoreID; havePaperPartner = copy.havePaperPartner; paperPartnerID = copy.paperPartnerID;
+            paperBuyVahedPrice = copy.paperBuyVahedPrice; paperBuyOverallPrice = copy.paperBuyOverallPrice; entryDate = copy.entryDate; modifyDate = copy.modifyDate;
+            marginTop = copy.marginTop; marginRight = copy.marginRight; marginLeft = copy.marginLeft; marginBottom = copy.marginBottom; marginGap = copy.marginGap;
+            overallDesignPrice = copy.overallDesignPrice; overallItemServicesPrice = copy.overallItemServicesPrice; paperDiscountPercent = copy.paperDiscountPercent;
             paper = copy.paper; order = copy.order; lithographyList = copy.lithographyList;
+            motherFormDetails = copy.motherFormDetails; roo1ExtraColors = copy.roo1ExtraColors; roo2ExtraColors = copy.roo2ExtraColors;
         }
 
         public OrderItemOffsetParameterClass Clone()
@@ -239,6 +479,123 @@ namespace BELNOREL.ChapyarBT.BUS
                 return lithographyList;
             }
             set { lithographyList = value; }
+        }
+
+        /// <summary>
+        /// The sheet layouts (mother forms) of this order item, read on first use.
+        /// </summary>
+        public List<MotherFormDetailsClass> MotherFormDetails
+        {
+            get
+            {
+                if (motherFormDetails == null)
+                {
+                    MotherFormDetailsClass motherForm = new MotherFormDetailsClass();
+                    if (orderItemID > 0)
+                    {
+                        motherForm.openConnection();
+                        try { motherFormDetails = motherForm.getList(motherForm.selectRelToColumn(MotherFormDetailsEnum.orderItemID.ToString(), orderItemID)); }
+                        finally { motherForm.closeConnection(); }
+                    }
+                    else
+                        motherFormDetails = new List<MotherFormDetailsClass>();
+                }
+                return motherFormDetails;
+            }
+            set { motherFormDetails = value; }
+        }
+
+        /// <summary>
+        /// The extra (spot) colours of the first and the second side, read on first use.
+        /// </summary>
+        public List<orderItemOffsetExtraColorClass> Roo1_ExtraColors
+        {
+            get { return roo1ExtraColors ?? (roo1ExtraColors = selectExtraColors(1)); }
+            set { roo1ExtraColors = value; }
+        }
+
+        public List<orderItemOffsetExtraColorClass> Roo2_ExtraColors
+        {
+            get { return roo2ExtraColors ?? (roo2ExtraColors = selectExtraColors(2)); }
+            set { roo2ExtraColors = value; }
+        }
+
+        private List<orderItemOffsetExtraColorClass> selectExtraColors(int roo)
+        {
+            orderItemOffsetExtraColorClass extraColor = new orderItemOffsetExtraColorClass();
+            if (orderItemID <= 0)
+                return new List<orderItemOffsetExtraColorClass>();
+            extraColor.openConnection();
+            try
+            {
+                using (SqlDataReader sdr = extraColor.selectByOrderItemIDAndRoo(orderItemID, roo))
+                    return extraColor.getList(sdr);
+            }
+            finally
+            {
+                extraColor.closeConnection();
+            }
+        }
+
+        /// <summary>
+        /// The main colours (c, m, y, k) printed on each side, and on either side counted once.
+        /// </summary>
+        public int NumberOfMainColor_roo1
+        {
+            get { return new[] { roo1Color_c, roo1Color_m, roo1Color_y, roo1Color_k }.Count(c => c); }
+        }
+
+        public int NumberOfMainColor_roo2
+        {
+            get { return new[] { roo2Color_c, roo2Color_m, roo2Color_y, roo2Color_k }.Count(c => c); }
+        }
+
+        public int NumberOfDistinctMainColors
+        {
+            get { return new[] { roo1Color_c || roo2Color_c, roo1Color_m || roo2Color_m, roo1Color_y || roo2Color_y, roo1Color_k || roo2Color_k }.Count(c => c); }
+        }
+
+        /// <summary>
+        /// The extra colours of the two sides, a colour on both sides counted once.
+        /// </summary>
+        public int NumberOfDistinctExtraColor
+        {
+            get { return Roo1_ExtraColors.Concat(Roo2_ExtraColors).Select(c => c.EXTRA_COLOR_ID).Distinct().Count(); }
+        }
+
+        /// <summary>
+        /// The forms of all the sheet layouts; a Doroo_Form layout gives two forms a sheet.
+        /// </summary>
+        public int GetNumberOfForm()
+        {
+            try
+            {
+                return MotherFormDetails.Sum(f => f.QtyByRoo);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.writeError(classEnum.OrderItemOffsetParameterClass, subErrors.GetNumberOfForm, ex);
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// The paper, form and zink details as one line each, as they are kept in the
+        /// orderItemOffset*ParameterString columns.
+        /// </summary>
+        public string PaperDetails_String
+        {
+            get { return PAPER_ID == -1 ? "" : StringExtension.Join(" - ", Paper.NAME, StringExtension.Join(" ", PAPER_PLUS_PERTI_COUNT.ToString(), SELECTED_PAPER_VAHED_NAME)); }
+        }
+
+        public string FormDetails_String
+        {
+            get { return StringExtension.Join(", ", MotherFormDetails.Select(f => StringExtension.Join(" - ", f.FORM_NAME, f.QTY.ToString(), f.RooString)).ToList()); }
+        }
+
+        public string ZinkDetails_String
+        {
+            get { return StringExtension.Join(", ", LithographyList.Select(l => l.ZinkDetail_String).ToList()); }
         }
 
         /// <summary>

@@ -219,6 +219,7 @@ namespace mChapyar
                 }
 
                 Telerik.WinControls.Localization.LocalizationProvider<Telerik.WinControls.UI.Localization.RadGridLocalizationProvider>.CurrentProvider = new PersianRadGridLocalizationProvider();
+                BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm.InitializeDependencyOfUserControls();
 
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("fa-IR");
                 Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture;

@@ -16,6 +16,9 @@ namespace mChapyar
     using toolsSpace;
     using ucSelectItem = mChapyar.user_control.ucSelectItem;
     using ucSelectPerson = mChapyar.user_control.ucSelectPerson;
+    using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
+    using refTypeEnum = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum;
+    using System.Linq;
 
     public partial class frmZink : RadForm
     {
@@ -89,7 +92,7 @@ namespace mChapyar
                         // Property values are written inside the same transaction as the plate
                         // row, using the ID just assigned, so a failure here also discards the
                         // insert or update.
-                        new tableRefIDPropertyClass().insertValues(this.ucPropertyFiller1.PropertyControls, refTypeEnum.Zink, this.ID);
+                        new BELNOREL.ChapyarBT.BUS.tableRefIDPropertyClass().insertValues(this.ucPropertyFiller1.PropertyControls.Select(p => new BELNOREL.ChapyarBT.BUS.PropertyTuple(p.PropertyClass, p.PropertyValue)).ToList(), refTypeEnum.Zink, this.ID);
                         // Complete must come after every write; disposing the scope without it
                         // rolls back all work done under it.
                         ts.Complete();
@@ -182,7 +185,7 @@ namespace mChapyar
             {
                 // Layout is loaded before the record so per-user layout state of the person
                 // selector is applied to its editor control.
-                LayoutHelper.loadLayout(base.Name, Settings.Default.userID, new Control[] { this.cmxPerson.EditorControl });
+                LayoutHelper.loadLayout(base.Name, Settings.Default.userID, this.cmxPerson.EditorControl);
                 if (this.ID != -1)
                 {
                     this.zc.select(this.ID);
@@ -234,7 +237,7 @@ namespace mChapyar
 
         private void SaveFormLayout()
         {
-            LayoutHelper.saveLayout(base.Name, Settings.Default.userID, new Control[] { this.cmxPerson.EditorControl });
+            LayoutHelper.saveLayout(base.Name, Settings.Default.userID, this.cmxPerson.EditorControl);
         }
 
         private void txtDescription_TextChanged(object sender, EventArgs e)

@@ -1,5 +1,5 @@
 using BELNOREL.UserControls;
-using mChapyar.user_control.QuickSanadAnbar;
+using BELNOREL.UserControls.QuickSanadAnbar;
 using Telerik.WinControls.UI;
 using Xunit;
 

@@ -1,5 +1,11 @@
 using OrderItemLithographyNewEnum = BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewEnum;
 using OrderItemOffsetParameterClass = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass;
+using OrderItemLithographyNewClass = BELNOREL.ChapyarBT.BUS.OrderItemLithographyNewClass;
+using MotherFormDetailsClass = BELNOREL.ChapyarBT.BUS.MotherFormDetailsClass;
+using DoRooTypeEnum = BELNOREL.ChapyarBT.BUS.DoRooTypeEnum;
+using LithographyClass = BELNOREL.ChapyarBT.BUS.LithographyClass;
+using ZinkPreparationTypeEnum = BELNOREL.ChapyarBT.BUS.ZinkPreparationTypeEnum;
+using dataBaseUtils = BELNOREL.ChapyarBT.dataBaseUtils;
 using BELNOREL.ChapyarBT;
 using System;
 using System.Collections.Generic;
@@ -225,7 +231,7 @@ namespace mChapyar.user_control.Zink
 
                 int duplex_num_of_main_colors = this.OrderItemOffsetParameter.NumberOfMainColor_roo1 + this.OrderItemOffsetParameter.NumberOfMainColor_roo2;
                 int duplex_num_of_extra_colors = this.OrderItemOffsetParameter.Roo1_ExtraColors.Count + this.OrderItemOffsetParameter.Roo2_ExtraColors.Count;
-                List<mChapyar.database_classes.MotherFormDetailsClass> motherFormDetails = this.OrderItemOffsetParameter.MotherFormDetails;
+                List<MotherFormDetailsClass> motherFormDetails = this.OrderItemOffsetParameter.MotherFormDetails;
                 int numbOfMain = 0; int numbOfExtra = 0;
                 decimal qtyOfMain = 0; decimal qtyOfExtra = 0;
                 LithographyClass lithography;
@@ -277,7 +283,7 @@ namespace mChapyar.user_control.Zink
                     {
                         //وجود نداشت
                         OrderItemLithographyNewClass itemForAdd = new OrderItemLithographyNewClass(-1,
-                            OrderItem.ORDER_ID, OrderItem.ID, OrderItem.CAPTION, lithography.ID, lithography.NAME, mChapyar.database_classes.ZinkPreparationTypeEnum.MustBePrepared,
+                            OrderItem.ORDER_ID, OrderItem.ID, OrderItem.CAPTION, lithography.ID, lithography.NAME, ZinkPreparationTypeEnum.MustBePrepared,
                             lithography.WIDTH, lithography.HEIGHT, "زینک رنگ‌های اصلی",
                             numbOfMain, qtyOfMain, 0, 0, false, -1, 0, 0, 0, 0, false, -1, 0, 0, currentDateTime, currentDateTime, 0, 0, 0, 0);
                         this._orderItem.OrderItemOffsetParameter.LithographyList.Add(itemForAdd);
@@ -319,7 +325,7 @@ namespace mChapyar.user_control.Zink
                     {
                         //وجود نداشت
                         OrderItemLithographyNewClass itemForAdd = new OrderItemLithographyNewClass(-2,
-                            OrderItem.ORDER_ID, OrderItem.ID, OrderItem.CAPTION, lithography.ID, lithography.NAME, mChapyar.database_classes.ZinkPreparationTypeEnum.MustBePrepared,
+                            OrderItem.ORDER_ID, OrderItem.ID, OrderItem.CAPTION, lithography.ID, lithography.NAME, ZinkPreparationTypeEnum.MustBePrepared,
                             lithography.WIDTH, lithography.HEIGHT, "زینک رنگ‌های اضافی",
                             numbOfExtra, qtyOfExtra, 0, 0, false, -1, 0, 0, 0, 0, false, -1, 0, 0, currentDateTime, currentDateTime, 0, 0, 0, 0);
                         this._orderItem.OrderItemOffsetParameter.LithographyList.Add(itemForAdd);

@@ -1,11 +1,13 @@
 using BELNOREL.UserControls;
-using mChapyar.utils_class;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ExceptionHandling;
+using BELNOREL.ExceptionManager;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-namespace mChapyar.user_control.QuickSanadAnbar
+namespace BELNOREL.UserControls.QuickSanadAnbar
 {
     /// <summary>
     /// The foot of a quick document: the number of rows and the sum of their overall prices.
@@ -51,7 +53,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucQuickSanadAnbar_SanadSummary, subErrors.UpdateControlValue, ex, false);
+                ErrorManager.writeError(classEnum.ucQuickSanadAnbar_SanadSummary, subErrors.UpdateControlValue, ex, false);
                 throw;
             }
         }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     partial class frmQuickSanadAnbar
     {
@@ -33,10 +33,10 @@ namespace mChapyar
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.ucQuickSanadAnbar_SanadDetails1 = new mChapyar.user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadDetails();
+            this.ucQuickSanadAnbar_SanadDetails1 = new BELNOREL.UserControls.QuickSanadAnbar.ucQuickSanadAnbar_SanadDetails();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.ucQuickSanadAnbar_SanadItems1 = new mChapyar.user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadItems();
+            this.ucQuickSanadAnbar_SanadItems1 = new BELNOREL.UserControls.QuickSanadAnbar.ucQuickSanadAnbar_SanadItems();
             this.radStatusStrip1 = new Telerik.WinControls.UI.RadStatusStrip();
             this.lblRemainQty = new Telerik.WinControls.UI.RadLabelElement();
             this.lblStoreName = new Telerik.WinControls.UI.RadLabelElement();
@@ -48,7 +48,7 @@ namespace mChapyar
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.ucQuickSanadAnbar_SanadSummary1 = new mChapyar.user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadSummary();
+            this.ucQuickSanadAnbar_SanadSummary1 = new BELNOREL.UserControls.QuickSanadAnbar.ucQuickSanadAnbar_SanadSummary();
             this.ucFormOperations1 = new BELNOREL.ChapyarForms.FormHelper.ucFormOperations();
             this.groupBox1.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -130,7 +130,7 @@ namespace mChapyar
             this.ucQuickSanadAnbar_SanadItems1.Location = new System.Drawing.Point(0, 0);
             this.ucQuickSanadAnbar_SanadItems1.Name = "ucQuickSanadAnbar_SanadItems1";
             this.ucQuickSanadAnbar_SanadItems1.PriceGroupID = -1;
-            this.ucQuickSanadAnbar_SanadItems1.PriceType = mChapyar.database_classes.PriceTypeEnum.BuyPrice;
+            this.ucQuickSanadAnbar_SanadItems1.PriceType = BELNOREL.ChapyarBT.BUS.PriceTypeEnum.BuyPrice;
             this.ucQuickSanadAnbar_SanadItems1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.ucQuickSanadAnbar_SanadItems1.Size = new System.Drawing.Size(897, 167);
             this.ucQuickSanadAnbar_SanadItems1.TabIndex = 0;
@@ -207,7 +207,7 @@ namespace mChapyar
             // btnSelectKalaInForm
             // 
             this.btnSelectKalaInForm.HintText = "F3";
-            this.btnSelectKalaInForm.Image = global::mChapyar.Properties.Resources.search1;
+            this.btnSelectKalaInForm.Image = global::BELNOREL.ChapyarForms.Properties.Resources.search1;
             this.btnSelectKalaInForm.Name = "btnSelectKalaInForm";
             this.btnSelectKalaInForm.Text = "انتخاب کالا در فرم جداگانه";
             this.btnSelectKalaInForm.ToolTipText = "F3";
@@ -326,8 +326,8 @@ namespace mChapyar
 
         private GroupBox groupBox1;
         private GroupBox groupBox2;
-        private user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadDetails ucQuickSanadAnbar_SanadDetails1;
-        private user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadItems ucQuickSanadAnbar_SanadItems1;
+        private BELNOREL.UserControls.QuickSanadAnbar.ucQuickSanadAnbar_SanadDetails ucQuickSanadAnbar_SanadDetails1;
+        private BELNOREL.UserControls.QuickSanadAnbar.ucQuickSanadAnbar_SanadItems ucQuickSanadAnbar_SanadItems1;
         private Panel panel1;
         private Panel panel2;
         private Telerik.WinControls.UI.RadStatusStrip radStatusStrip1;
@@ -341,7 +341,7 @@ namespace mChapyar
         private TableLayoutPanel tableLayoutPanel1;
         private GroupBox groupBox3;
         private Panel panel3;
-        private user_control.QuickSanadAnbar.ucQuickSanadAnbar_SanadSummary ucQuickSanadAnbar_SanadSummary1;
+        private BELNOREL.UserControls.QuickSanadAnbar.ucQuickSanadAnbar_SanadSummary ucQuickSanadAnbar_SanadSummary1;
         private BELNOREL.ChapyarForms.FormHelper.ucFormOperations ucFormOperations1;
     }
 }

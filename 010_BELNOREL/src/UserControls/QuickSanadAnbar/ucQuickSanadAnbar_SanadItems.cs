@@ -1,17 +1,20 @@
-using mChapyar.database_classes;
-using mChapyar.utils_class;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ExceptionHandling;
+using BELNOREL.ExceptionManager;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace mChapyar.user_control.QuickSanadAnbar
+namespace BELNOREL.UserControls.QuickSanadAnbar
 {
     public partial class ucQuickSanadAnbar_SanadItems : UserControl
     {
         /// <summary>
         /// This default instance is used only until InitControl replaces it.
         /// </summary>
-        private mChapyar.database_classes.configurationClass config = new mChapyar.database_classes.configurationClass();
+        private BELNOREL.ChapyarBT.BUS.configurationClass config = new BELNOREL.ChapyarBT.BUS.configurationClass();
         /// <summary>
         /// -1 means no price group has been set yet. The setter also passes the value to the inner
         /// grid.
@@ -89,7 +92,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             this.ucManageRowKala1.LoadDataSet();
         }
 
-        public void FillBySanadAnbar(mChapyar.database_classes.sanadAnbarClass sac)
+        public void FillBySanadAnbar(BELNOREL.ChapyarBT.BUS.sanadAnbarClass sac)
         {
             try
             {
@@ -99,7 +102,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             {
                 // The failure is logged here and then rethrown, so callers still see it. A null
                 // sac also ends up on this path.
-                errorHandler.writeError(classEnum.ucQuickSanadAnbar_SanadItems, subErrors.FillBySanadAnbarID, ex, false, "", false, false);
+                ErrorManager.writeError(classEnum.ucQuickSanadAnbar_SanadItems, subErrors.FillBySanadAnbarID, ex, false, "", false);
                 throw ex;
             }
         }

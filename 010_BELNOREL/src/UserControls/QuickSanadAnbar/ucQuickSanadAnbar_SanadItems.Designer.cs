@@ -1,4 +1,4 @@
-namespace mChapyar.user_control.QuickSanadAnbar
+namespace BELNOREL.UserControls.QuickSanadAnbar
 {
     partial class ucQuickSanadAnbar_SanadItems
     {

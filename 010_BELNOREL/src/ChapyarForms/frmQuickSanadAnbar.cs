@@ -1,19 +1,16 @@
-using programPartsEnum = BELNOREL.ChapyarBT.BUS.programPartsEnum;
-using vahedTypeEnum = BELNOREL.ChapyarBT.BUS.vahedTypeEnum;
-using OrderItemOffsetParameterClass = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterClass;
-using rooEnum = BELNOREL.ChapyarBT.BUS.rooEnum;
-using OrderItemOffsetParameterEnum = BELNOREL.ChapyarBT.BUS.OrderItemOffsetParameterEnum;
-using kalaLogClass = BELNOREL.ChapyarBT.BUS.kalaLogClass;
-using DoRooTypeEnum = BELNOREL.ChapyarBT.BUS.DoRooTypeEnum;
 using BELNOREL;
 using BELNOREL.Tools;
-using mChapyar.database_classes;
-using mChapyar.database_classes.ViewClasses;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using RowKala = BELNOREL.UserControls.RowKala;
 using ucManageRowKala = BELNOREL.UserControls.ucManageRowKala;
 using VoroodKhoroojEnum = BELNOREL.IChapyarBT.Enums.VoroodKhoroojEnum;
-using mChapyar.user_control.QuickSanadAnbar;
-using mChapyar.utils_class;
+using BELNOREL.UserControls.QuickSanadAnbar;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ChapyarBT.ViewClasses;
+using refTypeEnum = ChapyarHelper.ChapyarSystem.Enums.refTypeEnum;
+using BELNOREL.ExceptionHandling;
+using BELNOREL.ExceptionManager;
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -22,7 +19,7 @@ using System.Transactions;
 using toolsSpace;
 using Telerik.WinControls;
 
-namespace mChapyar
+namespace BELNOREL.ChapyarForms
 {
     public partial class frmQuickSanadAnbar : RadForm
     {
@@ -126,7 +123,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmQuickSanadAnbar, subErrors.formLoad, ex, true);
+                ErrorManager.writeError(classEnum.frmQuickSanadAnbar, subErrors.formLoad, ex, true);
                 // Close is queued with BeginInvoke because closing directly inside Load is not
                 // allowed while the form is still being shown.
                 this.BeginInvoke(new MethodInvoker(this.Close));
@@ -200,7 +197,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmQuickSanadAnbar, subErrors.InitForm, ex, false);
+                ErrorManager.writeError(classEnum.frmQuickSanadAnbar, subErrors.InitForm, ex, false);
                 throw ex;
             }
         }
@@ -227,7 +224,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmQuickSanadAnbar, subErrors.BtnSelectKalaInForm_Click, ex, true);
+                ErrorManager.writeError(classEnum.frmQuickSanadAnbar, subErrors.BtnSelectKalaInForm_Click, ex, true);
             }
         }
 
@@ -246,7 +243,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmQuickSanadAnbar, subErrors.LoadDataSet, ex, false);
+                ErrorManager.writeError(classEnum.frmQuickSanadAnbar, subErrors.LoadDataSet, ex, false);
                 throw ex;
             }
         }
@@ -277,7 +274,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmQuickSanadAnbar, subErrors.AuthorizeForm, ex, false);
+                ErrorManager.writeError(classEnum.frmQuickSanadAnbar, subErrors.AuthorizeForm, ex, false);
                 throw ex;
             }
         }
@@ -374,9 +371,7 @@ namespace mChapyar
                                 "",
                                 "",
                                 "",
-                                0,
                                 false,
-                                0,
                                 0,
                                 ucQuickSanadAnbar_SanadSummary1.OverallPrice,
                                 0,
@@ -390,17 +385,14 @@ namespace mChapyar
                                 -1,
                                 0,
                                 0,
-                                0,
-                                0,
                                 false,
-                                0,
-                                0,
                                 0,
                                 0,
                                 false,
                                 "",
                                 TelegramStatusEnum.Initiator,
                                 false,
+                                BELNOREL.IChapyarBT.Enums.InquiryStatusEnum.Initiator,
                                 -1,
                                 false
                                 );
@@ -570,12 +562,13 @@ namespace mChapyar
                                         false,
                                         0,
                                         0,
-                                        Properties.Settings.Default.userID,
+                                        mainDataBase.GlobalUserID,
                                         -1,
                                         false,
                                         row.StuffType == StuffTypeEnum.Paper ? row.OverallPrice : 0,
                                         StuffTypeEnum.Kala,
                                         row.VahedID,
+                                        0, 0, 0, 0, 0,
                                         ucQuickSanadAnbar_SanadDetails1.EntryDate.Value,
                                         -1,
                                         false
@@ -698,6 +691,7 @@ namespace mChapyar
                                         row.StuffType == StuffTypeEnum.Paper ? row.OverallPrice : 0,
                                         row.StuffType,
                                         row.VahedID,
+                                        0, 0, 0, 0, 0,
                                         false
                                         );
 
@@ -802,7 +796,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmQuickSanadAnbar, subErrors.btnSubmit_Click, ex, true);
+                ErrorManager.writeError(classEnum.frmQuickSanadAnbar, subErrors.btnSubmit_Click, ex, true);
             }
         }
 
@@ -976,6 +970,8 @@ namespace mChapyar
 
                         // The ratio, operation and new value are each passed twice; both pairs are
                         // filled from the same locals.
+                        AllStuffClass stuff = new AllStuffClass();
+                        stuff.selectByStuffType(row.KalaID, row.StuffType);
                         kalaLog.insert(
                             ID,
                             paper_id,
@@ -1009,6 +1005,8 @@ namespace mChapyar
                             out_operation_type,
                             in_new_value,
                             out_new_value,
+                            "",
+                            stuff.PRICE_CALC_TYPE,
                             ucQuickSanadAnbar_SanadDetails1.EntryDate.Value
                             );
                     }
@@ -1016,7 +1014,7 @@ namespace mChapyar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.frmQuickSanadAnbar, subErrors.InsertKalaLog, ex, false);
+                ErrorManager.writeError(classEnum.frmQuickSanadAnbar, subErrors.InsertKalaLog, ex, false);
                 // ID is reset so the caller does not treat the document as saved. The rethrow also
                 // aborts the surrounding TransactionScope, because Complete is never reached.
                 ID = -1;

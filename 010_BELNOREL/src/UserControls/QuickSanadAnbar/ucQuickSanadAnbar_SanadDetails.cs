@@ -1,11 +1,14 @@
-using mChapyar.database_classes;
-using mChapyar.utils_class;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarBT.Utils;
+using BELNOREL.ExceptionHandling;
+using BELNOREL.ExceptionManager;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-namespace mChapyar.user_control.QuickSanadAnbar
+namespace BELNOREL.UserControls.QuickSanadAnbar
 {
     /// <summary>
     /// The header of a quick warehouse document or purchase: store, date, description, and for a
@@ -166,7 +169,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucQuickSanadAnbar_SanadDetails, subErrors.UpdateControlValues_BySanadAnbar, ex, false);
+                ErrorManager.writeError(classEnum.ucQuickSanadAnbar_SanadDetails, subErrors.UpdateControlValues_BySanadAnbar, ex, false);
                 throw;
             }
         }
@@ -184,7 +187,7 @@ namespace mChapyar.user_control.QuickSanadAnbar
             }
             catch (Exception ex)
             {
-                errorHandler.writeError(classEnum.ucQuickSanadAnbar_SanadDetails, subErrors.UpdateControlValues_ByOrder, ex, false);
+                ErrorManager.writeError(classEnum.ucQuickSanadAnbar_SanadDetails, subErrors.UpdateControlValues_ByOrder, ex, false);
                 throw;
             }
         }

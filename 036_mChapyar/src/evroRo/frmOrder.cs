@@ -475,12 +475,12 @@ namespace mChapyar
             // The discount account and the tax account depend on chxConsiderTaxAsHazine only for
             // purchases. For sales the checkbox is ignored.
             string sarfaslCode2 = defaultSarfasl.sarfaslCode(pageType == 1 ? sarfasls.takhfifFroosh : chxConsiderTaxAsHazine.Checked ? sarfasls.hazine : sarfasls.takhfifkharid);
-            string sarfaslCode3 = defaultSarfasl.sarfaslCode(pageType == 1 ? sarfasls.hazineFroosh : chxConsiderTaxAsHazine.Checked ? sarfasls.maliyatBarArzeshEzafe : sarfasls.pishkharidMaliyatBarArzeshEzafe);
+            string sarfaslCode3 = defaultSarfasl.sarfaslCode(pageType == 1 ? sarfasls.pish_daryaft_avarez : chxConsiderTaxAsHazine.Checked ? sarfasls.maliyatBarArzeshEzafe : sarfasls.pish_pardakht_avarez);
             string sarfaslCodeOffset = defaultSarfasl.sarfaslCode(sarfasls.rond);
             // The goods account follows order.ORDER_TYPE as already stored, not isBargasht and
             // pageType. A sale or a purchase return selects kalaFroosh, and anything else selects
             // kalaKharid.
-            string sarfaslKalaCode = defaultSarfasl.sarfaslCode((order.ORDER_TYPE == orderTypeEnum.sell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy) ? sarfasls.kalaFroosh : sarfasls.kalaKharid);
+            string sarfaslKalaCode = defaultSarfasl.sarfaslCode((order.ORDER_TYPE == orderTypeEnum.sell || order.ORDER_TYPE == orderTypeEnum.bargashtBuy) ? sarfasls.foroosh : sarfasls.kharid);
 
             //get SarfaslCode
             sarfaslClass sarfaslFinancePerson = new sarfaslClass();

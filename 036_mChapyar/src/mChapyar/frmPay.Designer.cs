@@ -366,6 +366,20 @@ namespace mChapyar
             this.rdbSandooghToBank.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.financeType_changed);
             this.rdbDaramad.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.financeType_changed);
             this.rdbHazine.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.financeType_changed);
+            this.personBindingSource.DataMember = "person";
+            this.personBindingSource.DataSource = this.orderDataSet;
+            this.personBindingSource1.DataMember = "person";
+            this.personBindingSource1.DataSource = this.orderDataSet;
+            this.cmxPersonInDaryaftPardakht.DataSource = this.personBindingSource;
+            this.cmxPersonInDaryaftPardakht.DisplayMember = "nameCompany";
+            this.cmxPersonInDaryaftPardakht.ValueMember = "id";
+            this.cmxPersonsInHavale.DataSource = this.personBindingSource1;
+            this.cmxPersonsInHavale.DisplayMember = "nameCompany";
+            this.cmxPersonsInHavale.ValueMember = "id";
+            this.sarfaslClassBindingSource.DataSource = typeof(mChapyar.database_classes.sarfaslClass);
+            this.cmxSarfaslInHazineDaramad.DataSource = this.sarfaslClassBindingSource;
+            this.cmxSarfaslInHazineDaramad.DisplayMember = "NAME";
+            this.cmxSarfaslInHazineDaramad.ValueMember = "ID";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -641,6 +641,28 @@ namespace mChapyar
             this.btnChangeMain_tel.Click += new System.EventHandler(this.btnChangeMain_tel_Click);
             this.btnDeleteFromTelegram.Click += new System.EventHandler(this.btnDeleteFromTelegram_Click);
             this.btnAddToTelegramYar.Click += new System.EventHandler(this.btnAddToTelegramYar_Click);
+            this.pishvandsBindingSource.DataMember = "pishvands";
+            this.pishvandsBindingSource.DataSource = this.chapYarDataSet;
+            this.cmxPishvand.DataSource = this.pishvandsBindingSource;
+            this.cmxPishvand.DisplayMember = "name";
+            this.cmxPishvand.ValueMember = "id";
+            this.responsibilityBindingSource.DataMember = "responsibility";
+            this.responsibilityBindingSource.DataSource = this.chapYarDataSet;
+            this.cmxResponsibility.DataSource = this.responsibilityBindingSource;
+            this.cmxResponsibility.DisplayMember = "name";
+            this.cmxResponsibility.ValueMember = "id";
+            this.companyBindingSource.DataMember = "company";
+            this.companyBindingSource.DataSource = this.orderDataSet;
+            this.cmxCompany.DataSource = this.companyBindingSource;
+            this.cmxCompany.DisplayMember = "name";
+            this.cmxCompany.ValueMember = "id";
+            this.groupsBindingSource.DataMember = "groups";
+            this.groupsBindingSource.DataSource = this.chapYarDataSet;
+            this.cmxDefaultPriceGroup.DataSource = this.groupsBindingSource;
+            this.cmxDefaultPriceGroup.DisplayMember = "name";
+            this.cmxDefaultPriceGroup.ValueMember = "id";
+            this.cmxBedBes.Items.Add("بدهکار");
+            this.cmxBedBes.Items.Add("بستانکار");
             this.ResumeLayout(false);
             this.PerformLayout();
         }

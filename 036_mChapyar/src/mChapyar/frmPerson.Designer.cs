@@ -152,6 +152,7 @@ namespace mChapyar
             this.cmxPishvand.Location = new System.Drawing.Point(150, 48);
             this.pageCompany.Controls.Add(this.cmxPishvand);
             this.btnShowPishvands.Name = "btnShowPishvands";
+            this.btnShowPishvands.Size = new System.Drawing.Size(26, 22);
             this.btnShowPishvands.Location = new System.Drawing.Point(120, 48);
             this.pageCompany.Controls.Add(this.btnShowPishvands);
             this.label1.Name = "label1";
@@ -274,10 +275,12 @@ namespace mChapyar
             this.cmxDefaultPriceGroup.Location = new System.Drawing.Point(150, 160);
             this.pageServices.Controls.Add(this.cmxDefaultPriceGroup);
             this.btnAddPriceGroup.Name = "btnAddPriceGroup";
+            this.btnAddPriceGroup.Size = new System.Drawing.Size(26, 22);
             this.btnAddPriceGroup.Location = new System.Drawing.Point(120, 160);
             this.pageServices.Controls.Add(this.btnAddPriceGroup);
             this.btnEditPriceGroup.Name = "btnEditPriceGroup";
-            this.btnEditPriceGroup.Location = new System.Drawing.Point(120, 160);
+            this.btnEditPriceGroup.Size = new System.Drawing.Size(26, 22);
+            this.btnEditPriceGroup.Location = new System.Drawing.Point(92, 160);
             this.pageServices.Controls.Add(this.btnEditPriceGroup);
             this.chxRoundToOneMeter.Name = "chxRoundToOneMeter";
             this.chxRoundToOneMeter.Size = new System.Drawing.Size(200, 18);
@@ -312,6 +315,7 @@ namespace mChapyar
             this.txtDefaultFilePath.Location = new System.Drawing.Point(150, 244);
             this.pageServices.Controls.Add(this.txtDefaultFilePath);
             this.btnOpenFile.Name = "btnOpenFile";
+            this.btnOpenFile.Size = new System.Drawing.Size(26, 22);
             this.btnOpenFile.Location = new System.Drawing.Point(120, 244);
             this.pageServices.Controls.Add(this.btnOpenFile);
             this.groupBox30.Name = "groupBox30";
@@ -334,10 +338,12 @@ namespace mChapyar
             this.pageSMSMobiles.Controls.Add(this.chxMobileMain);
             this.btnAddMobile.Name = "btnAddMobile";
             this.btnAddMobile.Text = "افزودن";
+            this.btnAddMobile.Size = new System.Drawing.Size(26, 22);
             this.btnAddMobile.Location = new System.Drawing.Point(120, 20);
             this.pageSMSMobiles.Controls.Add(this.btnAddMobile);
             this.btnAddMobileToFixedTel.Name = "btnAddMobileToFixedTel";
-            this.btnAddMobileToFixedTel.Location = new System.Drawing.Point(120, 20);
+            this.btnAddMobileToFixedTel.Size = new System.Drawing.Size(26, 22);
+            this.btnAddMobileToFixedTel.Location = new System.Drawing.Point(92, 20);
             this.pageSMSMobiles.Controls.Add(this.btnAddMobileToFixedTel);
             this.rlvMobiles.Name = "rlvMobiles";
             this.rlvMobiles.Size = new System.Drawing.Size(250, 120);
@@ -388,6 +394,7 @@ namespace mChapyar
             this.pageEmails.Controls.Add(this.chxEmailMain);
             this.btnAddEmail.Name = "btnAddEmail";
             this.btnAddEmail.Text = "افزودن";
+            this.btnAddEmail.Size = new System.Drawing.Size(26, 22);
             this.btnAddEmail.Location = new System.Drawing.Point(120, 20);
             this.pageEmails.Controls.Add(this.btnAddEmail);
             this.rlvEmails.Name = "rlvEmails";
@@ -529,6 +536,7 @@ namespace mChapyar
             this.cmxCompany.Location = new System.Drawing.Point(150, 48);
             this.gpxHoghooghi.Controls.Add(this.cmxCompany);
             this.btnAddCompany.Name = "btnAddCompany";
+            this.btnAddCompany.Size = new System.Drawing.Size(26, 22);
             this.btnAddCompany.Location = new System.Drawing.Point(120, 48);
             this.gpxHoghooghi.Controls.Add(this.btnAddCompany);
             this.label11.Name = "label11";
@@ -541,6 +549,7 @@ namespace mChapyar
             this.cmxResponsibility.Location = new System.Drawing.Point(150, 76);
             this.gpxHoghooghi.Controls.Add(this.cmxResponsibility);
             this.btnSearchResponsibility.Name = "btnSearchResponsibility";
+            this.btnSearchResponsibility.Size = new System.Drawing.Size(26, 22);
             this.btnSearchResponsibility.Location = new System.Drawing.Point(120, 76);
             this.gpxHoghooghi.Controls.Add(this.btnSearchResponsibility);
             this.rdbOnlineorderShowType1.Name = "rdbOnlineorderShowType1";
@@ -599,7 +608,8 @@ namespace mChapyar
             this.btnCancel.Location = new System.Drawing.Point(110, 8);
             this.panel1.Controls.Add(this.btnCancel);
             this.btnHelp1.Name = "btnHelp1";
-            this.btnHelp1.Location = new System.Drawing.Point(220, 36);
+            this.btnHelp1.Size = new System.Drawing.Size(26, 26);
+            this.btnHelp1.Location = new System.Drawing.Point(220, 8);
             this.panel1.Controls.Add(this.btnHelp1);
             this.gpxInfo.Name = "gpxInfo";
             this.gpxInfo.Location = new System.Drawing.Point(10, 20);

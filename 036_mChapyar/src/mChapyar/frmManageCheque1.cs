@@ -126,6 +126,7 @@ namespace mChapyar
                 cc.BANK_BRANCH, cc.IS_DELETE, (int)cc.STATUS, cc.DESCRIPTION, cc.CASH_ID, cc.LAID_TO_ACCOUNT_ID, cc.KHARJ_ID, cc.LAST_LOG_ID, cc.ACC_YEAR_ID, cc.USER_ID, cc.POSHT_NOMRE, cc.PERSON_NAME, cc.CHEQUE_NAME, cc.DARYAFT_OR_PARDAKHTY, cc.BANK_NAME, cc.CASH_NAME,
                 cc.KHARJ_NAME, cc.USER_NAME, cc.LAID_TO_ACCOUNT.BANK_NAME_PLUS_ACCOUNT_NO, csm.getName(cc.STATUS, csms), (int)cc.KHARJ_REF, cc.KHARJ_NAME, cc.ENTRY_SARFASL_CODE, cc.CHEQUE_SET_ID, (int)cc.FINANCE, cc.CHEQUE_BAND_ID, cc.IS_OPENING, cc.OPENING_MID_YEAR, cc.SAYAD_ID);
             r.CHOOSED = cc.CHOOSED;
+            r.sendSMS = cc.SEND_SMS;
         }
 
         private void AddChequeToGridWithButton(bool isDaryaftani)

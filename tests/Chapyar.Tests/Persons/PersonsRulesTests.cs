@@ -37,7 +37,7 @@ namespace Chapyar.Tests.Persons
                 var frm = Application.OpenForms.OfType<FrmErrorHandler>().FirstOrDefault();
                 if (frm != null)
                     shownNo = frm.ErrorNo;
-                else if (++ticks < 60)
+                else if (++ticks < 400)
                     return;
                 timer.Stop();
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

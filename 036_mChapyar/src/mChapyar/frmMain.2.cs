@@ -75,7 +75,7 @@ namespace mChapyar
 
         private void btnFrmPay_Click(object sender, EventArgs e)
         {
-            showForm(new frmPay(), "امورمالی اتوماتیک", false);
+            showForm(new BELNOREL.ChapyarForms.frmPay(), "امورمالی اتوماتیک", false);
         }
 
         public void frmMain_Load(object sender, EventArgs e)
@@ -258,7 +258,7 @@ namespace mChapyar
             if (accessGroupUtils.checkAccess(programPartsEnum.دریافت_از, accessTypeEnum.use, true) &&
                 accessGroupUtils.checkAccess(programPartsEnum.دریافت_از, accessTypeEnum.askPassword, false))
             {
-                frmPay frm = new frmPay();
+                BELNOREL.ChapyarForms.frmPay frm = new BELNOREL.ChapyarForms.frmPay();
                 frm.pageFinance = financeType.daryaft;
                 frm.Name = "frmPay_daryaft";
                 this.showForm(frm, "دریافت از", false);
@@ -270,7 +270,7 @@ namespace mChapyar
             if (accessGroupUtils.checkAccess(programPartsEnum.پرداخت_به, accessTypeEnum.use, true) &&
                 accessGroupUtils.checkAccess(programPartsEnum.پرداخت_به, accessTypeEnum.askPassword, false))
             {
-                frmPay frm = new frmPay();
+                BELNOREL.ChapyarForms.frmPay frm = new BELNOREL.ChapyarForms.frmPay();
                 frm.pageFinance = financeType.pardakht;
                 frm.Name = "frmPay_pardakht";
                 this.showForm(frm, "پرداخت به", false);
@@ -282,7 +282,7 @@ namespace mChapyar
             if (accessGroupUtils.checkAccess(programPartsEnum.حواله, accessTypeEnum.use, true) &&
                 accessGroupUtils.checkAccess(programPartsEnum.حواله, accessTypeEnum.askPassword, false))
             {
-                frmPay frm = new frmPay();
+                BELNOREL.ChapyarForms.frmPay frm = new BELNOREL.ChapyarForms.frmPay();
                 frm.pageFinance = financeType.havale;
                 frm.Name = "frmPay_havale";
                 this.showForm(frm, "حواله", false);

@@ -553,7 +553,7 @@ namespace mChapyar
 
         private void btnFrmCheckAccountConflict_Click(object sender, EventArgs e)
         {
-            showForm(new frmCheckAccountConflict(), "مشاهده تداخل حساب‌ّها");
+            showForm(new BELNOREL.ChapyarForms.frmCheckAccountConflict(), "مشاهده تداخل حساب‌ّها");
         }
 
         private void btnOldFrmManageOrder_Click(object sender, EventArgs e)
@@ -649,7 +649,7 @@ namespace mChapyar
 
         private void radButtonElement1_Click(object sender, EventArgs e)
         {
-            showForm(new frmManageMaterial(), "مواد مصرفی");
+            showForm(new BELNOREL.ChapyarForms.frmManageMaterial(), "مواد مصرفی");
         }
 
         private void btnFrmManageVahed_Click(object sender, EventArgs e)
@@ -679,7 +679,7 @@ namespace mChapyar
 
         private void button1_Click(object sender, EventArgs e)
         {
-            showForm(new frmImportData(), "");
+            showForm(new BELNOREL.ChapyarForms.frmImportData(), "");
         }
 
         private void btnFrmManageStockTaking_Click(object sender, EventArgs e)

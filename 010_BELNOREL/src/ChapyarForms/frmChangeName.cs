@@ -8,14 +8,16 @@ using toolsSpace;
 namespace BELNOREL.ChapyarForms
 {
     /// <summary>
-    /// تغییر نام یک سرفصل (pageType = 1) که با کد سرفصلش (classID) داده می‌شود.
+    /// تغییر نام یک سرفصل (pageType = 1) که با کد سرفصلش (classID) داده می‌شود، یا نام الگوی جستجو
+    /// (pageType = 2) با شناسه‌اش در classID؛ الگوی تازه (-1) با این نام ساخته و شناسه‌اش در classID برگردانده می‌شود.
     /// </summary>
     public class frmChangeName : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm
     {
         private readonly farsiTextBox _txtName;
         private readonly sarfaslClass _sarfasl = new sarfaslClass();
+        private readonly searchTemplateClass _template = new searchTemplateClass();
 
-        /// <summary>1: the heading whose sarfasl code is in classID.</summary>
+        /// <summary>1: the heading whose sarfasl code is in classID; 2: the search template whose id is in classID.</summary>
         public int pageType { get; set; } = 1;
         public string classID { get; set; } = "";
         public bool submitted { get; private set; }
@@ -61,6 +63,8 @@ namespace BELNOREL.ChapyarForms
         {
             if (pageType == 1 && _sarfasl.selectBySarfaslCode(classID))
                 _txtName.Text = _sarfasl.NAME;
+            else if (pageType == 2 && classID != "-1" && _template.select(Convert.ToInt32(classID)))
+                _txtName.Text = _template.NAME;
         }
 
         private void Ok_Click(object sender, EventArgs e)
@@ -74,6 +78,21 @@ namespace BELNOREL.ChapyarForms
             if (pageType == 1 && _sarfasl.ID > 0)
             {
                 _sarfasl.updateColumn(_sarfasl.ID, "name", name);
+                submitted = true;
+            }
+            else if (pageType == 2)
+            {
+                int id = Convert.ToInt32(classID);
+                if (id == -1)
+                {
+                    // The template's filters are written by the caller's update right after.
+                    DateTime now = DateTime.Now;
+                    id = _template.insert(name, -1, -1, -1, now, now, true, now, now, true, now, now, true, -1, 0, 0, 0, "",
+                        -1, -1, -1, -1, -1, -1, "", 0, 0, 0, 0, 0, 0, true, 0, 0, -1, false, false, -1, -1);
+                    classID = id.ToString();
+                }
+                else
+                    _template.updateColumn(id, "name", name);
                 submitted = true;
             }
             Close();

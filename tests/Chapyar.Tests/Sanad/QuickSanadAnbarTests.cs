@@ -33,8 +33,12 @@ namespace Chapyar.Tests.Sanad
                 }
                 if (shown == null && ++ticks < 200)
                     return;
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    f.Close();
+                // The document is closed only once it is the last window open (its Load is over and
+                // no error box of its own is waiting); the boxes are closed first.
+                var open = Application.OpenForms.Cast<Form>().ToList();
+                foreach (Form f in open)
+                    if (f != shown || open.Count == 1 || ++ticks > 1200)
+                        f.Close();
             };
             try
             {

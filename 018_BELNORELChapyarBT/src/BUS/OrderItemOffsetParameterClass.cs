@@ -405,6 +405,11 @@ namespace BELNOREL.ChapyarBT.BUS
         public decimal OVERALL_OFFSET_PRICE { get { return overallOffsetPrice; } set { overallOffsetPrice = value; } }
         public decimal FORM_WIDTH { get { return formWidth; } set { formWidth = value; } }
         public decimal FORM_HEIGHT { get { return formHeight; } set { formHeight = value; } }
+        /// <summary>
+        /// The run of all the item's forms together (the item run over each mother form's
+        /// duplication, times its quantity, summed); held in memory only.
+        /// </summary>
+        public decimal FormTiraj { get; set; }
         public int ROO1_NUMBER_OF_MAIN_COLOR { get { return roo1NumberOfMainColor; } set { roo1NumberOfMainColor = value; } }
         public int ROO2_NUMBER_OF_MAIN_COLOR { get { return roo2NumberOfMainColor; } set { roo2NumberOfMainColor = value; } }
         public int ROO1_NUMBER_OF_EXTRA_COLOR { get { return roo1NumberOfExtraColor; } set { roo1NumberOfExtraColor = value; } }

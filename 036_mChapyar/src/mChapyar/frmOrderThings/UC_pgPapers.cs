@@ -7,6 +7,7 @@ using System.Drawing;
 using BELNOREL;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
+using static mChapyar.utils_class.ChapyarVaheds;
 
 namespace mChapyar.frmOrderThings
 {
@@ -117,12 +118,12 @@ namespace mChapyar.frmOrderThings
             PointF startingPoint = new PointF(0, 0);
             // first fill in a given paper
             paperClass temPaper = cmxPaper.SelectedObject as paperClass;
-            RectangleF pageRect = new RectangleF(0, 0, temPaper.DEFAULT_WIDTH, temPaper.DEFAULT_HEIGHT);
+            RectangleF pageRect = new RectangleF(0, 0, (float)temPaper.DEFAULT_WIDTH, (float)temPaper.DEFAULT_HEIGHT);
             // then the box
-            RectangleF boxRect = new RectangleF(0, 0, tempOIC.OrderItemOffsetParameter.FORM_WIDTH, tempOIC.OrderItemOffsetParameter.FORM_HEIGHT);
+            RectangleF boxRect = new RectangleF(0, 0, (float)tempOIC.OrderItemOffsetParameter.FORM_WIDTH, (float)tempOIC.OrderItemOffsetParameter.FORM_HEIGHT);
 
             // find out how many boxes can be packed
-            packingFixedRectangleInRectangle packer = new packingFixedRectangleInRectangle(pageRect, pageRect, boxRect, PackingTypeEnum.Vertical);
+            packingFixedRectangleInRectangle packer = new packingFixedRectangleInRectangle(pageRect, pageRect, boxRect, PackingTypeEnum.Vertical, 0, 0, 0, 0, 0, 0, 0, 0);
             List<RectangleF> pageLayout = packer.packRect();
 
             return pageLayout;

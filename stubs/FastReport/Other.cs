@@ -96,6 +96,7 @@ namespace FastReport.Data
     public class DataComponentBase : Base
     {
         public string Alias { get; set; }
+        public string ReferenceName { get; set; }
         public bool Enabled { get; set; }
         public object Reference { get; set; }
     }

@@ -1,6 +1,7 @@
 // Stand-in for FastReport .NET: the Report, read from a report file (.frx) into its object model, with registered
-// data, parameters, prepare, preview, print, export and designer calls. There is no report engine: Prepare runs the
-// page events over the loaded pages, Print and Design do nothing visible, an export writes no pages.
+// data (bound to the data sources of the file's dictionary by reference name), parameters, prepare, preview, print,
+// export and designer calls. There is no report engine: Prepare checks that each data band's source holds registered
+// data and runs the page events over the loaded pages, Print and Design do nothing visible, an export writes no pages.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -85,6 +86,7 @@ namespace FastReport
         {
             Pages.Clear();
             ChildObjects.Clear();
+            dataSources.Clear();
             IsPrepared = false;
             XElement root = XDocument.Load(stream).Root;
             string baseReport = (string)root.Attribute("BaseReport");
@@ -100,6 +102,19 @@ namespace FastReport
 
         private void ReadObject(XElement element, Base parent)
         {
+            if (element.Name.LocalName == "Dictionary")
+            {
+                // The data sources the report's bands bind to; registered data fills them by reference name.
+                foreach (XElement child in element.Elements())
+                    if (objectTypes.TryGetValue(child.Name.LocalName, out Type sourceType) && typeof(DataSourceBase).IsAssignableFrom(sourceType))
+                    {
+                        var source = (DataSourceBase)Activator.CreateInstance(sourceType);
+                        SetProperties(source, child);
+                        source.Alias = source.Alias ?? source.Name;
+                        dataSources[source.Name] = source;
+                    }
+                return;
+            }
             if (!objectTypes.TryGetValue(element.Name.LocalName, out Type type) || type == typeof(Report))
                 return;
             string name = (string)element.Attribute("Name");
@@ -109,6 +124,20 @@ namespace FastReport
                     item = child;
             bool inherited = item != null;
             item = item ?? (Base)Activator.CreateInstance(type);
+            SetProperties(item, element);
+            if (!inherited)
+            {
+                parent.AddChild(item);
+                if (item is PageBase page && parent is Report)
+                    Pages.Add(page);
+            }
+            foreach (XElement child in element.Elements())
+                ReadObject(child, item);
+        }
+
+        private void SetProperties(Base item, XElement element)
+        {
+            Type type = item.GetType();
             foreach (XAttribute attribute in element.Attributes())
             {
                 var property = type.GetProperty(attribute.Name.LocalName);
@@ -123,42 +152,46 @@ namespace FastReport
                     property.SetValue(item, flag);
                 else if (propertyType.IsEnum && Enum.IsDefined(propertyType, attribute.Value))
                     property.SetValue(item, Enum.Parse(propertyType, attribute.Value));
+                else if (propertyType == typeof(DataSourceBase))
+                    property.SetValue(item, GetDataSource(attribute.Value));
             }
-            if (!inherited)
-            {
-                parent.AddChild(item);
-                if (item is PageBase page && parent is Report)
-                    Pages.Add(page);
-            }
-            foreach (XElement child in element.Elements())
-                ReadObject(child, item);
         }
 
         public void RegisterData(IEnumerable data, string name)
         {
-            dataSources[name] = new BusinessObjectDataSource { Name = name, Alias = name, Reference = data };
+            Bind<BusinessObjectDataSource>(name, name, data);
         }
 
         public void RegisterData(DataTable data, string name)
         {
-            dataSources[name] = new TableDataSource { Name = name, Alias = name, Table = data, Reference = data };
+            Bind<TableDataSource>(name, name, data).Table = data;
         }
 
+        /// <summary>Each table of the set is registered under its own name, referenced as "name.table".</summary>
         public void RegisterData(DataSet data, string name)
         {
             foreach (DataTable table in data.Tables)
-                RegisterData(table, table.TableName);
+                Bind<TableDataSource>(name + "." + table.TableName, table.TableName, table).Table = table;
         }
 
         public void RegisterData(DataRelation relation, string name)
         {
-            dataSources[name] = new DataSourceBase { Name = name, Alias = name, Reference = relation };
+            Bind<DataSourceBase>(name, name, relation);
+        }
+
+        /// <summary>Fills the report's data source of that reference name, or adds a new one.</summary>
+        private T Bind<T>(string referenceName, string name, object data) where T : DataSourceBase, new()
+        {
+            T source = dataSources.Values.OfType<T>().FirstOrDefault(s => string.Equals(s.ReferenceName ?? s.Name, referenceName, StringComparison.OrdinalIgnoreCase))
+                ?? new T { Name = name, Alias = name, ReferenceName = referenceName };
+            source.Reference = data;
+            dataSources[source.Name] = source;
+            return source;
         }
 
         public DataSourceBase GetDataSource(string alias)
         {
-            dataSources.TryGetValue(alias, out DataSourceBase source);
-            return source;
+            return dataSources.Values.FirstOrDefault(s => string.Equals(s.Alias, alias, StringComparison.OrdinalIgnoreCase));
         }
 
         public void SetParameterValue(string name, object value)
@@ -183,9 +216,14 @@ namespace FastReport
             return Prepare(false);
         }
 
-        /// <summary>Runs the report and page start events; appending keeps the pages counted before.</summary>
+        /// <summary>Checks that each data band's data source holds registered data, then runs the report and page
+        /// start events; appending keeps the pages counted before.</summary>
         public bool Prepare(bool append)
         {
+            foreach (PageBase page in Pages)
+                foreach (DataBand band in page.AllObjects.OfType<DataBand>())
+                    if (band.DataSource != null && band.DataSource.Reference == null)
+                        throw new InvalidOperationException(band.Name + ": no data is registered for the data source " + band.DataSource.Name);
             StartReport?.Invoke(this, EventArgs.Empty);
             Engine.TotalPages = (append ? Engine.TotalPages : 0) + Pages.Count;
             foreach (ReportPage page in Pages.OfType<ReportPage>())

@@ -38,7 +38,9 @@ namespace FastReport.Table
         public List<TableRow> Rows { get; } = new List<TableRow>();
         public int ColumnCount => Columns.Count;
         public int RowCount => Rows.Count;
-        public TableResult ResultTable { get; } = new TableResult();
+        private TableResult resultTable;
+
+        public TableResult ResultTable => resultTable ?? (resultTable = new TableResult());
 
         public override void AddChild(Base child)
         {

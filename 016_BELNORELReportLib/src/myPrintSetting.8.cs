@@ -57,6 +57,12 @@ namespace BELNOREL.ReportLib
             {reportFilesEnum.deliveryDocument_Order, Application.StartupPath + @"\reports\deliveryDocument_Order.frx"},
             {reportFilesEnum.deliveryInfo_Item, Application.StartupPath + @"\reports\deliveryInfo_Item.frx"},
             {reportFilesEnum.balanceSheet, Application.StartupPath + @"\reports\balanceSheet.frx"},
+            {reportFilesEnum.accountSummary, Application.StartupPath + @"\reports\allAccountReport.frx"},
+            {reportFilesEnum.baseTable, Application.StartupPath + @"\reports\tablePrint.frx"},
+            {reportFilesEnum.printReceipt, Application.StartupPath + @"\reports\payResid.frx"},
+            {reportFilesEnum.PishFactor, Application.StartupPath + @"\reports\PishFactor.frx"},
+            {reportFilesEnum.Factor2Temp3TotalTaxAddTax, Application.StartupPath + @"\reports\Factor2Temp3TotalTaxAddTax.frx"},
+            {reportFilesEnum.ProformaInvoiceSummary, Application.StartupPath + @"\reports\ProformaInvoiceSummary.frx"},
       
         };
 

@@ -1,5 +1,30 @@
+using System.Linq;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
 // The tests share the console, the registry (kept in files under Mono) and WinForms message loops:
 // they run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestFramework("Chapyar.Tests.InstalledProgramSettings", "Chapyar.Tests")]
+
+namespace Chapyar.Tests
+{
+    /// <summary>
+    /// Writes, once and before any test, the registry values an installed program has under
+    /// HKCU\Software\PHAB: smsNo and productCode, and the database settings (under the names
+    /// RegistryClass stores them) empty, so no server is named. dataBaseInfo stops without them.
+    /// </summary>
+    public class InstalledProgramSettings : XunitTestFramework
+    {
+        public InstalledProgramSettings(IMessageSink messageSink) : base(messageSink)
+        {
+            var databaseKeys = new[] { "ServerIP", "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog",
+                                       "msSqlDataSource_net", "msSqlUserName_net", "msSqlPassword_net", "msSqlCatalog_net" };
+            foreach (string key in new[] { "smsNo", "productCode" }.Concat(databaseKeys)
+                                   .Concat(databaseKeys.Select(BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey)))
+                if (toolsSpace.tools.getRegistery(key, "PHAB") == null)
+                    toolsSpace.tools.setRegistery(key, "", "PHAB");
+        }
+    }
+}

@@ -9,14 +9,6 @@ namespace Chapyar.Tests.Business
     {
         static IntervalPricingClass Band(decimal from, decimal to, decimal sell, decimal buy)
         {
-            // A table class builds its connection from dataBaseInfo, whose settings stop it when
-            // the two keys an installed program has are missing.
-            var keys = new[] { "smsNo", "productCode" }.Concat(new[] { "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog" }
-                .SelectMany(k => new[] { k, k + "_net" })
-                .Select(BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey));
-            foreach (var key in keys)
-                if (toolsSpace.tools.getRegistery(key, "PHAB") == null)
-                    toolsSpace.tools.setRegistery(key, "", "PHAB");
             return new IntervalPricingClass(-1, 1, 7, (int)StuffTypeEnum.Kala, -1, from, to, buy, 0, sell, 0, -1);
         }
 

@@ -9,18 +9,6 @@ namespace Chapyar.Tests.Business
 {
     public class OrderTotalsTests
     {
-        static OrderTotalsTests()
-        {
-            // A table class builds its connection from dataBaseInfo, which stops when the keys an
-            // installed program has are missing.
-            var keys = new[] { "smsNo", "productCode" }.Concat(new[] { "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog" }
-                .SelectMany(k => new[] { k, k + "_net" })
-                .Select(BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey));
-            foreach (var key in keys)
-                if (toolsSpace.tools.getRegistery(key, "PHAB") == null)
-                    toolsSpace.tools.setRegistery(key, "", "PHAB");
-        }
-
         [Fact]
         public void OrderTotal_FollowsItsItems_ServicesExtras_LevyAndPercentDiscount()
         {

@@ -12,7 +12,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void CalcForm_SplitsThePagesIntoFullHalfAndQuarterForms_AndGetDorCountsTheirPasses()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             string savedSource = dataBaseInfo.msSqlDataSource;
             try
             {

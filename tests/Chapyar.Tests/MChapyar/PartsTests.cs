@@ -88,7 +88,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void PrintSettings_ComeFromTheUsersSavedReportSettings_OnlyWhileTheConfigurationIsNotPreferred()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             var settings = new ConfigOrTempReportConfigClass();
             settings.CONFIG.DEFAULT_FACTOR_SIZE = FactorSizeEnum.A4;
             settings.CONFIG.IMAGE_DPI_FOR_PRINT = 150;

@@ -14,7 +14,6 @@ namespace Chapyar.Tests.Sanad
         [Fact]
         public void StockRemain_OpensTheQuickWarehouseDocument_OfItsStoreAndPerson()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             dataBaseInfo.MsSqlDataSource_Test = "127.0.0.1,1"; // a closed port on this machine
             dataBaseInfo.MsSqlUserName_Test = dataBaseInfo.MsSqlPassword_Test = dataBaseInfo.MsSqlCatalog_Test = "x";
             dataBaseInfo.RunInTestMode = true;

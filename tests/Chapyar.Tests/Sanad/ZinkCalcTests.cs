@@ -12,7 +12,6 @@ namespace Chapyar.Tests.Sanad
         [Fact]
         public void ZinkCalc_CountsTheFormsOfTheItemsSheetLayouts_TwoASheetForADorooFormLayout()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             using (var zinkCalc = new ucZinkCalc())
             {
                 var offset = new OrderItemOffsetParameterClass();

@@ -16,19 +16,6 @@ namespace Chapyar.Tests.Sms
     public class SmsManagerStartTests
     {
         /// <summary>
-        /// The database settings dataBaseInfo reads when first used (under their _debug names, as
-        /// RegistryClass stores them), empty where this machine has none.
-        /// </summary>
-        private static void EnsureDatabaseSettings()
-        {
-            Chapyar.Tests.MChapyar.ConfigurationTests.EnsureDatabaseSettings();
-            foreach (string key in new[] { "ServerIP", "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog",
-                                           "msSqlDataSource_net", "msSqlUserName_net", "msSqlPassword_net", "msSqlCatalog_net" })
-                if (tools.getRegistery(key + "_debug", "PHAB") == null)
-                    tools.setRegistery(key + "_debug", "", "PHAB");
-        }
-
-        /// <summary>
         /// The WinForms timers running on this thread (Mono keeps them in the thread's X event queue).
         /// </summary>
         private static Timer[] RunningTimers()
@@ -43,7 +30,6 @@ namespace Chapyar.Tests.Sms
         [Fact]
         public void TrayWindow_WithoutTheModuleLicence_AsksForAnUpgradeBeforeTheSmsLogin()
         {
-            EnsureDatabaseSettings();
             var messages = new System.Collections.Generic.List<string>();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>

@@ -19,7 +19,6 @@ namespace Chapyar.Tests.Sms
         [Fact]
         public void HeadlessMode_ChosenInTheSettingsWindow_IsShownByTheNextWindow()
         {
-            Chapyar.Tests.MChapyar.ConfigurationTests.EnsureDatabaseSettings();
             // with no server here the window reports the database error in its own dialog
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };

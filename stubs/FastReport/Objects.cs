@@ -76,8 +76,33 @@ namespace FastReport
         protected override void InsertItem(int index, Base item)
         {
             if (owner != null)
-                item.Parent = owner;
+                item.SetParent(owner);
             base.InsertItem(index, item);
+        }
+    }
+
+    /// <summary>A page's data bands: added to and cleared from the page's objects, beside its header, title and summary.</summary>
+    public class BandCollection : Collection<Base>
+    {
+        private readonly Base page;
+
+        public BandCollection(Base page)
+        {
+            this.page = page;
+        }
+
+        protected override void InsertItem(int index, Base item)
+        {
+            if (!page.ChildObjects.Contains(item))
+                page.ChildObjects.Add(item);
+            base.InsertItem(index, item);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (Base band in this)
+                page.ChildObjects.Remove(band);
+            base.ClearItems();
         }
     }
 
@@ -89,7 +114,26 @@ namespace FastReport
         }
 
         public string Name { get; set; }
-        public Base Parent { get; set; }
+        private Base parent;
+
+        /// <summary>Setting the parent moves the object into the parent's child objects.</summary>
+        public Base Parent
+        {
+            get { return parent; }
+            set
+            {
+                if (parent == value)
+                    return;
+                parent?.ChildObjects.Remove(this);
+                parent = null;
+                value?.ChildObjects.Add(this);
+            }
+        }
+
+        internal void SetParent(Base owner)
+        {
+            parent = owner;
+        }
         public object Tag { get; set; }
         public ObjectCollection ChildObjects { get; }
 
@@ -282,8 +326,17 @@ namespace FastReport
             set { Replace(value); }
         }
 
-        /// <summary>The bands of the page, which are its child objects.</summary>
-        public ObjectCollection Bands => ChildObjects;
+        private BandCollection bands;
+
+        /// <summary>The data bands of the page.</summary>
+        public BandCollection Bands => bands ?? (bands = new BandCollection(this));
+
+        public override void AddChild(Base child)
+        {
+            base.AddChild(child);
+            if (child is DataBand || child is GroupHeaderBand)
+                Bands.Add(child);
+        }
 
         private T Find<T>() where T : BandBase
         {

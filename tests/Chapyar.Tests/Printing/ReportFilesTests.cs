@@ -6,6 +6,7 @@ using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ReportLib;
 using FastReport;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace Chapyar.Tests.Printing
@@ -47,6 +48,20 @@ namespace Chapyar.Tests.Printing
         {
             WithReportBesideTests(reportFilesEnum.accountSummary, () =>
                 Assert.ThrowsAny<SqlException>(() => myPrintSetting.printAllAccount(new orderDataSet(), null, 100, 40, 60, "بدهکار")));
+        }
+
+        [Fact]
+        public void GridPrint_BuildsItsColumnsOnTheTablePageAndReachesTheDatabase()
+        {
+            var rows = new List<ItemProfit> { new ItemProfit() };
+            using (var grid = new RadGridView())
+            {
+                grid.Columns.Add(new GridViewDecimalColumn("SOOD") { HeaderText = "سود", Width = 100 });
+                grid.DataSource = rows;
+
+                WithReportBesideTests(reportFilesEnum.baseTable, () =>
+                    Assert.ThrowsAny<SqlException>(() => myPrintSetting.printTable(null, rows, grid, "گزارش سود", "")));
+            }
         }
     }
 }

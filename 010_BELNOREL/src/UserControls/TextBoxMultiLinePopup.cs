@@ -10,6 +10,12 @@ namespace BELNOREL.UserControls
     {
         public Keys ShowFormShortCutKey { get; set; } = Keys.None;
 
+        public TextBoxMultiLinePopup()
+        {
+            // the order-item board's layout gives it a transparent back colour
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (ShowFormShortCutKey != Keys.None && e.KeyData == ShowFormShortCutKey)

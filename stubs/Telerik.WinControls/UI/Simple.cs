@@ -330,6 +330,7 @@ namespace Telerik.WinControls.UI
         public RadWaitingBar()
         {
             RootElement.Children.Add(WaitingBarElement);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Style = ProgressBarStyle.Marquee;
             MarqueeAnimationSpeed = 0;
         }

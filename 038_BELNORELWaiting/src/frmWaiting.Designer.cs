@@ -28,7 +28,7 @@ namespace BELNORELWaiting
             this.lblMessage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblMessage.Location = new System.Drawing.Point(10, 10);
             this.lblMessage.Name = "lblMessage";
-            this.lblMessage.Size = new System.Drawing.Size(320, 48);
+            this.lblMessage.Size = new System.Drawing.Size(440, 48);
             this.lblMessage.TabIndex = 0;
             this.lblMessage.Text = "لطفا کمی منتظر بمانید ...";
             this.lblMessage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -39,7 +39,7 @@ namespace BELNORELWaiting
             this.progressBar1.Location = new System.Drawing.Point(10, 58);
             this.progressBar1.MarqueeAnimationSpeed = 30;
             this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Size = new System.Drawing.Size(320, 16);
+            this.progressBar1.Size = new System.Drawing.Size(440, 16);
             this.progressBar1.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
             this.progressBar1.TabIndex = 1;
             // 
@@ -52,7 +52,7 @@ namespace BELNORELWaiting
             // frmWaiting
             // 
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(340, 84);
+            this.ClientSize = new System.Drawing.Size(460, 84);
             this.ControlBox = false;
             this.Controls.Add(this.lblMessage);
             this.Controls.Add(this.progressBar1);

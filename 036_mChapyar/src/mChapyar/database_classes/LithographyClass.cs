@@ -696,13 +696,13 @@ public class LithographyClass : mainDataBase, IStoreStuff
     public bool DefaultIsCM { get => true; set {} }
     public int DEFAULT_SIZE_ID { get => -1; set {} }
     public int DELIVERY_DELAY { get => 0; set {} }
-    public string RASTE_STRING => throw new NotImplementedException();
-    public string GROUP_NAME => throw new NotImplementedException();
-    public priceCalcTypeEnum PRICE_CALC_TYPE { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
-    public vahedPriceCalcTypeForFormulaEnum VAHED_PRICE_CALC_TYPE_FOR_FORMULA { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
-    public decimal AMOUNT_IN_VAHED { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
-    public bool ADD_COMBINATION_AFTER_ORDER_ADDED => throw new NotImplementedException();
-    public string FORMULA { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
+    public string RASTE_STRING => new utils_class.rasteEnumManager().getName((rasteEnum)RASTE, new utils_class.rasteEnumManager().getList());
+    public string GROUP_NAME => BELNOREL.ChapyarBT.Utils.ChapyarGroups.OFFSET_LITOGRAPHY.NAME;
+    public priceCalcTypeEnum PRICE_CALC_TYPE { get => priceCalcTypeEnum.quantity_based; set {} }
+    public vahedPriceCalcTypeForFormulaEnum VAHED_PRICE_CALC_TYPE_FOR_FORMULA { get => vahedPriceCalcTypeForFormulaEnum.itsPrice; set {} }
+    public decimal AMOUNT_IN_VAHED { get => 1; set {} }
+    public bool ADD_COMBINATION_AFTER_ORDER_ADDED => false;
+    public string FORMULA { get => ""; set {} }
     #endregion
 
     #region public properties

@@ -51,7 +51,7 @@ public sealed class GoodsProfitCalculator : IProfitCalculator
     public List<IValueObject> Calculate()
     {
         // The progress increment is one unit per reported item.
-        using var kalaBus = new KalaBus(_progressProvider, _token);
+        using var kalaBus = new KalaBus(_progressProvider, _token, incrementValue:decimal.One);
         var values = kalaBus.GetGoodsBaseProfit(_goodsValueCalcParams);
         AveragePriceDetails.AddRange(kalaBus.GetAveragePriceDetails(_goodsValueCalcParams));
 

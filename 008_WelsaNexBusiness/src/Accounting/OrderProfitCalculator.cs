@@ -38,8 +38,8 @@ public sealed class OrderProfitCalculator : IProfitCalculator
         var result = new List<IValueObject>();
         // The increment value passed here is the number of order lines.
         using var kalaBus = new KalaBus(
-            progress, System.Threading.CancellationToken.None, false,
-            order.ORDER_ITEMS.Count);
+            provider: progress,
+            incrementValue: order.ORDER_ITEMS.Count);
 
         foreach (var orderItem in order.ORDER_ITEMS)
         {

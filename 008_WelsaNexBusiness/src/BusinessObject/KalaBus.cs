@@ -78,6 +78,15 @@ namespace WelsaNex.Business.BusinessObject
             _divideProgressTo = divideProgressTo;
         }
 
+        /// <summary>
+        /// incrementValue is the number of runs that share the progress bar, such as an order's
+        /// lines; each run's progress points are divided by it.
+        /// </summary>
+        public KalaBus(IObservable<ProgressBarVO> provider, CancellationToken cancellationToken = default, decimal incrementValue = 1M)
+            : this(provider, cancellationToken, false, incrementValue)
+        {
+        }
+
         #endregion
 
         #region public methods

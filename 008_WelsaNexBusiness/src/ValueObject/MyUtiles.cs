@@ -27,7 +27,8 @@ namespace WelsaNex.Business.ValueObject
         {
             if (e.CellElement.ColumnInfo.Name.Contains("Date"))
                 e.CellElement.Text
-                    = tools.miladiToShamsiString(Convert.ToDateTime(e.CellElement.Value));
+                    = tools.miladiToShamsiString(Convert.ToDateTime(e.CellElement.Value),
+                    truncateDateTime: true, truncateToMinutes: false);
         }
         /// <summary>
         /// The column must hold an HTML colour string such as "#FF0000"; the local back colour is

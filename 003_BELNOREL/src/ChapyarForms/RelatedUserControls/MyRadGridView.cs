@@ -1435,7 +1435,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                 {
                     sw.WriteLine();
                     sw.WriteLine("Type: ContextMenuBreadcrumb");
-                    sw.WriteLine("id: CH-4594 " + tools.miladiToShamsiString(DateTime.Now) + " --> MyRadGridView --> OnContextMenuOpening :");
+                    sw.WriteLine("id: CH-4594 " + tools.miladiToShamsiString(DateTime.Now, isTimeMustShown: true) + " --> MyRadGridView --> OnContextMenuOpening :");
                     sw.WriteLine("Helper String: " + BuildContextMenuBreadcrumb(menu));
                     sw.WriteLine("**********************************************************");
                 }
@@ -1653,7 +1653,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             else if (e.CellElement.Value is DateTime && e.CellElement.Tag == null)
             {
                 var dt = e.CellElement.Value as DateTime?;
-                string persianDt = tools.miladiToShamsiString(dt.Value);
+                string persianDt = tools.miladiToShamsiString(dt.Value, isTimeMustShown: true);
                 // This is the converter's text for a date it cannot convert. In that case the
                 // value is cleared instead of shown.
                 if (persianDt != "نامعلوم")

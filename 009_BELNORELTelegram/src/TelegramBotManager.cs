@@ -415,8 +415,8 @@ namespace BELNOREL.Telegram
                             // The order is reloaded so that the reply can show its entry date and
                             // tracking code. Only that reply confirms the order to the customer.
                             orc.select(tdc.PISH_FACTOR_ID, false, false);
-                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.DESCRIPTION.ToString(), "توضیح تلگرامی: "+ msgText, false);
-                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.TelegramStatus.ToString(), (int)TelegramStatusEnum.descriptionWrited, false);
+                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.DESCRIPTION.ToString(), "توضیح تلگرامی: "+ msgText, false, returnID: false, showExceptionIfNotAffected: false);
+                            orc.updateColumn(tdc.PISH_FACTOR_ID, orderEnum.TelegramStatus.ToString(), (int)TelegramStatusEnum.descriptionWrited, false, returnID: false, showExceptionIfNotAffected: false);
 
 
                             tdc.updateColumn(tdc.ID, telegramDetailEnum.lastStage.ToString(), (int)StageEnum.emptyStages);

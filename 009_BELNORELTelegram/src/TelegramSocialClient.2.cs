@@ -328,7 +328,7 @@ namespace BELNOREL.Telegram
                 // Every record is deactivated first, so after the next call exactly one record is
                 // marked active in the database.
                 tpBus.DeactiveProxies();
-                tpBus.ActiveProxy(id: randomVO.ID, status: true);
+                tpBus.ActiveProxy(id: randomVO.ID, activeStatus: true);
                 // Setting Status makes the following AddProxy register this proxy as enabled.
                 randomVO.Status = true;
                 GlobalLogHelper.AddLog("Selected proxy is: " + randomVO, verbosityLevel: VerbosityLevelEnum.MoreDetailsNeeded);

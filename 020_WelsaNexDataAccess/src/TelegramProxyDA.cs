@@ -277,7 +277,7 @@ namespace WelsaNex.DataAccess
                 }
                 catch (Exception ex)
                 {
-                    GlobalLogHelper.AddExceptionLog(ex, callerName: "Update");
+                    GlobalLogHelper.AddExceptionLog(ex, source: "Update");
                     // The exception is logged here before leaving the method. Unlike the other
                     // methods, this one opens no connection itself and has no finally block.
                     throw ex;

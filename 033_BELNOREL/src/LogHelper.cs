@@ -127,6 +127,17 @@ namespace BELNOREL {
 			}
 		}
 
+		/// <summary>
+		/// The same entries, for callers that name the level logLevel or the failing method source.
+		/// </summary>
+		public static void AddLog(string _log, VerbosityLevelEnum logLevel, DateTime _logEntryDate = default(DateTime)) {
+			AddLog(_log, _logEntryDate, logLevel);
+		}
+
+		public static void AddExceptionLog(Exception ex, string source) {
+			AddExceptionLog(ex, default(DateTime), source);
+		}
+
 		public static void ShowLastLog(string prefix = "") {
 			ProcessTools.OpenProcess("ChapyarAdmin.exe ", $"Log -l -d LogFiles " + (!string.IsNullOrWhiteSpace(prefix) ? "-p " + prefix : ""), false, false);
 		}

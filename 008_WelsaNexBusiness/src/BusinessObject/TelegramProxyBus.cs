@@ -124,10 +124,10 @@ namespace WelsaNex.Business.BusinessObject
 				false);
 		}
 
-		public void ActiveProxy(int id, bool status)
+		public void ActiveProxy(int id, bool activeStatus)
 		{
 			TelegramProxyDA db = new TelegramProxyDA();
-			db.ActiveProxy(id, status);
+			db.ActiveProxy(id, activeStatus);
 		}
 
 		public bool UpdateColumn(int proxyID, string _columnName, object _value)

@@ -1403,9 +1403,11 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 		
 		/// <summary>
 		/// Updates one column and also stamps modifyDate. columnName is checked against orderEnum
-		/// names, ignoring case, before it is placed into the SQL.
+		/// names, ignoring case, before it is placed into the SQL. returnID gives the order's id
+		/// instead of the rows affected, and showExceptionIfNotAffected raises an error when no
+		/// order has that id.
 		/// </summary>
-		public int updateColumn(int _id, string columnName, object value, bool _disableAutoLog = false, bool _disableTrigger = false, bool _disableItemChange = false)
+		public int updateColumn(int _id, string columnName, object value, bool _disableAutoLog = false, bool _disableTrigger = false, bool _disableItemChange = false, bool returnID = false, bool showExceptionIfNotAffected = false)
 		{
 			try
 			{
@@ -1438,6 +1440,8 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 				{
 					closeConnection();
 				}
+				if (i == 0 && showExceptionIfNotAffected)
+					throw new Exception("سفارشی با شناسه " + _id + " یافت نشد");
 				
 				if (!_disableAutoLog)
 				{
@@ -1474,7 +1478,7 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 					}
 				}
 
-				return i;
+				return returnID && i > 0 ? _id : i;
 			}
 			catch (Exception err)
 			{

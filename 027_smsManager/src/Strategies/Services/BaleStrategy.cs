@@ -64,7 +64,7 @@ namespace smsManager.Strategies.Services
             }
             catch (Exception ex)
             {
-                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][BaleDriver] Initial home page load failed: {ex.Message}", verbosityLevel: BELNOREL.VerbosityLevelEnum.Information);
+                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][BaleDriver] Initial home page load failed: {ex.Message}", logLevel: BELNOREL.VerbosityLevelEnum.Information);
             }
             return new BaleReqHandler(driver);
         }

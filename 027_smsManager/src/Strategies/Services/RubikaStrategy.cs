@@ -65,7 +65,7 @@ namespace smsManager.Strategies.Services
             }
             catch (Exception ex)
             {
-                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][RubikaDriver] Initial home page load failed: {ex.Message}", verbosityLevel: BELNOREL.VerbosityLevelEnum.Information);
+                BELNOREL.GlobalLogHelper.AddLog($"[smsManager][RubikaDriver] Initial home page load failed: {ex.Message}", logLevel: BELNOREL.VerbosityLevelEnum.Information);
             }
             return new RubikaReqHandler(driver);
         }

@@ -21,6 +21,13 @@ namespace WelsaNex.ValueObject
             this.priority = priority;
         }
 
+        /// <summary>
+        /// The same column, for properties that name the flags show and rank.
+        /// </summary>
+        public AddAsGridColumnAttribute(int rank, bool show) : this(show, rank)
+        {
+        }
+
         public bool IsVisible
         {
             get

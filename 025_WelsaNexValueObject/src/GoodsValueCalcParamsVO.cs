@@ -20,6 +20,15 @@ namespace WelsaNex.ValueObject
             this.PriceType = priceType;
             this.NotConsiderNegativeGoods = notConsiderNegativeGoods;
         }
+
+        /// <summary>
+        /// The same input, for callers that name the bounds fromDateTime and toDateTime, the goods
+        /// goodsId, the price method priceCalcType and the negative-stock flag negativeRemainMustExclude.
+        /// </summary>
+        public GoodsValueCalcParamsVO(int storeId, int goodsId, DateTime fromDateTime, DateTime toDateTime, LastOrAvgPriceTypeEnum priceCalcType, bool negativeRemainMustExclude)
+            : this(fromDateTime, toDateTime, storeId, goodsId, priceCalcType, negativeRemainMustExclude)
+        {
+        }
         #endregion
 
         #region Public Properties

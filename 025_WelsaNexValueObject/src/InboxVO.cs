@@ -30,18 +30,18 @@ namespace WelsaNex.ValueObject
         /// <summary>
         /// Sender is kept for lookups but hidden in the grid, and SenderName is shown in its place.
         /// </summary>
-        [AddAsGridColumn(isVisible: false, priority: 0)]
+        [AddAsGridColumn(show: false, rank: 0)]
         public int? Sender { get { return sender; } set { sender = value; NotifyPropertyChanged(); } }
 
 
         private string senderName;
-        [AddAsGridColumn(isVisible: true, priority: 0)]
+        [AddAsGridColumn(show: true, rank: 0)]
         [DisplayName("فرستنده")]
         public string SenderName { get { return senderName; } set { senderName = value; NotifyPropertyChanged(); } }
 
 
         private int? refID;
-        [AddAsGridColumn(isVisible: false, priority: 0)]
+        [AddAsGridColumn(show: false, rank: 0)]
         [DisplayName("شناسه مرجع")]
         public int? RefID { get { return refID; } set { refID = value; NotifyPropertyChanged(); } }
 
@@ -49,12 +49,12 @@ namespace WelsaNex.ValueObject
         public int? RefType { get { return refType; } set { refType = value; NotifyPropertyChanged(); } }
 
         private DateTime? createdDate;
-        [AddAsGridColumn(isVisible: true, priority: 2)]
+        [AddAsGridColumn(show: true, rank: 2)]
         [DisplayName("زمان")]
         public DateTime? CreatedDate { get { return createdDate; } set { createdDate = value; NotifyPropertyChanged(); } }
 
         private string message = string.Empty;
-        [AddAsGridColumn(isVisible: true, priority: 1)]
+        [AddAsGridColumn(show: true, rank: 1)]
         [DisplayName("پیام")]
         public string Message { get { return message; } set { message = value; NotifyPropertyChanged(); } }
 

@@ -44,14 +44,14 @@ namespace BELNOREL.UserControls
         /// <summary>
         /// A new parameter object is built on every read. Whole period sends default(DateTime) for
         /// both bounds, and an empty store or product sends -1. For example, one day with no
-        /// filters gives that day 00:00 to 24:00, storeId -1 and kalaId -1.
+        /// filters gives that day 00:00 to 24:00, storeId -1 and goodsId -1.
         /// </summary>
-        public GoodsValueCalcParamsVO CalculationParameters => new GoodsValueCalcParamsVO(fromDate: chxWholePeriod.Checked ? default : dpFromDate.SelectedDateZero.GetValueOrDefault()
-                                                                                           , toDate: chxWholePeriod.Checked ? default : dpToDate.SelectedDate24.GetValueOrDefault()
+        public GoodsValueCalcParamsVO CalculationParameters => new GoodsValueCalcParamsVO(fromDateTime: chxWholePeriod.Checked ? default : dpFromDate.SelectedDateZero.GetValueOrDefault()
+                                                                                           , toDateTime: chxWholePeriod.Checked ? default : dpToDate.SelectedDate24.GetValueOrDefault()
                                                                                            , storeId: (cmxStore.SelectedValue ?? -1).ToInt()
-                                                                                           , kalaId: (cmxKala.SelectedValue ?? -1).ToInt()
-                                                                                           , priceType: BuyPriceType
-                                                                                           , notConsiderNegativeGoods: chxNCNegativeRemain.Checked);
+                                                                                           , goodsId: (cmxKala.SelectedValue ?? -1).ToInt()
+                                                                                           , priceCalcType: BuyPriceType
+                                                                                           , negativeRemainMustExclude: chxNCNegativeRemain.Checked);
         /// <summary>
         /// This is always the tracker created in the constructor, exposed as its concrete type.
         /// </summary>

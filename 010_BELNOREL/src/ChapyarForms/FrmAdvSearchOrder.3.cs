@@ -22,9 +22,9 @@ namespace BELNOREL.ChapyarForms
         /// false, the filters are still written to the model but nothing is loaded. The fills run
         /// in a fixed order: file, items, services, then processes. If one fill throws, the ones
         /// after it are skipped, and results already loaded by earlier fills stay in their grids.
-        /// The SearchInProperties argument is not read here.
+        /// The searchResultProperty argument is not read here.
         /// </summary>
-        private void Search(bool item, bool file, bool service, bool SearchInprocesses, bool SearchInProperties)
+        private void Search(bool searchItemResult = false, bool searchResultFile = false, bool searchServiceResult = false, bool searchResultProcess = false, bool searchResultProperty = false)
         {
             try
             {
@@ -45,7 +45,7 @@ namespace BELNOREL.ChapyarForms
                 // The file search fills the advSearchOrders table of orderDataSet1. The item
                 // search below fills the table of the same name in orderDataSet. Keep the two
                 // datasets distinct, or one search will overwrite the other's results.
-                if (file)
+                if (searchResultFile)
                 {
                     // Every argument is positional and must match the adapter's parameter order
                     // exactly. Most filters come as a value followed by its NotConsider flag,
@@ -145,7 +145,7 @@ namespace BELNOREL.ChapyarForms
 
                 // The item search is the only branch that also loads properties and recalculates
                 // statistics, so those two steps reflect only item results.
-                if (item)
+                if (searchItemResult)
                 {
                     // This fill takes the same filter list as the file search. It also takes
                     // GuideID and the literal "frmAdvSearchOrder", inserted between UserId and
@@ -252,7 +252,7 @@ namespace BELNOREL.ChapyarForms
                 // The service search writes to its own table, advSearchOrderItemService in
                 // orderDataSet1. It can run alongside the file search without replacing that
                 // search's rows.
-                if (service)
+                if (searchServiceResult)
                 {
                     // The argument list matches the file search, with no GuideID or form name. Any
                     // filter added to the model has to be added here too, at the same position, or
@@ -346,7 +346,7 @@ namespace BELNOREL.ChapyarForms
                 // The process search uses the table adapter and dataset owned by the
                 // ucDGV_ADVSearch_OrderItems1 control, not the form's own adapters. Its results
                 // therefore land only in that control's grid.
-                if (SearchInprocesses)
+                if (searchResultProcess)
                 {
                     // This fill takes GuideID and "frmAdvSearchOrder" at the same position as the
                     // item search. The two lists must stay aligned with their adapter signatures

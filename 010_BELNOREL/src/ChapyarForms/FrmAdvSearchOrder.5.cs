@@ -501,7 +501,7 @@ namespace BELNOREL.ChapyarForms
                     // does not repeat the query.
                     if (_itemResultNeedUpdate)
                     {
-                        Search(true, false, false, false, false);
+                        Search(searchItemResult: true);
                         _itemResultNeedUpdate = false;
                     }
                 }
@@ -509,7 +509,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (_serviceResultNeedUpdate)
                     {
-                        Search(false, false, true, false, false);
+                        Search(searchServiceResult: true);
                         _serviceResultNeedUpdate = false;
                     }
                 }
@@ -517,7 +517,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (_fileResultNeedUpdate)
                     {
-                        Search(false, true, false, false, false);
+                        Search(searchResultFile : true);
                         _fileResultNeedUpdate = false;
                     }
                 }
@@ -525,7 +525,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (_processResultNeedUpdate)
                     {
-                        Search(false, false, false, true, false);
+                        Search(searchResultProcess : true);
                         _processResultNeedUpdate = false;
                     }
                 }
@@ -536,7 +536,7 @@ namespace BELNOREL.ChapyarForms
                     // until the flag is set anew.
                     if (_processResultNeedUpdate)
                     {
-                        Search(false, false, false, false, true);
+                        Search(searchResultProperty : true);
                         _processResultNeedUpdate = false;
                     }
                 }

@@ -600,7 +600,7 @@ namespace BELNOREL.ChapyarForms
                     // validation, before moving.
                     if (CurrentPriceGroupID != grp.ID)
                     {
-                        var saveResult = _intervalManager.SaveAllUC(true);
+                        var saveResult = _intervalManager.SaveAllUC(isValidNeedBeforeSave: true);
 
                         if (!saveResult)
                         {

@@ -25,9 +25,9 @@ namespace BELNOREL.ChapyarBT.BUS
             return accessGroupUtils.checkAccess(ppe, _AccessType, _userID, showAlert, functionToHandleAskingPassword ?? functionToHanldeAskingPassword);
         }
 
-        public static bool CheckAccess(programPartsEnum ppe, accessTypeEnum _AccessType = accessTypeEnum.use, bool showAlert = true, Func<bool> functionToHandleAskingPassword = null)
+        public static bool CheckAccess(programPartsEnum ppe, accessTypeEnum _AccessType = accessTypeEnum.use, bool showAlert = true, Func<bool> functionToHandleAskingPassword = null, bool _ShowErrorMessage = true, bool showMessageBox = true)
         {
-            return CheckAccess(ppe, _AccessType, mainDataBase.GlobalUserID, showAlert, functionToHandleAskingPassword);
+            return CheckAccess(ppe, _AccessType, mainDataBase.GlobalUserID, showAlert && _ShowErrorMessage && showMessageBox, functionToHandleAskingPassword);
         }
 
         public bool CheckAccess(programPartsEnum ppe, accessTypeEnum _AccessType, int _userID, bool showAlert)

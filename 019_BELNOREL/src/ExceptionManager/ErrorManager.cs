@@ -87,6 +87,23 @@ namespace BELNOREL.ExceptionManager
             return true;
         }
 
+        /// <summary>
+        /// The same report, for callers that name the message flag ErrorMessage.
+        /// </summary>
+        public static bool writeError(classEnum _class, subErrors _subErr, Exception _ex, bool ErrorMessage)
+        {
+            return writeError(_class, _subErr, _ex, show_messageBox: ErrorMessage);
+        }
+
+        /// <summary>
+        /// The same report, for forms that pass their error class code as classCode and their
+        /// name as nameForm.
+        /// </summary>
+        public static bool writeError(classEnum _class, subErrors _subErr, Exception _ex, bool show_messageBox, string classCode, string nameForm)
+        {
+            return writeError(_class, _subErr, _ex, show_messageBox, formClassCode: classCode, formClassLabel: nameForm);
+        }
+
         private static bool HasShownFormulaMessage(Exception ex)
         {
             // Walks the InnerException chain outward-in and stops at the first match.

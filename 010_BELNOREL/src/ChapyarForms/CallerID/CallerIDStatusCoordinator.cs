@@ -52,7 +52,7 @@ namespace BELNOREL.ChapyarForms.CallerID
                 string accountBalance = relatedPerson.GetPersonAccountBalanceString(relatedPerson.ID, out accountBalanceValue, -1);
                 string caption = GetCaption(clc);
                 string displayName = GetDisplayName(relatedPerson, clc);
-                string eventLogDescription = caption + ": " + displayName + "\r\n" + tools.miladiToShamsiString(clc.ENTRY_DATE, isTimeMustShown: true);
+                string eventLogDescription = caption + ": " + displayName + "\r\n" + tools.miladiToShamsiString(clc.ENTRY_DATE, DontShowTime: false, ShowSeconds: true);
                 LogCallerID("Ensuring main event log and caller-id history. callLogID=" + clc.ID);
                 new callLogHistoryClass().EnsureMainEventLog(clc.ID, eventLogDescription, _host.CurrentUserID, relatedPerson.ID, refTypeEnum.personTel, eventTypeEnum.callLogs, clc.CALL_TYPE == callTypeEnum.ورودی ? subEventTypeEnum.تماس_ورودی : subEventTypeEnum.تماس_خروجی, clc.NUMBER);
                 LogCallerID("Main event log and caller-id history ensured. callLogID=" + clc.ID);
@@ -140,12 +140,12 @@ namespace BELNOREL.ChapyarForms.CallerID
 
         private bool CanShow(callLogClass clc)
         {
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.تماس_های_ورودی_و_خروجی_و_ثبت_یادداشت_تماس, accessTypeEnum.دریافت, showAlert: false) && clc.CALL_TYPE == callTypeEnum.ورودی)
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.تماس_های_ورودی_و_خروجی_و_ثبت_یادداشت_تماس, accessTypeEnum.دریافت, _ShowErrorMessage: false) && clc.CALL_TYPE == callTypeEnum.ورودی)
             {
                 return false;
             }
 
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.اسکرین_پاپ_آپ_کالرآیدی, accessTypeEnum.دریافت, showAlert: false) && clc.CALL_TYPE == callTypeEnum.خروجی)
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.اسکرین_پاپ_آپ_کالرآیدی, accessTypeEnum.دریافت, _ShowErrorMessage: false) && clc.CALL_TYPE == callTypeEnum.خروجی)
             {
                 return false;
             }

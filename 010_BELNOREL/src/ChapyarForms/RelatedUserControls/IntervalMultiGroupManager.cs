@@ -550,7 +550,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             }
         }
 
-        public bool SaveAllUC(bool isValidNeed = false)
+        public bool SaveAllUC(bool isValidNeedBeforeSave = false)
         {
             var valid = true;
             if (_dicUserControl.Any())
@@ -559,7 +559,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                 {
                     // Stops at the first invalid grid, opens its tab and focuses it. Grids after
                     // it are not saved.
-                    valid = valid && item.Value.Save(isValidNeed, false);
+                    valid = valid && item.Value.Save(isValidNeedBeforeSave, false);
                     if (!valid)
                     {
                         GotoRelatedTab(item.Value);

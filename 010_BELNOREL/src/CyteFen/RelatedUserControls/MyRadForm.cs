@@ -510,7 +510,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                 // from the type name; if both fail it stays at the enum default.
                 if (!System.Enum.TryParse(Name, true, out classEnum errorClass))
                     System.Enum.TryParse(GetType().Name, true, out errorClass);
-                ErrorManager.writeError(errorClass, subError, ex, true, formClassCode: classCode, formClassLabel: Name);
+                ErrorManager.writeError(errorClass, subError, ex, true, classCode: classCode, nameForm: Name);
                 SafeClose();
             }
             catch (HotfixPreCheckBlockedException)

@@ -242,7 +242,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 			catch (Exception ex)
 			{
 				ErrorManager.writeError(classEnum.UCOrderItemRelateFiles, subErrors.btnAddRelateFile_Click_failed,
-						ex, show_messageBox: true);
+						ex, ErrorMessage: true);
 			}
 		}
 
@@ -311,7 +311,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 						LogFileProcessing(requestId, "caller.file.skipped",
 								"batchId=" + batchId + " error=" + ex.GetType().Name);
 						ErrorManager.writeError(classEnum.UCOrderItemRelateFiles, subErrors.addFilesToGrid_failed,
-								ex, show_messageBox: false);
+								ex, ErrorMessage: false);
 						continue;
 					}
 
@@ -326,7 +326,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 						img = details.THUMBNAIL;
 						foreach (Exception detailException in details.EXCPTN)
 							ErrorManager.writeError(classEnum.UCOrderItemRelateFiles, subErrors.addFilesToGrid_failed,
-									detailException, show_messageBox: false);
+									detailException, ErrorMessage: false);
 
 						if ((details.COLOR_MODE ?? "").ToLowerInvariant().Contains("rgb")) { haveRgb = true; }
 						if (details.PreviewFailure) { previewFailures++; }
@@ -361,7 +361,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 						LogFileProcessing(requestId, "caller.file.failed",
 								"batchId=" + batchId + " error=" + ex.GetType().Name);
 						ErrorManager.writeError(classEnum.UCOrderItemRelateFiles, subErrors.addFilesToGrid_failed,
-								ex, show_messageBox: false);
+								ex, ErrorMessage: false);
 					}
 					finally
 					{
@@ -454,7 +454,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 			catch (Exception ex)
 			{
 				ErrorManager.writeError(classEnum.UCOrderItemRelateFiles, subErrors.dgvPlates_CellFormatting_failed,
-						ex, show_messageBox: true);
+						ex, ErrorMessage: true);
 			}
 
 		}
@@ -491,7 +491,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 			catch (Exception ex)
 			{
 				ErrorManager.writeError(classEnum.UCOrderItemRelateFiles, subErrors.dgvPlates_CellClick_failed,
-						ex, show_messageBox: true);
+						ex, ErrorMessage: true);
 			}
 		}
 

@@ -548,7 +548,7 @@ namespace BELNOREL.ChapyarForms
             {
                 // Settling by hand needs its own permission, and a message is shown when it is
                 // denied. Leaving settlement has no such check.
-                if (!AuthorizationHelper.CheckAccess(programPartsEnum.frmManageOrderItem_ManuallyTasvyeKardan, accessTypeEnum.CanView, showAlert: true))
+                if (!AuthorizationHelper.CheckAccess(programPartsEnum.frmManageOrderItem_ManuallyTasvyeKardan, accessTypeEnum.CanView, showMessageBox: true))
                     return;
 
                 if (dgvOrderItems.SelectedRows.Count > 0)

@@ -349,10 +349,10 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         public static RollMoveResult Apply(
             int orderItemId, int kalaId, decimal lineQty,
-            int flowId, int destinationProcessId, bool forcePrompt)
+            int flowId, int destinationProcessId, bool force)
         {
             int ignored;
-            return Apply(orderItemId, kalaId, lineQty, flowId, destinationProcessId, forcePrompt, out ignored);
+            return Apply(orderItemId, kalaId, lineQty, flowId, destinationProcessId, force, out ignored);
         }
 
         public static RollMoveResult Apply(

@@ -149,7 +149,7 @@ namespace BELNOREL.ChapyarForms
                             if (operation != GotoFlowProcessTypeOperation.Pred)
                             {
                                 RollMoveResult rollResult = RollMoveCoordinator.Apply(
-                                    item.ID, item.KALA_ID, item.QTY, FlowID, ProcessID, forcePrompt: false);
+                                    item.ID, item.KALA_ID, item.QTY, FlowID, ProcessID, force: false);
                                 if (rollResult == RollMoveResult.Blocked)
                                     continue;
                                 if (rollResult == RollMoveResult.Saved)

@@ -116,6 +116,13 @@ namespace BELNOREL {
 			}
 		}
 
+		/// <summary>
+		/// The same entry, for callers that name the level verbosity.
+		/// </summary>
+		public static void AddLog(string _log, VerbosityLevelEnum verbosity) {
+			AddLog(_log, default(DateTime), verbosity);
+		}
+
 		public static void AddExceptionLog(Exception ex, DateTime _logEntryDate = default(DateTime), [CallerMemberName] string callerName = "") {
 			try {
 				// The caller's date is not passed on, so exception entries are always stamped with

@@ -129,6 +129,19 @@ namespace WelsaNex.Business.BusinessObject
             return da.UpdateOrderStatus(id, (int)refType, status, lastFlowID, lastProcessID, mainDataBase.GlobalUserID, priority, updateDependancy);
         }
 
+        /// <summary>
+        /// processCode is the step set with the status (-1 for none) and LAST_PROCESS_ID the step
+        /// the record stood at before; with sendSMS the step's SMS goes to the customer once the
+        /// record stands at another step.
+        /// </summary>
+        public Tuple<int, int, int> UpdateStatus(int id, refTypeEnum refType, orderStatusEnum status, int processCode, bool sendSMS, int LAST_PROCESS_ID)
+        {
+            var result = UpdateStatus(id, refType, status, -1, processCode, true);
+            if (sendSMS)
+                new smsMessageClass().sendProcessSMS(id, refType, new Random().Next(10000, 99999).ToString(), LAST_PROCESS_EXECUTION_FLOW_ID: -1, LAST_PROCESS_ID: LAST_PROCESS_ID);
+            return result;
+        }
+
         public Tuple<int, int, int> UpdateOrderStatusBasedOnOrderItems(int orderID, int userID)
         {
             return da.UpdateOrderStatusBasedOnOrderItems(orderID, userID);

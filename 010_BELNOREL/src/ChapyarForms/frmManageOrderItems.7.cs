@@ -143,7 +143,7 @@ namespace BELNOREL.ChapyarForms
                             processableOrders.AddRange(_selectedOrders.Where(o => orderBus.IsFinishable(o)));
                             processableOrders.ForEach(oc =>
                             {
-                                orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.تایید_و_شکل_گیری_شده, -1, -1, true);
+                                orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.تایید_و_شکل_گیری_شده, processCode: -1, sendSMS: true, LAST_PROCESS_ID: -1);
                                 using (var p = new processesClass())
                                 {
                                     // The process record is loaded by the order's LAST_PROCESS_ID
@@ -157,7 +157,7 @@ namespace BELNOREL.ChapyarForms
                                             // A random five-digit value from 10000 to 99998 is
                                             // passed with each text. Next's upper bound is
                                             // exclusive.
-                                            s.sendProcessSMS(oc.ID, refTypeEnum.فاکتور, new Random().Next(10000, 99999).ToString(), -1, -1, oc.LastFlowID, oc.LAST_PROCESS_ID);
+                                            s.sendProcessSMS(oc.ID, refTypeEnum.فاکتور, new Random().Next(10000, 99999).ToString(), LAST_PROCESS_EXECUTION_FLOW_ID: oc.LastFlowID, LAST_PROCESS_ID: oc.LAST_PROCESS_ID);
                                         }
                                     }
                                 }
@@ -184,7 +184,7 @@ namespace BELNOREL.ChapyarForms
                              processableOrders.AddRange(_selectedOrders.Where(o => orderBus.IsReturnable(o)));
                              processableOrders.ForEach(oc =>
                              {
-                                 orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.ثبت_شده, -1, -1, true);
+                                 orderBus.UpdateStatus(oc.ID, refTypeEnum.فاکتور, orderStatusEnum.ثبت_شده, processCode: -1, sendSMS: true, LAST_PROCESS_ID: -1);
                              });
                          }, () => {
                              ReloadProvidedOrderId(processableOrders.Select(oc => oc.ID));
@@ -603,7 +603,7 @@ namespace BELNOREL.ChapyarForms
         private void PerfLog(string message)
         {
             GlobalLogHelper.AddLog(string.Format("[perf][frmManageOrderItems] {0} elapsed={1}ms",
-                message, _firstAppearanceWatch.ElapsedMilliseconds), verbosityLevel: VerbosityLevelEnum._4_Debug);
+                message, _firstAppearanceWatch.ElapsedMilliseconds), verbosity: VerbosityLevelEnum._4_Debug);
         }
         /// <summary>
         /// Layout loading is queued at most once per form instance. The queued call does nothing if

@@ -832,6 +832,14 @@ namespace BELNOREL.ChapyarBT.BUS
             }
                }
         //---------------------------
+        /// <summary>
+        /// The flow and step the order, or the item, stood at before the change, for either path.
+        /// </summary>
+        public void sendProcessSMS(int _refID, refTypeEnum _refType, string msgBoxTag, int LAST_PROCESS_EXECUTION_FLOW_ID, int LAST_PROCESS_ID)
+        {
+            sendProcessSMS(_refID, _refType, msgBoxTag, LAST_PROCESS_EXECUTION_FLOW_ID, LAST_PROCESS_ID, LAST_PROCESS_EXECUTION_FLOW_ID, LAST_PROCESS_ID);
+        }
+
         public void sendProcessSMS(int _refID, refTypeEnum _refType, string msgBoxTag, int beforeChangeItemFlowID, int beforeChangeItemProcessID, int beforeChangeOrderFlowID, int beforeChangeOrderProcessID)
         {
 

@@ -38,7 +38,7 @@ namespace BELNOREL.ChapyarForms
         private void itemCopy_Click(object sender, EventArgs e)
         {
             // Copying counts as an insert, so it needs insert access.
-            if (!AllowOrderItemCrud(accessTypeEnum.insert, showAlert: true))
+            if (!AllowOrderItemCrud(accessTypeEnum.insert, withNotify: true))
                 return;
             if (orderItemsBindingSource.Current != null)
             {
@@ -393,7 +393,7 @@ namespace BELNOREL.ChapyarForms
 
         private void barbtnAddItem_Click(object sender, EventArgs e)
         {
-            if (!AllowOrderItemCrud(accessTypeEnum.insert, showAlert: true))
+            if (!AllowOrderItemCrud(accessTypeEnum.insert, withNotify: true))
                 return;
             OrderItemMode = InsertEditDeleteEum.insert;
         }
@@ -404,7 +404,7 @@ namespace BELNOREL.ChapyarForms
             var submitOp = OrderItemMode == InsertEditDeleteEum.edit
                 ? accessTypeEnum.update
                 : accessTypeEnum.insert;
-            if (!AllowOrderItemCrud(submitOp, showAlert: true))
+            if (!AllowOrderItemCrud(submitOp, withNotify: true))
                 return;
             ucOrderItem1.DoSave();
             // Marks the order as having unconfirmed changes for the closing prompt.

@@ -137,17 +137,17 @@ namespace BELNOREL.ChapyarForms
         /// CheckAccess already ran. On an existing order the user needs the given right on order
         /// editing, and when an alert is wanted, also the insert right, checked silently.
         /// </summary>
-        bool AllowOrderItemCrud( accessTypeEnum accessType, bool showAlert = true)
+        bool AllowOrderItemCrud( accessTypeEnum accessType, bool withNotify = true)
         {
             if (!IsEditingExistingOrder)
                 return true;
 
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.frmsOrder_Edit, accessType, showAlert))
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.frmsOrder_Edit, accessType, withNotify))
                 return false;
 
-            // This second check is skipped when showAlert is false, so ApplyOrderItemCrudAccessUi
+            // This second check is skipped when withNotify is false, so ApplyOrderItemCrudAccessUi
             // may show buttons that a later alerting call still refuses.
-            if (showAlert && !AuthorizationHelper.CheckAccess(programPartsEnum.frmsOrder_Edit, accessTypeEnum.Insert, false))
+            if (withNotify && !AuthorizationHelper.CheckAccess(programPartsEnum.frmsOrder_Edit, accessTypeEnum.Insert, false))
                 return false;
 
             return true;

@@ -232,7 +232,7 @@ namespace BELNOREL.ChapyarForms
                 }
 
                 // select config
-                config.select(_dontSelectImage: false);
+                config.select(selectLogo: false);
 
                 // entry date
                 DateTime lServerDate = dataBaseUtils.get_server_current_dateTime("frmKalaEntry");

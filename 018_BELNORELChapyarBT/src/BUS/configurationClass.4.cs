@@ -362,7 +362,7 @@ namespace BELNOREL.ChapyarBT.BUS
         }
 
         // لود کردن اطلاعات تنظیمات مربوط به فرم اصلی
-        public bool select(bool _dontClose = false, bool _dontSelectImage = false)
+        public bool select(bool _dontClose = false, bool _dontSelectImage = false, bool selectLogo = true)
         {
             try
             {
@@ -382,8 +382,9 @@ namespace BELNOREL.ChapyarBT.BUS
                         using (SqlDataReader Sdr = cmd.ExecuteReader())
                         {
                             // The second argument is passed as true, and _dontSelectImage is
-                            // handed on so callers can skip loading image columns.
-                            bool _ok = InitializeVariables(Sdr, true, _dontSelectImage);
+                            // handed on so callers can skip loading image columns; selectLogo
+                            // false skips them too.
+                            bool _ok = InitializeVariables(Sdr, true, _dontSelectImage || !selectLogo);
                             return _ok;
                         }
                     }

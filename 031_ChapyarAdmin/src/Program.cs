@@ -93,7 +93,7 @@ namespace ChapyarAdmin
             return exitCode;
         }
 
-        private static string GetDatabaseConfigStorageKey(string key) => string.IsNullOrWhiteSpace(key) ? throw new ArgumentException("Database config key cannot be empty.", nameof(key)) : key;
+        private static string GetDatabaseConfigStorageKey(string key) => BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey(key);
 
         private static Tuple<string, string> GenerateProductKey(int from, int to)
         {

@@ -92,14 +92,14 @@ namespace Chapyar.Tests.Admin
         [Fact]
         public void ShowConnectionString_PrintsTheDatabaseSettingsOfTheRegistry()
         {
-            var keys = new[] { "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog" };
+            // under the names the suite's settings dialog writes them
+            var keys = new[] { "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog" }.Select(BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey).ToArray();
+            var values = new[] { ".\\CHAPYARMSQL", "sa", "p@ss", "chapYar" };
             var saved = keys.Select(k => toolsSpace.tools.getRegistery(k, "PHAB")).ToArray();
             try
             {
-                toolsSpace.tools.setRegistery("msSqlDataSource", ".\\CHAPYARMSQL", "PHAB");
-                toolsSpace.tools.setRegistery("msSqlUserName", "sa", "PHAB");
-                toolsSpace.tools.setRegistery("msSqlPassword", "p@ss", "PHAB");
-                toolsSpace.tools.setRegistery("msSqlCatalog", "chapYar", "PHAB");
+                for (int i = 0; i < keys.Length; i++)
+                    toolsSpace.tools.setRegistery(keys[i], values[i], "PHAB");
 
                 Assert.Contains("server=.\\CHAPYARMSQL;dataBase=chapYar;User = sa;Password=p@ss", Run("", "show-connection-string"));
             }

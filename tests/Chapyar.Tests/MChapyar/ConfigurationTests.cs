@@ -1,3 +1,5 @@
+using System.Data.SqlClient;
+using System.Linq;
 using BELNOREL.Tools;
 using mChapyar.database_classes;
 using toolsSpace;
@@ -12,10 +14,36 @@ namespace Chapyar.Tests.MChapyar
         /// </summary>
         internal static void EnsureDatabaseSettings()
         {
-            foreach (string key in new[] { "ServerIP", "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog", "smsNo", "productCode",
-                                           "msSqlDataSource_net", "msSqlUserName_net", "msSqlPassword_net", "msSqlCatalog_net" })
+            foreach (string key in new[] { "ServerIP", "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog",
+                                           "msSqlDataSource_net", "msSqlUserName_net", "msSqlPassword_net", "msSqlCatalog_net" }
+                                       .Select(RegistryClass.GetDatabaseConfigStorageKey).Concat(new[] { "smsNo", "productCode" }))
                 if (tools.getRegistery(key, "PHAB") == null)
                     tools.setRegistery(key, "", "PHAB");
+        }
+
+        [Fact]
+        public void DatabaseSettings_AreReadUnderTheNamesTheSettingsDialogWrites()
+        {
+            EnsureDatabaseSettings();
+            string[] keys = new[] { "msSqlDataSource", "msSqlCatalog", "msSqlUserName", "msSqlPassword" }.Select(RegistryClass.GetDatabaseConfigStorageKey).ToArray();
+            object[] saved = keys.Select(k => tools.getRegistery(k, "PHAB")).ToArray();
+            try
+            {
+                // as the library's dataBaseInfo.Save writes them
+                string[] values = { ".\\CHAPYARMSQL", "chapYar", "sa", "p@ss" };
+                for (int i = 0; i < keys.Length; i++)
+                    tools.setRegistery(keys[i], values[i], "PHAB");
+
+                dataBaseInfo.load();
+                var connection = new SqlConnectionStringBuilder(dataBaseInfo.ConnectionString);
+                Assert.Equal(values, new[] { connection.DataSource, connection.InitialCatalog, connection.UserID, connection.Password });
+            }
+            finally
+            {
+                for (int i = 0; i < keys.Length; i++)
+                    tools.setRegistery(keys[i], saved[i], "PHAB");
+                dataBaseInfo.load();
+            }
         }
 
         [Fact]

@@ -551,25 +551,25 @@ namespace mChapyar.database_classes
         /// These are read once from the registry when the class is first used; later registry edits
         /// take effect only after load().
         /// </summary>
-        public static bool isClient = RegistryClass.GetBoolean("isClient");
-        public static string ServerIP = tools.getRegistery("ServerIP", "PHAB").ToString();
-        public static string msSqlDataSource = tools.getRegistery("msSqlDataSource", "PHAB").ToString();
-        public static string msSqlUserName = tools.getRegistery("msSqlUserName", "PHAB").ToString();
-        public static string msSqlPassword = tools.getRegistery("msSqlPassword", "PHAB").ToString();
-        public static string msSqlCatalog = tools.getRegistery("msSqlCatalog", "PHAB").ToString();
+        public static bool isClient = RegistryClass.GetBoolean(RegistryClass.GetDatabaseConfigStorageKey("isClient"));
+        public static string ServerIP = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("ServerIP"), "PHAB").ToString();
+        public static string msSqlDataSource = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlDataSource"), "PHAB").ToString();
+        public static string msSqlUserName = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlUserName"), "PHAB").ToString();
+        public static string msSqlPassword = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlPassword"), "PHAB").ToString();
+        public static string msSqlCatalog = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlCatalog"), "PHAB").ToString();
         public static string smsNo = tools.getRegistery("smsNo", "PHAB").ToString();
         public static string productCode = tools.getRegistery("productCode", "PHAB").ToString();
-        public static bool networkMode = RegistryClass.GetBoolean("networkMode");
+        public static bool networkMode = RegistryClass.GetBoolean(RegistryClass.GetDatabaseConfigStorageKey("networkMode"));
         /// <summary>
         /// Convert.ToInt32 throws if these registry values are present but not numeric.
         /// </summary>
         public static int supportDateDay = Convert.ToInt32(tools.getRegistery("esdD", "PHAB"));
         public static int supportDateMonth = Convert.ToInt32(tools.getRegistery("esdM", "PHAB"));
         public static int supportDateYear = Convert.ToInt32(tools.getRegistery("esdY", "PHAB"));
-        public static string msSqlDataSource_net = tools.getRegistery("msSqlDataSource_net", "PHAB").ToString();
-        public static string msSqlUserName_net = tools.getRegistery("msSqlUserName_net", "PHAB").ToString();
-        public static string msSqlPassword_net = tools.getRegistery("msSqlPassword_net", "PHAB").ToString();
-        public static string msSqlCatalog_net = tools.getRegistery("msSqlCatalog_net", "PHAB").ToString();
+        public static string msSqlDataSource_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlDataSource_net"), "PHAB").ToString();
+        public static string msSqlUserName_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlUserName_net"), "PHAB").ToString();
+        public static string msSqlPassword_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlPassword_net"), "PHAB").ToString();
+        public static string msSqlCatalog_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlCatalog_net"), "PHAB").ToString();
 
         #endregion
 
@@ -578,42 +578,42 @@ namespace mChapyar.database_classes
         /// </summary>
         public static void Save()
         {
-            tools.setRegistery("isClient", isClient, "PHAB");
-            tools.setRegistery("ServerIP", ServerIP, "PHAB");
-            tools.setRegistery("msSqlDataSource", msSqlDataSource, "PHAB");
-            tools.setRegistery("msSqlUserName", msSqlUserName, "PHAB");
-            tools.setRegistery("msSqlPassword", msSqlPassword, "PHAB");
-            tools.setRegistery("msSqlCatalog", msSqlCatalog, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("isClient"), isClient, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("ServerIP"), ServerIP, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlDataSource"), msSqlDataSource, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlUserName"), msSqlUserName, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlPassword"), msSqlPassword, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlCatalog"), msSqlCatalog, "PHAB");
             tools.setRegistery("smsNo", smsNo, "PHAB");
-            tools.setRegistery("networkMode", networkMode, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("networkMode"), networkMode, "PHAB");
             tools.setRegistery("productCode", productCode, "PHAB");
             tools.setRegistery("esdD", supportDateDay, "PHAB");
             tools.setRegistery("esdM", supportDateMonth, "PHAB");
             tools.setRegistery("esdY", supportDateYear, "PHAB");
-            tools.setRegistery("msSqlDataSource_net", msSqlDataSource_net, "PHAB");
-            tools.setRegistery("msSqlUserName_net", msSqlUserName_net, "PHAB");
-            tools.setRegistery("msSqlPassword_net", msSqlPassword_net, "PHAB");
-            tools.setRegistery("msSqlCatalog_net", msSqlCatalog_net, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlDataSource_net"), msSqlDataSource_net, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlUserName_net"), msSqlUserName_net, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlPassword_net"), msSqlPassword_net, "PHAB");
+            tools.setRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlCatalog_net"), msSqlCatalog_net, "PHAB");
         }
 
         public static void load()
         {
-            isClient = Convert.ToBoolean(tools.getRegistery("isClient", "PHAB"));
-            ServerIP = tools.getRegistery("ServerIP", "PHAB").ToString();
-            msSqlDataSource = tools.getRegistery("msSqlDataSource", "PHAB").ToString();
-            msSqlUserName = tools.getRegistery("msSqlUserName", "PHAB").ToString();
-            msSqlPassword = tools.getRegistery("msSqlPassword", "PHAB").ToString();
-            msSqlCatalog = tools.getRegistery("msSqlCatalog", "PHAB").ToString();
+            isClient = Convert.ToBoolean(tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("isClient"), "PHAB"));
+            ServerIP = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("ServerIP"), "PHAB").ToString();
+            msSqlDataSource = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlDataSource"), "PHAB").ToString();
+            msSqlUserName = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlUserName"), "PHAB").ToString();
+            msSqlPassword = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlPassword"), "PHAB").ToString();
+            msSqlCatalog = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlCatalog"), "PHAB").ToString();
             smsNo = tools.getRegistery("smsNo", "PHAB").ToString();
-            networkMode = Convert.ToBoolean(tools.getRegistery("networkMode", "PHAB"));
+            networkMode = Convert.ToBoolean(tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("networkMode"), "PHAB"));
             productCode = Convert.ToString(tools.getRegistery("productCode", "PHAB"));
             supportDateDay = Convert.ToInt32(tools.getRegistery("esdD", "PHAB"));
             supportDateMonth = Convert.ToInt32(tools.getRegistery("esdM", "PHAB"));
             supportDateYear = Convert.ToInt32(tools.getRegistery("esdY", "PHAB"));
-            msSqlDataSource_net = tools.getRegistery("msSqlDataSource_net", "PHAB").ToString();
-            msSqlUserName_net = tools.getRegistery("msSqlUserName_net", "PHAB").ToString();
-            msSqlPassword_net = tools.getRegistery("msSqlPassword_net", "PHAB").ToString();
-            msSqlCatalog_net = tools.getRegistery("msSqlCatalog_net", "PHAB").ToString();
+            msSqlDataSource_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlDataSource_net"), "PHAB").ToString();
+            msSqlUserName_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlUserName_net"), "PHAB").ToString();
+            msSqlPassword_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlPassword_net"), "PHAB").ToString();
+            msSqlCatalog_net = tools.getRegistery(RegistryClass.GetDatabaseConfigStorageKey("msSqlCatalog_net"), "PHAB").ToString();
 
         }
     }

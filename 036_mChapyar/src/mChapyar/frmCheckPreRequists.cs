@@ -219,7 +219,7 @@ namespace mChapyar
                 try
                 {
                     //Set Program Versions
-                    programVersion pv = new programVersion();
+                    var pv = new BELNOREL.ChapyarBT.ProgramSetting.programVersion();
                     // A false result only shows a prompt and opens the upgrade form. The remaining
                     // checks run afterwards either way.
                     var tmpres = pv.setProgramVersion(Properties.Settings.Default.productCode);

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using mChapyar.utils_class;
+using Library = BELNOREL.ChapyarBT.ProgramSetting;
 using Xunit;
 
 namespace Chapyar.Tests.MChapyar
@@ -14,6 +16,24 @@ namespace Chapyar.Tests.MChapyar
             Assert.False(mySettingClass.isModuleActive(ModulesEnum.GSM));
             Assert.False(mySettingClass.isModuleActive(ModulesEnum.TelegramYar));
             Assert.Equal("ماژول‌ها پیدا نشد، حتما نرم‌افزار را ارتقا دهید", programVersion.GetModules());
+        }
+
+        [Fact]
+        public void AModuleActiveInTheListTheStartFills_IsActiveInMChapyarsOwnChecks()
+        {
+            // the start reads the module file into the library's list, which the library's screens read
+            List<Library.programVersion> saved = Library.mySettingClass.MySetting.programVersionList;
+            try
+            {
+                Library.mySettingClass.MySetting.programVersionList = new List<Library.programVersion> { new Library.programVersion(Library.ModulesEnum.Offset, "Offset", true) };
+
+                Assert.True(mySettingClass.isModuleActive(ModulesEnum.Offset));
+                Assert.False(mySettingClass.isModuleActive(ModulesEnum.GSM));
+            }
+            finally
+            {
+                Library.mySettingClass.MySetting.programVersionList = saved;
+            }
         }
     }
 }

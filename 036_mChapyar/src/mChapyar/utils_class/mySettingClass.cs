@@ -17,15 +17,8 @@ namespace mChapyar.utils_class
         {
             try
             {
-                if (MySetting.programVersionList != null)
-                {
-                    programVersion version = MySetting.programVersionList.Find(x => x.moduleName == me);
-                    if (version != null)
-                    {
-                        return version.isActive;
-                    }
-                }
-                return false;
+                // The start fills the library's list, which its screens read too.
+                return BELNOREL.ChapyarBT.ProgramSetting.mySettingClass.isModuleActive((BELNOREL.ChapyarBT.ProgramSetting.ModulesEnum)me);
             }
             catch (Exception exception)
             {

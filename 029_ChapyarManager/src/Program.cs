@@ -63,7 +63,7 @@ namespace ChapyarManager
         private static int CheckTiny()
         {
             string productKey = "", data = "";
-            var err = new Tiny().InitLockWithRecovery(dataBaseInfo.IsClient, dataBaseInfo.ServerIP, ref productKey, ref data);
+            var err = new Tiny().InitLockWithRecovery(dataBaseInfo.NetworkMode, dataBaseInfo.ServerIP, ref productKey, ref data);
             return err == "" ? 0 : int.Parse(err);
         }
 

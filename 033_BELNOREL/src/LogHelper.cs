@@ -128,7 +128,7 @@ namespace BELNOREL {
 		}
 
 		public static void ShowLastLog(string prefix = "") {
-			ProcessTools.OpenProcess("ChapyarAdmin.exe ", $"Log -l -d LogFiles " + (!string.IsNullOrWhiteSpace(prefix) ? "-p " + prefix : ""), false, false);
+			ProcessTools.OpenProcess("ChapyarAdmin.exe", $"log -l -d LogFiles " + (!string.IsNullOrWhiteSpace(prefix) ? "-p " + prefix : ""), false, false);
 		}
 
 		/// <summary>

@@ -35,6 +35,7 @@ using BELNOREL.TypeExtension;
 using FastReport.Export.OoXML;
 using Rectangle = iTextSharp.text.Rectangle;
 using Image = System.Drawing.Image;
+using FactorSizeEnum = BELNOREL.ChapyarBT.BUS.FactorSizeEnum;
 
 namespace mChapyar
 {

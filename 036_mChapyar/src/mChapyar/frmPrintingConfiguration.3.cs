@@ -15,6 +15,7 @@ using BELNOREL.SMS;
 using toolsSpace;
 using reportFilesEnum = BELNOREL.ChapyarBT.BUS.reportFilesEnum;
 using reportTypesEnum = BELNOREL.ChapyarBT.BUS.reportTypesEnum;
+using FactorSizeEnum = BELNOREL.ChapyarBT.BUS.FactorSizeEnum;
 
 namespace mChapyar
 {

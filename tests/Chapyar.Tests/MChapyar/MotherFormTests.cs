@@ -2,7 +2,6 @@ using System.Linq;
 using BELNOREL.ChapyarBT.BUS;
 using mChapyar.database_classes;
 using MotherFormDetailsClass = mChapyar.database_classes.MotherFormDetailsClass;
-using DoRooTypeEnum = mChapyar.database_classes.DoRooTypeEnum;
 using Xunit;
 
 namespace Chapyar.Tests.MChapyar

@@ -1,9 +1,13 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
 using mChapyar.database_classes;
 using mChapyar.user_control;
 using mChapyar.user_control.General;
+using FactorSizeEnum = BELNOREL.ChapyarBT.BUS.FactorSizeEnum;
+using DoRooTypeEnum = BELNOREL.ChapyarBT.BUS.DoRooTypeEnum;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace Chapyar.Tests.MChapyar
@@ -102,6 +106,35 @@ namespace Chapyar.Tests.MChapyar
             settings.PREFER_CONFIG = false;
             Assert.Equal(FactorSizeEnum.A5_Landscape, settings.DEFAULT_FACTOR_SIZE);
             Assert.Equal(300, settings.IMAGE_DPI_FOR_PRINT);
+        }
+
+        [Fact]
+        public void KindsOneProgramStores_ReadTheSameInTheOther()
+        {
+            ConfigurationTests.EnsureDatabaseSettings();
+            // the printing settings save the size list's index as the size, and read the saved label back as a size
+            using (var settings = new mChapyar.frmPrintingConfiguration(new FastReport.Report()))
+            {
+                var sizes = Field<RadDropDownList>(settings, "cmxDefaultFactorSize").Items;
+                Assert.Equal(4, sizes.Count);
+                for (int i = 0; i < sizes.Count; i++)
+                    Assert.Equal((FactorSizeEnum)i, BELNOREL.ChapyarBT.BUS.FactorSizeEnumHelper.ParsePersianLabel(sizes[i].Text));
+            }
+
+            // a double-sided kind mChapyar writes into a form row reads back the same in the library; one never set
+            // (the readers' -1) shows as undetermined in mChapyar's forms grid
+            var row = new BELNOREL.ChapyarBT.OffsetDataSet().MotherFormDetails.NewMotherFormDetailsRow();
+            row.MotherFormDetailsID = 1;
+            var written = new mChapyar.database_classes.MotherFormDetailsClass(1, 8, 21, 29.7m, 2, 70, 100, "", System.DateTime.Now, 1, BELNOREL.ChapyarBT.BUS.rooEnum.doRoo, DoRooTypeEnum.Doroo_Sekeii);
+            written.initRowByClass(written, row);
+            var read = new BELNOREL.ChapyarBT.BUS.MotherFormDetailsClass();
+            read.initClassByRow(row, read);
+            Assert.Equal("دورو سکه\u200Cای", read.RooString);
+
+            row.doRooType = -1;
+            read.initClassByRow(row, read);
+            var kinds = new DoRooTypeEnumManager().getList();
+            Assert.Equal("[نامعین]", kinds.Single(k => k.NUMERIC_INDEX == (int)read.DO_ROO_TYPE).NAME);
         }
     }
 }

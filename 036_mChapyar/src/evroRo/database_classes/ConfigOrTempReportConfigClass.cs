@@ -1,4 +1,5 @@
 using System;
+using FactorSizeEnum = BELNOREL.ChapyarBT.BUS.FactorSizeEnum;
 
 namespace mChapyar.database_classes
 {

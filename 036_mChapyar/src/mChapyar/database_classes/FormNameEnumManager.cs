@@ -1,6 +1,7 @@
 using BELNOREL.TypeExtension;
 using System.Collections.Generic;
 using System.Linq;
+using FormNameEnum = BELNOREL.ChapyarBT.BUS.FormNameEnum;
 
 namespace mChapyar.database_classes
 {

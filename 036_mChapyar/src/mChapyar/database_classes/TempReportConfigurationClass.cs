@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
+using FactorSizeEnum = BELNOREL.ChapyarBT.BUS.FactorSizeEnum;
 
 //---------------------------------
 namespace mChapyar.database_classes

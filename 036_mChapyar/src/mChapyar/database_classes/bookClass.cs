@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using mChapyar.utils_class;
+using DoRooTypeEnum = BELNOREL.ChapyarBT.BUS.DoRooTypeEnum;
 
 namespace mChapyar.database_classes
 {

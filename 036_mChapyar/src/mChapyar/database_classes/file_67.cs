@@ -10,6 +10,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using Telerik.WinControls.Data;
+using FactorSizeEnum = BELNOREL.ChapyarBT.BUS.FactorSizeEnum;
 
 namespace mChapyar.database_classes
 {

@@ -7,6 +7,7 @@ using System.Net;
 using System.IO;
 using System.ComponentModel;
 using System.Web;
+using HelpFileStatus = BELNOREL.ChapyarBT.BUS.HelpFileStatus;
 namespace mChapyar.database_classes
 {
     #region helpfiles Database Class Structure

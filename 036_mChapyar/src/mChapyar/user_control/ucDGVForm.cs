@@ -9,6 +9,7 @@ using mChapyar.utils_class;
 using BELNOREL.ChapyarBT;
 using Telerik.WinControls.UI;
 using toolsSpace;
+using DoRooTypeEnum = BELNOREL.ChapyarBT.BUS.DoRooTypeEnum;
 
 namespace mChapyar.user_control
 {

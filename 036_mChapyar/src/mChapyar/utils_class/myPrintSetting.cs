@@ -481,28 +481,28 @@ namespace mChapyar.utils_class
 
                 #region تنظیم اندازه کاغذ
                 // Paper sizes are in millimetres.
-                if (newConfig.DEFAULT_FACTOR_SIZE == database_classes.FactorSizeEnum.A5)
+                if (newConfig.DEFAULT_FACTOR_SIZE == BELNOREL.ChapyarBT.BUS.FactorSizeEnum.A5)
                 {
                     FastReport.ReportPage p = rpt.Pages[0] as FastReport.ReportPage;
                     p.Landscape = false;
                     p.PaperWidth = 150;
                     p.PaperHeight = 210;
                 }
-                else if (newConfig.DEFAULT_FACTOR_SIZE == database_classes.FactorSizeEnum.A4)
+                else if (newConfig.DEFAULT_FACTOR_SIZE == BELNOREL.ChapyarBT.BUS.FactorSizeEnum.A4)
                 {
                     FastReport.ReportPage p = rpt.Pages[0] as FastReport.ReportPage;
                     p.Landscape = false;
                     p.PaperWidth = 210;
                     p.PaperHeight = 297;
                 }
-                else if (newConfig.DEFAULT_FACTOR_SIZE == database_classes.FactorSizeEnum.A4_Landscape)
+                else if (newConfig.DEFAULT_FACTOR_SIZE == BELNOREL.ChapyarBT.BUS.FactorSizeEnum.A4_Landscape)
                 {
                     FastReport.ReportPage p = rpt.Pages[0] as FastReport.ReportPage;
                     p.Landscape = true;
                     p.PaperWidth = 297;
                     p.PaperHeight = 210;
                 }
-                else if (newConfig.DEFAULT_FACTOR_SIZE == database_classes.FactorSizeEnum.A5_Landscape)
+                else if (newConfig.DEFAULT_FACTOR_SIZE == BELNOREL.ChapyarBT.BUS.FactorSizeEnum.A5_Landscape)
                 {
                     FastReport.ReportPage p = rpt.Pages[0] as FastReport.ReportPage;
                     p.Landscape = true;

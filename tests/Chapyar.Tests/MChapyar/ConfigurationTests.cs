@@ -9,22 +9,9 @@ namespace Chapyar.Tests.MChapyar
 {
     public class ConfigurationTests
     {
-        /// <summary>
-        /// The database settings dataBaseInfo reads when first used, empty where this machine has none.
-        /// </summary>
-        internal static void EnsureDatabaseSettings()
-        {
-            foreach (string key in new[] { "ServerIP", "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog",
-                                           "msSqlDataSource_net", "msSqlUserName_net", "msSqlPassword_net", "msSqlCatalog_net" }
-                                       .Select(RegistryClass.GetDatabaseConfigStorageKey).Concat(new[] { "smsNo", "productCode" }))
-                if (tools.getRegistery(key, "PHAB") == null)
-                    tools.setRegistery(key, "", "PHAB");
-        }
-
         [Fact]
         public void DatabaseSettings_AreReadUnderTheNamesTheSettingsDialogWrites()
         {
-            EnsureDatabaseSettings();
             string[] keys = new[] { "msSqlDataSource", "msSqlCatalog", "msSqlUserName", "msSqlPassword" }.Select(RegistryClass.GetDatabaseConfigStorageKey).ToArray();
             object[] saved = keys.Select(k => tools.getRegistery(k, "PHAB")).ToArray();
             try
@@ -49,7 +36,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void CallerIdServerFlag_IsReadUnderTheNameTheConfigurationWritesIt()
         {
-            EnsureDatabaseSettings();
             object saved = RegistryClass.GetRegistry(RegistryVariables.IsCallerIDServer);
             try
             {

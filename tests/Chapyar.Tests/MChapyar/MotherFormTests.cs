@@ -11,7 +11,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void CalcForm_SplitsThePagesIntoFullHalfAndQuarterForms_AndGetDorCountsTheirPasses()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             string savedSource = dataBaseInfo.msSqlDataSource;
             try
             {

@@ -92,7 +92,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void PrintSettings_ComeFromTheUsersSavedReportSettings_OnlyWhileTheConfigurationIsNotPreferred()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             var settings = new ConfigOrTempReportConfigClass();
             settings.CONFIG.DEFAULT_FACTOR_SIZE = FactorSizeEnum.A4;
             settings.CONFIG.IMAGE_DPI_FOR_PRINT = 150;
@@ -111,7 +110,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void KindsOneProgramStores_ReadTheSameInTheOther()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             // the printing settings save the size list's index as the size, and read the saved label back as a size
             using (var settings = new mChapyar.frmPrintingConfiguration(new FastReport.Report()))
             {

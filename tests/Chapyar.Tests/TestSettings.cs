@@ -21,8 +21,7 @@ namespace Chapyar.Tests
         {
             var databaseKeys = new[] { "ServerIP", "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog",
                                        "msSqlDataSource_net", "msSqlUserName_net", "msSqlPassword_net", "msSqlCatalog_net" };
-            foreach (string key in new[] { "smsNo", "productCode" }.Concat(databaseKeys)
-                                   .Concat(databaseKeys.Select(BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey)))
+            foreach (string key in new[] { "smsNo", "productCode" }.Concat(databaseKeys.Select(BELNOREL.Tools.RegistryClass.GetDatabaseConfigStorageKey)))
                 if (toolsSpace.tools.getRegistery(key, "PHAB") == null)
                     toolsSpace.tools.setRegistery(key, "", "PHAB");
         }

@@ -1,3 +1,5 @@
+using System.Data.SqlClient;
+using System.Linq;
 using BELNOREL.Tools;
 using mChapyar.database_classes;
 using toolsSpace;
@@ -7,6 +9,30 @@ namespace Chapyar.Tests.MChapyar
 {
     public class ConfigurationTests
     {
+        [Fact]
+        public void DatabaseSettings_AreReadUnderTheNamesTheSettingsDialogWrites()
+        {
+            string[] keys = new[] { "msSqlDataSource", "msSqlCatalog", "msSqlUserName", "msSqlPassword" }.Select(RegistryClass.GetDatabaseConfigStorageKey).ToArray();
+            object[] saved = keys.Select(k => tools.getRegistery(k, "PHAB")).ToArray();
+            try
+            {
+                // as the library's dataBaseInfo.Save writes them
+                string[] values = { ".\\CHAPYARMSQL", "chapYar", "sa", "p@ss" };
+                for (int i = 0; i < keys.Length; i++)
+                    tools.setRegistery(keys[i], values[i], "PHAB");
+
+                dataBaseInfo.load();
+                var connection = new SqlConnectionStringBuilder(dataBaseInfo.ConnectionString);
+                Assert.Equal(values, new[] { connection.DataSource, connection.InitialCatalog, connection.UserID, connection.Password });
+            }
+            finally
+            {
+                for (int i = 0; i < keys.Length; i++)
+                    tools.setRegistery(keys[i], saved[i], "PHAB");
+                dataBaseInfo.load();
+            }
+        }
+
         [Fact]
         public void CallerIdServerFlag_IsReadUnderTheNameTheConfigurationWritesIt()
         {

@@ -116,6 +116,13 @@ namespace BELNOREL {
 			}
 		}
 
+		/// <summary>
+		/// The same entry, for callers that name the level verbosity.
+		/// </summary>
+		public static void AddLog(string _log, VerbosityLevelEnum verbosity) {
+			AddLog(_log, default(DateTime), verbosity);
+		}
+
 		public static void AddExceptionLog(Exception ex, DateTime _logEntryDate = default(DateTime), [CallerMemberName] string callerName = "") {
 			try {
 				// The caller's date is not passed on, so exception entries are always stamped with
@@ -139,7 +146,7 @@ namespace BELNOREL {
 		}
 
 		public static void ShowLastLog(string prefix = "") {
-			ProcessTools.OpenProcess("ChapyarAdmin.exe ", $"Log -l -d LogFiles " + (!string.IsNullOrWhiteSpace(prefix) ? "-p " + prefix : ""), false, false);
+			ProcessTools.OpenProcess("ChapyarAdmin.exe", $"log -l -d LogFiles " + (!string.IsNullOrWhiteSpace(prefix) ? "-p " + prefix : ""), false, false);
 		}
 
 		/// <summary>

@@ -11,7 +11,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void ATaxRecordsHistory_OpensItsWindow_WithoutAnErrorBox()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             var boxes = new List<string>();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>

@@ -1,3 +1,5 @@
+using System.Data.SqlClient;
+using System.Linq;
 using BELNOREL.Tools;
 using mChapyar.database_classes;
 using toolsSpace;
@@ -7,21 +9,33 @@ namespace Chapyar.Tests.MChapyar
 {
     public class ConfigurationTests
     {
-        /// <summary>
-        /// The database settings dataBaseInfo reads when first used, empty where this machine has none.
-        /// </summary>
-        internal static void EnsureDatabaseSettings()
+        [Fact]
+        public void DatabaseSettings_AreReadUnderTheNamesTheSettingsDialogWrites()
         {
-            foreach (string key in new[] { "ServerIP", "msSqlDataSource", "msSqlUserName", "msSqlPassword", "msSqlCatalog", "smsNo", "productCode",
-                                           "msSqlDataSource_net", "msSqlUserName_net", "msSqlPassword_net", "msSqlCatalog_net" })
-                if (tools.getRegistery(key, "PHAB") == null)
-                    tools.setRegistery(key, "", "PHAB");
+            string[] keys = new[] { "msSqlDataSource", "msSqlCatalog", "msSqlUserName", "msSqlPassword" }.Select(RegistryClass.GetDatabaseConfigStorageKey).ToArray();
+            object[] saved = keys.Select(k => tools.getRegistery(k, "PHAB")).ToArray();
+            try
+            {
+                // as the library's dataBaseInfo.Save writes them
+                string[] values = { ".\\CHAPYARMSQL", "chapYar", "sa", "p@ss" };
+                for (int i = 0; i < keys.Length; i++)
+                    tools.setRegistery(keys[i], values[i], "PHAB");
+
+                dataBaseInfo.load();
+                var connection = new SqlConnectionStringBuilder(dataBaseInfo.ConnectionString);
+                Assert.Equal(values, new[] { connection.DataSource, connection.InitialCatalog, connection.UserID, connection.Password });
+            }
+            finally
+            {
+                for (int i = 0; i < keys.Length; i++)
+                    tools.setRegistery(keys[i], saved[i], "PHAB");
+                dataBaseInfo.load();
+            }
         }
 
         [Fact]
         public void CallerIdServerFlag_IsReadUnderTheNameTheConfigurationWritesIt()
         {
-            EnsureDatabaseSettings();
             object saved = RegistryClass.GetRegistry(RegistryVariables.IsCallerIDServer);
             try
             {

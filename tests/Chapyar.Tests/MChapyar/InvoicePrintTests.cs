@@ -17,7 +17,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void AnOrderLithographyItem_PrintsItsNameRasteAndPrices()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             var item = new orderItemsClass
             {
                 KALA = new LithographyClass { NAME = "زینک ۷۰×۱۰۰" },

@@ -2,7 +2,6 @@ using System.Linq;
 using BELNOREL.ChapyarBT.BUS;
 using mChapyar.database_classes;
 using MotherFormDetailsClass = mChapyar.database_classes.MotherFormDetailsClass;
-using DoRooTypeEnum = mChapyar.database_classes.DoRooTypeEnum;
 using Xunit;
 
 namespace Chapyar.Tests.MChapyar
@@ -12,7 +11,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void CalcForm_SplitsThePagesIntoFullHalfAndQuarterForms_AndGetDorCountsTheirPasses()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             string savedSource = dataBaseInfo.msSqlDataSource;
             try
             {

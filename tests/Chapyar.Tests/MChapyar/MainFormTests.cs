@@ -28,7 +28,6 @@ namespace Chapyar.Tests.MChapyar
         [Fact]
         public void RibbonButton_OpensItsScreenAsAChildWindow_BesideTheWaitingProgram()
         {
-            ConfigurationTests.EnsureDatabaseSettings();
             // the waiting program stands beside the running program, as it is installed
             string waiting = Path.Combine(Application.StartupPath, "BELNORELWaiting.exe");
             bool copied = !File.Exists(waiting);

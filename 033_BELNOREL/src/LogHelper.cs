@@ -116,6 +116,13 @@ namespace BELNOREL {
 			}
 		}
 
+		/// <summary>
+		/// The same entry, for callers that name the level verbosity.
+		/// </summary>
+		public static void AddLog(string _log, VerbosityLevelEnum verbosity) {
+			AddLog(_log, default(DateTime), verbosity);
+		}
+
 		public static void AddExceptionLog(Exception ex, DateTime _logEntryDate = default(DateTime), [CallerMemberName] string callerName = "") {
 			try {
 				// The caller's date is not passed on, so exception entries are always stamped with
@@ -127,8 +134,19 @@ namespace BELNOREL {
 			}
 		}
 
+		/// <summary>
+		/// The same entries, for callers that name the level logLevel or the failing method source.
+		/// </summary>
+		public static void AddLog(string _log, VerbosityLevelEnum logLevel, DateTime _logEntryDate = default(DateTime)) {
+			AddLog(_log, _logEntryDate, logLevel);
+		}
+
+		public static void AddExceptionLog(Exception ex, string source) {
+			AddExceptionLog(ex, default(DateTime), source);
+		}
+
 		public static void ShowLastLog(string prefix = "") {
-			ProcessTools.OpenProcess("ChapyarAdmin.exe ", $"Log -l -d LogFiles " + (!string.IsNullOrWhiteSpace(prefix) ? "-p " + prefix : ""), false, false);
+			ProcessTools.OpenProcess("ChapyarAdmin.exe", $"log -l -d LogFiles " + (!string.IsNullOrWhiteSpace(prefix) ? "-p " + prefix : ""), false, false);
 		}
 
 		/// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using ChapyarHelper.ChapyarSystem.Enums;

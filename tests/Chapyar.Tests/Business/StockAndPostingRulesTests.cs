@@ -1,4 +1,3 @@
-using System.Linq;
 using BELNOREL;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.ChapyarBT.Utils;

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using ixtaTra;
 using smsManager;
-using toolsSpace;
 using Xunit;
 
 namespace Chapyar.Tests.Sms

@@ -64,7 +64,6 @@ namespace BELNORELWaiting
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "در حال انجام عملیات";
-            this.TopMost = true;
             this.Load += new System.EventHandler(this.frmWaiting_Load);
             this.ResumeLayout(false);
 

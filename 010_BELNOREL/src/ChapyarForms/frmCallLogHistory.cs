@@ -38,7 +38,7 @@ namespace BELNOREL.ChapyarForms
                 dt.Columns.Add("شرح رخداد");
                 dt.Columns.Add("رخداد اصلی", typeof(bool));
                 foreach (callLogHistoryClass h in new callLogHistoryClass().GetListByEventLogID(EventLogID))
-                    dt.Rows.Add(toolsSpace.tools.miladiToShamsiString(h.HISTORY_DATE, true), h.USER_NAME, h.HISTORY_TYPE_NAME, h.EVENT_LOG_DESCRIPTION, h.IS_MAIN_LOG);
+                    dt.Rows.Add(toolsSpace.tools.miladiToShamsiString(h.HISTORY_DATE, isTimeMustShown: true), h.USER_NAME, h.HISTORY_TYPE_NAME, h.EVENT_LOG_DESCRIPTION, h.IS_MAIN_LOG);
                 dgvHistory.DataSource = dt;
             }
             catch (Exception ex)

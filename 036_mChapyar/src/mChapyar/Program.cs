@@ -220,6 +220,7 @@ namespace mChapyar
 
                 Telerik.WinControls.Localization.LocalizationProvider<Telerik.WinControls.UI.Localization.RadGridLocalizationProvider>.CurrentProvider = new PersianRadGridLocalizationProvider();
                 BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm.InitializeDependencyOfUserControls();
+                new RenveriaShortcutProvider().Shortcuts.Add(new Telerik.WinControls.RadShortcut(Keys.Control | Keys.Alt, Keys.D6, Keys.D5, Keys.D6, Keys.D6));
 
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("fa-IR");
                 Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture;

@@ -57,9 +57,9 @@ namespace Chapyar.Tests.Core
         }
 
         [Fact]
-        public void SpoolDate_IsWrittenInPersianDigits_WithoutTime()
+        public void SpoolDate_IsWrittenWithItsTime()
         {
-            Assert.Equal("۱۴۰۳/۰۱/۰۱", RollSpoolListRules.FormatCreated(new DateTime(2024, 3, 20, 10, 5, 7)));
+            Assert.Equal("1403/01/01 10:05", RollSpoolListRules.FormatCreated(new DateTime(2024, 3, 20, 10, 5, 7)));
             Assert.Equal("", RollSpoolListRules.FormatCreated(null));
         }
 

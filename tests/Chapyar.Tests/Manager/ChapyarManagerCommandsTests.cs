@@ -30,7 +30,7 @@ namespace Chapyar.Tests.Manager
         }
 
         [Fact]
-        public void Backup_WithNoServer_RunsTheBackupWindowAndReportsItNotMade()
+        public void Backup_WithNoServer_RunsTheBackupWindowNamesItsFileByDateAndClockAndReportsItNotMade()
         {
             string dir = Path.Combine(Path.GetTempPath(), "chapyar-backup-test");
             Directory.CreateDirectory(dir);
@@ -41,7 +41,8 @@ namespace Chapyar.Tests.Manager
             try { exitCode = Run("backup", dir, "test", "chapyar", "50"); }
             finally { Console.SetOut(saved); }
             Assert.Equal(0, exitCode);
-            Assert.EndsWith(".bak", output.ToString().TrimEnd());
+            // a name the file system holds: the date without '/', the clock once and without ':'
+            Assert.Matches(@"_BackUp-\d{4}-\d{2}-\d{2}--\d{2}-\d{2}\.bak$", output.ToString().TrimEnd());
         }
     }
 }

@@ -13,10 +13,10 @@ namespace ChapyarHelper.Forms.Shortcuts
         private bool registered;
         ProviderForm myform;
         /// <summary>
-        /// Static, so every provider shares one list, and each AddShortcuts call replaces it for
-        /// all forms.
+        /// Held per provider, so each form keeps its own list, and each AddShortcuts call replaces
+        /// it for that form only.
         /// </summary>
-        private static List<Tuple<RadShortcut, string>> lstActions;
+        private List<Tuple<RadShortcut, string>> lstActions;
         public SProvider(ProviderForm _frm)
         {
             myform = _frm;

@@ -487,7 +487,7 @@ namespace ChapyarHelper.Forms
                 {
                     // The callback may arrive after the form started closing; touching controls
                     // then would act on disposed objects.
-                    if (Disposing)
+                    if (Disposing || IsDisposed)
                         return;
 
                     if (worker.Error != null)

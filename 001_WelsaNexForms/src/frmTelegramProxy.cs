@@ -675,8 +675,8 @@ namespace ChapyarHelper.Forms
                     _proxyList.ToList().ForEach(proxy =>
                     {
                         // A ping time of zero or less counts as no ping. This holds for proxies
-                        // that have not been pinged yet, whatever their status.
-                        if (!(proxy.PingSeconds > 0))
+                        // that have not been pinged yet. The active proxy is always kept.
+                        if (!(proxy.PingSeconds > 0) && !proxy.Status)
                         {
                             tlpBus.DeleteProxyByID(proxy.ID);
                             proxyManager?.DeleteProxy(proxy);

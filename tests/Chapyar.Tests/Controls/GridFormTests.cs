@@ -33,5 +33,28 @@ namespace Chapyar.Tests.Controls
                 form.Close();
             }
         }
+
+        [Fact]
+        public void DateCell_StaysInTheShamsiCalendar_WhenItIsFormattedAgain()
+        {
+            using (var form = new Form())
+            {
+                var grid = new MyRadGridView { Name = "dgvDates", Dock = DockStyle.Fill };
+                form.Controls.Add(grid);
+                form.Show();
+                var date = new System.DateTime(2024, 3, 20, 10, 30, 0);
+                var table = new DataTable();
+                table.Columns.Add("Date", typeof(System.DateTime));
+                table.Rows.Add(date);
+                grid.DataSource = table;
+                Application.DoEvents();
+
+                var cell = ((DataGridView)grid).Rows[0].Cells[0];
+                string shamsi = toolsSpace.tools.miladiToShamsiString(date, isTimeMustShown: true);
+                Assert.Equal(shamsi, cell.FormattedValue);
+                Assert.Equal(shamsi, cell.FormattedValue);
+                form.Close();
+            }
+        }
     }
 }

@@ -507,10 +507,10 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                 _showDeleteColumnCommand = value;
                 if (value)
                 {
-                    // The delete column is created as a checkbox column, but both lookups cast to
-                    // GridViewCommandColumn. A second true therefore does not see the existing
-                    // column, and false does not find it to remove.
-                    var MyDeleteColumnCommand = this.Columns[DeleteColumnCommandName] as GridViewCommandColumn;
+                    // The delete column is created as a checkbox column, and both lookups cast to
+                    // GridViewCheckBoxColumn. A second true therefore sees the existing
+                    // column, and false finds it to remove.
+                    var MyDeleteColumnCommand = this.Columns[DeleteColumnCommandName] as GridViewCheckBoxColumn;
                     if (MyDeleteColumnCommand == null)
                     {
                         var page11 = new GridViewCheckBoxColumn()
@@ -531,7 +531,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                 }
                 else
                 {
-                    var MyDeleteColumnCommand = this.Columns[DeleteColumnCommandName] as GridViewCommandColumn;
+                    var MyDeleteColumnCommand = this.Columns[DeleteColumnCommandName] as GridViewCheckBoxColumn;
                     if (MyDeleteColumnCommand != null)
                     {
                         this.Columns.Remove(MyDeleteColumnCommand);
@@ -1650,7 +1650,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                 e.CellElement.ColumnInfo.TextImageRelation = TextImageRelation.ImageBeforeText;
                 e.CellElement.ColumnInfo.HeaderImage = null;
             }
-            else if (e.CellElement.Value is DateTime && e.CellElement.Tag == null)
+            else if (e.CellElement.Value is DateTime)
             {
                 var dt = e.CellElement.Value as DateTime?;
                 string persianDt = tools.miladiToShamsiString(dt.Value, isTimeMustShown: true);
@@ -1859,10 +1859,16 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
         {
             string path = Path.Combine(Application.StartupPath, this.Name + ".xml");
             if (!File.Exists(path))
+            {
+                base.OnDataBindingComplete(sender, e);
                 return;
+            }
             var content = File.ReadAllText(path);
             if (string.IsNullOrEmpty(content))
+            {
+                base.OnDataBindingComplete(sender, e);
                 return;
+            }
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             doc.Load(path);
@@ -1917,7 +1923,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             }
             doc.Save(path);
             // The base method runs only after the file is handled. When the file is missing or
-            // empty, the early returns skip it.
+            // empty, it runs before the early returns.
             base.OnDataBindingComplete(sender, e);
         }
 
@@ -2525,7 +2531,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                     continue;
                 }
 
-                if (!myColumns.Any(x => x.Name == column.Attributes["Name"].Value))
+                if (!myColumns.Any(x => x.Name == column.Attributes["Name"].Value &&
+                    x.RadObjectType.SystemType.FullName == column.Name))
                 {
                     columns.RemoveChild(column);
                     isChanged = true;
@@ -2574,8 +2581,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             }
 
             // Matched by element type and Name, so a column whose type changed in design counts as
-            // new. Its old node is removed earlier because, by Name alone, the column still
-            // exists.
+            // new. Its old node is removed earlier because its element type no longer
+            // matches.
             return columns.SelectSingleNode(column.RadObjectType.SystemType.FullName + "[@Name='" + column.Name + "']");
         }
 
@@ -2623,12 +2630,12 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             {
                 if (column.Attributes["VisibleInColumnChooser"] != null)
                     column.Attributes["VisibleInColumnChooser"].Value = false.ToString();
-                else if (myCol.VisibleInColumnChooser)
+                else
                     AddAttribute(doc, column, "VisibleInColumnChooser", "False");
 
                 if (column.Attributes["IsVisible"] != null)
                     column.Attributes["IsVisible"].Value = false.ToString();
-                else if (myCol.IsVisible)
+                else
                     AddAttribute(doc, column, "IsVisible", "False");
             }
             else

@@ -18,15 +18,17 @@ namespace BELNOREL
             {
                 int extra = 8;
                 // Eight extra letters are removed on each pass so the loop shrinks the text even
-                // when the ratio is close to 1. A very short text can make this count negative,
-                // which makes Substring throw.
-                int NewTextReduceLetters = Convert.ToInt32(text.Length * Factor) - extra;
+                // when the ratio is close to 1. A very short text would make this count negative,
+                // so it is kept at zero or more.
+                int NewTextReduceLetters = Math.Max(0, Convert.ToInt32(text.Length * Factor) - extra);
                 if(elipsisLocation == ElipsisLocation.End)
                         text = text.Substring(0, NewTextReduceLetters) + " ...";
                 else
                     text = text.Substring(0, NewTextReduceLetters / 2) + " ... " + text.Substring(text.Length-NewTextReduceLetters / 2,NewTextReduceLetters / 2);
                 stringWidth = Convert.ToInt32(g.MeasureString(text, lbl.Font).Width);
                 Factor = Convert.ToDouble(lbl.Width) / stringWidth;
+                if (NewTextReduceLetters == 0)
+                    break;
             }
             lbl.Text = text;
         }

@@ -93,7 +93,8 @@ namespace BELNOREL.UserControls.InheritedControls
             CardListViewVisualItem rowElement = FindAncestor<CardListViewVisualItem>();
             ListViewDataItem rowData = rowElement.Data;
 
-            OrderItemVOBase faceStyle = ((OrderItemVOBase)rowData.DataBoundItem).Clone() as OrderItemVOBase;
+            OrderItemVOBase boundItem = rowData.DataBoundItem as OrderItemVOBase;
+            OrderItemVOBase faceStyle = boundItem != null ? boundItem.Clone() as OrderItemVOBase : null;
 
             if (OnMouseDoubleClick != null)
                 OnMouseDoubleClick(faceStyle, rowData);

@@ -50,14 +50,14 @@ namespace farsiTextBox
             set
             {
                 numeric = value;
-                // Turning numeric on with leading zeros disallowed sets the text to "0"; any other
-                // change clears the text, and if money is set, numeric is forced back on with an
+                // Turning numeric on with leading zeros disallowed sets the text to "0"; turning it
+                // off clears the text, and if money is set, numeric is forced back on with an
                 // error message, because money requires numeric.
                 if (numeric & (!allowAddZeroAtFirst))
                 {
                     Text = "0";
                 }
-                else
+                else if (!numeric)
                 {
                     if (money)
                     {

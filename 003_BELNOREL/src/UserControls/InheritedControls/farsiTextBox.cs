@@ -72,7 +72,7 @@ namespace BELNOREL.UserControls.InheritedControls
                 {
                     this.Text = "0";
                 }
-                else
+                else if (!numeric)
                 {
                     if (money)
                     {

@@ -111,7 +111,9 @@ namespace BELNOREL.UserControls.MenuClass
 
                         // InputJson is the constructor argument array; null JSON yields null
                         // arguments, which selects the parameterless constructor.
-                        object[] constructorParams = JsonConvert.DeserializeObject<object[]>(menuVo.InputJson);
+                        object[] constructorParams = menuVo.InputJson == null
+                            ? null
+                            : JsonConvert.DeserializeObject<object[]>(menuVo.InputJson);
 
                         var frm = (Form)Activator.CreateInstance(type, constructorParams);
                         frm.Text = menuVo.Title;

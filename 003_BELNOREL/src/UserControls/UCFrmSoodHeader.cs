@@ -261,7 +261,7 @@ namespace BELNOREL.UserControls
         {
             // Any method other than InventoryBuyPrice hides both detail buttons. Nothing in this
             // handler shows them again; that is done through the visibility properties.
-            if ((LastOrAvgPriceTypeEnum)cmxBuyTypePrice.SelectedValue != LastOrAvgPriceTypeEnum.InventoryBuyPrice)
+            if ((LastOrAvgPriceTypeEnum)(cmxBuyTypePrice.SelectedValue ?? -1) != LastOrAvgPriceTypeEnum.InventoryBuyPrice)
             {
                 btnShowInventoryStatus.Visible = btnShowAveragePriceDetails.Visible = false;
             }
@@ -353,7 +353,14 @@ namespace BELNOREL.UserControls
 
         public void OnCompleted()
         {
-            SetHowControlsShows(false);
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => SetHowControlsShows(false)));
+            }
+            else
+            {
+                SetHowControlsShows(false);
+            }
         }
 
         #endregion

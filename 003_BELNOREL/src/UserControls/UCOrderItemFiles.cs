@@ -54,6 +54,7 @@ namespace BELNOREL.UserControls
             SelectedOrderItemClass = new orderItemsClass();
 
             SelectedOrderItemClass.select(orderItemID);
+            orderItemsClass requestedItem = SelectedOrderItemClass;
             LoadStarted?.Invoke(this, new EventArgs());
 
             bgwHelper.GetBackGroundWorker(() =>
@@ -77,7 +78,7 @@ namespace BELNOREL.UserControls
 
                 // On error the result is not a file list, so the grid keeps its previous contents
                 // and only the error is logged.
-                if (x is List<orderItemFilesClass> files)
+                if (x is List<orderItemFilesClass> files && ReferenceEquals(requestedItem, SelectedOrderItemClass))
                 {
                     FillOrderItemFiles(files);
                 }

@@ -108,6 +108,8 @@ namespace BELNOREL.UserControls
                 if ((i == 0) || (prevFlow != (int)row.FlowID))
                 {
                     prevFlow = row.FlowID;
+                    if (i > 0)
+                        yPos += 150;
                     var flowShape = new RadDiagramShape
                     {
                         ElementShape = new RoundRectShape(7),

@@ -131,7 +131,7 @@ namespace BELNOREL.UserControls
             foreach (MyUsersVO user in usersList)
             {
                 // Check if item already exists by Key
-                if (chklstTableName.Items.Any(p => (int)p.Key == user.Id))
+                if (chklstTableName.Items.Any(p => p.Key is int && (int)p.Key == user.Id))
                 {
                     continue;
                 }

@@ -62,7 +62,7 @@ namespace BELNOREL.UserControls
             {
                 _captionWidth = value;
                 // Pushes the new width to every row already built; rows added later by FillControl
-                // do not receive this value.
+                // take the stored value.
                 foreach (Control c in flowLayoutPanel1.Controls)
                 {
                     // Assumes every panel child is a ucProperty; any other control would leave uc
@@ -157,9 +157,12 @@ namespace BELNOREL.UserControls
                     new BindingList<IObjectProperty_SetListVO>(objectProperty_SetListVOList.OfType<IObjectProperty_SetListVO>().ToList());
                 ucPropertyClass.LabelAutoSize = true;
                 ucPropertyClass.FillControlByProperty(cProperty, 1, LoadDefault);
+                ucPropertyClass.CaptionWidth = _captionWidth;
+                ucPropertyClass.ValueWidth = _ValueWidth;
                 // The default is set first so that a stored value for the record, when one exists,
                 // overwrites it below.
-                ucPropertyClass.PropertyValue = cProperty.DEFAULT_VALUE;
+                if (LoadDefault)
+                    ucPropertyClass.PropertyValue = cProperty.DEFAULT_VALUE;
                 // Only a bound record has stored values; unbound forms show defaults alone.
                 if (_refID != -1)
                 {

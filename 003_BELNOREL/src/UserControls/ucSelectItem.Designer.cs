@@ -535,7 +535,7 @@ namespace BELNOREL.UserControls
                     foreach (var item in value)
                     {
                         if (!this.MultiSelect)
-                            cmxData.Items.Where(x => (int)x.Value == item).ToList()[0].Selected = true;
+                            cmxData.Items.Where(x => (int)x.Value == item).Take(1).ToList().ForEach(x => x.Selected = true);
                         else
                         {
                             var edt = this.cmxData as BELNOREL.Controls.CustomDropDownList;
@@ -688,6 +688,7 @@ namespace BELNOREL.UserControls
                     cmxData.DataSource = BindingSource;
                     break;
                 case ItemListType.Service_Basedon_raste_group:
+                case ItemListType.Service_All:
                     BindingSource.DataSource = this.chapYarDataSet;
                     BindingSource.DataMember = chapYarDataSet.service.ToString();
                     cmxData.DisplayMember = chapYarDataSet.kala.nameColumn.ToString();
@@ -943,7 +944,8 @@ namespace BELNOREL.UserControls
         {
             try
             {
-                this.UpdateMainControl(this.MultiSelect);
+                if (!_async)
+                    this.UpdateMainControl(this.MultiSelect);
 
                 this.HelperValue1 = _HelperValue1;
                 this.HelperValue2 = _HelperValue2;
@@ -1149,11 +1151,13 @@ namespace BELNOREL.UserControls
                 }
 
                 this.AddUngroupedPersonOption();
-                this.SetBindingSource();
                 if (!_async)
+                {
+                    this.SetBindingSource();
                     this.SelectedValue = -1;
+                }
 
-                if (this.MultiSelect)
+                if (this.MultiSelect && !_async)
                 {
                     this.cmxData.SelectedItem = null;
                 }
@@ -1201,6 +1205,7 @@ namespace BELNOREL.UserControls
 
                 if (!bgw.IsBusy)
                 {
+                    this.UpdateMainControl(this.MultiSelect);
                     this.StartWaiting();
                     bgw.RunWorkerAsync();
                 }
@@ -1418,9 +1423,9 @@ namespace BELNOREL.UserControls
 
         private void UpdateMainControl(bool _multiSelect)
         {
-            if (this.pnlMain.Controls.Count > 0)
+            if (this.cmxData != null)
             {
-                var multi = this.pnlMain.Controls[0] as BELNOREL.Controls.CustomDropDownList;
+                var multi = this.cmxData as BELNOREL.Controls.CustomDropDownList;
                 if (multi != null)
                 {
                     try
@@ -1434,7 +1439,7 @@ namespace BELNOREL.UserControls
                 }
                 else
                 {
-                    var single = this.pnlMain.Controls[0] as RadDropDownList;
+                    var single = this.cmxData as RadDropDownList;
                     if (single != null)
                     {
                         try

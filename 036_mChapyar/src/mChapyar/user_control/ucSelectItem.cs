@@ -441,10 +441,10 @@ namespace mChapyar.user_control
                 SelectedItems.Clear();
                 foreach (int id in value)
                 {
-                    // Every id must already be in the loaded items; an id that is missing makes
-                    // the [0] index throw, so load the list before setting this.
+                    // In single-select mode an id that is not in the loaded items is ignored; in
+                    // multi-select mode it makes the [0] index throw, so load the list first.
                     if (!MultiSelect)
-                        cmxData.Items.Where(x => (int)x.Value == id).ToList()[0].Selected = true;
+                        cmxData.Items.Where(x => (int)x.Value == id).Take(1).ToList().ForEach(x => x.Selected = true);
                     else
                         (CustomDropDownCtrl.EditorElement.Items.Where(x => (int)x.Value == id).ToList()[0] as CustomListDataItem).Checked = true;
                 }
@@ -569,6 +569,7 @@ namespace mChapyar.user_control
                     cmxData.DataSource = BindingSource;
                     break;
                 case ItemListType.Service_Basedon_raste_group:
+                case ItemListType.Service_All:
                     BindingSource.DataMember = chapYarDataSet.service.ToString();
                     // The service table is bound with the kala table's column names, so the
                     // binding works only while both tables have columns with those same names.
@@ -776,8 +777,9 @@ namespace mChapyar.user_control
             {
                 // The inner dropdown is rebuilt on each load so that a MultiSelect value set after
                 // construction takes effect; the constructor already built it once with the
-                // default value.
-                UpdateMainControl(MultiSelect);
+                // default value. The background path rebuilds it on the UI thread before it starts.
+                if (!_async)
+                    UpdateMainControl(MultiSelect);
                 HelperValue1 = _HelperValue1;                
                 HelperValue2 = _HelperValue2;
 
@@ -976,17 +978,18 @@ namespace mChapyar.user_control
                         break;
                 }
                 // Binding is set after the fill so the display and value members point at the
-                // table or list this load just replaced.
-                SetBindingSource();
-                // In the background path the selection is left alone here and reset later by
-                // StopWaiting; in the synchronous path -1 clears the selection, since no list uses
-                // -1 as an item value.
+                // table or list this load just replaced; the background path binds on completion.
+                // There the selection is left alone here and reset later by StopWaiting; in the
+                // synchronous path -1 clears the selection, since no list uses -1 as an item value.
                 if(!_async)
+                {
+                    SetBindingSource();
                     SelectedValue = -1;
+                }
 
                 // The multi-select control keeps its checked items apart from SelectedValue, so
                 // its current item is cleared separately.
-                if (MultiSelect)
+                if (MultiSelect && !_async)
                 {
                     cmxData.SelectedItem = null;
                 }
@@ -1028,6 +1031,7 @@ namespace mChapyar.user_control
                 // still attached and will run with the earlier worker's completion.
                 if (!bgw.IsBusy)
                 {
+                    UpdateMainControl(MultiSelect);
                     StartWaiting();
                     bgw.RunWorkerAsync();
                 }

@@ -336,7 +336,7 @@ namespace BELNOREL.UserControls
             decimal servicesVAHED_PERCENT = RefType == refTypeEnum.orderitems ? 0 : Ref_OrderItemService.VAHED_PERCENT;
             decimal KalaDesignOverallPrice = RefType == refTypeEnum.orderitemsservices ? Ref_OrderItem.OVERALL_KALA_PRICE + Ref_OrderItem.OVERALL_DESIGN_PRICE : 0;
             decimal Qty = RefType == refTypeEnum.orderitems ? Ref_OrderItem.QTY : Ref_OrderItemService.QTY;
-            this.Order.getOverallPrice(
+            txtOverallBuyPrice.Text = this.Order.getOverallPrice(
                 StuffID, //کالا ای دی
                 StuffType, //نوع کالایی که محاسبه مربوط به ان است
                 (decimal)txtBuyPrice.getNumber(), // قیمت خرید واحد
@@ -368,7 +368,7 @@ namespace BELNOREL.UserControls
                 false,
                 true,
                 "",
-                null);
+                null).ToString();
         }
 
         private void txtBuyPrice_TextChanged(object sender, EventArgs e)

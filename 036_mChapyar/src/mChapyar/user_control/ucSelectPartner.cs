@@ -118,13 +118,11 @@ namespace mChapyar.user_control
             // Quantity follows RefType; any other RefType falls to the service quantity, with
             // refID left at -1 and refType at Initiator.
             decimal _itemQty = (RefType == refTypeEnum.orderItems) ? Ref_OrderItem.QTY : Ref_OrderItemService.QTY;
-            // The result is not read back here, so any change to the overall buy price comes from
-            // getOverallPrice acting on order, not from this method.
-            order.getOverallPrice(refID, refType, (decimal)this.txtBuyPrice.getNumber(),
+            txtOverallBuyPrice.Text = order.getOverallPrice(refID, refType, (decimal)this.txtBuyPrice.getNumber(),
                 Ref_OrderItem.IS_CM, Ref_OrderItem.WIDTH, Ref_OrderItem.HEIGHT, Ref_OrderItem.ROUND_TO_ONE_METER, Ref_OrderItem.QTY,
                 _ezafaVaredKardan, Ref_OrderItem.OVERALL_KALA_PRICE, Ref_OrderItem.OVERALL_SERVICES_PRICE, Ref_OrderItem.OVERALL_DESIGN_PRICE, Ref_OrderItem.OVERALL_PRICE,
                 this.order.OVERALL_PRICE, this.order.OVERALL_TAX_PRICE, this.order.TAX_PERCENT, this.order.EZAFAT_PRICE, this.order.ROUNDTO_PRICE,
-                0, 0, Ref_OrderItemService.QTY, Ref_orderItemDesign.QTY, p_total_without_design, _itemQty, config, (OrderItemOffsetParameterClass)null);
+                0, 0, Ref_OrderItemService.QTY, Ref_orderItemDesign.QTY, p_total_without_design, _itemQty, config, (OrderItemOffsetParameterClass)null).ToString();
         }
 
         private void ucSelectPerson1_SelectedIndexChanged(object sender, EventArgs e)

@@ -204,7 +204,7 @@ namespace BELNOREL.UserControls
         {
             get
             {
-                return (orderDataSet.PersonCompactRow)this.personCompactBindingSource.Current;
+                return (orderDataSet.PersonCompactRow)((System.Data.DataRowView)this.personCompactBindingSource.Current)?.Row;
             }
         }
 
@@ -378,13 +378,20 @@ namespace BELNOREL.UserControls
             // cast needs that source's DataSource to be an orderDataSet too. The three filters are
             // stored so a later search can reload with the same criteria.
             this.personCompactTableAdapter.FillByExtendedRow(((orderDataSet)personCompactBindingSource.DataSource).PersonCompact, isDelete, isSeller, isPartner);
-            ApplyMultiSelectControl();
-            if (MultiSelect && cmxMulti != null)
+            MethodInvoker bindControls = () =>
             {
-                cmxMulti.DisplayMember = cmxCustomer.DisplayMember;
-                cmxMulti.ValueMember = cmxCustomer.ValueMember;
-                cmxMulti.DataSource = personCompactBindingSource;
-            }
+                ApplyMultiSelectControl();
+                if (MultiSelect && cmxMulti != null)
+                {
+                    cmxMulti.DisplayMember = cmxCustomer.DisplayMember;
+                    cmxMulti.ValueMember = cmxCustomer.ValueMember;
+                    cmxMulti.DataSource = personCompactBindingSource;
+                }
+            };
+            if (InvokeRequired)
+                Invoke(bindControls);
+            else
+                bindControls();
             if (!async)
                 this.SelectedValue = -1;
         }

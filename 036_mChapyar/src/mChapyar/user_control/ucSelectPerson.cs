@@ -99,7 +99,7 @@ namespace mChapyar.user_control
         public orderDataSet.PersonCompactRow SelectedRow
         {
             // Returns null when the list is empty or has no current row.
-            get { return ((orderDataSet.PersonCompactRow)personCompactBindingSource.Current); }
+            get { return (orderDataSet.PersonCompactRow)((System.Data.DataRowView)personCompactBindingSource.Current)?.Row; }
         }
         public RadGridView EditorControl{get{return this.cmxCustomer.EditorControl;}}
         public RadMultiColumnComboBox ComboBox { get { return cmxCustomer; } }

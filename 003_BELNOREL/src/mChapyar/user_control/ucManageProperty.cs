@@ -231,6 +231,7 @@ namespace mChapyar.user_control
                 // Colours, extra colours and single/double-sided are protected, so their delete
                 // button is disabled.
                 int propertyID = (int)e.Row.Cells["propertyID"].Value;
+                cell.Click -= Command_Click;
                 if (propertyID == ChapyarProperties.COLORS.ID ||
                     propertyID == ChapyarProperties.EXTRA_COLORS.ID ||
                     propertyID == ChapyarProperties.YEKROO_DOROO.ID)
@@ -239,8 +240,8 @@ namespace mChapyar.user_control
                 {
                     cell.CommandButton.ImageAlignment = ContentAlignment.MiddleCenter;
                     cell.CommandButton.Image = BELNOREL.UserControls.Properties.Resources.delete;
-                    // This runs on every formatting pass, and each pass adds another Click handler
-                    // to a recycled element.
+                    // This runs on every formatting pass, so the Click handler is detached above
+                    // before it is attached again to a recycled element.
                     cell.Click += Command_Click;
                     cell.CommandButton.Enabled = true;
                 }

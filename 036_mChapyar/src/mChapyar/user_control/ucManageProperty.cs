@@ -210,6 +210,9 @@ namespace mChapyar.user_control
                     Telerik.WinControls.UI.GridCommandCellElement cellElement = e.CellElement as Telerik.WinControls.UI.GridCommandCellElement;
                     if (e.Row.Cells["propertyID"].Value == null) break;
                     int propertyID = (int)e.Row.Cells["propertyID"].Value;
+                    // The cell element is reused and formatted repeatedly, so the handler is
+                    // detached first; it is attached again only for a row that can be deleted.
+                    cellElement.Click -= new System.EventHandler(this.Command_Click);
                     // Rows for the COLORS, EXTRA_COLORS and YEKROO_DOROO properties keep a
                     // disabled delete button, so they cannot be removed from the grid.
                     if (propertyID == ChapyarProperties.COLORS.ID || propertyID == ChapyarProperties.EXTRA_COLORS.ID || propertyID == ChapyarProperties.YEKROO_DOROO.ID)
@@ -220,10 +223,6 @@ namespace mChapyar.user_control
                     {
                         cellElement.CommandButton.ImageAlignment = ContentAlignment.MiddleCenter;
                         cellElement.CommandButton.Image = global::mChapyar.Properties.Resources.delete;
-                        // The cell element is reused and formatted repeatedly, so the handler is
-                        // detached before being attached. This keeps Command_Click to exactly one
-                        // subscription per element.
-                        cellElement.Click -= new System.EventHandler(this.Command_Click);
                         cellElement.Click += new System.EventHandler(this.Command_Click);
                         cellElement.CommandButton.Enabled = true;
                     }

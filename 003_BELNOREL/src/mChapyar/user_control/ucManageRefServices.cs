@@ -69,9 +69,9 @@ namespace mChapyar.user_control
             // The partner counts as checked only for a positive ID; 0 means no linked partner.
             ucSelectPartner1.DropDownList.IsPartnerChecked = (oi_serviceVO.RelatedPartnerID > 0);
 
-            ucSelectPartner1.OverallBuyPrice = oi_serviceVO.BuyPrice;
+            ucSelectPartner1.VahedBuyPrice = oi_serviceVO.BuyPrice;
 
-            ucSelectPartner1.OverallBuyPrice = oi_serviceVO.BuyPrice;
+            ucSelectPartner1.OverallBuyPrice = oi_serviceVO.OverallBuyPrice;
 
             txtOverallPriceInServices.Text = oi_serviceVO.OverallPrice.ToString();
 
@@ -183,8 +183,10 @@ namespace mChapyar.user_control
                 // of 2 with an item quantity of 500 gives 1000.
                 oi_serviceVO.Qty = oi_serviceVO.Qty * orderItemVO.Qty;
                 // A changed Text raises TextChanged, which clears IsMultiplyQtyKala and re-enables
-                // the button. The disable that follows runs last, so the button stays off.
+                // the button. The flag is set again and the disable that follows runs last, so the
+                // flag stays on and the button stays off.
                 txtQtyInServices.Text = oi_serviceVO.Qty.ToString();
+                oi_serviceVO.IsMultiplyQtyKala = true;
             }
             (sender as Control).Enabled = false;
         }

@@ -62,8 +62,18 @@ namespace BELNOREL.Pos.Services
 
             task.ContinueWith((response) =>
             {
-                // Reading Result rethrows any exception from the terminal call inside this
-                // continuation, and then no result event is raised.
+                // A failed terminal call still raises a result event, carrying the exception
+                // message as its description.
+                if (response.IsFaulted)
+                {
+                    PosResultReceived?.Invoke(this, new BpmPosResult
+                    {
+                        Amount = amount,
+                        BankAccountId = posConfig.BankAccountId,
+                        Description = response.Exception.GetBaseException().Message
+                    });
+                    return;
+                }
                 var posResult = response.Result;
                 // The event is raised on a pool thread, not the caller's thread.
                 PosResultReceived?.Invoke(this, new BpmPosResult

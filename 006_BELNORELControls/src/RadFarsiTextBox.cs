@@ -171,7 +171,7 @@ namespace BELNOREL.Controls
             // text, so the outer pass repeats the same checks.
             this.Text = tools.convertArabicToFarsiString(this.Text);
 
-            if (this.Text == "") return;
+            if (this.Text == "") { base.OnTextChanged(e); return; }
 
             if(money)
             {

@@ -85,6 +85,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
             if (detailConfirm)
             {
                 accYearNew.updateColumn(accYearNew.ID, accYearEnum.ISFINAL.ToString(), true);
+                accYearNew.updateColumn(accYearNew.ID, accYearEnum.FinishOpening.ToString(), true);
                 // STARTED is set to true, the same value used to find this row above.
                 accYearNew.updateColumn(accYearNew.ID, accYearEnum.STARTED.ToString(), true);
                 return new ActionResult(true);

@@ -410,7 +410,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     break;
                 //banks
                 case refTypeEnum.chequeBand:
-                    condition = WillRemoveTestItems ? chequeBandEnum.isTest + "=1" : "";
+                    condition = WillRemoveTestItems ? chequeBandEnum.isTest + "=0" : "";
                     break;
                 case refTypeEnum.chequeBook:
                     break;

@@ -29,7 +29,6 @@ namespace WelsaNex.Business.Accounting
         SarfaslCodeWrapper profitHeading;
         string currentYearName;
         DateTime conclusionDate;
-        string newYearName;
         string dbPath;
         DateTime nextYearOpeningDate;
         readonly ProgressTracker progressTracker;
@@ -120,7 +119,7 @@ namespace WelsaNex.Business.Accounting
 
             // Closing entries must be posted before the next-year database is created and filled,
             // because the transfer and opening steps read the closed balances.
-            steps.Add(new MainConclusionStep(isTemporary, accYear, conclusionDate, newYearName));
+            steps.Add(new MainConclusionStep(isTemporary, accYear, conclusionDate, nextYearName));
 
             // The next-year database name and connection string both come from nextYearName, so it
             // must be set before starting.

@@ -39,7 +39,8 @@ public class ImbalanceDiagnosticsBus : IDisposable
 
     public void Dispose()
     {
-        // Only logs; the connection obtained in the constructor is not closed here.
+        // Logs and closes the connection obtained in the constructor.
         _logger.Info("ImbalanceDiagnosticsBus is disposing");
+        _db?.Dispose();
     }
 }

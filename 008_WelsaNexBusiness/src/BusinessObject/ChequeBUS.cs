@@ -25,7 +25,7 @@ namespace WelsaNex.Business.BusinessObject
 
         /// <summary>
         /// Each instance takes its own connection for the Dapper query in HasOperationHistory;
-        /// Dispose does not close it.
+        /// Dispose closes it.
         /// </summary>
         public ChequeBUS()
         {
@@ -37,6 +37,7 @@ namespace WelsaNex.Business.BusinessObject
         public void Dispose()
         {
             ((IDisposable)DataAccess).Dispose();
+            _db.Dispose();
         }
         #endregion
 

@@ -133,6 +133,7 @@ namespace WelsaNex.Business.BusinessObject
         public void Dispose()
         {
             _logger.Info("MessengerDeviceBusis disposing");
+            _connection.Dispose();
         }
 
         public IValueObjectNS.IValueObject GetEntity(int id)

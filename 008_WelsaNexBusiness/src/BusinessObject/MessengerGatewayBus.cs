@@ -148,6 +148,7 @@ namespace WelsaNex.Business.BusinessObject
         public void Dispose()
         {
             _logger.Info("MessengerGatewayBusis disposing");
+            _connection.Dispose();
         }
 
         #endregion Interface implementions

@@ -398,7 +398,7 @@ public sealed class TaxCollectorBus
             // Only metre-based items with ROUND_TO_ONE_METER set are raised to a minimum area; Am
             // becomes RoundDimensionToInCM / 10000, so 10000 gives an amount of 1, and
             // AmountChanged is raised so listeners know the quantity differs from the order.
-            if ( item.TotalMetraj < ( item.RoundDimensionToInCM / 100 ) ) //! متراژی گرد می کند
+            if ( item.TotalMetraj < ( item.RoundDimensionToInCM / 10000 ) ) //! متراژی گرد می کند
             {
                 body.Am = item.RoundDimensionToInCM / 10000;
                 AmountChanged?.Invoke(this, EventArgs.Empty);

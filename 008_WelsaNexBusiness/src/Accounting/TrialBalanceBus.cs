@@ -156,7 +156,7 @@ namespace WelsaNex.Business.Accounting
                                         Isnull(ct.sumbedehkar,0) as preIntervalDebts, Isnull(ct.sumbestankar,0) as preIntervalCreadits,
                                         sum(t.sumbedehkar) AS sumbedehkar, sum(t.sumbestankar) AS sumbestankar, t.colCode, t.moeinCode
                                         from GetTarazMain(CONVERT(smalldatetime, @fromDate), CONVERT(bit, @nc_fromDate), CONVERT(smalldatetime, @toDate), CONVERT(bit, @nc_toDate), @startWithSarfaslCode) AS t
-                                        left join ctePreInterval ct on  ct.sarfaslCode = t.sarfaslCode
+                                        left join ctePreInterval ct on  ct.sarfaslCode = t.colCode + t.moeinCode
                                         group by t.colCode, t.moeinCode, ct.sumbedehkar, ct.sumbestankar
                                         having sum(t.sumbedehkar) <> 0 OR sum(t.sumbestankar) <> 0
                                         order by sarfaslCode", dynamicParamters)

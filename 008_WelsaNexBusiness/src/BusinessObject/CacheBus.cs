@@ -76,8 +76,7 @@ namespace WelsaNex.Business.BusinessObject
             return conn.QueryFirstOrDefault<CacheVO>(sql, p);
         }
         /// <summary>
-        /// Returns what Execute returns, which is the affected-row count and not the id selected by
-        /// scope_Identity.
+        /// Returns the id selected by scope_Identity.
         /// </summary>
         int InsertCache(CacheVO cache)
         {
@@ -89,7 +88,7 @@ namespace WelsaNex.Business.BusinessObject
             p.Add("@refId", cache.RefID);
             p.Add("@refType", cache.RefType);
             p.Add("@valueColumn", cache.ValueColumn);
-            return conn.Execute(sql, p);
+            return conn.ExecuteScalar<int>(sql, p);
         }
 
         void InsertCaches(List<CacheVO> caches)
@@ -158,11 +157,11 @@ namespace WelsaNex.Business.BusinessObject
             }
         }
         /// <summary>
-        /// Here the caller name is "IsValid", so the default branch applies and every list passes.
+        /// The calling method's name is passed on, so each item gets that method's checks.
         /// </summary>
-        bool IsValid(List<CacheVO> caches)
+        bool IsValid(List<CacheVO> caches, [CallerMemberName] string callerMethod = "")
         {
-            return caches.All(cache => IsValid(cache));
+            return caches.All(cache => IsValid(cache, callerMethod));
         }
         #region Public methods
         /// <summary>

@@ -232,14 +232,16 @@ namespace WelsaNex.Business.BusinessObject
 
         /// <summary>
         /// Whatever is left in localPatterns after removing the rows whose Guid the service still
-        /// returned gets bulk-deleted. Guid.Parse throws on an id that is not a Guid, unlike the
-        /// TryParse used earlier.
+        /// returned gets bulk-deleted. An id that is not a Guid matches no local row, as in the
+        /// earlier loop.
         /// </summary>
         private void RemoveInvalidPatterns(List<MessagePatternApiVO> validPatterns, List<DefaultSmsBodyVO> localPatterns)
         {
             validPatterns.ForEach(validPattern =>
             {
-                var localPattern = localPatterns.FirstOrDefault(p => Guid.Parse(validPattern.Id) == p.Guid);
+                Guid patternGuid;
+                Guid.TryParse(validPattern.Id, out patternGuid);
+                var localPattern = localPatterns.FirstOrDefault(p => patternGuid == p.Guid);
                 if (localPattern != null)
                 {
                     localPatterns.Remove(localPattern);

@@ -24,10 +24,10 @@ namespace WelsaNex.Business.BusinessObject
 
         public DeliveryLogVO GetEntity(int id)
         {
-            // Throws NullReferenceException when no log has that id, since the result is used
-            // without a null check.
+            // Returns null when no log has that id.
             DeliveryLogVO result = dal.GetEntity(id);
-            result.BussinessObject = this;
+            if (result != null)
+                result.BussinessObject = this;
             return result;
         }
 

@@ -22,9 +22,9 @@ namespace WelsaNex.Business.BusinessObject
         {
 
             DeliveryRequestItemVO deliveryRequestItemVo = dal.GetEntity(id);
-            // Throws NullReferenceException when no item has that id, because the result is not
-            // checked for null.
-            deliveryRequestItemVo.BussinessObject=this;
+            // Returns null when no item has that id.
+            if (deliveryRequestItemVo != null)
+                deliveryRequestItemVo.BussinessObject=this;
             return deliveryRequestItemVo;
         }
         public int Insert(DeliveryRequestItemVO vo)

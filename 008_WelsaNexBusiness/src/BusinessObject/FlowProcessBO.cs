@@ -141,9 +141,8 @@ namespace WelsaNex.Business.BusinessObject
             int rowEffected = 0;
             if (_flowProcessVO.IsChange)
             {
-                // The third argument is fixed to true here, whatever AllowEditOrderItem holds on
-                // the object.
-                return this.DataAccess.update(_flowProcessVO.Id, _flowProcessVO.AllowedDelyed, _flowProcessVO.SendAlert, true, _flowProcessVO.Priority);
+                // AllowEditOrderItem is passed as held on the object.
+                return this.DataAccess.update(_flowProcessVO.Id, _flowProcessVO.AllowedDelyed, _flowProcessVO.SendAlert, _flowProcessVO.AllowEditOrderItem, _flowProcessVO.Priority);
             }else
                 return rowEffected;
         }

@@ -56,6 +56,7 @@ namespace WelsaNex.Business.BusinessObject
             _averagePriceDetails = new List<InventoryStatusVO>();
 
             _progressTracker = new ProgressTracker();
+            _progress = new ProgressBarVO();
 
             _klc = new kalaLogClass();
         }
@@ -506,6 +507,7 @@ namespace WelsaNex.Business.BusinessObject
         {
             // Goods are fetched again only when nothing is cached or a specific product is asked
             // for that is not among the cached goods.
+            bool goodsRefetched = false;
             if (!_goods.Any() || (goodsValueCalcParams.KalaId > 0 && !_goods.Any(a => a.KalaID == goodsValueCalcParams.KalaId)))
             {
                 _progress.Text = "در حال دریافت فهرست کالاهای انبار";
@@ -514,6 +516,7 @@ namespace WelsaNex.Business.BusinessObject
                 (_progressTracker as ProgressTracker)?.TrackProgress(_progress);
 
                 _goods = GetGoods(goodsValueCalcParams);
+                goodsRefetched = true;
             }
 
             if (_goods.Any())
@@ -521,7 +524,7 @@ namespace WelsaNex.Business.BusinessObject
                 // Values are cached once per instance; later calls with different dates or store
                 // reuse the first results unless a new product is asked for.
                 if (!_goodsValuableProperties.Any() || (goodsValueCalcParams.KalaId > 0 &&
-                                                        !_goods.Any(a => a.KalaID == goodsValueCalcParams.KalaId)))
+                                                        goodsRefetched))
                 {
                     _goodsValuableProperties = _goods.Select(kala => new
                     {

@@ -39,6 +39,8 @@ namespace WelsaNex.Business.BusinessObject
                 foreach (DataRow dr in orderItemVO.BO.SelectByFactorOrder(Convert.ToInt32(_orderVO.ID)).Rows)
                 {
                     _orderVO.OrderItemBindSrc.Add(orderItemVO.NeworderItemVO(dr));
+                    MyOrderItemVO loadedItem = _orderVO.OrderItemBindSrc[_orderVO.OrderItemBindSrc.Count - 1];
+                    loadedItem.OnOverAllPriceChanged += () => RecalculateOverallPrice(_orderVO);
                 }
             }
         }
@@ -53,6 +55,8 @@ namespace WelsaNex.Business.BusinessObject
                 // Keeps at least one empty row; removing the last item adds a new blank item.
                 if (_orderVO.OrderItemBindSrc.Count == 0)
                     NewItem(_orderVO);
+
+                RecalculateOverallPrice(_orderVO);
             }
         }
 
@@ -120,20 +124,22 @@ namespace WelsaNex.Business.BusinessObject
         {
         }
 
+        private void RecalculateOverallPrice(MyOrderVO _orderVO)
+        {
+            // The order total is the sum of all item totals, recalculated whenever any item's
+            // total changes.
+            _orderVO.OVERALL_PRICE = _orderVO.OrderItemBindSrc.Sum(rec => rec.OverallPrice);
+            if (_orderVO.OnOverallPriceChanged != null)
+                _orderVO.OnOverallPriceChanged();
+        }
+
         public void NewItem(MyOrderVO _orderVO)
         {
             // New items must be added through this method, or they will not trigger total updates.
             _orderVO.OrderItemBindSrc.Add(new MyOrderItemVO());
             MyOrderItemVO orderItemVO = _orderVO.OrderItemBindSrc[_orderVO.OrderItemBindSrc.Count - 1];
 
-            orderItemVO.OnOverAllPriceChanged += () =>
-            {
-                // The order total is the sum of all item totals, recalculated whenever any item's
-                // total changes.
-                _orderVO.OVERALL_PRICE = _orderVO.OrderItemBindSrc.Sum(rec => rec.OverallPrice);
-                if (_orderVO.OnOverallPriceChanged != null)
-                    _orderVO.OnOverallPriceChanged();
-            };
+            orderItemVO.OnOverAllPriceChanged += () => RecalculateOverallPrice(_orderVO);
         }
 
         /// <summary>

@@ -68,24 +68,24 @@ namespace WelsaNex.Business.BusinessObject {
         }
 
         public bool UpdateOrderItem(BindingList<MyOrderItemVO> _orderItemVOs, int _OrderId) {
-            bool result = false;
+            bool result = true;
             foreach (var _orderItemVO in _orderItemVOs) {
                 // Only saved items flagged as changed are written; unchanged items are skipped and
                 // leave the result as it was.
                 if (_orderItemVO.Id > 0 && _orderItemVO.IsChange) {
                     result = DataAccess.Update(_orderItemVO.Id, _orderItemVO.KalaID, _orderItemVO.Caption, _orderItemVO.Width, _orderItemVO.Height,
                         _orderItemVO.MetrajMoraba, _orderItemVO.VahedPrice, _orderItemVO.OverallPrice, _orderItemVO.DiscountPercent, _orderItemVO.DiscountAmount, _orderItemVO.Measurment == (int)MeasurmentEnum.Centimeter,
-                        _orderItemVO.VisitorID, _orderItemVO.ComissionPercentage, _orderItemVO.OveralComissionPrice, _orderItemVO.Qty, _orderItemVO.OverallServicesPrice, _orderItemVO.RoundToOneMeter, _orderItemVO.ServiceCount);
+                        _orderItemVO.VisitorID, _orderItemVO.ComissionPercentage, _orderItemVO.OveralComissionPrice, _orderItemVO.Qty, _orderItemVO.OverallServicesPrice, _orderItemVO.RoundToOneMeter, _orderItemVO.ServiceCount) && result;
 
                     using (OrderItemServiceVO orderItemServiceVO = new OrderItemServiceVO()) {
                         orderItemServiceVO.BO.UpdateObjectService(_orderItemVO.OrderItemServices, (int)refTypeEnum.orderItem, _orderItemVO.Id);
                     }
                 }
                 // Items with no database id are new, so they are inserted under the given order;
-                // the returned result reflects only the last item handled.
+                // the returned result is false if any item handled failed.
                 if (_orderItemVO.Id <= 0) {
                     _orderItemVO.OrderID = _OrderId;
-                    result = InertOrderItem(_orderItemVO);
+                    result = InertOrderItem(_orderItemVO) && result;
                 }
             }
             return result;

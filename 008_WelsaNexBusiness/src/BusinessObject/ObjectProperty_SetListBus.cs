@@ -85,8 +85,7 @@ namespace WelsaNex.Business.BusinessObject
 
 
 
-            // Only the listed types get a column. Any other type leaves tmpCol as a plain
-            // RadObject, the cast below gives null, and the next line throws.
+            // The listed types get a matching column. Any other type is shown in a text column.
             switch (Type)
             {
                 case ObjectTypeEnum.Text:
@@ -106,6 +105,9 @@ namespace WelsaNex.Business.BusinessObject
                     break;
                 case ObjectTypeEnum.Image:
                     tmpCol = new GridViewImageColumn();
+                    break;
+                default:
+                    tmpCol = new GridViewTextBoxColumn();
                     break;
             }
 

@@ -387,7 +387,7 @@ namespace WelsaNex.Business.BusinessObject
             else
             {
                 order.VatPercentHelper.CurrentCalculationField = PercentValueHelper.ActiveCalculationFieldEnum.Value;
-                order.VatPercentHelper.Value = order.OVERALL_TAX_PRICE;
+                order.VatPercentHelper.Value = order.OVERALL_NEW_VAT_PRICE;
             }
 
             if (order.AVAREZ_PERCENT > 0)

@@ -17,7 +17,7 @@ namespace WelsaNex.Business.BusinessObject
     {
         /// <summary>
         /// A single connection is opened per instance in the constructor and used by every
-        /// TryGetPersonEmails call; Dispose below does not close it.
+        /// TryGetPersonEmails call; Dispose below closes it.
         /// </summary>
         private readonly SqlConnection _connection;
         private static readonly PersonEmailsDA dal = new PersonEmailsDA();
@@ -85,6 +85,7 @@ namespace WelsaNex.Business.BusinessObject
         void IDisposable.Dispose()
         {
             GlobalLogHelper.AddLog("PersonEmailsBus disposing.");
+            _connection.Dispose();
         }
         #endregion
 

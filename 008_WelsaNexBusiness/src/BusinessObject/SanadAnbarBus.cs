@@ -117,8 +117,8 @@ namespace WelsaNex.Business.BusinessObject
                             using (UsingMaterialSanadClass usingMaterialSanadClass = new UsingMaterialSanadClass())
                             {
                                 UsingMaterialSanadItemsClass usingMaterialSanadItems = null;
-                                usingMaterialSanadClass.TryGetUsingMaterialSanadItem(oic.ID, out usingMaterialSanadItems, true);
-                                usingMaterialSanadClass.Delete(usingMaterialSanadItems.UsingMaterialSanadID);
+                                if (usingMaterialSanadClass.TryGetUsingMaterialSanadItem(oic.ID, out usingMaterialSanadItems, true))
+                                    usingMaterialSanadClass.Delete(usingMaterialSanadItems.UsingMaterialSanadID);
                             }
                         }
                         kalaClass kala = new kalaClass();

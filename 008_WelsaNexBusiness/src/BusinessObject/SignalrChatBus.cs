@@ -129,10 +129,11 @@ namespace WelsaNex.Business.BusinessObject
             {
                 DataRow row = dt.NewRow();
                 row["id"] = int.Parse(item.Id.ToString());
+                sendername = string.Empty;
+                recievername = string.Empty;
 
-                // If a sender or receiver id is not in the user list, the name from the previous
-                // message is kept, because sendername and recievername are only reset before the
-                // loop.
+                // If a sender or receiver id is not in the user list, the name stays empty,
+                // because sendername and recievername are reset for each message.
                 foreach (UserVO u in userlist)
                 {
                     // With duplicate user ids the last match in the list wins.
@@ -160,7 +161,7 @@ namespace WelsaNex.Business.BusinessObject
 
 
         /// <summary>
-        /// Builds the same table as ConvertToDatatableMessages, with the same carry-over of names
+        /// Builds the same table as ConvertToDatatableMessages, with the same empty name
         /// when a user id is not found.
         /// </summary>
         public DataTable ConvertToDatatableNonDescript(List<SignalrChatVO> list)
@@ -183,6 +184,8 @@ namespace WelsaNex.Business.BusinessObject
             {
                 DataRow row = dt.NewRow();
                 row["id"] = int.Parse(item.Id.ToString());
+                sendername = string.Empty;
+                recievername = string.Empty;
 
                 foreach (UserVO u in userlist)
                 {

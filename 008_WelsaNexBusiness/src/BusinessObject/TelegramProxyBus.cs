@@ -107,8 +107,7 @@ namespace WelsaNex.Business.BusinessObject
 			db.DeleteProxyByServerPort(server, port, username, password, secretKey);
 		}
 		/// <summary>
-		/// Always passes false for status, so saving through this method deactivates the proxy
-		/// whatever status the caller gives.
+		/// Saves the proxy with the status the caller gives.
 		/// </summary>
 		public void UpdateTelegramProxy(int id, string hostname, int port, ProxyTypeEnum proxytype, string username, string password, string secretkey, bool status)
 		{
@@ -121,7 +120,7 @@ namespace WelsaNex.Business.BusinessObject
 				username,
 				password,
 				secretkey,
-				false);
+				status);
 		}
 
 		public void ActiveProxy(int id, bool activeStatus)

@@ -100,8 +100,8 @@ where (case cprp.reftype
 				when 9 then oi2.entryDate
 				end)
 		from orderItemServices as ois2 
-		inner join orderItems as oi2 on (ois2.refID = oi2.id and ois2.refType = 9)
-		inner join factorOrder as o on (ois2.refID = o.id and ois2.refType = 0)
+		left outer join orderItems as oi2 on (ois2.refID = oi2.id and ois2.refType = 9)
+		left outer join factorOrder as o on (ois2.refID = o.id and ois2.refType = 0)
 		where ois2.id = ois.id
 	  )
 	   end) is not null
@@ -113,8 +113,8 @@ where (case cprp.reftype
 				when 9 then oi2.orderType
 				end)
 		from orderItemServices as ois2 
-		inner join orderItems as oi2 on (ois2.refID = oi2.id and ois2.refType = 9)
-		inner join factorOrder as o on (ois2.refID = o.id and ois2.refType = 0)
+		left outer join orderItems as oi2 on (ois2.refID = oi2.id and ois2.refType = 9)
+		left outer join factorOrder as o on (ois2.refID = o.id and ois2.refType = 0)
 		where ois2.id = ois.id
 	  )
 	   end) = @orderType
@@ -128,8 +128,8 @@ where (case cprp.reftype
 				when 9 then oi2.entryDate
 				end)
 		from orderItemServices as ois2 
-		inner join orderItems as oi2 on (ois2.refID = oi2.id and ois2.refType = 9)
-		inner join factorOrder as o on (ois2.refID = o.id and ois2.refType = 0)
+		left outer join orderItems as oi2 on (ois2.refID = oi2.id and ois2.refType = 9)
+		left outer join factorOrder as o on (ois2.refID = o.id and ois2.refType = 0)
 		where ois2.id = ois.id
 	  )
 	   end) desc 

@@ -331,9 +331,10 @@ namespace WelsaNex.Business.ValueObject
 				this.BO.SetOverAllPrice(this);
 			}
 			// Services are priced against this line's size, so they must be repriced and summed
-			// again whenever width, height or rounding changes.
+			// again whenever the unit, width, height or rounding changes.
 			if (new string[]
 			{
+				MyOrderItemEnum.Measurment.ToString(),
 				MyOrderItemEnum.Width.ToString(),
 				MyOrderItemEnum.Height.ToString(),
 				MyOrderItemEnum.RoundToOneMeter.ToString()

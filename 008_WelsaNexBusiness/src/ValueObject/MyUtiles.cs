@@ -25,7 +25,7 @@ namespace WelsaNex.Business.ValueObject
         /// </summary>
         public static void ToDateCellValue(CellFormattingEventArgs e)
         {
-            if (e.CellElement.ColumnInfo.Name.Contains("Date"))
+            if (e.CellElement.ColumnInfo.Name.Contains("Date") && e.CellElement.Value != DBNull.Value)
                 e.CellElement.Text
                     = tools.miladiToShamsiString(Convert.ToDateTime(e.CellElement.Value),
                     truncateDateTime: true, truncateToMinutes: false);

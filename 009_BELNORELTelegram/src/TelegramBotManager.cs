@@ -637,9 +637,12 @@ https://docs.example/send-uncompressed
                             // file is written outside the chosen folder.
                             if (!IsDirectChild(realPath, filePath))
                                 throw new Exception($"Invalid telegram file name: {content.Document.FileName}");
-                            // File.Copy without overwrite throws if a file with the same name
-                            // already exists in realPath. That exception reaches the outer catch,
-                            // which logs and rethrows it.
+                            // If a file with the same name already exists in realPath, a numeric
+                            // suffix is added before the extension until the name is free, so
+                            // earlier files are kept and File.Copy does not need to overwrite.
+                            int copyIndex = 1;
+                            while (System.IO.File.Exists(filePath))
+                                filePath = Path.Combine(realPath, Path.GetFileNameWithoutExtension(fileName) + "_" + copyIndex++ + Path.GetExtension(fileName));
                             System.IO.File.Copy(file.Local.Path, filePath);
 
                             tlc.updateColumn(_logID,telegramLogEnum.messagePicturePath.ToString(),filePath);

@@ -14,7 +14,7 @@ namespace BELNOREL.Telegram
 
 		private string botName;
 
-		private int botID;
+		private long botID;
 
 		private TelegramClient client = null;
 
@@ -54,7 +54,7 @@ namespace BELNOREL.Telegram
 			}
 		}
 
-		public int BotID
+		public long BotID
 		{
 			get
 			{
@@ -77,9 +77,8 @@ namespace BELNOREL.Telegram
 			{
 				var aa = me.Result;
 				botName = aa.Username;
-				// Goes through the string form so a 64-bit id becomes an int; an id above
-				// Int32.MaxValue throws OverflowException.
-				botID = Convert.ToInt32(aa.Id.ToString());
+				// The id is kept as 64-bit, because newer bots have ids above Int32.MaxValue.
+				botID = aa.Id;
 			}
 			else
 			{

@@ -610,7 +610,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                 }
 
 
-                IEnumerable<CombinedPropertyVO> selfNodeChilds = CurrentCombinedPropertiesNodeObject.Where(p => p.ParentID == selfNode.Id);
+                IEnumerable<CombinedPropertyVO> selfNodeChilds = CurrentCombinedPropertiesNodeObject.Where(p => p.ParentID == selfNode.Id).ToList();
                 if (selfNodeChilds.Any())
                 {
                     foreach (CombinedPropertyVO item in selfNodeChilds)
@@ -1557,7 +1557,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
 
         /// <summary>
         /// Removes the node and all its descendants from the objects and from the table. Intervals
-        /// and templates are only cleaned of the top id. The table is walked backwards so RemoveAt
+        /// and templates are cleaned of every removed id. The table is walked backwards so RemoveAt
         /// does not skip rows.
         /// </summary>
         private void DeletePricingNode(int combinedID)
@@ -1573,7 +1573,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                 if (deletedIDS.Contains(curId)) _currentDataTable.Rows.RemoveAt(i);
             }
 
-            IntervalManager.DeleteRefIDFromAllTemplate(combinedID);
+            foreach (int deletedID in deletedIDS) IntervalManager.DeleteRefIDFromAllTemplate(deletedID);
             _saveNeedPricing = true;
         }
 
@@ -1932,6 +1932,11 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                             radTreeView1.SelectedNode = data.Parent;
                             _saveNeedProperty = true;
                         }
+                        else
+                        {
+                            radTreeView1.SelectedNode = data.Parent;
+                            data.Remove();
+                        }
                     }
                 }
             }
@@ -2008,6 +2013,8 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                 {
                     if (e.Node.Tag is CombinedPropertyValueForPricingVO vo)
                     {
+                        foreach (CombinedPropertyVO combinedVO in FindCombinedNode(vo.PropertyID, vo.PropertyValue).ToList())
+                            combinedVO.PropertyValue = ByteArrayExtension.GetUnicodeBytes(e.Node.Text);
                         vo.PropertyValue = ByteArrayExtension.GetUnicodeBytes(e.Node.Text);
                     }
                     else
@@ -2028,8 +2035,19 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
         {
             if (sender is RadMenuItem menuItem && menuItem.Tag is RadTreeNode node)
             {
-                if (node.Tag is CombinedPropertyValueForPricingVO vo) dicCombinedValue.Remove(vo);
+                if (node.Tag is CombinedPropertyValueForPricingVO vo)
+                {
+                    IEnumerable<CombinedPropertyVO> combinedPricingNode = FindCombinedNode(vo.PropertyID, vo.PropertyValue);
+                    if (combinedPricingNode != null && combinedPricingNode.Any())
+                    {
+                        tools.showMessageBox("خطا", "ابتدا می بایست قیمت دهی ترکیبی استفاده از این مقادیر را حذف نمایید",
+                              false, "", RightToLeft.Yes);
+                        return;
+                    }
+                    dicCombinedValue.Remove(vo);
+                }
                 node.Remove();
+                _saveNeedProperty = true;
             }
         }
 

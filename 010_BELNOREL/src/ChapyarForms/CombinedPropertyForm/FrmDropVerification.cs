@@ -605,7 +605,7 @@ namespace BELNOREL.ChapyarForms.CombinedPropertyForm
                             // Leaves are taken again for each value, and new nodes are held in
                             // tempResult until the value is done. This keeps values of the same
                             // level as siblings instead of nesting them under one another.
-                            var leaves = result.Where(p => !result.Any(q => q.ParentID == p.Id));
+                            var leaves = result.Where(p => p.PropertyID != targetPropertyID && !result.Any(q => q.ParentID == p.Id && q.PropertyID != targetPropertyID));
                             var tempResult = new List<CombinedPropertyVO>();
                             foreach (var leave in leaves)
                             {

@@ -115,11 +115,11 @@ namespace BELNOREL.ChapyarForms.FormHelper
                 return;
 
             int rightPadding = reserveSpaceForIcon ? InfoIconSize + InfoIconTextGap : 0;
-            // Example: original padding 2,2,2,2 with the icon shown becomes 2,20,20,2, since 14 +
-            // 4 = 18 is added to both top and right.
+            // Example: original padding 2,2,2,2 with the icon shown becomes 2,2,20,2, since 14 +
+            // 4 = 18 is added to the right only.
             target.Padding = new Padding(
                 originalPadding.Left,
-                originalPadding.Top + (reserveSpaceForIcon ? InfoIconSize + InfoIconTextGap : 0),
+                originalPadding.Top,
                 originalPadding.Right + rightPadding,
                 originalPadding.Bottom);
         }

@@ -72,7 +72,6 @@ namespace BELNOREL.ChapyarForms
         {
             AccessGroupID = agcID;
             Submitted = false;
-            Close();
         }
 
         public bool Submitted { get; set; }

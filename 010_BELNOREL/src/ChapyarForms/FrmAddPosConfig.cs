@@ -132,10 +132,12 @@ namespace BELNOREL.ChapyarForms {
 
         /// <summary>
         /// A disabled field is skipped, so only the field for the chosen connection type is
-        /// required. Provider is not checked here.
+        /// required. A provider must be selected.
         /// </summary>
         private bool IsConfigFulfilled () {
             if (string.IsNullOrEmpty(txtAlias.Text)) return false;
+
+            if (cmxProvider.SelectedValue == null) return false;
 
             if (cmxPort.Enabled && string.IsNullOrEmpty(cmxPort.Text))
                 return false;

@@ -24,6 +24,9 @@ namespace BELNOREL.ChapyarForms
 {
     public partial class FrmAdvSearchOrder : RelatedUserControls.MyRadForm
     {
+        private bool _processPagePending;
+        private bool _propertiesPagePending;
+
         void ChxShowAll_CheckStateChanged(object sender, EventArgs args)
         {
             if (chxShowAll.Checked)
@@ -523,21 +526,23 @@ namespace BELNOREL.ChapyarForms
                 }
                 else if (radPageView1.SelectedPage == pageOrderItemProcessChanges)
                 {
-                    if (_processResultNeedUpdate)
+                    if (_processResultNeedUpdate || _processPagePending)
                     {
                         Search(searchResultProcess : true);
-                        _processResultNeedUpdate = false;
+                        _propertiesPagePending |= _processResultNeedUpdate;
+                        _processResultNeedUpdate = _processPagePending = false;
                     }
                 }
                 else if (radPageView1.SelectedPage == pageProperties)
                 {
-                    // This page reads and clears the same flag as the process-changes page, so
-                    // opening either one consumes it and the other page will not search again
-                    // until the flag is set anew.
-                    if (_processResultNeedUpdate)
+                    // This page reads and clears the same flag as the process-changes page;
+                    // whichever page opens first clears it and marks the other page as still
+                    // pending, so each page searches once per change of criteria.
+                    if (_processResultNeedUpdate || _propertiesPagePending)
                     {
                         Search(searchResultProperty : true);
-                        _processResultNeedUpdate = false;
+                        _processPagePending |= _processResultNeedUpdate;
+                        _processResultNeedUpdate = _propertiesPagePending = false;
                     }
                 }
                 else if (radPageView1.SelectedPage == pagegeneralStatistics ||

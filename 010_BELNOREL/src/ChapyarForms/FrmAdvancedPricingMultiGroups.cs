@@ -290,7 +290,7 @@ namespace BELNOREL.ChapyarForms
 
                 if (myTemplateID != 0) b = false;
             }
-            else
+            if (b)
             {
                 for (var i = 0; i < this.myRadGridView1.SelectedRows.Count; i++)
                 {

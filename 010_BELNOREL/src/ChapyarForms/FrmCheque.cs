@@ -427,7 +427,7 @@ namespace BELNOREL.ChapyarForms
             }
             else
             {
-                if (!(PersonID == -2 && Finance == ChapyarBT.Utils.financeType.OpeningBalance))
+                if (!(PersonID == -2 || Finance == ChapyarBT.Utils.financeType.OpeningBalance))
                 {
                     if (cmxPerson.SelectedValue == null || (int)cmxPerson.SelectedValue == -1)
                     {
@@ -599,7 +599,7 @@ namespace BELNOREL.ChapyarForms
                                                         -1,
                                                         person.SARFASL.COL_CODE,
                                                         person.SARFASL.MOEIN_CODE,
-                                                        Cheque.PERSON.SARFASL.TAFZILI_CODE,
+                                                        person.SARFASL.TAFZILI_CODE,
                                                         person.SARFASL_CODE,
                                                         decimal.Zero,
                                                         amount,

@@ -412,8 +412,9 @@ namespace mChapyar
                 cmxBanks.Focus();
                 return;
             }
-            // A bank-to-bank entry with personID -2 needs no person; every other case does.
-            if (personID == -2 &&
+            // personID -2, or a bank-to-bank entry, needs no person, as the setup locks the
+            // combo empty for either; every other case does.
+            if (personID == -2 ||
                 Finance == financeType.banktoBank)
             {
 

@@ -178,6 +178,7 @@ namespace BELNOREL.ChapyarForms
                 chxCustomSize.Checked = Kc.CUSTOM_SIZE;
                 chxHaveToLogStore.Checked = Kc.HAVE_TO_LOG_STORE;
                 cmbDefault_flow.SelectedValue = Kc.DEFAULTFLOW;
+                txtMinWidth.Text = Kc.Min_width.ToString();
                 txtMaxWidth.Text = Kc.Max_width.ToString();
                 txtMinHeight.Text = Kc.Min_height.ToString();
                 txtMaxHeight.Text = Kc.Max_height.ToString();

@@ -94,18 +94,18 @@ namespace BELNOREL.ChapyarForms
         private void cmxRaste_Leave(object sender, EventArgs e)
         {
             // The category's default flow is copied only for a new product (ID == -1) with a
-            // selected category. In every other case the flow is reset to the configured default,
-            // or -1 when none is set.
+            // selected category. A new product without a category gets the configured default,
+            // or -1 when none is set. An existing product keeps its flow.
             if (cmxRaste.SelectedValue.ToInt() >= 0 && ID == -1)
             {
                 var rt = new rasteTableClass();
                 rt.select(cmxRaste.SelectedValue.ToInt(), false);
                 cmbDefault_flow.SelectedValue = rt.DefaultFlowID;
             }
-            else
+            else if (ID == -1)
             {
-                // This also runs when leaving the category box on an existing product, so it
-                // replaces that product's selected flow.
+                // This runs only for a new product, so an existing product's selected flow is
+                // left as it is.
                 cmbDefault_flow.SelectedValue = ConfigWrapper.Instance.DefaultFlowID.GetValueOrDefault(-1);
             }
         }

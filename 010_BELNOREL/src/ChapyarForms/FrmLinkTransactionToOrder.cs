@@ -152,7 +152,7 @@ namespace BELNOREL.ChapyarForms
                     if(tools.showMessageBox("سوال", "این عملیات قابل بازگشت نیست. آیا مطمئن هستید؟") == DialogResult.Yes)
                     {
                         var tsBus = new transactionSanadClass();
-                        tsBus.updateColumn(transactionId, "refId", txtOrderId.getNumber());
+                        tsBus.updateColumn(transactionId, "refId", order.ID);
                         tsBus.updateColumn(transactionId, "refType", (int)ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.order);
                         tsBus.updateColumn(transactionId, "personID", order.PERSON_ID);
                         // The order is marked settled only after all three voucher columns are

@@ -891,11 +891,11 @@ namespace BELNOREL.ChapyarForms
             {
                 if (dgvData.SelectedRows.Count > 0) 
                 {
-                    // A null Value in the description cell would throw at ToString. The exception
+                    // A null Value in the description cell shows as empty text. Any exception
                     // is logged and then rethrown from this selection handler.
                     GridViewCellInfo cell = dgvData.SelectedRows[0].Cells["DESCRIPTION"];
                     if(cell != null)
-                        lblDescription.Text = cell.Value.ToString();
+                        lblDescription.Text = cell.Value?.ToString() ?? "";
                 }
             }
             catch (Exception exception)

@@ -196,7 +196,7 @@ namespace BELNOREL.ChapyarForms
                     btnSearch.PerformClick();
                     dgvData.Focus();
                 }
-                else if (dgvData.Focused)
+                else if (dgvData.Focused && dgvData.CurrentCell != null)
                 {
                     // Enter on the grid behaves as a double-click on the current cell.
                     this.dgvData_CellDoubleClick(sender, new GridViewCellEventArgs(dgvData.CurrentRow, dgvData.CurrentColumn, dgvData.CurrentCell.Editor));
@@ -531,7 +531,7 @@ commit
                 if (!AuthorizationHelper.CheckAccess(programPartsEnum.erPerson, accessTypeEnum.Delete, true)) return;
                 // Permanent delete removes related data such as mobile numbers and emails and
                 // cannot be undone, so only an explicit yes continues.
-                if (tools.showMessageBox("سوال", "آیا مایل به حذف کامل این فرد هستید؟ توجه داشته باشید که  تمام اطلاعات مربوط به آن از قبیل شماره های موبایل، ایمیل ها حذف خواهند شد و این عملیات غیر قابل بازگشت است", false, "", RightToLeft.Yes) == DialogResult.No) return;
+                if (tools.showMessageBox("سوال", "آیا مایل به حذف کامل این فرد هستید؟ توجه داشته باشید که  تمام اطلاعات مربوط به آن از قبیل شماره های موبایل، ایمیل ها حذف خواهند شد و این عملیات غیر قابل بازگشت است", false, "", RightToLeft.Yes) != DialogResult.Yes) return;
                 
                 DataRowView drv = personBindingSource.Current as System.Data.DataRowView;
                 if (drv != null)

@@ -313,9 +313,7 @@ namespace BELNOREL.ChapyarForms
         private void frmManagePersons_Load(object sender, EventArgs e)
         {
             if (!AuthorizationHelper.CheckAccess(programPartsEnum.lblPersonsTitle,
-                                                 accessTypeEnum.مشاهده, true) ||
-                !AuthorizationHelper.CheckAccess(programPartsEnum.lblPersonsTitle,
-                                                 accessTypeEnum.جستجوی_پیشرفته, false))
+                                                 accessTypeEnum.مشاهده, true))
             {
                 // Closing is deferred with BeginInvoke because the form is still inside its Load
                 // event; returning here also skips the grid layout, group list and search set-up

@@ -260,7 +260,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.manageRaste, accessTypeEnum.View))
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.manageRaste, accessTypeEnum.Delete))
                 return;
 
             // While the financial year is temporarily closed, deleting is blocked even for users

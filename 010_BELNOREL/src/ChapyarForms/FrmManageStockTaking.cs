@@ -322,25 +322,25 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (countColumn)
                     {
-                        // Convert.ToDecimal turns a DBNull cell into zero. Such a cell is never
+                        // CellToDecimal reads a DBNull cell as zero. Such a cell is never
                         // negative and is skipped as already zero.
                         if (!justNegative ||
                             (justNegative &&
-                             Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName].Value) <
+                             CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName].Value) <
                              decimal.Zero))
                         {
-                            if (Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName]
+                            if (CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName]
                                 .Value) != decimal.Zero)
                                 r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName].Value = 0;
                         }
 
                         if (!justNegative ||
                             (justNegative &&
-                             Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
+                             CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
                                  .Value) <
                              decimal.Zero))
                         {
-                            if (Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
+                            if (CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
                                 .Value) != decimal.Zero)
                                 r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName].Value = 0;
                         }
@@ -372,6 +372,11 @@ namespace BELNOREL.ChapyarForms
             {
                 _progress.RemoveMeFromForm(this);
             }
+        }
+
+        private static decimal CellToDecimal(object value)
+        {
+            return value == DBNull.Value ? decimal.Zero : Convert.ToDecimal(value);
         }
 
         private void DisplaySuccessNotification()
@@ -738,14 +743,15 @@ namespace BELNOREL.ChapyarForms
                     GlobalRegisteryClass.SetValue(Tools.RegistryVariables.TARGET_STORE_ID,
                         cmxStore.SelectedInt);
                     var DBTool = new StockTakingClass();
-                    // GetChanges returns a separate copy of the changed rows. AcceptChanges on
-                    // each copied row therefore does not touch the bound table, so the whole table
-                    // is accepted after the loop.
+                    // GetChanges only tells whether anything changed. The rows written are the
+                    // changed rows of the bound table itself, so AcceptChanges on each of them
+                    // clears its pending change there.
                     var objectChanges = inventoryDataSet.StockTaking.GetChanges();
                     /*save new changes*/
                     if (objectChanges != null)
                     {
-                        var changedRows = objectChanges.Rows.Cast<inventoryDataSet.StockTakingRow>().ToList();
+                        var changedRows = inventoryDataSet.StockTaking.Rows.Cast<inventoryDataSet.StockTakingRow>()
+                            .Where(r => r.RowState != DataRowState.Unchanged).ToList();
 
                         _progress.Maximum = changedRows.Count;
                         for (int i = 0; i < changedRows.Count; i++)
@@ -754,10 +760,10 @@ namespace BELNOREL.ChapyarForms
                             switch (row.RowState)
                             {
                                 case DataRowState.Added:
-                                    DBTool.insert(row.enumerationID, row.stuffID, (StuffTypeEnum) row.stuffType,
+                                    row.Id = DBTool.insert(row.enumerationID, row.stuffID, (StuffTypeEnum) row.stuffType,
                                         row.storeID,
                                         (decimal) row.actualQty, (decimal) row.actualMetraj, (decimal) row.actualWidth,
-                                        (decimal) row.actualMetraj,
+                                        (decimal) row.actualHeight,
                                         (decimal) row.countedQty, (decimal) row.countedMetraj,
                                         (decimal) row.countedWidth, (decimal) row.countedHeight,
                                         row.buyPrice, StockTakingStatusEnum.InProgress);
@@ -774,15 +780,15 @@ namespace BELNOREL.ChapyarForms
                                     DBTool.update(row.Id, row.enumerationID, row.stuffID, (StuffTypeEnum) row.stuffType,
                                         row.storeID,
                                         (decimal) row.actualQty, (decimal) row.actualMetraj, (decimal) row.actualWidth,
-                                        (decimal) row.actualMetraj,
+                                        (decimal) row.actualHeight,
                                         (decimal) row.countedQty, (decimal) row.countedMetraj,
                                         (decimal) row.countedWidth, (decimal) row.countedHeight,
                                         row.buyPrice);
                                     break;
                             }
 
-                            // Each row is accepted as soon as it has been written, so the copy
-                            // stays in step with the rows already sent to the database.
+                            // Each row is accepted as soon as it has been written, so the bound
+                            // table stays in step with the rows already sent to the database.
                             row.AcceptChanges();
                             _progress.Value1 += 1;
                             changedRowsCount += 1;

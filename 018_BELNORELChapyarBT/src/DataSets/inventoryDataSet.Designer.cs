@@ -190,6 +190,7 @@ namespace BELNOREL.ChapyarBT {
             private global::System.Data.DataColumn columncountedMetraj;
             
             private global::System.Data.DataColumn columnactualWidth;
+            private global::System.Data.DataColumn columnactualHeight;
             
             private global::System.Data.DataColumn columncountedWidth;
             
@@ -352,6 +353,13 @@ namespace BELNOREL.ChapyarBT {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn actualHeightColumn {
+                get {
+                    return this.columnactualHeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn countedWidthColumn {
                 get {
                     return this.columncountedWidth;
@@ -425,6 +433,7 @@ namespace BELNOREL.ChapyarBT {
                 this.columnactualMetraj = base.Columns["actualMetraj"];
                 this.columncountedMetraj = base.Columns["countedMetraj"];
                 this.columnactualWidth = base.Columns["actualWidth"];
+                this.columnactualHeight = base.Columns["actualHeight"];
                 this.columncountedWidth = base.Columns["countedWidth"];
                 this.columncountedHeight = base.Columns["countedHeight"];
             }
@@ -467,6 +476,8 @@ namespace BELNOREL.ChapyarBT {
                 base.Columns.Add(this.columncountedMetraj);
                 this.columnactualWidth = new global::System.Data.DataColumn("actualWidth", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnactualWidth);
+                this.columnactualHeight = new global::System.Data.DataColumn("actualHeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnactualHeight);
                 this.columncountedWidth = new global::System.Data.DataColumn("countedWidth", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncountedWidth);
                 this.columncountedHeight = new global::System.Data.DataColumn("countedHeight", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -806,6 +817,21 @@ namespace BELNOREL.ChapyarBT {
                 }
                 set {
                     this[this.tableStockTaking.actualWidthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal actualHeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableStockTaking.actualHeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'actualHeight\' in table \'StockTaking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockTaking.actualHeightColumn] = value;
                 }
             }
             
@@ -3190,6 +3216,7 @@ namespace BELNOREL.ChapyarBT.inventoryDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("actualMetraj", "actualMetraj");
             tableMapping.ColumnMappings.Add("countedMetraj", "countedMetraj");
             tableMapping.ColumnMappings.Add("actualWidth", "actualWidth");
+            tableMapping.ColumnMappings.Add("actualHeight", "actualHeight");
             tableMapping.ColumnMappings.Add("countedWidth", "countedWidth");
             tableMapping.ColumnMappings.Add("countedHeight", "countedHeight");
             this._adapter.TableMappings.Add(tableMapping);

@@ -625,7 +625,7 @@ namespace mChapyar
                     System.Data.DataTable changes = inventoryDataSet.StockTaking.GetChanges();
                     if (changes != null)
                     {
-                        List<inventoryDataSet.StockTakingRow> changesList = changes.Rows.Cast<inventoryDataSet.StockTakingRow>().ToList();
+                        List<inventoryDataSet.StockTakingRow> changesList = inventoryDataSet.StockTaking.Rows.Cast<inventoryDataSet.StockTakingRow>().Where(x => x.RowState != System.Data.DataRowState.Unchanged).ToList();
                         progress.Maximum = changesList.Count;
                         for (int i = 0; i < changesList.Count; i++)
                         {
@@ -633,7 +633,7 @@ namespace mChapyar
                             switch (r.RowState)
                             {
                                 case System.Data.DataRowState.Added:
-                                    stc.insert(r.enumerationID, r.stuffID, (StuffTypeEnum)r.stuffType, r.storeID, (decimal)r.actualQty, (decimal)r.actualMetraj, (decimal)r.actualWidth, (decimal)r.actualMetraj, (decimal)r.countedQty, (decimal)r.countedMetraj, (decimal)r.countedWidth, (decimal)r.countedHeight, r.buyPrice, StockTakingStatusEnum.Added);
+                                    r.Id = stc.insert(r.enumerationID, r.stuffID, (StuffTypeEnum)r.stuffType, r.storeID, (decimal)r.actualQty, (decimal)r.actualMetraj, (decimal)r.actualWidth, (decimal)r.actualHeight, (decimal)r.countedQty, (decimal)r.countedMetraj, (decimal)r.countedWidth, (decimal)r.countedHeight, r.buyPrice, StockTakingStatusEnum.Added);
                                     break;
                                 case System.Data.DataRowState.Deleted:
                                     // The current values of a deleted row cannot be read, so the
@@ -641,7 +641,7 @@ namespace mChapyar
                                     stc.delete((int)r[inventoryDataSet.StockTaking.IdColumn.ColumnName, System.Data.DataRowVersion.Original]);
                                     break;
                                 case System.Data.DataRowState.Modified:
-                                    stc.update(r.Id, r.enumerationID, r.stuffID, (StuffTypeEnum)r.stuffType, r.storeID, (decimal)r.actualQty, (decimal)r.actualMetraj, (decimal)r.actualWidth, (decimal)r.actualMetraj, (decimal)r.countedQty, (decimal)r.countedMetraj, (decimal)r.countedWidth, (decimal)r.countedHeight, r.buyPrice);
+                                    stc.update(r.Id, r.enumerationID, r.stuffID, (StuffTypeEnum)r.stuffType, r.storeID, (decimal)r.actualQty, (decimal)r.actualMetraj, (decimal)r.actualWidth, (decimal)r.actualHeight, (decimal)r.countedQty, (decimal)r.countedMetraj, (decimal)r.countedWidth, (decimal)r.countedHeight, r.buyPrice);
                                     break;
                             }
                             r.AcceptChanges();

@@ -348,8 +348,8 @@ namespace BELNOREL.ChapyarForms
 
             var mergingItemsCount = CountRows(orderID);
 
-            // The comparison uses the count that remains after this deletion.
-            if (orginalRows != mergingItemsCount - 1) // فاکتور کل آیتم‌هایش به مرحله ادغام نرفته
+            // The comparison uses the count before this deletion, while the row is still in the list.
+            if (orginalRows == mergingItemsCount) // کل آیتم‌های فاکتور ادغام شده‌اند
             {
                 var oic = new orderClass(0);
                 oic.select(orderID);

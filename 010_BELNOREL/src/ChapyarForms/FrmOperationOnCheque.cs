@@ -177,7 +177,7 @@ namespace BELNOREL.ChapyarForms
             else
             {
                 // Every cheque in the batch is posted inside one TransactionScope. ts.Complete is
-                // reached only when the loop finishes without an exception. If any cheque throws,
+                // reached only when the loop finishes without an exception or a rejected cheque. If any cheque throws,
                 // the scope is disposed without Complete, so no document, ledger line, log or
                 // status change from the batch is kept.
                 using (System.Transactions.TransactionScope ts = new System.Transactions.TransactionScope())
@@ -623,7 +623,12 @@ namespace BELNOREL.ChapyarForms
                             // documents 1201 and 1202 give "1201,1202,".
                             docIds += doc.Item2.ToString() + ",";
                         }
-                        ts.Complete();
+                        if (success)
+                        {
+                            ts.Complete();
+                            // Commit here so the outcome is known before it is reported.
+                            ts.Dispose();
+                        }
                         transactionSuccessfull = true;
                     }
                     catch (Exception er)

@@ -160,7 +160,7 @@ namespace mChapyar
             bool state = false;
             // One scope covers the whole batch. Every log row, status change, document and entry
             // line for every cheque commits together when the scope is disposed after Complete. An
-            // exception anywhere leaves none of them applied.
+            // exception anywhere, or a rejected cheque, leaves none of them applied.
             using (TransactionScope myScope = new TransactionScope())
             {
                 try
@@ -412,8 +412,8 @@ namespace mChapyar
                                         case ChequeStatus.transfer:
                                             // No entries are posted for an undone transfer. The
                                             // flag, log pointer and status changes above have
-                                            // already run for this cheque. check turns false only
-                                            // to suppress the success message.
+                                            // already run for this cheque. check turns false, so the
+                                            // batch is not committed and no success message shows.
                                             tools.showMessageBox("خطا", "برای اصلاح جابجایی بین صندوق‌ها،‌از عملیات انتقال استفاده کنید و صندوق قبلی را انتخاب نمایید", false);
                                             check = false;
                                             break;
@@ -461,9 +461,14 @@ namespace mChapyar
                         docs += transaction_id + ",";
                     }
 
-                    // Complete is reached only when no exception was thrown. The check flag does
-                    // not affect it.
-                    myScope.Complete();
+                    // Complete is reached only when no exception was thrown and no cheque was
+                    // rejected.
+                    if (check)
+                    {
+                        myScope.Complete();
+                        // Commit here so the outcome is known before it is reported.
+                        myScope.Dispose();
+                    }
                     state = true;
                 }
                 catch (Exception ex)

@@ -274,10 +274,12 @@ namespace BELNOREL.ChapyarForms
             var data = new AutoCompleteStringCollection();
             // Only distinct non-null titles already used on phone rows are offered as
             // auto-complete suggestions for txtTitle.
-            var reader = Pc.RunReaderQuery("select distinct title from PersonSMSMobiles where title is not null");
-            if (reader.HasRows)
-                while (reader.Read())
-                    data.Add(reader.GetString(0));
+            using (var reader = Pc.RunReaderQuery("select distinct title from PersonSMSMobiles where title is not null"))
+            {
+                if (reader.HasRows)
+                    while (reader.Read())
+                        data.Add(reader.GetString(0));
+            }
 
             this.txtTitle.AutoCompleteCustomSource = data;
             cmxBedBes.SelectedIndex = 0;

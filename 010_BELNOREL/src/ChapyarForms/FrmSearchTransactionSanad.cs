@@ -537,8 +537,8 @@ namespace BELNOREL.ChapyarForms
 
         private void btnReorderSecondaryIdByDate_Click(object sender, EventArgs e)
         {
-            // Returns only when both the load check and the view check fail.
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.Load) &&
+            // Returns when either the load check or the view check fails.
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.Load) ||
                 !AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.View, false))
                 return;
 
@@ -550,7 +550,7 @@ namespace BELNOREL.ChapyarForms
 
         private void btnReorderSecondaryIdsById_Click(object sender, EventArgs e)
         {
-            if (!AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.Load) &&
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.Load) ||
                 !AuthorizationHelper.CheckAccess(programPartsEnum.ReorderSecondaryIds, accessTypeEnum.View, false))
                 return;
 

@@ -430,7 +430,8 @@ namespace BELNOREL.ChapyarForms
                                                 " را مشخص نکرده‌اید", false);
                 cmxPartnerPriceCalcType.Focus();
             }
-            else if (((int?)cmxPriceCalcType.SelectedValue ?? -1) == 2 &&
+            else if ((((int?)cmxPriceCalcType.SelectedValue ?? -1) == 2 ||
+                      ((int?)cmxPartnerPriceCalcType.SelectedValue ?? -1) == 2) &&
                      String.IsNullOrWhiteSpace(ucFormula1.Formula))
             {
                 toolsSpace.tools.showMessageBox("خطا",
@@ -639,7 +640,8 @@ namespace BELNOREL.ChapyarForms
         {
             using (var form = new frmGroups())
             {
-                form.raste = (rasteEnum)cmxRaste.SelectedValue;
+                if (cmxRaste.SelectedValue != null)
+                    form.raste = (rasteEnum)cmxRaste.SelectedValue;
                 form.ShowDialog();
 
                 // The group list is reloaded after the dialog closes so that a newly added group

@@ -250,9 +250,9 @@ namespace mChapyar
             // a newly added group appears.
             using (frmGroups f = new frmGroups())
             {
-                // This cast needs a trade to be selected; a null SelectedValue cannot be cast to
-                // the enum.
-                f.raste = (rasteEnum)cmxRaste.SelectedValue;
+                // With no trade selected the dialog keeps its unknown trade.
+                if (cmxRaste.SelectedValue != null)
+                    f.raste = (rasteEnum)cmxRaste.SelectedValue;
                 f.ShowDialog();
                 if (cmxRaste.SelectedValue != null)
                     groupsTableAdapter.FillByRaste(chapYarDataSet.groups, (int)cmxRaste.SelectedValue, ((int)groupTypeEnum.relateToPrice));

@@ -53,6 +53,7 @@ namespace BELNOREL.ChapyarForms
         private bool isApplyingLastTaxRowValues;
         private bool canEnterReferenceManually;
         private bool isDeletedOrder;
+        private QueryTaxIdState queryTaxIdState;
 
         #region Constructors
         /// <summary>
@@ -92,7 +93,17 @@ namespace BELNOREL.ChapyarForms
             this.btnManualBaseTaxId.Click += new System.EventHandler(this.BtnManualBaseTaxId_Click);
             this.btnEnableOrderDateEdit.Click += new System.EventHandler(this.BtnEnableOrderDateEdit_Click);
             TaxCollectorBus.GetInstance().AmountChanged += new System.EventHandler(this.FrmTaxDataBuilder_AmountChanged);
-            
+            this.VisibleChanged += new System.EventHandler(this.FrmTaxDataBuilder_VisibleChanged);
+        }
+
+        /// <summary>
+        /// Listens to the shared bus only while the dialog is shown.
+        /// </summary>
+        private void FrmTaxDataBuilder_VisibleChanged(object sender, EventArgs e)
+        {
+            TaxCollectorBus.GetInstance().AmountChanged -= new System.EventHandler(this.FrmTaxDataBuilder_AmountChanged);
+            if (this.Visible)
+                TaxCollectorBus.GetInstance().AmountChanged += new System.EventHandler(this.FrmTaxDataBuilder_AmountChanged);
         }
 
         /// <summary>
@@ -161,6 +172,7 @@ namespace BELNOREL.ChapyarForms
 
                 try
                 {
+                    if (queryTaxIdState != QueryTaxIdState.Finding) return;
 
                     if (TaxCollectorBus.GetInstance().TryGetTaxIdByOrderId(txtBaseOrderId.getNumber(), out taxId))
                     {
@@ -212,6 +224,7 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void SetQueryTaxIdState(QueryTaxIdState state)
         {
+            queryTaxIdState = state;
             switch (state)
             {
                 case QueryTaxIdState.Aborted:
@@ -714,6 +727,8 @@ namespace BELNOREL.ChapyarForms
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                TaxCollectorBus.GetInstance().AmountChanged -= new System.EventHandler(this.FrmTaxDataBuilder_AmountChanged);
             if (disposing && (components != null))
             {
                 components.Dispose();

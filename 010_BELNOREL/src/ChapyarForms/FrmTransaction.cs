@@ -997,14 +997,14 @@ namespace BELNOREL.ChapyarForms
                 if (columnName == "openSarfaslSearch")
                     return false;
                 if (columnName == "BEDEHKAR" || columnName == "BESTANKAR")
-                    return !IsLoadTimeNonZeroAmountColumn(row, columnName);
+                    return IsLoadTimeNonZeroAmountColumn(row, columnName);
                 return false;
             }
 
             if (IsPersonLimitedAmountRow(row))
             {
                 if (columnName == "BEDEHKAR" || columnName == "BESTANKAR")
-                    return !IsLoadTimeNonZeroAmountColumn(row, columnName);
+                    return IsLoadTimeNonZeroAmountColumn(row, columnName);
                 return true;
             }
             return true;
@@ -1256,11 +1256,11 @@ namespace BELNOREL.ChapyarForms
                     switch (tb.Name)
                     {
                         case "BEDEHKAR":
-                            tb.Value = sub > 0 ? sub : 0;
+                            tb.Value = sub < 0 ? Math.Abs(sub) : 0;
                             break;
 
                         case "BESTANKAR":
-                            tb.Value = sub >= 0 ? 0 : Math.Abs(sub);
+                            tb.Value = sub > 0 ? sub : 0;
                             break;
                     }
                 }

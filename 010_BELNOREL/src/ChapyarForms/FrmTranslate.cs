@@ -109,6 +109,8 @@ namespace BELNOREL.ChapyarForms
 
 
             _localization.LocalizationParts = new BindingList<LocalizationPartClass>(_unChangedParts);
+            // The grid edits separate copies, so _unChangedParts keeps the values read at load.
+            _localization.LocalizationParts = LocalizationClass.ConvertFromJSON(_localization.ToJSON()).LocalizationParts;
             localizationPartClassBindingSource.DataSource = _localization.LocalizationParts;
             localizationPartClassBindingSource.ResetBindings(false);
             dgvLocalization.FilterDescriptors.Clear();

@@ -105,6 +105,8 @@ namespace mChapyar
             // Parts from AddedFirst join the saved list here, so Submit writes them to the file
             // even if left untranslated.
             _localization.LocalizationParts = new BindingList<LocalizationPartClass>(_unChangedParts);
+            // The grid edits separate copies, so _unChangedParts keeps the values read at load.
+            _localization.LocalizationParts = LocalizationClass.ConvertFromJSON(_localization.ToJSON()).LocalizationParts;
             localizationPartClassBindingSource.DataSource = _localization.LocalizationParts;
             localizationPartClassBindingSource.ResetBindings(false);
 

@@ -177,7 +177,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             {
                 // A list with exactly one row is not treated as a category, even in CategoryMode.
                 // Such a card opened with SetOneItemAsGroup reports false here, and CatID falls
-                // back to Value.
+                // back to Value, or to the single row when Value is not set.
                 return Values != null && Values.Any() && Values.Count > 1;
             }
         }
@@ -207,6 +207,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             {
                 if (isCategory) return Values.First().CatID;
                 else if (Value != null) return Value.CatID;
+                else if (Values != null && Values.Any()) return Values.First().CatID;
                 else return 0;
             }
         }
@@ -378,7 +379,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             }
             else
             {
-                if (isCategory)
+                if (isCategory || (Value == null && Values != null))
                 {
                     // Grouped items that carry a roll use (RollUseId > 0) are never returned by ID
                     // search. Only plain rows match, and the same rule holds in single-item mode

@@ -270,7 +270,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             // setter.
             ItemIndex = CurrentAutomationItem.CurrentItemIdnex;
             UpdatePriority();
-            if (enumerable.Count() > 1)
+            if (enumerable != null && enumerable.Count() > 1)
             {
                 CurrentMode = AutomationItem.ModeEnum.CategoryMode;
             }
@@ -303,7 +303,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
             }
             set
             {
-                if (value < Values.Count && value >= 0)
+                if (Values != null && value < Values.Count && value >= 0)
                 {
                     CurrentAutomationItem.CurrentItemIdnex = value;                
                     // Reads ItemIndex again after storing it, so this loads the new item.

@@ -72,8 +72,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
         UCFlowTab flowTab = null;
 
         /// <summary>
-        /// Called again on every full repopulate. Each call adds another UCFlowTab to Controls and
-        /// subscribes its events; the earlier instance is only emptied through ClearAll.
+        /// Called once from the constructor. A full repopulate reuses the same UCFlowTab, which is
+        /// emptied through ClearAll.
         /// </summary>
         private void initFlowTab()
         {
@@ -279,7 +279,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
                         // before new lists are added. Adding a duplicate flow Id would otherwise
                         // throw.
                         ClearAllTabPage();
-                        initFlowTab();
+                        if (flowTab == null)
+                            initFlowTab();
                         //شماره رکورد بعد از رکورد جاری جستجو شده است
                         SetLastAuditID();
                         foreach (var tuple in callback)
@@ -760,8 +761,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
         
         /// <summary>
         /// Hides nothing from Control.Dispose; it runs only when called on this type. It disposes
-        /// the selected items themselves and nulls the shared static list, so other instances lose
-        /// theirs too.
+        /// the selected items themselves and replaces the shared static list with an empty one, so
+        /// other instances lose theirs too.
         /// </summary>
         public void Dispose()
         {
@@ -804,7 +805,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
                 UCFlowPages.ListOfSelectedItems.Clear();
             }
 
-            UCFlowPages.ListOfSelectedItems = null;
+            UCFlowPages.ListOfSelectedItems = new List<AutomationItem>();
 
             GC.Collect();
         }

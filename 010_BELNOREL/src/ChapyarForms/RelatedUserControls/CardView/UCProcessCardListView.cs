@@ -480,7 +480,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
                     }, (x, bgw) =>
                     {
                             // Results that arrive after disposal has started are dropped.
-                            if (Disposing) return;
+                            if (Disposing || IsDisposed || ucpc.IsDisposed) return;
                             if (bgw.Error != null)
                             {
                                 // A failure in one stage is reported for that stage only; the

@@ -765,13 +765,13 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
 
         /// <summary>
         /// Unsaved templates get negative IDs so they cannot clash with stored positive IDs. The ID
-        /// is drawn again while it matches a template already in the cache.
+        /// is stepped down while it matches a template already in the cache or a grid on the page.
         /// </summary>
         private int GetNewTemplateID()
         {
             var tmplID = (-1) * Math.Abs(DateTime.Now.GetHashCode());
-            if (_listTemplate.Any(p => p.ID == tmplID))
-                return GetNewTemplateID();
+            while (_listTemplate.Any(p => p.ID == tmplID) || _dicUserControl.ContainsKey(tmplID))
+                tmplID--;
             return tmplID;
         }
 

@@ -333,9 +333,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 						if (!details.HasUsableDimensions) { missingDimensions++; }
 						// Only the first file with usable dimensions becomes the size origin when
 						// none is set yet. Files already added earlier in this batch are visible
-						// through Files, so a batch of three usable files marks only the first.
+						// through the bound list, so a batch of three usable files marks only the first.
 						bool autoUseAsSizeOrigin = details.HasUsableDimensions
-							&& !Files.Any(file => file.UseAsSizeOrigin);
+							&& !orderItemFilesClassBindingSource.List.OfType<orderItemFilesClass>().Any(file => file.UseAsSizeOrigin);
 
 						newFile = new orderItemFilesClass(-1,
 							orderItemId, fi.Name, s,
@@ -370,7 +370,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 						// tracked and counted. A file that never reached the list is disposed here
 						// so its image handle is not left to the finalizer.
 						bool added_to_binding = newFile != null &&
-								Files.Any(file => ReferenceEquals(file, newFile));
+								orderItemFilesClassBindingSource.List.Cast<object>().Any(file => ReferenceEquals(file, newFile));
 						if (added_to_binding && !added)
 						{
 							createdFiles.Add(newFile);
@@ -550,8 +550,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
 				// Unchecking leaves none set and fires no event.
 				if (e.Value is bool && (newValue = (bool)e.Value))
 				{
-					// The cast assumes the bound list is a List and throws otherwise.
-					foreach (orderItemFilesClass file in (List<orderItemFilesClass>) orderItemFilesClassBindingSource.List)
+					// Every file in the bound list is visited, whatever list type the binding source holds.
+					foreach (orderItemFilesClass file in orderItemFilesClassBindingSource.List.OfType<orderItemFilesClass>())
 						if (file != orderItemFilesClassBindingSource.Current)
 							file.UseAsSizeOrigin = false;
 

@@ -1396,6 +1396,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
             {
                 if (string.IsNullOrEmpty(current.Extra)) return;
                 bindingWrapper.Data.SetProperties(JsonConvert.DeserializeObject<OrderItemFilters>(current.Extra));
+                SetUCSelectFlowProcess(bindingWrapper.Data.SelectedFlowID, bindingWrapper.Data.SelectedOrderStatus, bindingWrapper.Data.ProcessSelectedInts);
                 RegistererUserIds = bindingWrapper.Data.RegistererUserIds;
                 btnSearch.PerformClick();
                 LoadFilter?.Invoke(current.Name);

@@ -395,7 +395,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                     {
                         // The divisor comes from the interval cell text, which for count-based
                         // rows is the step size written by FillIntervalTextBox.
-                        decimal ratio = stepCount / txtPriceWithOffset.Text.ToDecimal();
+                        decimal ratio = Utility.Divide(stepCount, txtPriceWithOffset.Text.ToDecimal());
                         unitPriceSum += priceUnit * ratio;
                         totalSum += txtInterval.decimal_number;
                     }

@@ -377,6 +377,12 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 }
             }
 
+            foreach (var item in CurrentIntervalPricing)
+            {
+                if (item.IsDeleted && LstRef.Any(q => q.ID == item.REF_ID && !q.IsDeleted))
+                    item.IsDeleted = false;
+            }
+
             // A negative TemplateID means the template has never been stored.
             if (this.TemplateID < 0)
             {

@@ -180,11 +180,18 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                     ListOfCurrentPropertyPricing = new List<PropertyPricingClass>();
                 ListOfCurrentPropertyPricing.AddRange(lst);
                 // Rows are made distinct by ref ID only, so the first name seen for an ID is the
-                // one shown. Cell values are not filled here.
+                // one shown. Cell values are filled for the rows added here.
                 var lstDistinct = lst.Select(p => new RefData(p.REF_ID, p.REF_NAME)).Distinct(new RefData.RefComparer()).ToList();
                 foreach (var item in lstDistinct)
                 {
-                    AddRecord(item.ID, item.Name);
+                    if (!AddRecord(item.ID, item.Name)) continue;
+                    var row = dic_rows[item.ID];
+                    foreach (var rangeItem in PropertyValuesForPricing)
+                    {
+                        var val = lst.FirstOrDefault(p => p.REF_ID == item.ID && GetStringFromByteArry(p.PROPERTY_VALUE) == GetStringFromByteArry(rangeItem.ID));
+                        if (val != null)
+                            row.Cells[rangeItem.GetColumnName()].Value = GetValue(val);
+                    }
                 }
             }
         }
@@ -318,6 +325,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                                         lstRef.Remove(reff);
                                     }
                                     dic_rows.Remove(RefID);
+                                    ListOfCurrentPropertyPricing.RemoveAll(p => p.REF_ID == RefID);
                                 }
 
                                 dgvData.Rows.RemoveAt(e.RowIndex);

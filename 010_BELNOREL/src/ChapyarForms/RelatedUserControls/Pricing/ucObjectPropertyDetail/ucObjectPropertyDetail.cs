@@ -1046,7 +1046,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing.ucObjectPropertyDeta
 
         /// <summary>
         /// An entered price equal to the computed SellPrice clears the manual flag. The old
-        /// dicmanualPrice entry is left in place, and it is re-applied on the next re-fetch.
+        /// dicmanualPrice entry is removed, so it is not re-applied on the next re-fetch.
         /// </summary>
         private void UcCombinedProperty_PricingDetails1_OnPriceChangeByUser(int Id, decimal Price, string CombinationValue)
         {
@@ -1064,6 +1064,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing.ucObjectPropertyDeta
                 else
                     dicmanualPrice.Add(Id, Price);
             }
+            else
+                dicmanualPrice.Remove(Id);
             combinedHelper.CalcTotal();
         }
 
@@ -1633,12 +1635,14 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing.ucObjectPropertyDeta
         int _pendingHalfRowIndex = -1;
         /// <summary>
         /// Cells are cleared bottom-up over the property rows only, so the footer controls survive.
-        /// Afterwards RowStyles and RowCount are cut back to the three footer rows, and the pending
-        /// half-row is dropped so the next Init starts pairing afresh.
+        /// The removed controls are disposed and CurrentUCList is emptied with them. Afterwards
+        /// RowStyles and RowCount are cut back to the three footer rows, and the pending half-row
+        /// is dropped so the next Init starts pairing afresh.
         /// </summary>
         private void RemoveControlOfTableLayout()
         {
             _pendingHalfRowIndex = -1;
+            CurrentUCList?.Clear();
             for (int row = tblPropertyPricing.RowCount - FooterRowCount - 1; row >= 0; row--)
             {
                 for (int column = 0; column < tblPropertyPricing.ColumnCount; column++)
@@ -1647,6 +1651,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing.ucObjectPropertyDeta
                     if (controlToRemove != null)
                     {
                         tblPropertyPricing.Controls.Remove(controlToRemove);
+                        controlToRemove.Dispose();
                     }
                 }
             }

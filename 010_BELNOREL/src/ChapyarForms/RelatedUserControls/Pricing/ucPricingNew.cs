@@ -121,14 +121,13 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 {
                     // Interval split: fill each band in list order with its full TO_VALUE until
                     // the ordered quantity runs out. Example: bands of 10 and 20, Value 25 gives
-                    // rows 10 and 20; Value 8 gives the first row 10 and the second row 0. Band
-                    // counts are taken from CurrentIntervalList in stored order, while InitPricing
-                    // adds rows sorted by FROM_VALUE.
+                    // rows 10 and 20; Value 8 gives the first row 10 and the second row 0. Bands
+                    // are taken sorted by FROM_VALUE, the same order in which InitPricing adds rows.
                     decimal remindValue = _Value;
                     int i = 0;
                     for (i = 0; i < CurrentIntervalList.Count; i++)
                     {
-                        IntervalPricingClass item = CurrentIntervalList[i];
+                        IntervalPricingClass item = CurrentIntervalList.OrderBy(p => p.FROM_VALUE).ElementAt(i);
 
                         decimal currentIntervalCount = item.TO_VALUE;
 
@@ -287,10 +286,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 farsiTextBox txtSum = tblIntervalRows.GetControlFromPosition((int)IntervalTableColumnIndex.PriceWithPropertyOffset, i) as farsiTextBox;
                 Label lblCount = tblIntervalRows.GetControlFromPosition((int)IntervalTableColumnIndex.CountLabel, i) as Label;
 
-                int count = 0;
-                // A count that does not parse as an int, such as a fractional one written by
-                // SetStepCount, counts as zero in the total.
-                int.TryParse(lblCount.Text, out count);
+                decimal count = 0;
+                // A count that does not parse as a number counts as zero in the total.
+                decimal.TryParse(lblCount.Text, out count);
                 totalValue += ((decimal)txtSum.decimal_number * (decimal)count);
             }
 
@@ -364,22 +362,22 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
 
         public void InitPricing(int refID, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum refType, int priceGroupID)
         {
-            CurrentRefID = refID;
-
-            CurrentRefType = refType;
-
             priceGroupClass priceBLL = new priceGroupClass();
 
             // The reference type enum maps onto StuffTypeEnum for the lookup: اقلام gives Product,
             // every other value gives Item.
             StuffTypeEnum type = refType == ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.اقلام ? StuffTypeEnum.Product : StuffTypeEnum.Item;
 
-            // If no price group matches, the method returns early. The earlier pricing state and
-            // rows are then left as they were, although the ID and type have already changed.
+            // If no price group matches, the method returns early. The earlier ID, type, pricing
+            // state and rows are then left as they were.
             if (priceBLL.selectByRefIDRefTypeGroupID(refID, type, priceGroupID))
                 CurrentPriceGroup = priceBLL;
             else
                 return;
+
+            CurrentRefID = refID;
+
+            CurrentRefType = refType;
 
             if (!CurrentPriceGroup.IS_ADVANCED)
             {
@@ -425,6 +423,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
 
         private void RefreshInterval()
         {
+            bool found = false;
             for (int i = 0; i < CurrentIntervalList.Count; i++)
             {
                 // Step pricing picks the band whose FROM_VALUE..TO_VALUE range holds Value;
@@ -433,6 +432,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 if ((CurrentIntervalList[i].FROM_VALUE <= Value &&
                     (CurrentIntervalList[i].TO_VALUE >= Value || CurrentIntervalList[i].TO_VALUE == int.MaxValue)))
                 {
+                    found = true;
                     // Step mode uses a single row: it is created the first time and edited after
                     // that.
                     if (tblIntervalRows.RowCount <= 1)
@@ -443,6 +443,11 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                     else
                         EditRow(1, CurrentIntervalList[i], Value);
                 }
+            }
+            if (!found && tblIntervalRows.RowCount > 1)
+            {
+                ClearInrervalTable();
+                CalcTotal();
             }
         }
     }

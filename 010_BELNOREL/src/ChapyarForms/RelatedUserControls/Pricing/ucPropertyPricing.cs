@@ -116,12 +116,13 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
 
             priceGroupClass pg = new priceGroupClass();
 
+            // If the group lookup fails, CurrentPriceGroup is cleared, so the detail control is
+            // never initialised with a group from an earlier call.
             if (pg.select(priceGroupID))
                 CurrentPriceGroup = pg;
+            else
+                CurrentPriceGroup = null;
 
-            // If the group lookup fails, CurrentPriceGroup keeps whatever group an earlier call
-            // set, so the detail control can be initialised with a stale group, or null on the
-            // first call.
             this.objectPropertyControl.InitPricing(refID, refType, CurrentPriceGroup, propertyTuples, null, ucObjectPropertyDetail.ucObjectPropertyDetail.ControlModeEnum.DataEntryMode);
         }
         public static void ShowDetailOfControl(ucObjectPropertyDetail.ucObjectPropertyDetail uc, string Title = "جزئیات افزوده خصوصیات")

@@ -859,11 +859,12 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                     return;
 
                 // The tip stays open while the pointer is over either the control or the popup.
-                // The timer is stopped rather than re-armed, so a later MouseLeave has to start it
-                // again.
+                // Over the control the timer is stopped, so a later MouseLeave has to start it
+                // again. Over the popup it keeps ticking, because the popup raises no MouseLeave.
                 if (IsMouseOverDynamicToolTipTarget(control))
                 {
-                    binding.HideTimer.Stop();
+                    if (control.RectangleToScreen(control.ClientRectangle).Contains(Cursor.Position))
+                        binding.HideTimer.Stop();
                     return;
                 }
 

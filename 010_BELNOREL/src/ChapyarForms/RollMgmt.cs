@@ -232,7 +232,8 @@ namespace BELNOREL.ChapyarForms
                 OrderBusBase.GetInstance().UpdateStatus(orderItemId,
                     ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.order,
                     ChapyarBT.BUS.orderStatusEnum.Inprocess, flow, process, true);
-                OrderItemBusBase.getInstance().UpdateOrderItemByLastPriority(orderItemId, flow, process);
+                int status = OrderItemBusBase.getInstance().UpdateOrderItemByLastPriority(orderItemId, flow, process);
+                OrderItemBusBase.getInstance().UpdatePriority(orderItemId, status, process, flow);
                 store.ClearParentRollAndReturn(orderItemId);
             }
             return true;

@@ -80,6 +80,8 @@ namespace BELNOREL.ChapyarForms
                         // name yields null here.
                         var methodInfo = myform.GetType()
                             .GetMethod(MethodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        if (methodInfo == null)
+                            continue;
                         // Every parameter is passed as null, so target methods should be
                         // parameterless or accept nulls.
                         var parameters = new object[methodInfo.GetParameters().Length];

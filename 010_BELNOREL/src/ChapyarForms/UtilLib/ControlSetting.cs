@@ -16,7 +16,7 @@ namespace BELNOREL.ChapyarForms.UtilLib
             #region normalWindowStateSetting
             // Size and position are stored only in the normal state, so a maximized form keeps the
             // last normal bounds.
-            if (c.WindowState != FormWindowState.Maximized)
+            if (c.WindowState == FormWindowState.Normal)
             {
                 fc.updateOrInsert(mainDataBase.GlobalUserID, c.Name, c.Name, propertyNames.width.ToString(), c.Width.ToString());
                 fc.updateOrInsert(mainDataBase.GlobalUserID, c.Name, c.Name, propertyNames.height.ToString(), c.Height.ToString());

@@ -14,9 +14,9 @@ namespace mChapyar.utils_class
         public static void saveFormSetting(Form c)
         {
             database_classes.userFormConfigClass form = new database_classes.userFormConfigClass();
-            // Size and position are written only while the form is not maximized. This keeps the
-            // last normal bounds from being overwritten by the maximized ones.
-            if (c.WindowState != FormWindowState.Maximized)
+            // Size and position are written only in the normal state, so neither the maximized
+            // nor the minimized bounds overwrite the last normal ones.
+            if (c.WindowState == FormWindowState.Normal)
             {
                 form.updateOrInsert(Properties.Settings.Default.userID, c.Name, c.Name, propertyNames.width.ToString(), c.Width.ToString());
                 form.updateOrInsert(Properties.Settings.Default.userID, c.Name, c.Name, propertyNames.height.ToString(), c.Height.ToString());

@@ -436,6 +436,8 @@ namespace BELNOREL.ChapyarForms
                     tools.showMessageBox("خطا", "لطفا نام گروه را وارد کنید، تغییرات شما ذخیره نخواهد شد", false, "", RightToLeft.Yes);
                     return;
                 }
+                if (trvAccessGroup.SelectedNode == null)
+                    return;
                 permissionsClass tol = getSelectedPermission;
                 bool isTemporaryConclusionLockedPermission = IsTemporaryConclusionLockedPermission(tol.ID);
                 // Each right is saved as Visible && Checked, so a right hidden for this section is

@@ -195,6 +195,7 @@ namespace BELNOREL.ChapyarForms
                 if (!this.ValidateChildren(ValidationConstraints.Enabled))
                     return;
 
+                int originalID = ID;
                 using (System.Transactions.TransactionScope scope = dataBaseUtils.getTransaction())
                 {
                     try
@@ -344,6 +345,7 @@ namespace BELNOREL.ChapyarForms
                     }
                     catch (Exception ex)
                     {
+                        ID = originalID;
                         tools.showMessageBox("خطا", "خطا در عملیات، لطفا دوباره امتحان کنید", false, "", RightToLeft.Yes);
                         ErrorManager.writeError(classEnum.frmBankAccountG, subErrors.btnSubmit_Click, ex);
                     }

@@ -109,7 +109,7 @@ namespace BELNOREL.ChapyarForms
                         toolsSpace.tools.getMonth(toolsSpace.tools.miladiToShamsiString(serverNow)), 1, new PersianCalendar());
                 fadpFromDate.SelectedDate = firstMonthDayOfPersian;
                 fadpUntilDate.SelectedDate =
-                    toolsSpace.tools.get24Time(firstMonthDayOfPersian.AddMonths(1).AddDays(-1));
+                    toolsSpace.tools.get24Time(new PersianCalendar().AddMonths(firstMonthDayOfPersian, 1).AddDays(-1));
                 chxAllTransaction.IsChecked = true;
             }
             else

@@ -116,8 +116,11 @@ namespace BELNOREL.ChapyarForms
                 decimal _amountUnThisMonth = objList.getOverallForUnDoneOrders(pageType < AccountReportPageType.transaction ? sarfaslCode : "", fromDate, toDate, -1,
                       0, chxNotShowEslahat.Checked ? 0 : -1,"", null, null);
 
+                decimal _amountUn2ThisMonth = objList.getOverallForUnDoneOrders(pageType < AccountReportPageType.transaction ? sarfaslCode : "", fromDate, toDate, -1,
+                      1, chxNotShowEslahat.Checked ? 0 : -1, "", null, null);
+
                 //تایید شده
-                decimal _amountApprovedThisMonth = _amountThisMonth - _amountUnThisMonth;
+                decimal _amountApprovedThisMonth = _amountThisMonth - _amountUn2ThisMonth - _amountUnThisMonth;
 
                 txtOverallBedehkari_thisMonth.Text = Math.Abs(_amountBedThisMonth).ToString();
                 txtOverallBestankari_thisMonth.Text = Math.Abs(_amountBesThisMonth).ToString();

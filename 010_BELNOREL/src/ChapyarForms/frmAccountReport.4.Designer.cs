@@ -390,11 +390,11 @@ namespace BELNOREL.ChapyarForms
             newDgvTransaction_TRANSACTIONCOLOR});
             this.newDgvTransaction.MasterTemplate.EnableGrouping = false;
             this.newDgvTransaction.MasterTemplate.EnableSorting = false;
-            gridViewSummaryItem1.Aggregate = GridAggregateFunction.Count;
+            gridViewSummaryItem1.Aggregate = GridAggregateFunction.Sum;
             gridViewSummaryItem1.AggregateExpression = null;
             gridViewSummaryItem1.FormatString = "{0:N0}";
             gridViewSummaryItem1.Name = "BEDEHKAR";
-            gridViewSummaryItem2.Aggregate = GridAggregateFunction.Count;
+            gridViewSummaryItem2.Aggregate = GridAggregateFunction.Sum;
             gridViewSummaryItem2.AggregateExpression = null;
             gridViewSummaryItem2.FormatString = "{0:N0}";
             gridViewSummaryItem2.Name = "BESTANKAR";

@@ -288,7 +288,7 @@ namespace BELNOREL.ChapyarForms
                 // The order details page is shown only while changeOK is set and the row's
                 // tsRefType is an order. Otherwise it is hidden, the statistics page is selected
                 // and the item list is cleared, so no stale order items stay visible.
-                if (changeOK && (refTypeEnum)(e.CurrentRow.Cells["tsRefType"]?.Value ?? -1) == refTypeEnum.Order)
+                if (changeOK && (refTypeEnum)(e.CurrentRow.Cells["tsRefType"]?.Value.GetNull() ?? -1) == refTypeEnum.Order)
                 {
                     pgDetails.Item.Visibility = ElementVisibility.Visible;
                     FillOrderItemsOfCurrentRow(e.CurrentRow);

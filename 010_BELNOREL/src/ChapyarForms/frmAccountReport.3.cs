@@ -244,8 +244,8 @@ namespace BELNOREL.ChapyarForms
             }
             newDgvTransaction.EndUpdate();
 
-            // The filtered row count is stored so that later filter changes can be compared
-            // against it to decide whether the balance column needs recomputing.
+            // The filtered row count of this calculation is stored; every later filter change
+            // recomputes the balance column whatever its count.
             _lastFilteredRowCountForMande = GetFilteredRowCount(newDgvTransaction);
 
             // The toast is shown only when a caller asks for it and a grid filter is active, so

@@ -510,13 +510,9 @@ namespace BELNOREL.ChapyarForms
                 }
 
                 var filteredCount = GetFilteredRowCount(newDgvTransaction);
-                // No recalculation happens for zero visible rows, or when the visible count
-                // matches the last one calculated. Either way the toast request is cleared.
-                if (filteredCount == 0 || filteredCount == _lastFilteredRowCountForMande)
-                {
-                    _showMandeRecalculatedToastAfterFilter = false;
-                    return;
-                }
+                // The visible count is recorded, and the balance is recalculated on every filter
+                // change, even when no rows remain or the count matches the last one.
+                _lastFilteredRowCountForMande = filteredCount;
 
                 // The flag is read and then reset before updating, so at most one toast shows per
                 // filter change.

@@ -22,7 +22,7 @@ namespace BELNOREL.ChapyarForms
     public partial class frmDeliveryReport : MyRadForm
     {
         int CurrentPersonID;
-        public List<int> CurrentOrderItemsIDList { get; private set; }
+        public List<int> CurrentOrderItemsIDList { get; private set; } = new List<int>();
         /// <summary>
         /// Returns 0 when nothing is selected or the value does not parse as an int, so a saved
         /// request can carry AddressID 0.
@@ -242,10 +242,13 @@ namespace BELNOREL.ChapyarForms
             model.Description = txtDescription.Text;
             model.ReceiverName = txtReceiverName.Text;
             model.OverallPrice = ucPropertyPricing1.TotalProprtyOffsetValue;
-            // Person and factor are taken from the first grid row; saving with an empty grid
-            // throws on index 0.
-            model.PersonID = dgvOrderItems.Rows[0].Cells["personID"].Value.ToInt();
-            model.FactorID = dgvOrderItems.Rows[0].Cells["orderID"].Value.ToInt();
+            // Person and factor are taken from the first grid row when there is one; with an
+            // empty grid the model keeps its existing values.
+            if (dgvOrderItems.Rows.Count > 0)
+            {
+                model.PersonID = dgvOrderItems.Rows[0].Cells["personID"].Value.ToInt();
+                model.FactorID = dgvOrderItems.Rows[0].Cells["orderID"].Value.ToInt();
+            }
             model.ServiceID = DeliveryServiceID;
 
             // InsertUpdate returns the row id, which the pricing values below are keyed on, so

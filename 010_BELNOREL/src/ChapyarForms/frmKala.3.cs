@@ -188,8 +188,9 @@ namespace BELNOREL.ChapyarForms
         {
             using (frmGroups frm = new frmGroups())
             {
-                // This cast runs before any null check, so it needs a selected category.
-                frm.raste = (rasteEnum)cmxRaste.SelectedValue;
+                // The category is passed only when one is selected.
+                if (cmxRaste.SelectedValue != null)
+                    frm.raste = (rasteEnum)cmxRaste.SelectedValue;
                 frm.ShowDialog();
                 // The group list is refilled after the dialog closes, so groups added there appear
                 // in the combo.
@@ -362,7 +363,7 @@ namespace BELNOREL.ChapyarForms
         {
             // The current unit is captured before the dialog, because refilling the unit table
             // resets the combo. If nothing is selected, SelectedItem is null here.
-            RadListDataItem selectedItem = new RadListDataItem(cmxRelatedVahed.SelectedItem.Text, cmxRelatedVahed.SelectedItem.Value);
+            RadListDataItem selectedItem = cmxRelatedVahed.SelectedItem == null ? null : new RadListDataItem(cmxRelatedVahed.SelectedItem.Text, cmxRelatedVahed.SelectedItem.Value);
 
             using (var frmAddVahed = new frmManageVahed())
             {
@@ -377,7 +378,7 @@ namespace BELNOREL.ChapyarForms
                 // restored.
                 if (res > 0)
                     this.cmxRelatedVahed.SelectedValue = res;
-                else
+                else if (selectedItem != null)
                     this.cmxRelatedVahed.SelectedValue = selectedItem.Value;
 
             }

@@ -1087,6 +1087,10 @@ namespace BELNOREL.ChapyarForms
 
         private void dgvData_RowFormatting(object sender, RowFormattingEventArgs e)
         {
+            e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.GradientStyleProperty, ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.BackColorProperty, ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.FontProperty, ValueResetFlags.Local);
             // Selected rows keep the selection colour. Only unselected deleted rows get the red,
             // bold style.
             if (!(e.RowElement.RowInfo is GridViewDataRowInfo) || e.RowElement.IsSelected)

@@ -893,6 +893,11 @@ public partial class FrmTaxCollectorDetails : MyRadForm
             return;
         }
 
+        e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+        e.RowElement.ResetValue(LightVisualElement.GradientStyleProperty, ValueResetFlags.Local);
+        e.RowElement.ResetValue(LightVisualElement.BackColorProperty, ValueResetFlags.Local);
+        e.RowElement.ResetValue(LightVisualElement.FontProperty, ValueResetFlags.Local);
+
         // Selected rows are skipped so the selection highlight stays visible. The check reads the
         // hidden "status" column, not the displayed text.
         if (!e.RowElement.IsSelected && e.RowElement.RowInfo.Cells["status"]?.Value?.ToString() == "SUCCESS")

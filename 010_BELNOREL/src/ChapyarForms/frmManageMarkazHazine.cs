@@ -541,6 +541,11 @@ namespace BELNOREL.ChapyarForms
             if (!(e.RowElement.RowInfo is GridViewDataRowInfo))
                 return;
 
+            e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.GradientStyleProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.FontProperty, Telerik.WinControls.ValueResetFlags.Local);
+
             // Selected rows keep the theme's selection colours; only unselected deactivated rows
             // get the red fill and bold font.
             if (e.RowElement.IsSelected)

@@ -278,7 +278,7 @@ namespace BELNOREL.ChapyarForms
                 if (haveIt(_oisc.ID, refTypeEnum.FACTOR_ITEM_SERVICE))
                 {
                     tools.showMessageBox("خطا", "این خدمت قبلا وارد شده است", TopMost);
-                    return;
+                    continue;
                 }
 
                 if (_oisc.ORDER.IS_PISH_FACTOR)
@@ -821,7 +821,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (item.Cells["price"].Value != null)
                     {
-                        int price = Convert.ToInt32(item.Cells["price"].Value);
+                        decimal price = Convert.ToDecimal(item.Cells["price"].Value);
                         overallPrice += price;
                     }
                 }
@@ -1036,7 +1036,7 @@ namespace BELNOREL.ChapyarForms
 
             if (rlvServices.SelectedItems.Count > 0)
             {
-                foreach (ListViewDataItem item in rlvServices.Items)
+                foreach (ListViewDataItem item in rlvServices.SelectedItems)
                 {
 
                     string tag=((object)item.Tag).ToString();

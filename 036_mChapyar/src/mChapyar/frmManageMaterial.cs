@@ -1004,9 +1004,7 @@ namespace mChapyar
 
             if (rlvServices.SelectedItems.Count > 0)
             {
-                // Once anything is selected, every item in the list is expanded, not just the
-                // selected ones.
-                foreach (Telerik.WinControls.UI.ListViewDataItem lvi in rlvServices.Items)
+                foreach (Telerik.WinControls.UI.ListViewDataItem lvi in rlvServices.SelectedItems)
                 {
                     string G = ((object)lvi.Tag).ToString();
                     string[] txt_split = G.Split('|');
@@ -1162,9 +1160,7 @@ namespace mChapyar
                     continue;
                 }
 
-                // This return also stops adding the remaining services in the list, unlike the
-                // checks around it, which use continue.
-                if (haveIt(oisc.ID, refTypeEnum.orderItemServices)) { tools.showMessageBox("خطا", "این خدمت قبلا وارد شده است", this.TopMost); return; }
+                if (haveIt(oisc.ID, refTypeEnum.orderItemServices)) { tools.showMessageBox("خطا", "این خدمت قبلا وارد شده است", this.TopMost); continue; }
 
                 if (oisc.ORDER.IS_PISH_FACTOR)
                 {

@@ -106,9 +106,11 @@ partial class frmManageOrderItems
 
     private void MoveRows(RadListView rlv, RadGridView dragGrid, IList<GridViewRowInfo> dragRows)
     {
+        var updateOpen = false;
         try
         {
             dragGrid.BeginUpdate();
+            updateOpen = true;
             var items = new List<int>();
             // Rows are walked from last to first, so the ids are collected in reverse selection
             // order.
@@ -133,13 +135,19 @@ partial class frmManageOrderItems
             }
             ((frmManageMaterial)rlv.FindForm()).PerformInsertingItems(items, false);
             // The grid update is closed before rowAdded runs. If an exception occurs earlier,
-            // EndUpdate is skipped.
+            // EndUpdate runs in the finally block.
             dragGrid.EndUpdate(true);
+            updateOpen = false;
             ((frmManageMaterial)rlv.FindForm()).rowAdded(dragRows);
         }
         catch (Exception ex)
         {
             ErrorManager.writeError(classEnum.order, subErrors.DataError, ex, true);
+        }
+        finally
+        {
+            if (updateOpen)
+                dragGrid.EndUpdate(true);
         }
     }
 

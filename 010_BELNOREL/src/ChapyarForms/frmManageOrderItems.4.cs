@@ -151,7 +151,10 @@ namespace BELNOREL.ChapyarForms
                                 RollMoveResult rollResult = RollMoveCoordinator.Apply(
                                     item.ID, item.KALA_ID, item.QTY, FlowID, ProcessID, force: false);
                                 if (rollResult == RollMoveResult.Blocked)
+                                {
+                                    itemsList.Remove(item);
                                     continue;
+                                }
                                 if (rollResult == RollMoveResult.Saved)
                                 {
                                     UpdatedItems.Add(new Tuple<int, int>(id, item.ORDER_ID));
@@ -183,6 +186,7 @@ namespace BELNOREL.ChapyarForms
                                 {
                                     toastHelper.DisplayToastNotification(ToastNotificationType.Error, "خطا", "با توجه به عدم دسترسی شما به حذف گروه بندی، برای آیتم " + string.Join(" ", new string[] { item.KALA_NAME, item.CAPTION }) + "  امکان تغییر مرحله وجود ندارد، زیرا این آیتم از قبل گروه‌بندی شده است.", this, 5000, 1);
                                     doCheck = false;
+                                    itemsList.Remove(item);
                                 }
                             }
                             if (doCheck)
@@ -219,11 +223,12 @@ namespace BELNOREL.ChapyarForms
 
                 }
 
-                // Grouping runs once after the loop, over all itemIDs passed in, including items
-                // skipped above. A single item is never grouped.
-                if (doCategorize && itemIDs.Count > 1)
+                // Grouping runs once after the loop, over the items moved above only. A single
+                // item is never grouped.
+                List<int> movedIDs = itemsList.Select(x => x.ID).ToList();
+                if (doCategorize && movedIDs.Count > 1)
                 {
-                    int res = orderBus.Update_GroupingItemsToSameCategory(itemIDs);
+                    int res = orderBus.Update_GroupingItemsToSameCategory(movedIDs);
                 }
             }
             catch (Exception exp)

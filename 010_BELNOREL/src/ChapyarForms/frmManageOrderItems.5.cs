@@ -319,10 +319,10 @@ namespace BELNOREL.ChapyarForms
             {
                 var bus = new DeliveryRequestBus();
                 var items = new List<int>();
-                foreach (var item in dgvOrderItems.Rows)
+                foreach (var item in dgvOrderItems.SelectedRows)
                 {
-                    // This iterates every row in the grid, not only the selected ones, so the
-                    // report covers all loaded items. A null orderItemID cell would throw here and
+                    // This iterates only the selected rows, so the report covers the selected
+                    // items. A null orderItemID cell would throw here and
                     // end in the catch.
                     var id = Convert.ToInt32(item.Cells["orderItemID"].Value.ToString());
                     items.Add(id);

@@ -215,16 +215,19 @@ namespace BELNOREL.ChapyarForms
                 try
                 {
                     // The task's AggregateException is rethrown here so the shared error handler
-                    // logs it. In that case done is skipped and the button and waiting state are
-                    // not restored.
+                    // logs it. In that case done is skipped, but the button and waiting state are
+                    // still restored.
                     if (workerResult.IsFaulted) throw workerResult.Exception;
                     done.Invoke();
-                    btnRevertDone_order.Enabled = actionStarted;
-                    ShowMainGridWaiting(!actionStarted);
                 }
                 catch (Exception ex)
                 {
                     ErrorManager.writeError(ex, true);
+                }
+                finally
+                {
+                    btnRevertDone_order.Enabled = actionStarted;
+                    ShowMainGridWaiting(!actionStarted);
                 }
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }

@@ -428,11 +428,11 @@ namespace BELNOREL.ChapyarForms
                 orderId = input;
                 if (showOrders)
                 {
-                    orderType = (orderTypeEnum)dgvOrders.MasterTemplate.Rows.FirstOrDefault(o => o.Cells[dgvOrders.UniqueColumnName]?.Value.ToInt() == orderId)?.Cells["orderType"]?.Value.ToInt();
+                    orderType = (orderTypeEnum)(dgvOrders.MasterTemplate.Rows.FirstOrDefault(o => o.Cells[dgvOrders.UniqueColumnName]?.Value.ToInt() == orderId)?.Cells["orderType"]?.Value.ToInt() ?? -1);
                 }
                 else
                 {
-                    orderType = (orderTypeEnum)dgvOrderItems.MasterTemplate.Rows.FirstOrDefault(o => o.Cells["orderID"]?.Value.ToInt() == orderId)?.Cells["itemOrderTypeName"]?.Value.ToInt();
+                    orderType = (orderTypeEnum)(dgvOrderItems.MasterTemplate.Rows.FirstOrDefault(o => o.Cells["orderID"]?.Value.ToInt() == orderId)?.Cells["itemOrderTypeName"]?.Value.ToInt() ?? -1);
                 }
             }
             if (input is orderTypeEnum)

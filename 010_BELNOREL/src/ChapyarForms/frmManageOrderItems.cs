@@ -130,9 +130,9 @@ namespace BELNOREL.ChapyarForms
             transactionBus = TransactionSanadBus.GetInstance();
             tsc = new transactionSanadClass();
             this.Name = _formName;
-            // This runs before showOrders is assigned below, so the filter bar always receives the
-            // field's initial false, not the _showOrder argument.
-            ucFilterBar.ShowOrders = showOrders;
+            // This runs before showOrders is assigned below, so the filter bar receives the
+            // _showOrder argument directly.
+            ucFilterBar.ShowOrders = _showOrder;
             IsConcluded = _isConcluded;
             // ApplyItemsOnlyPaneMode and every CurrentRow* property read showOrders, so it must be
             // set before the pane mode is applied.

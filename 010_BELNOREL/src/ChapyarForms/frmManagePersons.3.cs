@@ -527,6 +527,11 @@ namespace BELNOREL.ChapyarForms
 
         private void dgvData_RowFormatting(object sender, RowFormattingEventArgs e)
         {
+            e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.GradientStyleProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.FontProperty, Telerik.WinControls.ValueResetFlags.Local);
+
             if (!(e.RowElement.RowInfo is GridViewDataRowInfo)) return;
             if (e.RowElement.IsSelected) return;
 

@@ -568,6 +568,7 @@ new SortDescriptor { PropertyName = "groupName" });
         /// </summary>
         private void btnChangeAllPrice_Click(object sender, EventArgs e)
         {
+            if (!AuthorizationHelper.CheckAccess(programPartsEnum.enumManagePriceGroupsForm, accessTypeEnum.edit, mainDataBase.GlobalUserID, true)) return;
             toolsSpace.tools.showMessageBox("پیام", "توجه داشته باشید که این قیمتها بر روی جستجوی انجام شده در بالا اعمال خواهد شد. این عملیات غیرقابل بازگشت است. \r\n قیمت\u200Cهای صفر اعمال نخواهند شد");
             if (toolsSpace.tools.showMessageBox("سوال", "آیا مایل به اعمال تغییرات بر روی جستجوی انجام شده هستید؟ این عملیات غیر قابل بازگشت است") == DialogResult.Yes)
             {

@@ -200,6 +200,7 @@ namespace BELNOREL.ChapyarForms
                 btnAddTafziliCode.Click += addTafziliMenuItem_Click;
                 // searchCode and searchName let a caller open the form already filtered; search()
                 // below applies them.
+                UpdateSarfaslList(false);
                 txtSearchCode.Text = searchCode;
                 txtSearchName.Text = searchName;
                 ImageList imgList = MyImageCollection.GetImageCollection();
@@ -532,6 +533,10 @@ namespace BELNOREL.ChapyarForms
                                 if (sc.delete(s.ID))
                                 {
                                     InvalidateSarfaslListCache();
+                                    string code = txtSearchCode.Text, name = txtSearchName.Text;
+                                    UpdateSarfaslList(true);
+                                    txtSearchCode.Text = code;
+                                    txtSearchName.Text = name;
                                     search();
                                 }
                         }

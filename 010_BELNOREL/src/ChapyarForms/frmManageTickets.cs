@@ -86,13 +86,17 @@ namespace BELNOREL.ChapyarForms
 
         private void FillGridView()
         {
-            if (refID != 0)
+            if (refID != -1)
                 tableLayoutSearchTicket.Enabled = false;
+
+            int filterRefID;
+            if (!int.TryParse(txtRefID.Text.Trim(), out filterRefID))
+                filterRefID = -1;
 
             using (ITicketBus _bus = new TicketBus())
             {
                 ticketBindingSource.DataSource = _bus.GetTickets(
-                    txtSearch.Text.Trim(), personID, refID, (int)refType);
+                    txtSearch.Text.Trim(), ucSelectPerson1.SelectedInt, filterRefID, (cmxRefType.SelectedValue as int?) ?? -1);
                 dgvData.DataSource = ticketBindingSource;
 
                 switch (cmxRefType.SelectedValue as int?)
@@ -452,8 +456,8 @@ namespace BELNOREL.ChapyarForms
         private void itemReply_RightClick(object sender, EventArgs e)
         {
             var ticketVO = (TicketVO)this.ticketBindingSource.Current;
-            this.refID = ticketVO.ID;
-            this.personID = ticketVO.PersonID;
+            var refID = ticketVO.ID;
+            var personID = ticketVO.PersonID;
             var refType = refTypeEnum.tickets;
             var personName = ticketVO.SenderName;
             var form = new frmSendTicketReply(refID, refType, personID, personName);

@@ -80,8 +80,8 @@ namespace BELNOREL.ChapyarForms
 
         private void cmxObjectType_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
-            // The decimal-digits row is hidden on every type change, including the decimal type,
-            // so it never shows after a type switch.
+            // The decimal-digits row is hidden on every type change and shown again only for
+            // the decimal type.
             FloatingPointVisible = false;
             // A missing selection maps to -1, the same sentinel the validators and SetType use for
             // "none". Unknown values fall through to the default branch and hide the set controls.
@@ -104,6 +104,7 @@ namespace BELNOREL.ChapyarForms
                     break;
                 case ObjectTypeEnum.اعشاری:
                     SetControlVisible = false;
+                    FloatingPointVisible = true;
                     break;
                 case ObjectTypeEnum.حروف:
                 case ObjectTypeEnum.عدد:
@@ -214,13 +215,13 @@ namespace BELNOREL.ChapyarForms
                 // This is the first validation pass, on the raw controls: required name, unique
                 // name and chosen types. It runs before opc is overwritten so that a failure
                 // leaves opc as loaded.
-                if (!IsValid())
-                    return;
-                // A copy is saved as a new record by sending ID 0 to UpdateInsert. CurrentID must
-                // be reset before the name check runs for this to hold. Here it is reset after, so
-                // the duplicate-name check still treats the source record as the current one.
+                // A copy is saved as a new record by sending ID 0 to UpdateInsert. CurrentID is
+                // reset before the name check runs, so the duplicate-name check does not treat
+                // the source record as the current one.
                 if (CurrentFormMode == PropertyFormModeEnum.Copy)
                     CurrentID = 0;
+                if (!IsValid())
+                    return;
                 opc.ID = CurrentID;
                 opc.NAME = txtName.Text;
                 opc.OBJECT_TYPE = (ObjectTypeEnum)(cmxObjectType.SelectedValue ?? -1);

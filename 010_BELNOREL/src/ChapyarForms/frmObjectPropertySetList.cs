@@ -22,6 +22,7 @@ namespace BELNOREL.ChapyarForms
         objectPropertyClass objectProperty = null;
 
         public int CurrentSetListID { get; private set; } = -1;
+        bool isEditMode = false;
         BindingSource bindingSource = null;
 
         ObjectProperty_SetListBus bus = new ObjectProperty_SetListBus();
@@ -179,6 +180,7 @@ namespace BELNOREL.ChapyarForms
                         ObjectProperty.SetType = current.ObjectType;
                         txtDescription.Text = current.Description;
                         CurrentSetListID = current.Id;
+                        isEditMode = true;
                         btnAddToGrid.Text = "افزودن یا ویرایش (INS)";
                         btnAddToGrid.Image = Properties.Resources.edit4;
                     }
@@ -194,6 +196,7 @@ namespace BELNOREL.ChapyarForms
             // This returns to add mode. The next add-or-edit click appends a new entry instead of
             // editing one.
             CurrentSetListID = -1;
+            isEditMode = false;
             btnAddToGrid.Text = "افزودن یا ویرایش (INS)";
             btnAddToGrid.Image = Properties.Resources.add;
         }
@@ -224,9 +227,9 @@ namespace BELNOREL.ChapyarForms
         private void btnAddToGrid_Click(object sender, System.EventArgs e)
         {
             if (!IsValid()) return;
-            // CurrentSetListID stays at -1 (or any id <= 0) in add mode. The update command sets
-            // it to the chosen row's Id, and RefreshForm resets it.
-            if (CurrentSetListID <= 0)
+            // isEditMode is false in add mode. The update command sets it and sets
+            // CurrentSetListID to the chosen row's Id, and RefreshForm resets both.
+            if (!isEditMode)
             {
                 // The new entry goes to the end of the order. Example: existing priorities 1, 2
                 // and 5 give 6. An empty or null list starts at 1.

@@ -496,6 +496,13 @@ namespace BELNOREL.ChapyarForms
                             transaction.Complete();
                             ch4640?.LogSubmitStage("transactionComplete");
                         }
+                        else
+                        {
+                            CurrentID = tempID;
+                            tools.showMessageBox("خطا", "ثبت سفارش انجام نشد. لطفا دوباره امتحان کنید");
+                            btnSubmit_main.Enabled = true;
+                            return;
+                        }
 
                     }
 
@@ -539,8 +546,8 @@ namespace BELNOREL.ChapyarForms
 
                 submitted = true;
                 changeSubmitted = true;
-                // submitted and changeSubmitted are set even when both success flags are false,
-                // for example when insertOrderSpecifications returned a non-positive ID.
+                // submitted and changeSubmitted are set once the edit or insert path has finished
+                // without an early return.
                 if (success_edit || success_done)
                     ch4640?.LogSubmitStage("success", $"orderId={CurrentID}");
             }
@@ -588,13 +595,17 @@ namespace BELNOREL.ChapyarForms
 
 
                 // Payment is recorded only for a new real invoice not created through the -2 path.
-                // The zero check on Item1 comes after insertPay, and this exception is outside the
-                // try, so it is not caught here.
+                // A zero automatic sanad number skips insertPay and is reported and logged instead.
                 if (!isInserted && !rdbIsPishFactor.IsChecked)
                 {
-                    insertPay(CurrentID, txtOverallOrderPrice.decimal_number, sanadNumbers);
                     if (sanadNumbers.Item1 == 0)
-                        throw new Exception("خطا در ثبت تراکنش مالی - tID is 0");
+                    {
+                        var tErr = new Exception("خطا در ثبت تراکنش مالی - tID is 0");
+                        tools.showMessageBox("خطا", tErr.Message);
+                        BELNOREL.ExceptionManager.ErrorManager.writeError(classEnum.frmOrder, subErrors.Unidentified, tErr, true);
+                    }
+                    else
+                        insertPay(CurrentID, txtOverallOrderPrice.decimal_number, sanadNumbers);
                 }
 
             }

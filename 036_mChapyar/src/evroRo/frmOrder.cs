@@ -947,6 +947,9 @@ namespace mChapyar
                     {
                         addRelategTags();
                         ID = insertOrderSpecifications();
+                        // A non-positive ID means the order row was not written; the catch reports it.
+                        if (ID <= 0)
+                            throw new Exception("ثبت سفارش انجام نشد. لطفا دوباره امتحان کنید");
                         insertOrderItems(ID, false);
                     }
                     if (!rdbIsPishFactor.IsChecked)

@@ -84,15 +84,14 @@ namespace BELNOREL.ChapyarForms
             Dictionary<int, int> sourceByItem,
             List<ExistingInvoiceMergeCharge> charges)
         {
-            // The maps are replaced, not extended. Calling this again drops the record of items
+            // The maps are extended, not replaced. Calling this again keeps the record of items
             // and charges moved in by an earlier merge.
-            this.ExistingInvoiceMergeSourceOrderIds.Clear();
             foreach (var pair in sourceByItem)
                 this.ExistingInvoiceMergeSourceOrderIds[pair.Key] = pair.Value;
-            this.ExistingInvoiceMergeCharges.Clear();
             // A null charge list is treated as empty.
-            this.ExistingInvoiceMergeCharges.AddRange(charges ?? new List<ExistingInvoiceMergeCharge>());
-            foreach (var charge in this.ExistingInvoiceMergeCharges)
+            var newCharges = charges ?? new List<ExistingInvoiceMergeCharge>();
+            this.ExistingInvoiceMergeCharges.AddRange(newCharges);
+            foreach (var charge in newCharges)
             {
                 // Each source order's extra charges, discount, levy, VAT and service totals are
                 // added onto this order. RevertAbandonedMergeCharges subtracts exactly these

@@ -70,7 +70,7 @@ namespace BELNOREL.ChapyarForms
 
         /// <summary>
         /// Same update-or-insert rule as for services, keyed on file ID &gt; 0. The ID returned by
-        /// insert is not kept, so a new file still has ID &lt;= 0 after this call.
+        /// insert is kept on the file, so a new file is updated rather than inserted next time.
         /// </summary>
         private void updateOrderItemFiles(orderItemsClass oic)
         {
@@ -84,7 +84,7 @@ namespace BELNOREL.ChapyarForms
                         orderItemFength.IMAGE_MODE, orderItemFength.THUMBNAIL, orderItemFength.ALL_SPECIFICATION,
                         orderItemFength.IS_ONLINE, orderItemFength.DESCRIPTION, orderItemFength.TELEGRAM_STATUS);
                 else
-                    orderItemFength.insert(oic.ID, orderItemFength.FILE_NAME, orderItemFength.FILE_PATH,
+                    orderItemFength.ID = orderItemFength.insert(oic.ID, orderItemFength.FILE_NAME, orderItemFength.FILE_PATH,
                         orderItemFength.IS_CHAP_ONE, orderItemFength.IS_SEND_FROM_EMAIL,
                         orderItemFength.FILE_FORMAT, orderItemFength.IMAGE_WIDTH, orderItemFength.IMAGE_HEIGHT,
                         orderItemFength.IMAGE_HORIZONTAL_RESOLUTION, orderItemFength.IMAGE_VERTICAL_RESOLUTION,

@@ -506,9 +506,8 @@ namespace BELNOREL.ChapyarForms
 
                     }
 
-                    // For a new order the cache rows are inserted, not upserted. oi is not
-                    // null-checked here, so an ID missing from the form object throws inside the
-                    // task.
+                    // For a new order the cache rows are inserted, not upserted. An ID missing
+                    // from the form object gets no cache rows.
                     Task.Factory.StartNew(() =>
                     {
                         if (OrderBusBase.GetInstance().TryGetProperties(CurrentID, out List<Tuple<int, int>> orderItemPairs))
@@ -517,6 +516,8 @@ namespace BELNOREL.ChapyarForms
                             foreach (var item in orderItemPairs)
                             {
                                 var oi = CurrentOrderObject.ORDER_ITEMS.FirstOrDefault(o => o.ID == item.Item1);
+                                if (oi == null)
+                                    continue;
                                 // Create cache objects based on filtered orderItems
                                 var fc_cache = new CacheVO()
                                 {

@@ -80,6 +80,8 @@ namespace BELNOREL.ChapyarForms
                 foreach (var item in itemGoodsDetails)
                 {
                     var oi = CurrentOrderObject.ORDER_ITEMS.FirstOrDefault(o => o.ID == item.Item1);
+                    if (oi == null)
+                        continue;
                     var ch = new CacheVO
                     {
                         RefID = oi.ID,

@@ -259,14 +259,16 @@ namespace BELNOREL.ChapyarForms
                     if (OrderBusBase.GetInstance().TryGetProperties(ID, out itemsHaveProperties))
                     {
                         // The cache is filled on a background task, so the save does not wait for
-                        // it; FirstOrDefault returns null when an item ID from the database is not
-                        // found in CurrentOrderObject.ORDER_ITEMS.
+                        // it; an item ID from the database that is not found in
+                        // CurrentOrderObject.ORDER_ITEMS gets no cache rows.
                         System.Threading.Tasks.Task.Factory.StartNew(() =>
                             {
                                 List<CacheVO> vos = new List<CacheVO>();
                                 foreach (var item in itemsHaveProperties)
                                 {
                                     BELNOREL.ChapyarBT.BUS.orderItemsClass Oi = CurrentOrderObject.ORDER_ITEMS.FirstOrDefault(o => o.ID == item.Item1);
+                                    if (Oi == null)
+                                        continue;
                                     CacheVO keyCell = new CacheVO
                                     {
                                         RefID = Oi.ID,

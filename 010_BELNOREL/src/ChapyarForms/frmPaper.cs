@@ -33,6 +33,7 @@ namespace BELNOREL.ChapyarForms
         public bool submitted = false;
         public bool CopyMode = false;
         public int CopyID = -1;
+        List<int> removedVahedIDs = new List<int>();
         #endregion
 
         private void btnSubmit_Click(object sender, EventArgs e)
@@ -74,7 +75,7 @@ namespace BELNOREL.ChapyarForms
                     tools.showMessageBox("خطا", "فقط یک واحد را میتوان بصورت پیش‌فرض انتخاب کرد", false, "", RightToLeft.Yes);
                     return;
                 }
-                else if (paperVahedRelationClassBindingSource.Count != BELNOREL.MathHelper.Factorial(dgvPaperVahed.Rows.Count))
+                else if (paperVahedRelationClassBindingSource.Count != dgvPaperVahed.Rows.Count * (dgvPaperVahed.Rows.Count - 1))
                 {
                     tools.showMessageBox("خطا", "همه رابطه‌ها بین واحدها مشخص نشده است. دوباره بررسی کرده و سپس تایید کنید.", false, "", RightToLeft.Yes);
                     tbcMain.SelectedPage = radPageViewPage2;
@@ -88,6 +89,7 @@ namespace BELNOREL.ChapyarForms
                 // open.
                 using (TransactionScope scope = dataBaseUtils.getTransaction(TransactionScopeOption.RequiresNew, System.Transactions.IsolationLevel.ReadCommitted, default(TimeSpan)))
                 {
+                    int previousID = ID;
                     try
                     {
                         priceGroupClass pc = new priceGroupClass();
@@ -134,6 +136,10 @@ namespace BELNOREL.ChapyarForms
                             addPaperVahedRelation(ID);
                             addPaperProperties(ID);
                             VahedPricingClass vc = new VahedPricingClass();
+                            foreach (int removedVahedID in removedVahedIDs)
+                            {
+                                vc.deleteByVahedIDRefIDRefType(removedVahedID, ID, (int)StuffTypeEnum.paper);
+                            }
                             foreach (groupsClass gci in gcs)
                             {
                                 // This runs after the units are saved, so the pricing update for
@@ -149,6 +155,7 @@ namespace BELNOREL.ChapyarForms
                     }
                     catch (Exception ex)
                     {
+                        ID = previousID;
                         ExceptionHandling.ErrorHandler.writeError(ExceptionHandling.classEnum.Performance_Management_Module_Old, ExceptionHandling.subErrors.Problem_in_submitting_paper, ex);
                     }
                 }
@@ -350,11 +357,10 @@ namespace BELNOREL.ChapyarForms
                         if (ID != -1)
                         {
                             #region Deleting from data base
-                            VahedPricingClass vpc = new VahedPricingClass();
-                            // For a paper that already exists, removing a unit deletes its pricing
-                            // rows at once, outside the submit transaction. Cancel does not undo
-                            // this.
-                            vpc.deleteByVahedIDRefIDRefType(vahedID, ID, (int)StuffTypeEnum.paper);
+                            // For a paper that already exists, removing a unit queues its pricing
+                            // rows for deletion; they are deleted inside the submit transaction,
+                            // so Cancel keeps them.
+                            removedVahedIDs.Add(vahedID);
                             #endregion
                         }
                     }
@@ -669,13 +675,13 @@ namespace BELNOREL.ChapyarForms
                 if (txtGermaj.decimal_number > (decimal)0)
                 {
                     // With the sizes in centimetres, width 70, height 100 and grammage 80 give 70
-                    // * 100 / 80 = 87.5. The grammage check above keeps this division away from
+                    // * 100 / 10000 * 80 = 56 grams per sheet. The checks keep this away from
                     // zero.
-                    decimal sizeInMeterSquare = txtWidth.decimal_number * txtHeight.decimal_number / txtGermaj.decimal_number;
+                    decimal sizeInMeterSquare = txtWidth.decimal_number * txtHeight.decimal_number / 10000 * txtGermaj.decimal_number;
                     if (sizeInMeterSquare > 0)
                     {
 
-                        // Continuing the example, 1000 / 87.5 = 11.4286 after rounding to 4
+                        // Continuing the example, 1000 / 56 = 17.8571 after rounding to 4
                         // places, which matches txtRatio's MaxScaleDigits of 4.
                         decimal weight = Decimal.Round(new decimal(1000) / sizeInMeterSquare, 4);
                         txtRatio.Text = weight.ToString();

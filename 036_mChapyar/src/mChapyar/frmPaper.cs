@@ -32,6 +32,7 @@ namespace mChapyar
         public bool submitted = false;
         public bool CopyMode = false;
         public int CopyID = -1;
+        List<int> removedVahedIDs = new List<int>();
         public frmPaper()
         {
             InitializeComponent();
@@ -72,7 +73,7 @@ namespace mChapyar
                 {
                     tools.showMessageBox("خطا", "فقط یک واحد را میتوان بصورت پیش‌فرض انتخاب کرد");
                 }
-                else if (paperVahedRelationClassBindingSource.Count != MathHelper.Factorial(dgvPaperVahed.Rows.Count))
+                else if (paperVahedRelationClassBindingSource.Count != dgvPaperVahed.Rows.Count * (dgvPaperVahed.Rows.Count - 1))
                 {
                     tools.showMessageBox("خطا", "همه رابطه‌ها بین واحدها مشخص نشده است. دوباره بررسی کرده و سپس تایید کنید.");
                     tbcMain.SelectedPage = radPageViewPage2;
@@ -84,6 +85,7 @@ namespace mChapyar
                     // The scope is created before any write so that the paper row, its units, unit
                     // relations, properties and price rows commit or roll back together.
                     var ts = dataBaseUtils.getTransaction(System.Transactions.TransactionScopeOption.RequiresNew, System.Transactions.IsolationLevel.ReadCommitted);
+                    int previousID = ID;
                     try
                     {
                         priceGroupClass _priceGroup = new priceGroupClass();
@@ -135,6 +137,10 @@ namespace mChapyar
                             addPaperProperties(ID);
 
                             VahedPricingClass vpc = new VahedPricingClass();
+                            foreach (int removedVahedID in removedVahedIDs)
+                            {
+                                vpc.deleteByVahedIDRefIDRefType(removedVahedID, ID, 3);
+                            }
                             foreach (groupsClass g in groups)
                             {
                                 vpc.UpdateRelateVahed(ID, 3, g.ID);
@@ -153,6 +159,7 @@ namespace mChapyar
                     {
                         // Errors are logged and the form stays open, so the user can correct the
                         // input and submit again.
+                        ID = previousID;
                         errorHandler.writeError(classEnum.frmPaper, subErrors.btnSubmit_Click, ex);
                     }
                     finally
@@ -350,13 +357,11 @@ namespace mChapyar
                 vahedClassBindingSource1.ResetBindings(false);
                 vahedClassBindingSource2.ResetBindings(false);
 
-                // For a saved paper, the unit's pricing rows are deleted as soon as the row is
-                // clicked, outside the submit transaction, so cancelling afterwards does not bring
-                // them back.
+                // For a saved paper, the unit's pricing rows are queued for deletion; they are
+                // deleted inside the submit transaction, so Cancel keeps them.
                 if (ID != -1)
                 {
-                    VahedPricingClass vp = new VahedPricingClass();
-                    vp.deleteByVahedIDRefIDRefType(vahedID, ID, 3);
+                    removedVahedIDs.Add(vahedID);
                 }
             }
         }
@@ -666,15 +671,15 @@ namespace mChapyar
             {
                 if (txtGermaj.decimal_number > 0)
                 {
-                    // This is area divided by grams per square metre. Example: width 70, height
-                    // 100, weight 80 gives 7000 / 80 = 87.5.
-                    decimal _areaPerGermaj = txtWidth.decimal_number * txtHeight.decimal_number / txtGermaj.decimal_number;
+                    // This is the sheet's weight in grams: its area in square metres times grams per
+                    // square metre. Example: width 70, height 100, weight 80 gives 0.7 * 80 = 56.
+                    decimal _areaPerGermaj = txtWidth.decimal_number * txtHeight.decimal_number / 10000 * txtGermaj.decimal_number;
                     // A zero width or height gives zero here, and the ratio then falls back to 1
                     // instead of dividing by zero.
                     if (_areaPerGermaj > 0)
                     {
                         // 1000 divided by that value, rounded to 4 places to match the box's
-                        // MaxScaleDigits. Example: 1000 / 87.5 = 11.4286.
+                        // MaxScaleDigits. Example: 1000 / 56 = 17.8571.
                         decimal ratio = Math.Round((decimal)1000 / _areaPerGermaj, 4);
 
                         txtRatio.Text = ratio.ToString();

@@ -333,8 +333,8 @@ namespace BELNOREL.ChapyarForms
                 return;
             if (e.Column.FieldName == "MOBILE")
             {
-                var mobile = e.Row.Cells["MOBILE"].Value.ToString();
-                var newValue = e.Value.ToString();
+                var mobile = Convert.ToString(e.Row.Cells["MOBILE"].Value);
+                var newValue = Convert.ToString(e.Value);
                 // Re-entering the unchanged value skips every check, so an existing number does
                 // not trip the duplicate test against itself.
                 if (newValue == mobile)

@@ -885,8 +885,8 @@ namespace BELNOREL.ChapyarForms
                     fSMS._order = oc;
                     fSMS.attachments = new List<string> { path };
                     fSMS.isEmail = true;
-                    // The recipient always comes from oc, so oc must be set for e-mail.
-                    fSMS.personIDs = new List<int>() { oc.PERSON_ID };
+                    // The recipient comes from oc, then the first batch order, then the caller-supplied person id.
+                    fSMS.personIDs = new List<int>() { oc?.PERSON_ID ?? Orders.FirstOrDefault()?.PERSON_ID ?? _personID };
                     fSMS.ShowDialog();
                 }
             }

@@ -708,9 +708,8 @@ namespace mChapyar
                     frm._order = this.oc;
                     frm.attachments = new List<string>() { fileAddress };
                     frm.isEmail = true;
-                    // The recipient is the order's person, not _personID, so this needs oc even
-                    // though the button is enabled from _personID.
-                    frm.personIDs = new List<int>() { oc.PERSON_ID };
+                    // The recipient comes from oc, then the caller-supplied person id.
+                    frm.personIDs = new List<int>() { oc?.PERSON_ID ?? _personID };
                     frm.ShowDialog();
                 }
             }

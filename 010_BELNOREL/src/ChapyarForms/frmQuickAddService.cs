@@ -162,7 +162,9 @@ namespace BELNOREL.ChapyarForms
             // belong to.
             ucOrderItemServiceGet1.ApplyVatDisplayLayout(
                 refType == refTypeEnum.OrderItem ? orderObject : null,
-                refType == refTypeEnum.orderService ? ThisOIC : null);
+                refType == refTypeEnum.orderService
+                    ? orderObject.ORDER_ITEMS.FirstOrDefault(x => x.ID == OrderitemID) ?? ThisOIC
+                    : null);
         }
 
         /// <summary>

@@ -267,7 +267,7 @@ namespace BELNOREL.ChapyarForms
         private void ChxRoundToOneMeter_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             // A product with RoundDimensionToInCM of 0 rounds to 100.
-            RoundDimensionTo = CurrentKalaObject.RoundDimensionToInCM == 0 ? 100 : CurrentKalaObject.RoundDimensionToInCM;
+            RoundDimensionTo = CurrentKalaObject == null || CurrentKalaObject.RoundDimensionToInCM == 0 ? 100 : CurrentKalaObject.RoundDimensionToInCM;
             CurrentPriceObject.RoundToMeter = chxRoundToOneMeter.Checked;
         }
 
@@ -409,6 +409,12 @@ namespace BELNOREL.ChapyarForms
             // The form may be closed before loading ends; touching disposed controls would throw.
             if (IsDisposed)
                 return;
+
+            if (e.Error != null)
+            {
+                ErrorManager.writeError(e.Error);
+                return;
+            }
 
             personBindingSource.DataSource = orderDataSet.person;
             // Handlers are detached while the data source is set, so binding does not trigger

@@ -104,7 +104,7 @@ namespace BELNOREL.ChapyarForms
                 if (rccList.Count == 0)
                 {
                     rcc.openConnection();
-                    rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, reportFilesEnum.فاکتور_آزاد, ReportColumnsEnum.printPriority.ToString()));
+                    rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, ReportTypeID, ReportColumnsEnum.printPriority.ToString()));
                     rcc.closeConnection();
                 }
 
@@ -219,8 +219,10 @@ namespace BELNOREL.ChapyarForms
                     dgvFactorColumns.Rows.Last().Cells["alias"].Value = names[i];
                     dgvFactorColumns.Rows.Last().Cells["showSum"].Value = false;
                 }
-                // The rows removed are the ones still selected in the source grid.
-                List<Telerik.WinControls.UI.GridViewRowInfo> selectedRowsCopy = (dgvAllColumns.SelectedRows.ToList()).ToList();
+                // The rows removed are the ones that were added to the report grid. They are found
+                // by id, because the selection dialog hands back rows of its own grid.
+                List<string> addedIds = (selectedRows.ToList()).Select(x => x.Cells["id"].Value.ToString()).ToList();
+                List<Telerik.WinControls.UI.GridViewRowInfo> selectedRowsCopy = dgvAllColumns.Rows.Where(x => addedIds.Contains(Convert.ToString(x.Cells["id"].Value))).ToList();
                 foreach (var row in selectedRowsCopy)
                 {
                     dgvAllColumns.Rows.Remove(row);
@@ -398,7 +400,7 @@ namespace BELNOREL.ChapyarForms
                     // The existing rows are deleted first, and each row is then re-inserted with
                     // its priority.
                     if (!TempForm)
-                        rcc.deleteByReportIDTemplateID( reportFilesEnum.فاکتور_آزاد, printTemplateID, false);
+                        rcc.deleteByReportIDTemplateID( ReportTypeID, printTemplateID, false);
                     List<Telerik.WinControls.UI.GridViewRowInfo> selectedRows = (dgvFactorColumns.Rows.ToList()).ToList();
                     try
                     {
@@ -418,7 +420,7 @@ namespace BELNOREL.ChapyarForms
                         }
                         rcc.openConnection();
                         // The saved rows are read back so the caller receives the stored rows.
-                        rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, reportFilesEnum.فاکتور_آزاد, ""));
+                        rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, ReportTypeID, ""));
                         rcc.closeConnection();
                     }
                     else

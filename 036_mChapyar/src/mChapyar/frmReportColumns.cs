@@ -110,7 +110,7 @@ namespace mChapyar
                 if (rccList.Count == 0)
                 {
                     rcc.openConnection();
-                    rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, reportFilesEnum.factorOrder, ReportColumnsEnum.printPriority.ToString()));
+                    rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, ReportTypeID, ReportColumnsEnum.printPriority.ToString()));
                     rcc.closeConnection();
                 }
 
@@ -225,9 +225,10 @@ namespace mChapyar
                     dgvFactorColumns.Rows.Last().Cells["alias"].Value = _names[i];
                     dgvFactorColumns.Rows.Last().Cells["showSum"].Value = false;
                 }
-                // The rows are copied into a list first so that removing them does not change the
-                // collection being looped over.
-                var rows = dgvAllColumns.SelectedRows.ToList();
+                // The rows removed are the ones that were added to the report grid. They are found
+                // by id, because the selection dialog hands back rows of its own grid.
+                List<string> addedIds = selectedRows.Select(x => x.Cells["id"].Value.ToString()).ToList();
+                var rows = dgvAllColumns.Rows.Where(x => addedIds.Contains(Convert.ToString(x.Cells["id"].Value))).ToList();
                 foreach (var item in rows)
                 {
                     dgvAllColumns.Rows.Remove(item);
@@ -408,7 +409,7 @@ namespace mChapyar
                         // what is shown. If the scope is not completed, the delete is rolled back
                         // as well.
                         if (!TempForm)
-                            rcc.deleteByReportIDTemplateID(reportFilesEnum.factorOrder, printTemplateID, false);
+                            rcc.deleteByReportIDTemplateID(ReportTypeID, printTemplateID, false);
                         var rows = dgvFactorColumns.Rows.ToList();
                         try
                         {
@@ -431,7 +432,7 @@ namespace mChapyar
                             rcc.openConnection();
                             // rccList is reloaded from the database so the caller gets the rows as
                             // they were stored.
-                            rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, reportFilesEnum.factorOrder, ""));
+                            rccList = rcc.getList(rcc.SelectByReportIDTemplateID(printTemplateID, ReportTypeID, ""));
                             rcc.closeConnection();
                         }
                         else

@@ -173,8 +173,8 @@ namespace BELNOREL.ChapyarForms
                 node.PropertyChanged += Node_PropertyChanged;
                 trvProperties.Nodes.Add(node);
                 // Each property node gets its own priced values as children. The children are
-                // created checked, and their handler fires only on later changes, so propertyIds
-                // starts empty until a box is toggled.
+                // created checked, and their handler fires only on later changes, so FillChilds
+                // adds each value's ID to propertyIds itself.
                 var current = allPriceingClass.Where(x => x.PROPERTY_ID == item.ID);
                 FillChilds(node, current);
             }
@@ -196,6 +196,8 @@ namespace BELNOREL.ChapyarForms
                 };
                 childNode.PropertyChanged += ChildNode_PropertyChanged;
                 node.Nodes.Add(childNode);
+                if (!propertyIds.Contains(item.ID))
+                    propertyIds.Add(item.ID);
             }
         }
 

@@ -781,9 +781,13 @@ namespace BELNOREL.ChapyarForms
         {
             decimal value;
             string raw = (_amount.Text ?? "").Trim();
-            // The current culture is tried first, then the invariant culture. For example, "12.5"
-            // still parses on a machine whose decimal separator is a comma.
-            if (!decimal.TryParse(raw, NumberStyles.Number, CultureInfo.CurrentCulture, out value)
+            // When the text has a period and the culture's decimal separator is not a period, the
+            // invariant culture is tried first. Otherwise the current culture is tried first, then
+            // the invariant culture. For example, "12.5" still parses as 12.5 on a machine whose
+            // decimal separator is a comma.
+            bool dotDecimal = raw.IndexOf('.') >= 0 && CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator != ".";
+            if (!(dotDecimal && decimal.TryParse(raw, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+                && !decimal.TryParse(raw, NumberStyles.Number, CultureInfo.CurrentCulture, out value)
                 && !decimal.TryParse(raw, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
             {
                 toolsSpace.tools.showMessageBox("خطا", "مقدار وارد شده درست نیست.");

@@ -160,10 +160,11 @@ namespace BELNOREL.ChapyarForms
             if (ucSelectKala1.SelectedStuffID != -1)
             {
                 // While allowCalcPrices is false, updatePrice skips recalculation, so nothing can
-                // start a nested price calculation during this call. If getOverallPrice throws,
-                // the flag stays false until the OverflowException branch in txt_TextChanged sets
-                // it back to true.
+                // start a nested price calculation during this call. The flag is set back to true
+                // when the calculation ends, even if getOverallPrice throws.
                 allowCalcPrices = false;
+                try
+                {
                 orderClass oc = new orderClass(0);
                 decimal overallPrice = oc.getOverallPrice(ucSelectKala1.SelectedStuffID /* کدکالای رزرو شده*/
                     , StuffTypeEnum.Kala /*شناسه کالا*/
@@ -194,7 +195,11 @@ namespace BELNOREL.ChapyarForms
                 // The price is rounded to two decimals before display, e.g. 1234.5678 shows as
                 // 1234.57.
                 txtOverallPriceInOrderItem.Text = Math.Round(overallPrice, 2).ToString();
-                allowCalcPrices = true;
+                }
+                finally
+                {
+                    allowCalcPrices = true;
+                }
             }
 
         }
@@ -637,6 +642,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
+                id = lId;
                 GlobalLogHelper.AddExceptionLog(ex, DateTime.MinValue, "btnSubmit_Click");
                 tools.showMessageBox("خطا", "خطایی رخ داد. لطفا دوباره تلاش کنید.");
             }

@@ -178,7 +178,7 @@ namespace BELNOREL.ChapyarForms {
                 }
                 else
                 {
-                    if (toolsSpace.tools.showMessageBox("سوال", "آیا مایل به ارسال ایمیل هستید؟") == DialogResult.Yes)
+                    if (!emailBG.IsBusy && toolsSpace.tools.showMessageBox("سوال", "آیا مایل به ارسال ایمیل هستید؟") == DialogResult.Yes)
                     {
                         // Email sending runs on a BackgroundWorker. The progress bar's maximum is
                         // the recipient count, and each recipient advances it by one whether

@@ -606,7 +606,7 @@ namespace mChapyar
             else
             {
                 // E-mail is sent on emailBG. The form closes only when that worker finishes.
-                if (tools.showMessageBox("سوال", "آیا مایل به ارسال ایمیل هستید؟", false) == DialogResult.Yes)
+                if (!emailBG.IsBusy && tools.showMessageBox("سوال", "آیا مایل به ارسال ایمیل هستید؟", false) == DialogResult.Yes)
                 {
                     rpbSendEmail.Visible = lblSendEmailNotification.Visible = true;
                     // The progress bar is increased once per recipient, so its maximum is the

@@ -72,8 +72,8 @@ namespace BELNOREL.ChapyarForms
             catch (Exception ex)
             {
                 ErrorManager.writeError(ex);
-                // The error is logged and the caller gets Cancel.
-                DialogResult = DialogResult.Cancel;
+                // The error is logged and shown, and the dialog stays open with the typed reply.
+                DialogResult = DialogResult.None;
             }
 
         }

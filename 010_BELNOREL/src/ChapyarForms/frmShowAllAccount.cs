@@ -663,13 +663,13 @@ namespace BELNOREL.ChapyarForms
         private List<int> GetSelectedPersonIDs()
         {
             List<int> personIDs = new List<int>();
-            for (int i = 0; i < this.dgvTransactions.Rows.Count; i++)
+            for (int i = 0; i < this.dgvTransactions.ChildRows.Count; i++)
             {
                 // Reads grid rows, not the table, so only rows visible after grid filtering are
                 // collected; a null choosed cell converts to false.
-                if (Convert.ToBoolean(this.dgvTransactions.Rows[i].Cells["choosed"].Value))
+                if (Convert.ToBoolean(this.dgvTransactions.ChildRows[i].Cells["choosed"].Value))
                 {
-                    personIDs.Add(Convert.ToInt32(this.dgvTransactions.Rows[i].Cells["personID"].Value));
+                    personIDs.Add(Convert.ToInt32(this.dgvTransactions.ChildRows[i].Cells["personID"].Value));
                 }
             }
             return personIDs;
@@ -851,7 +851,7 @@ namespace BELNOREL.ChapyarForms
                             {
                                 toolsSpace.tools.showMessageBox("پیام",
                                     $"تراکتش به شماره {fin.Item2}ثبت شد");
-                                this.allAccountReportBindingSource.ResetCurrentItem();
+                                RequestFillData();
                             }
                         }
                     }

@@ -327,8 +327,8 @@ if (!accessGroupUtils.checkAccess(programPartsEnum.صورتحساب_کلی , acc
                         frm.ShowDialog();
                         var tID = frm.tID;
                         // frmPay reports -1 when no transaction was saved. Only a saved one is
-                        // announced and refreshes the current row.
-                        if (tID != -1) { tools.showMessageBox("پیام", "تراکتش به شماره " + tID + "ثبت شد", false); allAccountReportBindingSource.ResetCurrentItem(); }
+                        // announced and reloads the list, so the row shows the new balance.
+                        if (tID != -1) { tools.showMessageBox("پیام", "تراکتش به شماره " + tID + "ثبت شد", false); fillData(); }
                     }
 
                 }

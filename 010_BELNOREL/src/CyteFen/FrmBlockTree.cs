@@ -597,6 +597,8 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         void BulkOnlineOffline(RadTreeNode selectedNode, bool v)
         {
+            if (selectedNode == null)
+                return;
             BlockGroupVO item = selectedNode.Tag as BlockGroupVO;
             if (item != null)
             {

@@ -23,9 +23,9 @@ namespace BELNOREL.ChapyarForms
     public partial class FrmSmsMessagesDetails : Telerik.WinControls.UI.RadRibbonForm
     {
         /// <summary>
-        /// Shared data-access object: searchAndFill, the count query, delete and resend all go
-        /// through this one instance. The count query runs on the background worker while the
-        /// others run on the UI thread, so the same instance can be used from two threads at once.
+        /// Shared data-access object for the UI thread: searchAndFill, delete and resend all go
+        /// through this one instance. The count query on the background worker uses its own
+        /// instance, so this one is not used from two threads at once.
         /// </summary>
         readonly smsMessageClass smc;
         /// <summary>
@@ -518,8 +518,9 @@ namespace BELNOREL.ChapyarForms
                 DateTime from = tools.getZeroTime(dataBaseUtils.GetInstance().ApproximateServerDateTime).Value,
                          to = tools.get24Time(dataBaseUtils.GetInstance().ApproximateServerDateTime).Value;
 
-                int sent_no = smc.get_count(smsTypeEnum.Sms, smsStatusEnum.Sent, from, to);
-                int received_no = smc.get_count(smsTypeEnum.ReceivedSms, smsStatusEnum.Recieved, from, to);
+                smsMessageClass countSmc = new smsMessageClass();
+                int sent_no = countSmc.get_count(smsTypeEnum.Sms, smsStatusEnum.Sent, from, to);
+                int received_no = countSmc.get_count(smsTypeEnum.ReceivedSms, smsStatusEnum.Recieved, from, to);
                 GlobalLogHelper.AddLog("[smsManager][FrmSmsMessagesDetails] SMS counts received. sent=" + sent_no + ", received=" + received_no + ".");
 
                 RunOnUiThread(() =>

@@ -184,9 +184,16 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             if (e?.RowElement == null)
                 return;
 
-            // Let Telerik handle selected rows; never touch selected/active state.
+            // Let Telerik handle selected rows; only local overrides left by earlier formatting
+            // of a recycled element are cleared.
             if (e.RowElement.IsSelected)
+            {
+                e.RowElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
+                e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+                e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
+                e.RowElement.ResetValue(LightVisualElement.GradientStyleProperty, ValueResetFlags.Local);
                 return;
+            }
 
             Color themeBack = e.RowElement.BackColor;
             // A fully transparent theme colour would paint nothing, so it falls back to the grid's

@@ -181,6 +181,7 @@ namespace BELNOREL.UserControls.ConfigurationPages
             ConfigurationPageSaveHelper.SaveIfChanged(config.ALWAYS_PRINT_RESID,        AlwaysPrintResid,          v => config.ALWAYS_PRINT_RESID        = v);
             ConfigurationPageSaveHelper.SaveIfChanged(config.ACCOUNT_SORT_TYPE,         AccountSortType,           v => config.ACCOUNT_SORT_TYPE         = v);
             ConfigurationPageSaveHelper.SaveIfChanged(config.ALWAYS_ATTACH,             AlwaysAttach,              v => config.ALWAYS_ATTACH             = v);
+            ConfigurationPageSaveHelper.SaveIfChanged(config.SHOW_REMAIN_FOR_NOT_CONSIDER_KALA_LOGS, !ShowRemainForNotConsiderKalaLogs, v => config.SHOW_REMAIN_FOR_NOT_CONSIDER_KALA_LOGS = v);
             ConfigurationPageSaveHelper.SaveIfChanged(config.SCALE_DIGITS,              ScaleDigits,               v => config.SCALE_DIGITS              = v);
             ConfigurationPageSaveHelper.SaveIfChanged(ConfigWrapper.Instance.DefaultOnlinePriceGroupId, DefaultOnlinePriceGroupId, v => ConfigWrapper.Instance.DefaultOnlinePriceGroupId = v);
             ConfigurationPageSaveHelper.SaveIfChanged(ConfigWrapper.Instance.TimeRangePreset, TimeRangePreset,      v => ConfigWrapper.Instance.TimeRangePreset = v);
@@ -193,6 +194,13 @@ namespace BELNOREL.UserControls.ConfigurationPages
             {
                 toolsSpace.tools.showMessageBox("خطا",
                     "واحد پولی برنامه را مشخص نکرده\u200cاید.");
+                return false;
+            }
+            int customRange;
+            if (cmxDefaultFilterDate.SelectedValue == null && !int.TryParse(cmxDefaultFilterDate.Text, out customRange))
+            {
+                toolsSpace.tools.showMessageBox("خطا",
+                    "بازه زمانی پیش\u200cفرض باید عدد باشد");
                 return false;
             }
             if (txtDefaultPass.Text != txtReDefaultPass.Text)

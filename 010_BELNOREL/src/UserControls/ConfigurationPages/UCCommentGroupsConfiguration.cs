@@ -61,14 +61,17 @@ namespace BELNOREL.UserControls.ConfigurationPages
         {
             // All three lists share one DataTable as their source, so a refill of _ds.groups shows
             // up in every list at once.
+            cmxDefaultOrderCommentGroupID.BindingContext = new BindingContext();
             cmxDefaultOrderCommentGroupID.DataSource = _ds.groups;
             cmxDefaultOrderCommentGroupID.DisplayMember = "name";
             cmxDefaultOrderCommentGroupID.ValueMember = "id";
 
+            cmxDefaultPayCommnetGroupID.BindingContext = new BindingContext();
             cmxDefaultPayCommnetGroupID.DataSource = _ds.groups;
             cmxDefaultPayCommnetGroupID.DisplayMember = "name";
             cmxDefaultPayCommnetGroupID.ValueMember = "id";
 
+            cmxBAsicInfoCommentGroupID.BindingContext = new BindingContext();
             cmxBAsicInfoCommentGroupID.DataSource = _ds.groups;
             cmxBAsicInfoCommentGroupID.DisplayMember = "name";
             cmxBAsicInfoCommentGroupID.ValueMember = "id";

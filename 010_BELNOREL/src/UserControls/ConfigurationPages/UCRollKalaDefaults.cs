@@ -122,9 +122,15 @@ namespace BELNOREL.UserControls.ConfigurationPages
             // Ordinal comparison, so a change in letter case alone still counts as a change and
             // gets saved.
             if (!string.Equals(title, _loadedTitle ?? "", StringComparison.Ordinal))
+            {
                 ConfigWrapper.Instance.DefaultSpoolTitle = title;
+                _changedFieldNames.Add(TitleFieldName);
+            }
             if (_showLength.Checked != _loadedShowLength)
+            {
                 ConfigWrapper.Instance.ShowRollLengthMeter = _showLength.Checked;
+                _changedFieldNames.Add(_showLength.Text);
+            }
 
             List<int> consumerIds = _processes.SelectedFlowProcessIds;
             RollKalaStore store = new RollKalaStore();

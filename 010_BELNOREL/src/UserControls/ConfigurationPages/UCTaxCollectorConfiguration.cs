@@ -127,12 +127,14 @@ namespace BELNOREL.UserControls.ConfigurationPages
 
             string args = $"get-labels -p {QuoteArgument(txtTokenPinCode.Text)} -l {QuoteArgument(TokenLib)}";
             // This wait has no timeout, so the UI thread blocks until the helper exits. stdout and
-            // stderr are read only after exit.
+            // stderr are drained while the helper runs, so a full pipe cannot stall it.
             var proc = BELNOREL.Tools.ProcessTools.ProcessTools.OpenProcess(pkcs11adminPath, args, true, true);
+            var errorTask = proc.StandardError.ReadToEndAsync();
+            string standardOutput = proc.StandardOutput.ReadToEnd();
             proc.WaitForExit();
             if (proc.ExitCode != 0)
             {
-                var errorMessage = proc.StandardError.ReadToEnd();
+                var errorMessage = errorTask.Result;
                 if (errorMessage.Contains("CKR_PIN_INCORRECT"))
                     toolsSpace.tools.showMessageBox("خطا", "پین کد توکن اشتباه وارد شده است");
                 else
@@ -146,7 +148,7 @@ namespace BELNOREL.UserControls.ConfigurationPages
             {
                 // One certificate label per line, with blank lines dropped. The new list replaces
                 // whatever was in the combo box before.
-                string[] labels = proc.StandardOutput.ReadToEnd().Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                string[] labels = standardOutput.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 cmxCertLabel.DataSource = labels;
                 if (labels.Length == 0)
                 {

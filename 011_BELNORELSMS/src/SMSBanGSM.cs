@@ -152,6 +152,10 @@ namespace BELNOREL.SMS
                 stat.STATUS = smsStatusEnum.ErrorSendingSMS;
                 stat.MESSAGE = "خطا در اتصال به دستگاه \r\n" + ex.Message;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             totalTime.Stop();
             GlobalLogHelper.AddLog(string.Format("[smsManager][SMSBanGSM] Login finished. Status={0}, ReturnCode={1}, elapsedMs={2}.", stat.STATUS, stat.RETURN_CODE, totalTime.ElapsedMilliseconds));
@@ -186,10 +190,9 @@ namespace BELNOREL.SMS
                     axSms.CreateControl();
                     axSms.Parent = this.frm;
                     axSms.SMS_Select_Device(1);
-                    // The count is fetched from the device again on every pass, and each delete
-                    // can lower it, so later messages may be skipped as the bound shrinks while
-                    // the index grows.
-                    while (i <= GetSMSNo())
+                    // The bound is read once before the loop, so deleting messages inside it does
+                    // not change how many indexes are visited.
+                    while (i <= sMSCount)
                     {
                         axSms.R_SMS3(true, i, ref Status, ref Dir, ref DateTimStr,
                                          ref SMSSCA, ref pduString, ref Tel_Number,
@@ -222,6 +225,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                axSms.Dispose();
             }
             return listSMSs;
         }
@@ -261,6 +268,10 @@ namespace BELNOREL.SMS
                 stat.STATUS = smsStatusEnum.ErrorSendingSMS;
                 stat.MESSAGE = "خطا در ارسال پیامک\r\n" + ex.Message;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return stat;
         }
@@ -281,6 +292,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
             return credite;
         }
@@ -310,6 +325,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return sMSCount;
         }
@@ -317,15 +336,22 @@ namespace BELNOREL.SMS
         public int GSMSignal()
         {
             int gMS_Signal = 0;
+            AxMS_SMS_BAN mssms = new AxMS_SMS_BAN();
             try
             {
-                // Uses the control made by the form constructor; an instance built with a port
-                // string has none and fails here. A non-numeric reply makes Parse throw.
+                mssms.CreateControl();
+                mssms.Parent = frm;
+                mssms.SMS_Select_Device(1);
+                // A non-numeric reply makes Parse throw.
                 gMS_Signal = Int32.Parse(mssms.GSM_Signal());
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
 
             return gMS_Signal;
@@ -346,6 +372,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
             return res;
         }
@@ -392,6 +422,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
             return listSMSs;
         }
 
@@ -413,6 +447,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
 
             return res;
@@ -437,6 +475,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return res;
         }
@@ -458,6 +500,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return deviceCount;
         }
@@ -477,6 +523,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
 
             return info;
@@ -498,6 +548,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return info;
         }
@@ -517,6 +571,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
 
             return isConnect;
@@ -538,6 +596,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return flags;
         }
@@ -557,6 +619,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
 
             return flags;
@@ -578,6 +644,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return flags;
         }
@@ -597,6 +667,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
 
             return flags;
@@ -647,6 +721,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
 
             return listSMSs;
         }
@@ -682,6 +760,10 @@ namespace BELNOREL.SMS
                 stat.STATUS = smsStatusEnum.ErrorSendingSMS;
                 stat.MESSAGE = "خطا در ارسال پیامک\r\n" + ex.Message;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
             return stat;
         }
 
@@ -699,6 +781,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
         }
 
         public bool BatCharging(ref short status)
@@ -715,6 +801,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
 
             return ret;
@@ -735,6 +825,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
             return ret;
         }
@@ -757,6 +851,10 @@ namespace BELNOREL.SMS
             {
                 throw ex;
             }
+            finally
+            {
+                mssms.Dispose();
+            }
             return ret;
         }
 
@@ -773,6 +871,10 @@ namespace BELNOREL.SMS
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                mssms.Dispose();
             }
             return ret;
         }

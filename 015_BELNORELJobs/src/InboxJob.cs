@@ -6,6 +6,7 @@ using WelsaNex.Business.BusinessObject;
 using ChapyarHelper.IBussinessObject;
 using WelsaNex.ValueObject;
 using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ExceptionHandling;
 
 namespace BELNOREL.Jobs
 {
@@ -79,9 +80,9 @@ namespace BELNOREL.Jobs
                     }
                     catch (Exception ex)
                     {
-                        // The exception text overwrites the message and is saved by the update
-                        // below.
-                        item.Message = ex.ToString();
+                        // The error is logged; the message is kept as received and is saved by
+                        // the update below.
+                        ErrorHandler.writeError(ex);
                     }
 
                     // Update runs even when the alert failed, so the row is not left unhandled.

@@ -73,7 +73,8 @@ namespace BELNOREL.Jobs.Scheduler
     {
         private Thread thread = null;
         private int interval = 0;
-        private bool isRunning = true;
+        private volatile bool isRunning = true;
+        private readonly ManualResetEvent stopped = new ManualResetEvent(false);
 
         public SubSchedular(int _interval)
         {
@@ -105,7 +106,7 @@ namespace BELNOREL.Jobs.Scheduler
             {
                 Notify();
                 // Interval is in milliseconds; the first run happens at once, before any sleep.
-                Thread.Sleep(Interval);
+                stopped.WaitOne(Interval);
                 // When the app has no open forms, the loop stops.
                 if (Application.OpenForms.Count == 0)
                 {
@@ -115,8 +116,10 @@ namespace BELNOREL.Jobs.Scheduler
         }
         public new void Stop()
         {
+            // The loop ends after the current pass, without waiting out the interval; the thread
+            // is not aborted.
             isRunning = false;
-            thread?.Abort();
+            stopped.Set();
         }
         public int Interval
         {

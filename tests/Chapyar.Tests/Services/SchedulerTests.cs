@@ -44,5 +44,41 @@ namespace Chapyar.Tests.Services
                 Assert.Equal(0, busy.Runs);
             }
         }
+
+        sealed class SlowJob : IJob
+        {
+            public int Interval { get; set; }
+            public bool IsBusy { get; set; }
+            public readonly ManualResetEventSlim Started = new ManualResetEventSlim();
+            public readonly ManualResetEventSlim Release = new ManualResetEventSlim();
+            public readonly ManualResetEventSlim Finished = new ManualResetEventSlim();
+
+            public List<IBusinessObject> DoWork()
+            {
+                Started.Set();
+                Release.Wait();
+                Finished.Set();
+                return null;
+            }
+        }
+
+        [Fact]
+        public void Stop_LetsThePassThatIsRunningFinish()
+        {
+            var scheduler = new Scheduler();
+            var job = new SlowJob { Interval = 50 };
+            scheduler.Attach(job);
+
+            using (var window = new Form())
+            {
+                window.Show();
+                scheduler.Start();
+                Assert.True(job.Started.Wait(5000));
+
+                scheduler.Stop();
+                job.Release.Set();
+                Assert.True(job.Finished.Wait(5000));
+            }
+        }
     }
 }

@@ -24,7 +24,7 @@ namespace BELNOREL.Jobs
 
                 foreach (var item in runableTask)
                 {
-                    // Both times are cut to the minute, so a task runs only on a poll that falls
+                    // Both times are cut to the minute, so a one-shot task runs only on a poll that falls
                     // in the same minute as NextRunDate.
                     DateTime nowDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day,
                         DateTime.Now.Hour, DateTime.Now.Minute, 0);
@@ -53,7 +53,7 @@ namespace BELNOREL.Jobs
                         item.LastRunDate = DateTime.Now;
                         tBus.UpdateTaskAndLog(item);
                     }
-                    else if (item.IsRepeatable && res == 0)
+                    else if (item.IsRepeatable && res <= 0)
                     {
                         try
                         {
@@ -67,9 +67,9 @@ namespace BELNOREL.Jobs
 
 
                         CrontabSchedule schedule = CrontabSchedule.Parse(item.CronTab);
-                        // Counted from the planned run time rather than now; for "0 * * * *" and a
-                        // planned 10:00 the next run is 11:00.
-                        item.NextRunDate = schedule.GetNextOccurrence(item.NextRunDate);
+                        // Counted from the planned run time rather than now when on time; for "0 * * * *" and a
+                        // planned 10:00 the next run is 11:00. An overdue task counts from now.
+                        item.NextRunDate = schedule.GetNextOccurrence(res < 0 ? nowDate : item.NextRunDate);
 
                         item.LastRunDate = DateTime.Now;
                         // Written after NextRunDate moves, so the next poll in the same minute no

@@ -15,6 +15,7 @@ namespace BELNOREL.Jobs.UserNotifications
         private readonly HashSet<string> _loading = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, System.Collections.Generic.List<Action<Image>>> _pendingCallbacks =
             new Dictionary<string, System.Collections.Generic.List<Action<Image>>>(StringComparer.OrdinalIgnoreCase);
+        private readonly object _sync = new object();
 
         /// <summary>
         /// Returns null on a cache miss and starts a load; callers that need the image later should
@@ -26,8 +27,11 @@ namespace BELNOREL.Jobs.UserNotifications
                 return null;
 
             Image cached;
-            if (_cache.TryGetValue(iconUrl, out cached))
-                return cached;
+            lock (_sync)
+            {
+                if (_cache.TryGetValue(iconUrl, out cached))
+                    return cached;
+            }
 
             EnsureLoading(iconUrl);
             return null;
@@ -43,39 +47,51 @@ namespace BELNOREL.Jobs.UserNotifications
                 return;
 
             Image cached;
-            if (_cache.TryGetValue(iconUrl, out cached))
+            lock (_sync)
+            {
+                if (!_cache.TryGetValue(iconUrl, out cached))
+                {
+                    if (onLoaded != null)
+                    {
+                        System.Collections.Generic.List<Action<Image>> callbacks;
+                        if (!_pendingCallbacks.TryGetValue(iconUrl, out callbacks))
+                        {
+                            callbacks = new System.Collections.Generic.List<Action<Image>>();
+                            _pendingCallbacks[iconUrl] = callbacks;
+                        }
+
+                        callbacks.Add(onLoaded);
+                    }
+
+                    // Only one download per url runs at a time; later callers just add their callback to
+                    // the queue.
+                    if (_loading.Contains(iconUrl))
+                        return;
+
+                    _loading.Add(iconUrl);
+                }
+            }
+
+            if (cached != null)
             {
                 if (onLoaded != null)
                     onLoaded(cached);
                 return;
             }
-
-            if (onLoaded != null)
-            {
-                System.Collections.Generic.List<Action<Image>> callbacks;
-                if (!_pendingCallbacks.TryGetValue(iconUrl, out callbacks))
-                {
-                    callbacks = new System.Collections.Generic.List<Action<Image>>();
-                    _pendingCallbacks[iconUrl] = callbacks;
-                }
-
-                callbacks.Add(onLoaded);
-            }
-
-            // Only one download per url runs at a time; later callers just add their callback to
-            // the queue.
-            if (_loading.Contains(iconUrl))
-                return;
-
-            _loading.Add(iconUrl);
             UserNotificationBackgroundRunner.Run(delegate
             {
                 Image img = null;
+                System.Collections.Generic.List<Action<Image>> callbacks = null;
                 try
                 {
                     img = DownloadAndResize(iconUrl);
                     if (img != null)
-                        _cache[iconUrl] = img;
+                    {
+                        lock (_sync)
+                        {
+                            _cache[iconUrl] = img;
+                        }
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -85,24 +101,23 @@ namespace BELNOREL.Jobs.UserNotifications
                 {
                     // The url is cleared from the loading set even after a failure, so a later
                     // request can try again.
-                    _loading.Remove(iconUrl);
+                    lock (_sync)
+                    {
+                        _loading.Remove(iconUrl);
+                        if (_pendingCallbacks.TryGetValue(iconUrl, out callbacks))
+                            _pendingCallbacks.Remove(iconUrl);
+                    }
                 }
 
-                System.Collections.Generic.List<Action<Image>> callbacks;
                 // Callbacks run only when loading succeeded; after a failure the queue is dropped
                 // and the callbacks never run.
-                if (img != null && _pendingCallbacks.TryGetValue(iconUrl, out callbacks))
+                if (img != null && callbacks != null)
                 {
-                    _pendingCallbacks.Remove(iconUrl);
                     foreach (var callback in callbacks)
                     {
                         try { callback(img); }
                         catch (Exception ex) { UserNotificationLogger.Error("Icon loaded callback failed", ex); }
                     }
-                }
-                else
-                {
-                    _pendingCallbacks.Remove(iconUrl);
                 }
             });
         }
@@ -112,11 +127,14 @@ namespace BELNOREL.Jobs.UserNotifications
         /// </summary>
         public void Dispose()
         {
-            foreach (Image img in _cache.Values)
-                img.Dispose();
-            _cache.Clear();
-            _loading.Clear();
-            _pendingCallbacks.Clear();
+            lock (_sync)
+            {
+                foreach (Image img in _cache.Values)
+                    img.Dispose();
+                _cache.Clear();
+                _loading.Clear();
+                _pendingCallbacks.Clear();
+            }
         }
 
         private static Image DownloadAndResize(string iconUrl)

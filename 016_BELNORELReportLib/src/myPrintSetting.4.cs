@@ -331,6 +331,7 @@ namespace BELNOREL.ReportLib
                             if (newConfig.PRINT_PIC_DESCRIPTION &&
                                 !string.IsNullOrWhiteSpace(ofc.DESCRIPTION))
                             {
+                                txtImageDesc.Visible = true;
                                 txtImageDesc.Height = 34.01568f;
                                 txtImageDesc.Text = newConfig.PRINT_PIC_DESCRIPTION ? (ofc.DESCRIPTION ?? "") : "";
                             }

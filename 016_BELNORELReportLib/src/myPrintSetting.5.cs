@@ -103,9 +103,9 @@ namespace BELNOREL.ReportLib
 				// If either the service's own order or its item's order has a positive VAT
 				// percent, the larger of the two percents is applied. For example, 0 and 9 gives
 				// 9%.
-				if (service.ORDER_ITEM.ORDER.NEW_VAT_PERCENT > 0 || service.ORDER.NEW_VAT_PERCENT > 0)
+				if ((service.ORDER_ITEM?.ORDER?.NEW_VAT_PERCENT ?? 0) > 0 || (service.ORDER?.NEW_VAT_PERCENT ?? 0) > 0)
 				{
-					vatPrice1 = Math.Round(finalPrice * (Math.Max(service.ORDER.NEW_VAT_PERCENT,service.ORDER_ITEM.ORDER.NEW_VAT_PERCENT) / 100), newConfig.CONFIG.SCALE_DIGITS);
+					vatPrice1 = Math.Round(finalPrice * (Math.Max(service.ORDER?.NEW_VAT_PERCENT ?? 0, service.ORDER_ITEM?.ORDER?.NEW_VAT_PERCENT ?? 0) / 100), newConfig.CONFIG.SCALE_DIGITS);
 				}
 				else if (service.VatPrice > 0)
 				{

@@ -184,7 +184,7 @@ namespace BELNOREL.ReportLib
                                 // Only the first item is inspected, so every item in the list is
                                 // taken to have the same shape as the first.
                                 var _class = l[0];
-                                if (_class.GetType().IsSubclassOf(typeof(DataRow)))
+                                if (_class is DataRow)
                                 {
                                     var _data = _class as DataRow;
                                     _vaild = _data.Table.Columns.Contains(columns[i].FieldName);

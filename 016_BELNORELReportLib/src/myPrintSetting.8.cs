@@ -200,18 +200,18 @@ namespace BELNOREL.ReportLib
                 picture.Image = thumbnail.THUMBNAIL;
                 thatCell.Text = "   ";
                 tx.Text = "سفارش " + thumbnail.ORDER_ITEM.ORDER_ID;
-                tb.PrintColumn(0);
-                widthIndex++;
 
                 // 37.7952 is the number of pixels in one centimetre at 96 DPI, so
                 // THUMBNAIL_SIZE_ON_FACTOR is treated as centimetres. At a size of 3, each
-                // thumbnail takes about 113.4 pixels, and a new row starts once the count times
-                // that width passes the invoice table width.
-                if (widthIndex * (float)newConfig.THUMBNAIL_SIZE_ON_FACTOR * 37.7952F > (float)tbWidth)
+                // thumbnail takes about 113.4 pixels, and a new row starts before a thumbnail
+                // that would take the count times that width past the invoice table width.
+                if (widthIndex > 0 && (widthIndex + 1) * (float)newConfig.THUMBNAIL_SIZE_ON_FACTOR * 37.7952F > (float)tbWidth)
                 {
                     tb.PrintRow(0);
                     widthIndex = 0;
                 }
+                tb.PrintColumn(0);
+                widthIndex++;
             }
             // The bounds handler is attached only after the cells are built, so it runs on the
             // finished result table.
@@ -314,7 +314,7 @@ namespace BELNOREL.ReportLib
             // The relation is registered and enabled under its own name, so the parent and child
             // tables should already be registered.
             ReportControl.RegisterData(new DataRelation(relationName, parentTableName, childTableName, parentColumnNames, childColumnNames, nested), relationName);
-            ((DataComponentBase)ReportControl.GetDataSource(relationName)).Enabled = true;
+            ((DataComponentBase)ReportControl.Dictionary.Relations.FindByName(relationName)).Enabled = true;
         }
 
         public void Print()

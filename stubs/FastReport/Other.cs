@@ -103,6 +103,22 @@ namespace FastReport.Data
 
     public class DataSourceBase : DataComponentBase { }
 
+    public class Relation : DataComponentBase { }
+
+    /// <summary>The report's dictionary: here only its relations.</summary>
+    public class Dictionary
+    {
+        public RelationCollection Relations { get; } = new RelationCollection();
+    }
+
+    public class RelationCollection : System.Collections.Generic.List<Relation>
+    {
+        public Relation FindByName(string name)
+        {
+            return Find(r => r.Name == name);
+        }
+    }
+
     public class BusinessObjectDataSource : DataSourceBase { }
 
     public class TableDataSource : DataSourceBase

@@ -73,6 +73,7 @@ namespace FastReport
         public PreviewControl Preview { get; set; }
         public bool IsPrepared { get; private set; }
         public string ReportName { get; set; }
+        public Dictionary Dictionary { get; } = new Dictionary();
 
         /// <summary>Reads the report file: every element with a Name becomes an object of the type that the element names.</summary>
         public void Load(string fileName)
@@ -174,9 +175,13 @@ namespace FastReport
                 Bind<TableDataSource>(name + "." + table.TableName, table.TableName, table).Table = table;
         }
 
+        /// <summary>A relation is kept among the dictionary's relations, apart from the data sources.</summary>
         public void RegisterData(DataRelation relation, string name)
         {
-            Bind<DataSourceBase>(name, name, relation);
+            Relation item = Dictionary.Relations.FindByName(relation.RelationName);
+            if (item == null)
+                Dictionary.Relations.Add(item = new Relation { Name = relation.RelationName, Alias = relation.RelationName, ReferenceName = name });
+            item.Reference = relation;
         }
 
         /// <summary>Fills the report's data source of that reference name, or adds a new one.</summary>

@@ -296,6 +296,7 @@ namespace BELNOREL.CallerID
                         AddToActiveCallerIDs(args);
 
                         OnMissedCall?.Raise(this, args);
+                        activeCallerIDs.RemoveAll(x => x.DeviceIndex == DeviceIndex && x.LineIndex == LineIndex);
                     }
                     else if (callerIDAction == CallerIDAction.DeviceConnect)
                     {
@@ -466,7 +467,8 @@ namespace BELNOREL.CallerID
                                 }
                             }
                             
-                            // Dialled digits mark the call as outgoing; without them the action
+                            // Dialled digits mark the call as outgoing; without them a caller ID
+                            // marks it as an answered incoming call, and without either the action
                             // and number keep their default values.
                             if (first.AllObjects.Any(x => x.MyAction == CallerIDAction.DialNumber))
                             {
@@ -477,6 +479,11 @@ namespace BELNOREL.CallerID
                                 var dialNumber = string.Join("", first.AllObjects.Where(x => x.MyAction == CallerIDAction.DialNumber).Select(x => ((DialNumberArgs)x).Dial));
 
                                 callEndedArgs.PhoneNumber = dialNumber;
+                            }
+                            else if (first.AllObjects.Any(x => x.MyAction == CallerIDAction.CallerID))
+                            {
+                                callEndedArgs.MyAction = CallerIDAction.CallerID;
+                                callEndedArgs.PhoneNumber = ((CallerIDArgs)first.AllObjects.First(x => x.MyAction == CallerIDAction.CallerID)).CallerIDNumber;
                             }
                         }
                         else if (first.AllObjects.Any(x => x.MyAction == CallerIDAction.CallerID))

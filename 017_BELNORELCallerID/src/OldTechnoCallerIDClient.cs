@@ -314,6 +314,7 @@ namespace BELNOREL.CallerID
                             MissedCallArgs missedCallArgs = new MissedCallArgs(DeviceIndex, LineIndex, RingNumber, data);
                             AddToActiveCallerIDs(missedCallArgs);
                             OnMissedCall?.Raise(this, missedCallArgs);
+                            activeCallerIDs.RemoveAll(x => x.DeviceIndex == DeviceIndex && x.LineIndex == LineIndex);
                             break;
 
 
@@ -460,13 +461,18 @@ namespace BELNOREL.CallerID
                         }
 
 
-                        // Without dialled digits, MyAction and PhoneNumber are left at their
-                        // defaults even though the call was picked up.
+                        // Without dialled digits or a caller ID, MyAction and PhoneNumber are left
+                        // at their defaults even though the call was picked up.
                         if (activeCallerID.AllObjects.Any(x => x.MyAction == CallerIDAction.DialNumber)) // if yes, dial number is probably fetched which is the phoneNumberCalled
                         {
                             endedCallArgs.MyAction = CallerIDAction.OutputCall;
                             string phone = string.Join("", activeCallerID.AllObjects.Where(x => x.MyAction == CallerIDAction.DialNumber).Select(x => ((DialNumberArgs)x).Dial));
                             endedCallArgs.PhoneNumber = phone;
+                        }
+                        else if (activeCallerID.AllObjects.Any(x => x.MyAction == CallerIDAction.CallerID))
+                        {
+                            endedCallArgs.MyAction = CallerIDAction.CallerID;
+                            endedCallArgs.PhoneNumber = ((CallerIDArgs)activeCallerID.AllObjects.First(x => x.MyAction == CallerIDAction.CallerID)).CallerIDNumber;
                         }
                     }
 

@@ -35,5 +35,14 @@ namespace Chapyar.Tests.Services
             Assert.Equal(CallerIDAction.OutputCall, ended.MyAction);
             Assert.Equal("D1:L1:CallEnded-Output-021555-12s-0rings", ended.Data);
         }
+
+        [Fact]
+        public void AnsweredIncomingCall_KeepsTheCallersNumber()
+        {
+            var ended = Feed(new RingArgs(1, 2, 1), new CallerIDArgs(1, 2, "09121234567"), new HockOffArgs(1, 2), new HockOnArgs(1, 2, 45));
+
+            Assert.Equal(CallerIDAction.CallerID, ended.MyAction);
+            Assert.Equal("D1:L2:CallEnded-Input-09121234567-45s-0rings", ended.Data);
+        }
     }
 }

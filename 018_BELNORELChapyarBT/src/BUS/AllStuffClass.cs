@@ -211,6 +211,7 @@ namespace BELNOREL.ChapyarBT.BUS
             entryDate = AllStuffC.entryDate;
             modifyDate = AllStuffC.modifyDate;
             isDeleted = AllStuffC.isDeleted;
+            uniqueID = AllStuffC.uniqueID;
 
             vahed.select(vahedID, false);
             storeStuff = StoreStuffHelper.GetStoreStuff(stuffType);

@@ -290,6 +290,7 @@ namespace mChapyar.database_classes
             modifyDate = AllStuffC.modifyDate;
 
             isDeleted = AllStuffC.isDeleted;
+            uniqueID = AllStuffC.uniqueID;
             vahed.select(vahedID, false);
             storeStuff = StoreStuffHelper.GetStoreStuff(stuffType);
             storeStuff.select(id, initDetail: false);

@@ -237,12 +237,13 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The leading "WHERE 1=1" lets the optional column filter always be appended with
                 // " AND", so the text stays valid whether or not a filter column is given.
                 string query = "SELECT * FROM DefaultHeadings WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(query, con);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
+                openConnection();
 
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;

@@ -223,6 +223,7 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 //columnName validation
                 if (columnName != "" && !Enum.GetNames(typeof(defaultKalaSizeEnum)).Any(f => f.ToLower() == columnName.ToLower())) return null;
+                if ((orderByColumn != "" && !isColumnList(orderByColumn, true)) || (groupByColumn != "" && !isColumnList(groupByColumn, false))) return null;
 
                 // "WHERE 1=1" lets the optional AND clause be appended without a separate case.
                 // ORDER BY is appended before GROUP BY, so passing both yields SQL that SQL Server
@@ -255,6 +256,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
+                if ((orderByColumn != "" && !isColumnList(orderByColumn, true)) || (groupByColumn != "" && !isColumnList(groupByColumn, false))) return null;
                 string sqlCmd = "SELECT * FROM defaultKalaSize WHERE 1=1 AND kalaID=@ic AND type=@tc " 
                  + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
                 SqlCommand command = GetSqlCommand(sqlCmd, CommandType.Text);
@@ -369,7 +371,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                string sqlCmd = "UPDATE defaultKalaSize SET id=@id,kalaID=@kalaID,width=@width,height=@height,isCM=@isCM,qty=@qty,entryDate=@entryDate,name=@name,type=@type WHERE id=@id;";
+                string sqlCmd = "UPDATE defaultKalaSize SET kalaID=@kalaID,width=@width,height=@height,isCM=@isCM,qty=@qty,entryDate=@entryDate,name=@name,type=@type WHERE id=@id;";
 
                 if(_disableTrigger)
                 {
@@ -539,6 +541,21 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 closeConnection();
             }
+        }
+
+        /// <summary>
+        /// Order and group columns are spliced into the SQL text, so each name in the list must be a
+        /// defaultKalaSizeEnum name; an order list may carry ASC or DESC after each name.
+        /// </summary>
+        private static bool isColumnList(string columns, bool allowDirection)
+        {
+            foreach (string part in columns.Split(','))
+            {
+                string[] words = part.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length == 0 || words.Length > 2 || !Enum.GetNames(typeof(defaultKalaSizeEnum)).Any(f => f.ToLower() == words[0].ToLower())) return false;
+                if (words.Length == 2 && !(allowDirection && (words[1].ToUpper() == "ASC" || words[1].ToUpper() == "DESC"))) return false;
+            }
+            return true;
         }
 
         #region get & set

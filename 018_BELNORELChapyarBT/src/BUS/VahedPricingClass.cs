@@ -367,7 +367,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Every column is rewritten from the arguments, so a caller must pass all current
                 // values, not just the changed ones. The return value is the number of rows
                 // changed, 0 when the id does not exist.
-                string cmdText = "UPDATE VahedPricing SET id=@id,priceGroupID=@priceGroupID,refID=@refID,refType=@refType,groupID=@groupID,vahedID=@vahedID,buyPrice=@buyPrice,buyPercent=@buyPercent,sellPrice=@sellPrice,sellPercent=@sellPercent " +
+                string cmdText = "UPDATE VahedPricing SET priceGroupID=@priceGroupID,refID=@refID,refType=@refType,groupID=@groupID,vahedID=@vahedID,buyPrice=@buyPrice,buyPercent=@buyPercent,sellPrice=@sellPrice,sellPercent=@sellPercent " +
                                  "WHERE id=@id;";
                 if (_disableTrigger)
                 {

@@ -182,9 +182,9 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                // id is set to its own value, so the row keeps its key; the return is the number
-                // of rows touched, 0 when no bank has this id.
-                string queryString = "UPDATE banks SET id=@id,name=@name,memo=@memo WHERE id=@id;";
+                // id only picks the row, as an identity column cannot be updated; the return is the
+                // number of rows touched, 0 when no bank has this id.
+                string queryString = "UPDATE banks SET name=@name,memo=@memo WHERE id=@id;";
 				// If the update fails inside the batch, the ENABLE statement may not run and the
 				// trigger can stay disabled.
 				if (_disableTrigger == true)

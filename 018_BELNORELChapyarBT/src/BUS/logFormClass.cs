@@ -274,7 +274,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                String sql = "UPDATE logForm SET Id=@Id,uniqeID=@uniqeID,form=@form,text=@text WHERE id=@id";
+                String sql = "UPDATE logForm SET uniqeID=@uniqeID,form=@form,text=@text WHERE id=@id";
                 SqlCommand cmd = new SqlCommand(sql, con);
 
                 cmd.Parameters.AddWithValue("@Id", _Id);

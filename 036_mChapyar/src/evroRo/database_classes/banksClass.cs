@@ -182,14 +182,14 @@ namespace mChapyar.database_classes
         }
 
         /// <summary>
-        /// Renames a bank or changes its memo, and returns the number of rows changed. id is set to
-        /// itself, so the key does not change.
+        /// Renames a bank or changes its memo, and returns the number of rows changed. id only
+        /// picks the row, as an identity column cannot be updated.
         /// </summary>
         public int update(int _id,string _name, string _memo,bool _disableTrigger=false)
         {
             try
             {
-                string com = "UPDATE banks SET id=@id,name=@name,memo=@memo WHERE id=@id;";
+                string com = "UPDATE banks SET name=@name,memo=@memo WHERE id=@id;";
                 if (_disableTrigger)
                 {
                     com = com.Insert(0, " DISABLE TRIGGER banks_update_syncID ON banks;");

@@ -366,14 +366,14 @@ namespace mChapyar.database_classes
         }
 
         /// <summary>
-        /// Rewrites every column of the row found by id. id is set to its own value, so the key
+        /// Rewrites every column but the identity id of the row found by id, so the key
         /// does not change.
         /// </summary>
         public int update(int _id, int _priceGroupID, int _refID, int _refType, int _groupID, int _vahedID, decimal _buyPrice, decimal _buyPercent, decimal _sellPrice, decimal _sellPercent, bool _disableTrigger = false)
         {
             try
             {
-                string q = @"UPDATE VahedPricing SET id=@id,priceGroupID=@priceGroupID,refID=@refID,refType=@refType,groupID=@groupID,vahedID=@vahedID,buyPrice=@buyPrice,buyPercent=@buyPercent,sellPrice=@sellPrice,sellPercent=@sellPercent WHERE id=@id;";
+                string q = @"UPDATE VahedPricing SET priceGroupID=@priceGroupID,refID=@refID,refType=@refType,groupID=@groupID,vahedID=@vahedID,buyPrice=@buyPrice,buyPercent=@buyPercent,sellPrice=@sellPrice,sellPercent=@sellPercent WHERE id=@id;";
                 // Same trigger wrapping as in insert, using the update trigger.
                 if (_disableTrigger)
                 {

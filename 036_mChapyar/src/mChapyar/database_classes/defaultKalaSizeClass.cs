@@ -262,9 +262,9 @@ namespace mChapyar.database_classes
         {
             try
             {
-                // The WHERE clause and the SET clause use the same @id value, so the row keeps its
-                // id. The return value is the count of affected rows, 0 when no such id exists.
-                string q = "UPDATE defaultKalaSize SET id=@id,kalaID=@kalaID,width=@width,height=@height,isCM=@isCM,qty=@qty,entryDate=@entryDate,name=@name WHERE id=@id;";
+                // @id only picks the row, as an identity column cannot be updated. The return
+                // value is the count of affected rows, 0 when no such id exists.
+                string q = "UPDATE defaultKalaSize SET kalaID=@kalaID,width=@width,height=@height,isCM=@isCM,qty=@qty,entryDate=@entryDate,name=@name WHERE id=@id;";
                 if (_disableTrigger)
                 {
                     // Same bracketing as in insert: the update sync trigger is off only for this

@@ -273,10 +273,9 @@ public class logFormClass : mainDataBase
 
         try
         {
-            // The statement references both @Id and @id. SQL Server parameter names are compared
-            // case-insensitively under usual collations, so the single @Id value both sets and
-            // selects the row.
-            string sql = "UPDATE logForm SET Id=@Id,uniqeID=@uniqeID,form=@form,text=@text WHERE id=@id";
+            // SQL Server parameter names are compared case-insensitively under usual collations,
+            // so the @Id value selects the row; the identity id itself is not updated.
+            string sql = "UPDATE logForm SET uniqeID=@uniqeID,form=@form,text=@text WHERE id=@id";
 
             SqlCommand com = new SqlCommand(sql, con);
             com.Parameters.AddWithValue("@Id", _Id);

@@ -80,8 +80,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@id", _id);
 
                 openConnection();
-                SqlDataReader sdr = command.ExecuteReader();
-                return InitializeVariables(sdr);
+                using (SqlDataReader sdr = command.ExecuteReader())
+                    return InitializeVariables(sdr);
             }
             catch (Exception ex)
             {
@@ -109,8 +109,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.Add("@height", SqlDbType.Real).Value = _height;
 
                 openConnection();
-                SqlDataReader sdr = command.ExecuteReader();
-                return InitializeVariables(sdr);
+                using (SqlDataReader sdr = command.ExecuteReader())
+                    return InitializeVariables(sdr);
             }
             catch (Exception ex)
             {

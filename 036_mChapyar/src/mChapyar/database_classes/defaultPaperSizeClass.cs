@@ -80,8 +80,8 @@ namespace mChapyar.database_classes
                 SqlCommand sqlCom = GetSqlCommand(Command);
                 sqlCom.Parameters.AddWithValue("@id", _id);
                 openConnection();
-                SqlDataReader x = sqlCom.ExecuteReader();
-                return this.InitializeVariables(x);
+                using (SqlDataReader x = sqlCom.ExecuteReader())
+                    return this.InitializeVariables(x);
             }
             catch (Exception ex)
             {
@@ -105,8 +105,8 @@ namespace mChapyar.database_classes
                 sqlCom.Parameters.Add("@width", System.Data.SqlDbType.Real).Value = _width;
                 sqlCom.Parameters.Add("@height", System.Data.SqlDbType.Real).Value = _height;
                 openConnection();
-                SqlDataReader x = sqlCom.ExecuteReader();
-                return this.InitializeVariables(x);
+                using (SqlDataReader x = sqlCom.ExecuteReader())
+                    return this.InitializeVariables(x);
             }
             catch (Exception ex)
             {

@@ -218,13 +218,13 @@ namespace BELNOREL.ChapyarBT.BUS
                 table.Columns.Add("groupID", typeof(int));
                 table.Columns.Add("fromValue", typeof(decimal));
                 table.Columns.Add("toValue", typeof(decimal));
-                // The four price and percent columns are typed int, so the decimal values assigned
-                // to them are converted when each row is filled; this table must match the columns
+                // The four price and percent columns are typed decimal, so the values assigned to
+                // them keep their fractional part; this table must match the columns
                 // of dbo.[IntervalPricing_Param] in name and order.
-                table.Columns.Add("buyPrice", typeof(int));
-                table.Columns.Add("buyPercent", typeof(int));
-                table.Columns.Add("sellPrice", typeof(int));
-                table.Columns.Add("sellPercent", typeof(int));
+                table.Columns.Add("buyPrice", typeof(decimal));
+                table.Columns.Add("buyPercent", typeof(decimal));
+                table.Columns.Add("sellPrice", typeof(decimal));
+                table.Columns.Add("sellPercent", typeof(decimal));
                 table.Columns.Add("priceGroupID", typeof(int));
                 table.Columns.Add("isDeleted", typeof(bool));
                 table.Columns.Add("personPriceGroupID", typeof(int));
@@ -309,8 +309,8 @@ namespace BELNOREL.ChapyarBT.BUS
                         + "FROM IntervalPricing left join kala on refType = 8 and refID = kala.id "
                         + "left join service on refType = 18 and refID = service.id WHERE 1=1 "
                         + (columnName != "" ? " AND IntervalPricing." + columnName + "=@cn " : "")
-                        + (orderByColumn != "" ? " ORDER BY IntervalPricing." + orderByColumn + " " : "")
-                        + (groupByColumn != "" ? " GROUP BY IntervalPricing." + groupByColumn + " " : "");
+                        + (groupByColumn != "" ? " GROUP BY IntervalPricing." + groupByColumn + " " : "")
+                        + (orderByColumn != "" ? " ORDER BY IntervalPricing." + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(sqlText, con);
                 // @cn is added only when a filter column is given; with no filter the WHERE 1=1
                 // returns every row.
@@ -473,10 +473,9 @@ where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({i
         {
             try
             {
-                // The INSERT returns no result set and has no OUTPUT or SCOPE_IDENTITY, so
-                // ExecuteScalar gets null rather than DBNull and Convert.ToInt32(null) gives 0.
-                // personPriceGroupID is not written here.
-                string sqlText = "INSERT INTO IntervalPricing (priceGroupID,refID,refType,groupID,fromValue,toValue,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@fromValue,@toValue,@buyPrice,@buyPercent,@sellPrice,@sellPercent)";
+                // The INSERT is followed by a SELECT of SCOPE_IDENTITY, so ExecuteScalar gets the
+                // new id. personPriceGroupID is not written here.
+                string sqlText = "INSERT INTO IntervalPricing (priceGroupID,refID,refType,groupID,fromValue,toValue,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@fromValue,@toValue,@buyPrice,@buyPercent,@sellPrice,@sellPercent); SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_disableTrigger)
                 {
                     // The trigger is disabled and re-enabled in the same batch. If the statement

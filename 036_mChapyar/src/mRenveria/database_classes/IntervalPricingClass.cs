@@ -306,8 +306,8 @@ namespace mChapyar.database_classes
                 // whether a WHERE clause already exists.
                 string selectCommand = "SELECT * FROM IntervalPricing WHERE 1=1 " + 
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") + 
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + 
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + 
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(selectCommand, con);
 
                 
@@ -333,7 +333,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string insertCommand = "INSERT INTO IntervalPricing (priceGroupID,refID,refType,groupID,fromValue,toValue,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@fromValue,@toValue,@buyPrice,@buyPercent,@sellPrice,@sellPercent)";
+                string insertCommand = "INSERT INTO IntervalPricing (priceGroupID,refID,refType,groupID,fromValue,toValue,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@fromValue,@toValue,@buyPrice,@buyPercent,@sellPrice,@sellPercent); SELECT CAST(SCOPE_IDENTITY() AS int);";
 
                 if (_disableTrigger)
                 {

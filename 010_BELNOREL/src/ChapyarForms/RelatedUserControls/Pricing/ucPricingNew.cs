@@ -124,10 +124,11 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                     // rows 10 and 20; Value 8 gives the first row 10 and the second row 0. Bands
                     // are taken sorted by FROM_VALUE, the same order in which InitPricing adds rows.
                     decimal remindValue = _Value;
+                    List<IntervalPricingClass> orderedIntervals = CurrentIntervalList.OrderBy(p => p.FROM_VALUE).ToList();
                     int i = 0;
-                    for (i = 0; i < CurrentIntervalList.Count; i++)
+                    for (i = 0; i < orderedIntervals.Count; i++)
                     {
-                        IntervalPricingClass item = CurrentIntervalList.OrderBy(p => p.FROM_VALUE).ElementAt(i);
+                        IntervalPricingClass item = orderedIntervals[i];
 
                         decimal currentIntervalCount = item.TO_VALUE;
 

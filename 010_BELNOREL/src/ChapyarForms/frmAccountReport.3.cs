@@ -244,10 +244,6 @@ namespace BELNOREL.ChapyarForms
             }
             newDgvTransaction.EndUpdate();
 
-            // The filtered row count of this calculation is stored; every later filter change
-            // recomputes the balance column whatever its count.
-            _lastFilteredRowCountForMande = GetFilteredRowCount(newDgvTransaction);
-
             // The toast is shown only when a caller asks for it and a grid filter is active, so
             // plain searches stay quiet.
             if (showFilterRecalculatedToast && HasActiveGridFilter(newDgvTransaction))

@@ -76,8 +76,6 @@ namespace BELNOREL.ChapyarForms
 
         // جلوگیری از جستجوی پشت‌سرهم برای یک شخص در «حساب ردیفی».
         private int _lastAutoSearchedPersonId = -1;
-        // آخرین تعداد ردیف فیلترشده‌ای که مانده برای آن محاسبه/نمایش شده است (برای جلوگیری از تکرار پس از هر تغییر فیلتر)
-        private int _lastFilteredRowCountForMande = -1;
         #endregion
 
         #region Controls
@@ -509,27 +507,14 @@ namespace BELNOREL.ChapyarForms
                     return;
                 }
 
-                var filteredCount = GetFilteredRowCount(newDgvTransaction);
-                // The visible count is recorded, and the balance is recalculated on every filter
-                // change, even when no rows remain or the count matches the last one.
-                _lastFilteredRowCountForMande = filteredCount;
-
+                // The balance is recalculated on every filter change, even when no rows remain or
+                // the visible count matches the last one.
                 // The flag is read and then reset before updating, so at most one toast shows per
                 // filter change.
                 var showToast = _showMandeRecalculatedToastAfterFilter;
                 _showMandeRecalculatedToastAfterFilter = false;
                 this.updateMande(sarfaslCode, columnName, showToast);
             });
-        }
-
-        /// <summary>
-        /// Counts the rows that remain after grid filtering. It returns 0 when the grid, template
-        /// or view is missing.
-        /// </summary>
-        private static int GetFilteredRowCount(RadGridView grid)
-        {
-            var dataView = grid?.MasterTemplate?.DataView as GridDataView;
-            return dataView?.Indexer?.Items?.Count ?? 0;
         }
 
         /// <summary>

@@ -380,7 +380,7 @@ namespace BELNOREL.ChapyarForms
                 // A new random key is made for this search, and every result set, including
                 // statistics, is marked as needing a refresh. The result page is then selected.
                 GuideID = Utility.randomKey();
-                _serviceResultNeedUpdate = _itemResultNeedUpdate = _fileResultNeedUpdate = _processResultNeedUpdate = _statisticsNeddUpdate = true;
+                _serviceResultNeedUpdate = _itemResultNeedUpdate = _fileResultNeedUpdate = _processResultNeedUpdate = _propertyResultNeedUpdate = _statisticsNeddUpdate = true;
                 radPageView1.SelectedPage = pageResult;
             }
             catch (Exception ex)

@@ -24,8 +24,7 @@ namespace BELNOREL.ChapyarForms
 {
     public partial class FrmAdvSearchOrder : RelatedUserControls.MyRadForm
     {
-        private bool _processPagePending;
-        private bool _propertiesPagePending;
+        private bool _propertyResultNeedUpdate;
 
         void ChxShowAll_CheckStateChanged(object sender, EventArgs args)
         {
@@ -526,23 +525,20 @@ namespace BELNOREL.ChapyarForms
                 }
                 else if (radPageView1.SelectedPage == pageOrderItemProcessChanges)
                 {
-                    if (_processResultNeedUpdate || _processPagePending)
+                    if (_processResultNeedUpdate)
                     {
                         Search(searchResultProcess : true);
-                        _propertiesPagePending |= _processResultNeedUpdate;
-                        _processResultNeedUpdate = _processPagePending = false;
+                        _processResultNeedUpdate = false;
                     }
                 }
                 else if (radPageView1.SelectedPage == pageProperties)
                 {
-                    // This page reads and clears the same flag as the process-changes page;
-                    // whichever page opens first clears it and marks the other page as still
-                    // pending, so each page searches once per change of criteria.
-                    if (_processResultNeedUpdate || _propertiesPagePending)
+                    // This page has its own flag, set with the process-changes page's, so each page
+                    // searches once per change of criteria.
+                    if (_propertyResultNeedUpdate)
                     {
                         Search(searchResultProperty : true);
-                        _processPagePending |= _processResultNeedUpdate;
-                        _processResultNeedUpdate = _propertiesPagePending = false;
+                        _propertyResultNeedUpdate = false;
                     }
                 }
                 else if (radPageView1.SelectedPage == pagegeneralStatistics ||

@@ -743,16 +743,13 @@ namespace BELNOREL.ChapyarForms
                     GlobalRegisteryClass.SetValue(Tools.RegistryVariables.TARGET_STORE_ID,
                         cmxStore.SelectedInt);
                     var DBTool = new StockTakingClass();
-                    // GetChanges only tells whether anything changed. The rows written are the
-                    // changed rows of the bound table itself, so AcceptChanges on each of them
-                    // clears its pending change there.
-                    var objectChanges = inventoryDataSet.StockTaking.GetChanges();
+                    // The rows written are the changed rows of the bound table itself, so
+                    // AcceptChanges on each of them clears its pending change there.
+                    var changedRows = inventoryDataSet.StockTaking.Rows.Cast<inventoryDataSet.StockTakingRow>()
+                        .Where(r => r.RowState != DataRowState.Unchanged).ToList();
                     /*save new changes*/
-                    if (objectChanges != null)
+                    if (changedRows.Any())
                     {
-                        var changedRows = inventoryDataSet.StockTaking.Rows.Cast<inventoryDataSet.StockTakingRow>()
-                            .Where(r => r.RowState != DataRowState.Unchanged).ToList();
-
                         _progress.Maximum = changedRows.Count;
                         for (int i = 0; i < changedRows.Count; i++)
                         {

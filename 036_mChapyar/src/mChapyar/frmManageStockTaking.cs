@@ -620,12 +620,11 @@ namespace mChapyar
                     GlobalRegisteryClass.SetValue(BELNOREL.Tools.RegistryVariables.ManageStockTakingStoreID, cmxStore.SelectedInt);
 
                     var stc = new StockTakingClass();
-                    // GetChanges returns null when nothing was added, modified or deleted, and
-                    // then nothing is sent.
-                    System.Data.DataTable changes = inventoryDataSet.StockTaking.GetChanges();
-                    if (changes != null)
+                    // The changed rows of the bound table itself are written; when nothing was
+                    // added, modified or deleted, nothing is sent.
+                    List<inventoryDataSet.StockTakingRow> changesList = inventoryDataSet.StockTaking.Rows.Cast<inventoryDataSet.StockTakingRow>().Where(x => x.RowState != System.Data.DataRowState.Unchanged).ToList();
+                    if (changesList.Any())
                     {
-                        List<inventoryDataSet.StockTakingRow> changesList = inventoryDataSet.StockTaking.Rows.Cast<inventoryDataSet.StockTakingRow>().Where(x => x.RowState != System.Data.DataRowState.Unchanged).ToList();
                         progress.Maximum = changesList.Count;
                         for (int i = 0; i < changesList.Count; i++)
                         {

@@ -311,20 +311,8 @@ namespace BELNOREL.UserControls
                 // The loop above re-enabled both date pickers, so the whole-period state is
                 // applied again to keep them disabled when that box is checked.
                 ChxWholePeriod_ToggleStateChanged(this, new Telerik.WinControls.UI.StateChangedEventArgs(chxWholePeriod.ToggleState));
-                if (progressBar.InvokeRequired)
-                {
-                    // The reset is posted to the UI thread when this runs on another thread.
-                    // Because BeginInvoke is asynchronous, ProcessIsRunning can still read true
-                    // until the posted call runs.
-                    progressBar.BeginInvoke(new Action(() =>
-                    {
-                        progressBar.Value1 = 0;
-                    }));
-                }
-                else
-                {
-                    progressBar.Value1 = 0;
-                }
+                // Every caller runs on the UI thread (OnCompleted posts its call there).
+                progressBar.Value1 = 0;
             }
         }
         public void OnNext(ProgressBarVO value)

@@ -211,9 +211,11 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSql, con);
                 cmd.Parameters.AddWithValue("@id", _id);
                 openConnection();
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-                // initDetail is passed through, but InitializeVariables ignores it.
-                return this.InitializeVariables(sdr, true, initDetail);
+                using (System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader())
+                {
+                    // initDetail is passed through, but InitializeVariables ignores it.
+                    return this.InitializeVariables(sdr, true, initDetail);
+                }
             }
             catch (Exception ex)
             {
@@ -297,7 +299,8 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 string strSql = "INSERT INTO LithographyNew " +
                     "(name,width,height,vahedID,vahedName,description,entryDate,modifyDate,printVahedID)" +
-                    " VALUES (@name,@width,@height,@vahedID,@vahedName,@description,@entryDate,@modifyDate,@printVahedID)";
+                    " VALUES (@name,@width,@height,@vahedID,@vahedName,@description,@entryDate,@modifyDate,@printVahedID);" +
+                    " SELECT SCOPE_IDENTITY()";
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSql, con);
                 cmd.Parameters.AddWithValue("@name", _name);
                 cmd.Parameters.AddWithValue("@width", _width);
@@ -312,8 +315,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@printVahedID", _printVahedID);
                 openConnection();
                 var identityRetObj = cmd.ExecuteScalar();
-                // ExecuteScalar on a plain INSERT returns the first column of the first result
-                // set. A DBNull result maps to -1, which is also the value returned on error.
+                // ExecuteScalar returns the identity selected after the INSERT. A DBNull result
+                // maps to -1, which is also the value returned on error.
                 int returnVal = identityRetObj == DBNull.Value ? -1 : Convert.ToInt32(identityRetObj);
                 return returnVal;
             }

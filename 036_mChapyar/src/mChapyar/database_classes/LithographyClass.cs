@@ -204,8 +204,8 @@ public class LithographyClass : mainDataBase, IStoreStuff
             com.Parameters.AddWithValue("@id", _id);
 
             openConnection();
-            var sdr = com.ExecuteReader();
-            return InitializeVariables(sdr, true, initDetail);
+            using (var sdr = com.ExecuteReader())
+                return InitializeVariables(sdr, true, initDetail);
         }
         catch (Exception E)
         {
@@ -313,8 +313,8 @@ public class LithographyClass : mainDataBase, IStoreStuff
     #region insert
 
     /// <summary>
-    /// Returns the new id, or -1 on failure. The SQL has no OUTPUT clause, so ExecuteScalar yields
-    /// null rather than DBNull, and Convert.ToInt32(null) returns 0.
+    /// Returns the new id, or -1 on failure. The batch selects SCOPE_IDENTITY() after the INSERT,
+    /// so ExecuteScalar yields the new row's id.
     /// </summary>
     public int insert(string _name, decimal _width, decimal
                           _height, int _vahedID, string _vahedName, int _printVahedID,
@@ -325,7 +325,7 @@ public class LithographyClass : mainDataBase, IStoreStuff
         try
         {
             string sql =
-                "INSERT INTO LithographyNew (name,width,height,vahedID,vahedName,description,entryDate,modifyDate,printVahedID) VALUES (@name,@width,@height,@vahedID,@vahedName,@description,@entryDate,@modifyDate,@printVahedID)";
+                "INSERT INTO LithographyNew (name,width,height,vahedID,vahedName,description,entryDate,modifyDate,printVahedID) VALUES (@name,@width,@height,@vahedID,@vahedName,@description,@entryDate,@modifyDate,@printVahedID); SELECT SCOPE_IDENTITY()";
 
             var com = new SqlCommand(sql, con);
             com.Parameters.AddWithValue("@name", _name);

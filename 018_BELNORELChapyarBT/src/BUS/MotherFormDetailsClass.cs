@@ -322,6 +322,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand myCommand = new SqlCommand(sqlCommnd, con);
                 if (columnName != "")
                     myCommand.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 SqlDataReader sdr = myCommand.ExecuteReader();
                 return sdr;
             }

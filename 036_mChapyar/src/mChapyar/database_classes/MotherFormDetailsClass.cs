@@ -368,6 +368,7 @@ namespace mChapyar.database_classes
 
         // The reader is returned still open. The caller reads it and is responsible for closing
         // it.
+        openConnection();
         SqlDataReader _sdr = _cmd.ExecuteReader();
         return _sdr;
       }

@@ -529,6 +529,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 string sql = @"INSERT INTO OrderItemLithographyNew (orderID,orderItemID,orderItemCaption,lithographyID,lithographyName,zinkPreparationType,width,height,description,qty,tiraj,vahedPrice,overallPrice,havePartner,partnerID,vahedBuyPrice,overallBuyPrice,vahedPrintPrice,overallPrintPrice,printHavePartner,printPartnerID,printBuyPrice,printOverallBuyPrice,entryDate,modifyDate,zinkDiscountPercent,zinkDiscount,printDiscountPercent,printDiscount) VALUES (@orderID,@orderItemID,@orderItemCaption,@lithographyID,@lithographyName,@zinkPreparationType,@width,@height,@description,@qty,@tiraj,@vahedPrice,@overallPrice,@havePartner,@partnerID,@vahedBuyPrice,@overallBuyPrice,@vahedPrintPrice,@overallPrintPrice,@printHavePartner,@printPartnerID,@printBuyPrice,@printOverallBuyPrice,@entryDate,@modifyDate,@zinkDiscountPercent,@zinkDiscount,@printDiscountPercent,@printDiscount);";
+                sql += " SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_disableTrigger)
                 {
                     // The disable and enable statements wrap the insert in one batch, so the sync
@@ -676,7 +677,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
                 SqlCommand cmd = new SqlCommand(sql, con);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();

@@ -744,7 +744,7 @@ public SqlDataReader selectRelToColumn(string columnName = "", object value = nu
         {
             try
             {
-                string strSql = "INSERT INTO OrderItemLithographyNew (orderID,orderItemID,orderItemCaption,lithographyID,lithographyName,zinkPreparationType,width,height,description,qty,tiraj,vahedPrice,overallPrice,havePartner,partnerID,vahedBuyPrice,overallBuyPrice,vahedPrintPrice,overallPrintPrice,printHavePartner,printPartnerID,printBuyPrice,printOverallBuyPrice,entryDate,modifyDate,zinkDiscountPercent,zinkDiscount,printDiscountPercent,printDiscount) VALUES (@orderID,@orderItemID,@orderItemCaption,@lithographyID,@lithographyName,@zinkPreparationType,@width,@height,@description,@qty,@tiraj,@vahedPrice,@overallPrice,@havePartner,@partnerID,@vahedBuyPrice,@overallBuyPrice,@vahedPrintPrice,@overallPrintPrice,@printHavePartner,@printPartnerID,@printBuyPrice,@printOverallBuyPrice,@entryDate,@modifyDate,@zinkDiscountPercent,@zinkDiscount,@printDiscountPercent,@printDiscount);";
+                string strSql = "INSERT INTO OrderItemLithographyNew (orderID,orderItemID,orderItemCaption,lithographyID,lithographyName,zinkPreparationType,width,height,description,qty,tiraj,vahedPrice,overallPrice,havePartner,partnerID,vahedBuyPrice,overallBuyPrice,vahedPrintPrice,overallPrintPrice,printHavePartner,printPartnerID,printBuyPrice,printOverallBuyPrice,entryDate,modifyDate,zinkDiscountPercent,zinkDiscount,printDiscountPercent,printDiscount) VALUES (@orderID,@orderItemID,@orderItemCaption,@lithographyID,@lithographyName,@zinkPreparationType,@width,@height,@description,@qty,@tiraj,@vahedPrice,@overallPrice,@havePartner,@partnerID,@vahedBuyPrice,@overallBuyPrice,@vahedPrintPrice,@overallPrintPrice,@printHavePartner,@printPartnerID,@printBuyPrice,@printOverallBuyPrice,@entryDate,@modifyDate,@zinkDiscountPercent,@zinkDiscount,@printDiscountPercent,@printDiscount); SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_disableTrigger)
                 {
                     // When asked, the insert runs in one batch between DISABLE and ENABLE of
@@ -787,11 +787,8 @@ public SqlDataReader selectRelToColumn(string columnName = "", object value = nu
 				cmd.Parameters.AddWithValue("@printDiscountPercent", _printDiscountPercent);
 				cmd.Parameters.AddWithValue("@printDiscount", _printDiscount);
                 openConnection();
-                // The INSERT statement selects nothing, so ExecuteScalar gets no value back.
-                // Unless a trigger on the table returns a result set, it yields null rather than
-                // DBNull. Convert.ToInt32(null) then gives 0, so callers can only count on -1
-                // meaning the insert failed or returned DBNull. The new row's id is not returned
-                // here.
+                // The batch selects SCOPE_IDENTITY() after the INSERT, so ExecuteScalar gets the
+                // new row's id.
                 object _retVal = cmd.ExecuteScalar();
                 // A DBNull result maps to -1, the same value the catch block returns on an
                 // exception.
@@ -915,9 +912,8 @@ return -1;
                 }
                 SqlCommand cmd = new SqlCommand(strSql, con);
                 cmd.Parameters.AddWithValue("@id", _id);
-                // A null value is passed as it is, not changed to DBNull.Value. This differs from
-                // updateColumnRelateToColumn.
-                cmd.Parameters.AddWithValue("@cn", value);
+                // A null value is sent as DBNull.Value, as in updateColumnRelateToColumn.
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(""));
                 openConnection();
                 int retVal = cmd.ExecuteNonQuery();

@@ -230,6 +230,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // it only then.
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 // The reader is handed back still open, so the caller must read and dispose it.
                 return sdr;

@@ -130,10 +130,10 @@ namespace BELNOREL.ChapyarBT.BUS
             DT.Columns.Add("groupID", typeof(int));
             DT.Columns.Add("propertyID", typeof(int));
             DT.Columns.Add("addOrDecrease", typeof(int));
-            DT.Columns.Add("buyPrice", typeof(int));
-            DT.Columns.Add("buyPercent", typeof(int));
-            DT.Columns.Add("sellPrice", typeof(int));
-            DT.Columns.Add("sellPercent", typeof(int));
+            DT.Columns.Add("buyPrice", typeof(decimal));
+            DT.Columns.Add("buyPercent", typeof(decimal));
+            DT.Columns.Add("sellPrice", typeof(decimal));
+            DT.Columns.Add("sellPercent", typeof(decimal));
             DT.Columns.Add("priceGroupID", typeof(int));
             DT.Columns.Add("isZarib", typeof(bool));
             DT.Columns.Add("propertyValue", typeof(byte[]));

@@ -231,14 +231,14 @@ namespace BELNOREL.ChapyarBT.BUS
                 // "WHERE 1=1" lets the optional "AND column=@cn" be appended without checking
                 // whether a WHERE clause already exists. With all defaults, every row is returned.
                 string cmdstr = "SELECT * FROM ReportColumns WHERE 1=1 " + (columnName != "" ? " AND "+columnName+"=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")+
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")+
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
                     ;
                 SqlCommand cmd = new SqlCommand(cmdstr, con);
                 // @cn is added only when a column filter was given, since the SQL text refers to
                 // it only in that case.
                 if (columnName != "")
-                    cmd.Parameters.AddWithValue("@cn", value);
+                    cmd.Parameters.AddWithValue("@cn", value == null ? DBNull.Value : value);
                  // The caller owns the returned reader and must close it. The connection is left
                  // as it is for the same reason.
                  SqlDataReader sdr = cmd.ExecuteReader();
@@ -258,7 +258,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 // id is not in the column list, so the database assigns it.
-                string cmdstr = "INSERT INTO ReportColumns (printTemplateID,factorColumnID,aliasName,printPriority,showSum,showCount,reportID) VALUES (@printTemplateID,@factorColumnID,@aliasName,@printPriority,@showSum,@showCount,@reportID);";
+                string cmdstr = "INSERT INTO ReportColumns (printTemplateID,factorColumnID,aliasName,printPriority,showSum,showCount,reportID) VALUES (@printTemplateID,@factorColumnID,@aliasName,@printPriority,@showSum,@showCount,@reportID); SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_disableTrigger)
                 {
                     // The trigger is turned off and back on inside the same batch, so only this
@@ -357,7 +357,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
                 SqlCommand cmd = new SqlCommand(cmdstr, con);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value == null ? DBNull.Value : value);
                 openConnection();
                 return cmd.ExecuteNonQuery();
 
@@ -493,7 +493,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmdstr += " ENABLE TRIGGER ReportColumns_delete_syncID ON ReportColumns;";
                 }
                 SqlCommand cmd = new SqlCommand(cmdstr, con);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value == null ? DBNull.Value : value);
                 openConnection();
                 return cmd.ExecuteNonQuery() > 0;
 

@@ -316,15 +316,15 @@ SELECT LTRIM(RTRIM(rollSpool)) FROM orderItems WHERE rollSpool IS NOT NULL AND L
                     return new RollSpoolChoice { Id = Convert.ToInt32(existing), SpoolNo = name, LastCreated = false };
 
                 SqlCommand ins = GetSqlCommand(
-                    "INSERT INTO rollSpool(spoolNo, description, entryDate) VALUES(@s, @d, GETDATE())",
+                    "INSERT INTO rollSpool(spoolNo, description, entryDate) VALUES(@s, @d, GETDATE()); SELECT CAST(SCOPE_IDENTITY() AS int)",
                     CommandType.Text);
                 ins.Parameters.Add("@s", SqlDbType.NVarChar, 50).Value = name;
                 ins.Parameters.Add("@d", SqlDbType.NVarChar, 500).Value =
                     desc.Length == 0 ? (object)DBNull.Value : desc;
-                ins.ExecuteNonQuery();
+                object newId = ins.ExecuteScalar();
                 return new RollSpoolChoice
                 {
-                    Id = ScopeIdentity(),
+                    Id = newId == null || newId == DBNull.Value ? 0 : Convert.ToInt32(newId),
                     SpoolNo = name,
                     LastCreated = true,
                     Created = DateTime.Now
@@ -489,7 +489,7 @@ WHERE oi.id IN (" + JoinIds(orderItemIds) + ")",
         {
             string spool = (spoolNo ?? "").Trim();
             SqlCommand cmd = GetSqlCommand(
-                "INSERT INTO orderItemRollUse(orderItemID, processID, spoolNo, usedAmount, isDeleted) VALUES(@i,@p,@s,@a,0)",
+                "INSERT INTO orderItemRollUse(orderItemID, processID, spoolNo, usedAmount, isDeleted) VALUES(@i,@p,@s,@a,0); SELECT CAST(SCOPE_IDENTITY() AS int)",
                 CommandType.Text);
             cmd.Parameters.Add("@i", SqlDbType.Int).Value = orderItemId;
             cmd.Parameters.Add("@p", SqlDbType.Int).Value = processId;
@@ -498,10 +498,10 @@ WHERE oi.id IN (" + JoinIds(orderItemIds) + ")",
             openConnection();
             try
             {
-                cmd.ExecuteNonQuery();
-                // The new use id is read before the context query so SCOPE_IDENTITY still refers
+                // The new use id is returned by the INSERT batch itself, so SCOPE_IDENTITY refers
                 // to this INSERT.
-                int rollUseId = ScopeIdentity();
+                object newId = cmd.ExecuteScalar();
+                int rollUseId = newId == null || newId == DBNull.Value ? 0 : Convert.ToInt32(newId);
                 int orderId;
                 string factorId, kalaName, processName, flowName;
                 ReadUseContext(orderItemId, processId, out orderId, out factorId, out kalaName, out processName, out flowName);

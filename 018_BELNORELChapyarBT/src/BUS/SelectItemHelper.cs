@@ -68,10 +68,10 @@ namespace BELNOREL.ChapyarBT.BUS
                 // compares against "".
                 sqlCommand.Parameters.AddWithValue("@WhereFieldValue", WhereFieldValue ?? string.Empty);
             }
-            // The reader is left open after the loop, so the connection stays in use once the list
-            // is returned.
+            // The reader is disposed after the loop, which also closes the connection once the list
+            // is built.
             openConnection();
-            SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+            using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection))
             while (sqlDataReader.Read())
             {
                 SelectItemHelper SelectItemHelper = new SelectItemHelper();
@@ -107,7 +107,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
             SqlCommand sqlCommand = GetSqlCommand(sql, CommandType.Text);
             openConnection();
-            SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+            using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection))
             while (sqlDataReader.Read())
             {
                 SelectItemHelper SelectItemHelper = new SelectItemHelper();
@@ -151,7 +151,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 sqlCommand.Parameters.AddWithValue("@Condition" + i, (object)conditionList[conditionKeys[i]] ?? DBNull.Value);
             }
             openConnection();
-            SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+            using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection))
             while (sqlDataReader.Read())
             {
                 SelectItemHelper SelectItemHelper = new SelectItemHelper();

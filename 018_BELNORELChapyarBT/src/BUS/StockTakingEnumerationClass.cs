@@ -241,15 +241,23 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "" && !Enum.GetNames(typeof(StockTakingEnumerationEnum)).Any(t => t.ToLower() == columnName.ToLower()))
                     return null;
 
+                if (orderByColumn != "" && !Enum.GetNames(typeof(StockTakingEnumerationEnum)).Any(t => t.ToLower() == orderByColumn.ToLower()))
+                    return null;
+
+                if (groupByColumn != "" && !Enum.GetNames(typeof(StockTakingEnumerationEnum)).Any(t => t.ToLower() == groupByColumn.ToLower()))
+                    return null;
+
                 string sqlTxt = "SELECT * FROM StockTakingEnumeration WHERE 1=1 "
                     + (columnName != "" ? (" AND " + columnName + "=@cn ") : "")
-                    + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "")
-                    + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "");
+                    + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "")
+                    + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "");
 
                 SqlCommand cmd = new SqlCommand(sqlTxt, con);
 
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
+
+                this.openConnection();
 
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;

@@ -207,19 +207,19 @@ namespace mChapyar.database_classes
 
                 string query;
 
-                // WHERE 1=1 lets the optional AND be added without a special case. ORDER BY is
-                // placed before GROUP BY here, so passing both gives SQL Server text in the wrong
-                // clause order.
+                // WHERE 1=1 lets the optional AND be added without a special case. GROUP BY is
+                // placed before ORDER BY, the clause order SQL Server expects.
                 query = "SELECT * FROM StockTakingEnumeration WHERE 1=1 " +
                     ((columnName != "") ? " AND " + columnName + "=@cn " : "") +
-                    ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") +
-                    ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
+                    ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "") +
+                    ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand selecter = new SqlCommand(query, con);
                 if (columnName != "") selecter.Parameters.AddWithValue("@cn", value);
 
-                // The connection is neither opened nor closed here, so it must already be open,
-                // and the caller owns the reader it gets back.
+                // The connection is opened here but not closed, and the caller owns the reader it
+                // gets back.
+                openConnection();
                 SqlDataReader sdr = selecter.ExecuteReader();
                 return sdr;
 

@@ -448,6 +448,7 @@ SqlCommand command = new SqlCommand(q, con);
 // that case; a null value is passed as it stands.
 if(columnName!="") command.Parameters.AddWithValue("@cn", value);
 #endregion
+openConnection();
 SqlDataReader sdr = command.ExecuteReader();
 
 // The open reader is handed back to the caller, who then owns reading and closing it; this method

@@ -248,8 +248,8 @@ namespace BELNOREL.ChapyarBT.BUS
         }
         /// <summary>
         /// Returns -1 when the column name is unknown, instead of throwing as SelectRelToColumn
-        /// does. Otherwise it returns the affected row count. A null value is sent without DBNull
-        /// conversion, unlike UpdateColumnRelateToColumn.
+        /// does. Otherwise it returns the affected row count. A null value is sent as DBNull,
+        /// as in UpdateColumnRelateToColumn.
         /// </summary>
         public int UpdateColumn(int id, string columnName, object value)
         {
@@ -262,7 +262,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand cmd = new SqlCommand(query, con);
                 cmd.Parameters.AddWithValue("@id", id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 openConnection();
                 int result = cmd.ExecuteNonQuery();
                 return result;

@@ -168,18 +168,22 @@ namespace BELNOREL.ChapyarBT.BUS
         {
         	try
         	{
-        		// Only the filter column is checked against the enum names, case-insensitively;
-        		// the order and group column names are pasted into the SQL as given.
+        		// The filter, order and group column names are all checked against the enum names,
+        		// case-insensitively, before being pasted into the SQL.
         		if(columnName!="" && Enum.GetNames(typeof(UsingMaterialSanadMaterialsEnum)).FirstOrDefault((f)=>f.ToLower()==columnName.ToLower())==null)
         			throw new ArgumentException("Invalid column name","columnName");
+        		if(orderByColumn!="" && Enum.GetNames(typeof(UsingMaterialSanadMaterialsEnum)).FirstOrDefault((f)=>f.ToLower()==orderByColumn.ToLower())==null)
+        			throw new ArgumentException("Invalid column name","orderByColumn");
+        		if(groupByColumn!="" && Enum.GetNames(typeof(UsingMaterialSanadMaterialsEnum)).FirstOrDefault((f)=>f.ToLower()==groupByColumn.ToLower())==null)
+        			throw new ArgumentException("Invalid column name","groupByColumn");
         		// "WHERE 1=1" lets the optional filter always start with AND. With columnName
         		// "kalaID" and orderByColumn "price", the text becomes "... WHERE 1=1 AND
-        		// kalaID=@cn ORDER BY price". GROUP BY is appended after ORDER BY, so SQL Server
-        		// rejects a call that gives both.
-        		string Qu="SELECT * FROM usingMaterialSanad_Materials WHERE 1=1 "
+        		// kalaID=@cn ORDER BY price". GROUP BY is placed before ORDER BY, and a grouped
+        		// query selects only the grouping column.
+        		string Qu="SELECT "+(groupByColumn!=""?groupByColumn:"*")+" FROM usingMaterialSanad_Materials WHERE 1=1 "
         		+(columnName!=""?" AND "+columnName+"=@cn ":"")
-        		+(orderByColumn!=""?" ORDER BY "+orderByColumn+" ":"")
-        		+(groupByColumn!=""?" GROUP BY "+groupByColumn+" ":"");
+        		+(groupByColumn!=""?" GROUP BY "+groupByColumn+" ":"")
+        		+(orderByColumn!=""?" ORDER BY "+orderByColumn+" ":"");
         		SqlCommand comm=new SqlCommand(Qu,con);
         		// A null value passed to AddWithValue gives a parameter with no value, and the
         		// command then fails; it is not turned into DBNull.

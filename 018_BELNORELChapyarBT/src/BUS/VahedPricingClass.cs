@@ -321,7 +321,8 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 string cmdText = "INSERT INTO VahedPricing (priceGroupID,refID,refType,groupID,vahedID,buyPrice,buyPercent,sellPrice,sellPercent) " +
                 " VALUES" +
-                " (@priceGroupID,@refID,@refType,@groupID,@vahedID,@buyPrice,@buyPercent,@sellPrice,@sellPercent);";
+                " (@priceGroupID,@refID,@refType,@groupID,@vahedID,@buyPrice,@buyPercent,@sellPrice,@sellPercent);" +
+                " SELECT SCOPE_IDENTITY();";
                 // The sync trigger is disabled and enabled again in the same batch. If the insert
                 // fails between the two, the enable statement may not run.
                 if (_disableTrigger)
@@ -341,9 +342,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@sellPercent", _sellPercent);
 
                 openConnection();
-                // ExecuteScalar returns the first column of the first result set. The INSERT text
-                // here does not select a new id, so the value it gives depends on what the
-                // database returns.
+                // ExecuteScalar returns the first column of the first result set. The batch
+                // selects SCOPE_IDENTITY() after the INSERT, so the value is the new row's id.
                 var obj = cmd.ExecuteScalar();
                 // A DBNull result is turned into -1; a null reference is passed to
                 // Convert.ToInt32, which gives 0.

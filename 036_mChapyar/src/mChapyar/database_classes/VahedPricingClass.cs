@@ -319,7 +319,7 @@ namespace mChapyar.database_classes
         }
 
         /// <summary>
-        /// Writes a new row. The new row's id is not among the values passed in.
+        /// Writes a new row and returns its id, which is not among the values passed in.
         /// </summary>
         public int insert(int _priceGroupID, int _refID, int _refType, int _groupID, int _vahedID, decimal _buyPrice, decimal _buyPercent, decimal _sellPrice, decimal _sellPercent, bool _disableTrigger = false)
         {
@@ -327,7 +327,7 @@ namespace mChapyar.database_classes
             try
             {
                 string q = @"INSERT INTO VahedPricing (priceGroupID,refID,refType,groupID,vahedID,buyPrice,buyPercent,sellPrice,sellPercent) 
-                    VALUES (@priceGroupID,@refID,@refType,@groupID,@vahedID,@buyPrice,@buyPercent,@sellPrice,@sellPercent);";
+                    VALUES (@priceGroupID,@refID,@refType,@groupID,@vahedID,@buyPrice,@buyPercent,@sellPrice,@sellPercent); SELECT SCOPE_IDENTITY();";
                 // The DISABLE and ENABLE statements wrap the INSERT in the same command text. Both
                 // run in the one ExecuteScalar call, so the sync trigger is skipped only for this
                 // row.

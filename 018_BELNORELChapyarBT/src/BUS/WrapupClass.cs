@@ -409,8 +409,8 @@ namespace BELNOREL.ChapyarBT.BUS
         /// <summary>
         /// Returns the definitions due at _datetime. A definition is skipped when it has any log
         /// entry with status Added, or when its latest Prepared entry is less than one period old
-        /// (24 hours, 7 days, or 30 days for the end of the month). Otherwise it is due once the
-        /// time of day reaches its scheduled time, and only on its weekday for weekly definitions,
+        /// (24 hours or 7 days), or lies in the current Persian month for end-of-month ones.
+        /// Otherwise it is due once the time of day reaches its scheduled time, and only on its weekday for weekly definitions,
         /// or only on the last Persian day of the month for end-of-month ones.
         /// </summary>
         public List<WrapupClass> GetValidWrapupWithDate(DateTime _datetime)
@@ -491,7 +491,8 @@ namespace BELNOREL.ChapyarBT.BUS
                                 }
                             case ScheduleDayTypeEnum.EndOfMonth:
                                 {
-                                    if (tp.TotalDays < 30)
+                                    System.Globalization.PersianCalendar pcLast = new System.Globalization.PersianCalendar();
+                                    if (pcLast.GetYear(lastPreparedExportedItem.ENTRY_DATE) == pcLast.GetYear(dt) && pcLast.GetMonth(lastPreparedExportedItem.ENTRY_DATE) == pcLast.GetMonth(dt))
                                     {
                                         continue;
                                     }

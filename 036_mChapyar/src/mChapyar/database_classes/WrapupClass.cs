@@ -433,7 +433,7 @@ namespace mChapyar.database_classes
         /// Returns the stored reports that are due at the given moment. A report is skipped while
         /// any of its log entries still has the Added status. If it has Prepared entries, the
         /// newest one by ENTRY_DATE must be old enough: at least 24 hours for Daily, 7 days for
-        /// Weekly, 30 days for EndOfMonth. The report must also be on its scheduled day, with the
+        /// Weekly, and in an earlier Persian month for EndOfMonth. The report must also be on its scheduled day, with the
         /// clock at or past its hour and minute.
         /// </summary>
         public List<WrapupClass> GetValidWrapupWithDate(DateTime _datetime)
@@ -515,9 +515,10 @@ namespace mChapyar.database_classes
                                    continue;
                                break;
                            case ScheduleDayTypeEnum.EndOfMonth:
-                               // Persian months have 29 to 31 days. The 30 day gap is measured
-                               // from the last run, not from the month boundary.
-                               if ( ts.TotalDays < 30)
+                               // Persian months have 29 to 31 days, so the last run must lie in
+                               // an earlier Persian month rather than a fixed number of days back.
+                               PersianCalendar pcLast=new PersianCalendar();
+                               if (pcLast.GetYear(lastWrapupLog.ENTRY_DATE)==pcLast.GetYear(currDateTime) && pcLast.GetMonth(lastWrapupLog.ENTRY_DATE)==pcLast.GetMonth(currDateTime))
                                    continue;
                                break;
                            default:

@@ -132,8 +132,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = GetSqlCommand(strSql, System.Data.CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
                 openConnection();
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-                return InitializeVariables(sdr);
+                using (System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader())
+                    return InitializeVariables(sdr);
             }
             catch (Exception ex)
             {
@@ -152,8 +152,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = GetSqlCommand(strSql, System.Data.CommandType.Text);
                 cmd.Parameters.AddWithValue("@userID", _userID);
                 openConnection();
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-                return InitializeVariables(sdr);
+                using (System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader())
+                    return InitializeVariables(sdr);
             }
             catch (Exception ex)
             {

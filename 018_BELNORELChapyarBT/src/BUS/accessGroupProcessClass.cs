@@ -455,7 +455,7 @@ namespace BELNOREL.ChapyarBT.BUS
         public void setDefaultOption()
         {
             AllowEditOrder = defaultallow_edit_order;
-            SendAlert = defaultSendAlert;
+            SENDALERT = defaultSendAlert;
         }
 
 

@@ -514,11 +514,13 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
                 else if (select(_accessGroupID, _permissionID))
                 {
-                    update(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword);
+                    if (update(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword) == -1)
+                        return false;
                 }
                 else
                 {
-                    insert(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword);
+                    if (insert(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword) == -1)
+                        return false;
                 }
 
                 return true;

@@ -400,11 +400,13 @@ namespace mChapyar.database_classes
                 // row found, or -1 and false values.
                 if (select(_accessGroupID, _permissionID))
                 {
-                    update(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword);
+                    if (update(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword) == -1)
+                        return false;
                 }
                 else
                 {
-                    insert(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword);
+                    if (insert(_accessGroupID, _permissionID, _allowUse, _insert, _edit, _delete, _print, _askPassword) == -1)
+                        return false;
                 }
                 return true;
             }

@@ -411,14 +411,14 @@ namespace BELNOREL.ChapyarBT.BUS
                 // This reloads the account before the update so that the three ledger codes used
                 // below are known. select closes the connection by default, so the connection is
                 // opened again on the next line.
-                this.select(_id);
+                bool found = this.select(_id);
                 this.openConnection();
                 int ret = sqlComm.ExecuteNonQuery();
                 // Ledger links are removed only when the column name matches exactly, case
                 // included. A differently cased name still passes the check above but skips this
                 // block. value must be a boxed bool here, or the cast throws after the row has
                 // already been updated.
-                if (columnName == bankAccountEnum.isDelete.ToString() && (Boolean)value == true)
+                if (found && columnName == bankAccountEnum.isDelete.ToString() && (Boolean)value == true)
                 {
                     sarfaslClass sc = new sarfaslClass();
                     sc.con = this.con;

@@ -59,11 +59,11 @@ namespace BELNOREL.ChapyarBT.BUS
 				SqlCommand cmd = GetSqlCommand(queryString, CommandType.Text);
 				cmd.Parameters.AddWithValue("@id", _id);
 				
-				// The reader is not closed here; with _dontClose true the connection stays open
+				// The reader is closed here; with _dontClose true the connection stays open
 				// for the caller to close.
 				openConnection();
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return InitializeVariables(sdr, true);
+				using (SqlDataReader sdr = cmd.ExecuteReader())
+					return InitializeVariables(sdr, true);
             }
             catch (Exception ex)
             {
@@ -138,8 +138,8 @@ namespace BELNOREL.ChapyarBT.BUS
 				{
 					// A fixed id is written into the SQL text rather than passed as a parameter;
 					// with _id = 5 the text reads "INSERT INTO banks (id,name,memo,entryDate)
-					// VALUES (5,@name,@memo,@entryDate);".
-					string queryString = "INSERT INTO banks (" + (_id != -1 ? "id," : "") + "name,memo,entryDate) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@name,@memo,@entryDate);";
+					// VALUES (5,@name,@memo,@entryDate); SELECT SCOPE_IDENTITY();".
+					string queryString = "INSERT INTO banks (" + (_id != -1 ? "id," : "") + "name,memo,entryDate) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@name,@memo,@entryDate); SELECT SCOPE_IDENTITY();";
 					if (_id != -1)
 					{
 						//to insert id manually
@@ -160,8 +160,8 @@ namespace BELNOREL.ChapyarBT.BUS
 					cmd.Parameters.AddWithValue("@entryDate", _entryDate);
 					openConnection();
 					// ExecuteScalar returns the first column of the first row of the first result
-					// set; a plain INSERT returns no rows, so the value is null here, not DBNull,
-					// and Convert.ToInt32(null) gives 0, not -1.
+					// set, here the SCOPE_IDENTITY value; it is DBNull when no identity value
+					// was made, and then -1 is returned.
 					var id_ = cmd.ExecuteScalar();
 					int insertedId = id_ == DBNull.Value ? -1 : Convert.ToInt32(id_);
 					return insertedId;

@@ -113,6 +113,7 @@ namespace mChapyar.database_classes
                 string cmdStr = "SELECT * FROM callLog WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
                 SqlCommand cmd = GetSqlCommand(cmdStr);
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 SqlDataReader dr = cmd.ExecuteReader();
                 return dr;
             }

@@ -346,10 +346,13 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 int response = cmd.ExecuteNonQuery();
 
-                // Removing old sarfasl
+                // Removing old sarfasl: both on marking the cash deleted, each on changing its code
                 var sarfaslCl = new sarfaslClass();
-                sarfaslCl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), this.SARFASL_CODE);
-                sarfaslCl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), this.SARFASL_CODE2);
+                bool deleting = columnName.ToLower() == cashEnum.isDelete.ToString().ToLower() && Equals(value, true);
+                if (deleting || columnName.ToLower() == cashEnum.sarfaslCode.ToString().ToLower() && !Equals(value, this.SARFASL_CODE))
+                    sarfaslCl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), this.SARFASL_CODE);
+                if (deleting || columnName.ToLower() == cashEnum.sarfaslCode2.ToString().ToLower() && !Equals(value, this.SARFASL_CODE2))
+                    sarfaslCl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), this.SARFASL_CODE2);
 
                 return response;
             }

@@ -284,11 +284,15 @@ namespace mChapyar.database_classes {
 
                 int val = cmd.ExecuteNonQuery();
 
-                // Removes sarfasl rows matching the two codes loaded by the select above. This
-                // happens after the cash row is updated.
+                // Removes sarfasl rows matching the codes loaded by the select above, after the
+                // cash row is updated: both when the cash is marked deleted, each when its code
+                // changes.
                 sarfaslClass srfsl = new sarfaslClass();
-                srfsl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE);
-                srfsl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE2);
+                bool deleting = columnName.ToLower() == cashEnum.isDelete.ToString().ToLower() && Equals(value, true);
+                if (deleting || columnName.ToLower() == cashEnum.sarfaslCode.ToString().ToLower() && !Equals(value, SARFASL_CODE))
+                    srfsl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE);
+                if (deleting || columnName.ToLower() == cashEnum.sarfaslCode2.ToString().ToLower() && !Equals(value, SARFASL_CODE2))
+                    srfsl.deleteRelToColumn(sarfaslEnum.sarfaslCode.ToString(), SARFASL_CODE2);
 
                 return val;
             } catch (Exception e) {

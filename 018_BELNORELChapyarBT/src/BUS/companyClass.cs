@@ -146,7 +146,7 @@ namespace BELNOREL.ChapyarBT.BUS
 		
 		#region "select"
 		/// <summary>
-		/// The reader is not closed here. _dontClose leaves the connection open after the read.
+		/// The reader is closed after the read. _dontClose leaves the connection open after the read.
 		/// </summary>
 		public bool select(int _id, bool _dontClose = false)
 		{
@@ -156,8 +156,8 @@ namespace BELNOREL.ChapyarBT.BUS
 				SqlCommand cmd = GetSqlCommand(sqlStr, CommandType.Text);				
 				cmd.Parameters.AddWithValue("@id", _id);
 				openConnection();
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return InitializeVariables(sdr);
+				using (SqlDataReader sdr = cmd.ExecuteReader())
+					return InitializeVariables(sdr);
 			}
 			catch (Exception e)
 			{
@@ -272,8 +272,12 @@ namespace BELNOREL.ChapyarBT.BUS
 				// and the filter.
 				if(columnName != "" && !Enum.GetNames(typeof(companyEnum)).Any(f => string.Equals(f, columnName, StringComparison.OrdinalIgnoreCase)))
 					throw new ArgumentException("Invalid column name.", "columnName");
+				if(orderByColumn != "" && !Enum.GetNames(typeof(companyEnum)).Any(f => string.Equals(f, orderByColumn, StringComparison.OrdinalIgnoreCase)))
+					throw new ArgumentException("Invalid column name.", "orderByColumn");
+				if(groupByColumn != "" && !Enum.GetNames(typeof(companyEnum)).Any(f => string.Equals(f, groupByColumn, StringComparison.OrdinalIgnoreCase)))
+					throw new ArgumentException("Invalid column name.", "groupByColumn");
 				
-				String sqlStr = "SELECT * FROM " + "company" + " WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+				String sqlStr = "SELECT * FROM " + "company" + " WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 				SqlCommand cmd = new SqlCommand(sqlStr, con);
 				if(columnName != "")
 					cmd.Parameters.AddWithValue("@cn", value);
@@ -406,7 +410,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				
 				SqlCommand cmd = GetSqlCommand(sqlStr, CommandType.Text);
 				cmd.Parameters.AddWithValue("@id",_id);
-				cmd.Parameters.AddWithValue("@cn",value);
+				cmd.Parameters.AddWithValue("@cn",value ?? DBNull.Value);
 				openConnection();
 				int rtnInt = cmd.ExecuteNonQuery();
 				return rtnInt;

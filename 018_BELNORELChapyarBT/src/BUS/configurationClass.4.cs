@@ -473,7 +473,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
         /// <summary>
         /// An empty columnName means no filter, so every row is returned. orderByColumn and
-        /// groupByColumn are pasted into the SQL as given. GROUP BY is appended after ORDER BY.
+        /// groupByColumn are pasted into the SQL as given. GROUP BY is appended before ORDER BY.
         /// </summary>
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
         {
@@ -484,8 +484,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 string sql = "SELECT * FROM configuration WHERE 1=1 " +
                                                           (columnName == "" ? "" : (" AND " + columnName + "=@cn ")) +
-                                                          (orderByColumn == "" ? "" : (" ORDER BY " + orderByColumn + " ")) +
-                                                          (groupByColumn == "" ? "" : (" GROUP BY " + groupByColumn + " "));
+                                                          (groupByColumn == "" ? "" : (" GROUP BY " + groupByColumn + " ")) +
+                                                          (orderByColumn == "" ? "" : (" ORDER BY " + orderByColumn + " "));
 
                 SqlCommand cmd = GetSqlCommand(sql, CommandType.Text);
                 if (columnName != "")
@@ -493,6 +493,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The reader is returned open and the connection is not closed here, so the caller
                 // must dispose the reader. On error, null is returned instead of throwing.
+                openConnection();
                 SqlDataReader Sdr = cmd.ExecuteReader();
                 return Sdr;
 
@@ -507,8 +508,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
         /// <summary>
         /// Returns the number of rows updated for the given id, or -1 on error. Unlike
-        /// SaveConfigProperty, the value is passed to SQL as is, without the null, image or enum
-        /// conversion.
+        /// SaveConfigProperty, the value is passed to SQL without the image or enum conversion; a
+        /// null value is written as NULL.
         /// </summary>
         public int updateColumn(int _id, string columnName, object value)
         {
@@ -521,8 +522,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string sql = "UPDATE configuration SET " + columnName + "=@cn WHERE id=@id";
                 SqlCommand cmd = GetSqlCommand(sql, CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
-                // A null value here is not turned into DBNull.
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 openConnection();
                 int Output_Result = cmd.ExecuteNonQuery();
                 return Output_Result;

@@ -220,12 +220,18 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "" && !Enum.GetNames(typeof(defaultSMSBodyEnum)).Any(t => t.ToLower() == columnName.ToLower()))
                     return null;
 
+                if (orderByColumn != "" && !Enum.GetNames(typeof(defaultSMSBodyEnum)).Any(t => t.ToLower() == orderByColumn.ToLower()))
+                    return null;
+
+                if (groupByColumn != "" && !Enum.GetNames(typeof(defaultSMSBodyEnum)).Any(t => t.ToLower() == groupByColumn.ToLower()))
+                    return null;
+
                 // "WHERE 1=1" lets the optional filter always begin with " AND ", whether or not a
                 // column is given.
                 string sqlTxt = "SELECT * FROM "+nameof(defaultSMSBody)+" WHERE 1=1 "
                     + (columnName != "" ? (" AND "+ columnName +"=@cn ") : "")
-                    + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "")
-                    + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "");
+                    + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "")
+                    + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "");
 
                 SqlCommand cmd = GetSqlCommand(sqlTxt, CommandType.Text);
 
@@ -366,7 +372,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = GetSqlCommand(sqlTxt, CommandType.Text);
 
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
 
                 this.openConnection();

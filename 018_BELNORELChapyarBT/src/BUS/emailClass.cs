@@ -59,9 +59,9 @@ namespace BELNOREL.ChapyarBT.BUS
         /// </summary>
         public void sendAutomaticEmail(messageType _type, orderClass _order = null)
         {
-            // This runs before the try block, so a null _order throws here without being logged.
+            // This runs before the try block and is skipped when no order is given.
             // The person is reloaded so the email flags and addresses are current.
-            _order.PERSON.select(_order.PERSON_ID);
+            if (_order != null) _order.PERSON.select(_order.PERSON_ID);
             // confC is disposed in finally on every path, including when confC.select throws.
             configurationClass confC = new configurationClass();
             try

@@ -61,12 +61,11 @@ namespace mChapyar.database_classes
 
 
         /// <summary>
-        /// _order has a null default but is dereferenced at once, so it must be supplied. This also
-        /// happens outside the try, so that failure is not logged.
+        /// _order may be left out; the person is reloaded only when an order is given.
         /// </summary>
         public void sendAutomaticEmail(messageType _type, orderClass _order=null)
         {
-            _order.PERSON.select(_order.PERSON_ID, true, false);
+            if (_order != null) _order.PERSON.select(_order.PERSON_ID, true, false);
 
 
             configurationClass conf = new configurationClass();

@@ -195,8 +195,8 @@ namespace BELNOREL.ChapyarBT.BUS
                     (_eventType != eventTypeEnum.Initiator ? " AND eventType=" + (int)_eventType : "") +
                     (_subEventType != subEventTypeEnum.Initiator ? " AND subEventType=" + (int)_subEventType : "") +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 // This method does not open the connection. The caller must open it and close it
                 // after the reader is used, as GetListRelToColumn does.
                 SqlCommand comm = GetSqlCommand(sqlCom, CommandType.Text);
@@ -401,7 +401,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string sqlCom = "UPDATE eventLog SET " + columnName + "=@cn, modifyDate=@modifyDate WHERE id=@id";
                 SqlCommand comm = GetSqlCommand(sqlCom, CommandType.Text);
                 comm.Parameters.AddWithValue("@id", _id);
-                comm.Parameters.AddWithValue("@cn", value);
+                comm.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 comm.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
                 int res = comm.ExecuteNonQuery();

@@ -73,8 +73,10 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand sqlCommand = GetSqlCommand(queryString, CommandType.Text);
                 sqlCommand.Parameters.AddWithValue("@id", _id);
                 openConnection();
-                SqlDataReader SDR = sqlCommand.ExecuteReader();
-                return InitializeVariables(SDR);
+                using (SqlDataReader SDR = sqlCommand.ExecuteReader())
+                {
+                    return InitializeVariables(SDR);
+                }
             }
             catch
             {

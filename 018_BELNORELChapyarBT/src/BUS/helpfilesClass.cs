@@ -312,12 +312,11 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (orderByColumn != "" && !isOrderByClause(orderByColumn)) throw new ArgumentException("orderByColumn");
                 if (groupByColumn != "" && !isColumnName(groupByColumn)) throw new ArgumentException("groupByColumn");
 
-                // "WHERE 1=1" lets the optional condition always begin with AND. The ORDER BY part
-                // is placed before GROUP BY, so supplying both produces SQL that SQL Server
-                // rejects.
-                string qry = "SELECT * FROM helpfiles WHERE 1=1 " + (columnName == "" ? "" : " AND " + columnName + "=@cn ") +
-                             (orderByColumn == "" ? "" : " ORDER BY " + orderByColumn + " ") +
-                             (groupByColumn == "" ? "" : " GROUP BY " + groupByColumn + " ");
+                // "WHERE 1=1" lets the optional condition always begin with AND. When grouping,
+                // only the grouped column is selected and GROUP BY comes before ORDER BY.
+                string qry = "SELECT " + (groupByColumn == "" ? "*" : groupByColumn) + " FROM helpfiles WHERE 1=1 " + (columnName == "" ? "" : " AND " + columnName + "=@cn ") +
+                             (groupByColumn == "" ? "" : " GROUP BY " + groupByColumn + " ") +
+                             (orderByColumn == "" ? "" : " ORDER BY " + orderByColumn + " ");
 
                 SqlCommand cmd = new SqlCommand(qry, con);
                 // The value is bound as a parameter, so only the column name goes through the
@@ -420,7 +419,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(qry, con);
 
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 this.openConnection();
                 int _return = cmd.ExecuteNonQuery();
@@ -533,6 +532,10 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
+                // Only one WebClient per instance; a second call while one is active is
+                // refused rather than replacing it.
+                if (wc != null) return false;
+
                 ThisDesktopPath = desktopPath;
                 // Reset so the first progress event of the new download is always reported.
                 lastReportedProgress = -1;
@@ -545,10 +548,6 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
                 else
                 {
-                    // Only one WebClient per instance; a second call while one is active is
-                    // refused rather than replacing it.
-                    if (wc != null) return false;
-
                     string directoryPath = Path.GetDirectoryName(desktopPath);
                     if (!string.IsNullOrEmpty(directoryPath) && !Directory.Exists(directoryPath)) Directory.CreateDirectory(directoryPath);
 

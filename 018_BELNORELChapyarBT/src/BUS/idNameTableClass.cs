@@ -69,25 +69,25 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 if (_singletonInstance == null)
                 {
-                    _singletonInstance = new idNameTableClass();
+                    idNameTableClass instance = new idNameTableClass();
 
                     // The connection is closed even when loading throws; on failure the exception
-                    // escapes, the instance stays assigned and IDNameTables keeps its empty list,
-                    // so later calls get that empty cache without retrying.
+                    // escapes and no instance is cached, so the next call tries loading again.
                     try
                     {
                         // selectRelToColumn does not open the connection itself, so it has to be
                         // opened here first.
-                        _singletonInstance.openConnection();
-                        _singletonInstance.IDNameTables = _singletonInstance.getList(
-                            _singletonInstance.selectRelToColumn());
+                        instance.openConnection();
+                        instance.IDNameTables = instance.getList(
+                            instance.selectRelToColumn());
                     }
-                    finally { _singletonInstance.closeConnection(); }
+                    finally { instance.closeConnection(); }
 
                     // Appends a placeholder entry with id -1 and tableID -1 after the database
                     // rows, so lookups for -1 find a row in the cache. It is added only to the
                     // cached list, never to the table.
-                    _singletonInstance.IDNameTables.Add(new idNameTableClass(-1, "[نامعین]",-1));
+                    instance.IDNameTables.Add(new idNameTableClass(-1, "[نامعین]",-1));
+                    _singletonInstance = instance;
                 }
 
                 return _singletonInstance;
@@ -198,9 +198,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
         /// <summary>
         /// Builds a query filtered on at most one column, with optional ordering and grouping. An
-        /// empty string means the clause is omitted. ORDER BY is placed before GROUP BY, so passing
-        /// both gives invalid SQL. The connection must already be open, and the reader is returned
-        /// without closing it.
+        /// empty string means the clause is omitted. GROUP BY is placed before ORDER BY. The
+        /// connection must already be open, and the reader is returned without closing it.
         /// </summary>
         public SqlDataReader selectRelToColumn(string columnName="",object value=null,string orderByColumn="",string groupByColumn="")
         {
@@ -208,8 +207,8 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 string strQuery = "SELECT * FROM idNameTable WHERE 1=1 " +
                     (columnName != "" ? " AND " + checkSqlName(columnName) + "=@cn " : "") +
-                    (orderByColumn != ""?" ORDER BY " + checkSqlName(orderByColumn, true) + " ":"") +
-                    (groupByColumn!=""?" GROUP BY " + checkSqlName(groupByColumn, true)+" ":"");
+                    (groupByColumn!=""?" GROUP BY " + checkSqlName(groupByColumn, true)+" ":"") +
+                    (orderByColumn != ""?" ORDER BY " + checkSqlName(orderByColumn, true) + " ":"");
 
                 SqlCommand cmd = GetSqlCommand(strQuery, CommandType.Text);
                 if(columnName!="")
@@ -282,7 +281,6 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 string strQuery = "UPDATE idNameTable SET " +
-                    "id=@id," +
                     "name=@name," +
                     "tableID=@tableID " +
                     "WHERE id=@id;";
@@ -334,7 +332,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 
                 SqlCommand cmd = GetSqlCommand(strQuery, CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate",dataBaseUtils.get_server_current_dateTime(con.ConnectionString,30));
 
                 openConnection();

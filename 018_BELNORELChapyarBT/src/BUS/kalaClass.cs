@@ -270,6 +270,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 returnObjects.Add(kc);
             }
+            sdr.Close();
+            closeConnection();
             return returnObjects;
 
         }
@@ -425,6 +427,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 SqlDataReader sdr = sqlCommand.ExecuteReader();
                 bool StateRes = InitializeVariables(sdr, true, initDetail);
+                sdr.Close();
                 return StateRes;
             }
             catch (Exception ex)
@@ -675,17 +678,14 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
-        /// <summary>
-        /// ORDER BY is placed before GROUP BY, so only one of the two should be given at a time.
-        /// </summary>
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
         {
             try
             {
                 string command = "SELECT " + GetTableColumns(false) + " FROM kala WHERE 1=1 " +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand sqlCommand = GetSqlCommand(command, CommandType.Text);
                 if (columnName != "") sqlCommand.Parameters.AddWithValue("@cn", value);

@@ -237,10 +237,10 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             this.UniqueID = _uniqueID;
             string strUniqueID = _uniqueID.ToString();
-            if (strUniqueID.Length > 1)
+            if (strUniqueID.Length > 1 && _uniqueID > 0)
             {
-                // The digit is cast to the enum without any range check. For a negative id the
-                // first character is '-', and Convert.ToInt32 throws on it.
+                // The digit is cast to the enum without any range check. A negative id never
+                // reaches here; it gives UnKnown and -1.
                 this.StuffType = (StuffTypeEnum)Convert.ToInt32(strUniqueID[0].ToString());
                 // Leading zeros are dropped, so 3005 gives StuffID 5, and the id can't be rebuilt
                 // from its parts by simple joining.

@@ -1083,9 +1083,8 @@ namespace mChapyar.database_classes
             string _uniqueIDString = _uniqueID + "";
 
             // A single digit (0 to 9) has no room for both a type and an id, so it maps to UnKnown
-            // with StuffID -1. A negative value keeps its minus sign as the first character, and
-            // Convert.ToInt32("-") then throws.
-            if (_uniqueIDString.Length > 1)
+            // with StuffID -1, and so does a negative value.
+            if (_uniqueIDString.Length > 1 && _uniqueID > 0)
             {
                 // The first decimal digit is the stuff type and the rest is the id. For example,
                 // 2345 gives type (StuffTypeEnum)2 and id 345. This is why a type can only take

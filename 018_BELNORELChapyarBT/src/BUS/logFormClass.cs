@@ -200,13 +200,15 @@ namespace BELNOREL.ChapyarBT.BUS
                 String sql = "SELECT * FROM logForm "
 			+ "WHERE 1=1 "
                         + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                        + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                        + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                        + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                        + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(sql,con);
 
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
+
+                openConnection();
 
                 SqlDataReader sdr = cmd.ExecuteReader();
 
@@ -317,7 +319,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(sql,con);
 
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate",dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();

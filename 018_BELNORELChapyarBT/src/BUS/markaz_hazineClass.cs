@@ -187,8 +187,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 String sql = "SELECT * FROM markaz_hazine "
 			+ "WHERE 1=1 "
                         + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                        + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                        + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                        + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                        + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = GetSqlCommand(sql, System.Data.CommandType.Text);
 
@@ -236,9 +236,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The server time is fetched through the connection string before this command's
                 // own connection is opened.
                 cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
-                cmd.Parameters.AddWithValue("@description", _description);
-                cmd.Parameters.AddWithValue("@hazineSarfaslCode", _hazineSarfaslCode);
-                cmd.Parameters.AddWithValue("@daramadSarfaslCode", _daramadSarfaslCode);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@hazineSarfaslCode", (object)_hazineSarfaslCode ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@daramadSarfaslCode", (object)_daramadSarfaslCode ?? DBNull.Value);
 
                 openConnection();
 
@@ -273,7 +273,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@name", _name);
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
 
                 openConnection();
                 int result = cmd.ExecuteNonQuery();
@@ -309,7 +309,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = GetSqlCommand(sql, System.Data.CommandType.Text);
 
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 openConnection();
 

@@ -208,12 +208,12 @@ namespace BELNOREL.ChapyarBT.BUS
                     return null;
                 }
 
-                // "WHERE 1=1" lets the optional filter begin with AND. ORDER BY is appended before
-                // GROUP BY, so supplying both builds invalid SQL, which the catch turns into null.
+                // "WHERE 1=1" lets the optional filter begin with AND. GROUP BY is appended before
+                // ORDER BY.
                 string qry = "SELECT * FROM materialParts WHERE 1=1 " +
                                         (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                                        (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                                        (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                                        (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                                        (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(qry, con);
 
@@ -260,8 +260,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(qry, con);
 
                 cmd.Parameters.AddWithValue("@kalaID", _kalaID);
-                cmd.Parameters.AddWithValue("@name", _name);
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@name", (object)_name ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 // Takes its time from the database server rather than the local machine, so entry
                 // dates stay consistent across clients.
                 cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime());
@@ -310,13 +310,13 @@ namespace BELNOREL.ChapyarBT.BUS
                 string qry = "UPDATE materialParts SET kalaID=@kalaID,name=@name,description=@description,volume=@volume WHERE id=@id";
 
                 SqlCommand cmd = new SqlCommand(qry, con);
-                // A null name or description is passed to AddWithValue as is rather than as
-                // DBNull; only updateColumnRelateToColumn maps null to DBNull.
+                // A null name or description is passed to AddWithValue as DBNull, so the
+                // column stores NULL.
                 cmd.Parameters.AddWithValue("@id", _id);
 
                 cmd.Parameters.AddWithValue("@kalaID", _kalaID);
-                cmd.Parameters.AddWithValue("@name", _name);
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@name", (object)_name ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@volume", _volume);
 
                 openConnection();
@@ -361,7 +361,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(qry, con);
                 cmd.Parameters.AddWithValue("@id", _id);
 
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 openConnection();
                 // Returns the rows affected: 0 when no row has that id, and -1 on a rejected name

@@ -214,7 +214,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (groupByColumn != "" && !isColumnName(groupByColumn))
                     throw new ArgumentException("unknown column", "groupByColumn");
                 //define query
-                string sql = "SELECT * FROM MotherForm WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string sql = "SELECT * FROM MotherForm WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(sql, con);
                 //define parameters
@@ -325,7 +325,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     SqlCommand cmd = new SqlCommand(sql, con);
                     //define params
                     cmd.Parameters.AddWithValue("@id", _id);
-                    cmd.Parameters.AddWithValue("@cn", value);
+                    cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                     // The modification time is read from the database server rather than from the
                     // local clock, so every client writes the same time source.
                     cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime("", 30));

@@ -158,13 +158,14 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Column names cannot be sent as parameters, so they are joined into the text; the
                 // checks above limit them to newsEnum names, compared without case. Only the value
                 // goes through @cn.
-                string qry = @"SELECT * FROM news WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string qry = @"SELECT * FROM news WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = GetSqlCommand(qry, CommandType.Text);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
                 // The reader goes back to the caller, who must read and close it. This method has
                 // no finally that closes the connection.
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;
             }
@@ -296,7 +297,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand cmd = GetSqlCommand(qry, CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 openConnection();
                 int x = cmd.ExecuteNonQuery();

@@ -442,8 +442,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
         /// <summary>
         /// No connection is opened here, so the connection must already be open when this is
-        /// called. An empty columnName means no filter. ORDER BY is emitted before GROUP BY, so
-        /// passing both produces an invalid statement.
+        /// called. An empty columnName means no filter. GROUP BY is emitted before ORDER BY.
         /// </summary>
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
         {
@@ -451,8 +450,8 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 string sqlCommand = "SELECT * FROM objectProperty WHERE 1=1 "
                     + (columnName != "" ? (" AND " + columnName + "=@cn ") : "")
-                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = this.GetSqlCommand(sqlCommand, CommandType.Text);
 
@@ -561,7 +560,8 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 string sqlCommand = "INSERT INTO objectProperty " +
                     "(name,objectType,numberOfFloatingNumbers,stringOfWords,defaultValue,entryDate,description,canDelete,isDelete,enumID) VALUES " +
-                    "(@name,@objectType,@numberOfFloatingNumbers,@stringOfWords,@defaultValue,@entryDate,@description,@canDelete,@isDelete,@enumID);";
+                    "(@name,@objectType,@numberOfFloatingNumbers,@stringOfWords,@defaultValue,@entryDate,@description,@canDelete,@isDelete,@enumID);" +
+                    " SELECT CAST(SCOPE_IDENTITY() AS int);";
 
                 // The sync trigger is disabled and re-enabled inside the same batch, so only this
                 // insert skips it.
@@ -759,7 +759,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = this.GetSqlCommand(sqlCommand, CommandType.Text);
 
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 this.openConnection();

@@ -235,13 +235,17 @@ namespace BELNOREL.ChapyarBT.BUS
                 // ArgumentException.
                 if (columnName != "" && Enum.GetNames(typeof(online_registerEnum)).FirstOrDefault(f => f.ToLower() == columnName.ToLower()) == null)
                     throw new ArgumentException("columnName");
+                if (orderByColumn != "" && Enum.GetNames(typeof(online_registerEnum)).FirstOrDefault(f => f.ToLower() == orderByColumn.ToLower()) == null)
+                    throw new ArgumentException("orderByColumn");
+                if (groupByColumn != "" && Enum.GetNames(typeof(online_registerEnum)).FirstOrDefault(f => f.ToLower() == groupByColumn.ToLower()) == null)
+                    throw new ArgumentException("groupByColumn");
 
                 // "1=1" lets the optional AND clause be appended without tracking whether a WHERE
                 // already exists.
                 string sql = "SELECT * FROM online_register WHERE 1=1 "
                            + (columnName != ""     ?        " AND " + columnName + "=@cn " : "")
-                           + (orderByColumn != ""  ?        " ORDER BY " + orderByColumn + " " : "")
-                           + (groupByColumn != ""  ?        " GROUP BY " + groupByColumn + " " : "");
+                           + (groupByColumn != ""  ?        " GROUP BY " + groupByColumn + " " : "")
+                           + (orderByColumn != ""  ?        " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = GetSqlCommand(sql, CommandType.Text);
                 
@@ -302,19 +306,19 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
 
                 SqlCommand cmd = GetSqlCommand(sql, CommandType.Text);
-                cmd.Parameters.AddWithValue("@pishvand", _pishvand);
-				cmd.Parameters.AddWithValue("@name", _name);
-				cmd.Parameters.AddWithValue("@fixedTel", _fixedTel);
-				cmd.Parameters.AddWithValue("@fax", _fax);
-				cmd.Parameters.AddWithValue("@website", _website);
-				cmd.Parameters.AddWithValue("@postalCode", _postalCode);
-				cmd.Parameters.AddWithValue("@address", _address);
-				cmd.Parameters.AddWithValue("@description", _description);
-				cmd.Parameters.AddWithValue("@userName", _userName);
-				cmd.Parameters.AddWithValue("@password", _password);
-				cmd.Parameters.AddWithValue("@mobileNumber", _mobileNumber);
+                cmd.Parameters.AddWithValue("@pishvand", (object)_pishvand ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@name", (object)_name ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@fixedTel", (object)_fixedTel ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@fax", (object)_fax ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@website", (object)_website ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@postalCode", (object)_postalCode ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@address", (object)_address ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@userName", (object)_userName ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@password", (object)_password ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@mobileNumber", (object)_mobileNumber ?? DBNull.Value);
 				cmd.Parameters.AddWithValue("@mobileCode", _mobileCode);
-				cmd.Parameters.AddWithValue("@email", _email);
+				cmd.Parameters.AddWithValue("@email", (object)_email ?? DBNull.Value);
 				cmd.Parameters.AddWithValue("@emailCode", _emailCode);
 				cmd.Parameters.AddWithValue("@state", (int)_state);
                 cmd.Parameters.AddWithValue("@mobileVerified", _mobileVerified);
@@ -360,19 +364,19 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand cmd = GetSqlCommand(sql, CommandType.Text);
                 cmd.Parameters.AddWithValue("@id",_id);
-                cmd.Parameters.AddWithValue("@pishvand", _pishvand);
-				cmd.Parameters.AddWithValue("@name", _name);
-				cmd.Parameters.AddWithValue("@fixedTel", _fixedTel);
-				cmd.Parameters.AddWithValue("@fax", _fax);
-				cmd.Parameters.AddWithValue("@website", _website);
-				cmd.Parameters.AddWithValue("@postalCode", _postalCode);
-				cmd.Parameters.AddWithValue("@address", _address);
-				cmd.Parameters.AddWithValue("@description", _description);
-				cmd.Parameters.AddWithValue("@userName", _userName);
-				cmd.Parameters.AddWithValue("@password", _password);
-				cmd.Parameters.AddWithValue("@mobileNumber", _mobileNumber);
+                cmd.Parameters.AddWithValue("@pishvand", (object)_pishvand ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@name", (object)_name ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@fixedTel", (object)_fixedTel ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@fax", (object)_fax ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@website", (object)_website ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@postalCode", (object)_postalCode ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@address", (object)_address ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@userName", (object)_userName ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@password", (object)_password ?? DBNull.Value);
+				cmd.Parameters.AddWithValue("@mobileNumber", (object)_mobileNumber ?? DBNull.Value);
 				cmd.Parameters.AddWithValue("@mobileCode", _mobileCode);
-				cmd.Parameters.AddWithValue("@email", _email);
+				cmd.Parameters.AddWithValue("@email", (object)_email ?? DBNull.Value);
 				cmd.Parameters.AddWithValue("@emailCode", _emailCode);
 				cmd.Parameters.AddWithValue("@state", (int)_state);
                 cmd.Parameters.AddWithValue("@mobileVerified", _mobileVerified);
@@ -416,7 +420,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand cmd = GetSqlCommand(sql, CommandType.Text);
                 cmd.Parameters.AddWithValue("@id",_id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
 
                 openConnection();

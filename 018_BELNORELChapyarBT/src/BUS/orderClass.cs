@@ -244,7 +244,7 @@ namespace BELNOREL.ChapyarBT.BUS
 		/// Every sub-object is given the same connection string so that their selects go to the
 		/// same database as this order.
 		/// </summary>
-		public orderClass(string _connectionString)
+		public orderClass(string _connectionString) : this()
 		{
 			connectionString = con.ConnectionString = _connectionString;
 			person = new personClass(_connectionString);
@@ -981,10 +981,10 @@ WHERE (ISNULL(f." + orderEnum.caption + @",'')+ISNULL(f." + orderEnum.exhibitive
 					(_type != orderTypeEnum.Initiator ? (" AND orderType=" + (int)_type + " ") : "") +
 					(_processID == -1 ? (!checkPocess?"": (" AND lastProcessID in ("+ processIds + (processIds == "" ? "" : ", ") + "-1)")) : (" AND lastProcessID=" + _processID)) +
 					(_designerID != -1 ? 
-						" AND (id IN (SELECT orderID FROM orderItems WHERE relatedDesigner=" + _designerID + " OR relatedDesigner=-1) OR id IN (SELECT orderID FROM orderItems WHERE id in (SELECT orderItemID FROM orderItemDesign WHERE relatedDesigner="+ _designerID + " OR relatedDesigner=-1))) " : "")+
-					(_deviceID != -1 ? (" AND (id IN (SELECT orderID FROM orderItems WHERE deviceID=" + _deviceID + "))") : "")+
-					(_formNumber != "" ? " AND (id IN (SELECT orderID FROM orderItems WHERE formNumber LIKE N'%' + @formNumber + '%'))" : "")+
-					(_projectID != -1 ? (" AND id in (SELECT orderID FROM project_order WHERE projectID=" + _projectID + ")") : "")+
+						" AND (f.id IN (SELECT orderID FROM orderItems WHERE relatedDesigner=" + _designerID + " OR relatedDesigner=-1) OR f.id IN (SELECT orderID FROM orderItems WHERE id in (SELECT orderItemID FROM orderItemDesign WHERE relatedDesigner="+ _designerID + " OR relatedDesigner=-1))) " : "")+
+					(_deviceID != -1 ? (" AND (f.id IN (SELECT orderID FROM orderItems WHERE deviceID=" + _deviceID + "))") : "")+
+					(_formNumber != "" ? " AND (f.id IN (SELECT orderID FROM orderItems WHERE formNumber LIKE N'%' + @formNumber + '%'))" : "")+
+					(_projectID != -1 ? (" AND f.id in (SELECT orderID FROM project_order WHERE projectID=" + _projectID + ")") : "")+
 					" ORDER BY id DESC";
 
 				SqlCommand cmd = GetSqlCommand(queryString);
@@ -1015,8 +1015,8 @@ WHERE (ISNULL(f." + orderEnum.caption + @",'')+ISNULL(f." + orderEnum.exhibitive
 			{
 				string queryString = @"SELECT * FROM factorOrder WHERE 1=1 " +
 					(columnName != "" ? (" AND " + columnName + "=@cn ") : "") +
-					(orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "") +
-					(groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "");
+					(groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "") +
+					(orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "");
 
 				SqlCommand cmd = this.GetSqlCommand(queryString);
 
@@ -1424,7 +1424,7 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 
 				SqlCommand cmd = this.GetSqlCommand(queryString);
 				cmd.Parameters.AddWithValue("@id", _id);
-				cmd.Parameters.AddWithValue("@cn", value);
+				cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 				cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
 				openConnection();
@@ -1988,9 +1988,9 @@ delete from tableRefIDProperty where refID = {2} and refType = 0;
 		{
 			try
 			{
-				decimal _width_m = 0;
-				decimal _height_m = 0;
-				// The metre values are only set when isCM is set; otherwise they stay 0.
+				decimal _width_m = _width;
+				decimal _height_m = _height;
+				// When isCM is set, the centimetre values are converted to metres.
 				if (isCM)
 				{
 					_width_m = _width / 100;
@@ -2049,7 +2049,7 @@ delete from tableRefIDProperty where refID = {2} and refType = 0;
 					}
 					else if (priceGroup.DEFAULT_ADVANCED_PRICING_TYPE == AdvancedPricingTypeEnum.StairPricing)
 					{
-						// Stair pricing adds each step's price once and then repeats the last step
+						// Stair pricing adds each step's price once while quantity remains, then repeats the last step
 						// until the quantity is used up, charging partial steps in full. Example:
 						// volumes 10 and 20 with quantity 35 charge step 1 once and step 2 twice
 						// (25, then 5). The last STAIR_VOLUME must be positive or the loop never
@@ -2075,6 +2075,8 @@ delete from tableRefIDProperty where refID = {2} and refType = 0;
 							}
 							else
 							{
+								if (i > 0 && qty <= 0)
+									break;
 								if (_priceType == PriceTypeEnum.BuyPrice)
 									calcedPrice += item.BUY_PRICE;
 								else if (_priceType == PriceTypeEnum.SellPrice)

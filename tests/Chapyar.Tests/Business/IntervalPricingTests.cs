@@ -29,6 +29,25 @@ namespace Chapyar.Tests.Business
         }
 
         [Fact]
+        public void OrderStairPricing_StopsAtTheStairThatUsesTheQuantityUp()
+        {
+            var group = new priceGroupClass { IS_ADVANCED = true, DEFAULT_ADVANCED_PRICING_TYPE = AdvancedPricingTypeEnum.StairPricing };
+            group.StairPricingList = new List<StairPricingClass>
+            {
+                new StairPricingClass(-1, 1, 7, (int)StuffTypeEnum.Service, -1, 10, 60, 0, 100, 0),
+                new StairPricingClass(-1, 1, 7, (int)StuffTypeEnum.Service, -1, 20, 90, 0, 150, 0),
+                new StairPricingClass(-1, 1, 7, (int)StuffTypeEnum.Service, -1, 50, 200, 0, 300, 0),
+            };
+            decimal Price(decimal qty) => new orderClass().GetOverallPrice_Advanced(7, StuffTypeEnum.Service, 0m, group,
+                false, 0m, 0m, false, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m,
+                qty, null, PriceTypeEnum.SellPrice, null);
+
+            // Five fit in the first stair, as the stair table above charges them.
+            Assert.Equal(100m, Price(5));
+            Assert.Equal(100m + 150m + 600m, Price(100));
+        }
+
+        [Fact]
         public void IntervalPricing_TakesTheBandTheQuantityFallsIn()
         {
             var bands = new List<IntervalPricingClass> { Band(0, 10, 100, 60), Band(10, int.MaxValue, 80, 50) };

@@ -46,6 +46,15 @@ namespace Chapyar.Tests.Business
         }
 
         [Fact]
+        public void OrderBuiltOnAConnectionString_KeepsItsTotalsToo()
+        {
+            // getList builds each order of a list this way; its percent helpers must exist.
+            var order = new orderClass("Data Source=localhost;Initial Catalog=chapyar;Integrated Security=True");
+            order.EZAFAT_PRICE = 50000m;
+            Assert.Equal(50000m, order.OVERALL_PRICE);
+        }
+
+        [Fact]
         public void OrderVat_IsTheLinesVat_UnlessAnOlderOrderStoredMore()
         {
             var item = new orderItemsClass { VatPrice = 90000m };

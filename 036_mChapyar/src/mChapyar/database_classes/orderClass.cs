@@ -1473,9 +1473,10 @@ namespace mChapyar.database_classes
                             else
                             {
                                 // A tier before the last is charged its full price even when the
-                                // quantity is smaller than the tier volume. With one unit and the
-                                // example tiers, the first two tiers and one last block are all
-                                // charged: 50 + 80 + 120 = 250.
+                                // quantity is smaller than the tier volume; the tiers after the one
+                                // that used the quantity up are not charged, so one unit gives 50.
+                                if (i > 0 && tempResSum <= 0)
+                                    break;
                                 if (_priceType == PriceTypeEnum.BuyPrice)
                                     finalPriceSum += item.BUY_PRICE;
                                 else if (_priceType == PriceTypeEnum.SellPrice)

@@ -294,7 +294,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // Column names for the two design-link fields come from the enum names, so
                 // renaming those enum members renames the SQL columns this statement writes.
-                String cmdTxt = String.Format("INSERT INTO orderItemDesign (orderItemID,groupID,kalaID,caption,qty,defaultPaperSizeID,width,height,isCM,relatedDesigner,description,{0},{1},vahedPrice,overallPrice,deliveryDate, vatPrice, vatPercent) VALUES (@orderItemID,@groupID,@kalaID,@caption,@qty,@defaultPaperSizeID,@width,@height,@isCM,@relatedDesigner,@description,@IsRelateToDesignOrderItem,@designOrderItem,@vahedPrice,@overallPrice,@deliveryDate, @vatPrice, @vatPercent);", orderItemDesignEnum.IsRelateToDesignOrderItem.ToString(), orderItemDesignEnum.designOrderItem.ToString());
+                String cmdTxt = String.Format("INSERT INTO orderItemDesign (orderItemID,groupID,kalaID,caption,qty,defaultPaperSizeID,width,height,isCM,relatedDesigner,description,{0},{1},vahedPrice,overallPrice,deliveryDate, vatPrice, vatPercent) VALUES (@orderItemID,@groupID,@kalaID,@caption,@qty,@defaultPaperSizeID,@width,@height,@isCM,@relatedDesigner,@description,@IsRelateToDesignOrderItem,@designOrderItem,@vahedPrice,@overallPrice,@deliveryDate, @vatPrice, @vatPercent); SELECT CAST(SCOPE_IDENTITY() AS int);", orderItemDesignEnum.IsRelateToDesignOrderItem.ToString(), orderItemDesignEnum.designOrderItem.ToString());
                 if (_disableTrigger)
                 {
                     // The DISABLE statement is placed at position 0 so the trigger is off before

@@ -499,7 +499,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 var itemsOrder = new List<orderItemFilesClass>();
 
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
+                using (SqlDataReader sdr = cmd.ExecuteReader())
                 while (sdr.Read())
                 {
                     var itemOrder = new orderItemFilesClass();
@@ -516,6 +516,10 @@ namespace BELNOREL.ChapyarBT.BUS
                 ErrorHandler.writeError(classEnum.clsOrderItemFiles, subErrors.selectRelToOrderItemID, exp);
                 throw exp;
             }
+            finally
+            {
+                closeConnection();
+            }
         }
         public List<orderItemFilesClass> ListThumbnails(int FlowID, int ProcessID)
         {
@@ -531,7 +535,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@ProcessID", ProcessID);
                 var itemsOrder = new List<orderItemFilesClass>();                              
                 // The connection must already be open. No close is done here.
-                SqlDataReader sdr = cmd.ExecuteReader();
+                using (SqlDataReader sdr = cmd.ExecuteReader())
                 while (sdr.Read())
                 {
                     var itemOrder = new orderItemFilesClass();
@@ -603,7 +607,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@FlowID", FlowID);
                 var itemsOrder = new List<orderItemFilesClass>();
                 // Only orderItemID and thumbnail are filled, so ID stays 0 on these items.
-                SqlDataReader sdr = cmd.ExecuteReader();
+                using (SqlDataReader sdr = cmd.ExecuteReader())
                 while (sdr.Read())
                 {
                     var itemOrder = new orderItemFilesClass();
@@ -739,7 +743,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                string cmdText = @"INSERT INTO orderItemFiles (orderItemID,fileName,filePath,IsChapOne,IsSendFromEmail,fileFormat,imageWidth,imageHeight,imageHorizontalResolution,imageVerticalResolution,imageMode,thumbnail,allSpecification,isOnline,description,TelegramStatus) VALUES (@orderItemID,@fileName,@filePath,@IsChapOne,@IsSendFromEmail,@fileFormat,@imageWidth,@imageHeight,@imageHorizontalResolution,@imageVerticalResolution,@imageMode,@thumbnail,@allSpecification,@isOnline,@description,@TelegramStatus);";
+                string cmdText = @"INSERT INTO orderItemFiles (orderItemID,fileName,filePath,IsChapOne,IsSendFromEmail,fileFormat,imageWidth,imageHeight,imageHorizontalResolution,imageVerticalResolution,imageMode,thumbnail,allSpecification,isOnline,description,TelegramStatus) VALUES (@orderItemID,@fileName,@filePath,@IsChapOne,@IsSendFromEmail,@fileFormat,@imageWidth,@imageHeight,@imageHorizontalResolution,@imageVerticalResolution,@imageMode,@thumbnail,@allSpecification,@isOnline,@description,@TelegramStatus); SELECT CAST(SCOPE_IDENTITY() AS int);";
 
                 // The sync trigger is disabled before the statement and re-enabled after it,
                 // within the same command batch.
@@ -806,9 +810,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@TelegramStatus", _TelegramStatus);
                 openConnection();
                 var idObject = cmd.ExecuteScalar();
-                // Returns -1 when the batch yields DBNull; otherwise the scalar is converted to an
-                // int.
-                var insertedId = idObject == DBNull.Value ? -1 : Convert.ToInt32(idObject);
+                // Returns -1 when the batch yields no value or DBNull; otherwise the scalar is
+                // converted to an int.
+                var insertedId = idObject == null || idObject == DBNull.Value ? -1 : Convert.ToInt32(idObject);
                 return insertedId;
             }
             catch (Exception exp)

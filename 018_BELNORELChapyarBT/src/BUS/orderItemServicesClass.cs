@@ -589,7 +589,7 @@ roundToOneMeter,lockQtyToProduct, vatPercent, vatPrice)
 VALUES 
 (@refID,@refType,@raste,@groupID,@serviceID,@qty,@description,@vahedPrice,@vahedPercent,@overallPrice,
 @relatedPartnerID,@havePartner,@buyPrice,@overallBuyPrice,@isOnline,@haveUsingMaterials,@serviceCaption,
-@roundToOneMeter,@lockQtyToProduct, @vatPercent, @vatPrice);";
+@roundToOneMeter,@lockQtyToProduct, @vatPercent, @vatPrice); SELECT SCOPE_IDENTITY();";
                 // The sync trigger is turned off and back on inside the same batch. If the
                 // statement between them fails, the ENABLE step does not run.
                 if (_disableTrigger)
@@ -792,9 +792,8 @@ WHERE id=@id;";
         /// Totals sales (overallPrice) or partner cost (overallBuyPrice, when _havePartner is true)
         /// for one service, or for all services when _serviceID is -1. An unset date,
         /// default(DateTime), removes that bound. The status and date filters sit in the LEFT JOIN
-        /// conditions, not in WHERE. Rows whose order or item fails them are still summed, because
-        /// the joined columns are never used to filter, so the dates and status do not narrow the
-        /// total.
+        /// conditions, and WHERE keeps only rows whose order or item passed them, so rows that
+        /// fail them are not summed.
         /// </summary>
         public decimal getOrderItemServicesBalance(int _serviceID, DateTime _fromDate, DateTime _toDate, bool _havePartner = false)
         {
@@ -807,7 +806,7 @@ WHERE id=@id;";
                     + ") LEFT OUTER JOIN factorOrder AS o ON(ois.refType = 0 AND o.id = refID AND o.status <> 2 "
                     + (_fromDate != default(DateTime) ? " AND o.entryDate >= @fromDate " : "")
                     + (_toDate != default(DateTime) ? " AND o.entryDate <= @toDate " : "")
-                    + ") where 1=1 "
+                    + ") where 1=1 AND (oi.id IS NOT NULL OR o.id IS NOT NULL) "
                     + (_serviceID != -1 ? " AND ois.serviceID = @serviceID" : "")
                     + (_havePartner ? " AND ois.havePartner=1 " : "");
 

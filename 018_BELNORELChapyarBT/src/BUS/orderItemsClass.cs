@@ -71,9 +71,8 @@ namespace BELNOREL.ChapyarBT.BUS
         WelsaNex.ValueObject.DeviceVO device = new WelsaNex.ValueObject.DeviceVO();
         storeClass store = new storeClass();
         /// <summary>
-        /// The order starts as a placeholder built with id 0. Only InitializeVariables(sdr) with
-        /// initDetails and init() replace it with real data. Callers that read ORDER before that
-        /// see the placeholder.
+        /// The order starts as a placeholder built with id 0. InitializeVariables(sdr) and init()
+        /// replace it with real data. Callers that read ORDER before that see the placeholder.
         /// </summary>
         orderClass order = new orderClass(0);
         List<orderItemFilesClass> orderItemFiles = new List<orderItemFilesClass>();
@@ -490,9 +489,11 @@ namespace BELNOREL.ChapyarBT.BUS
                     HAVE_PROPERTIES = PropertyValueList.Count > 0;
                     var combinedPropertyPricing = new WelsaNex.Business.BusinessObject.combinedPropertyPricingBus();
                     // The price group comes from the order's customer. Any non-positive value
-                    // falls back to the configured default group. ORDER is still the object
-                    // present before this load, because the order itself is only re-selected
-                    // further down, under initDetails.
+                    // falls back to the configured default group. The parent order is loaded
+                    // here, without its own details, so that its customer is known and loading an
+                    // item does not recurse back into all of the order's items.
+                    order.con = con;
+                    order.select(orderID, false, true);
                     int groupId = ORDER.PERSON.PRICE_GROUP_ID;
                     if (!(groupId > 0)) groupId = configurationClass.SingletonInstance.DEFAULTPRICEGROUPID;
 
@@ -522,11 +523,6 @@ namespace BELNOREL.ChapyarBT.BUS
                         orderItemDesignsBus.openConnection();
                         orderItemDesigns = orderItemDesignsBus.getList(orderItemDesignsBus.selectRelToOrderItemID(id));
                         if (orderItemDesigns.Count > 0) haveDesign = true;
-
-                        order.con = con;
-                        // Loads the parent order without its own details, so loading an item does
-                        // not recurse back into all of the order's items.
-                        order.select(orderID, false, true);
                     }
                     return true;
                 }
@@ -567,10 +563,10 @@ namespace BELNOREL.ChapyarBT.BUS
                             break;
                         }
                     }
-                    // The connection is closed only when fewer rows than the cap were read. When
+                    // The connection is closed when there is no cap or fewer rows than the cap were read. When
                     // the cap was reached, the reader may still hold rows, and the connection is
                     // left open for the caller.
-                    if (!sdr.HasRows || lstItem.Count < _loadNumber)
+                    if (!sdr.HasRows || lstItem.Count < _loadNumber || _loadNumber == -1)
                     {
                         if (!_dontClose) this.closeConnection();
                     }
@@ -891,6 +887,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
                 finally
                 {
+                    closeConnection();
                 }
             }
         }
@@ -1087,7 +1084,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 + (_raste != BELNOREL.ChapyarBT.Utils.rasteEnum.Initiator ? " AND oi.raste=" + (int)_raste : "")
                 + (_groupID != -1 ? " AND oi.groupID=" + _groupID.ToString() : "")
                 + (_kalaID != -1 ? " AND oi.kalaID=" + _kalaID : "")
-                + (_serviceID != -1 ? " AND " + _serviceID + " IN (select id from orderItemServices WHERE refID = o.id and refType=" + (int)ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderItems + ") " : "")
+                + (_serviceID != -1 ? " AND " + _serviceID + " IN (select id from orderItemServices WHERE refID = oi.id and refType=" + (int)ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.orderItems + ") " : "")
                 + (_deviceID != -1 ? " AND oi.deviceID=" + _deviceID : "")
                 + (_relateDesignerID != -1 ? " AND relatedDesigner=" + _relateDesignerID : "")
                 + (isCM != -1 ? " AND isCM=" + isCM : "")
@@ -1970,6 +1967,10 @@ delete from tableRefIDProperty where refID = {3} and refType = 9;
             BELNOREL.GlobalLogHelper.AddLog($"[QuickOrderDiag] OrderItemProcessFormulaChanges: itemID={this.ID},kalaID={this.KALA_ID},qty={this.QTY},tiraj={this.TIRAJ},storedVahed={this.VAHED_PRICE},propertyItem={propPricesPerItem},formulaVahed={totalPropPricePerQty},sellPercent={priceGroupTemp.SELL_PERCENT},storedFormulaValue={visibleItemPrice},recalculated={calculatedTotalPrice},discount={this.DISCOUNT_AMOUNT},policy={this.PolicyForSyncFormula},combined={propTupleString}");
             if (calculatedTotalPrice != visibleItemPrice)
             {
+                // The pending output is the recalculated price minus the discount, so applying it
+                // restores a net goods price. For example, 10500 − 1000 gives 9000 + 500.
+                this.FormulaUpdateOutput = (calculatedTotalPrice - DISCOUNT_AMOUNT);
+                this.UpdatedQty = QTY;
                 if (PolicyForSyncFormula == orderItemServicesClass.PolicyForSyncFormulaEnum.EvaluateEveryChange)
                 {
                     this.ApplyFormulaChanges();
@@ -1978,10 +1979,6 @@ delete from tableRefIDProperty where refID = {3} and refType = 9;
                 }
                 else
                     this.FormulaOutputExpired = true;
-                // The pending output is the recalculated price minus the discount, so applying it
-                // restores a net goods price. For example, 10500 − 1000 gives 9000 + 500.
-                this.FormulaUpdateOutput = (calculatedTotalPrice - DISCOUNT_AMOUNT);
-                this.UpdatedQty = QTY;
             }
             else
             {

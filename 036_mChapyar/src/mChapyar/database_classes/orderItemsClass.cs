@@ -493,7 +493,7 @@ namespace mChapyar.database_classes
                         }
                     }
 
-                    if (!sdr.HasRows || list.Count < _loadNumber)
+                    if (!sdr.HasRows || list.Count < _loadNumber || _loadNumber == -1)
                     {
                         if (!_dontClose)
                             closeConnection();
@@ -718,7 +718,7 @@ namespace mChapyar.database_classes
                     (_raste != rasteEnum.Initiator ? " AND oi.raste=" + (int)_raste : "") +
                     (_groupID != -1 ? " AND oi.groupID=" + _groupID : "") +
                     (_kalaID != -1 ? " AND oi.kalaID=" + _kalaID : "") +
-                    (_serviceID != -1 ? " AND " + _serviceID + " IN (select id from orderItemServices WHERE refID = o.id and refType=" + (int)refTypeEnum.orderItems + ") " : "") +
+                    (_serviceID != -1 ? " AND " + _serviceID + " IN (select id from orderItemServices WHERE refID = oi.id and refType=" + (int)refTypeEnum.orderItems + ") " : "") +
 
                     (_deviceID != -1 ? " AND oi.deviceID=" + _deviceID : "") +
                     (_relateDesignerID != -1 ? " AND relatedDesigner=" + _relateDesignerID : "") +

@@ -184,6 +184,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 String query = "SELECT * FROM orderKeyWord WHERE " + orderKeyWordEnum.orderID.ToString() + "=@oid";
                 SqlCommand objCmd = this.GetSqlCommand(query, CommandType.Text);
                 objCmd.Parameters.AddWithValue("@oid", _orderID);
+                this.openConnection();
                 SqlDataReader sdr = objCmd.ExecuteReader();
                 return sdr;
             }
@@ -204,7 +205,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                String query = "INSERT INTO orderKeyWord (orderID,keyword,entryDate) VALUES (@orderID,@keyword,@entryDate);";
+                String query = "INSERT INTO orderKeyWord (orderID,keyword,entryDate) VALUES (@orderID,@keyword,@entryDate); SELECT SCOPE_IDENTITY();";
                 if (_disableTrigger == true)
                 {
                     // The DISABLE statement is put in front of the INSERT and the ENABLE statement

@@ -305,8 +305,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
 
         /// <summary>
-        /// Returns the highest orderLog id for a reference type. If no row matches, ExecuteScalar
-        /// returns DBNull and the int cast throws.
+        /// Returns the highest orderLog id for a reference type. If no row matches, 0 is returned.
         /// </summary>
         public int selectMaxOrderLogID(refTypeEnum refType)
         {
@@ -319,7 +318,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
                 
-                return (int)cmd.ExecuteScalar();
+                object tempResult = cmd.ExecuteScalar();
+                return (tempResult == null || tempResult == DBNull.Value) ? 0 : Convert.ToInt32(tempResult);
             }
             catch (Exception ex)
             {

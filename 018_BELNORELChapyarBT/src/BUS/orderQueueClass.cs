@@ -190,6 +190,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 String query = "SELECT * FROM orderQueue WHERE orderID=@orderID";
                 SqlCommand objCmd = this.GetSqlCommand(query, CommandType.Text);
                 objCmd.Parameters.AddWithValue("@orderID", _orderID);
+                this.openConnection();
                 SqlDataReader sdr = objCmd.ExecuteReader();
                 return sdr;
             }
@@ -230,6 +231,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // are returned in ascending orderPriority.
                 String query = "SELECT * FROM orderQueue WHERE orderItemID=" + (-1).ToString() + " ORDER BY orderPriority";
                 SqlCommand objCmd = this.GetSqlCommand(query, CommandType.Text);
+                this.openConnection();
                 SqlDataReader sdr = objCmd.ExecuteReader();
                 return sdr;
             }

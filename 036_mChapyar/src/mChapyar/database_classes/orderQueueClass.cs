@@ -191,6 +191,8 @@ namespace mChapyar.database_classes
 
                 command.Parameters.AddWithValue("@orderID", _orderID);
 
+                base.openConnection();
+
                 SqlDataReader sdr = command.ExecuteReader();
 
                 return sdr;
@@ -236,7 +238,7 @@ namespace mChapyar.database_classes
 
         /// <summary>
         /// Returns an open reader over order-level rows (orderItemID = -1), ranked with the lowest
-        /// orderPriority first. The caller supplies the open connection and closes the reader.
+        /// orderPriority first. The caller closes the reader.
         /// </summary>
         public SqlDataReader selectAllOrders()
         {
@@ -244,6 +246,8 @@ namespace mChapyar.database_classes
             {
                 string query = "SELECT * FROM orderQueue WHERE orderItemID=-1 ORDER BY orderPriority";
                 SqlCommand command = base.GetSqlCommand(query);
+
+                base.openConnection();
 
                 SqlDataReader sdr = command.ExecuteReader();
 

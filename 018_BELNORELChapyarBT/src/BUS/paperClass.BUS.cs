@@ -658,9 +658,10 @@ namespace BELNOREL.ChapyarBT.BUS
                     priceGClass.deleteWithRef(3, _id);
 
                     openConnection();
-                    // The scope is never completed before this return, so
-                    // dataBaseUtils.getTransaction decides whether the work is kept.
+                    // The scope is completed only after the delete runs without error. An
+                    // exception disposes the scope without committing.
                     retVal = cmd.ExecuteNonQuery() > 0;
+                    transactionScope.Complete();
                     return retVal;
                 }
                 catch (Exception error)

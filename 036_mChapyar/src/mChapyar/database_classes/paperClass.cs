@@ -628,6 +628,7 @@ namespace mChapyar.database_classes
                     pgc.deleteWithRef((int)refTypeEnum.paper, _id);
                     openConnection();
                     b = cmd.ExecuteNonQuery() > 0;
+                    tsc.Complete();
                 }
                 catch (Exception ex)
                 {

@@ -170,10 +170,10 @@ namespace BELNOREL.ChapyarBT.BUS
                     || (groupByColumn != "" && !isValidColumnList(groupByColumn)))
                     return null;
 
-                string strQuery = "SELECT * FROM paperVahed WHERE 1=1 "
+                string strQuery = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM paperVahed WHERE 1=1 "
                     + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(strQuery, con);
                 // @cn exists only when a filter column was given, so the query text and parameter
                 // list stay in step.

@@ -201,14 +201,13 @@ namespace mChapyar.database_classes
                     (groupByColumn != "" && !isValidColumn(groupByColumn)))
                     return null;
 
-                // WHERE 1=1 lets the optional filter be appended with AND. GROUP BY is added after
-                // ORDER BY, so passing both builds SQL that the server rejects, and the resulting
-                // error is caught and gives null.
+                // WHERE 1=1 lets the optional filter be appended with AND. GROUP BY comes before
+                // ORDER BY, and when grouping only the grouped columns are selected.
                 string query =
-                "SELECT * FROM paperVahed WHERE 1=1 " +
+                "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM paperVahed WHERE 1=1 " +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(query, con);
 

@@ -261,13 +261,12 @@ namespace BELNOREL.ChapyarBT.BUS
                     || (groupByColumn != "" && !isValidColumnList(groupByColumn)))
                     throw new ArgumentException("Invalid column name.");
 
-                // "WHERE 1=1" lets the optional filter always begin with AND. ORDER BY is placed
-                // before GROUP BY here, which SQL Server rejects, so only one of the two can be
-                // given at a time.
-                string sql = @"SELECT * FROM paperVahedRelation WHERE 1=1 "
+                // "WHERE 1=1" lets the optional filter always begin with AND. GROUP BY comes
+                // before ORDER BY, and when grouping only the grouped columns are selected.
+                string sql = @"SELECT " + (groupByColumn != "" ? groupByColumn : "*") + @" FROM paperVahedRelation WHERE 1=1 "
                     + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand dtc = new SqlCommand(sql, con);
                 if (columnName != "") dtc.Parameters.AddWithValue("@cn", value);
 
@@ -434,7 +433,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string sql = @"UPDATE paperVahedRelation SET " + columnName + "=@cn, modifyDate=@modifyDate WHERE id=@id";
                 SqlCommand dtc = new SqlCommand(sql, con);
                 dtc.Parameters.AddWithValue("@id", _id);
-                dtc.Parameters.AddWithValue("@cn", value);
+                dtc.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 dtc.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 this.openConnection();

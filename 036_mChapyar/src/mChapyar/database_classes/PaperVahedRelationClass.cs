@@ -184,10 +184,10 @@ namespace mChapyar.database_classes
                     throw new ArgumentException("Invalid column name");
 
                 string query =
-                "SELECT * FROM paperVahedRelation WHERE 1=1 " +
+                "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM paperVahedRelation WHERE 1=1 " +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(query, con);
 

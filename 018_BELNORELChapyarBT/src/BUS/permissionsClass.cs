@@ -256,10 +256,10 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // "WHERE 1=1" lets the optional "AND column=@cn" be appended without tracking
                 // whether a WHERE exists yet.
-                String select = "SELECT * FROM permissions WHERE 1=1 " +
+                String select = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM permissions WHERE 1=1 " +
                     (columnName != "" ? (" AND " + columnName + "=@cn ") : "") +
-                    (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "") +
-                    (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "");
+                    (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "") +
+                    (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "");
 
                 SqlCommand cmd = GetSqlCommand(select, System.Data.CommandType.Text);
                 // @cn is only added when a filter column is given, matching the text built above.

@@ -199,7 +199,7 @@ namespace mChapyar.database_classes
                 if (columnName != "" && !Enum.GetNames(typeof(permissionsEnum)).Any(s => s.ToLower() == columnName.ToLower())) { return null; }
                 // The WHERE 1=1 lets the optional column filter be appended with AND whether or
                 // not it is present.
-                string sql = "SELECT * FROM permissions WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string sql = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM permissions WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = GetSqlCommand(sql);
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);

@@ -613,7 +613,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Column names are put into the SQL text, so they must match a personEnum name,
                 // ignoring case. Otherwise nothing is run and null is returned.
                 if (columnName != "" && Enum.GetNames(typeof(personEnum)).FirstOrDefault(f => f.ToLower() == columnName.ToLower()) == null) return null;
-                string sqlText = @"SELECT * FROM person WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (_isDelete != -1 ? " AND isDelete=" + _isDelete.ToString() : ""); ;
+                string sqlText = @"SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM person WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (_isDelete != -1 ? " AND isDelete=" + _isDelete.ToString() + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : ""); ;
                 SqlCommand myCommand = GetSqlCommand(sqlText, CommandType.Text);
                 // Only the value is sent as a parameter. The column name is already checked
                 // against the enum.
@@ -862,7 +862,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 // Clearing the name or the company also rewrites nameCompany. It is rebuilt from
-                // the values read before this update runs.
+                // the values read before this update runs, less the one being cleared.
                 var changedNameAndCompany = fieldColumn == personEnum.name || fieldColumn == personEnum.companyID;
                 string sqlText = string.Format("UPDATE person SET {0}=NULL {1} WHERE id=@id", fieldColumn.ToString(),
                     changedNameAndCompany ? "," + personEnum.nameCompany.ToString() + "=@nameCompany" : "");
@@ -877,9 +877,9 @@ namespace BELNOREL.ChapyarBT.BUS
 
                     companyClass companyC = new companyClass();
                     companyC.con = con;
-                    companyC.select(personC.companyID, false);
+                    if (fieldColumn != personEnum.companyID) companyC.select(personC.companyID, false);
 
-                    myCommand.Parameters.Add("@nameCompany", System.Data.SqlDbType.NVarChar, 2500).Value = personC.NAME + " (" + companyC.NAME + ")";
+                    myCommand.Parameters.Add("@nameCompany", System.Data.SqlDbType.NVarChar, 2500).Value = (fieldColumn == personEnum.name ? "" : personC.NAME) + " (" + companyC.NAME + ")";
                 }
 
                 this.openConnection();
@@ -933,9 +933,10 @@ namespace BELNOREL.ChapyarBT.BUS
 
                     companyClass companyC = new companyClass();
                     companyC.con = con;
-                    companyC.select(personC.companyID, false);
+                    companyC.select(columnName == personEnum.companyID.ToString() ? Convert.ToInt32(value) : personC.companyID, false);
 
-                    myCommand.Parameters.Add("@nameCompany", System.Data.SqlDbType.NVarChar, 2500).Value = personC.NAME + " (" + companyC.NAME + ")";
+                    string newName = columnName == personEnum.name.ToString() ? Convert.ToString(value) : personC.NAME;
+                    myCommand.Parameters.Add("@nameCompany", System.Data.SqlDbType.NVarChar, 2500).Value = newName + " (" + companyC.NAME + ")";
                 }
 
                 this.openConnection();

@@ -156,15 +156,15 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                // The statement returns no result set, so ExecuteScalar gives null and not DBNull.
-                // Convert.ToInt32(null) is 0, so the usual result here is 0, not the new id.
+                // The statement ends with SELECT SCOPE_IDENTITY(), so ExecuteScalar gives the id
+                // of the inserted row.
                 string cmdStr=@"INSERT INTO personEmails ("+ 
                     (_id!=-1 ? personEmailsEnum.id.ToString()+"," : "") +
                     personEmailsEnum.email.ToString()+","+
                     personEmailsEnum.main.ToString()+","+
                     personEmailsEnum.personID.ToString()+") VALUES ("+ 
                     (_id!=-1 ? _id.ToString()+"," : "") +
-                    "@email,@main,@personID);";
+                    "@email,@main,@personID);SELECT SCOPE_IDENTITY();";
                 // The IDENTITY_INSERT wrapping is added before the trigger wrapping, so the
                 // trigger statements end up outermost: disable, identity on, insert, identity off,
                 // enable.

@@ -181,7 +181,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string cmdText = "INSERT INTO personEmails (" + (_id != -1 ? "id," : "") + "email,main,personID) VALUES (" + (_id != -1 ? _id + "," : "") + "@email,@main,@personID);";
+                string cmdText = "INSERT INTO personEmails (" + (_id != -1 ? "id," : "") + "email,main,personID) VALUES (" + (_id != -1 ? _id + "," : "") + "@email,@main,@personID);SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     cmdText = cmdText.Insert(0, "SET IDENTITY_INSERT personEmails ON;");

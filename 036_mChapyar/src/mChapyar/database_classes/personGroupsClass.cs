@@ -246,7 +246,7 @@ namespace mChapyar.database_classes
                 if (_disableTrigger)
                 {
                     cmdText = cmdText.Insert(0, "DISABLE TRIGGER personGroups_delete_syncID ON personGroups;");
-                    cmdText += "ENABLE TRIGGER personGroups_delete_syncID ON personGroups;";
+                    cmdText += ";ENABLE TRIGGER personGroups_delete_syncID ON personGroups;";
                 }
 
                 SqlCommand cmd = GetSqlCommand(cmdText);

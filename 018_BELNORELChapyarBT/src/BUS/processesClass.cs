@@ -256,6 +256,8 @@ namespace BELNOREL.ChapyarBT.BUS
                     sqlCommand += " ENABLE TRIGGER processes_insert_syncID ON processes;";
                 }
 
+                sqlCommand += " SELECT SCOPE_IDENTITY();";
+
                 SqlCommand dbCommand = GetSqlCommand(sqlCommand, System.Data.CommandType.Text);
                 dbCommand.Parameters.AddWithValue("@name", _name);
                 dbCommand.Parameters.AddWithValue("@description", _description);

@@ -288,6 +288,8 @@ namespace mChapyar.database_classes
                     cmdStr = cmdStr + " ENABLE TRIGGER processes_insert_syncID ON processes;";
                 }
 
+                cmdStr += " SELECT SCOPE_IDENTITY();";
+
                 SqlCommand cmd = GetSqlCommand(cmdStr);
 
                 if (_id != -1)

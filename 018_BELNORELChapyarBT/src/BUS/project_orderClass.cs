@@ -194,13 +194,12 @@ namespace BELNOREL.ChapyarBT.BUS
                     return null;
                 }
 
-                // "WHERE 1=1" lets the optional column filter always begin with AND. The ORDER BY
-                // text is appended before GROUP BY, so passing both builds a statement SQL Server
-                // rejects; the catch then logs it and returns null.
-                string qry = "SELECT * FROM project_order WHERE 1=1 " +
+                // "WHERE 1=1" lets the optional column filter always begin with AND. When grouping,
+                // only the grouping column is selected, and GROUP BY is placed before ORDER BY.
+                string qry = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM project_order WHERE 1=1 " +
                                         (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                                        (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                                        (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                                        (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                                        (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = GetSqlCommand(qry, CommandType.Text);
 

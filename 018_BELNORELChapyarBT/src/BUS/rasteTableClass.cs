@@ -272,9 +272,21 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
 
+        private static bool isColumnOrEmpty(string n, bool allowDirection = false)
+        {
+            // An order column may end in ASC or DESC.
+            if (allowDirection && (n.EndsWith(" asc", StringComparison.OrdinalIgnoreCase) || n.EndsWith(" desc", StringComparison.OrdinalIgnoreCase)))
+                n = n.Substring(0, n.LastIndexOf(' ')).Trim();
+            return n == "" || Enum.GetNames(typeof(rasteTableEnum)).Any(f => string.Equals(f, n, StringComparison.OrdinalIgnoreCase));
+        }
+
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "") {
             try
             {
+                // Column names go into the SQL text, so each must be empty or a rasteTableEnum name;
+                // otherwise null is returned without touching the database.
+                if (!isColumnOrEmpty(columnName) || !isColumnOrEmpty(orderByColumn, true) || !isColumnOrEmpty(groupByColumn))
+                    return null;
                 string stringQuery =
                     @"SELECT * FROM rasteTable WHERE 1=1 " + (columnName == "" ? "" : " AND " + columnName + "=@cn ") +
                     (orderByColumn == "" ? "" : " ORDER BY " + orderByColumn + " ") + (groupByColumn == "" ? "" : " GROUP BY " + groupByColumn + " ");

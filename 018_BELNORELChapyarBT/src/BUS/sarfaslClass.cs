@@ -392,7 +392,7 @@ namespace BELNOREL.ChapyarBT.BUS
                            + (_id != -1 ? "id," : "")
                              + "colCode,moeinCode,tafziliCode,sarfaslCode,name,groupCode,mahiat" + ",canDelete,markaz_hazineCode,deleted) VALUES ("
                              + (_id != -1 ? _id + "," : "")
-                             + "@colCode,@moeinCode,@tafziliCode,@sarfaslCode,@name,@groupCode,@mahiat" + ",@canDelete,@markaz_hazineCode,@deleted);";
+                             + "@colCode,@moeinCode,@tafziliCode,@sarfaslCode,@name,@groupCode,@mahiat" + ",@canDelete,@markaz_hazineCode,@deleted); SELECT SCOPE_IDENTITY();";
                 if (!(_id == -1))
                 {
                     sql = sql.Insert(0, "SET IDENTITY_INSERT sarfasl ON;");

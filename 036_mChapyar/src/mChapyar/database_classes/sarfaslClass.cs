@@ -419,7 +419,7 @@ namespace mChapyar.database_classes
             {
                 // {0} and {1} receive the id column and its value only when an explicit id is
                 // given.
-                string sqlstr = "INSERT INTO sarfasl ({0}colCode,moeinCode,tafziliCode,sarfaslCode,name,groupCode,mahiat,canDelete,markaz_hazineCode,deleted) VALUES ({1}@colCode,@moeinCode,@tafziliCode,@sarfaslCode,@name,@groupCode,@mahiat,@canDelete,@markaz_hazineCode,@deleted);";
+                string sqlstr = "INSERT INTO sarfasl ({0}colCode,moeinCode,tafziliCode,sarfaslCode,name,groupCode,mahiat,canDelete,markaz_hazineCode,deleted) VALUES ({1}@colCode,@moeinCode,@tafziliCode,@sarfaslCode,@name,@groupCode,@mahiat,@canDelete,@markaz_hazineCode,@deleted); SELECT SCOPE_IDENTITY();";
                 sqlstr = string.Format(sqlstr, (_id != -1 ? "id," : ""), (_id != -1 ? _id + "," : ""));
 
                 // An explicit id can only be written into an identity column while IDENTITY_INSERT
@@ -450,8 +450,8 @@ namespace mChapyar.database_classes
                 sqlcommand.Parameters.AddWithValue("@deleted", _deleted);
 
                 openConnection();
-                // The batch ends with an INSERT and returns no result set. ExecuteScalar then
-                // yields null rather than DBNull, and Convert.ToInt32 turns null into 0.
+                // The batch selects the identity of the inserted row, so ExecuteScalar returns the
+                // new id.
                 object obj = sqlcommand.ExecuteScalar();
 
                 int inserted_Identity = obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
@@ -792,7 +792,7 @@ namespace mChapyar.database_classes
                 _sarfaslCode = _colCode + _moeinCode + _tafziliCode;
 
                 string sqlstr = "INSERT INTO sarfasl (colCode,moeinCode,tafziliCode,sarfaslCode,name,groupCode,mahiat,canDelete,markaz_hazineCode,deleted) " +
-                    "VALUES (@colCode,@moeinCode,@tafziliCode,@sarfaslCode,@name,@groupCode,@mahiat,@canDelete,@markaz_hazineCode,@deleted)";
+                    "VALUES (@colCode,@moeinCode,@tafziliCode,@sarfaslCode,@name,@groupCode,@mahiat,@canDelete,@markaz_hazineCode,@deleted); SELECT SCOPE_IDENTITY();";
                 SqlCommand sqlcommand = GetSqlCommand(sqlstr);
                 sqlcommand.Parameters.AddWithValue("@colCode", _colCode);
                 sqlcommand.Parameters.AddWithValue("@moeinCode", _moeinCode);
@@ -806,8 +806,8 @@ namespace mChapyar.database_classes
                 sqlcommand.Parameters.AddWithValue("@deleted", false);
 
                 openConnection();
-                // The INSERT returns no result set, so ExecuteScalar gives null here and the
-                // returned value is 0.
+                // The batch selects the identity of the inserted row, so ExecuteScalar returns the
+                // new id.
                 object obj = sqlcommand.ExecuteScalar();
 
                 int inserted_Identity = obj == DBNull.Value ? -1 : Convert.ToInt32(obj);

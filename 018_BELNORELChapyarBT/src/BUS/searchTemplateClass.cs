@@ -360,6 +360,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The reader is returned open, so the connection it uses must stay open until the
                 // caller has finished reading. For that reason this method has no finally that
                 // closes it.
+                openConnection();
+
                 SqlDataReader sdr = cmd.ExecuteReader();
 
                 return sdr;

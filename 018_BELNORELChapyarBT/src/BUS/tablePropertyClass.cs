@@ -238,10 +238,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@propertyID", PropertyID);
                 cmd.Parameters.AddWithValue("@setListID", SetListID);
                 openConnection();
-                var read = cmd.ExecuteReader();
-                // Only HasRows is used. The reader stays open and the connection is not closed in
-                // this method.
-                return read.HasRows;
+                // Only HasRows is used.
+                using (var read = cmd.ExecuteReader())
+                    return read.HasRows;
 
             }
             catch (Exception ex)
@@ -253,6 +252,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
 
 
+            finally { closeConnection(); }
         }
 
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "",
@@ -306,7 +306,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@refID", RefID);
                 cmd.Parameters.AddWithValue("@refType", RefType);
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
+                using (SqlDataReader sdr = cmd.ExecuteReader())
                 while (sdr.Read())
                 {
                     var PropertyId = 0;
@@ -325,6 +325,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.selectRelToColumn, ex);
                 return new List<Tuple<int, displayTypeEnum>>();
             }
+            finally { closeConnection(); }
         }
 
         /// <summary>
@@ -345,7 +346,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@refID", refId);
                 cmd.Parameters.AddWithValue("@refType", refType);
                 openConnection();
-                var sqlReader = cmd.ExecuteReader();
+                using (var sqlReader = cmd.ExecuteReader())
                 while (sqlReader.Read())
                 {
                     result.Add(new TablePropertyConfig
@@ -361,6 +362,7 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.selectRelToColumn, ex);    
             }
+            finally { closeConnection(); }
 
             return result;
         }
@@ -478,7 +480,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     $"  where p.id is null and tp.refType = {(int) _refType} and tp.tableID = {_tableID}";
 
                 var cmd = new SqlCommand(query, con);
-                con.Open();
+                openConnection();
                 // ExecuteNonQuery returns the total rows affected across the update, insert and
                 // delete. The result is false only when nothing changed at all.
                 return cmd.ExecuteNonQuery() > 0;
@@ -509,8 +511,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@tableID", _tableID);
                 cmd.Parameters.AddWithValue("@propertyID", _propertyID);
                 // The type is set explicitly to VarBinary so a byte array maps to the binary
-                // column. A null array is sent unchanged.
-                cmd.Parameters.Add("@defaultValue", SqlDbType.VarBinary).Value = _defaultValue;
+                // column. A null array is sent as DBNull.
+                cmd.Parameters.Add("@defaultValue", SqlDbType.VarBinary).Value = (object)_defaultValue ?? DBNull.Value;
                 cmd.Parameters.AddWithValue("@description", _description);
                 cmd.Parameters.AddWithValue("@priority", _priority);
                 openConnection();
@@ -531,13 +533,13 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 const string query =
-                    "UPDATE tableProperty SET refType=@refType,tableID=@tableID,propertyID=@propertyID,defaultValue=@defaultValue,description=@description,priority=@priority WHERE id=@id";
+                    "UPDATE tableProperty SET refType=@refType,tableID=@tableID,propertyID=@propertyID,defaultValue=CAST(@defaultValue AS varbinary(max)),description=@description,priority=@priority WHERE id=@id";
                 var cmd = new SqlCommand(query, con);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@refType", _refType);
                 cmd.Parameters.AddWithValue("@tableID", _tableID);
                 cmd.Parameters.AddWithValue("@propertyID", _propertyID);
-                cmd.Parameters.AddWithValue("@defaultValue", _defaultValue);
+                cmd.Parameters.AddWithValue("@defaultValue", (object)_defaultValue ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@description", _description);
                 cmd.Parameters.AddWithValue("@priority", _priority);
                 openConnection();

@@ -623,6 +623,10 @@ where
                 ErrorHandler.writeError(classEnum.tableRefIDPropertyClass, subErrors.Bus_selectRelToColumn, ex);
                 return false;
             }
+            finally
+            {
+                closeConnection();
+            }
         }
         #endregion
 
@@ -871,6 +875,8 @@ where
             catch (Exception ex)
             {
                 ErrorHandler.writeError(classEnum.tableRefIDPropertyClass, subErrors.Bus_delete, ex);
+                if (System.Transactions.Transaction.Current != null)
+                    throw;
                 return false;
             }
             finally
@@ -914,8 +920,9 @@ where
                         if (refPropClass
                             .selectByrefIDrefTypePropertyID(_refID, _refType, pProperty.PropertyClass.ID))
                         {
-                            refPropClass.update(refPropClass.ID, _refID, _refType, IChapyarBT.Enums.refTypeEnumManager.getName(_refType),
-                                pProperty.PropertyClass.ID, pProperty.PropertyValue, "" , price);
+                            if (refPropClass.update(refPropClass.ID, _refID, _refType, IChapyarBT.Enums.refTypeEnumManager.getName(_refType),
+                                pProperty.PropertyClass.ID, pProperty.PropertyValue, "" , price) < 0)
+                                throw new InvalidOperationException("Updating a property value failed.");
                         }
                         else
                         {

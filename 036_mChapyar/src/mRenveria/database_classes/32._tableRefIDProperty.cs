@@ -612,9 +612,10 @@ namespace mChapyar.database_classes
                             tableRefIDPropertyClass trPC = new tableRefIDPropertyClass();
                             if (trPC.selectByrefIDrefTypePropertyID(_refID, _refType, control.PropertyClass.ID))
                             {
-                                // A failed update returns -1 instead of throwing, so the scope
-                                // still completes and that entry is silently not saved.
-                                trPC.update(trPC.ID, _refID, _refType, refTypeEnumManager.getName(_refType), control.PropertyClass.ID, control.PropertyValue, "", 0);
+                                // A failed update returns -1 instead of throwing, so it is thrown
+                                // here and the scope is not completed.
+                                if (trPC.update(trPC.ID, _refID, _refType, refTypeEnumManager.getName(_refType), control.PropertyClass.ID, control.PropertyValue, "", 0) < 0)
+                                    throw new InvalidOperationException("Updating a property value failed.");
                             }
                             else
                             {
@@ -624,7 +625,7 @@ namespace mChapyar.database_classes
                     }
 
 
-                    // Complete is reached only when no insert threw; otherwise disposing the scope
+                    // Complete is reached only when nothing threw; otherwise disposing the scope
                     // rolls back every entry of this form.
                     scopeInsertValues.Complete();
 

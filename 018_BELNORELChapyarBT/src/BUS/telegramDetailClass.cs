@@ -46,10 +46,10 @@ namespace BELNOREL.ChapyarBT.BUS
                     this.id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, telegramDetailEnum.id.ToString(), -1, "", false, false, false, false, false);
                     this.botToken = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramDetailEnum.botToken.ToString(), -1, "", false, false, false, false, false);
                     this.botName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramDetailEnum.botName.ToString(), -1, "", false, false, false, false, false);
-                    // botID is read as Int32 and then unboxed to long; the unbox only succeeds if
+                    // botID is read as Int64 and then unboxed to long; the unbox only succeeds if
                     // the helper returns a boxed long, so a change to this line must keep those
                     // types matching.
-                    this.botID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, telegramDetailEnum.botID.ToString(), -1, "", false, false, false, false, false);
+                    this.botID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, telegramDetailEnum.botID.ToString(), -1, "", false, false, false, false, false);
                     this.chatID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, telegramDetailEnum.chatID.ToString(), -1, "", false, false, false, false, false);
                     this.lastStage = (StageEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, telegramDetailEnum.lastStage.ToString(), -1, "", false, false, false, false, false);
                     this.mobileNumber = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramDetailEnum.mobileNumber.ToString(), -1, "", false, false, false, false, false);
@@ -267,8 +267,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 if ((columnName != "" && !isColumnName(columnName)) || (orderByColumn != "" && !isColumnList(orderByColumn)) || (groupByColumn != "" && !isColumnList(groupByColumn)))
                     throw new ArgumentException("Invalid column name.");
                 // "WHERE 1=1" lets the optional filter be appended with AND. When both are given,
-                // GROUP BY is appended after ORDER BY.
-                string cmdStr = "SELECT * FROM telegramDetail WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                // GROUP BY is appended before ORDER BY, and when grouping only the grouped columns
+                // are selected.
+                string cmdStr = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramDetail WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(cmdStr, this.con);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
@@ -325,7 +326,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                string cmdStr = "INSERT INTO telegramDetail (botToken,botName,botID,chatID,lastStage) VALUES (@botToken,@botName,@botID,@chatID,@lastStage)";
+                string cmdStr = "INSERT INTO telegramDetail (botToken,botName,botID,chatID,lastStage) VALUES (@botToken,@botName,@botID,@chatID,@lastStage); SELECT SCOPE_IDENTITY();";
                 SqlCommand cmd = new SqlCommand(cmdStr, this.con);
                 cmd.Parameters.AddWithValue("@botToken", _botToken);
                 cmd.Parameters.AddWithValue("@botName", _botName);
@@ -333,9 +334,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@chatID", _chatID);
                 cmd.Parameters.AddWithValue("@lastStage", (int)_lastStage);
                 openConnection();
-                // The statement selects no value, so ExecuteScalar does not return a new id here;
-                // the result depends on what the scalar call yields for a statement with no result
-                // set.
+                // The batch selects the identity of the inserted row, so ExecuteScalar returns the
+                // new id.
                 object obj = cmd.ExecuteScalar();
                 int result = obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
                 return result;

@@ -211,7 +211,7 @@ namespace mChapyar.database_classes
 
                 // "WHERE 1=1" lets the optional filter be appended with a plain AND. The value is
                 // passed as a parameter, while the column names are joined into the SQL text.
-                string query = "SELECT * FROM telegramDetail WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramDetail WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand command = new SqlCommand(query, con);
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
@@ -273,7 +273,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string query = "INSERT INTO telegramDetail (botToken,botName,botID,chatID,lastStage) VALUES (@botToken,@botName,@botID,@chatID,@lastStage)";
+                string query = "INSERT INTO telegramDetail (botToken,botName,botID,chatID,lastStage) VALUES (@botToken,@botName,@botID,@chatID,@lastStage); SELECT SCOPE_IDENTITY();";
                 SqlCommand command = new SqlCommand(query, con);
 
                 command.Parameters.AddWithValue("@botToken", _botToken);

@@ -217,8 +217,9 @@ namespace BELNOREL.ChapyarBT.BUS
                 if ((columnName != "" && !isColumnName(columnName)) || (orderByColumn != "" && !isColumnList(orderByColumn)) || (groupByColumn != "" && !isColumnList(groupByColumn)))
                     throw new ArgumentException("Invalid column name.");
                 // "WHERE 1=1" lets the optional filter be appended with AND. When both are given,
-                // GROUP BY is appended after ORDER BY.
-                string cmdStr = "SELECT * FROM telegramKeyboars WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                // GROUP BY is appended before ORDER BY, and when grouping only the grouped columns
+                // are selected.
+                string cmdStr = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramKeyboars WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(cmdStr, this.con);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
@@ -277,7 +278,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(cmdStr, this.con);
                 cmd.Parameters.AddWithValue("@keyboardText", _keyboardText);
                 cmd.Parameters.AddWithValue("@keyboardMessage", _keyboardMessage);
-                cmd.Parameters.AddWithValue("@fileToSend", _fileToSend);
+                cmd.Parameters.AddWithValue("@fileToSend", (object)_fileToSend ?? DBNull.Value);
                 // Entry and modify dates come from two separate server-time calls, so they can
                 // differ slightly.
                 cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime());
@@ -315,7 +316,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@keyboardText", _keyboardText);
                 cmd.Parameters.AddWithValue("@keyboardMessage", _keyboardMessage);
-                cmd.Parameters.AddWithValue("@fileToSend", _fileToSend);
+                cmd.Parameters.AddWithValue("@fileToSend", (object)_fileToSend ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
                 int result = cmd.ExecuteNonQuery();

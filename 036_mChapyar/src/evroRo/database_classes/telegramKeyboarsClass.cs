@@ -165,7 +165,7 @@ namespace mChapyar.database_classes
 
                 // "WHERE 1=1" allows the optional AND filter. The order and group column names go
                 // into the SQL text as given.
-                string query = "SELECT * FROM telegramKeyboars WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramKeyboars WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand command = new SqlCommand(query, con);
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
@@ -226,7 +226,7 @@ namespace mChapyar.database_classes
 
                 command.Parameters.AddWithValue("@keyboardText", _keyboardText);
                 command.Parameters.AddWithValue("@keyboardMessage", _keyboardMessage);
-                command.Parameters.AddWithValue("@fileToSend", _fileToSend);
+                command.Parameters.AddWithValue("@fileToSend", (object)_fileToSend ?? DBNull.Value);
                 // Both dates are read from the server clock separately, so entryDate and
                 // modifyDate can differ slightly on a new row.
                 command.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime());
@@ -264,7 +264,7 @@ namespace mChapyar.database_classes
                 command.Parameters.AddWithValue("@id", _id);
                 command.Parameters.AddWithValue("@keyboardText", _keyboardText);
                 command.Parameters.AddWithValue("@keyboardMessage", _keyboardMessage);
-                command.Parameters.AddWithValue("@fileToSend", _fileToSend);
+                command.Parameters.AddWithValue("@fileToSend", (object)_fileToSend ?? DBNull.Value);
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();

@@ -71,10 +71,9 @@ namespace BELNOREL.ChapyarBT.BUS
                     id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, telegramLogEnum.id.ToString(), -1);
                     botToken = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramLogEnum.botToken.ToString(), -1);
                     botName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramLogEnum.botName.ToString(), -1);
-                    // This cast to long unboxes whatever return_Sdr_value hands back for
-                    // TypeCode.Int32; the value comes from a reader column named by
-                    // telegramLogEnum.botID.
-                    botID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, telegramLogEnum.botID.ToString(), -1);
+                    // botID is read as Int64, so the helper hands back a boxed long that the cast
+                    // unboxes; the value comes from a reader column named by telegramLogEnum.botID.
+                    botID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, telegramLogEnum.botID.ToString(), -1);
                     chatID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, telegramLogEnum.chatID.ToString(), -1);
                     // This goes through the MESSAGE_TYPE property rather than the field; the
                     // property only reads and writes messageType.
@@ -281,10 +280,10 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@chatID", _chatID);
                 cmd.Parameters.AddWithValue("@messageType", _messageType);
                 cmd.Parameters.AddWithValue("@SendOrReceive", (int)_SendOrReceive);
-                // Null text becomes an empty string. The other string parameters are passed as
-                // they are.
+                // Null text becomes an empty string and a null picture path becomes DBNull. The
+                // other string parameters are passed as they are.
                 cmd.Parameters.AddWithValue("@messageText", _messageText ?? "");
-                cmd.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath);
+                cmd.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath ?? (object)DBNull.Value);
                 cmd.Parameters.AddWithValue("@MessageStatus", (int)_MessageStatus);
                 cmd.Parameters.AddWithValue("@entryDate", _entryDate);
                 openConnection();
@@ -339,10 +338,11 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@chatID", _chatID);
                 cmd.Parameters.AddWithValue("@messageType", _messageType);
                 cmd.Parameters.AddWithValue("@SendOrReceive", (int)_SendOrReceive);
-                cmd.Parameters.AddWithValue("@messageText", _messageText);
-                cmd.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath);
-                // The thumbnail is stored as JPEG bytes produced by tools.ConvertImageToByteArray.
-                cmd.Parameters.AddWithValue("@messagePictureThumbnail", tools.ConvertImageToByteArray(_messagePictureThumbnail, System.Drawing.Imaging.ImageFormat.Jpeg));
+                cmd.Parameters.AddWithValue("@messageText", _messageText ?? "");
+                cmd.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath ?? (object)DBNull.Value);
+                // The thumbnail is stored as JPEG bytes produced by tools.ConvertImageToByteArray;
+                // no thumbnail is stored as NULL.
+                cmd.Parameters.Add("@messagePictureThumbnail", System.Data.SqlDbType.VarBinary).Value = (object)tools.ConvertImageToByteArray(_messagePictureThumbnail, System.Drawing.Imaging.ImageFormat.Jpeg) ?? DBNull.Value;
                 cmd.Parameters.AddWithValue("@MessageStatus", (int)_MessageStatus);
                 cmd.Parameters.AddWithValue("@entryDate", _entryDate);
                 openConnection();

@@ -193,9 +193,9 @@ using BELNOREL.Enums;
                 if (groupByColumn != "" && !isValidColumn(groupByColumn)) return null;
                 // Column names cannot be passed as SQL parameters, so they are concatenated only
                 // after isValidColumn has matched them against telegramLogEnum. The value itself
-                // stays in @cn. ORDER BY is emitted before GROUP BY, and SQL Server rejects that
-                // order, so passing both makes the command fail, and the method returns null.
-                string selectQuery = "SELECT * FROM telegramLog WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                // stays in @cn. GROUP BY is emitted before ORDER BY, and when grouping only the
+                // grouped column is selected.
+                string selectQuery = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramLog WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand selectCommand = new SqlCommand(selectQuery, con);
                 if (columnName != "") selectCommand.Parameters.AddWithValue("@cn", value);
 
@@ -241,7 +241,7 @@ DateTime _entryDate)
                 // as they are, and a null one makes SqlClient report the parameter as missing,
                 // which throws.
                 insertCommand.Parameters.AddWithValue("@messageText", _messageText??"");
-                insertCommand.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath);
+                insertCommand.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath ?? (object)DBNull.Value);
                 insertCommand.Parameters.AddWithValue("@MessageStatus", (int)_MessageStatus);
                 insertCommand.Parameters.AddWithValue("@entryDate", _entryDate);
 
@@ -293,11 +293,11 @@ DateTime _entryDate)
                 updateCommand.Parameters.AddWithValue("@chatID", _chatID);
                 updateCommand.Parameters.AddWithValue("@messageType", _messageType);
                 updateCommand.Parameters.AddWithValue("@SendOrReceive", (int)_SendOrReceive);
-                updateCommand.Parameters.AddWithValue("@messageText", _messageText);
-                updateCommand.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath);
+                updateCommand.Parameters.AddWithValue("@messageText", _messageText ?? "");
+                updateCommand.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath ?? (object)DBNull.Value);
                 // The thumbnail is serialized as JPEG bytes, so a stored picture is re-encoded
                 // with lossy compression on every update.
-                updateCommand.Parameters.AddWithValue("@messagePictureThumbnail", tools.ConvertImageToByteArray(_messagePictureThumbnail, System.Drawing.Imaging.ImageFormat.Jpeg));
+                updateCommand.Parameters.Add("@messagePictureThumbnail", System.Data.SqlDbType.VarBinary).Value = (object)tools.ConvertImageToByteArray(_messagePictureThumbnail, System.Drawing.Imaging.ImageFormat.Jpeg) ?? DBNull.Value;
                 updateCommand.Parameters.AddWithValue("@MessageStatus", (int)_MessageStatus);
                 updateCommand.Parameters.AddWithValue("@entryDate", _entryDate);
 

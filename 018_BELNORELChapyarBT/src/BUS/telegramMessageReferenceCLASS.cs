@@ -212,9 +212,10 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 if ((columnName != "" && !isColumnName(columnName)) || (orderByColumn != "" && !isColumnName(orderByColumn)) || (groupByColumn != "" && !isColumnName(groupByColumn))) return null;
 
-                string sql = "SELECT * FROM telegramMessageReference WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string sql = "SELECT * FROM telegramMessageReference WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(sql, con);
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;
             }

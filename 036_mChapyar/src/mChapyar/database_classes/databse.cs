@@ -209,8 +209,8 @@ namespace mChapyar.database_classes
                 // WHERE 1=1 is always true. It exists so the optional "AND column=@cn" filter can
                 // be appended without checking whether a WHERE clause was already started.
                 string myQuery = "SELECT * FROM telegramMessageReference WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                                                                                                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                                                                                                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                                                                                                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                                                                                                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(myQuery, this.con);
                 if (columnName != "")

@@ -58,7 +58,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     this.id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, telegramRegisterationEnum.id.ToString());
                     this.botToken = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramRegisterationEnum.botToken.ToString());
                     this.botName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramRegisterationEnum.botName.ToString());
-                    this.botID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, telegramRegisterationEnum.botID.ToString());
+                    this.botID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, telegramRegisterationEnum.botID.ToString());
                     this.chatID = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, telegramRegisterationEnum.chatID.ToString());
                     this.mobileNumber = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramRegisterationEnum.mobileNumber.ToString());
                     this.registerName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, telegramRegisterationEnum.registerName.ToString());
@@ -209,7 +209,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if ((columnName != "" && !isValidColumn(columnName)) || (orderByColumn != "" && !isValidOrderBy(orderByColumn)) || (groupByColumn != "" && !isValidColumn(groupByColumn)))
                     throw new ArgumentException("Unknown column name.");
                 // Column names are spliced into the SQL text, and only the value is parameterised.
-                string SQL = @"SELECT * FROM telegramRegisteration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + "";
+                string SQL = @"SELECT * FROM telegramRegisteration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + "";
                 SqlCommand comm = new SqlCommand(SQL, con);
                 if (columnName != "") comm.Parameters.AddWithValue("@cn", value);
                 SqlDataReader sdr = comm.ExecuteReader();
@@ -228,7 +228,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                string SQL = @"INSERT INTO telegramRegisteration (botToken,botName,botID,chatID,mobileNumber,registerName,description,state,entryDate) VALUES (@botToken,@botName,@botID,@chatID,@mobileNumber,@registerName,@description,@state,@entryDate)";
+                string SQL = @"INSERT INTO telegramRegisteration (botToken,botName,botID,chatID,mobileNumber,registerName,description,state,entryDate) VALUES (@botToken,@botName,@botID,@chatID,@mobileNumber,@registerName,@description,@state,@entryDate); SELECT SCOPE_IDENTITY()";
                 SqlCommand comm = new SqlCommand(SQL, con);
                 comm.Parameters.AddWithValue("@botToken", _botToken);
                 comm.Parameters.AddWithValue("@botName", _botName);

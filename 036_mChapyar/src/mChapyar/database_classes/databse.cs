@@ -726,8 +726,8 @@ namespace mChapyar.database_classes
                     return null;
 
                 string myQuery = "SELECT * FROM telegramRegisteration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                                                                                                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                                                                                                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                                                                                                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                                                                                                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(myQuery, this.con);
                 if (columnName != "")
@@ -750,7 +750,7 @@ namespace mChapyar.database_classes
             // reaches the caller as an exception.
             try
             {
-                string myQuery = "INSERT INTO telegramRegisteration (botToken,botName,botID,chatID,mobileNumber,registerName,description,state,entryDate) VALUES (@botToken,@botName,@botID,@chatID,@mobileNumber,@registerName,@description,@state,@entryDate)";
+                string myQuery = "INSERT INTO telegramRegisteration (botToken,botName,botID,chatID,mobileNumber,registerName,description,state,entryDate) VALUES (@botToken,@botName,@botID,@chatID,@mobileNumber,@registerName,@description,@state,@entryDate); SELECT SCOPE_IDENTITY()";
                 SqlCommand cmd = new SqlCommand(myQuery, con);
                 cmd.Parameters.AddWithValue("@botToken", _botToken);
                 cmd.Parameters.AddWithValue("@botName", _botName);

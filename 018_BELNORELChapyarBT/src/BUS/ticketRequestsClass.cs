@@ -199,7 +199,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Column names cannot be passed as SQL parameters, so they are concatenated; this
                 // is done only after the check above has matched each name against
                 // ticketRequestsEnum. The filter value itself is still passed as @cn.
-                string sql = @"SELECT * FROM ticketRequests WHERE 1=1 "+(columnName != "" ? " AND "+columnName+"=@cn " : "")+(orderByColumn != "" ? " ORDER BY "+orderByColumn+" " : "")+(groupByColumn != "" ? " GROUP BY "+groupByColumn+" " : "");
+                string sql = @"SELECT * FROM ticketRequests WHERE 1=1 "+(columnName != "" ? " AND "+columnName+"=@cn " : "")+(groupByColumn != "" ? " GROUP BY "+groupByColumn+" " : "")+(orderByColumn != "" ? " ORDER BY "+orderByColumn+" " : "");
 
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(sql, con);
 
@@ -208,6 +208,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The reader is returned open and the connection is not closed here, so the caller
                 // must read and dispose it before the shared connection is used again.
+                openConnection();
                 System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
 
                 return sdr;
@@ -225,7 +226,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
 
-                string sql = @"INSERT INTO ticketRequests (ticketTableID,personID,userID,ticketStatus,ticketText,entryDate,ticketFile,ticketFileName,telegramStatus,telegramDetailID) VALUES (@ticketTableID,@personID,@userID,@ticketStatus,@ticketText,@entryDate,@ticketFile,@ticketFileName,@telegramStatus,@telegramDetailID);";
+                string sql = @"INSERT INTO ticketRequests (ticketTableID,personID,userID,ticketStatus,ticketText,entryDate,ticketFile,ticketFileName,telegramStatus,telegramDetailID) VALUES (@ticketTableID,@personID,@userID,@ticketStatus,@ticketText,@entryDate,@ticketFile,@ticketFileName,@telegramStatus,@telegramDetailID); SELECT CAST(SCOPE_IDENTITY() AS int);";
 
                 if (_disableTrigger)
                 {

@@ -213,8 +213,8 @@ namespace mChapyar.database_classes
 
                 string selectText = "SELECT * FROM ticketRequests " +
                                     "WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
 
                 System.Data.SqlClient.SqlCommand selectCommand = new System.Data.SqlClient.SqlCommand(selectText, con);
@@ -246,7 +246,7 @@ namespace mChapyar.database_classes
                                      "(ticketTableID,personID,userID,ticketStatus,ticketText,entryDate," +
                                      "ticketFile,ticketFileName,telegramStatus,telegramDetailID) " +
                                      "VALUES (@ticketTableID,@personID,@userID,@ticketStatus,@ticketText,@entryDate,@ticketFile," +
-                                     "@ticketFileName,@telegramStatus,@telegramDetailID);";
+                                     "@ticketFileName,@telegramStatus,@telegramDetailID); SELECT SCOPE_IDENTITY();";
                 // The sync trigger is switched off and on again inside the same batch as the
                 // INSERT, so the row is written without the trigger firing. Other writes on the
                 // table between the two statements also skip it.

@@ -270,14 +270,15 @@ namespace BELNOREL.ChapyarBT.BUS
                 // whether it is the first condition.
                 string query = "SELECT * FROM ticketTable WHERE 1=1 " + 
                         (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                        (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                        (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                        (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                        (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand com = new SqlCommand(query, con);
                 if (columnName != "")
                     com.Parameters.AddWithValue("@cn", value);
                 // The reader is returned open. Closing it and the connection is left to the
                 // caller, which is why there is no finally block here.
+                openConnection();
                 SqlDataReader sdr = com.ExecuteReader();
                 return sdr;
 
@@ -296,7 +297,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                string query = "INSERT INTO ticketTable (personID,ticketTitle,tickeSubject,ticketType,ticketStatus,refID,refType,entryDate,modifyDate,telegramDetailID) VALUES (@personID,@ticketTitle,@tickeSubject,@ticketType,@ticketStatus,@refID,@refType,@entryDate,@modifyDate,@telegramDetailID);";
+                string query = "INSERT INTO ticketTable (personID,ticketTitle,tickeSubject,ticketType,ticketStatus,refID,refType,entryDate,modifyDate,telegramDetailID) VALUES (@personID,@ticketTitle,@tickeSubject,@ticketType,@ticketStatus,@refID,@refType,@entryDate,@modifyDate,@telegramDetailID); SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_disableTrigger)
                 {
                     // The DISABLE runs before the insert and the ENABLE after it within the same

@@ -245,7 +245,7 @@ namespace mChapyar.database_classes
                     return null;
                 // "WHERE 1=1" lets the optional column filter always start with " AND ", whether
                 // or not a filter is given.
-                string query = "SELECT * FROM ticketTable WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string query = "SELECT * FROM ticketTable WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(query, con);
                 // @cn is added only when a filter column is given, because the query text only
                 // uses it in that case.
@@ -272,7 +272,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string query = "INSERT INTO ticketTable (personID,ticketTitle,tickeSubject,ticketType,ticketStatus,refID,refType,entryDate,modifyDate,telegramDetailID) VALUES (@personID,@ticketTitle,@tickeSubject,@ticketType,@ticketStatus,@refID,@refType,@entryDate,@modifyDate,@telegramDetailID);";
+                string query = "INSERT INTO ticketTable (personID,ticketTitle,tickeSubject,ticketType,ticketStatus,refID,refType,entryDate,modifyDate,telegramDetailID) VALUES (@personID,@ticketTitle,@tickeSubject,@ticketType,@ticketStatus,@refID,@refType,@entryDate,@modifyDate,@telegramDetailID); SELECT SCOPE_IDENTITY();";
                 if (_disableTrigger)
                 {
                     // The insert trigger is switched off and on again in the same command text, so

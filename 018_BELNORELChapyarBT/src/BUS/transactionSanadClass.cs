@@ -203,10 +203,10 @@ namespace BELNOREL.ChapyarBT.BUS
                         if (++i > loadNumber && loadNumber != -1)
                             break;
                     }
-                    // The connection is closed only when fewer than loadNumber rows arrived, which
-                    // means the reader ran out. A full batch leaves it open so the same reader can
-                    // be paged again, unless _dontClose is set.
-                    if (!sdr.HasRows || list.Count < loadNumber)
+                    // The connection is closed when all rows were read (loadNumber -1) or fewer than
+                    // loadNumber rows arrived, which means the reader ran out. A full batch leaves it
+                    // open so the same reader can be paged again, unless _dontClose is set.
+                    if (!sdr.HasRows || loadNumber == -1 || list.Count < loadNumber)
                     {
                         if (!_dontClose)
                             this.closeConnection();
@@ -998,10 +998,10 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
         {
             try
             {
-                // ExecuteScalar keeps only the first matching line. ABS makes the amount positive
+                // SUM adds every matching line. ABS makes the amount positive
                 // whichever side it was posted on.
                 object result = RunScalarQuery(
-                    "SELECT ABS(bestankar-bedehkar) FROM transactionSanad_list " +
+                    "SELECT SUM(ABS(bestankar-bedehkar)) FROM transactionSanad_list " +
                     "where transactionID = " + _transactionID + " " +
                     "AND sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.sandooghGroup] + "%'");
 
@@ -1023,7 +1023,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
             try
             {
                 object result = RunScalarQuery(
-                    "SELECT ABS(bestankar-bedehkar) FROM transactionSanad_list " +
+                    "SELECT SUM(ABS(bestankar-bedehkar)) FROM transactionSanad_list " +
                     "where transactionID = " + _transactionID + " " +
                     "AND sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.banks] + "%'");
 
@@ -1046,7 +1046,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
             {
                 // Discounts are matched under both the income and the expense discount roots.
                 object result = RunScalarQuery(
-                    "SELECT ABS(bestankar-bedehkar) FROM transactionSanad_list " +
+                    "SELECT SUM(ABS(bestankar-bedehkar)) FROM transactionSanad_list " +
                     "where transactionID = " + _transactionID + " " +
                     "AND (sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.takhfifat_daramad] + "%' " +
                     "OR sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.takhfifat_hazine] + "%')");

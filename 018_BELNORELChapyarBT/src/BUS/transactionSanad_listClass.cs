@@ -262,7 +262,7 @@ namespace BELNOREL.ChapyarBT.BUS
                             break;
                         }
                     }
-                    if (!sdr.HasRows || l.Count < loadNumber)
+                    if (!sdr.HasRows || loadNumber == -1 || l.Count < loadNumber)
                     {
                         if (!_dontClose)
                             closeConnection();

@@ -187,10 +187,10 @@ namespace mChapyar.database_classes
                             break;
                         }
                     }
-                    // The connection is closed only when fewer than loadNumber rows were loaded,
-                    // meaning the reader ran out, so a caller paging through keeps the reader
-                    // open.
-                    if (!sdr.HasRows || ls.Count < loadNumber)// بستن وقتی که همه سطر بارگیری شده
+                    // The connection is closed when all rows were read (loadNumber -1) or fewer
+                    // than loadNumber rows were loaded, meaning the reader ran out, so a caller
+                    // paging through keeps the reader open.
+                    if (!sdr.HasRows || loadNumber == -1 || ls.Count < loadNumber)// بستن وقتی که همه سطر بارگیری شده
                     {
                         if (!_dontClose) closeConnection();
                     }
@@ -704,9 +704,9 @@ namespace mChapyar.database_classes
         {
             try
             {
-                // Returns ABS(credit-debit) of the first line under the cash-desk group code. A
-                // scalar query reads one value only, so further matching lines are ignored.
-                object obj = RunScalarQuery(@"SELECT ABS(bestankar-bedehkar) FROM transactionSanad_list where transactionID = " + _transactionID + " AND sarfaslCode LIKE '" + defaultSarfasl.sarfaslCodeDic[sarfasls.sandooghGroup] + "%'");
+                // Returns the sum of ABS(credit-debit) over the lines under the cash-desk group
+                // code.
+                object obj = RunScalarQuery(@"SELECT SUM(ABS(bestankar-bedehkar)) FROM transactionSanad_list where transactionID = " + _transactionID + " AND sarfaslCode LIKE '" + defaultSarfasl.sarfaslCodeDic[sarfasls.sandooghGroup] + "%'");
 
                 decimal ret = obj != DBNull.Value ? Convert.ToDecimal(obj) : 0;
 
@@ -724,7 +724,7 @@ namespace mChapyar.database_classes
             try
             {
                 // Same rule as the cash amount, but for lines under the bank group code.
-                object obj = RunScalarQuery(@"SELECT ABS(bestankar-bedehkar) FROM transactionSanad_list where transactionID = " + _transactionID + " AND sarfaslCode LIKE '" + defaultSarfasl.sarfaslCodeDic[sarfasls.banks] + "%'");
+                object obj = RunScalarQuery(@"SELECT SUM(ABS(bestankar-bedehkar)) FROM transactionSanad_list where transactionID = " + _transactionID + " AND sarfaslCode LIKE '" + defaultSarfasl.sarfaslCodeDic[sarfasls.banks] + "%'");
 
                 decimal ret = obj != DBNull.Value ? Convert.ToDecimal(obj) : 0;
 
@@ -741,9 +741,8 @@ namespace mChapyar.database_classes
         {
             try
             {
-                // Discount lines from either the income or the expense discount code. Only the
-                // first matching line's value is returned.
-                object obj = RunScalarQuery(@"SELECT ABS(bestankar-bedehkar) FROM transactionSanad_list where transactionID = " + _transactionID + " AND (sarfaslCode LIKE '" +
+                // Discount lines from either the income or the expense discount code, summed.
+                object obj = RunScalarQuery(@"SELECT SUM(ABS(bestankar-bedehkar)) FROM transactionSanad_list where transactionID = " + _transactionID + " AND (sarfaslCode LIKE '" +
                                                 defaultSarfasl.sarfaslCodeDic[sarfasls.takhfifat_daramad] + "%' OR sarfaslCode LIKE '" + defaultSarfasl.sarfaslCodeDic[sarfasls.takhfifat_hazine] + "%')");
 
                 decimal ret = obj != DBNull.Value ? Convert.ToDecimal(obj) : 0;

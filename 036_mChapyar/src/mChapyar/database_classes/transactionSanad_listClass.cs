@@ -281,10 +281,10 @@ namespace mChapyar.database_classes
                         }
                     }
 
-                    // The connection is closed only when the reader ran out before the limit. When
-                    // a full page was read it stays open so the same reader can give the next
-                    // page, unless _dontClose is set.
-                    if (!sdr.HasRows || list.Count < loadNumber)
+                    // The connection is closed when all rows were read (loadNumber -1) or the reader
+                    // ran out before the limit. When a full page was read it stays open so the same
+                    // reader can give the next page, unless _dontClose is set.
+                    if (!sdr.HasRows || loadNumber == -1 || list.Count < loadNumber)
                     {
                         if (!_dontClose)
                             this.closeConnection();

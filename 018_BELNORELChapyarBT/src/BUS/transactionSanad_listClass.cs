@@ -370,8 +370,8 @@ WHERE tsl.id=@id";
                         }
                     }
                 }
-                commandText += (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                commandText += (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
                 if (sarfaslCodes != null)
                     AddSarfaslCodeParameters(comm, sarfaslCodes);
@@ -519,8 +519,8 @@ WHERE tsl.id=@id";
                 string commandText = "SELECT tsl.*, ts.secondaryId as transactionSecondaryId FROM transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl ON (ts.id = tsl.transactionID) WHERE tsl.refID=" + _refID + " AND tsl.refType=" + (int)_refType +
                     (_accYearID != -1 ? " AND tsl.accYearID=" + _accYearID.ToString() + " " : "")
                     + (_notConsider != -1 ? " AND (notConsider IS NULL OR notConsider=" + _notConsider + ")" : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
                 SqlDataReader sdr = comm.ExecuteReader();
                 return sdr;
@@ -541,8 +541,8 @@ WHERE tsl.id=@id";
                 string commandText = "SELECT tsl.*, ts.secondaryId as transactionSecondaryId FROM transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl ON (ts.id = tsl.transactionID) WHERE tsl.transactionID=" + _tID + " AND tsl.refType=" + (int)_refType +
                     (_accYearID != -1 ? " AND tsl.accYearID=" + _accYearID.ToString() + " " : "")
                     + (_notConsider != -1 ? " AND (notConsider IS NULL OR notConsider=" + _notConsider + ")" : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
                 SqlDataReader sdr = comm.ExecuteReader();
                 return sdr;
@@ -563,8 +563,8 @@ WHERE tsl.id=@id";
                 string commandText = "SELECT tsl.*, ts.secondaryId as transactionSecondaryId FROM transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl ON (ts.id = tsl.transactionID) WHERE tsl.transactionID=" + _tID + " AND tsl.financeT=" + (int)_fiType +
                     (_accYearID != -1 ? " AND tsl.accYearID=" + _accYearID.ToString() + " " : "")
                     + (_notConsider != -1 ? " AND (notConsider IS NULL OR notConsider=" + _notConsider + ")" : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
                 SqlDataReader sdr = comm.ExecuteReader();
                 return sdr;
@@ -1470,7 +1470,7 @@ AND (   o.id in (SELECT orderID FROM orderItems WHERE storeID={_storeID})
             var item = MemberwiseClone() as transactionSanad_listClass;
             item.transaction = transaction.Clone() as transactionSanadClass;
             item.sarfasl = sarfasl.Clone();
-            item.cheque = cheque.Clone() as ChequeClass;
+            item.cheque = cheque?.Clone() as ChequeClass;
             item.person = person.Clone();
             item.order = order.Clone(false);
             item.bankAccount = bankAccount.Clone() as bankAccountClass;

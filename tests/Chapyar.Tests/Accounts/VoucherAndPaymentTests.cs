@@ -34,6 +34,18 @@ namespace Chapyar.Tests.Accounts
         }
 
         [Fact]
+        public void VoucherLineWithoutCheque_IsClonedForTheEditSnapshot()
+        {
+            // FrmTransaction clones every loaded line; a line built without a cheque keeps none
+            var line = new transactionSanad_listClass(0, 0, "", "", "", "1010001", 100000, 0, -1, ChapyarHelper.ChapyarSystem.Enums.refTypeEnum.none, "", financeType.unKnown);
+
+            var copy = (transactionSanad_listClass)line.Clone();
+
+            Assert.Equal(100000, copy.BEDEHKAR);
+            Assert.Null(copy.CHEQUE);
+        }
+
+        [Fact]
         public void Payment_WithADescriptionOverAThousandCharacters_IsNotSaved()
         {
             using (var frm = new frmPay { pageFinance = financeType.PayToPerson })

@@ -448,8 +448,8 @@ namespace mChapyar.database_classes
                     }
                 }
 
-                sql += (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                       (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                sql += (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                       (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
 
                 SqlCommand cmd = GetSqlCommand(sql);
@@ -576,8 +576,8 @@ namespace mChapyar.database_classes
                 string sql = "SELECT tsl.* FROM transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl " +
                 " ON (ts.id = tsl.transactionID) WHERE tsl.refID=" + _refID.ToString() + " AND tsl.refType=" +((int)_refType).ToString() +  (_accYearID != -1 ? " AND tsl.accYearID=" + _accYearID.ToString() + " " : "") +
                  (_notConsider != -1 ? " AND (notConsider IS NULL OR notConsider=" + _notConsider.ToString() + ")" : "")+
-                 (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                 (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = GetSqlCommand(sql);
 
@@ -602,8 +602,8 @@ namespace mChapyar.database_classes
                 string sql = "SELECT tsl.* FROM transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl " +
                 " ON (ts.id = tsl.transactionID) WHERE tsl.transactionID=" + _tID.ToString() + " AND tsl.refType=" + ((int)_refType).ToString() + (_accYearID != -1 ? " AND tsl.accYearID=" + _accYearID.ToString() + " " : "") +
                  (_notConsider != -1 ? " AND (notConsider IS NULL OR notConsider=" + _notConsider.ToString() + ")" : "") +
-                 (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                 (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = GetSqlCommand(sql);
 
@@ -625,8 +625,8 @@ namespace mChapyar.database_classes
                 string sql = "SELECT tsl.* FROM transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl " +
                 " ON (ts.id = tsl.transactionID) WHERE tsl.transactionID=" + _tID.ToString() + " AND tsl.financeT=" + ((int)_fiType).ToString() + (_accYearID != -1 ? " AND tsl.accYearID=" + _accYearID.ToString() + " " : "") +
                  (_notConsider != -1 ? " AND (notConsider IS NULL OR notConsider=" + _notConsider.ToString() + ")" : "") +
-                 (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                 (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = GetSqlCommand(sql);
 

@@ -165,9 +165,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@id", _id);
 
                 openConnection();
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return InitializeVariables(sdr, true, false, _initDetail);
+                using (SqlDataReader sdr = command.ExecuteReader())
+                    return InitializeVariables(sdr, true, false, _initDetail);
             }
             catch (Exception ex)
             {
@@ -219,9 +218,8 @@ order by id desc)";
                 command.Parameters.AddWithValue("@id", _id);
 
                 openConnection();
-                SqlDataReader sdr = command.ExecuteReader();
-
-                InitializeVariables(sdr, true, false, _initDetail);
+                using (SqlDataReader sdr = command.ExecuteReader())
+                    InitializeVariables(sdr, true, false, _initDetail);
 
                 return this;
             }

@@ -111,7 +111,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand comm = GetSqlCommand(Qu, CommandType.Text);
                 comm.Parameters.AddWithValue("@id", _id);
                 openConnection();
-                SqlDataReader sdr=comm.ExecuteReader();
+                using (SqlDataReader sdr=comm.ExecuteReader())
                     return InitializeVariables(sdr, true);
             }
             catch (Exception exc)
@@ -134,8 +134,8 @@ namespace BELNOREL.ChapyarBT.BUS
 		        SqlCommand comm = GetSqlCommand(Qu, CommandType.Text);
 		        comm.Parameters.Add("@enumID", SqlDbType.Int).Value = _enumID;
 		        openConnection();
-		        SqlDataReader sdr = comm.ExecuteReader();
-		        return InitializeVariables(sdr, true);
+		        using (SqlDataReader sdr = comm.ExecuteReader())
+		            return InitializeVariables(sdr, true);
 		    }
 		    catch (Exception exc)
 		    {
@@ -159,8 +159,8 @@ namespace BELNOREL.ChapyarBT.BUS
                     throw new ArgumentException("Invalid column name", "columnName");
                 string Qu = "SELECT * FROM vahed WHERE 1=1 "
                 + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = new SqlCommand(Qu, con);
                 if(columnName!="")
                     comm.Parameters.AddWithValue("@cn", value);
@@ -183,7 +183,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 string Qu = "INSERT INTO vahed ("+(_id==-1?"":"id,")+"name,amountInVahed,enumID,canDelete) VALUES ("
-                +(_id==-1?"":_id+",")+"@name,@amountInVahed,@enumID,@canDelete);";
+                +(_id==-1?"":_id+",")+"@name,@amountInVahed,@enumID,@canDelete); SELECT SCOPE_IDENTITY();";
                 if(_id!=-1)
                 {
                     Qu=Qu.Insert(0, " SET IDENTITY_INSERT vahed ON;");

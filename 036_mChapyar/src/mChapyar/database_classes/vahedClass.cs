@@ -188,8 +188,8 @@ namespace mChapyar.database_classes
                     throw new ArgumentException("invalid column name");
                 string Command = "SELECT * FROM vahed WHERE 1=1 "
                     + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand sqlCom = new SqlCommand(Command, con);
                 if (columnName != "") sqlCom.Parameters.AddWithValue("@cn", value);
                 SqlDataReader sdr = sqlCom.ExecuteReader();
@@ -213,7 +213,7 @@ namespace mChapyar.database_classes
                     + (_id != -1 ? "id," : "") +
                     "name,amountInVahed,enumID,canDelete) "
                     + "VALUES (" + (_id != -1 ? _id.ToString() + "," : "")
-                    + "@name,@amountInVahed,@enumID,@canDelete);";
+                    + "@name,@amountInVahed,@enumID,@canDelete); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     // The explicit id requires IDENTITY_INSERT around the INSERT. It is switched
@@ -234,9 +234,7 @@ namespace mChapyar.database_classes
                 sqlCom.Parameters.Add("@enumID", System.Data.SqlDbType.Int).Value = _enumID;
                 sqlCom.Parameters.Add("@canDelete", System.Data.SqlDbType.Bit).Value = _canDelete;
                 openConnection();
-                // The INSERT has no OUTPUT clause, so the scalar is whatever the batch's first
-                // result set returns. DBNull maps to -1. With no result set, ExecuteScalar gives
-                // null, which Convert.ToInt32 turns into 0.
+                // The scalar is the new id from SCOPE_IDENTITY. DBNull maps to -1.
                 System.Object result = sqlCom.ExecuteScalar();
                 int idc = (result == System.DBNull.Value) ? -1 : Convert.ToInt32(result);
                 return idc;

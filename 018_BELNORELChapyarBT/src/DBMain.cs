@@ -286,7 +286,8 @@ namespace BELNOREL.ChapyarBT
 
         private void UpdateCurrentTime(object state)
         {
-            currentServerDateTime.AddHours((double)1);
+            if (currentServerDateTime != default(DateTime))
+                currentServerDateTime = currentServerDateTime.AddHours((double)1);
         }
 
         /// <summary>

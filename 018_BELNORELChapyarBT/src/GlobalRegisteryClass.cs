@@ -150,8 +150,8 @@ namespace BELNOREL.ChapyarBT
             try
             {
                 string QueryString = @"SELECT * FROM GlobalRegistery WHERE 1=1 " + (columnName != "" ? (" AND " + columnName + "=@cn ") : "")
-                    + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "")
-                    + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "");
+                    + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "")
+                    + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "");
                 SqlCommand CMD = new SqlCommand(QueryString, con);
                 if (columnName != "") CMD.Parameters.AddWithValue("@cn", value);
 
@@ -442,17 +442,18 @@ namespace BELNOREL.ChapyarBT
         }
 
         /// <summary>
-        /// Upsert done as delete then insert; the two steps are separate calls and not one
-        /// transaction, so a failed insert leaves the name deleted. Entry and modify dates are
-        /// reset to the current server time. A null _value throws before the insert.
+        /// Upsert done as update then insert; the two steps are separate calls and not one
+        /// transaction. An existing row keeps its other columns and only its value and modify
+        /// date change; refType is applied only when a new row is inserted. A null _value throws
+        /// before either step.
         /// </summary>
         public static void SetValue(string _registeryName, object _value, refTypeEnum refType = refTypeEnum.none)
         {
             try
             {
                 GlobalRegisteryClass gr = new GlobalRegisteryClass();
-                gr.delete(_registeryName);
-                gr.insert(_registeryName, _value.ToString(), null, refType);
+                if (gr.updateColumn(_registeryName, GlobalRegisteryEnum.registeryValue.ToString(), _value.ToString()) == 0)
+                    gr.insert(_registeryName, _value.ToString(), null, refType);
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.GetInt, ex); throw ex; }
         }

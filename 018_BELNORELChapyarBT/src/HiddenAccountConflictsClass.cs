@@ -210,8 +210,8 @@ namespace BELNOREL.ChapyarBT
                 // before this point. "WHERE 1=1" lets the optional filter always start with " AND
                 // ", whether or not a column was given.
                 string q = "SELECT * FROM HiddenAccountConflicts WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(q, con);
 
@@ -222,6 +222,7 @@ namespace BELNOREL.ChapyarBT
 
                 // The reader goes back to the caller open, so the caller must read it before the
                 // connection is used again.
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;
             }

@@ -176,7 +176,7 @@ namespace BELNOREL.ChapyarBT.Utils
                 convertedHeight,
                 vahedPrice,
                 price.Sell_Percent,
-                serviceQty,
+                kalaQty,
                 overallKalaPrice,
                 overallServicesPrice,
                 overallDesignPrice,

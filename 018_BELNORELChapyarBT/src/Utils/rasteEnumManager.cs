@@ -54,10 +54,10 @@ namespace BELNOREL.ChapyarBT.Utils
             List<rasteEnumManager> list = new List<rasteEnumManager>();
             // The undetermined entry is always included, whatever the filter.
             list.Add(new rasteEnumManager(rasteEnum.Initiator, "[نامعین]"));
-            if (type == -1) list.Add(new rasteEnumManager(rasteEnum.largeFormat, "لارج فرمت"));
+            if (type == -1 || type == 0) list.Add(new rasteEnumManager(rasteEnum.largeFormat, "لارج فرمت"));
             if (type == -1 || type == 1) list.Add(new rasteEnumManager(rasteEnum.offset, "افست"));
             if (type == -1 || type == 1) list.Add(new rasteEnumManager(rasteEnum.digital, "دیجیتال"));
-            if (type == -1) list.Add(new rasteEnumManager(rasteEnum.laser, "لیزر"));
+            if (type == -1 || type == 0) list.Add(new rasteEnumManager(rasteEnum.laser, "لیزر"));
             if (type == -1) list.Add(new rasteEnumManager(rasteEnum.pakat, "پاکت"));
             if (type == -1) list.Add(new rasteEnumManager(rasteEnum.design, "طراحی"));
             if (type == -1) list.Add(new rasteEnumManager(rasteEnum.sayer, "سایر"));

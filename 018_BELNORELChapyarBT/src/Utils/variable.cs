@@ -941,10 +941,8 @@ namespace BELNOREL.ChapyarBT.Utils
                     designPriceText = orderItem.OVERALL_DESIGN_PRICE.ToString(AppConfiguration.GetFixedDecimalFormat(0)).numberToMoney();
                     designQtyText = (orderItem.ORDER_ITEM_DESIGNS.Any() ? orderItem.ORDER_ITEM_DESIGNS.First().QTY.ToString() : "");
                     serviceQtyText = (orderItem.ORDER_ITEM_SERVICES.Any() ? orderItem.ORDER_ITEM_SERVICES.First().QTY.ToString() : "");
-                    // The service and percent texts both end up with the first service's
-                    // VAHED_PERCENT. This overwrites the service quantity assigned just above.
+                    // The percent text gets the first service's VAHED_PERCENT.
                     string vahed = (orderItem.ORDER_ITEM_SERVICES.Any() ? orderItem.ORDER_ITEM_SERVICES.First().VAHED_PERCENT.ToString() : "");
-                    serviceQtyText = vahed;
                     percentText = vahed;
                 }
                 foreach (variable v in getAllVariables(VariablesFillTypeEnum.All))

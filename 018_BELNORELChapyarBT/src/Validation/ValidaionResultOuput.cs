@@ -41,15 +41,15 @@ namespace BELNOREL.ChapyarBT.Validation
         }
 
         /// <summary>
-        /// The error code list stays free of duplicates, but the message dictionary throws on a
-        /// second message for the same code, after the code list has been updated.
+        /// The error code list stays free of duplicates, and a second message for the same code
+        /// replaces the first in the message dictionary.
         /// </summary>
         internal void AddError(ErrorCodeEnum errorCode, string msg)
         {
             if (!_ErrorCode.Contains(errorCode))
                 _ErrorCode.Add(errorCode);
 
-            this.Message.Add(errorCode, msg);
+            this.Message[errorCode] = msg;
         }
 
 

@@ -374,15 +374,15 @@ namespace BELNOREL.ChapyarBT
             }
         }
         /// <summary>
-        /// The *_net fields are strings, so the Equals(-1) checks in their getters never match and
-        /// a stored "-1" is returned unchanged.
+        /// The *_net fields are strings, so an unset value arrives as the text "-1" and their
+        /// getters test for that text.
         /// </summary>
         static string msSqlDataSource_net = GetDbConfigRegistryValue(MsSqlDataSourceNetRegistryKey).ToString();
         public static string MsSqlDataSource_net
         {
             get
             {
-                return (msSqlDataSource_net.Equals(-1) ? "" : msSqlDataSource_net.ToString());
+                return (msSqlDataSource_net.Equals("-1") ? "" : msSqlDataSource_net.ToString());
             }
             set
             {
@@ -395,7 +395,7 @@ namespace BELNOREL.ChapyarBT
         {
             get
             {
-                return (msSqlUserName_net.Equals(-1) ? "" : msSqlUserName_net.ToString());
+                return (msSqlUserName_net.Equals("-1") ? "" : msSqlUserName_net.ToString());
             }
             set
             {
@@ -407,7 +407,7 @@ namespace BELNOREL.ChapyarBT
         {
             get
             {
-                return (msSqlPassword_net.Equals(-1) ? "" : msSqlPassword_net.ToString());
+                return (msSqlPassword_net.Equals("-1") ? "" : msSqlPassword_net.ToString());
             }
             set
             {
@@ -419,7 +419,7 @@ namespace BELNOREL.ChapyarBT
         {
             get
             {
-                return (msSqlCatalog_net.Equals(-1) ? "" : msSqlCatalog_net.ToString());
+                return (msSqlCatalog_net.Equals("-1") ? "" : msSqlCatalog_net.ToString());
             }
             set
             {
@@ -533,11 +533,11 @@ namespace BELNOREL.ChapyarBT
         public static void load()
         {
             IsClient = GetDbConfigRegistryBoolean(IsClientRegistryKey);
-            ServerIP = GetDbConfigRegistryValue(ServerIPRegistryKey).ToString();
-            MsSqlDataSource = GetDbConfigRegistryValue(MsSqlDataSourceRegistryKey).ToString();
-            MsSqlUserName = GetDbConfigRegistryValue(MsSqlUserNameRegistryKey).ToString();
-            MsSqlPassword = GetDbConfigRegistryValue(MsSqlPasswordRegistryKey).ToString();
-            MsSqlCatalog = GetDbConfigRegistryValue(MsSqlCatalogRegistryKey).ToString();
+            serverIP = GetDbConfigRegistryValue(ServerIPRegistryKey);
+            msSqlDataSource = GetDbConfigRegistryValue(MsSqlDataSourceRegistryKey);
+            msSqlUserName = GetDbConfigRegistryValue(MsSqlUserNameRegistryKey);
+            msSqlPassword = GetDbConfigRegistryValue(MsSqlPasswordRegistryKey);
+            msSqlCatalog = GetDbConfigRegistryValue(MsSqlCatalogRegistryKey);
             SmsNo = toolsSpace.tools.getRegistery("smsNo", PHAB).ToString();
             NetworkMode = GetDbConfigRegistryBoolean(NetworkModeRegistryKey);
             ProductCode = Convert.ToString(toolsSpace.tools.getRegistery("productCode", PHAB));
@@ -550,10 +550,10 @@ namespace BELNOREL.ChapyarBT
             MsSqlPassword_net = GetDbConfigRegistryValue(MsSqlPasswordNetRegistryKey).ToString();
             MsSqlCatalog_net = GetDbConfigRegistryValue(MsSqlCatalogNetRegistryKey).ToString();
 
-            SmsManagerSqlDataSource = GetDbConfigRegistryValue("SmsManagerSqlDataSource").ToString();
-            SmsManagerSqlCatalog = GetDbConfigRegistryValue("SmsManagerSqlCatalog").ToString();
-            SmsManagerSqlUserName = GetDbConfigRegistryValue("SmsManagerSqlUserName").ToString();
-            SmsManagerSqlPassword = GetDbConfigRegistryValue("SmsManagerSqlPassword").ToString();
+            smsManagerSqlDataSource = GetDbConfigRegistryValue("SmsManagerSqlDataSource");
+            smsManagerSqlCatalog = GetDbConfigRegistryValue("SmsManagerSqlCatalog");
+            smsManagerSqlUserName = GetDbConfigRegistryValue("SmsManagerSqlUserName");
+            smsManagerSqlPassword = GetDbConfigRegistryValue("SmsManagerSqlPassword");
 
             
 

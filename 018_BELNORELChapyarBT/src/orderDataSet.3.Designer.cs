@@ -239,6 +239,7 @@ namespace BELNOREL.ChapyarBT {
                         orderItemStatus,
                         orderItemroundToOneMeter,
                         relatedPartnerID,
+                        null,
                         orderItemIsOnline,
                         formNumber,
                         orderItemDiscountPercent,

@@ -448,7 +448,7 @@ namespace BELNOREL.ChapyarBT
                 // An empty or null id list returns null, not an empty list.
                 if (IDS == null || IDS.Any() == false) return null;
                 // The ids are ints, so the joined text contains only digits, minus signs and
-                // commas. The reader and connection are left open for the caller.
+                // commas. The reader and connection are closed before the list is returned.
                 string IDSStr = string.Join(",", IDS);
                 string query = "select * from KalaServicesMap where kalaId in (" + IDSStr + " )";
                 SqlCommand cmd = GetSqlCommand(query, CommandType.Text);
@@ -464,14 +464,15 @@ namespace BELNOREL.ChapyarBT
                     if(DBNull.Value != sdr["priority"]) kalaServiceMap.Priority = (int)sdr["priority"];
                     list.Add(kalaServiceMap);
                 }
+                sdr.Close();
+                closeConnection();
                 return list;
             }
 
             /// <summary>
             /// Services linked to any of the given products. Each row's priority is the average
-            /// over every mapping of those products, not just that service's own mappings, so all
-            /// rows share the same value. Example: mappings with priorities 1, 2 and 6 give 3 on
-            /// every row. The reader is returned open.
+            /// over that service's own mappings to those products. Example: a service mapped with
+            /// priorities 1, 2 and 6 gets 3. The reader is returned open.
             /// </summary>
             public SqlDataReader KalaServicesSelect(IEnumerable<int> kalaIds)
             {
@@ -485,7 +486,7 @@ select
 		s.[isDeleted], s.[entryDate], s.[modifyDate], s.[userID], s.[serviceType], s.[isEstelam], 
 		s.[vahedPriceClacTypeForFormula], s.[enumID], s.[canDelete], s.[vahedID], s.[isPriceShow], s.[min_qty], 
 		s.[max_qty], s.[default_flow], s.[lockQtyToProduct], officialStuffId, useVatPercentInSettings, vatPercent,
-(select avg(cast(priority as float))  from KalaServicesMap where kalaId in ( " + kalaIdsStr + @") )  as priority
+(select avg(cast(priority as float))  from KalaServicesMap where serviceId = s.id and kalaId in ( " + kalaIdsStr + @") )  as priority
 
 from [service]  as s
 where s.id in (select serviceId from KalaServicesMap where kalaId in ( " + kalaIdsStr + @") )
@@ -509,7 +510,7 @@ and isnull(s.isDeleted ,0)= 0
             /// <summary>
             /// Priority is the per-service average, cut to an integer by the cast. Example:
             /// priorities 2 and 3 give 2.5, and the cast makes it 2. UseInAllRecord is 1 when every
-            /// given product is mapped to the service. The reader is not closed here.
+            /// given product is mapped to the service. The reader and connection are closed here.
             /// </summary>
             public BindingList<MultiSelectItem> GetSelectItems(IEnumerable<int> kalaIds)
             {
@@ -543,6 +544,8 @@ order by priority
                         MultiSelectItem multiSelectItem = MultiSelectItem.getObjectFromReader(sdr);
                         list.Add(multiSelectItem);
                     }
+                    sdr.Close();
+                    closeConnection();
                     return list;
                 }
                 catch (Exception _ex)

@@ -531,7 +531,7 @@ FROM (SELECT * FROM factorOrder WHERE id in (SELECT factorOrderID FROM (" + sele
                 {
                     while (dr.Read())
                     {
-                        p.select(Convert.ToInt32(dr["personID"]), false, false);
+                        p.select(Convert.ToInt32(dr["personID"] == DBNull.Value ? 0 : dr["personID"]), false, false);
                         // In each customer row the count goes in the value slot, the sales sum in
                         // the next slot and the personID after that.
                         result.Add(new statisticsItems(1, p.NAME_COMPANY_TEL, System.Convert.ToDecimal(dr["countOnPersonID"] == DBNull.Value ? 0 : dr["countOnPersonID"]), statisticItemTypeEnum.relateToPersons, System.Convert.ToDecimal(dr["sumOverallPriceOnPersonID"] == DBNull.Value ? 0 : dr["sumOverallPriceOnPersonID"]), Convert.ToInt32(dr["personID"] == DBNull.Value ? 0 : dr["personID"])));

@@ -16,7 +16,7 @@ namespace BELNOREL.ChapyarBT
         private String itemName ;
         private Object itemValue1 ;
         /// <summary>
-        /// Value2 is the only typed value and may be null, but its getters read .Value, which
+        /// Value2 is the only typed value and may be null, but ITEM_VALUE2 reads .Value, which
         /// throws InvalidOperationException when it is null.
         /// </summary>
         private Decimal? itemValue2 ;
@@ -91,7 +91,7 @@ namespace BELNOREL.ChapyarBT
         }
         public String ITEM_VALUE2_STRING
         {
-            get { return itemValue2.Value.ToString(); }
+            get { return itemValue2.HasValue ? itemValue2.Value.ToString() : ""; }
         }
         public String ITEM_VALUE3_STRING
         {

@@ -278,7 +278,7 @@ namespace WelsaNex.DataAccess.Classess
         /// <summary>
         /// Returns the first workflow and step for the given product as a pair of ints taken from
         /// the first two columns. A missing reader gives (-1, -1). If the procedure returns no row,
-        /// Read is false and GetInt32 throws instead of returning -1.
+        /// the result is also (-1, -1).
         /// </summary>
         public Tuple<int, int> GetFirstFlowProcessByKalaID(int kalaID)
         {
@@ -288,8 +288,8 @@ namespace WelsaNex.DataAccess.Classess
                 openConnection();
                 var reader = con.ExecuteReader("[dbo].[GetFirstFlowProcessByKalaID]",
                     new { KalaID = kalaID }, commandType: CommandType.StoredProcedure);
-                reader?.Read();
-                result = new Tuple<int, int>(reader?.GetInt32(0) ?? -1, reader?.GetInt32(1) ?? -1);
+                bool hasRow = reader?.Read() ?? false;
+                result = new Tuple<int, int>(hasRow ? reader.GetInt32(0) : -1, hasRow ? reader.GetInt32(1) : -1);
 
                 return result;
             }

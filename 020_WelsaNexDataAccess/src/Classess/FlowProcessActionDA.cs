@@ -47,8 +47,10 @@ public int Insert(FlowProcessActionVO vo)
                     return query;
 
                 }).ToArray();
-                // The statements are joined with newlines into one batch; an empty list gives an
-                // empty command.
+                // The statements are joined with newlines into one batch; an empty list writes
+                // nothing.
+                if (queryAll.Length == 0)
+                    return false;
                 var result = DisposableConnection.Execute(String.Join("#", queryAll).Replace("#", Environment.NewLine), null, null, null, null);
                 // True when at least one row was written.
                 return result > 0;

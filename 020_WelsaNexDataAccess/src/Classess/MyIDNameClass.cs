@@ -12,14 +12,15 @@ namespace WelsaNex.DataAccess.Classess
     public class MyIDNameClass : idNameTableClass, IDisposable
     {
         /// <summary>
-        /// The table is created once per instance, so repeated SelectNames calls append rows to the
-        /// earlier ones.
+        /// The table is replaced on each SelectNames call, so each result holds only the rows of
+        /// that call.
         /// </summary>
         private DataTable dt = new DataTable();
 
 
         public DataTable SelectNames(int _id)
         {
+            dt = new DataTable();
             using (var cmd = new SqlCommand("sp_SelectNames", con))
             {
                 cmd.CommandType = CommandType.StoredProcedure;

@@ -12,8 +12,8 @@ namespace WelsaNex.DataAccess.Classess
     public class MyOrderDA : mainDataBase, IDisposable
     {
         /// <summary>
-        /// A single table for the instance, so calling selectById twice returns the rows of both
-        /// calls together.
+        /// Holds the table most recently returned by selectById; each call replaces it with a
+        /// new one.
         /// </summary>
         private DataTable dt = new DataTable();
 
@@ -26,6 +26,7 @@ namespace WelsaNex.DataAccess.Classess
                 {
                     openConnection();
                     var dr = cmd.ExecuteReader();
+                    dt = new DataTable();
                     dt.Load(dr);
                     return dt;
                 }

@@ -56,8 +56,8 @@ namespace WelsaNex.DataAccess.Classess
         }
 
         /// <summary>
-        /// Returns the shared dt field, so repeated calls on one instance append rows to the same
-        /// table instead of starting fresh.
+        /// Replaces the dt field with a new table on each call, so each result holds only the rows
+        /// of that call.
         /// </summary>
         public DataTable selectById(int _id)
         {
@@ -70,11 +70,14 @@ namespace WelsaNex.DataAccess.Classess
                     openConnection();
                     using (SqlDataReader sdr = cmd.ExecuteReader())
                     {
-                        // The single row consumed here by Read is no longer in the reader, so
-                        // dt.Load only receives the rows after it; for a one-row result the table
-                        // comes back empty.
+                        // The row consumed here by Read is no longer in the reader, so the rows
+                        // for dt are loaded from a second reader below.
                         InitializeVariables(sdr);
-                        dt.Load(sdr);
+                    }
+                    using (SqlDataReader sdrRows = cmd.ExecuteReader())
+                    {
+                        dt = new DataTable();
+                        dt.Load(sdrRows);
                     }
                 }
                 catch (Exception ex)

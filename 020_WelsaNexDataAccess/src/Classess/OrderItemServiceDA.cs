@@ -44,9 +44,8 @@ namespace WelsaNex.DataAccess.Classess
                 cmd.Parameters.AddWithValue("@overallPrice", _OverallPrice);
                 cmd.Parameters.AddWithValue("@relatedPartnerID", _RelatedPartnerID);
                 cmd.Parameters.AddWithValue("@buyPrice", _BuyPrice);
-                // The overall buy price is filled from _OverallPrice, the same value as the
-                // overall sale price; _BuyPrice only goes to @buyPrice.
-                cmd.Parameters.AddWithValue("@overallBuyPrice", _OverallPrice);
+                // The overall buy price is the unit buy price times the quantity.
+                cmd.Parameters.AddWithValue("@overallBuyPrice", _BuyPrice * _Qty);
                 cmd.Parameters.Add("@ServiceCaption", SqlDbType.NVarChar,1000).Value = _ServiceCaption;
                 cmd.Parameters.AddWithValue("@RasteID", _rasteID);
                 cmd.Parameters.AddWithValue("@GroupID", _GroupID);
@@ -125,7 +124,7 @@ namespace WelsaNex.DataAccess.Classess
                 cmd.Parameters.AddWithValue("@overallPrice", _OverallPrice);
                 cmd.Parameters.AddWithValue("@relatedPartnerID", _RelatedPartnerID);
                 cmd.Parameters.AddWithValue("@buyPrice", _BuyPrice);
-                cmd.Parameters.AddWithValue("@overallBuyPrice", _OverallPrice);
+                cmd.Parameters.AddWithValue("@overallBuyPrice", _BuyPrice * _Qty);
                 cmd.Parameters.Add("@ServiceCaption", SqlDbType.NVarChar, 1000).Value = _ServiceCaption;
                 cmd.Parameters.AddWithValue("@RasteID", _rasteID);
                 cmd.Parameters.AddWithValue("@GroupID", _GroupID);

@@ -24,14 +24,13 @@ namespace WelsaNex.DataAccess.Classess
             }
         }
         /// <summary>
-        /// Result type depends on how DapperExtensions inserts a sequence, so callers get it back
-        /// as object.
+        /// Inserts the rows one by one and returns, as object, how many were inserted.
         /// </summary>
         public object InsertRange(IEnumerable<ReportActionVO> vo)
         {
             using (this.DisposableConnection)
             {
-                object tmpID = this.DisposableConnection.Insert<IEnumerable<ReportActionVO>>(vo);
+                object tmpID = vo.Select(x => (object)this.DisposableConnection.Insert(x)).ToList().Count;
                 return tmpID;
             }
         }

@@ -158,6 +158,7 @@
                   using (SqlCommand cmd = GetSqlCommand(q))
                   {
                       cmd.Parameters.AddWithValue("@search", tools.replaceACharWithPercent(_search, true));
+                      openConnection();
                       using (SqlDataReader reader = cmd.ExecuteReader())
                       {
                           dt.Load(reader);
@@ -190,6 +191,8 @@
                   {
                       if (columnName != "")
                           cmd.Parameters.AddWithValue("@cn", value);
+
+                      openConnection();
 
                       using (SqlDataReader reader = cmd.ExecuteReader())
                       {

@@ -324,6 +324,7 @@ delete from combinedPropertyValueForPricing where refID = @refid and refType = @
                     PropertyID = Convert.ToInt32(dr["PropertyID"].GetNull() ?? 0),
                     PropertyName = Convert.ToString(dr["PropertyName"].GetNull() ?? ""),
                     DisplayValue = Convert.ToString(dr["DisplayValue"].GetNull() ?? ""),
+                    RefID = Convert.ToInt32(dr["RefID"].GetNull() ?? 0),
                     RefType = Convert.ToInt32(dr["RefType"].GetNull() ?? 0),
                     CombinationValue = Convert.ToString(dr["CombinationValue"].GetNull() ?? ""),
                     PricingType = (CombinedPropertyVO.PricingTypeEnum)Convert.ToInt32(dr["PricingType"].GetNull() ?? 0),

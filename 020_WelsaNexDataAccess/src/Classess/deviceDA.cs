@@ -162,13 +162,13 @@ namespace WelsaNex.DataAccess.Classess
        
         #region GetByRaste
         /// <summary>
-        /// Filters on Id like GetById, not on the raste column.
+        /// Filters on the raste column.
         /// </summary>
         public List<DeviceVO> GetByRaste(int Id)
         {
             using (DisposableConnection)
             {
-                return DisposableConnection.GetList<DeviceVO>(Predicates.Field<DeviceVO>(f => f.Id, Operator.Eq, Id)).ToList<DeviceVO>();
+                return DisposableConnection.GetList<DeviceVO>(Predicates.Field<DeviceVO>(f => f.Raste, Operator.Eq, Id)).ToList<DeviceVO>();
             }
         }
         #endregion

@@ -83,8 +83,8 @@ namespace WelsaNex.DataAccess
                             desc;
                         command.Parameters.Add("@startDate", SqlDbType.DateTime).Value = startDate;
                         // A null DateTime? stored as a parameter Value is not turned into DBNull
-                        // by ADO.NET. Keep this in mind if a missing end date causes errors.
-                        command.Parameters.Add("@endDate", SqlDbType.DateTime).Value =endDate;
+                        // by ADO.NET, so a missing end date is sent as DBNull explicitly.
+                        command.Parameters.Add("@endDate", SqlDbType.DateTime).Value =(object)endDate ?? DBNull.Value;
                         command.Parameters.Add("@nextRunDate", SqlDbType.DateTime).Value =
                             nextRunDate;
                         // User IDs are sent as SmallInt, so IDs above 32767 do not fit, even
@@ -192,9 +192,9 @@ namespace WelsaNex.DataAccess
                         command.Parameters.Add("@assignedToUserID", SqlDbType.SmallInt).Value = assignedToUserID;
                         command.Parameters.Add("@CreateUserId", SqlDbType.SmallInt).Value = mainDataBase.GlobalUserID;
                         command.Parameters.Add("@IsRepeatable", SqlDbType.SmallInt).Value = isRepeatable;
-                        // Unlike UpdateTask, a null cronTab is passed through as is rather than
-                        // replaced with an empty string.
-                        command.Parameters.Add("@cronTab", SqlDbType.NVarChar).Value = cronTab ;
+                        // As in Insert and UpdateTask, a null cronTab is replaced with an empty
+                        // string.
+                        command.Parameters.Add("@cronTab", SqlDbType.NVarChar).Value = cronTab ?? string.Empty;
                         command.ExecuteNonQuery();
                     }
                 }

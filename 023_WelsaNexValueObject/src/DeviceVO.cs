@@ -53,13 +53,13 @@ namespace WelsaNex.ValueObject
 
             if (deviceCompare != null)
             {
-                // The date checks are one-sided: the other object's date may be any amount
-                // earlier, but at most one minute later. For example, 10:05 against 10:00 fails,
-                // while 10:00 against 10:05 passes.
+                // The date checks allow the two dates to differ by at most one minute in either
+                // direction. For example, 10:05 against 10:00 fails,
+                // and so does 10:00 against 10:05.
                 return deviceCompare.Id == Id && deviceCompare.Name == Name
-                   && deviceCompare.ModifyDate.Subtract(ModifyDate).TotalMinutes <= 1 
+                   && Math.Abs(deviceCompare.ModifyDate.Subtract(ModifyDate).TotalMinutes) <= 1 
                    && deviceCompare.Raste == this.Raste
-                   && deviceCompare.UserID == this.UserID && deviceCompare.EntryDate.Subtract(EntryDate).TotalMinutes<=1;
+                   && deviceCompare.UserID == this.UserID && Math.Abs(deviceCompare.EntryDate.Subtract(EntryDate).TotalMinutes)<=1;
             }
             return false;
         }

@@ -86,9 +86,9 @@ namespace WelsaNex.IValueObjectNS
                     return null;
                 case ObjectTypeEnum.Int:
                     return 0;
-                // Returns a boxed int 0, not a decimal, so unboxing the result as decimal throws.
+                // Returns a boxed decimal 0, so unboxing the result as decimal succeeds.
                 case ObjectTypeEnum.Decimal:
-                    return 0;
+                    return 0m;
                 case ObjectTypeEnum.Set:
                     return null;
                 case ObjectTypeEnum.String:

@@ -304,7 +304,11 @@ namespace WelsaNex.ValueObject
          Map(x => x.CombinationValue).Ignore();
          Map(x => x.ManualSellPrice).Ignore();
          Map(x => x.DisplaySellPrice).Ignore();
+         Map(x => x.ManualBuyPrice).Ignore();
+         Map(x => x.DisplayBuyPrice).Ignore();
          Map(x => x.IsManualPrice).Ignore();
+         Map(x => x.RefID).Ignore();
+         Map(x => x.AddTypeText).Ignore();
          
          AutoMap();
       }

@@ -122,8 +122,7 @@ namespace WelsaNex.ValueObject
         IMYUsersBUS bus;
 
         /// <summary>
-        /// Attached business object; unlike the other records, the mapper does not ignore it, so
-        /// AutoMap treats it as a column.
+        /// Attached business object; the mapper ignores it, so AutoMap does not treat it as a column.
         /// </summary>
         public IMYUsersBUS Bus
         {
@@ -149,7 +148,7 @@ namespace WelsaNex.ValueObject
     }
 
     /// <summary>
-    /// Only the base-class flags are excluded before AutoMap.
+    /// The base-class flags and the business object are excluded before AutoMap.
     /// </summary>
     public class MyUsersMapper : ClassMapper<MyUsersVO>
     {
@@ -159,6 +158,7 @@ namespace WelsaNex.ValueObject
 
             Map(x => x.IsChange).Ignore();
             Map(x => x.PrimaryKey).Ignore();
+            Map(x => x.Bus).Ignore();
 
             AutoMap();
         }

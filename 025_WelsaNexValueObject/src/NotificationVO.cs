@@ -77,8 +77,8 @@ namespace WelsaNex.ValueObject
 
         #region ClassMapper
         /// <summary>
-        /// Only IsChange and IsActive are excluded before AutoMap. Every other public property,
-        /// including PrimaryKey, is left to AutoMap.
+        /// Only IsChange, IsActive and PrimaryKey are excluded before AutoMap. Every other public
+        /// property is left to AutoMap.
         /// </summary>
         public class NotificationMapper : ClassMapper<NotificationVO>
         {
@@ -89,6 +89,7 @@ namespace WelsaNex.ValueObject
 
                 this.Map(x => x.IsChange).Ignore();
                 this.Map(x => x.IsActive).Ignore();
+                this.Map(x => x.PrimaryKey).Ignore();
 
                 AutoMap();
             }

@@ -93,9 +93,9 @@ namespace WelsaNex.ValueObject
             questionEmail = (bool)ReturnValue(dr, QuestionEmail.GetType(), processesEnum.QuestionEmail.ToString());
             activeEmail = (bool)ReturnValue(dr, ActiveEmail.GetType(), processesEnum.ActiveEmail.ToString());
 
-            // Goes through the property, with the column name as a literal. Unlike the lines
-            // above, this one raises PropertyChanged and sets IsChange during loading.
-            this.FlowID = (Int32)ReturnValue(dr, FlowID.GetType(), "flowID");
+            // The column name is a literal here. Like the lines above, this one writes the field
+            // directly during loading.
+            flowID = (Int32)ReturnValue(dr, FlowID.GetType(), "flowID");
 
             return true;
         }
@@ -112,8 +112,7 @@ namespace WelsaNex.ValueObject
 
         #region InitDefaults
         /// <summary>
-        /// Resets every field. FlowID is set through its setter, so a reset marks the record
-        /// changed.
+        /// Resets every field. FlowID is written directly, like the other fields.
         /// </summary>
         public override void InitDefaults()
         {
@@ -134,7 +133,7 @@ namespace WelsaNex.ValueObject
             activeEmail = (bool)GetDefaultValue(activeEmail.GetType());
 
             // -1 stands for "no flow", distinct from any real ID of 0 or more.
-            FlowID = -1;
+            flowID = -1;
         }
         #endregion
         #region INotifyPropertyChanged Members
@@ -375,8 +374,7 @@ namespace WelsaNex.ValueObject
 
         #region FlowID
         /// <summary>
-        /// The setter notifies, so InitializeVariables and InitDefaults both mark the record
-        /// changed through it.
+        /// The setter notifies and marks the record changed.
         /// </summary>
         public Int32 FlowID
         {

@@ -51,5 +51,18 @@ namespace Chapyar.Tests.HelperFamily
             Assert.Equal(0, task.ReturnValue(row, typeof(int), "userID", -1, false));
             Assert.Throws<ColumnNotFoundException>(() => task.ReturnValue(row, typeof(int), "userID", -1, true));
         }
+
+        [Fact]
+        public void ProcessLoadedFromARow_IsNotMarkedChanged()
+        {
+            var table = new DataTable();
+            table.Columns.Add("id", typeof(int));
+            table.Columns.Add("flowID", typeof(int));
+
+            var process = new ProcessVOBase(null, table.Rows.Add(4, 9));
+
+            Assert.Equal(9, process.FlowID);
+            Assert.False(process.IsChange);
+        }
     }
 }

@@ -93,9 +93,8 @@ namespace WelsaNex.ValueObject
             this.IsChange = true;
             if (PropertyChanged != null)
             {
-                // Passes the property name as the sender instead of this, so handlers that cast
-                // sender to CacheVO get a string.
-                PropertyChanged(propertyName, new PropertyChangedEventArgs(propertyName));
+                // Passes this as the sender, so handlers can cast sender to CacheVO.
+                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
 

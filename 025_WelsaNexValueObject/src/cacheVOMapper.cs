@@ -12,7 +12,8 @@ namespace WelsaNex.ValueObject
             //----------------------------------
             Table("cache");
 
-            // PrimaryKey is not ignored here, unlike the other mappers, so AutoMap handles it.
+            // PrimaryKey is ignored here, like the other mappers.
+            Map(p => p.PrimaryKey).Ignore();
             Map(p => p.IsChange).Ignore();
             AutoMap();
         }

@@ -113,8 +113,9 @@ namespace WelsaNex.ValueObject
     {
         public iconMapper()
         {
-            // Unlike the other mappers, PrimaryKey is not ignored here.
+            // As in the other mappers, PrimaryKey is ignored here.
             Table("icons");
+            Map(x => x.PrimaryKey).Ignore();
             Map(x => x.img).Ignore();
             Map(x => x.BussinessObject).Ignore();
             Map(x => x.IsChange).Ignore();

@@ -75,7 +75,7 @@ namespace WelsaNex.CalroVel {
                 if (holdKey.ToString () == "None")
                     currentKeys.RemoveAt (0);
 
-                foreach (IShortcutProvider p in keyproviders) {
+                foreach (IShortcutProvider p in keyproviders.ToArray ()) {
                     p.onKey (new RadShortcut (holdKey, lstKeys));
                 }
 

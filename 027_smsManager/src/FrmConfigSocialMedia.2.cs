@@ -405,7 +405,8 @@ namespace smsManager
             {
                 try
                 {
-                    ApplyEitaaAuthResult(await handler.SubmitPasswordAsync(password));
+                    var result = await handler.SubmitPasswordAsync(password);
+                    RunOnUiThread(() => ApplyEitaaAuthResult(result));
                 }
                 catch (Exception ex)
                 {
@@ -430,7 +431,8 @@ namespace smsManager
             {
                 try
                 {
-                    ApplyEitaaAuthResult(await handler.ResendCodeAsync());
+                    var result = await handler.ResendCodeAsync();
+                    RunOnUiThread(() => ApplyEitaaAuthResult(result));
                 }
                 catch (Exception ex)
                 {
@@ -466,7 +468,8 @@ namespace smsManager
             {
                 try
                 {
-                    ApplyEitaaAuthResult(await handler.SubmitCodeAsync(otp));
+                    var result = await handler.SubmitCodeAsync(otp);
+                    RunOnUiThread(() => ApplyEitaaAuthResult(result));
                 }
                 catch (Exception ex)
                 {
@@ -556,6 +559,15 @@ namespace smsManager
                         }
                         catch (TimeoutException)
                         {
+                            SetEitaaConnectionState(ConnectionState.TryAgain);
+                        }
+                        catch (OperationCanceledException)
+                        {
+                            SetEitaaConnectionState(ConnectionState.Disconnected);
+                        }
+                        catch (Exception checkEx)
+                        {
+                            logger.Error(checkEx, "Eitaa login check failed.");
                             SetEitaaConnectionState(ConnectionState.TryAgain);
                         }
                         finally

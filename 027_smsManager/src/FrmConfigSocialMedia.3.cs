@@ -56,11 +56,12 @@ namespace smsManager
                 {
                     MobileNumber = ConfigWrapper.Instance.WhatsappPhoneNumber
                 };
-                // The handler is disposed when the lambda exits, after the catch blocks run.
+                // The handler is disposed in the finally block, after the catch blocks run.
                 // ForceDisconnectWhatsapp disposes it too, so in that path Dispose runs twice.
-                using var whatsappAuthManager = await factory.CreateAuthHandlerAsync(whatsappConfig);
+                IAuthStrategy whatsappAuthManager = null;
                 try
                 {
+                    whatsappAuthManager = await factory.CreateAuthHandlerAsync(whatsappConfig);
                     cancellationToken.Token.ThrowIfCancellationRequested();
                     await whatsappAuthManager.LogoutAsync();
                     SetWhatsappConnectionState(ConnectionState.Disconnected);
@@ -78,9 +79,15 @@ namespace smsManager
                     // the stored session.
                     ForceDisconnectWhatsapp(whatsappAuthManager, ConfigWrapper.Instance.WhatsappPhoneNumber);
                 }
+                catch (Exception ex)
+                {
+                    logger.Error(ex);
+                    SetWhatsappConnectionState(ConnectionState.Connected);
+                }
                 finally
                 {
                     countDownTimer.Stop();
+                    whatsappAuthManager?.Dispose();
                 }
             });
         }

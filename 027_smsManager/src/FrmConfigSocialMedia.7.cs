@@ -29,6 +29,7 @@ public partial class FrmConfigSocialMedia : RadForm
 {
     private static readonly Color BaleInputColor = Color.FromArgb(234, 242, 255);
     private static readonly Color RubikaInputColor = Color.FromArgb(234, 242, 255);
+    private string rubikaLoginPhone;
 
     private void InitializeRubikaPage()
     {
@@ -173,6 +174,7 @@ public partial class FrmConfigSocialMedia : RadForm
                 // Normalizing happens before anything is stopped or closed, so a number that fails
                 // to normalize aborts the login without side effects.
                 var phone = RubikaDriver.NormalizePhone(txtRubikaNumber.Text);
+                rubikaLoginPhone = phone;
                 // The sending service is stopped before a new session is created. An older handler
                 // is closed so only one is ever open.
                 if (StopRubikaBeforeSetupAsync != null) await StopRubikaBeforeSetupAsync();
@@ -421,8 +423,7 @@ public partial class FrmConfigSocialMedia : RadForm
         // check of the saved number, not from a live session.
         if (result.Stage == RubikaAuthStage.Connected)
         {
-            ConfigWrapper.Instance.RubikaPhoneNumber =
-                RubikaDriver.NormalizePhone(txtRubikaNumber.Text);
+            ConfigWrapper.Instance.RubikaPhoneNumber = rubikaLoginPhone;
             txtRubikaNumber.Text = ConfigWrapper.Instance.RubikaPhoneNumber;
             await CloseRubikaAuthAsync();
         }

@@ -461,6 +461,7 @@ namespace smsManager.Strategies.Services
             if (await SelectMatchingContactAsync(name, phone))
                 return;
             Log("No verified contact; adding it.");
+            await OpenContactsAsync();
             await AddContactAsync(firstName, lastName, phone);
             // Verifies again after adding, so a message goes only to a chat whose number matched.
             if (!await SelectMatchingContactAsync(name, phone))

@@ -186,8 +186,16 @@ namespace smsManager.Strategies.Services
                 var confirm = page.Locator("button.btn.primary:visible").Filter(new LocatorFilterOptions { HasText = "تایید" });
                 // Confirms only while still on the code screen with no error mark, so a rejected
                 // code is never confirmed.
-                if (await GetAuthStageAsync() == RubikaAuthStage.Code && !await HasInputErrorAsync(stage) && await confirm.CountAsync() > 0)
-                    await TapAsync(confirm.First);
+                var confirmWatch = Stopwatch.StartNew();
+                while (confirmWatch.ElapsedMilliseconds < AuthTimeout && await GetAuthStageAsync() == RubikaAuthStage.Code && !await HasInputErrorAsync(stage))
+                {
+                    if (await confirm.CountAsync() > 0)
+                    {
+                        await TapAsync(confirm.First);
+                        break;
+                    }
+                    await Task.Delay(200);
+                }
             }
 
             return await WaitAuthOutcomeAsync(stage);

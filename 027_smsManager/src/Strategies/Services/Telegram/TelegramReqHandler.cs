@@ -42,17 +42,17 @@ namespace smsManager.Strategies.Services.Telegram
                     }
                     catch (FormatException)
                     {
-                        // A non-numeric stored id is reset to "0"; the method then returns true
-                        // with MOBILE still the phone number, since result is true and the import
-                        // branch is skipped.
+                        // A non-numeric stored id is reset to "0" and the contact is then imported
+                        // below.
                         GlobalLogHelper.AddLog(string.Concat("chatId '", psm.ChatIDs, "' does not consist of an optional sign followed by a sequence of digits (0 through 9). chatId will update to 0"),
                             DateTime.MinValue, VerbosityLevelEnum.DontCare);
                         psm.updateColumnRelateToColumn(PersonSMSMobilesEnum.ChatIDs.ToString(), "ID", "0", psm.ID);
+                        result = false;
                     }
                 }
-                // Import is tried only for numbers absent from PersonSMSMobiles, not for known
-                // numbers without a chat id.
-                if (!result)
+                // Import is tried for numbers absent from PersonSMSMobiles and for known
+                // numbers without a usable chat id.
+                if (!result || string.IsNullOrEmpty(psm.ChatIDs) || psm.ChatIDs == "0")
                 {
                     var id = await driver.AddContactAsync(request.FIRST_NAME, request.LAST_NAME, request.MOBILE);
                     // Marks the request F here and returns false with the send time stamped,

@@ -466,9 +466,10 @@ namespace smsManager
                     "[smsManager][frmLogin] Login finished. ok={0}, elapsedMs={1}.",
                     ok,
                     loginStopwatch.ElapsedMilliseconds));
-                // The button is re-enabled on every exit path, including exceptions. Here only the
-                // web module decides whether it is enabled.
-                btnLoginJustSMS.Enabled = MessengerDeviceBus.WebSmsModuleIsActive();
+                // The button is re-enabled on every exit path, including exceptions, when the web
+                // or GSM module is active.
+                btnLoginJustSMS.Enabled = MessengerDeviceBus.WebSmsModuleIsActive() ||
+                                          MessengerDeviceBus.GsmSmsModuleIsActive();
             }
         }
 
@@ -603,6 +604,9 @@ namespace smsManager
                         // The text shows the value before the decrement. From 10 the button reads
                         // 10, 9 … 1 on ten ticks of 1000 ms, and the eleventh tick logs in.
                         btnLoginJustSMS.Text = string.Format(BtnLoginText, loginTimer--);
+                        break;
+                    default:
+                        loginTimer--;
                         break;
                 }
             }

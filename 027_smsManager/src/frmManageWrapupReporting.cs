@@ -32,6 +32,7 @@ namespace smsManager {
             InterevalTimer.Interval = 15 * 1000;
             InterevalTimer.Tick += Timer_Tick;
             InterevalTimer.Start();
+            IsRunning = true;
 
         }
 

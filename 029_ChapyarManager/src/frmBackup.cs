@@ -213,8 +213,8 @@ namespace ChapyarManager
                 LogGeneratedProcess("SQL authentication backup process", p);
                 RunProcess(p);
                 // Exit code 1 from the SQL-authentication run is taken as the cue to retry with
-                // Windows authentication. Any other non-zero code skips the retry and still goes
-                // on to verification.
+                // Windows authentication. Any other non-zero code skips the retry and fails the
+                // backup without verification.
                 if (p.ExitCode == 1)
                 {
                     p = SQCMDHelper.GetSQLCMDProcessWithWindowsAuth(
@@ -226,12 +226,12 @@ namespace ChapyarManager
                     SQLCMDPath);
                     LogGeneratedProcess("Windows authentication backup process", p);
                     RunProcess(p);
-                    if (p.ExitCode == 1)
+                    if (p.ExitCode != 0)
                     {
                         throw new Exception("خطا در پشتیبان گیری - هیچ کدام از راه‌های اجرای SQLCMD به نتیجه نرسید.");
                     }
                     // Verification uses the same authentication mode that produced the backup, so
-                    // it runs only after a Windows-auth backup returned something other than 1.
+                    // it runs only after a Windows-auth backup returned 0.
                     p = SQCMDHelper.GetSQLCMDProcessWithWindowsAuth(
                     "",
                     dataBaseInfo.MsSqlDataSource,
@@ -241,6 +241,10 @@ namespace ChapyarManager
                     SQLCMDPath);
                     LogGeneratedProcess("Windows authentication verify process", p);
                     RunProcess(p);
+                }
+                else if (p.ExitCode != 0)
+                {
+                    throw new Exception($"خطا در پشتیبان گیری - SQLCMD با کد {p.ExitCode} پایان یافت.");
                 }
                 else
                 {
@@ -258,8 +262,7 @@ namespace ChapyarManager
                 }
                 
                 // Success reflects only the exit code of the last process run, which is the verify
-                // step. A backup run that failed with a code other than 1 can still end with
-                // backupEnded true if verification reports 0.
+                // step; a failed backup run has already thrown.
                 backupEnded = p.ExitCode == 0;
 
                 return;

@@ -15,6 +15,7 @@ namespace WelsaNex.UserControls
     {
         private int ValueCount = 0;
         private List<RowExtrasElementStructure> myValue = null;
+        private List<RowExtrasElementStructure> lastValue = null;
         private List<ucExtraButtonElement> list = null;
 
         private StackLayoutPanel panel = null;
@@ -73,10 +74,10 @@ namespace WelsaNex.UserControls
             List<RowExtrasElementStructure> tmpValue = value as List<RowExtrasElementStructure>;
             if (tmpValue != null)
             {
-                // Buttons are rebuilt only when the entry count changes, so a recycled cell given
-                // a different list of the same length keeps its old texts, icons and types.
-                if (tmpValue.Count != ValueCount)
+                // Buttons are rebuilt when the entry count changes or a different list is given.
+                if (tmpValue.Count != ValueCount || !ReferenceEquals(tmpValue, lastValue))
                 {
+                    lastValue = tmpValue;
                     list = new List<ucExtraButtonElement>();
                     foreach (RowExtrasElementStructure item in tmpValue)
                     {

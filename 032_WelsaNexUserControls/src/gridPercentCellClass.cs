@@ -15,8 +15,8 @@ namespace WelsaNex.UserControls
         public override void SetContent()
         {
             base.SetContent();
-            // The using block disposes the column object when SetContent finishes.
-            using (var column = this.ColumnInfo as gridPercentColumnClass)
+            // The column object belongs to the grid and stays alive after SetContent finishes.
+            var column = this.ColumnInfo as gridPercentColumnClass;
             {
                 // Both column names must match cells in the row, because the shown code only
                 // null-checks the results.

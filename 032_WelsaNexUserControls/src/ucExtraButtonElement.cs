@@ -15,8 +15,13 @@ namespace WelsaNex.UserControls
         int index;
         object myParent;
 
+        public ucExtraButtonElement()
+        {
+            this.Click += Button_Click;
+        }
+
         /// <summary>
-        /// Only raises ButtonClick; nothing in this class attaches it to the base Click event.
+        /// Raises ButtonClick; the constructor attaches it to the base Click event.
         /// </summary>
         private void Button_Click(object sender, EventArgs e)
         {

@@ -18,7 +18,7 @@ namespace BELNOREL.CoreTypes
 
         /// <summary>
         /// A linear scan that returns the first matching index, or -1. An item whose property value
-        /// is null throws here because Equals is called on it.
+        /// is null is skipped.
         /// </summary>
         protected override int FindCore(PropertyDescriptor property, object key)
         {
@@ -27,7 +27,7 @@ namespace BELNOREL.CoreTypes
             for (var i = 0; i < Count; ++i)
             {
                 var item = this[i];
-                if (property.GetValue(item).Equals(key))
+                if (property.GetValue(item)?.Equals(key) == true)
                 {
                     return i;
                 }

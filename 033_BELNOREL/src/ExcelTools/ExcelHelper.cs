@@ -92,9 +92,9 @@ namespace BELNOREL.ExcelTools
         {
             Worksheet ws = (Worksheet)excel.ActiveSheet;
             if (isRTL)
-                excel.DefaultSheetDirection = (int)XlDirection.xlToRight;
+                excel.DefaultSheetDirection = (int)Microsoft.Office.Interop.Excel.Constants.xlRTL;
             else
-                excel.DefaultSheetDirection = (int)XlDirection.xlToLeft;
+                excel.DefaultSheetDirection = (int)Microsoft.Office.Interop.Excel.Constants.xlLTR;
 
             ws.DisplayRightToLeft = isRTL;
         }
@@ -102,15 +102,23 @@ namespace BELNOREL.ExcelTools
         public static void SetWorksheetDirection(string excelFilePath, bool isRTL)
         {
             // Starts Excel through COM by its class id and opens the workbook. Closing the
-            // workbooks does not quit the Excel process or save the change.
+            // workbooks does not save the change; the Excel process is quit and released afterwards.
             Application excel = (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
-            excel.Workbooks.Open(excelFilePath, Missing.Value, Missing.Value,
-                                 Missing.Value, Missing.Value, Missing.Value, Missing.Value,
-                                 Missing.Value, Missing.Value, Missing.Value, Missing.Value,
-                                 Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+            try
+            {
+                excel.Workbooks.Open(excelFilePath, Missing.Value, Missing.Value,
+                                     Missing.Value, Missing.Value, Missing.Value, Missing.Value,
+                                     Missing.Value, Missing.Value, Missing.Value, Missing.Value,
+                                     Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
-            SetWorksheetDirection(excel, isRTL);
-            excel.Workbooks.Close();
+                SetWorksheetDirection(excel, isRTL);
+                excel.Workbooks.Close();
+            }
+            finally
+            {
+                excel.Quit();
+                Marshal.ReleaseComObject(excel);
+            }
         }
 
     }

@@ -12,6 +12,7 @@ namespace Microsoft.Office.Interop.Excel
         Workbooks Workbooks { get; }
         object ActiveSheet { get; }
         int DefaultSheetDirection { get; set; }
+        void Quit();
     }
 
     [ComImport, Guid("000208D8-0000-0000-C000-000000000046"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -25,11 +26,9 @@ namespace Microsoft.Office.Interop.Excel
     {
     }
 
-    public enum XlDirection
+    public enum Constants
     {
-        xlDown = -4121,
-        xlToLeft = -4159,
-        xlToRight = -4161,
-        xlUp = -4162
+        xlLTR = -5003,
+        xlRTL = -5004
     }
 }

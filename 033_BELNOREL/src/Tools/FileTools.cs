@@ -175,7 +175,7 @@ namespace BELNOREL.Tools
         public static void Copy(string fromPath, string toPath)
         {
             FileStream fs = new FileStream(fromPath, FileMode.Open);
-            FileStream ws = new FileStream(toPath, FileMode.OpenOrCreate);
+            FileStream ws = new FileStream(toPath, FileMode.Create);
 
             int blockSize = fs.CanSeek ? Math.Min((int)(fs.Length - fs.Position), 8192) : 8192;
 
@@ -214,7 +214,7 @@ namespace BELNOREL.Tools
                 FileMode.Open,
                 FileAccess.Read);
             FileStream ws = new FileStream(toPath,
-                FileMode.OpenOrCreate,
+                FileMode.Append,
                 FileAccess.Write);
 
 
@@ -302,7 +302,14 @@ namespace BELNOREL.Tools
 
             if (param != null)
             {
-                this.StartCopy(param[0].ToString(), param[1].ToString());
+                try
+                {
+                    this.StartCopy(param[0].ToString(), param[1].ToString());
+                }
+                catch (Exception ex)
+                {
+                    GlobalLogHelper.AddExceptionLog(ex);
+                }
             }
         }
 

@@ -397,7 +397,9 @@ namespace BELNOREL.Tools.ProcessTools
                     default(DateTime),
                     VerbosityLevelEnum.FATAL);
 
-                TryDeleteFile(updaterPath);
+                // Only an invalid executable image (ERROR_BAD_EXE_FORMAT) is removed.
+                if (ex.NativeErrorCode == 193)
+                    TryDeleteFile(updaterPath);
                 return false;
             }
         }

@@ -82,6 +82,9 @@ namespace BELNOREL.Tools
                 System.Text.RegularExpressions.Regex _reg = new System.Text.RegularExpressions.Regex("\"([^\"]*)\"");
                 string _res = _reg.Match(_input).Value;
 
+                if (_res.Length < 2)
+                    return _input.Trim().Split(' ')[0];
+
                 return _res.Substring(1, _res.Length - 2);
             }
             else

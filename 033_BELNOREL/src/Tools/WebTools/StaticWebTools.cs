@@ -147,11 +147,11 @@ namespace   BELNOREL.Tools.WebTools
 
                     if (i % 2 == 0)
                     {
-                        keyAndValue = keyAndValue + data[i] + "=";
+                        keyAndValue = keyAndValue + Uri.EscapeDataString(data[i] ?? "") + "=";
                     }
                     else
                     {
-                        keyAndValue += data[i];
+                        keyAndValue += Uri.EscapeDataString(data[i] ?? "");
                         myCollection.Add(keyAndValue);
 
                         keyAndValue = "";

@@ -33,23 +33,31 @@ namespace BELNOREL.ExcelTools
         {
             Worksheet activeSheet = (Worksheet)excel.ActiveSheet;
             if (isRTL)
-                excel.DefaultSheetDirection = (int)XlDirection.xlToRight;
+                excel.DefaultSheetDirection = (int)Microsoft.Office.Interop.Excel.Constants.xlRTL;
             else
-                excel.DefaultSheetDirection = (int)XlDirection.xlToLeft;
+                excel.DefaultSheetDirection = (int)Microsoft.Office.Interop.Excel.Constants.xlLTR;
 
             activeSheet.DisplayRightToLeft = isRTL;
         }
 
         /// <summary>
         /// Opens the workbook in a new Excel instance and closes it without saving, so the
-        /// direction change is not written to the file.
+        /// direction change is not written to the file; the instance is quit and released.
         /// </summary>
         public static void SetWorksheetDirection(string excelFilePath, bool isRTL)
         {
             Application excel = new Application();
-            excel.Workbooks.Open(excelFilePath);
-            SetWorksheetDirection(excel, isRTL);
-            excel.Workbooks.Close();
+            try
+            {
+                excel.Workbooks.Open(excelFilePath);
+                SetWorksheetDirection(excel, isRTL);
+                excel.Workbooks.Close();
+            }
+            finally
+            {
+                excel.Quit();
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+            }
         }
     }
 }

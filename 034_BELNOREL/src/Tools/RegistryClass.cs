@@ -83,9 +83,11 @@ namespace BELNOREL.Tools
 
 				Regex rgx = new Regex("\"([^\"]*)\"");
 				var exePath = rgx.Match(retValue).Value;
+				if (exePath.Length < 2)
+					return retValue;
 
 				// Takes the first quoted segment of the open command and strips the quotes; an
-				// unquoted command makes Substring throw.
+				// unquoted command is returned as stored.
 				return exePath.Substring(1, exePath.Length - 2);
 			}
 			else

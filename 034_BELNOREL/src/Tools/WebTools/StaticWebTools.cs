@@ -132,9 +132,8 @@ namespace BELNOREL.Tools.WebTools
         }
         
         /// <summary>
-        /// Builds "url?k1=v1&amp;k2=v2" from key/value pairs without URL-encoding them, so '&amp;',
-        /// '=' or spaces in values reach the query as they are. With no data no request is made and
-        /// "" is returned.
+        /// Builds "url?k1=v1&amp;k2=v2" from key/value pairs, URL-encoding each key and value. With
+        /// no data no request is made and "" is returned.
         /// </summary>
         public static string SendDataToUrl_GetMode(string url, params string[] data)
         {
@@ -148,11 +147,11 @@ namespace BELNOREL.Tools.WebTools
                 {
                     if (i % 2 == 0)
                     {
-                        da += data[i] + "=";
+                        da += Uri.EscapeDataString(data[i] ?? "") + "=";
                     }
                     else
                     {
-                        da += data[i];
+                        da += Uri.EscapeDataString(data[i] ?? "");
                         dataToSend.Add(da);
                         da = "";
                     }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace BELNOREL.TypeExtension
 {
@@ -6,9 +7,9 @@ namespace BELNOREL.TypeExtension
     {
         public static string GetString(DateTime dt)
         {
-            // Uses the current culture's calendar, but this pattern matches the default format of
+            // Uses the invariant culture's calendar, and this pattern matches the default format of
             // StringExtension.GetDate.
-            return dt.ToString("yyyy-MM-dd HH:mm:ss");
+            return dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
     }
 }

@@ -204,7 +204,12 @@ namespace farsiTextBox
                         //fix duplicat of NumberDecimalSeparator
                         if (this.Text.Remove(this.Text.Length - 1).Contains(Convert.ToChar(nfi.NumberDecimalSeparator)))
                         {
-                            if (this.Text[this.Text.Length - 1] == Convert.ToChar(nfi.NumberDecimalSeparator))
+                            if (cursorLocation > 0 && cursorLocation <= this.Text.Length && this.Text[cursorLocation - 1] == Convert.ToChar(nfi.NumberDecimalSeparator) && this.Text.IndexOf(Convert.ToChar(nfi.NumberDecimalSeparator)) != this.Text.LastIndexOf(Convert.ToChar(nfi.NumberDecimalSeparator)))
+                            {
+                                this.Text = this.Text.Remove(cursorLocation - 1, 1);
+                                cursorLocation--;
+                            }
+                            else if (this.Text[this.Text.Length - 1] == Convert.ToChar(nfi.NumberDecimalSeparator))
                             {
                                 this.Text = this.Text.Remove(this.Text.Length - 1);
                                 cursorLocation--;

@@ -25,6 +25,21 @@ namespace Chapyar.Tests.Core
         }
 
         [Fact]
+        public void NumericTextBox_DropsASecondSeparatorTypedBeforeTheFirst()
+        {
+            string separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            using (var box = new BELNOREL.UserControls.InheritedControls.farsiTextBox { NUMERIC = true })
+            {
+                box.Text = "12" + separator + "5";
+                box.SelectionStart = 1;
+                box.SelectedText = separator;
+
+                Assert.Equal("12" + separator + "5", box.Text);
+                Assert.Equal(12.5m, box.decimal_number);
+            }
+        }
+
+        [Fact]
         public void MoneyText_ReadsPersianDigits_AndPutsTheSignAfterInRightToLeft()
         {
             Assert.Equal("12345", tools.moneyToNumber("۱۲٬۳۴۵"));

@@ -292,11 +292,16 @@ namespace BELNOREL.UserControls.InheritedControls
                             selectionIndex = this.Text.Length;
                         }
 
-                        // A second separator typed at the end is dropped, so "1.2." goes back to
-                        // "1.2".
+                        // A second separator typed before the caret or at the end is dropped, so
+                        // "1.2." goes back to "1.2".
                         if (this.Text.Remove(this.Text.Length - 1).Contains(Convert.ToChar(nfi.NumberDecimalSeparator)))
                         {
-                            if (this.Text[this.Text.Length - 1] == Convert.ToChar(nfi.NumberDecimalSeparator))
+                            if (selectionIndex > 0 && selectionIndex <= this.Text.Length && this.Text[selectionIndex - 1] == Convert.ToChar(nfi.NumberDecimalSeparator) && this.Text.IndexOf(Convert.ToChar(nfi.NumberDecimalSeparator)) != this.Text.LastIndexOf(Convert.ToChar(nfi.NumberDecimalSeparator)))
+                            {
+                                this.Text = this.Text.Remove(selectionIndex - 1, 1);
+                                selectionIndex--;
+                            }
+                            else if (this.Text[this.Text.Length - 1] == Convert.ToChar(nfi.NumberDecimalSeparator))
                             {
                                 this.Text = this.Text.Remove(this.Text.Length - 1);
                                 selectionIndex--;

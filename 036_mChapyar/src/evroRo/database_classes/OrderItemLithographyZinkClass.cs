@@ -166,7 +166,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                String Query = "INSERT INTO OrderItemLithographyZink (orderID,orderItemID,orderItemLithographyID,zinkID) OUTPUT INSERTED.id VALUES (@orderID,@orderItemID,@orderItemLithographyID,@zinkID);";
+                String Query = "DECLARE @insertedIds TABLE (id int); INSERT INTO OrderItemLithographyZink (orderID,orderItemID,orderItemLithographyID,zinkID) OUTPUT INSERTED.id INTO @insertedIds VALUES (@orderID,@orderItemID,@orderItemLithographyID,@zinkID); SELECT id FROM @insertedIds;";
                 // The insert trigger is disabled and re-enabled around the statement in one batch.
                 // If the insert throws, the ENABLE statement after it is not reached.
                 if (_disableTrigger)

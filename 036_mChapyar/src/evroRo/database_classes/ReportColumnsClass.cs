@@ -253,7 +253,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string sql = "INSERT INTO ReportColumns (printTemplateID,factorColumnID,aliasName,printPriority,showSum,showCount,reportID) VALUES (@printTemplateID,@factorColumnID,@aliasName,@printPriority,@showSum,@showCount,@reportID);";
+                string sql = "INSERT INTO ReportColumns (printTemplateID,factorColumnID,aliasName,printPriority,showSum,showCount,reportID) VALUES (@printTemplateID,@factorColumnID,@aliasName,@printPriority,@showSum,@showCount,@reportID); SELECT SCOPE_IDENTITY();";
                 // The DISABLE and ENABLE statements wrap the INSERT in the same batch. If the
                 // INSERT fails, the ENABLE after it may not run, which leaves the sync trigger off
                 // for later writes.

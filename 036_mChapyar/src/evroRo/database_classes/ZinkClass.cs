@@ -351,7 +351,8 @@ namespace mChapyar.database_classes
                 string sql = "INSERT INTO Zink" +
                     " (ZinkName,ZinkSubName,ZinkCode,MachineType,PersonID,width,height,Location,NumberOfZink,ColorType,description,entryDate,modifyDate,filePath,fileThumbnail)" +
                     " VALUES" +
-                    " (@ZinkName,@ZinkSubName,@ZinkCode,@MachineType,@PersonID,@width,@height,@Location,@NumberOfZink,@ColorType,@description,@entryDate,@modifyDate,@filePath,@fileThumbnail);";
+                    " (@ZinkName,@ZinkSubName,@ZinkCode,@MachineType,@PersonID,@width,@height,@Location,@NumberOfZink,@ColorType,@description,@entryDate,@modifyDate,@filePath,@fileThumbnail);" +
+                    " SELECT CAST(SCOPE_IDENTITY() AS int);";
 
                 // The trigger is turned off and on again inside the same batch, so the row is
                 // written without Zink_insert_syncID running. If the INSERT fails, the ENABLE
@@ -382,9 +383,8 @@ namespace mChapyar.database_classes
 				cmd.Parameters.AddWithValue("@fileThumbnail",toolsSpace.tools.ConvertImageToByteArray(_fileThumbnail));
 
                 openConnection();
-                // ExecuteScalar returns the first column of the first result set. The INSERT text
-                // has no SELECT, so the value comes from whatever result the batch gives; a DBNull
-                // value is mapped to -1.
+                // ExecuteScalar returns the first column of the first result set, which is the
+                // SELECT of SCOPE_IDENTITY after the INSERT; a DBNull value is mapped to -1.
                 object id = cmd.ExecuteScalar();
                 int result = id == DBNull.Value ? -1 : Convert.ToInt32(id);
 

@@ -130,10 +130,12 @@ namespace mChapyar.database_classes
                 SqlCommand cmd = GetSqlCommand(s);
                 cmd.Parameters.AddWithValue("@id",_id);
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                // The reader is not closed here; closing the connection in the finally block ends
-                // it unless _dontClose keeps it open.
-                return InitializeVariables(sdr, true);
+                using (SqlDataReader sdr = cmd.ExecuteReader())
+                {
+                    // The reader is closed when the using block ends, so a connection kept open by
+                    // _dontClose is free for further commands.
+                    return InitializeVariables(sdr, true);
+                }
             }
             catch (Exception ex)
             {
@@ -158,8 +160,10 @@ namespace mChapyar.database_classes
                 SqlCommand cmd = GetSqlCommand(s);
                 cmd.Parameters.AddWithValue("@userID", _userID);
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return InitializeVariables(sdr, true);
+                using (SqlDataReader sdr = cmd.ExecuteReader())
+                {
+                    return InitializeVariables(sdr, true);
+                }
             }
             catch (Exception ex)
             {

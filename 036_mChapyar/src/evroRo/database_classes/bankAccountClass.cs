@@ -787,7 +787,7 @@ namespace mChapyar.database_classes
                 // Soft delete: when isDelete is set to true, the account's three ledger headings
                 // are removed. Setting it back to false does not restore them. A value that is not
                 // a bool throws at the cast, after the update has already run.
-                if (columnName == bankAccountEnum.isDelete.ToString() && (bool)value)
+                if (result > 0 && columnName == bankAccountEnum.isDelete.ToString() && (bool)value)
                 {
                     sarfaslClass sc = new sarfaslClass();
                     sc.con = con;

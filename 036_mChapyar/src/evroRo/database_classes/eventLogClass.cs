@@ -153,6 +153,17 @@ namespace mChapyar.database_classes
             refString = eventLogC.refString;
         }
 
+        private static bool isColumnList(string text)
+        {
+            return text.Split(',').All(part =>
+            {
+                string[] words = part.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                return words.Length >= 1 && words.Length <= 2
+                    && Enum.GetNames(typeof(eventLogEnum)).Any(f => f.ToLower() == words[0].ToLower())
+                    && (words.Length == 1 || words[1].ToUpper() == "ASC" || words[1].ToUpper() == "DESC");
+            });
+        }
+
         public bool select(int _id)
         {
             try
@@ -191,6 +202,10 @@ namespace mChapyar.database_classes
                 // it matches an eventLog column name, ignoring case.
                 if (!string.IsNullOrEmpty(columnName) && !Enum.GetNames(typeof(eventLogEnum)).Any(f => f.ToLower() == columnName.ToLower()))
                     return null;
+                if (!string.IsNullOrEmpty(orderByColumn) && !isColumnList(orderByColumn))
+                    return null;
+                if (!string.IsNullOrEmpty(groupByColumn) && !isColumnList(groupByColumn))
+                    return null;
 
                 // "WHERE 1=1" lets every filter be appended as " AND ..." whether or not any
                 // earlier one was added. -1 and Initiator mean "do not filter on this".
@@ -201,8 +216,8 @@ namespace mChapyar.database_classes
                     (_eventType != eventTypeEnum.Initiator ? " AND eventType=" + ((int)_eventType).ToString() : "") +
                     (_subEventType != subEventTypeEnum.Initiator ? " AND subEventType=" + ((int)_subEventType).ToString() : "") +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand sc = GetSqlCommand(query);
                 // The value is bound only when a column filter is used; a null value with a column
@@ -236,13 +251,13 @@ namespace mChapyar.database_classes
                "OUTPUT INSERTED.id " +
                     "VALUES (@description,@userID,@refID,@refType,@eventType,@subEventType,@callNo,@entryDate,@modifyDate,@isDelete,@refString)";
                 SqlCommand sc = GetSqlCommand(query);
-                sc.Parameters.AddWithValue("@description", _description);
+                sc.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 sc.Parameters.AddWithValue("@userID", _userID);
                 sc.Parameters.AddWithValue("@refID", _refID);
                 sc.Parameters.AddWithValue("@refType", (int)_refType);
                 sc.Parameters.AddWithValue("@eventType", (int)_eventType);
                 sc.Parameters.AddWithValue("@subEventType", (int)_subEventType);
-                sc.Parameters.AddWithValue("@callNo", _callNo);
+                sc.Parameters.AddWithValue("@callNo", (object)_callNo ?? DBNull.Value);
                 // Both dates come from the server clock, not the client, so entries from different
                 // machines sort consistently; they are fetched separately and can differ slightly.
                 sc.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
@@ -337,7 +352,7 @@ namespace mChapyar.database_classes
                 SqlCommand sc = GetSqlCommand(query);
 
                 sc.Parameters.AddWithValue("@id", _id);
-                sc.Parameters.AddWithValue("@cn", value);
+                sc.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 sc.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
                 int recordsAffected = sc.ExecuteNonQuery();

@@ -235,8 +235,8 @@ namespace BELNOREL.ChapyarBT.BUS
                                 "FROM kalaCombination " +
                                 "WHERE 1=1 " +
                                 ((columnName != "") ? " AND [" + columnName.Replace("]", "]]") + "]=@cn " : "") +
-                                ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") +
-                                ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
+                                ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "") +
+                                ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "");
 
                 //Creating Sql Command object based on query string.
                 SqlCommand cmd = GetSqlCommand(query);

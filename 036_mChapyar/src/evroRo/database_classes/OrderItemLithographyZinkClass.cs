@@ -138,11 +138,11 @@ namespace mChapyar.database_classes
                 if (columnName != "" && !isTableColumn(columnName))
                     return null;
                 // The fixed 1=1 lets the optional AND clause be appended with no check for a first
-                // condition. ORDER BY is added before GROUP BY.
+                // condition.
                 String Query = "SELECT * FROM OrderItemLithographyZink WHERE 1=1 " +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(Query, con);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);

@@ -231,7 +231,7 @@ namespace mChapyar.database_classes
                     || (groupByColumn != "" && !isValidColumnList(groupByColumn, false)))
                     throw new ArgumentException("Invalid column name.");
                 // The WHERE 1=1 lets the optional filter always start with AND.
-                string sql = "SELECT * FROM ReportColumns WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string sql = "SELECT * FROM ReportColumns WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(sql, con);
 
                 if (columnName != "")

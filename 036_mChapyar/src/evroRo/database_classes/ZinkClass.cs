@@ -282,12 +282,11 @@ namespace mChapyar.database_classes
                     throw new ArgumentException("Unknown column name.", "columnName");
 
                 // WHERE 1=1 lets the column filter be appended with AND, or left off, without
-                // changing the rest of the text. ORDER BY is placed before GROUP BY, so passing
-                // both gives that order in the SQL text.
+                // changing the rest of the text.
                 string sql = "SELECT * FROM Zink WHERE 1=1 " +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(sql, con);
                 if (columnName != "")
@@ -324,8 +323,8 @@ namespace mChapyar.database_classes
                 // reading by name, a name found in both tables, such as id, may give the link
                 // row's value instead of the plate's.
                 string sql = "select * from zink AS z LEFT OUTER JOIN OrderItemLithographyZink AS oilz ON (z.id = oilz.zinkID) WHERE oilz.orderItemLithographyID = @orderItemLithographyID " + 
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(sql, con);
                 cmd.Parameters.Add("@orderItemLithographyID", SqlDbType.Int).Value = _orderItemLithographyID;

@@ -207,12 +207,10 @@ namespace mChapyar.database_classes
                     (orderByColumn != "" && !isValidColumn(orderByColumn)) ||
                     (groupByColumn != "" && !isValidColumn(groupByColumn)))
                     return null;
-                // ORDER BY is appended before GROUP BY, so passing both gives SQL that SQL Server
-                // will not accept and the method returns null.
                 string s = "SELECT * FROM accessGroup WHERE 1=1 " +
                            (columnName != "" ? (" AND " + columnName + "=@cn ") : "") +
-                           (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "") +
-                           (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "");
+                           (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "") +
+                           (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "");
                 SqlCommand cmd = GetSqlCommand(s);
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
                 SqlDataReader sdr = cmd.ExecuteReader();

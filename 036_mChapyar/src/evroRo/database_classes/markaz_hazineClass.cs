@@ -186,8 +186,8 @@ namespace mChapyar.database_classes{
                 // "WHERE 1=1" lets the optional "AND column=@cn" be appended without a separate
                 // case.
                 string sqlStr = "SELECT * FROM markaz_hazine WHERE 1=1 " + ((columnName!="")?" AND "+columnName+"=@cn ":"") 
-                    + ((orderByColumn!="")? " ORDER BY "+orderByColumn+" ":"") 
-                    + ((groupByColumn!="")? " GROUP BY "+groupByColumn+" ":""); 
+                    + ((groupByColumn!="")? " GROUP BY "+groupByColumn+" ":"") 
+                    + ((orderByColumn!="")? " ORDER BY "+orderByColumn+" ":""); 
                 SqlCommand cmd = GetSqlCommand(sqlStr);
                 if(columnName!="")
                     cmd.Parameters.AddWithValue("@cn", value);

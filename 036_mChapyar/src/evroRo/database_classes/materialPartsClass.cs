@@ -222,7 +222,7 @@ namespace mChapyar.database_classes{
 
                 cmd.Parameters.AddWithValue("@name", _name);
 
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
 
                 cmd.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime(""));
 
@@ -262,7 +262,7 @@ namespace mChapyar.database_classes{
 
                 cmd.Parameters.AddWithValue("@name", _name);
 
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
 
                 cmd.Parameters.AddWithValue("@volume", _volume);
                 
@@ -294,7 +294,7 @@ namespace mChapyar.database_classes{
                 string sqlStr = "UPDATE materialParts SET " + columnName + "=@cn WHERE id=@id";
                 SqlCommand cmd = new SqlCommand(sqlStr, con);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 openConnection();
                 int _res = cmd.ExecuteNonQuery();
                 return _res;

@@ -312,6 +312,7 @@ namespace mChapyar.database_classes
                         pg.con = this.con;
                         pg.openConnection();
                         var lstPersonGroups = pg.getList(pg.selectGroups(this.id));
+                        groups = new List<groupsClass>();
                         foreach (var item in lstPersonGroups)
                         {
                             groupsClass grp = new groupsClass();
@@ -700,7 +701,7 @@ namespace mChapyar.database_classes
                 ") VALUES (" + (_id != -1 ? (_id + ",") : "") + "@pishvand, @sarfaslCode,@name,@fixedTel,@fax,@website,@postalCode,@entryDate,@companyID,@creditKind,@manualCredit,@priceGroupID,@address" +
                 ",@roundToOneMeter,@companyDuty,@personType,@description,@modifyDate,@sendSmsJustToMain,@sendTransactionSMS,@sendEmailJustToMain,@sendTransactionEmail" +
                 ",@isSeller,@isPartner,@isDelete,@subscriptionID,@defaultFilePath,@eghtesadiCode,@SendOrderAddedSMS,@SendOrderAddedEmail,@userName,@password,@isActive,@onlineOrderShowType" +
-                ",@nameCompany,@personSMSMobiles,@personEmails,@personGroups,@searchColumn,@melliCode);";
+                ",@nameCompany,@personSMSMobiles,@personEmails,@personGroups,@searchColumn,@melliCode);SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_disableTrigger)
                 {
                     // Both wrappers are prepended, so the identity wrapper below ends up

@@ -141,8 +141,8 @@ namespace mChapyar.database_classes{
                 if((orderByColumn!="" && !isColumnList(orderByColumn)) || (groupByColumn!="" && !isColumnList(groupByColumn)))
                     return null;
                 string sqlStr = "SELECT * FROM project_order WHERE 1=1 " + ((columnName!="")?" AND "+columnName+"=@cn ":"") 
-                    + ((orderByColumn!="")? " ORDER BY "+orderByColumn+" ":"") 
-                    + ((groupByColumn!="")? " GROUP BY "+groupByColumn+" ":""); 
+                    + ((groupByColumn!="")? " GROUP BY "+groupByColumn+" ":"") 
+                    + ((orderByColumn!="")? " ORDER BY "+orderByColumn+" ":""); 
                 SqlCommand cmd = GetSqlCommand(sqlStr);
                 if(columnName!="")
                     cmd.Parameters.AddWithValue("@cn", value);

@@ -121,7 +121,7 @@ namespace mChapyar.database_classes
                     // The connection is closed only when fewer rows than asked for were read, or
                     // no limit was given, and the caller did not ask to keep it open. An empty
                     // reader never reaches this line, so it leaves the connection open.
-                    if ((!sdr.HasRows || returnList.Count < loadNumber) && !_dontClose) closeConnection();
+                    if ((!sdr.HasRows || loadNumber == -1 || returnList.Count < loadNumber) && !_dontClose) closeConnection();
 
                     
                 }
@@ -636,7 +636,7 @@ namespace mChapyar.database_classes
                 {
                     
 
-                    if (order.ORDER_TYPE == orderTypeEnum.buy)
+                    if (order.ORDER_TYPE == orderTypeEnum.bargashtBuy)
                     {
                         factor_widthOutput = width;
                         factor_heightOutput = height;

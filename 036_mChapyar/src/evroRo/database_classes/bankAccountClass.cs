@@ -626,10 +626,10 @@ namespace mChapyar.database_classes
         }
 
         /// <summary>
-        /// Adds an account and returns the value of ExecuteScalar, or -1 when that value is DBNull.
-        /// The batch has no SELECT, so what comes back depends on the table's triggers. isDelete is
-        /// always stored as 0, userID comes from the app settings, and entryDate comes from the
-        /// server clock. Pass an _id other than -1 to store a chosen identity value.
+        /// Adds an account and returns the new id from SELECT SCOPE_IDENTITY, or -1 when that value
+        /// is DBNull. isDelete is always stored as 0, userID comes from the app settings, and
+        /// entryDate comes from the server clock. Pass an _id other than -1 to store a chosen
+        /// identity value.
         /// </summary>
         public int insert(
             int _bankID,
@@ -658,7 +658,7 @@ namespace mChapyar.database_classes
             {
                 // When _id is given, it is written into the SQL as a number, not bound as a
                 // parameter.
-                string com = "INSERT INTO bankAccount (" + (_id != -1 ? "id," : "") + "bankID,bankBranch,bankAccountNo,accountType,tel,fax,description,userID,bankGroupSarfaslCode,bankSarfaslCode,asnadDaryaftaniGroupSarfaslCode,asnadDaryaftaniSarfaslCode,asnadPardakhtaniGroupSarfaslCode,asnadPardakhtaniSarfaslCode,entryDate,isDelete,onlineTerminalID,onlineUserName,onlinePassword,onlineURL,isOnline) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@bankID,@bankBranch,@bankAccountNo,@accountType,@tel,@fax,@description,@userID,@bankGroupSarfaslCode,@bankSarfaslCode,@asnadDaryaftaniGroupSarfaslCode,@asnadDaryaftaniSarfaslCode,@asnadPardakhtaniGroupSarfaslCode,@asnadPardakhtaniSarfaslCode,@entryDate,0,@onlineTerminalID,@onlineUserName,@onlinePassword,@onlineURL,@isOnline);";
+                string com = "INSERT INTO bankAccount (" + (_id != -1 ? "id," : "") + "bankID,bankBranch,bankAccountNo,accountType,tel,fax,description,userID,bankGroupSarfaslCode,bankSarfaslCode,asnadDaryaftaniGroupSarfaslCode,asnadDaryaftaniSarfaslCode,asnadPardakhtaniGroupSarfaslCode,asnadPardakhtaniSarfaslCode,entryDate,isDelete,onlineTerminalID,onlineUserName,onlinePassword,onlineURL,isOnline) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@bankID,@bankBranch,@bankAccountNo,@accountType,@tel,@fax,@description,@userID,@bankGroupSarfaslCode,@bankSarfaslCode,@asnadDaryaftaniGroupSarfaslCode,@asnadDaryaftaniSarfaslCode,@asnadPardakhtaniGroupSarfaslCode,@asnadPardakhtaniSarfaslCode,@entryDate,0,@onlineTerminalID,@onlineUserName,@onlinePassword,@onlineURL,@isOnline); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     // An explicit id is only accepted inside IDENTITY_INSERT ON. The OFF step is

@@ -118,8 +118,8 @@ namespace mChapyar.database_classes
                 SqlCommand cmd = GetSqlCommand(com);
                 cmd.Parameters.AddWithValue("@id", _id);
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return InitializeVariables(sdr);
+                using (SqlDataReader sdr = cmd.ExecuteReader())
+                    return InitializeVariables(sdr);
             }
             catch (Exception err)
             {
@@ -148,7 +148,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string com = "INSERT INTO banks (" + (_id != -1 ? "id," : "") + "name,memo,entryDate) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@name,@memo,@entryDate);";
+                string com = "INSERT INTO banks (" + (_id != -1 ? "id," : "") + "name,memo,entryDate) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@name,@memo,@entryDate); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     com = com.Insert(0, " SET IDENTITY_INSERT banks ON;");

@@ -321,10 +321,9 @@ SELECT LTRIM(RTRIM(rollSpool)) FROM orderItems WHERE rollSpool IS NOT NULL AND L
                 ins.Parameters.Add("@s", SqlDbType.NVarChar, 50).Value = name;
                 ins.Parameters.Add("@d", SqlDbType.NVarChar, 500).Value =
                     desc.Length == 0 ? (object)DBNull.Value : desc;
-                object newId = ins.ExecuteScalar();
                 return new RollSpoolChoice
                 {
-                    Id = newId == null || newId == DBNull.Value ? 0 : Convert.ToInt32(newId),
+                    Id = ScopeIdentity(ins),
                     SpoolNo = name,
                     LastCreated = true,
                     Created = DateTime.Now
@@ -500,8 +499,7 @@ WHERE oi.id IN (" + JoinIds(orderItemIds) + ")",
             {
                 // The new use id is returned by the INSERT batch itself, so SCOPE_IDENTITY refers
                 // to this INSERT.
-                object newId = cmd.ExecuteScalar();
-                int rollUseId = newId == null || newId == DBNull.Value ? 0 : Convert.ToInt32(newId);
+                int rollUseId = ScopeIdentity(cmd);
                 int orderId;
                 string factorId, kalaName, processName, flowName;
                 ReadUseContext(orderItemId, processId, out orderId, out factorId, out kalaName, out processName, out flowName);
@@ -864,11 +862,11 @@ ORDER BY logged, sortKey";
             return rows;
         }
 
-        private int ScopeIdentity()
+        private static int ScopeIdentity(SqlCommand insert)
         {
-            // Relies on the caller having just run an INSERT on the same open connection; returns
-            // 0 if there was none.
-            object value = GetSqlCommand("SELECT CAST(SCOPE_IDENTITY() AS int)", CommandType.Text).ExecuteScalar();
+            // Runs an INSERT batch that ends by selecting SCOPE_IDENTITY on the open connection;
+            // returns 0 if it gave no id.
+            object value = insert.ExecuteScalar();
             return value == null || value == DBNull.Value ? 0 : Convert.ToInt32(value);
         }
 

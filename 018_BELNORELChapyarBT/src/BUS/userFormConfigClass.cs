@@ -154,9 +154,9 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 // "WHERE 1=1" lets the optional filter always start with AND. Column and list
                 // names are concatenated into the SQL, so they pass through the regex checks
-                // first; only the value is parameterized. ORDER BY is emitted before GROUP BY,
-                // which is only valid SQL when groupByColumn is empty.
-                string sqlQuery = @"SELECT * FROM userFormConfig WHERE 1=1 " + (columnName != "" ? " AND " + checkedColumnName(columnName) + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + checkedColumnList(orderByColumn) + " " : "") + (groupByColumn != "" ? " GROUP BY " + checkedColumnList(groupByColumn) + " " : "");
+                // first; only the value is parameterized. With a group list only the grouped
+                // columns are selected, and GROUP BY comes before ORDER BY.
+                string sqlQuery = @"SELECT " + (groupByColumn != "" ? checkedColumnList(groupByColumn) : "*") + " FROM userFormConfig WHERE 1=1 " + (columnName != "" ? " AND " + checkedColumnName(columnName) + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + checkedColumnList(groupByColumn) + " " : "") + (orderByColumn != "" ? " ORDER BY " + checkedColumnList(orderByColumn) + " " : "");
                 SqlCommand cmd = GetSqlCommand(sqlQuery, CommandType.Text);
                                 // @cn is added only when a column filter was built into the text,
                                 // keeping parameters and SQL in step.

@@ -147,8 +147,8 @@ namespace mChapyar.database_classes
         }
 
         /// <summary>
-        /// Only columnName is checked against the enum. The order-by and group-by names are put
-        /// into the SQL as given. The connection is not opened here, and the reader is returned
+        /// columnName and the order-by and group-by names are checked against the enum before
+        /// they go into the SQL. The connection is not opened here, and the reader is returned
         /// still open. An empty columnName selects every row.
         /// </summary>
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
@@ -157,13 +157,17 @@ namespace mChapyar.database_classes
             {
                 if (columnName != "" && !isColumnName(columnName))
                     throw new ArgumentException("Unknown column name.", "columnName");
+                if (orderByColumn != "" && !isColumnName(orderByColumn))
+                    throw new ArgumentException("Unknown column name.", "orderByColumn");
+                if (groupByColumn != "" && !isColumnName(groupByColumn))
+                    throw new ArgumentException("Unknown column name.", "groupByColumn");
 
                 string q =
-                    "SELECT * FROM userFormConfig " +
+                    "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM userFormConfig " +
                     "WHERE 1=1 " +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand command = GetSqlCommand(q);
 

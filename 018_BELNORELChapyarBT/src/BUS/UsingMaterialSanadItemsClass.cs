@@ -357,7 +357,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string sqlStr = "UPDATE usingMaterialSanad_Items SET " + columnName + "=@cn WHERE id=@id";
                 SqlCommand cmd = new SqlCommand(sqlStr, con);
                 cmd.Parameters.AddWithValue("@id", id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 openConnection();
                 var afr = cmd.ExecuteNonQuery();

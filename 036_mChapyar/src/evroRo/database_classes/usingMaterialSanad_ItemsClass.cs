@@ -349,9 +349,8 @@ namespace mChapyar.database_classes
                 string cmdText = "UPDATE usingMaterialSanad_Items SET " + columnName + "=@cn WHERE id=@id";
                 SqlCommand cmd = new SqlCommand(cmdText, con);
                 cmd.Parameters.AddWithValue("@id" , _id);
-                // A null value is passed without the DBNull substitution used in
-                // updateColumnRelateToColumn.
-                cmd.Parameters.AddWithValue("@cn", value);
+                // A null value becomes DBNull.Value, as in updateColumnRelateToColumn.
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 openConnection();
                 int result = cmd.ExecuteNonQuery();
                 return result;

@@ -179,9 +179,13 @@ namespace mChapyar
             }
 
             // The masked text is "HH:mm"; removing any '-' before parsing keeps a placeholder from
-            // reaching Convert.ToDateTime, which throws on malformed input before the database
+            // reaching DateTime.TryParse, which rejects malformed input before the database
             // transaction is opened.
-            var entryDate = Convert.ToDateTime(fadpEntryDate.SelectedDateTime.Value.ToShortDateString() + " " + txtEntryTime.Text.Replace("-", ""));
+            if (!DateTime.TryParse(fadpEntryDate.SelectedDateTime.Value.ToShortDateString() + " " + txtEntryTime.Text.Replace("-", ""), out var entryDate))
+            {
+                tools.showMessageBox("خطا", "زمان وارد شده معتبر نیست");
+                return;
+            }
             using (var transaction = dataBaseUtils.getTransaction())
             {
                 try

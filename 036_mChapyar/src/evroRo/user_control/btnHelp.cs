@@ -86,7 +86,7 @@ namespace mChapyar.user_control
                     Type t = c.GetType();
                     // These are exact type comparisons, so a subclass of a listed control does not
                     // match.
-                    if ((t == typeof(Telerik.WinControls.UI.RadGridView) || t == typeof(System.Windows.Forms.TextBox) ||
+                    if (!(t == typeof(Telerik.WinControls.UI.RadGridView) || t == typeof(System.Windows.Forms.TextBox) ||
                         t == typeof(BELNOREL.UserControls.InheritedControls.farsiTextBox) || t == typeof(System.Windows.Forms.ComboBox) ||
                         t == typeof(Telerik.WinControls.UI.RadDropDownButton) || t == typeof(Telerik.WinControls.UI.RadMultiColumnComboBox) ||
                         t == typeof(ucSelectItem) || t == typeof(Telerik.WinControls.UI.RadListView) ||

@@ -101,7 +101,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
         {
             try
             {
-                LayoutHelper.loadLayout(frm.Name, mainDataBase.GlobalUserID, dgvData);
+                LayoutHelper.saveLayout(frm.Name, mainDataBase.GlobalUserID, dgvData);
             }
             catch (Exception ex)
             {

@@ -67,13 +67,13 @@ namespace BELNOREL.ChapyarBT.BUS
             return formEnumList;
         }
         /// <summary>
-        /// First throws InvalidOperationException for any index not in getList, UnKnown included.
+        /// Any index not in getList, UnKnown included, yields an empty name.
         /// </summary>
         public string getName(FormNameEnum index)
         {
             List<FormNameEnumManager> enumList = getList();
-            FormNameEnumManager retrunEnum = enumList.Where(x => x.INDEX == index).First();
-            return retrunEnum.NAME;
+            FormNameEnumManager retrunEnum = enumList.Where(x => x.INDEX == index).FirstOrDefault();
+            return retrunEnum == null ? "" : retrunEnum.NAME;
         } 
         
         #endregion

@@ -49,9 +49,9 @@ namespace mChapyar.database_classes
     public string getName(FormNameEnum index)
     {
       var lst = getList();
-      // First() throws InvalidOperationException for a value not in getList, such as UnKnown.
-      FormNameEnumManager fne = lst.Where(x => x.INDEX == index).First();
-      return fne.NAME;
+      // A value not in getList, such as UnKnown, yields an empty name.
+      FormNameEnumManager fne = lst.Where(x => x.INDEX == index).FirstOrDefault();
+      return fne == null ? "" : fne.NAME;
     }
 
     #endregion classMemberFunctions

@@ -214,13 +214,14 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (groupByColumn != "" && !isColumnName(groupByColumn))
                     throw new ArgumentException("unknown column", "groupByColumn");
                 //define query
-                string sql = "SELECT * FROM MotherForm WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
+                string sql = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM MotherForm WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand cmd = new SqlCommand(sql, con);
                 //define parameters
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
                 //register resultant data
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 //return obj
                 return sdr;

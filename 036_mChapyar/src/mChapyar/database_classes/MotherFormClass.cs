@@ -236,11 +236,11 @@ namespace mChapyar.database_classes
                 }
 
                 // "WHERE 1=1" lets the optional AND condition be appended without checking whether
-                // it is the first condition.
-                String command = "SELECT * FROM MotherForm WHERE 1=1 " +
+                // it is the first condition. When grouping, only the grouped columns are selected.
+                String command = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM MotherForm WHERE 1=1 " +
                                  (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                                 (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                                 (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                                 (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                                 (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(command, con);
 
                 // @cn is added only when a filter column was given, matching the optional AND
@@ -249,6 +249,7 @@ namespace mChapyar.database_classes
 
                 // The open reader is returned to the caller, who must read and dispose it. Its
                 // connection is not closed here.
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
 
                 return sdr;
@@ -348,7 +349,7 @@ namespace mChapyar.database_classes
                 SqlCommand cmd = new SqlCommand(command, con);
 
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 // The modification time is taken from the server clock, not the client clock.
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 

@@ -299,9 +299,11 @@ namespace BELNOREL.ChapyarBT.BUS
                 {
                     // The DISABLE statement is placed at position 0 so the trigger is off before
                     // the INSERT runs, and the ENABLE is appended so it is switched back on at the
-                    // end of the same batch. Without the flag the trigger fires as usual.
-                    cmdTxt = cmdTxt.Insert(0, " DISABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign;");
-                    cmdTxt += " ENABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign;";
+                    // end of the same batch. Without the flag the trigger fires as usual. The batch
+                    // runs in one transaction, so other sessions wait on the table until it
+                    // commits, and an error rolls back the disable as well.
+                    cmdTxt = cmdTxt.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign;");
+                    cmdTxt += " ENABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
 
                 SqlCommand cmd = GetSqlCommand(cmdTxt, CommandType.Text);

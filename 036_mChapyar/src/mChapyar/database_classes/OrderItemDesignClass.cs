@@ -276,9 +276,11 @@ namespace mChapyar.database_classes
                 {
                     // The disable statement is prepended and the enable statement appended, so all
                     // three run in one batch. The row is then written without the sync trigger,
-                    // and the trigger is switched back on afterwards.
-                    commandStr = commandStr.Insert(0, " DISABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign;");
-                    commandStr += " ENABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign;";
+                    // and the trigger is switched back on afterwards. The batch runs in one
+                    // transaction, so other sessions wait on the table until it commits, and an
+                    // error rolls back the disable as well.
+                    commandStr = commandStr.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign;");
+                    commandStr += " ENABLE TRIGGER orderItemDesign_insert_syncID ON orderItemDesign; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
 
                 SqlCommand cmd = GetSqlCommand(commandStr);

@@ -532,11 +532,12 @@ namespace BELNOREL.ChapyarBT.BUS
                 sql += " SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_disableTrigger)
                 {
-                    // The disable and enable statements wrap the insert in one batch, so the sync
-                    // trigger is off only around this command. The trigger name here must match
-                    // the one defined on the table.
-                    sql = sql.Insert(0, " DISABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew;");
-                    sql += " ENABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew;";
+                    // The disable and enable statements wrap the insert in one transaction with
+                    // XACT_ABORT on, so other sessions wait on the table until it commits, and if
+                    // the INSERT fails the DISABLE is rolled back too. The trigger name here must
+                    // match the one defined on the table.
+                    sql = sql.Insert(0, " SET XACT_ABORT ON; BEGIN TRANSACTION; DISABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew;");
+                    sql += " ENABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew; COMMIT TRANSACTION; SET XACT_ABORT OFF;";
                 }
                 SqlCommand cmd = new SqlCommand(sql, con);
                 cmd.Parameters.AddWithValue("@orderID", _orderID);

@@ -749,10 +749,11 @@ public SqlDataReader selectRelToColumn(string columnName = "", object value = nu
                 {
                     // When asked, the insert runs in one batch between DISABLE and ENABLE of
                     // OrderItemLithographyNew_insert_syncID, so that trigger does not fire for
-                    // this row. If the INSERT fails partway through the batch, the ENABLE
-                    // statement after it may not run, and the trigger can stay disabled.
-                    strSql = strSql.Insert(0, " DISABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew;");
-                    strSql += " ENABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew;";
+                    // this row. The batch runs in one transaction with XACT_ABORT on, so other
+                    // sessions wait on the table until it commits, and if the INSERT fails the
+                    // whole transaction, including the DISABLE, is rolled back.
+                    strSql = strSql.Insert(0, " SET XACT_ABORT ON; BEGIN TRANSACTION; DISABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew;");
+                    strSql += " ENABLE TRIGGER OrderItemLithographyNew_insert_syncID ON OrderItemLithographyNew; COMMIT TRANSACTION; SET XACT_ABORT OFF;";
                 }
                 SqlCommand cmd = new SqlCommand(strSql, con);
 				cmd.Parameters.AddWithValue("@orderID", _orderID);

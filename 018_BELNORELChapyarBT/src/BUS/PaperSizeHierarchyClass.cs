@@ -235,7 +235,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                string query = "INSERT INTO PaperSizeHierarchy (paperSizeID,width,height,name,description,parentID,treeLevel,hierarchy,parentHierarchy) VALUES (@paperSizeID,@width,@height,@name,@description,@parentID,@treeLevel,@hierarchy,@parentHierarchy);";
+                string query = "INSERT INTO PaperSizeHierarchy (paperSizeID,width,height,name,description,parentID,treeLevel,hierarchy,parentHierarchy) VALUES (@paperSizeID,@width,@height,@name,@description,@parentID,@treeLevel,@hierarchy,@parentHierarchy);SELECT SCOPE_IDENTITY();";
                 // When requested, the sync trigger is disabled for this one statement and
                 // re-enabled in the same batch. If the INSERT fails, the batch stops before ENABLE
                 // runs.
@@ -257,9 +257,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 cmd.Connection = con;
                 openConnection();
-                // ExecuteScalar returns the first column of the first row. The INSERT by itself
-                // produces no result set, so the returned id depends on what the trigger or table
-                // emits. A null result makes Convert.ToInt32 return 0, while DBNull gives -1.
+                // ExecuteScalar returns the id that the batch selects after the INSERT; DBNull
+                // gives -1.
                 object retVal = cmd.ExecuteScalar();
                 int newID = (retVal == DBNull.Value) ? -1 : Convert.ToInt32(retVal);
                 return newID;

@@ -168,7 +168,8 @@ namespace mChapyar.database_classes
             try
             {
                 string query = "INSERT INTO PaperSizeHierarchy (paperSizeID,width,height,name,description,parentID,treeLevel,hierarchy,parentHierarchy) "+
-                    "VALUES (@paperSizeID,@width,@height,@name,@description,@parentID,@treeLevel,@hierarchy,@parentHierarchy);";
+                    "VALUES (@paperSizeID,@width,@height,@name,@description,@parentID,@treeLevel,@hierarchy,@parentHierarchy);" +
+                    "SELECT SCOPE_IDENTITY();";
                 if (_disableTrigger)
                 {
                     query = query.Insert(0, "DISABLE TRIGGER PaperSizeHierarchy_insert_syncID ON PaperSizeHierarchy;");

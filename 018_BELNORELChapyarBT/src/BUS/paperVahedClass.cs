@@ -413,7 +413,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // ExecuteScalar takes the first row returned.
                 var vKey = mb.RunScalarQuery("SELECT vahedID FROM paperVahed WHERE isDefault=1 AND paperID=@paperID", new[] { c });
                 // When the paper has no default row, -1 is passed on to select.
-                int _vahedID = vKey == DBNull.Value ? -1 : (int)vKey;
+                int _vahedID = (vKey == null || vKey == DBNull.Value) ? -1 : (int)vKey;
 
                 vahedClass v = new vahedClass();
                 v.con = this.con;

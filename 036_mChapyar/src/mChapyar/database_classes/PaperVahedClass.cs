@@ -443,9 +443,9 @@ namespace mChapyar.database_classes
                 // returned, in no guaranteed order.
                 object res = mainDbC.RunScalarQuery("SELECT vahedID FROM paperVahed WHERE isDefault=1 AND paperID=@paperID", new System.Data.SqlClient.SqlParameter[] { sqlParam1 });
 
-                // A missing row gives null rather than DBNull, so the (int) cast would throw and
-                // the catch below rethrows it; only a stored NULL vahedID maps to -1.
-                int vahedId = res == DBNull.Value ? -1 : (int)res;
+                // A missing row gives null rather than DBNull; both a missing row and a stored
+                // NULL vahedID map to -1.
+                int vahedId = (res == null || res == DBNull.Value) ? -1 : (int)res;
 
                 vahedClass vahedC = new vahedClass();
                 vahedC.con = con;

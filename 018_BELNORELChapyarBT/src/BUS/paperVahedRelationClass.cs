@@ -374,7 +374,6 @@ namespace BELNOREL.ChapyarBT.BUS
         #region Update
         /// <summary>
         /// Returns the number of rows affected: 1 when the id exists and 0 when it does not.
-        /// Setting id to itself leaves the key unchanged.
         /// </summary>
         public int update(int _id, int _paperID, int _vahedID1, int _vahedID2, decimal _ratio1to2, MathOperationTypeEnum _operationType)
         {
@@ -383,7 +382,6 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 string sql = @"UPDATE paperVahedRelation SET "
-                      + "id=@id,"
                       + "paperID=@paperID,"
                       + "vahedID1=@vahedID1,"
                       + "vahedID2=@vahedID2,"

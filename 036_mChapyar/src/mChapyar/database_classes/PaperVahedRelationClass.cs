@@ -280,9 +280,8 @@ namespace mChapyar.database_classes
         {
             try
             {
-                // Setting id to its own value is harmless, but it fails on an identity column, and
-                // such a failure is rethrown.
-                string query = "UPDATE paperVahedRelation SET id=@id,paperID=@paperID,vahedID1=@vahedID1,vahedID2=@vahedID2,ratio1to2=@ratio1to2,operationType=@operationType WHERE id=@id";
+                // The id only selects the row; it is an identity column and is not set here.
+                string query = "UPDATE paperVahedRelation SET paperID=@paperID,vahedID1=@vahedID1,vahedID2=@vahedID2,ratio1to2=@ratio1to2,operationType=@operationType WHERE id=@id";
 
                 System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(query, con);
                 command.Parameters.AddWithValue("@id", _id);

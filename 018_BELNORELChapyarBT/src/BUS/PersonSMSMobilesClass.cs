@@ -266,7 +266,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // An id other than -1 is written explicitly, which SQL Server accepts only while
                 // IDENTITY_INSERT is on. The id is put into the text as a number, and the
                 // remaining values go through parameters.
-                string cmdtxt = $"INSERT INTO PersonSMSMobiles ({(id != -1 ? "id," : "")}mobile,personID,main,title,isDeleted) VALUES ({(id != -1 ? id + "," : "")}@mobile,@personID,@main, @title,0);";
+                string cmdtxt = $"INSERT INTO PersonSMSMobiles ({(id != -1 ? "id," : "")}mobile,personID,main,title,isDeleted) VALUES ({(id != -1 ? id + "," : "")}@mobile,@personID,@main, @title,0);SELECT SCOPE_IDENTITY();";
                 if (disableTrigger)
                 {
                     // The sync trigger is switched off and back on within this one batch, so it is

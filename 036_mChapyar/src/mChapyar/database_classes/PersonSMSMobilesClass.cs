@@ -183,7 +183,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string cmdText = "INSERT INTO PersonSMSMobiles (" + (_id != -1 ? "id," : "") + "mobile,personID,main) VALUES (" + (_id != -1 ? _id + "," : "") + "@mobile,@personID,@main);";
+                string cmdText = "INSERT INTO PersonSMSMobiles (" + (_id != -1 ? "id," : "") + "mobile,personID,main) VALUES (" + (_id != -1 ? _id + "," : "") + "@mobile,@personID,@main);SELECT SCOPE_IDENTITY();";
                 if (_disableTrigger)
                 {
                     cmdText = cmdText.Insert(0, "DISABLE TRIGGER PersonSMSMobiles_insert_syncID ON PersonSMSMobiles;");

@@ -479,8 +479,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 string queryToExec = "INSERT INTO PropertyPricing (priceGroupID,refID,refType,groupID,propertyID,propertyValue,addOrDecrease,buyPrice,buyPercent,sellPrice,sellPercent,isZarib) VALUES (@priceGroupID,@refID,@refType,@groupID,@propertyID,@propertyValue,@addOrDecrease,@buyPrice,@buyPercent,@sellPrice,@sellPercent,@isZarib)";
                 if (_disableTrigger)
                 {
-                    queryToExec = queryToExec.Insert(0, " DISABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing;");
-                    queryToExec += " ENABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing;";
+                    queryToExec = queryToExec.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing;");
+                    queryToExec += " ENABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand command = new SqlCommand(queryToExec, con);
                 command.Parameters.AddWithValue("@priceGroupID", _priceGroupID);
@@ -526,8 +526,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 string queryToExec = "UPDATE PropertyPricing SET priceGroupID=@priceGroupID,refID=@refID,refType=@refType,groupID=@groupID,propertyID=@propertyID,propertyValue=@propertyValue,addOrDecrease=@addOrDecrease,buyPrice=@buyPrice,buyPercent=@buyPercent,sellPrice=@sellPrice,sellPercent=@sellPercent,isZarib=@isZarib WHERE id=@id";
                 if (_disableTrigger)
                 {
-                    queryToExec = queryToExec.Insert(0, " DISABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing;");
-                    queryToExec += " ENABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing;";
+                    queryToExec = queryToExec.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing;");
+                    queryToExec += " ENABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand command = new SqlCommand(queryToExec, con);
                 command.Parameters.AddWithValue("@id", _id);
@@ -631,8 +631,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 string queryToExec = "DELETE FROM PropertyPricing WHERE id=@id;";
                 if (_disableTrigger)
                 {
-                    queryToExec = queryToExec.Insert(0, " DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
-                    queryToExec += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;";
+                    queryToExec = queryToExec.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
+                    queryToExec += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand command = new SqlCommand(queryToExec, con);
                 command.Parameters.AddWithValue("@id", _id);
@@ -704,8 +704,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 string queryToExec = "DELETE FROM PropertyPricing WHERE " + columnName + "=@cn;";
                 if (_disableTrigger)
                 {
-                    queryToExec = queryToExec.Insert(0, " DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
-                    queryToExec += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;";
+                    queryToExec = queryToExec.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
+                    queryToExec += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand command = new SqlCommand(queryToExec, con);
                 command.Parameters.AddWithValue("@cn", value);

@@ -261,10 +261,11 @@ namespace mChapyar.database_classes
                 String queryString = @"INSERT INTO PropertyPricing (priceGroupID,refID,refType,groupID,propertyID,propertyValue,addOrDecrease,buyPrice,buyPercent,sellPrice,sellPercent,isZarib) VALUES (@priceGroupID,@refID,@refType,@groupID,@propertyID,@propertyValue,@addOrDecrease,@buyPrice,@buyPercent,@sellPrice,@sellPercent,@isZarib)";
                 if (_disableTrigger)
                 {
-                    // The disable and enable statements wrap the insert in one batch. If the
-                    // insert fails, the ENABLE at the end does not run.
-                    queryString = queryString.Insert(0, " DISABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing;");
-                    queryString += " ENABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing;";
+                    // The disable and enable statements wrap the insert in one transaction, so
+                    // other sessions wait on the table until it commits, and if the insert fails
+                    // the DISABLE is rolled back too.
+                    queryString = queryString.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing;");
+                    queryString += " ENABLE TRIGGER PropertyPricing_insert_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand cmd = new SqlCommand(queryString, con);
                 cmd.Parameters.AddWithValue("@priceGroupID", _priceGroupID);
@@ -309,8 +310,8 @@ namespace mChapyar.database_classes
                 {
                     // The update trigger is switched off and on around the statement in the same
                     // batch, as in insert.
-                    queryString = queryString.Insert(0, " DISABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing;");
-                    queryString += " ENABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing;";
+                    queryString = queryString.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing;");
+                    queryString += " ENABLE TRIGGER PropertyPricing_update_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand cmd = new SqlCommand(queryString, con);
                 cmd.Parameters.AddWithValue("@id", _id);
@@ -427,8 +428,8 @@ namespace mChapyar.database_classes
                 String queryString = @"DELETE FROM PropertyPricing WHERE id=@id;";
                 if (_disableTrigger)
                 {
-                    queryString = queryString.Insert(0, " DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
-                    queryString += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;";
+                    queryString = queryString.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
+                    queryString += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand cmd = new SqlCommand(queryString, con);
                 cmd.Parameters.AddWithValue("@id", _id);
@@ -465,8 +466,8 @@ namespace mChapyar.database_classes
                 String queryString = @"DELETE FROM PropertyPricing WHERE " + columnName + "=@cn;";
                 if (_disableTrigger)
                 {
-                    queryString = queryString.Insert(0, " DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
-                    queryString += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;";
+                    queryString = queryString.Insert(0, "SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing;");
+                    queryString += " ENABLE TRIGGER PropertyPricing_delete_syncID ON PropertyPricing; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand cmd = new SqlCommand(queryString, con);
                 cmd.Parameters.AddWithValue("@cn", value);

@@ -205,6 +205,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(qu, con);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 var res = cmd.ExecuteReader();
                 return res;
             }
@@ -216,13 +217,13 @@ namespace BELNOREL.ChapyarBT.BUS
         }
 
         /// <summary>
-        /// Inserts a row and returns the scalar result, or -1 when that result is DBNull.
+        /// Inserts a row and returns its new id, or -1 when the result is DBNull.
         /// </summary>
         public int insert(int _priceGroupID, int _refID, int _refType, int _groupID, decimal _stairVolume, decimal _buyPrice, decimal _buyPercent, decimal _sellPrice, decimal _sellPercent, bool _disableTrigger = false)
         {
             try
             {
-                string qu = "INSERT INTO StairPricing (priceGroupID,refID,refType,groupID,stairVolume,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@stairVolume,@buyPrice,@buyPercent,@sellPrice,@sellPercent);";
+                string qu = "INSERT INTO StairPricing (priceGroupID,refID,refType,groupID,stairVolume,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@stairVolume,@buyPrice,@buyPercent,@sellPrice,@sellPercent); SELECT SCOPE_IDENTITY();";
                 // When requested, the sync trigger is switched off around the insert within the
                 // same batch, so no sync row is produced for this insert.
                 if (_disableTrigger)

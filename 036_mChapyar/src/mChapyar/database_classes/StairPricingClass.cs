@@ -197,6 +197,7 @@ namespace mChapyar.database_classes
 
                 // The reader is returned open over an open connection; the caller owns it and must
                 // dispose it to release the connection.
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 
                 return sdr;
@@ -216,7 +217,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string query = "INSERT INTO StairPricing (priceGroupID,refID,refType,groupID,stairVolume,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@stairVolume,@buyPrice,@buyPercent,@sellPrice,@sellPercent);";
+                string query = "INSERT INTO StairPricing (priceGroupID,refID,refType,groupID,stairVolume,buyPrice,buyPercent,sellPrice,sellPercent) VALUES (@priceGroupID,@refID,@refType,@groupID,@stairVolume,@buyPrice,@buyPercent,@sellPrice,@sellPercent); SELECT SCOPE_IDENTITY();";
                 
                 // When requested, the insert is wrapped so the sync-id trigger is off just for
                 // this statement and switched back on right after, all in one batch.

@@ -282,9 +282,9 @@ namespace mChapyar.database_classes
                 string strSql = @"INSERT INTO TelegramRequests (telegramRequestType,requestText,firstName,lastName,mobile,stringText,telegramRequestStatus,entryDate,doneDate,errorText,personID,telegramFileToSendPath,telegramKeyboardType,refID,refType,isFuture,futureSendDate,HasTelegramSignature) OUTPUT INSERTED.id VALUES (@telegramRequestType,@requestText,@firstName,@lastName,@mobile,@stringText,@telegramRequestStatus,@entryDate,@doneDate,@errorText,@personID,@telegramFileToSendPath,@telegramKeyboardType,@refID,@refType,@isFuture,@futureSendDate,@HasTelegramSignature)";
                 SqlCommand cmd = new SqlCommand(strSql, con);
                 cmd.Parameters.AddWithValue("@telegramRequestType", (int)_telegramRequestType);
-                cmd.Parameters.AddWithValue("@requestText", _requestText);
-                cmd.Parameters.AddWithValue("@firstName", _firstName);
-                cmd.Parameters.AddWithValue("@lastName", _lastName);
+                cmd.Parameters.AddWithValue("@requestText", (object)_requestText ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@firstName", (object)_firstName ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@lastName", (object)_lastName ?? DBNull.Value);
                 // Null, empty or whitespace mobiles are stored as given. Only real values are
                 // normalized.
                 if (!string.IsNullOrWhiteSpace(_mobile))
@@ -296,8 +296,8 @@ namespace mChapyar.database_classes
                     _mobile = _mobile.GetTelephonFormat(true).Remove(0, 1).Insert(0, "98");
 
                 }
-                cmd.Parameters.AddWithValue("@mobile", _mobile);
-                cmd.Parameters.AddWithValue("@stringText", _stringText);
+                cmd.Parameters.AddWithValue("@mobile", (object)_mobile ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@stringText", (object)_stringText ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@telegramRequestStatus", (int)_telegramRequestStatus);
                 // A single server timestamp is used for entryDate, doneDate and the fallback
                 // futureSendDate, so all three match exactly on insert.

@@ -328,9 +328,10 @@ namespace mChapyar.database_classes
                 // into the text. The checks above allow only names from UserBehaviourLogEnum, and
                 // only the value goes through @cn. An empty columnName leaves just "WHERE 1=1", so
                 // every row is returned.
-                query = "SELECT * FROM UserBehaviourLog WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn!="" ? " ORDER BY " + orderByColumn+" " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM UserBehaviourLog WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn!="" ? " ORDER BY " + orderByColumn+" " : "");
                 SqlCommand cmd = new SqlCommand(query, con);
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);                
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 // The open reader goes back to the caller, who must read and close it. With the
                 // default isSingle=true, InitializeVariables calls Read itself. When looping with
@@ -362,8 +363,8 @@ namespace mChapyar.database_classes
                 // The enum is stored as its integer value, matching the cast that
                 // InitializeVariables uses when reading.
                 cmd.Parameters.AddWithValue("@behaviourType", (int)_behaviourType);
-                cmd.Parameters.AddWithValue("@formName",_formName);
-                cmd.Parameters.AddWithValue("@detail",_detail);
+                cmd.Parameters.AddWithValue("@formName",(object)_formName ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@detail",(object)_detail ?? DBNull.Value);
                 // The server's clock is used, not the local machine's, so entries written from
                 // different machines sort by one shared time.
                 cmd.Parameters.AddWithValue("@entryDate",dataBaseUtils.get_server_current_dateTime());
@@ -371,14 +372,14 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@Responding",_Responding);
                 cmd.Parameters.AddWithValue("@BasePriority",_BasePriority);
                 cmd.Parameters.AddWithValue("@NumberOfEventsAttached",_NumberOfEventsAttached);
-                cmd.Parameters.AddWithValue("@Handle",_Handle);
+                cmd.Parameters.AddWithValue("@Handle",(object)_Handle ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@HandleCount",_HandleCount);
                 cmd.Parameters.AddWithValue("@processID",_processID);
                 cmd.Parameters.AddWithValue("@MachineName",_MachineName);
                 cmd.Parameters.AddWithValue("@MaxWorkingSet",_MaxWorkingSet);
                 cmd.Parameters.AddWithValue("@MinWorkingSet",_MinWorkingSet);
                 cmd.Parameters.AddWithValue("@NumberOfModules",_NumberOfModules);
-                cmd.Parameters.AddWithValue("@Modules",_Modules);
+                cmd.Parameters.AddWithValue("@Modules",(object)_Modules ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@NonpagedSystemMemorySize",_NonpagedSystemMemorySize);
                 cmd.Parameters.AddWithValue("@PagedMemorySize",_PagedMemorySize);
                 cmd.Parameters.AddWithValue("@PagedSystemMemorySize",_PagedSystemMemorySize);
@@ -391,7 +392,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@UserProcessorTime",_UserProcessorTime);
                 cmd.Parameters.AddWithValue("@VirtualMemorySize",_VirtualMemorySize);
                 cmd.Parameters.AddWithValue("@WorkingSet",_WorkingSet);
-                cmd.Parameters.AddWithValue("@Threads",_Threads);
+                cmd.Parameters.AddWithValue("@Threads",(object)_Threads ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@NumberOfThreads",_NumberOfThreads);
                 openConnection();
                 object result = cmd.ExecuteScalar();

@@ -283,7 +283,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 var command = "SELECT * FROM accYear WHERE 1=1 " + ((value != null && columnName != "") ? " AND " + columnName + "=@cn " : "") + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
                 var sqlCommand = GetSqlCommand(command);
-                if (columnName != "")
+                if (value != null && columnName != "")
                     sqlCommand.Parameters.AddWithValue("@cn", value);
                 var sdr = sqlCommand.ExecuteReader();
 

@@ -173,9 +173,9 @@ namespace mChapyar.database_classes
                 // BY, so passing both gives SQL that SQL Server rejects.
                 string cmdStr = "SELECT * FROM accYear WHERE 1=1 " + ((value != null && columnName != "") ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
                 SqlCommand cmd = GetSqlCommand(cmdStr);
-                // This test checks only columnName. A column name with a null value adds an @cn
-                // parameter that the SQL never uses.
-                if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
+                // This test matches the one that builds the filter, so @cn is added only when the
+                // SQL uses it.
+                if (value != null && columnName != "") cmd.Parameters.AddWithValue("@cn", value);
                 SqlDataReader dr = cmd.ExecuteReader();
                 return dr;
             }

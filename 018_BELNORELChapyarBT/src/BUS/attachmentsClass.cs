@@ -228,15 +228,16 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // "WHERE 1=1" lets the optional filter always start with AND, whether or not a
                 // column is given.
-                String sqlCommand = @"SELECT * FROM attachments WHERE 1=1 " +
+                String sqlCommand = @"SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM attachments WHERE 1=1 " +
                 (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand command = this.GetSqlCommand(sqlCommand);
                 // @cn exists only when the filter clause was added, so no parameter is sent that
                 // the text does not use.
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
+                this.openConnection();
                 SqlDataReader sdr = command.ExecuteReader();
 
                 return sdr;

@@ -190,7 +190,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string query = "INSERT INTO orderKeyWord (orderID,keyword,entryDate) VALUES (@orderID,@keyword,@entryDate);";
+                string query = "INSERT INTO orderKeyWord (orderID,keyword,entryDate) VALUES (@orderID,@keyword,@entryDate); SELECT SCOPE_IDENTITY();";
                 
                 // With the flag set, the insert trigger is off only for this one batch. It is
                 // switched back on in the same command text, so syncing resumes for later inserts.

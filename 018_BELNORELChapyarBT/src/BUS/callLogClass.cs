@@ -422,7 +422,7 @@ namespace BELNOREL.ChapyarBT.BUS
                                       " WHERE id=@id";
                 SqlCommand command = GetSqlCommand(sqlStatement, CommandType.Text);
                 command.Parameters.AddWithValue("@id", _id);
-                command.Parameters.AddWithValue("@cn", value);
+                command.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();

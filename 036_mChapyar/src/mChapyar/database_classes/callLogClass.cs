@@ -194,7 +194,7 @@ namespace mChapyar.database_classes
                 string cmdStr = "UPDATE callLog SET " + columnName + "=@cn WHERE id=@id";
                 SqlCommand cmd = GetSqlCommand(cmdStr);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", (value == null ? DBNull.Value : value));
                 // @modifyDate is supplied, but the SQL text never uses it.
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();

@@ -185,10 +185,10 @@ namespace BELNOREL.ChapyarBT.BUS
                     (groupByColumn != "" && !isSafeColumnList(groupByColumn)))
                     throw new ArgumentException("columnName");
 
-                string query = "SELECT * FROM chequeSet WHERE 1=1 " +
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM chequeSet WHERE 1=1 " +
                 (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : ""
+                (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : ""
                 );
 
                 SqlCommand cmd = GetSqlCommand(query);

@@ -163,7 +163,7 @@ namespace mChapyar.database_classes
 
         /// <summary>
         /// columnName is checked against the enum names, ignoring case, before it is put into the
-        /// SQL text. orderByColumn and groupByColumn are not checked and go in as given. GROUP BY
+        /// SQL text. orderByColumn and groupByColumn are checked the same way. GROUP BY
         /// is added after ORDER BY, so passing both gives invalid SQL. The caller must have the
         /// connection open.
         /// </summary>
@@ -172,6 +172,10 @@ namespace mChapyar.database_classes
             try
             {
                 if (columnName != "" && Enum.GetNames(typeof(commentsEnum)).FirstOrDefault(substance => substance.ToLower() == columnName.ToLower()) == null)
+                    return null;
+                if (orderByColumn != "" && Enum.GetNames(typeof(commentsEnum)).FirstOrDefault(substance => substance.ToLower() == orderByColumn.ToLower()) == null)
+                    return null;
+                if (groupByColumn != "" && Enum.GetNames(typeof(commentsEnum)).FirstOrDefault(substance => substance.ToLower() == groupByColumn.ToLower()) == null)
                     return null;
 
                 string q = "SELECT * FROM " + commentsEnum.comments.ToString() + " WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");

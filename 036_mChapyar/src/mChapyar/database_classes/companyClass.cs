@@ -151,8 +151,8 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@id", _id);
 
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return InitializeVariables(sdr,true,false);
+                using (SqlDataReader sdr = cmd.ExecuteReader())
+                    return InitializeVariables(sdr,true,false);
             }
             catch (Exception ee)
             {

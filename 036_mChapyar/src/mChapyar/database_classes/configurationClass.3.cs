@@ -583,7 +583,7 @@ namespace mChapyar.database_classes {
                                                 @paper_UB_Padding,
                                                 @TelegramSignature,
                                                 @isShowDelivery,
-                                                @isOneOrder);";
+                                                @isOneOrder); SELECT @id;";
 
                 // When the caller asks for it, the whole batch is wrapped so the insert runs with
                 // the configuration_insert_syncID trigger off. The disable goes before the INSERT

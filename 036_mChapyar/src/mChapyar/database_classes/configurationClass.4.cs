@@ -70,14 +70,17 @@ namespace mChapyar.database_classes
                 if (_disableTrigger)
                 {
                     // The DISABLE statement is put in front and the ENABLE statement after the
-                    // UPDATE, so all three run as one batch in the one ExecuteNonQuery call. The
-                    // order matters: the trigger has to be off before the row changes, or
-                    // configuration_update_syncID fires for this save.
-                    sql = sql.Insert(0, " DISABLE TRIGGER configuration_update_syncID ON configuration;");
+                    // UPDATE. They all run as one batch, inside one transaction, in the one
+                    // ExecuteNonQuery call. Other sessions wait on the table until it commits
+                    // instead of skipping the trigger. If the batch fails, the rollback turns the
+                    // trigger back on. The order matters: the trigger has to be off before the row
+                    // changes, or configuration_update_syncID fires for this save.
+                    sql = sql.Insert(0, " SET XACT_ABORT ON; BEGIN TRANSACTION; DISABLE TRIGGER configuration_update_syncID ON configuration;");
                     // With this batch, ExecuteNonQuery returns the row count of the UPDATE only.
-                    // DISABLE and ENABLE TRIGGER add nothing to it, so callers can test the result
-                    // the same way whether or not the trigger was paused.
-                    sql += " ENABLE TRIGGER configuration_update_syncID ON configuration;";
+                    // DISABLE and ENABLE TRIGGER and the transaction statements add nothing to it,
+                    // so callers can test the result the same way whether or not the trigger was
+                    // paused.
+                    sql += " ENABLE TRIGGER configuration_update_syncID ON configuration; COMMIT TRANSACTION; SET XACT_ABORT OFF;";
                 }
 
                 SqlCommand cmd = GetSqlCommand(sql);

@@ -375,9 +375,9 @@ namespace mChapyar.database_classes
             {
                 if (backupPath != "")
                 {
-                    // backupPath is appended unquoted to the argument string, so a path containing
-                    // spaces reaches the process as several arguments.
-                    var process = ProcessTools.GetProcess("ChapyarManager.exe", "backup " + backupPath);
+                    // backupPath is quoted in the argument string, so a path containing spaces
+                    // reaches the process as one argument.
+                    var process = ProcessTools.GetProcess("ChapyarManager.exe", "backup \"" + backupPath + "\"");
                     process.StartInfo.UseShellExecute = false;
                     process.StartInfo.CreateNoWindow = true;
                     process.StartInfo.RedirectStandardOutput = true;
@@ -443,7 +443,7 @@ namespace mChapyar.database_classes
                             }
                             catch (SqlException ex)
                             {
-                                errorHandler.writeSqlError(classEnum.dataBaseUtils, subErrors.backupWithProcess, ex, false);
+                                errorHandler.writeSqlError(classEnum.dataBaseUtils, subErrors.backupWithProcess, ex, _showErrorAlert);
                             }
                             catch (Exception ex)
                             {

@@ -132,10 +132,10 @@ namespace mChapyar.database_classes
                     throw new ArgumentException("groupByColumn");
                 // WHERE 1=1 lets each optional clause start with AND, so any mix of filter, order
                 // and group columns builds valid text.
-                string query = "SELECT * FROM defaultSMSBody WHERE 1=1 " +
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM defaultSMSBody WHERE 1=1 " +
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") +
-                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") +
-                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
+                    (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                             SqlCommand cmd = GetSqlCommand(query);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
@@ -143,6 +143,7 @@ namespace mChapyar.database_classes
                 // The reader is returned open and the connection is left open, because closing
                 // either here would leave the caller nothing to read; the caller must dispose the
                 // reader.
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;
             }

@@ -258,12 +258,13 @@ namespace mChapyar.database_classes
 
             try
             {
-                // @id is never bound, so this statement fails when executed and the error is
-                // logged and rethrown.
-                string cmdStr = "UPDATE DeviceResponsible SET deviceID=@deviceID,userID=@userID WHERE id=@id";
+                // The row is identified by this instance's current device and user pair.
+                string cmdStr = "UPDATE DeviceResponsible SET deviceID=@deviceID,userID=@userID WHERE deviceID=@oldDeviceID AND userID=@oldUserID";
                 SqlCommand cmd = new SqlCommand(cmdStr, con);
                 cmd.Parameters.AddWithValue("@deviceID", _deviceID);
                 cmd.Parameters.AddWithValue("@userID", _userID);
+                cmd.Parameters.AddWithValue("@oldDeviceID", deviceID);
+                cmd.Parameters.AddWithValue("@oldUserID", userID);
 
                 openConnection();
                 int result = cmd.ExecuteNonQuery();

@@ -134,5 +134,19 @@ namespace Chapyar.Tests.MChapyar
             var kinds = new DoRooTypeEnumManager().getList();
             Assert.Equal("[نامعین]", kinds.Single(k => k.NUMERIC_INDEX == (int)read.DO_ROO_TYPE).NAME);
         }
+
+        [Fact]
+        public void StuffSearchClause_SpacesTheOperator_AndJoinsASecondElementOnly()
+        {
+            // the goods search's WHERE text: a lone element closes without a dangling AND, and the
+            // column, operator and placeholder stay apart
+            var clause = new mChapyar.database_classes.WhereClause(
+                new mChapyar.database_classes.WhereClauseElement("name", Telerik.WinControls.Data.FilterOperator.IsLike, null));
+            Assert.Equal("(name LIKE @name)", clause.WhereText);
+
+            clause.WhereClauseOperator1 = BELNOREL.ChapyarBT.BUS.WhereClauseOperatorEnum.OR;
+            clause.RightElement = new mChapyar.database_classes.WhereClauseElement("qty", Telerik.WinControls.Data.FilterOperator.IsGreaterThan, 5);
+            Assert.Equal("(name LIKE @name OR qty > 5)", clause.WhereText);
+        }
     }
 }

@@ -71,7 +71,7 @@ namespace mChapyar.database_classes
                     return this.Clausure.WhereText;
                 else
                 {
-                    string retString = this.ColumnName + this.WhereOperatorText;
+                    string retString = this.ColumnName + " " + this.WhereOperatorText + " ";
                     if (this.WhereValue == null)
                         retString += ("@" + this.ColumnName);
                     else
@@ -139,9 +139,9 @@ namespace mChapyar.database_classes
                 {
                     return "";
                 }
-                retString += (" " + this.WhereClauseOperator.ToString());
                 if (this.RightElement != null)
                 {
+                    retString += (" " + this.WhereClauseOperator.ToString());
                     retString += (" " + this.RightElement.ElementText);
                 }
                 retString += ")";

@@ -88,8 +88,8 @@ namespace mChapyar.database_classes
                 // closing the connection would end the reader.
                 openConnection();
 
-                SqlDataReader  sdr = cmd.ExecuteReader();
-                return InitializeVariables(sdr, true);
+                using (SqlDataReader  sdr = cmd.ExecuteReader())
+                    return InitializeVariables(sdr, true);
             }
             catch (Exception e)
             {

@@ -142,10 +142,10 @@ namespace mChapyar.database_classes
                           || (groupByColumn != "" && !isColumnList(groupByColumn)))
                           throw new ArgumentException("Unknown column of idNameTable.");
                       string query =
-                          "SELECT * FROM idNameTable WHERE 1=1 "
+                          "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM idNameTable WHERE 1=1 "
                           + (columnName != "" ? (" AND " + columnName + "=@cn ") : "")
-                          + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "")
-                          + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "");
+                          + (groupByColumn != "" ? (" GROUP BY " + groupByColumn + " ") : "")
+                          + (orderByColumn != "" ? (" ORDER BY " + orderByColumn + " ") : "");
                       SqlCommand com = this.GetSqlCommand(query);
                       if (columnName != "") com.Parameters.AddWithValue("@cn", value);
                       SqlDataReader sdr = com.ExecuteReader();
@@ -217,10 +217,10 @@ namespace mChapyar.database_classes
               
                   try
                   {
-                      // id is set to the value it already has. Only name and tableID really
+                      // id only selects the row. Only name and tableID really
                       // change.
                       string query = "UPDATE idNameTable " +
-                          "SET id=@id,name=@name,tableID=@tableID WHERE id=@id;";
+                          "SET name=@name,tableID=@tableID WHERE id=@id;";
                       if (_disableTrigger)
                       {
                           query = query.Insert(0, " DISABLE TRIGGER idNameTable_update_syncID ON idNameTable;");

@@ -511,11 +511,11 @@ namespace mChapyar.database_classes
 
                 // The trigger is disabled and re-enabled inside the same batch as the statement,
                 // so only this insert skips the sync trigger. If the insert fails in between, the
-                // ENABLE statement in the batch does not run.
+                // CATCH block re-enables the trigger before passing the error on.
                 if (_disableTrigger)
                 {
-                    query = query.Insert(0, " DISABLE TRIGGER kala_insert_syncID ON kala;");
-                    query += " ENABLE TRIGGER kala_insert_syncID ON kala;";
+                    query = query.Insert(0, " DISABLE TRIGGER kala_insert_syncID ON kala; BEGIN TRY ");
+                    query += " END TRY BEGIN CATCH ENABLE TRIGGER kala_insert_syncID ON kala; THROW; END CATCH; ENABLE TRIGGER kala_insert_syncID ON kala;";
                 }
 
                 SqlCommand cmd = GetSqlCommand(query);

@@ -210,7 +210,7 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 // When _id is -1 the id column is left out so the table assigns it; any other
                 // value is written into the text as a number, and -1 can never be stored this way.
-                string qry = @"INSERT INTO news (" + (_id != -1 ? "id," : "") + "title,text,priority,entryDate) VALUES (" + (_id != -1 ? _id + "," : "") + "@title,@text,@priority,@entryDate);";
+                string qry = @"INSERT INTO news (" + (_id != -1 ? "id," : "") + "title,text,priority,entryDate) VALUES (" + (_id != -1 ? _id + "," : "") + "@title,@text,@priority,@entryDate); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     // IDENTITY_INSERT must be ON before an explicit id can go into the identity

@@ -163,9 +163,9 @@ namespace mChapyar.database_classes
 
         /// <summary>
         /// columnName is checked against the enum names, ignoring case, before it is put into the
-        /// SQL text. orderByColumn and groupByColumn are checked the same way. GROUP BY
-        /// is added after ORDER BY, so passing both gives invalid SQL. The caller must have the
-        /// connection open.
+        /// SQL text. orderByColumn and groupByColumn are checked the same way. When grouping, only
+        /// the grouped columns are selected, and GROUP BY comes before ORDER BY. The caller must
+        /// have the connection open.
         /// </summary>
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
         {
@@ -178,7 +178,7 @@ namespace mChapyar.database_classes
                 if (groupByColumn != "" && Enum.GetNames(typeof(commentsEnum)).FirstOrDefault(substance => substance.ToLower() == groupByColumn.ToLower()) == null)
                     return null;
 
-                string q = "SELECT * FROM " + commentsEnum.comments.ToString() + " WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string q = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM " + commentsEnum.comments.ToString() + " WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = GetSqlCommand(q);
 
                 if (columnName!="")

@@ -275,7 +275,7 @@ namespace mChapyar.database_classes
                 if (columnName != "" && Enum.GetNames(typeof(companyEnum)).FirstOrDefault(substance => substance.ToLower() == columnName.ToLower()) == null)
                     return null;
 
-                string q = "SELECT * FROM " + companyEnum.company.ToString() + " WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string q = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM " + companyEnum.company.ToString() + " WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 var cmd = new SqlCommand(q, con);
 
                 if(columnName!="")

@@ -208,7 +208,7 @@ namespace mChapyar.database_classes
 
                 // WHERE 1=1 is always true. It exists so the optional "AND column=@cn" filter can
                 // be appended without checking whether a WHERE clause was already started.
-                string myQuery = "SELECT * FROM telegramMessageReference WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
+                string myQuery = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramMessageReference WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
                                                                                                 (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
                                                                                                 (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
@@ -725,7 +725,7 @@ namespace mChapyar.database_classes
                 if (columnName != "" && !Enum.GetNames(typeof(telegramRegisterationEnum)).Any(f => f.ToLower() == columnName.ToLower()))
                     return null;
 
-                string myQuery = "SELECT * FROM telegramRegisteration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
+                string myQuery = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramRegisteration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
                                                                                                 (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
                                                                                                 (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 

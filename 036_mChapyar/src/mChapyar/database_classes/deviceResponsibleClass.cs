@@ -195,10 +195,10 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string cmdStr = "SELECT * FROM DeviceResponsible WHERE 1=1 "
+                string cmdStr = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM DeviceResponsible WHERE 1=1 "
                     +(columnName!=""? " AND "+quoteColumn(columnName)+"=@cn " : "")
-                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(cmdStr, con);
                 if(columnName!="")
                     cmd.Parameters.AddWithValue("@cn", value);

@@ -480,9 +480,9 @@ namespace mChapyar.database_classes
         {
             try
             {
-                // GROUP BY is appended after ORDER BY, so passing both produces a query SQL Server
-                // rejects.
-                string query = "SELECT * FROM kala WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                // When grouping, only the grouped columns are selected, and GROUP BY comes before
+                // ORDER BY.
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM kala WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = GetSqlCommand(query);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);

@@ -199,8 +199,8 @@ public class logFormClass : mainDataBase
             if (columnName != "" && Enum.GetNames(typeof(logFormEnum)).FirstOrDefault(f => f.ToLower() == columnName.ToLower()) == null)
                 return null;
 
-            // ORDER BY comes before GROUP BY in the generated text, so the two cannot be combined.
-            string sql = "SELECT * FROM logForm WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+            // When grouping, only the grouped columns are selected, and GROUP BY comes before ORDER BY.
+            string sql = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM logForm WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
             SqlCommand com = new SqlCommand(sql, con);
             if (columnName != "")

@@ -153,10 +153,10 @@ namespace mChapyar.database_classes
                 // "WHERE 1=1" lets the optional filter always start with AND. Example: columnName
                 // "priority" and orderByColumn "entryDate DESC" give "SELECT * FROM news WHERE 1=1
                 // AND priority=@cn  ORDER BY entryDate DESC ".
-                String commandText = "SELECT * FROM news WHERE 1=1 "
+                String commandText = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM news WHERE 1=1 "
                 + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand command = GetSqlCommand(commandText);
                
@@ -209,7 +209,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string commandText = "INSERT INTO news (" + (_id != -1 ? "id," : "") + "title,text,priority,entryDate) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@title,@text,@priority,@entryDate);";
+                string commandText = "INSERT INTO news (" + (_id != -1 ? "id," : "") + "title,text,priority,entryDate) VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@title,@text,@priority,@entryDate); SELECT SCOPE_IDENTITY();";
                 /*--> for single sql server db */
                 if (_id != -1)
                 {
@@ -291,7 +291,7 @@ namespace mChapyar.database_classes
                 String commandText = "UPDATE news SET " + columnName + "=@cn WHERE id=@id";
                 SqlCommand command = GetSqlCommand(commandText);
                 command.Parameters.AddWithValue("@id", _id);
-                command.Parameters.AddWithValue("@cn", value);
+                command.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 openConnection();
                 int result = command.ExecuteNonQuery();
                 return result;

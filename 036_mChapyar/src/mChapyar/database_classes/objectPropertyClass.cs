@@ -208,10 +208,10 @@ namespace mChapyar.database_classes
             {
                 if (!isValidColumnList(columnName) || !isValidColumnList(orderByColumn) || !isValidColumnList(groupByColumn))
                     throw new ArgumentException("Invalid column name");
-                String commandText = "SELECT * FROM objectProperty WHERE 1=1 "
+                String commandText = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM objectProperty WHERE 1=1 "
                 + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 
                 SqlCommand command = GetSqlCommand(commandText);
                

@@ -302,7 +302,7 @@ namespace mChapyar.database_classes
                     return null;
                 if (groupByColumn != "" && !isColumnName(groupByColumn))
                     return null;
-                string query = @"SELECT * FROM online_register WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM online_register WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = GetSqlCommand(query);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);

@@ -158,8 +158,10 @@ namespace mChapyar.database_classes
                 SqlCommand command = GetSqlCommand(commandText);
                 command.Parameters.AddWithValue("@id",_id);
                 openConnection();
-                SqlDataReader sdr = command.ExecuteReader();
-                return InitializeVariables(sdr);
+                using (SqlDataReader sdr = command.ExecuteReader())
+                {
+                    return InitializeVariables(sdr);
+                }
             }
             catch (Exception ex)
             {
@@ -216,6 +218,7 @@ namespace mChapyar.database_classes
                 SqlCommand command = GetSqlCommand(commandText);
                
                 if (columnName != "") command.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 SqlDataReader sdr = command.ExecuteReader();
                 return sdr;
             }
@@ -231,7 +234,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                String commandText = "INSERT INTO objectProperty (name,objectType,numberOfFloatingNumbers,stringOfWords,defaultValue,entryDate,description,canDelete,isDelete,enumID) VALUES (@name,@objectType,@numberOfFloatingNumbers,@stringOfWords,@defaultValue,@entryDate,@description,@canDelete,@isDelete,@enumID);";
+                String commandText = "INSERT INTO objectProperty (name,objectType,numberOfFloatingNumbers,stringOfWords,defaultValue,entryDate,description,canDelete,isDelete,enumID) VALUES (@name,@objectType,@numberOfFloatingNumbers,@stringOfWords,@defaultValue,@entryDate,@description,@canDelete,@isDelete,@enumID); SELECT CAST(SCOPE_IDENTITY() AS INT);";
                 if (_disableTrigger)
                 {
                     // Disabling and re-enabling the trigger are part of the same batch, so the

@@ -280,7 +280,7 @@ namespace BELNOREL.ChapyarBT.BUS
                             + "(" + (_id != -1 ? 
                             "id," : "") + "pishvand,name,fixedTel,fax,website,postalCode,address,description,userName,password,mobileNumber,mobileCode,email,emailCode,state,mobileVerified,emailVerified,entryDate) VALUES " +
 						            "(" + (_id != -1 ?
-						            _id + "," : "") +"@pishvand,@name,@fixedTel,@fax,@website,@postalCode,@address,@description,@userName,@password,@mobileNumber,@mobileCode,@email,@emailCode,@state,@mobileVerified,@emailVerified,@entryDate);";
+						            _id + "," : "") +"@pishvand,@name,@fixedTel,@fax,@website,@postalCode,@address,@description,@userName,@password,@mobileNumber,@mobileCode,@email,@emailCode,@state,@mobileVerified,@emailVerified,@entryDate); SELECT SCOPE_IDENTITY();";
 
                 // An explicit value can only go into an identity column while IDENTITY_INSERT is
                 // ON. It is switched OFF again in the same batch because SQL Server allows only

@@ -306,6 +306,7 @@ namespace mChapyar.database_classes
                 SqlCommand cmd = GetSqlCommand(query);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;
             }
@@ -345,6 +346,7 @@ namespace mChapyar.database_classes
             try
             {
                 string query = "INSERT INTO online_register (" + (_id != -1 ? "id," : "") + "pishvand,name,fixedTel,fax,website,postalCode,address,description,userName,password,mobileNumber,mobileCode,email,emailCode,state,mobileVerified,emailVerified,entryDate) VALUES (" + (_id != -1 ? _id + "," : "") + "@pishvand,@name,@fixedTel,@fax,@website,@postalCode,@address,@description,@userName,@password,@mobileNumber,@mobileCode,@email,@emailCode,@state,@mobileVerified,@emailVerified,@entryDate);";
+                query += " SELECT CAST(SCOPE_IDENTITY() AS int);";
                 if (_id != -1)
                 {
                     query = query.Insert(0, " SET IDENTITY_INSERT online_register ON;");

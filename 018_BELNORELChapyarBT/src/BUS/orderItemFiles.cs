@@ -854,12 +854,12 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@imageVerticalResolution", _imageVerticalResolution);
                 cmd.Parameters.AddWithValue("@imageMode", _imageMode);
                 cmd.Parameters.AddWithValue("@isOnline", _isOnline);
-                // The stored image comes from this object's current thumbnail, saved as JPEG. With
-                // no thumbnail, the column is set to DBNull.
-                if (this.thumbnail != null)
+                // The stored image comes from the _picture argument, saved as JPEG. With no
+                // picture, the column is set to DBNull.
+                if (_picture != null)
                 {
                     MemoryStream ms = new MemoryStream();
-                    this.thumbnail.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    _picture.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                     Byte[] data = ms.GetBuffer();
                     cmd.Parameters.AddWithValue("@thumbnail", data);
                 }

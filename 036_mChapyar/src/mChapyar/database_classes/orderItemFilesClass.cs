@@ -304,7 +304,7 @@ namespace mChapyar.database_classes
         {
             try
             {
-                string qry = "INSERT INTO orderItemFiles (" + orderItemFilesEnum.orderItemID + "," + orderItemFilesEnum.fileName + "," + orderItemFilesEnum.filePath + "," + orderItemFilesEnum.IsChapOne + "," + orderItemFilesEnum.IsSendFromEmail + "," + orderItemFilesEnum.fileFormat + "," + orderItemFilesEnum.imageWidth + "," + orderItemFilesEnum.imageHeight + "," + orderItemFilesEnum.imageHorizontalResolution + "," + orderItemFilesEnum.imageVerticalResolution + "," + orderItemFilesEnum.imageMode + "," + orderItemFilesEnum.thumbnail + "," + orderItemFilesEnum.allSpecification + "," + orderItemFilesEnum.isOnline + "," + orderItemFilesEnum.description + "," + orderItemFilesEnum.TelegramStatus + ") VALUES (@orderItemID,@fileName,@filePath,@IsChapOne,@IsSendFromEmail,@fileFormat,@imageWidth,@imageHeight,@imageHorizontalResolution,@imageVerticalResolution,@imageMode,@thumbnail,@allSpecification,@isOnline,@description,@TelegramStatus);";
+                string qry = "INSERT INTO orderItemFiles (" + orderItemFilesEnum.orderItemID + "," + orderItemFilesEnum.fileName + "," + orderItemFilesEnum.filePath + "," + orderItemFilesEnum.IsChapOne + "," + orderItemFilesEnum.IsSendFromEmail + "," + orderItemFilesEnum.fileFormat + "," + orderItemFilesEnum.imageWidth + "," + orderItemFilesEnum.imageHeight + "," + orderItemFilesEnum.imageHorizontalResolution + "," + orderItemFilesEnum.imageVerticalResolution + "," + orderItemFilesEnum.imageMode + "," + orderItemFilesEnum.thumbnail + "," + orderItemFilesEnum.allSpecification + "," + orderItemFilesEnum.isOnline + "," + orderItemFilesEnum.description + "," + orderItemFilesEnum.TelegramStatus + ") VALUES (@orderItemID,@fileName,@filePath,@IsChapOne,@IsSendFromEmail,@fileFormat,@imageWidth,@imageHeight,@imageHorizontalResolution,@imageVerticalResolution,@imageMode,@thumbnail,@allSpecification,@isOnline,@description,@TelegramStatus); SELECT SCOPE_IDENTITY();";
 
                 if (_disableTrigger)
                 {
@@ -408,12 +408,12 @@ namespace mChapyar.database_classes
                 sqlc.Parameters.AddWithValue("@imageVerticalResolution", _imageVerticalResolution);
                 sqlc.Parameters.AddWithValue("@imageMode", _imageMode);
                 sqlc.Parameters.AddWithValue("@isOnline", _isOnline);
-                // This branch reads the object's own thumbnail field. The thumbnail is always
+                // This branch reads the _picture argument. The thumbnail is always
                 // encoded as JPEG here, whatever the file type.
-                if (thumbnail != null)
+                if (_picture != null)
                 {
                     MemoryStream m_stream = new MemoryStream();
-                    thumbnail.Save(m_stream, ImageFormat.Jpeg);
+                    _picture.Save(m_stream, ImageFormat.Jpeg);
                     byte[] thumb_data = m_stream.GetBuffer();
                     sqlc.Parameters.AddWithValue("@thumbnail", thumb_data);
                 }

@@ -391,7 +391,7 @@ namespace mChapyar.database_classes
                 string cmdText = "INSERT INTO orderItemServices (refID,refType,raste,groupID,serviceID,qty,description,vahedPrice,vahedPercent,overallPrice,relatedPartnerID,"
                      + "havePartner,buyPrice,overallBuyPrice,isOnline,haveUsingMaterials) "
              + "VALUES (@refID,@refType,@raste,@groupID,@serviceID,@qty,@description,@vahedPrice,@vahedPercent,@overallPrice,@relatedPartnerID,"
-             + "@havePartner,@buyPrice,@overallBuyPrice,@isOnline,@haveUsingMaterials);";
+             + "@havePartner,@buyPrice,@overallBuyPrice,@isOnline,@haveUsingMaterials); SELECT CAST(SCOPE_IDENTITY() AS INT);";
                 // The trigger is disabled and enabled again inside the same batch, so the insert
                 // runs without orderItemServices_insert_syncID. If the insert fails partway, the
                 // ENABLE statement after it may never run.
@@ -579,8 +579,8 @@ namespace mChapyar.database_classes
                     + " from orderItemServices AS ois "
                     + " LEFT OUTER JOIN orderitems AS oi ON(ois.refType = " + (int)refTypeEnum.orderItems + " AND oi.id = ois.refID AND oi.status <> " + (int)orderStatus.برگشت_خورده+ (_fromDate != default(DateTime) ? " AND oi.entryDate >= @fromDate " : "") + (_toDate != default(DateTime) ? " AND oi.entryDate <= @toDate " : "") + ") "
                     + " LEFT OUTER JOIN factorOrder AS o ON(ois.refType = " + (int)refTypeEnum.factorOrder + " AND o.id = refID AND o.status <> " + (int)orderStatus.برگشت_خورده+ (_fromDate != default(DateTime) ? " AND o.entryDate >= @fromDate " : "") + (_toDate != default(DateTime) ? " AND o.entryDate <= @toDate " : "") + ") "
-                    + " where 1=1 "
-                    + (_serviceID != -1 ? " AND ois.refID = @serviceID" : "")
+                    + " where (oi.id IS NOT NULL OR o.id IS NOT NULL) "
+                    + (_serviceID != -1 ? " AND ois.serviceID = @serviceID" : "")
                     + (_havePartner ? " AND ois.havePartner=1 " : "");
                 // Parameters are added under the same conditions that put their names into the SQL
                 // text. The two sets must stay in step, or the command will name a parameter that

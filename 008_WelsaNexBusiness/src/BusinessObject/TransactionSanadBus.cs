@@ -543,15 +543,15 @@ namespace WelsaNex.Business.BusinessObject
                 code = DefaultSarfasl.GetSarfaslCode(sarfasls.پرداختی_به_واسط);
                 if (type == Enums.OrderPartnerOn.OrderItems)
                 {
-                    mainDataBase.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 9.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%')); DELETE FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 9.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%');");
+                    mainDataBase.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 9.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%'); DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;");
                 }
                 else if (type == Enums.OrderPartnerOn.OrderItemsServices)
                 {
-                    mainDataBase.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 1000.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%')); DELETE FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 1000.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%');");
+                    mainDataBase.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 1000.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%'); DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;");
                 }
                 else if (type == Enums.OrderPartnerOn.OrderServices)
                 {
-                    mainDataBase.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 1000.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%')); DELETE FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 1000.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%');");
+                    mainDataBase.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=" + _refID.ToString() + " AND refType=" + 1000.ToString() + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%" + code + "%'); DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;");
                 }
             }
             catch (Exception exp)

@@ -259,12 +259,12 @@ namespace BELNOREL.ChapyarForms
 				{
 
 					oi.RELATED_PARTNER.select(oi.RELATED_PARTNER_ID);
-					// Lines are deleted before their headers because the header filter reads
-					// transactionSanad_list through EXISTS. Deleting the headers first would leave
-					// the lines orphaned, and they would no longer match. Only entries that carry
-					// the partner account are removed, so other entries on the same item remain.
-					db.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_items).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode)); " +
-						"DELETE FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_items).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode);",
+					// The matching headers are collected first, because the filter reads
+					// transactionSanad_list through EXISTS; then their lines and the headers are
+					// deleted. Only entries that carry the partner account are removed, so other
+					// entries on the same item remain.
+					db.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_items).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode); " +
+						"DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;",
 						new SqlParameter[] { new SqlParameter("@refID", oi.ID), new SqlParameter("@sarfaslCode", "%" + partnerSarfasl + "%") });
 					//add new partner service transcations
 					if (oi.HAVE_PARTNER)
@@ -274,8 +274,8 @@ namespace BELNOREL.ChapyarForms
 					foreach (orderItemServicesClass ois in oi.ORDER_ITEM_SERVICES)
 					{
 						ois.RELATED_PARTNER.select(ois.RELATED_PARTNER_ID);
-						db.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_item_services).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode)); " +
-							"DELETE FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_item_services).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode);",
+						db.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_item_services).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode); " +
+							"DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;",
 							new SqlParameter[] { new SqlParameter("@refID", ois.ID), new SqlParameter("@sarfaslCode", "%" + partnerSarfasl + "%") });
 						if (ois.HAVE_PARTNER)
 						{
@@ -288,8 +288,8 @@ namespace BELNOREL.ChapyarForms
 				foreach (orderItemServicesClass ois in CurrentOrderObject.ORDER_SERVICES)
 				{
 					ois.RELATED_PARTNER.select(ois.RELATED_PARTNER_ID);
-					db.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_item_services).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode)); " +
-						"DELETE FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_item_services).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode);",
+					db.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=@refID AND refType=" + ((int)refTypeEnum.order_item_services).ToString() + @" AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE @sarfaslCode); " +
+						"DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;",
 						new SqlParameter[] { new SqlParameter("@refID", ois.ID), new SqlParameter("@sarfaslCode", "%" + partnerSarfasl + "%") });
 					if (ois.HAVE_PARTNER)
 					{

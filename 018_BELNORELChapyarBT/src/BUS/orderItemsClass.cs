@@ -1202,8 +1202,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
 
         /// <summary>
-        /// Inserts one item and returns the ExecuteScalar result. The statement selects nothing
-        /// back, so the usual result is null, which Convert.ToInt32 turns into 0. DBNull gives -1.
+        /// Inserts one item and returns the ExecuteScalar result, the new id that the batch selects
+        /// back with SCOPE_IDENTITY(). DBNull gives -1.
         /// Passing _id other than -1 inserts that explicit identity value. _disableTrigger wraps
         /// the insert so the insert sync trigger does not run for it.
         /// </summary>
@@ -1230,7 +1230,7 @@ namespace BELNOREL.ChapyarBT.BUS
                         + "@orderID,@orderType,@storeID,@deviceID,@raste,@groupID,@kalaID,@caption,@qty,@tiraj,@qtyInSanad,@defaultPaperSizeID,"
                         + "@width,@height,@metrajMoraba,@isCM,@roo,@goosheha,@ghateKalaID,@relatedDesigner,@relateToJeld,@description,@deliveryDate,"
                         + "@vahedPrice,@overallKalaPrice,@overallServicesPrice,@overallDesignPrice,@overallPrice,@status,@roundToOneMeter,"
-                        + "@relatedPartnerID,@formNumber,@discountPercent,@discountAmount,@havePartner,@buyPrice,@overallBuyPrice,@entryDate,@modifyDate,@userID,@lastProcessID,@isOnline,@haveUsingMaterials,@overallOffsetPrice,@stuffType,@SelectedVahedID,@latValue,0,@overallPropertyAddedPrice,@roundDimensionToInCM, (SELECT ISNULL(MAX(printPriority), 0) + 100 FROM orderItems WHERE orderId = @orderID),@vatPercent, @vatPrice);";
+                        + "@relatedPartnerID,@formNumber,@discountPercent,@discountAmount,@havePartner,@buyPrice,@overallBuyPrice,@entryDate,@modifyDate,@userID,@lastProcessID,@isOnline,@haveUsingMaterials,@overallOffsetPrice,@stuffType,@SelectedVahedID,@latValue,0,@overallPropertyAddedPrice,@roundDimensionToInCM, (SELECT ISNULL(MAX(printPriority), 0) + 100 FROM orderItems WHERE orderId = @orderID),@vatPercent, @vatPrice); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     // IDENTITY_INSERT must be on around an insert that supplies id, and must be

@@ -812,7 +812,7 @@ namespace mChapyar.database_classes
                 // When _id is given, that value goes into the identity column directly. isEstelam
                 // is always inserted as 0.
                 string commandString = @"INSERT INTO orderItems (" + (_id != -1 ? "id," : "") + @"orderID,orderType,storeID,deviceID,raste,groupID,kalaID,caption,qty,tiraj,qtyInSanad,defaultPaperSizeID,width,height,metrajMoraba,isCM,roo,goosheha,ghateKalaID,relatedDesigner,relateToJeld,description,deliveryDate,vahedPrice,overallKalaPrice,overallServicesPrice,overallDesignPrice,overallPrice,status,roundToOneMeter,relatedPartnerID,formNumber,discountPercent,discountAmount,havePartner,buyPrice,overallBuyPrice,entryDate,modifyDate,userID,lastProcessID,isOnline,haveUsingMaterials,overallOffsetPrice,stuffType,SelectedVahedID,isEstelam) 
-                                 VALUES (" + (_id != -1 ? (_id + ",") : "") + @"@orderID,@orderType,@storeID,@deviceID,@raste,@groupID,@kalaID,@caption,@qty,@tiraj,@qtyInSanad,@defaultPaperSizeID,@width,@height,@metrajMoraba,@isCM,@roo,@goosheha,@ghateKalaID,@relatedDesigner,@relateToJeld,@description,@deliveryDate,@vahedPrice,@overallKalaPrice,@overallServicesPrice,@overallDesignPrice,@overallPrice,@status,@roundToOneMeter,@relatedPartnerID,@formNumber,@discountPercent,@discountAmount,@havePartner,@buyPrice,@overallBuyPrice,@entryDate,@modifyDate,@userID,@lastProcessID,@isOnline,@haveUsingMaterials,@overallOffsetPrice,@stuffType,@SelectedVahedID,0);";
+                                 VALUES (" + (_id != -1 ? (_id + ",") : "") + @"@orderID,@orderType,@storeID,@deviceID,@raste,@groupID,@kalaID,@caption,@qty,@tiraj,@qtyInSanad,@defaultPaperSizeID,@width,@height,@metrajMoraba,@isCM,@roo,@goosheha,@ghateKalaID,@relatedDesigner,@relateToJeld,@description,@deliveryDate,@vahedPrice,@overallKalaPrice,@overallServicesPrice,@overallDesignPrice,@overallPrice,@status,@roundToOneMeter,@relatedPartnerID,@formNumber,@discountPercent,@discountAmount,@havePartner,@buyPrice,@overallBuyPrice,@entryDate,@modifyDate,@userID,@lastProcessID,@isOnline,@haveUsingMaterials,@overallOffsetPrice,@stuffType,@SelectedVahedID,0); SELECT SCOPE_IDENTITY();";
 
                 if (_id != -1)
                 {
@@ -1206,8 +1206,9 @@ delete from orderItemDesign where orderItemID = " + _id + @";"
             clsC.con = con;
 
             string kharidServicesSarfaslCode = defaultSarfasl.sarfaslCode(sarfasls.kharid);
-            clsC.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + _orderItemID + " AND refType=" + (int)refTypeEnum.orderItems + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @sarfaslCode + N'%')); " +
-                "DELETE FROM transactionSanad WHERE refID=" + _orderItemID + " AND refType=" + (int)refTypeEnum.orderItems + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @sarfaslCode + N'%');",
+            clsC.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=" + _orderItemID + " AND refType=" + (int)refTypeEnum.orderItems + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @sarfaslCode + N'%'); " +
+                "DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); " +
+                "DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;",
                 new[] { new SqlParameter("@sarfaslCode", (object)kharidServicesSarfaslCode ?? DBNull.Value) });
 
             orderItemServicesClass orderServicesC = new orderItemServicesClass();
@@ -1218,8 +1219,9 @@ delete from orderItemDesign where orderItemID = " + _id + @";"
 
             foreach (orderItemServicesClass item in servicesList)
             {
-                clsC.RunNonQuery("DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM transactionSanad WHERE refID=" + item.ID + " AND refType=" + (int)refTypeEnum.orderItemServices + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @sarfaslCode + N'%')); " +
-                "DELETE FROM transactionSanad WHERE refID=" + item.ID + " AND refType=" + (int)refTypeEnum.orderItemServices + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @sarfaslCode + N'%');",
+                clsC.RunNonQuery("SELECT id INTO #ids FROM transactionSanad WHERE refID=" + item.ID + " AND refType=" + (int)refTypeEnum.orderItemServices + " AND EXISTS(SELECT * FROM transactionSanad_list WHERE transactionID=transactionSanad.ID AND sarfaslCode LIKE N'%' + @sarfaslCode + N'%'); " +
+                "DELETE FROM transactionSanad_list WHERE transactionID in (SELECT id FROM #ids); " +
+                "DELETE FROM transactionSanad WHERE id in (SELECT id FROM #ids); DROP TABLE #ids;",
                 new[] { new SqlParameter("@sarfaslCode", (object)kharidServicesSarfaslCode ?? DBNull.Value) });
             }
         }

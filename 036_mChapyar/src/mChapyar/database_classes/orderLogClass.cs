@@ -229,8 +229,8 @@ namespace mChapyar.database_classes
         }
 
         /// <summary>
-        /// The optional trigger wrap runs the disable, the insert and the re-enable as one batch on
-        /// the same command, so the insert does not fire orderLog_insert_syncID.
+        /// The optional trigger wrap runs the disable, the insert and the re-enable as one batch and
+        /// one transaction on the same command, so the insert does not fire orderLog_insert_syncID.
         /// </summary>
         public int insert(int _refID, refTypeEnum _refType, orderStatusEnum _orderStatus, int _processID, string _description, int _userID, bool _disableTrigger = false)
         {
@@ -239,8 +239,8 @@ namespace mChapyar.database_classes
                 string query = "INSERT INTO orderLog (refID,refType,orderStatus,processID,description,userID,entryDate) VALUES (@refID,@refType,@orderStatus,@processID,@description,@userID,@entryDate);";
                 if (_disableTrigger)
                 {
-                    query = query.Insert(0, " DISABLE TRIGGER orderLog_insert_syncID ON orderLog;");
-                    query += " ENABLE TRIGGER orderLog_insert_syncID ON orderLog;";
+                    query = query.Insert(0, " SET XACT_ABORT ON; BEGIN TRAN; DISABLE TRIGGER orderLog_insert_syncID ON orderLog;");
+                    query += " ENABLE TRIGGER orderLog_insert_syncID ON orderLog; COMMIT TRAN; SET XACT_ABORT OFF;";
                 }
                 SqlCommand cmd = GetSqlCommand(query);
                 cmd.Parameters.AddWithValue("@refID", _refID);

@@ -288,8 +288,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (!isColumnOrEmpty(columnName) || !isColumnOrEmpty(orderByColumn, true) || !isColumnOrEmpty(groupByColumn))
                     return null;
                 string stringQuery =
-                    @"SELECT * FROM rasteTable WHERE 1=1 " + (columnName == "" ? "" : " AND " + columnName + "=@cn ") +
-                    (orderByColumn == "" ? "" : " ORDER BY " + orderByColumn + " ") + (groupByColumn == "" ? "" : " GROUP BY " + groupByColumn + " ");
+                    "SELECT " + (groupByColumn == "" ? "*" : groupByColumn) + " FROM rasteTable WHERE 1=1 " + (columnName == "" ? "" : " AND " + columnName + "=@cn ") +
+                    (groupByColumn == "" ? "" : " GROUP BY " + groupByColumn + " ") + (orderByColumn == "" ? "" : " ORDER BY " + orderByColumn + " ");
                  SqlCommand sqlCmd = new SqlCommand(stringQuery, con);
                 if(columnName != "")
                     sqlCmd.Parameters.AddWithValue("@cn", value);

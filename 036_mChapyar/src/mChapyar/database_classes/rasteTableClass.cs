@@ -177,9 +177,9 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@id", _id);
                 openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                // Only the first matching row is read. The reader itself is not closed here.
-                return InitializeVariables(sdr, true);
+                // Only the first matching row is read. The reader is closed before returning.
+                using (SqlDataReader sdr = cmd.ExecuteReader())
+                    return InitializeVariables(sdr, true);
             }
             catch (Exception e)
             {
@@ -294,10 +294,11 @@ namespace mChapyar.database_classes
                 // out.
                 if ((columnName != "" && !isColumnName(columnName)) || (orderByColumn != "" && (orderByColumn == null || !isOrderByClause(orderByColumn))) || (groupByColumn != "" && !isColumnName(groupByColumn)))
                     throw new ArgumentException("Invalid column name.");
-                string Q = "SELECT * FROM rasteTable WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "")+ (orderByColumn != "" ? " ORDER BY "+ orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string Q = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM rasteTable WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY "+ orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(Q, con);
                 if(columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;
             }

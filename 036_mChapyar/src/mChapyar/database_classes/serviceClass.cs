@@ -384,7 +384,7 @@ namespace mChapyar.database_classes
                                         isDeleted,entryDate,modifyDate,userID, priority,serviceType,isEstelam,vahedPriceClacTypeForFormula,enumID,canDelete,vahedID,isPriceShow)
                                      VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + @"@name,@raste,
                                         @groupID,@priceCalcType,@vahedName,@formula,@description,
-                                        @isDeleted,@entryDate,@modifyDate,@userID,@priority,@serviceType,@isEstelam,@vahedPriceClacTypeForFormula,@enumID,@canDelete,@vahedID,@isPriceShow);";
+                                        @isDeleted,@entryDate,@modifyDate,@userID,@priority,@serviceType,@isEstelam,@vahedPriceClacTypeForFormula,@enumID,@canDelete,@vahedID,@isPriceShow); SELECT SCOPE_IDENTITY();";
 
                 if (_id != -1)
                 {

@@ -81,8 +81,8 @@ SUM(CASE orderOrderType WHEN 0 THEN (CASE vahedType WHEN 0 THEN (CASE isCM WHEN 
 SUM(CASE orderOrderType WHEN 1 THEN (CASE vahedType WHEN 0 THEN (CASE isCM WHEN 1 THEN width/100 ELSE width END) ELSE 0 END) ELSE 0 END) AS sumWidth_buy, 
 SUM(CASE orderOrderType WHEN 0 THEN (CASE vahedType WHEN 0 THEN (CASE isCM WHEN 1 THEN height/100 ELSE height END) ELSE 0 END) ELSE 0 END) AS sumHeight,
 SUM(CASE orderOrderType WHEN 1 THEN (CASE vahedType WHEN 0 THEN (CASE isCM WHEN 1 THEN height/100 ELSE height END) ELSE 0 END) ELSE 0 END) AS sumHeight_buy,
-SUM(CASE orderOrderType WHEN 0 THEN (CASE vahedType WHEN 0 THEN metrajMoraba/qty ELSE 0 END) ELSE 0 END) AS sumMetraj,
-SUM(CASE orderOrderType WHEN 1 THEN (CASE vahedType WHEN 0 THEN metrajMoraba/qty ELSE 0 END) ELSE 0 END) AS sumMetraj_buy,
+SUM(CASE orderOrderType WHEN 0 THEN (CASE vahedType WHEN 0 THEN metrajMoraba/NULLIF(qty,0) ELSE 0 END) ELSE 0 END) AS sumMetraj,
+SUM(CASE orderOrderType WHEN 1 THEN (CASE vahedType WHEN 0 THEN metrajMoraba/NULLIF(qty,0) ELSE 0 END) ELSE 0 END) AS sumMetraj_buy,
 SUM(CASE orderOrderType WHEN 0 THEN qty ELSE 0 END) AS sumQTY,
 SUM(CASE orderOrderType WHEN 1 THEN qty ELSE 0 END) AS sumQTY_buy,
 

@@ -193,10 +193,12 @@ namespace mChapyar.database_classes
                 // An empty columnName skips the check and selects every row; the name is matched
                 // ignoring case.
                 if (columnName != "" && Enum.GetNames(typeof(syncLogEnum)).FirstOrDefault(f => string.Equals(f, columnName, StringComparison.OrdinalIgnoreCase)) == null) return null;
+                if (orderByColumn != "" && Enum.GetNames(typeof(syncLogEnum)).FirstOrDefault(f => string.Equals(f, orderByColumn, StringComparison.OrdinalIgnoreCase)) == null) return null;
+                if (groupByColumn != "" && Enum.GetNames(typeof(syncLogEnum)).FirstOrDefault(f => string.Equals(f, groupByColumn, StringComparison.OrdinalIgnoreCase)) == null) return null;
 
                 // The filter column is placed in the text only after the name check; its value
                 // always goes in as a parameter. orderByColumn and groupByColumn are put into the
-                // text as given.
+                // text only after the same name check.
                 string query = "SELECT * FROM syncLog WHERE 1=1 "
                     + (columnName != "" ? " AND " + columnName + "=@cn " : "")
                     + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")

@@ -161,9 +161,11 @@ namespace mChapyar.database_classes
             try
             {
                 if (columnName != "" && Enum.GetNames(typeof(syncLogDetailsEnum)).FirstOrDefault(f => string.Equals(f, columnName, StringComparison.OrdinalIgnoreCase)) == null) return null;
+                if (orderByColumn != "" && Enum.GetNames(typeof(syncLogDetailsEnum)).FirstOrDefault(f => string.Equals(f, orderByColumn, StringComparison.OrdinalIgnoreCase)) == null) return null;
+                if (groupByColumn != "" && Enum.GetNames(typeof(syncLogDetailsEnum)).FirstOrDefault(f => string.Equals(f, groupByColumn, StringComparison.OrdinalIgnoreCase)) == null) return null;
 
-                // Only columnName is checked against the enum; orderByColumn and groupByColumn go
-                // into the text as given.
+                // columnName, orderByColumn and groupByColumn are each checked against the enum
+                // before going into the text.
                 string query = "SELECT * FROM syncLogDetails WHERE 1=1 "
                     + (columnName != "" ? " AND " + columnName + "=@cn " : "")
                     + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")

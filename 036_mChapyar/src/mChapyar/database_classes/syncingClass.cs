@@ -1320,6 +1320,8 @@ namespace mChapyar.database_classes
                             return;
                         }
                     }
+                    else
+                        throw new Exception("خطا در انتخاب شماره مقصد سند - ID: " + source.TRANSACTION_ID);
 
                     // The reference is translated the same way. If it is not in the correlation
                     // table at all, -1 is used and that is accepted.

@@ -513,7 +513,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The type is set explicitly to VarBinary so a byte array maps to the binary
                 // column. A null array is sent as DBNull.
                 cmd.Parameters.Add("@defaultValue", SqlDbType.VarBinary).Value = (object)_defaultValue ?? DBNull.Value;
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@priority", _priority);
                 openConnection();
                 var o = cmd.ExecuteScalar();
@@ -540,7 +540,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@tableID", _tableID);
                 cmd.Parameters.AddWithValue("@propertyID", _propertyID);
                 cmd.Parameters.AddWithValue("@defaultValue", (object)_defaultValue ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@priority", _priority);
                 openConnection();
                 var r = cmd.ExecuteNonQuery();
@@ -562,7 +562,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string query = @"UPDATE tableProperty SET " + columnName + "=@cn, modifyDate=@modifyDate " + " WHERE id=@id";
                 var cmd = new SqlCommand(query, con);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value == null ? DBNull.Value : value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();

@@ -360,8 +360,8 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@refType", (int)_refType);
                 cmd.Parameters.AddWithValue("@tableID", _tableID);
                 cmd.Parameters.AddWithValue("@propertyID", _propertyID);
-                cmd.Parameters.AddWithValue("@defaultValue", _defaultValue);
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@defaultValue", (object)_defaultValue ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 this.openConnection();
 
                 object ob = cmd.ExecuteScalar();
@@ -398,8 +398,8 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@refType", _refType);
                 cmd.Parameters.AddWithValue("@tableID", _tableID);
                 cmd.Parameters.AddWithValue("@propertyID", _propertyID);
-                cmd.Parameters.AddWithValue("@defaultValue", _defaultValue);
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@defaultValue", (object)_defaultValue ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 this.openConnection();
                 int retVal = cmd.ExecuteNonQuery();
 
@@ -430,7 +430,7 @@ namespace mChapyar.database_classes
                 SqlCommand cmd = new SqlCommand(_sql, this.con);
 
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value == null ? DBNull.Value : value);
                 // The time is taken from the server, so modify dates do not depend on the client
                 // clock.
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());

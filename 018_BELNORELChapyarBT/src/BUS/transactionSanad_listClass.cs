@@ -243,6 +243,11 @@ namespace BELNOREL.ChapyarBT.BUS
                             }
                             else
                             {
+                                if (!_initDetail)
+                                {
+                                    ts.TRANSACTION.con = con;
+                                    ts.TRANSACTION.select(ts.TRANSACTION_ID, false, true);
+                                }
                                 custmMande = ts.getOverall(_pageType < AccountReportPageType.sarfaslCode ? ts.SARFASL_CODE : "", new DateTime(), ts.TRANSACTION.ENTRY_DATE, -1, -1, 0, -1, -1, _columnName, _columnValue, _phrases);
                                 custmMande = custmMande - ts.BEDEHKAR_PLUS_BESTANKAR_REAL;
                             }

@@ -248,6 +248,11 @@ namespace mChapyar.database_classes
                                 // For pages below 5 the overall is limited to this row's account.
                                 // Otherwise it covers every account that passes the same column
                                 // and phrase filters.
+                                if (!_initDetail)
+                                {
+                                    ts.TRANSACTION.con = this.con;
+                                    ts.TRANSACTION.select(ts.TRANSACTION_ID, false , true );
+                                }
                                 lastRecordMande = ts.getOverall(_pageType < 5 ? ts.SARFASL_CODE : "", new DateTime(), ts.TRANSACTION.ENTRY_DATE, -1, -1, 0 ,-1 ,-1, _columnName, _columnValue, _phrases);
                                 lastRecordMande -= ts.BEDEHKAR_PLUS_BESTANKAR_REAL;
                             }
@@ -958,14 +963,18 @@ namespace mChapyar.database_classes
 
         /// <summary>
         /// Like getOverall, but only lines whose voucher belongs to an order not in the elmShod or
-        /// rad status. The code list is always bound, so an IN filter is always applied.
+        /// rad status. An empty code list applies no account filter.
         /// </summary>
         public decimal getOverallForUnDoneOrders(string _sarfaslCode = "", DateTime _fromDate = new DateTime(), DateTime _toDate = new DateTime(), int _accYearID = -1, int _type = -1, int _notConsider = -1 , string _columnName = "" , object value = null, List<string> phrases = null)
         {
             try
             {
-                string[] sarfaslCodes = splitSarfaslCodes(_sarfaslCode);
-                _sarfaslCode = sarfaslParameterList(sarfaslCodes.Length);
+                string[] sarfaslCodes = null;
+                if (_sarfaslCode != "")
+                {
+                    sarfaslCodes = splitSarfaslCodes(_sarfaslCode);
+                    _sarfaslCode = sarfaslParameterList(sarfaslCodes.Length);
+                }
 
                 string sql = "select sum(bestankar-bedehkar) from transactionSanad AS ts INNER JOIN transactionSanad_list AS tsl ON (ts.id = tsl.transactionID) INNER JOIN factorOrder AS " +
                     "o ON (ts.refID=o.id AND ts.refType=" + ((int)refTypeEnum.factorOrder).ToString() + " AND (o.status!=" + ((int)orderStatus.elmShod).ToString() + " AND o.status!=" + ((int)orderStatus.rad).ToString() + ")) " +
@@ -991,7 +1000,8 @@ namespace mChapyar.database_classes
 
                 SqlCommand cmd = GetSqlCommand(sql);
 
-                addSarfaslParameters(cmd, sarfaslCodes);
+                if (sarfaslCodes != null)
+                    addSarfaslParameters(cmd, sarfaslCodes);
 
                 if (_columnName != "")
                 {

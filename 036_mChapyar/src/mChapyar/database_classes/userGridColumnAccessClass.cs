@@ -204,6 +204,7 @@ namespace mChapyar.database_classes
                 if (columnName != "")
                     selCom.Parameters.AddWithValue("@cn", value);
 
+                openConnection();
                 SqlDataReader sdr = selCom.ExecuteReader();
                 return sdr;
             }

@@ -236,7 +236,7 @@
               try
               {
                   string q = "INSERT INTO users (" + (_id != -1 ? usersEnum.id + "," : "") + usersEnum.name + "," + usersEnum.userName + "," + usersEnum.pass + "," + usersEnum.defaultSandoogh + "," + usersEnum.changeSandoogh + "," + usersEnum.entryDate + "," + usersEnum.userType + "," + usersEnum.description+ "," + usersEnum.isDelete+ "," + usersEnum.accessGroupID+ "," + usersEnum.defaultAccountID + "," + usersEnum.pricesBeZero + ")  VALUES (" + (_id != -1 ? _id + "," : "")+"@" + usersEnum.name + ",@" + usersEnum.userName + ",@" + usersEnum.pass + ",@" + usersEnum.defaultSandoogh + ",@" + usersEnum.changeSandoogh +
-                             ",@" + usersEnum.entryDate + ",@" + usersEnum.userType + ",@" + usersEnum.description + ",@" + usersEnum.isDelete + ",@" + usersEnum.accessGroupID + ",@" + usersEnum.defaultAccountID + ",@" + usersEnum.pricesBeZero + ");";
+                             ",@" + usersEnum.entryDate + ",@" + usersEnum.userType + ",@" + usersEnum.description + ",@" + usersEnum.isDelete + ",@" + usersEnum.accessGroupID + ",@" + usersEnum.defaultAccountID + ",@" + usersEnum.pricesBeZero + "); SELECT SCOPE_IDENTITY();";
                   if (_id != -1)
                   {
                       q = q.Insert(0, " SET IDENTITY_INSERT " + tableNamesEnum.users + " ON;");

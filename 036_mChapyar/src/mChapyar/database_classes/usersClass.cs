@@ -266,7 +266,7 @@ namespace mChapyar.database_classes
             try
             {
                 string cmdStr = "INSERT INTO users (" + (_id != -1 ? "id," : "") + "name,userName,pass,defaultSandoogh,changeSandoogh,entryDate,userType,description,isDelete,accessGroupID,defaultAccountID,pricesBeZero)" +
-                    "  VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@name,@userName,@pass,@defaultSandoogh,@changeSandoogh,@entryDate,@userType,@description,@isDelete,@accessGroupID,@defaultAccountID,@pricesBeZero);";
+                    "  VALUES (" + (_id != -1 ? _id.ToString() + "," : "") + "@name,@userName,@pass,@defaultSandoogh,@changeSandoogh,@entryDate,@userType,@description,@isDelete,@accessGroupID,@defaultAccountID,@pricesBeZero); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     cmdStr = cmdStr.Insert(0, " SET IDENTITY_INSERT users ON;");

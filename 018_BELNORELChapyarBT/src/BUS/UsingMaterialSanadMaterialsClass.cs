@@ -283,7 +283,7 @@ namespace BELNOREL.ChapyarBT.BUS
         		return -1;
 	        	// The column name is pasted into the SQL, which is acceptable only because the
 	        	// line above checked it against the enum names.
-	        	string Qu="UPDATE usingMaterialSanad_Materials SET "+columnName+"=@cn WHERE id=@id";
+	        	string Qu="UPDATE usingMaterialSanad_Materials SET ["+columnName+"]=@cn WHERE id=@id";
 	        	SqlCommand comm=new SqlCommand(Qu,con);
 	        	comm.Parameters.AddWithValue("@id",id);
 	        	comm.Parameters.AddWithValue("@cn",value);	        	

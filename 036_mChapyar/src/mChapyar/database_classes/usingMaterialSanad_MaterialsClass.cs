@@ -221,6 +221,7 @@ namespace mChapyar.database_classes
                 System.Data.SqlClient.SqlCommand sqlcomm = new System.Data.SqlClient.SqlCommand(selectQuery, con);
                 if (columnName != "")
                     sqlcomm.Parameters.AddWithValue("@cn", value);
+                openConnection();
                 // The reader is returned still open and the connection is not closed here. The
                 // caller must read it through and then close both.
                 System.Data.SqlClient.SqlDataReader sdr = sqlcomm.ExecuteReader();
@@ -317,7 +318,7 @@ namespace mChapyar.database_classes
                 // matched.
                 if (names.FirstOrDefault(x => x.ToLower() == columnName.ToLower()) == null)
                     return -1;
-                string updateQuery = "UPDATE usingMaterialSanad_Materials SET " + columnName + "=@cn WHERE id=@id";
+                string updateQuery = "UPDATE usingMaterialSanad_Materials SET [" + columnName + "]=@cn WHERE id=@id";
                 System.Data.SqlClient.SqlCommand sqlcomm = new System.Data.SqlClient.SqlCommand(updateQuery, con);
 
                 sqlcomm.Parameters.AddWithValue("@id", _id);

@@ -133,8 +133,8 @@ namespace mChapyar.database_classes
                 SqlCommand sqlCom = GetSqlCommand(Command);
                 sqlCom.Parameters.AddWithValue("@id", _id);
                 openConnection();
-                SqlDataReader x = sqlCom.ExecuteReader();
-                return this.InitializeVariables(x);
+                using (SqlDataReader x = sqlCom.ExecuteReader())
+                    return this.InitializeVariables(x);
             }
             catch (Exception ex)
             {
@@ -155,8 +155,8 @@ namespace mChapyar.database_classes
                 SqlCommand sqlCom = GetSqlCommand(Command);
                 sqlCom.Parameters.Add("@enumID", System.Data.SqlDbType.Int).Value = _enumID;
                 openConnection();
-                SqlDataReader x = sqlCom.ExecuteReader();
-                return this.InitializeVariables(x);
+                using (SqlDataReader x = sqlCom.ExecuteReader())
+                    return this.InitializeVariables(x);
             }
             catch (Exception ex)
             {

@@ -173,10 +173,10 @@ namespace BELNOREL.ChapyarBT
                     throw new ArgumentException("Invalid column name", "groupByColumn");
                 // The WHERE 1=1 prefix lets the optional filter always be appended with AND,
                 // whether or not a column was given.
-                string stm = "SELECT * FROM WrapupLog WHERE 1=1 "
+                string stm = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM WrapupLog WHERE 1=1 "
                     + (columnName != "" ? " AND "+columnName+"=@cn " : "")
-                    + (orderByColumn!= "" ? " ORDER BY "+orderByColumn+" " : "")
-                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                    + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                    + (orderByColumn!= "" ? " ORDER BY "+orderByColumn+" " : "");
                 SqlCommand cmd = new SqlCommand(stm, con);
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
                 // The reader is returned still open and relies on the connection being opened by

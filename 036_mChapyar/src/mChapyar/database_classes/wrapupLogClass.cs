@@ -200,11 +200,11 @@ namespace mChapyar.database_classes
                 checkColumns(columnName);
                 checkColumns(orderByColumn);
                 checkColumns(groupByColumn);
-                string q = "SELECT * " +
+                string q = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " " +
                            "FROM WrapupLog " +
                            "WHERE 1=1 " + (columnName != "" ? $" AND {columnName}=@cn " : "") +
-                                           (orderByColumn != "" ? $" ORDER BY {orderByColumn} " : "") +
-                                           (groupByColumn != "" ? $" GROUP BY {groupByColumn} " : "");
+                                           (groupByColumn != "" ? $" GROUP BY {groupByColumn} " : "") +
+                                           (orderByColumn != "" ? $" ORDER BY {orderByColumn} " : "");
                 SqlCommand command = new SqlCommand(q, con);
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);

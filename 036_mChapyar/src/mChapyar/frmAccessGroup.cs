@@ -246,6 +246,7 @@ namespace mChapyar
                 TreeNode p = node.Parent;
                 while (p != null)
                 {
+                    if (agsc.select(accessGroupID, Convert.ToInt32(p.Tag), false)) break;
                     foreach (TreeNode item in p.Nodes)
                     {
                         if (item.ForeColor == System.Drawing.Color.Red)
@@ -326,6 +327,7 @@ namespace mChapyar
 
             }
             paintTRV();
+            initiateChxes();
         }
         protected override void Dispose(bool disposing)
         {

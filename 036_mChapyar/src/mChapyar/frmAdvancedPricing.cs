@@ -95,9 +95,9 @@ namespace mChapyar
                 // at 1. This matches the rule shown in label1 that intervals must start from zero.
                 if (ucDGVIntervalPricing1.GridView.Rows.Count == 0)
                 {
-                    // The empty-grid path leaves the Enabled flags as they were. After the only
-                    // open-ended row is removed, the controls stay disabled if they were disabled
-                    // before this call.
+                    // The empty-grid path switches adding back on, so that removing the only
+                    // open-ended row lets a new interval be added again.
+                    chxInfinity.Enabled = btnAddIntervalPricing.Enabled = txtToValue.Enabled = true;
                     txtFromValue.Text = "0";
                     txtToValue.Text = "1";
                     return;

@@ -328,6 +328,7 @@ namespace mChapyar
                     }
                     catch (Exception ex)
                     {
+                        ID = -1;
                         errorHandler.writeError(utils_class.classEnum.frmGroups, utils_class.subErrors.btnSubmit_Click_insert, ex, true);
                         tools.showMessageBox("خطا", "خطا در ثبت گروه قیمت، لطفا دوباره تلاش کنید", false);
                     }

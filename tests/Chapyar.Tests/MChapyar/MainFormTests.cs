@@ -26,6 +26,20 @@ namespace Chapyar.Tests.MChapyar
         }
 
         [Fact]
+        public void EachRibbonGroup_StandsOnceOnItsTab()
+        {
+            using (var frm = new frmMain())
+            {
+                var ribbon = (RadRibbonBar)frm.Controls["radRibbonBar1"];
+                foreach (RibbonTab tab in ribbon.CommandTabs.Cast<RibbonTab>())
+                {
+                    var groups = tab.Items.OfType<RadRibbonBarGroup>().ToList();
+                    Assert.Equal(groups.Count, groups.Distinct().Count());
+                }
+            }
+        }
+
+        [Fact]
         public void RibbonButton_OpensItsScreenAsAChildWindow_BesideTheWaitingProgram()
         {
             // the waiting program stands beside the running program, as it is installed

@@ -593,7 +593,7 @@ namespace BELNOREL.ChapyarForms
             {
                 btnAdd_Click(null, null);
             }
-            else if (KeyTools.IsKey(Keys.Delete, e))
+            else if (KeyTools.IsKey(Keys.Delete, e) && !txtSearch.Focused)
             {
                 btnDelete_Click(null, null);
             }

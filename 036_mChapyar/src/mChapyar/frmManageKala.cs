@@ -330,7 +330,7 @@ namespace mChapyar
             {
                 btnAdd_Click(null, null);
             }
-            else if (KeyTools.IsKey(Keys.Delete, e))
+            else if (KeyTools.IsKey(Keys.Delete, e) && !txtSearch.Focused && !txtSearchID.Focused)
             {
                 btnDelete_Click(null, null);
             }
@@ -400,6 +400,7 @@ namespace mChapyar
                     {
                         if (Convert.ToBoolean(e.Row.Cells["IS_ESTELAM"].Value))
                         {
+                            ((kalaClass)ClassBindingSource.Current).updateColumn(((kalaClass)ClassBindingSource.Current).ID, dgvData.Columns["IS_ESTELAM"].Tag.ToString(), false);
                             e.Row.Cells["IS_ESTELAM"].Value = false;
                         }
                     }
@@ -410,6 +411,7 @@ namespace mChapyar
                     {
                         if (!Convert.ToBoolean(e.Row.Cells["IS_PRICE_SHOW"].Value))
                         {
+                            ((kalaClass)ClassBindingSource.Current).updateColumn(((kalaClass)ClassBindingSource.Current).ID, dgvData.Columns["IS_PRICE_SHOW"].Tag.ToString(), true);
                             e.Row.Cells["IS_PRICE_SHOW"].Value = true;
                         }
                     }
@@ -577,6 +579,8 @@ namespace mChapyar
         }
         void btnDeleteFromTrash_Click(object sender, EventArgs e)
         {
+            if (!accessGroupUtils.checkAccess(programPartsEnum.مدیریت_کالا, accessTypeEnum.delete))
+                return;
             if (tools.showMessageBox("سوال", "آیا مایل به حذف کامل این سطر هستید؟ توجه کنید که این عمل غیرقابل بازگشت هست",
                 false) == DialogResult.Yes)
             {

@@ -286,7 +286,7 @@ namespace mChapyar
             {
                 btnAdd_Click(null, null);
             }
-            else if (BELNOREL.Tools.KeyTools.IsKey(Keys.Delete, e))
+            else if (BELNOREL.Tools.KeyTools.IsKey(Keys.Delete, e) && !txtSearch.Focused)
             {
                 btnDelete_Click(null, null);
             }

@@ -1229,7 +1229,7 @@ namespace mChapyar
                     // see different partners.
                     DataTable dt = tajmiyat.GroupMaster.Partners(tajmiyat.clsInnerData.user.groupID);
                     for (int i = 0; i < dt.Rows.Count; i++)
-                        chcbPartner.Items.Add(new RadListDataItem(dt.Rows[i][DBMis.OrdersTableAndSearch.PARTNERNAMECaption].ToString(), dt.Rows[i][DBMis.OrderItemsDataTable.PARTNERIDColumn].ToString()));
+                        chcbPartner.Items.Add(new RadListDataItem(dt.Rows[i][DBMis.OrdersTableAndSearch.PARTNERNAMECaption].ToString(), dt.Rows[i][DBMis.OrderItemsDataTable.PARTNERIDColumn.ColumnName].ToString()));
                 }
                 #endregion
 

@@ -336,7 +336,10 @@ namespace mChapyar
                     programPartsEnum.امکانـافزودنـبهـمرحلهـقبل, accessTypeEnum.use) ||
                     !accessGroupUtils.checkAccess(
                     programPartsEnum.امکانـافزودنـبهـمرحلهـقبل, accessTypeEnum.askPassword, false))
+                {
+                    direction = -2;
                     return;
+                }
                 toStr = "قبل";
             }
             else
@@ -345,7 +348,10 @@ namespace mChapyar
                     programPartsEnum.امکانـافزودنـبهـمرحلهـخاص, accessTypeEnum.use) ||
                     !accessGroupUtils.checkAccess(
                     programPartsEnum.امکانـافزودنـبهـمرحلهـخاص, accessTypeEnum.askPassword, false))
+                {
+                    direction = -2;
                     return;
+                }
                 p.select(direction);
                 toStr = p.NAME;
             }

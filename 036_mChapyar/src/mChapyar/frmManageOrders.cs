@@ -124,6 +124,7 @@ namespace mChapyar
         public string loadText = "نمایش {0} تا {1} از {2} عدد";
         public SqlDataReader sdr = null;
         bool designMode = false;
+        bool formLoaded = false;
         bool rowChangeSubmitted = true;
         public int direction = -2;
         public bool allowChangeText=true;
@@ -178,6 +179,7 @@ namespace mChapyar
                     return;
                 }
             }
+            formLoaded = true;
             // Layout files are named by user ID, form name and grid name under the layouts folder,
             // using the same path that FormClosed saves to.
             if (File.Exists(Application.StartupPath + "\\layouts\\" + Properties.Settings.Default.userID +
@@ -409,19 +411,22 @@ namespace mChapyar
             {
                 Directory.CreateDirectory(Application.StartupPath + "\\layouts");
             }
-            dgvData.SaveLayout
-            (Application.StartupPath + "\\layouts\\" + Properties.Settings.Default.userID +
-                this.Name + dgvData.Name);
-            dgvDataDetails.SaveLayout
-            (Application.StartupPath + "\\layouts\\" + Properties.Settings.Default.userID +
-                this.Name + dgvDataDetails.Name);
+            if (formLoaded)
+            {
+                dgvData.SaveLayout
+                (Application.StartupPath + "\\layouts\\" + Properties.Settings.Default.userID +
+                    this.Name + dgvData.Name);
+                dgvDataDetails.SaveLayout
+                (Application.StartupPath + "\\layouts\\" + Properties.Settings.Default.userID +
+                    this.Name + dgvDataDetails.Name);
+            }
             controlSetting.saveFormSetting(this);
             // This closes the paging reader's connection, which stays open for as long as the form
             // is open.
             cSDR.closeConnection();
             // Filters are saved only outside workbook mode, so the forced workbook values never
             // replace the user's normal choices.
-            if (!workBookMode)
+            if (!workBookMode && formLoaded)
             {
                 tools.setRegistery("orderTypeValue", (int)(cmxOrderType.SelectedValue ?? -1),
                 "PHAB");

@@ -118,9 +118,9 @@ namespace mChapyar
 						}
 
 						// The parent id comes from the selected node's Tag and its level from
-						// rtn.Level, so the new row sits one level under the node selected when
+						// rtn.Level plus one, so the new row sits one level under the node selected when
 						// insert mode began.
-						int paper_size_hierarchy_id = PSHC.insert(ucSelectWidthHeight1.DropDownList.SelectedInt, ucSelectWidthHeight1.SelectedWidth, ucSelectWidthHeight1.SelectedHeight, txtName.Text, "", (int)rtn.Tag, rtn.Level, path, hier, false);
+						int paper_size_hierarchy_id = PSHC.insert(ucSelectWidthHeight1.DropDownList.SelectedInt, ucSelectWidthHeight1.SelectedWidth, ucSelectWidthHeight1.SelectedHeight, txtName.Text, "", (int)rtn.Tag, rtn.Level + 1, path, hier, false);
 						RadTreeNode rtnNew = new RadTreeNode(txtName.Text);
 						rtnNew.Tag = paper_size_hierarchy_id;
 						rtnNew.ForeColor = System.Drawing.Color.Black;
@@ -161,9 +161,9 @@ namespace mChapyar
 						}
 					}
 
-					// The update is made before rtn.Text changes, so rtn.FullPath here is still
-					// the path under the old name.
-					PSHC.update((int)rtn.Tag, ucSelectWidthHeight1.DropDownList.SelectedInt, ucSelectWidthHeight1.SelectedWidth, ucSelectWidthHeight1.SelectedHeight, txtName.Text, "", rtn.FullPath, false);
+					// The update is made before rtn.Text changes, so rtn.FullPath still holds
+					// the old name and the path under the new name is passed instead.
+					PSHC.update((int)rtn.Tag, ucSelectWidthHeight1.DropDownList.SelectedInt, ucSelectWidthHeight1.SelectedWidth, ucSelectWidthHeight1.SelectedHeight, txtName.Text, "", path, false);
 
 					rtn.Text = txtName.Text;
 					toolsSpace.tools.showMessageBox("پیام", "تغییرات اعمال شد", false);

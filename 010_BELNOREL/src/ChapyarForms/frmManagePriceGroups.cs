@@ -327,6 +327,7 @@ new SortDescriptor { PropertyName = "groupName" });
                 // name matching.
                 priceGroupTableAdapter.FillBySearch(inventoryDataSet.priceGroup, cmxKalaOrService.SelectedIndex + 1, false, (int)(cmxPriceGroup.SelectedValue ?? -1), Convert.ToInt32((cmxPriceGroup.SelectedValue ?? -1)) == -1, (int)(cmxRaste.SelectedValue ?? -1), Convert.ToInt32((cmxRaste.SelectedValue ?? -1)) == -1, (int)(cmxGroups.SelectedValue ?? -1), Convert.ToInt32((cmxGroups.SelectedValue ?? -1)) == -1, tools.replaceACharWithPercent(txtName.Text, true), txtName.Text == "");
             }
+            accessGroupUtils.setColumnVisible(-1, this.Name, dgvPriceGroup, mainDataBase.GlobalUserID);
         }
         /// <summary>
         /// Restricts the form to the given goods or services and collapses the top two layout rows,
@@ -362,7 +363,7 @@ new SortDescriptor { PropertyName = "groupName" });
                 // and put back afterwards. The selected index, not the group ID, is what is kept.
                 int t = cmxPriceGroup.SelectedIndex;
                 groupsTableAdapter.FillByGroupType(chapYarDataSet.groups, Convert.ToInt32((int)groupTypeEnum.priceGroup));
-                cmxPriceGroup.SelectedIndex = t;
+                cmxPriceGroup.SelectedIndex = Math.Min(t, cmxPriceGroup.Items.Count - 1);
                 btnSearch_Click(null, null);
             }
         }

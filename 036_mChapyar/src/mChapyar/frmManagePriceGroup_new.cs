@@ -202,6 +202,7 @@ namespace mChapyar
                 ucSelectRasteGroup1.SelectedRaste, ucSelectRasteGroup1.SelectedRaste == -1,
                 ucSelectRasteGroup1.SelectedGroup, ucSelectRasteGroup1.SelectedGroup == -1,
                 tools.replaceACharWithPercent(txtName.Text, true, '*'), txtName.Text == "");
+            accessGroupUtils.setColumnVisible(-1, this.Name, dgvPriceGroup, Properties.Settings.Default.userID);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -226,7 +227,7 @@ namespace mChapyar
                 // group.
                 int index = cmxPriceGroup.SelectedIndex;
                 groupsTableAdapter.FillByGroupType(chapYarDataSet.groups, (int)groupTypeEnum.relateToPrice);
-                cmxPriceGroup.SelectedIndex = index;
+                cmxPriceGroup.SelectedIndex = Math.Min(index, cmxPriceGroup.Items.Count - 1);
                 btnSearch_Click(null, null);
             }
         }
@@ -293,6 +294,7 @@ namespace mChapyar
             pgc.select(Convert.ToInt32(dgvPriceGroup.SelectedRows[0].Cells["id"].Value));
             // moneyToNumber strips money formatting before conversion. For example, "1,250"
             // becomes 1250.
+            if (e.Value == null) return;
             decimal val = Convert.ToDecimal(tools.moneyToNumber(e.Value.ToString()));
             switch (e.Column.Name)
             {

@@ -702,9 +702,9 @@ namespace mChapyar
                     // Priorities are reassigned as 1..n in the order the rows are currently shown.
                     // For example, three rows sorted as B, A, C get priorities 1, 2 and 3 in that
                     // order.
-                    for (int i = 0; i < dgvData.Rows.Count; i++)
+                    for (int i = 0; i < dgvData.ChildRows.Count; i++)
                     {
-                        int ID = Convert.ToInt32(dgvData.Rows[i].Cells["ID"].Value);
+                        int ID = Convert.ToInt32(dgvData.ChildRows[i].Cells["ID"].Value);
 
                         kalaClass c1 = new kalaClass();
                         c1.updateColumn(ID, kalaEnum.priority.ToString(), i + 1);

@@ -497,9 +497,9 @@ namespace mChapyar
                     // Priorities are renumbered 1..n in the grid's current row order, e.g. three
                     // visible rows get 1, 2 and 3. Rows hidden by the filter keep their old
                     // values.
-                    for (int i = 0; i < this.dgvData.Rows.Count; i++)
+                    for (int i = 0; i < this.dgvData.ChildRows.Count; i++)
                     {
-                        int Id = Convert.ToInt32(this.dgvData.Rows[i].Cells["ID"].Value);
+                        int Id = Convert.ToInt32(this.dgvData.ChildRows[i].Cells["ID"].Value);
                         serviceClass s = new serviceClass();
                         s.updateColumn(Id, serviceEnum.priority.ToString(), i + 1);
                     }

@@ -110,9 +110,8 @@ namespace BELNOREL.ChapyarForms
                     if (row.Table.Columns.Contains(column.ColumnName))
                         row[column.ColumnName] = table.Rows[0][column];
             }
-            // Moving away and back makes the bound controls read the copied values.
-            ClassBindingSource.MoveNext();
-            ClassBindingSource.MovePrevious();
+            // Resetting the current item makes the bound controls read the copied values.
+            ClassBindingSource.ResetCurrentItem();
         }
 
         private static bool RowHasProperty(GridViewRowInfo row)

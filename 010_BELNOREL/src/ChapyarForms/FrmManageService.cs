@@ -225,10 +225,9 @@ namespace BELNOREL.ChapyarForms
                 DataRow dr = dataTable.Rows[0];
                 row.ItemArray = dr.ItemArray.Clone() as object[];
             }
-            // Moving away and back makes the bound controls, such as the description label, read
-            // the row values that were just copied in.
-            ClassBindingSource.MoveNext();
-            ClassBindingSource.MovePrevious();
+            // Resetting the current item makes the bound controls, such as the description label,
+            // read the row values that were just copied in.
+            ClassBindingSource.ResetCurrentItem();
         }
 
         private void RefreshUiBasedFormMode(FrmManageService.ServiceFormMode mode)

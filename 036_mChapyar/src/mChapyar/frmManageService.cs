@@ -241,10 +241,9 @@ namespace mChapyar
             serviceClass rc = new serviceClass();
             rc.select(_ID);
             ((serviceClass)this.ClassBindingSource.List.OfType<serviceClass>().First(f => f.ID == _ID)).init(rc);
-            // Moving away and back raises a current-item change, so controls bound to the current
-            // item, such as the description label, redraw with the new values.
-            ClassBindingSource.MoveNext();
-            ClassBindingSource.MovePrevious();
+            // Resetting the current item raises a current-item change, so controls bound to the
+            // current item, such as the description label, redraw with the new values.
+            ClassBindingSource.ResetCurrentItem();
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -415,8 +414,7 @@ namespace mChapyar
             serviceClass c = new serviceClass();
             c.select(ID);
             ((serviceClass)ClassBindingSource.Current).init(c);
-            ClassBindingSource.MoveNext();
-            ClassBindingSource.MovePrevious();
+            ClassBindingSource.ResetCurrentItem();
         }
 
         private void btnCopyService_Click(object sender, EventArgs e)

@@ -148,10 +148,9 @@ namespace mChapyar
             storeClass s = new storeClass();
             s.select(ID, false);
             ((storeClass)ClassBindingSource.Current).init(s);
-            // Stepping the binding position away and back makes the grid redraw the current row
+            // Resetting the current item makes the grid redraw the current row
             // after init copied the fresh values into it.
-            ClassBindingSource.MoveNext();
-            ClassBindingSource.MovePrevious();
+            ClassBindingSource.ResetCurrentItem();
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

@@ -722,6 +722,7 @@ namespace mChapyar
             this.newsEditor.ToolbarFooter.TabIndex = 7;
             this.newsEditor.VerticalScroll = null;
             this.newsEditor.z__ignore = false;
+            this.newsEditor.Pasting += this.newsEditor_Pasting;
             // 
             // txtEntryTime
             // 

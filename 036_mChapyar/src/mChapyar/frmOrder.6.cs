@@ -41,10 +41,12 @@ namespace mChapyar
 
                         deletedItems.Add(removedID);
                     }
+                    int removedIndex = orderItemsBindingSource.Position;
                     orderItemsBindingSource.RemoveCurrent();
                     // This keeps the highlighted or edited index in step after a row above it is
                     // removed.
-                    thisOrderItemIndex--;
+                    if (removedIndex < thisOrderItemIndex)
+                        thisOrderItemIndex--;
                 }
                 // Prices are recalculated even when the user answers No.
                 updateAllPricesInOrderItem(false, false);

@@ -646,11 +646,11 @@ namespace mChapyar
                 kalaClass kc = new kalaClass();
                 kc.select((int)(cmxKala.SelectedValue ?? -1), true,false);
                 decimal vahed_price = 0;
-                if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based)
+                if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based && txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number != 0)
                 {
                     vahed_price = txtOverallPriceInOrderItem.decimal_number / (txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number);
                 }
-                else if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based)
+                else if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyKala.decimal_number != 0)
                 {
                     vahed_price = txtOverallPriceInOrderItem.decimal_number / txtQtyKala.decimal_number;
                 }
@@ -668,11 +668,11 @@ namespace mChapyar
                 kalaClass kc = new kalaClass();
                 kc.select((int)(cmxKala.SelectedValue ?? -1), true, false);
                 decimal vahed_price = 0;
-                if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based)
+                if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based && txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number != 0)
                 {
                     vahed_price = txtOverallBuyPrice.decimal_number / (txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number);
                 }
-                else if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based)
+                else if (kc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyKala.decimal_number != 0)
                 {
                     vahed_price = txtOverallBuyPrice.decimal_number / txtQtyKala.decimal_number;
                 }

@@ -134,7 +134,7 @@ namespace mChapyar.frmOrderThings
             List<RectangleF> pageLayout = GetFormInsidePaper(tempOIC);
             int numberOfRectsInPaper = pageLayout.Count;
             // When no form fits on the selected paper, the label, the waste base and the unit
-            // quantities keep their previous values instead of being cleared.
+            // quantities are cleared to zero.
             if (numberOfRectsInPaper > 0)
             {
                 // FormTiraj is divided by the number of forms that fit on one sheet; the result is
@@ -152,6 +152,13 @@ namespace mChapyar.frmOrderThings
                 ucPaperPerti.OrginalValue = paperCount;
 
                 ucStuffVahedQty1.UpdateVahedQties(cmxPaper.SelectedInt, paperCount);
+            }
+            else
+            {
+                lblPaperCount.Text = "0 ورق";
+                lblPaperCount.Tag = 0m;
+                ucPaperPerti.OrginalValue = 0m;
+                ucStuffVahedQty1.UpdateVahedQties(cmxPaper.SelectedInt, 0m);
             }
         }
 

@@ -324,10 +324,9 @@ namespace mChapyar
                 refTypeEnum.factorOrder, " گردنمودن فاکتور " + order.ORDER_TYPE_STRING + " شماره " + (ID), financeType.other);
 
 
-            // The discount row posts to s3, the VAT account picked from ORDER_TYPE, not to the
-            // rounding account.
-            s4.insert(tID, s3.COL_CODE, s3.MOEIN_CODE, s3.TAFZILI_CODE,
-               s3.SARFASL_CODE, discountAmount_bes, discountAmount_bed, ID,
+            // The discount row posts to s2, the rounding, discount and duties account.
+            s4.insert(tID, s2.COL_CODE, s2.MOEIN_CODE, s2.TAFZILI_CODE,
+               s2.SARFASL_CODE, discountAmount_bes, discountAmount_bed, ID,
                 refTypeEnum.factorOrder, " تخفیف بابت فاکتور شماره " + ID, financeType.other);
 
            
@@ -367,6 +366,7 @@ namespace mChapyar
                     // Only items whose goods record has ADD_COMBINATION_AFTER_ORDER_ADDED set
                     // write combined stock logs. An empty customer selection is passed as -1.
                     kl.insertCombinedKalas(oi,(int)(cmxCustomer.SelectedValue ?? (-1)) ,oi.STORE_ID, oi.KALA_ID, ID, refTypeEnum.factorOrder, isBargasht, (frmOrder_new02.pageTypeEnum)pageType, width, height, oi.METRAJ_MORABA, oi.QTY, kc.AMOUNT_IN_VAHED, oi.QTY * kc.AMOUNT_IN_VAHED, oi.VAHED_PRICE, oi.OVERALL_KALA_PRICE, oi.ENTRY_DATE);
+                    _insertedKala = true;
                 }
 
 

@@ -326,10 +326,12 @@ namespace mChapyar
                                 deletedItems.Add(orderItemId);
                             }
                         }
-                        // thisOrderItemIndex is moved down by one after the removal, so that it
-                        // keeps following the list as it shrinks.
+                        // thisOrderItemIndex is moved down by one when a row before it is removed,
+                        // so that it keeps following the same item as the list shrinks.
+                        int removedIndex = orderItemsBindingSource.Position;
                         orderItemsBindingSource.RemoveCurrent();
-                        thisOrderItemIndex--;
+                        if (removedIndex < thisOrderItemIndex)
+                            thisOrderItemIndex--;
                     }
                     // Item prices and the order total are recomputed even when the user answers
                     // No.

@@ -461,7 +461,14 @@ namespace mChapyar
 
         private void btnRefreshPaperQty_Click(object sender, EventArgs e)
         {
-            UpdatePaperQty();
+            try
+            {
+                UpdatePaperQty();
+            }
+            catch (Exception Error)
+            {
+                errorHandler.writeError(classEnum.frmOrder, subErrors.UpdatePaperQty, Error, true, "", false);
+            }
         }
 
         private void ucPaperPricing1_NeedToUpdateOrder(object sender, EventArgs e)

@@ -557,7 +557,7 @@ namespace mChapyar
         {
             priceGroupClass pr = new priceGroupClass();
             personClass per = new personClass();
-            per.select((int)(cmxPartner_kala.SelectedValue ?? -1), true, false);
+            per.select((int)(cmxPartnerInOverallServices.SelectedValue ?? -1), true, false);
             if (pr.select((int)PriorityHandler.priceGroupTypeEnum.Service, per.PRICE_GROUP_ID, (int)(this.cmxServicesInOverallService.SelectedValue ?? -1)))
             {
                 // The real buy price is shown only on the machinarScreen page; every other page

@@ -243,7 +243,7 @@ namespace mChapyar
 
           
             var partner = new personClass();
-            partner.select((int)(this.cmxPartner_kala.SelectedValue ?? -1), includePriceGroup: true);
+            partner.select((int)(this.cmxPartnerInOverallServices.SelectedValue ?? -1), includePriceGroup: true);
            
              
 

@@ -724,11 +724,11 @@ namespace mChapyar
             }
             else if (e.KeyCode == Keys.Enter && !e.Alt && !e.Control && !e.Shift)
             {
-                // Enter in the path box attaches its whole text as one string. addFilesToGrid gets
-                // a single element and does not split on "|".
+                // Enter in the path box attaches every path in its text. The text is split on "|"
+                // before it is passed to addFilesToGrid.
                 if (txtFilePath.Text != "" && txtFilePath.Focused)
                 {
-                    addFilesToGrid(new string[] { txtFilePath.Text });
+                    addFilesToGrid(txtFilePath.Text.Split('|'));
                 }
 
                 if (txtKeyword.Focused)

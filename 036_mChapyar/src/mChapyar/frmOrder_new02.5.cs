@@ -345,10 +345,11 @@ namespace mChapyar
             }
             catch (Exception exp)
             {
-                // A failure resets ID so the post-save block cannot report, charge or print a
-                // half-saved order. The form then closes, and the rolled-back scope leaves nothing
-                // committed.
+                // A failure resets ID and transactionsDone so the post-save block cannot report,
+                // charge or print a half-saved order. The form then closes, and the rolled-back
+                // scope leaves nothing committed.
                 ID = -1;
+                transactionsDone = false;
                 tools.showMessageBox("خطا", "خطا در روند سفارش \r\n این سفارش را حذف کنید \r\n لطفا بعد از رفع مشکل دوباره امتحان کنید", false);
                 errorHandler.writeError(classEnum.frmOrder, subErrors.btnSubmit_Click, exp, true, "", false, false);
                 Close();

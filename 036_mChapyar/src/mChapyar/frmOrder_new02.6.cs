@@ -71,8 +71,8 @@ namespace mChapyar
         }
 
         /// <summary>
-        /// An ID of -1 marks a file not yet stored. The ID returned by insert is not kept here, so
-        /// calling this again on the same items inserts those files again.
+        /// An ID of -1 marks a file not yet stored. After the insert, its new ID is written back
+        /// so a second save updates it instead of inserting it again.
         /// </summary>
         private void updateOrderItemFiles(orderItemsClass oic)
         {
@@ -86,7 +86,7 @@ namespace mChapyar
                 }
                 else
                 {
-                    oif.insert(oic.ID, oif.FILE_NAME, oif.FILE_PATH, oif.IS_CHAP_ONE,
+                    oif.ID = oif.insert(oic.ID, oif.FILE_NAME, oif.FILE_PATH, oif.IS_CHAP_ONE,
                         oif.IS_SEND_FROM_EMAIL, oif.FILE_FORMAT, oif.IMAGE_WIDTH, oif.IMAGE_HEIGHT, oif.IMAGE_HORIZONTAL_RESOLUTION,
                         oif.IMAGE_VERTICAL_RESOLUTION, oif.IMAGE_MODE, oif.THUMBNAIL, oif.ALL_SPECIFICATION, oif.IS_ONLINE, oif.DESCRIPTION, oif.TELEGRAM_STATUS, false);
                 }
@@ -438,7 +438,7 @@ namespace mChapyar
                             // boxes of 12 give data6 = 36.
                             operation_type = MathOperationTypeEnum.commonMulti;
                             in_ratio = data5;
-                            in_value = data8;
+                            in_value = data6;
                         }
                     }
                     else
@@ -532,7 +532,7 @@ namespace mChapyar
 
                             operation_type = MathOperationTypeEnum.commonMulti;
                             in_ratio = data5;
-                            in_value = data8;
+                            in_value = data6;
                         }
                     }
                 }
@@ -551,7 +551,7 @@ namespace mChapyar
                 {
                     kl.insert(sanadAnbarClass_ID, oi.STUFF_TYPE == StuffTypeEnum.Kala ? oi.KALA_ID : -1, oi.STORE_ID, ID, utils_class.refTypeEnum.factorOrder, _width,
                 _height, oi.METRAJ_MORABA, oi.QTY, ss.AMOUNT_IN_VAHED, oi.QTY * ss.AMOUNT_IN_VAHED, oi.BUY_PRICE, oi.OVERALL_BUY_PRICE, 0, 0, 0, 0, 0, 0, 0, 0, oi.STUFF_TYPE == StuffTypeEnum.Paper ? oi.KALA_ID : -1, oi.STUFF_TYPE, -1,
-                oi.SELECTED_VAHED_ID, oi.KALA_ID, ss.AMOUNT_IN_VAHED, 0, MathOperationTypeEnum.commonMulti, (MathOperationTypeEnum)(-1), oi.QTY * ss.AMOUNT_IN_VAHED, 0, oi.ENTRY_DATE);
+                oi.SELECTED_VAHED_ID, oi.KALA_ID, ss.AMOUNT_IN_VAHED, 0, MathOperationTypeEnum.commonMulti, (MathOperationTypeEnum)(-1), oi.QTY * ss.AMOUNT_IN_VAHED, 0, oi.ENTRY_DATE == default(DateTime) ? orderDate : oi.ENTRY_DATE);
                 }
 
                 // A paper partner gets the same kind of incoming row, priced at
@@ -562,7 +562,7 @@ namespace mChapyar
                         _width, _height, oi.METRAJ_MORABA, oi.OrderItemOffsetParameter.PAPER_PLUS_PERTI_COUNT, paperVahedRelationClass.RATIO_1_TO_2, start_operation,
                         oi.OrderItemOffsetParameter.PAPER_BUY_VAHED_PRICE, oi.OrderItemOffsetParameter.PAPER_BUY_OVERALL_PRICE, 0, 0, 0, 0, 0, 0, 0, 0,
                         paper_id, stuff_type, to_store_id, start_vahed_id, ss.ID, paperVahedRelationClass.RATIO_1_TO_2, 0,
-                        paperVahedRelationClass.OPERATION_TYPE, (MathOperationTypeEnum)(-1), start_operation,0, oi.ENTRY_DATE);
+                        paperVahedRelationClass.OPERATION_TYPE, (MathOperationTypeEnum)(-1), start_operation,0, oi.ENTRY_DATE == default(DateTime) ? orderDate : oi.ENTRY_DATE);
                 }
 
                 // insert combined kala if needed

@@ -389,7 +389,7 @@ namespace mChapyar
 
         /// <summary>
         /// Inserts plate rows whose ID is -1 and keeps their new ids. Other rows are updated using
-        /// their own stored ORDER_ID and ORDER_ITEM_ID.
+        /// the ORDER_ID and ORDER_ITEM_ID of the settings object.
         /// </summary>
         private void UpdateOrderItemOffsetLithography(OrderItemOffsetParameterClass oiopc)
         {
@@ -433,8 +433,8 @@ namespace mChapyar
                     {
                         oilc.update(
                             oilc.ID,
-                            oilc.ORDER_ID,
-                            oilc.ORDER_ITEM_ID,
+                            oiopc.ORDER_ID,
+                            oiopc.ORDER_ITEM_ID,
                             oilc.ORDER_ITEM_CAPTION,
                             oilc.LITHOGRAPHY_ID,
                             oilc.LITHOGRAPHY_NAME,

@@ -67,8 +67,8 @@ namespace mChapyar
 
                     _p_Width: ucSelectWidthHeight1.SelectedWidth,
                     _p_Height: ucSelectWidthHeight1.SelectedHeight,
-                    _p_Tiraj: txtOffsetNumberOfPage.TextBoxControl.decimal_number,
-                    _p_NUMBER_OF_PAGE: txtOffsetTiraj.decimal_number,
+                    _p_Tiraj: txtOffsetTiraj.decimal_number,
+                    _p_NUMBER_OF_PAGE: txtOffsetNumberOfPage.TextBoxControl.decimal_number,
                     //==============================================================
                     _p_Roo1_Cyan_Count: ucSelectColor1.Cyan,
                     _p_Roo1_Magenta_Count: ucSelectColor1.Magenta,
@@ -547,9 +547,9 @@ namespace mChapyar
             ucZinkCalc1.Enabled = true;
         }
         /// <summary>
-        /// Moves one step through the wizard and returns true only when a new page was selected. A
-        /// false return still leaves the index moved, so the callers can call again and skip over
-        /// hidden pages.
+        /// Moves one step through the wizard and returns true when a new page was selected or no
+        /// main page is left in that direction. A false return still leaves the index moved, so
+        /// the callers can call again and skip over hidden pages.
         /// </summary>
         private bool SelectPage(bool forward)
         {
@@ -576,8 +576,12 @@ namespace mChapyar
             else // not item page
             {
                 if (forward) SelectedMainPageIndex++; else SelectedMainPageIndex--;
-                // Out of range on the main pages returns false without undoing the increment.
-                if (SelectedMainPageIndex < 0 || SelectedMainPageIndex >= mainPageView.Pages.Count) return false;
+                // Out of range on the main pages resyncs the index to the shown page and returns true.
+                if (SelectedMainPageIndex < 0 || SelectedMainPageIndex >= mainPageView.Pages.Count)
+                {
+                    SelectedMainPageIndex = mainPageView.Pages.IndexOf(mainPageView.SelectedPage);
+                    return true;
+                }
                 if (mainPageView.Pages[SelectedMainPageIndex] == mainPageView.SelectedPage) return false;
                 if (mainPageView.Pages[SelectedMainPageIndex].Item.Visibility != ElementVisibility.Visible) return false;
                 mainPageView.SelectedPage = mainPageView.Pages[SelectedMainPageIndex];
@@ -622,9 +626,9 @@ namespace mChapyar
         }
         private void SelectNextPage()
         {
-            // Same stepping as SelectPrevPage, forward. SelectPage returns false for hidden pages,
-            // for the page already shown and for an out-of-range main index, so the loop only ends
-            // once a page is really selected.
+            // Same stepping as SelectPrevPage, forward. SelectPage returns false for hidden pages
+            // and for the page already shown, so the loop ends once a page is really selected or
+            // the main index runs out of range.
             while (!SelectPage(true))
             {
 

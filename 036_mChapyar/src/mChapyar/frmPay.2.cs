@@ -42,6 +42,8 @@ namespace mChapyar
                 {
                     frmPayType.finance = pageFinance;
                     int personIDForChequeReport = -1;
+                    int prevRefID = refID;
+                    var prevRefType = refType;
 
                     switch (pageFinance)
                     {
@@ -209,6 +211,11 @@ namespace mChapyar
                     frmPayType.memoFromPrevPage = desc;
                     frmPayType.dateFromPrevPage = ucDatePicker1.SelectedDate.Value;
                     frmPayType.ShowDialog();
+                    if (!frmPayType.submitted)
+                    {
+                        refID = prevRefID;
+                        refType = prevRefType;
+                    }
                     // A failure inside the dialog goes to the outer catch, which logs it and
                     // closes this form.
                     if (frmPayType.hasError)

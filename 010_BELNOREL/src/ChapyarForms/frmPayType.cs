@@ -339,7 +339,6 @@ namespace BELNOREL.ChapyarForms
                                     transactionList.Add(new transactionSanad_listClass(-1, -1, sCheque.COL_CODE, sCheque.MOEIN_CODE, sCheque.TAFZILI_CODE, sCheque.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.cheque, "دریافت چک " + cheque.CHEQUE_NAME + " از " + pc.NAME + " - بابت " + sDaramad.NAME, finance, cheque));
 
                                     transactionList.Add(new transactionSanad_listClass(-1, -1, cheque.PERSON.SARFASL.COL_CODE, cheque.PERSON.SARFASL.MOEIN_CODE, cheque.PERSON.SARFASL.TAFZILI_CODE, cheque.PERSON.SARFASL.SARFASL_CODE, cheque.PRICE, 0, cheque.PERSON.ID, refTypeEnum.person, " بابت " + sDaramad.NAME, finance));
-                                    break;
                                 }
                                 break;
                             case payTypeEnum.kartKhan:
@@ -381,8 +380,8 @@ namespace BELNOREL.ChapyarForms
                                     // The description is also written onto the cheque, so the
                                     // cheque record shows the same text as the entry.
                                     cheque.DESCRIPTION = chequeDesc;
-                                    transactionList.Add(transactionSanad_listClass.CloneNewClass(leftSarfaslCode, amount, 0, isBankLeft ? baLeft.ID : cLeft.ID, isBankLeft ? refTypeEnum.bankAccount : refTypeEnum.cash, "واریزی از " + baRight.BANK_NAME_PLUS_ACCOUNT_NO + " طی چک " + cheque.CHEQUE_NAME, finance, null, false, 0, "#FAFAFA"));
-                                    transactionList.Add(transactionSanad_listClass.CloneNewClass(baRight.SC_BANK.SARFASL_CODE, 0, amount, cheque.ID, refTypeEnum.cheque, chequeDesc, finance, cheque, false, 0, "#FAFAFA"));
+                                    transactionList.Add(transactionSanad_listClass.CloneNewClass(leftSarfaslCode, cheque.PRICE, 0, isBankLeft ? baLeft.ID : cLeft.ID, isBankLeft ? refTypeEnum.bankAccount : refTypeEnum.cash, "واریزی از " + baRight.BANK_NAME_PLUS_ACCOUNT_NO + " طی چک " + cheque.CHEQUE_NAME, finance, null, false, 0, "#FAFAFA"));
+                                    transactionList.Add(transactionSanad_listClass.CloneNewClass(baRight.SC_BANK.SARFASL_CODE, 0, cheque.PRICE, cheque.ID, refTypeEnum.cheque, chequeDesc, finance, cheque, false, 0, "#FAFAFA"));
                                 }
                                 break;
                         }
@@ -868,7 +867,8 @@ namespace BELNOREL.ChapyarForms
                 // entries refer to. The entries keep their own references to the cheque objects,
                 // so clearing the lists leaves those objects alone.
                 submitted = true;
-                cheques.Clear();
+                if (txtCheque.decimal_number > 0)
+                    cheques.Clear();
                 kharjCheques.Clear();
                 // Results are copied into public fields only on success, for the caller to read
                 // after the dialog closes.

@@ -802,15 +802,22 @@ namespace BELNOREL.ChapyarForms
             catch (Exception ex)
             {
                 ErrorManager.writeError(classEnum.print, subErrors.convertingReportToAnotherType, ex, false);
-                // This logs without a message and rethrows. The Excel button handler shows the
-                // error, but the data-only button handler has no catch of its own.
+                // This logs without a message and rethrows. Both Excel button handlers show the
+                // error.
                 throw ex;
             }
         }
 
         private void btnExportExcel_DataOnly_Click(object sender, EventArgs e)
         {
-            ExportExcel(true);
+            try
+            {
+                ExportExcel(true);
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(classEnum.print, subErrors.exportingToExcel, ex, true);
+            }
         }
 
         private void btnSendWithTelegramyar_Click(object sender, EventArgs e)

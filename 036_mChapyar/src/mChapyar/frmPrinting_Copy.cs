@@ -573,7 +573,14 @@ namespace mChapyar
 
         private void btnExportExcel_DataOnly_Click(object sender, EventArgs e)
         {
-            ExportExcel(true);
+            try
+            {
+                ExportExcel(true);
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.frmPrinting, subErrors.btnConvertToExcel_Click, ex, true);
+            }
         }
 
         private void btnSendEmail_Click(object sender, EventArgs e)

@@ -685,6 +685,13 @@ namespace mChapyar
         }
         private void frmQuickAddService_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (!submitted)
+            {
+                if (_refType == refTypeEnum.orderItems)
+                    thisOIC.ORDER_ITEM_SERVICES = serviceList;
+                else
+                    _order_cart.ORDER_SERVICES = serviceList;
+            }
             userBehaviourLogStatic.insert(Properties.Settings.Default.userID, behaviourTypeEnum.close_form, this.Name);
             this.config.Dispose();
         }

@@ -566,7 +566,7 @@ namespace BELNOREL.ChapyarForms
                                         -1,
                                         false,
                                         row.StuffType == StuffTypeEnum.Paper ? row.OverallPrice : 0,
-                                        StuffTypeEnum.Kala,
+                                        row.StuffType,
                                         row.VahedID,
                                         0, 0, 0, 0, 0,
                                         ucQuickSanadAnbar_SanadDetails1.EntryDate.Value,
@@ -1083,7 +1083,7 @@ namespace BELNOREL.ChapyarForms
                     StoreKalaQtyClass kalaQty = new StoreKalaQtyClass();
                     kalaQty.select(
                         storeId,
-                        storeId == 0 ? ucQuickSanadAnbar_SanadDetails1.Person.SelectedInt : -1,
+                        storeId == 0 ? ucQuickSanadAnbar_SanadDetails1.AmaniPerson.SelectedInt : -1,
                         ucQuickSanadAnbar_SanadItems1.CurrentRow.StuffType == StuffTypeEnum.Kala ? kalaId : -1,
                         ucQuickSanadAnbar_SanadItems1.CurrentRow.StuffType == StuffTypeEnum.Paper ? kalaId : -1
                         );

@@ -104,8 +104,9 @@ namespace mChapyar
             }
             toolsSpace.tools.setFont(this, "Tahoma");
             // Restores the unit last chosen in this form from the registry, under the key built
-            // from the form and control names. This runs after the record's unit text is set. A
-            // missing or unreadable value falls back to 0.
+            // from the form and control names. Only a new service takes it; an edited or copied
+            // service keeps its own unit. A missing or unreadable value falls back to 0.
+            if (ID == -1 && !CopyMode)
             try
             {
                 cmxRelatedVahed.SelectedValue = RegistryClass.GetInt(Name + "-" + cmxRelatedVahed.Name, 0);

@@ -154,9 +154,9 @@ namespace mChapyar
 
         private void syncAllAccountPerson_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            // Scaled by the person count, not by the number of balance rows, so the bar can pass
-            // 100 when the rows outnumber the persons.
-            radProgressBar2.Value1 = e.ProgressPercentage * 100 / (numberOfPersons + 1);
+            // Scaled by the person count, not by the number of balance rows, so the value is
+            // capped at 100 for when the rows outnumber the persons.
+            radProgressBar2.Value1 = Math.Min(100, e.ProgressPercentage * 100 / (numberOfPersons + 1));
             radProgressBar2.Text = e.ProgressPercentage + " از " + numberOfPersons;
         }
         private void syncAllAccountPerson_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -297,7 +297,7 @@ namespace mChapyar
 
         private void syncAllAccountCompany_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            radProgressBar4.Value1 = e.ProgressPercentage * 100 / (numberOfCompanies + 1);
+            radProgressBar4.Value1 = Math.Min(100, e.ProgressPercentage * 100 / (numberOfCompanies + 1));
             radProgressBar4.Text = e.ProgressPercentage + " از " + numberOfCompanies;
         }
 

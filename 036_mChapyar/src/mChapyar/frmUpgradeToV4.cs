@@ -71,6 +71,7 @@ namespace mChapyar
                 {
                 }
             }
+            v3Connection.Close();
         }
 
         private void btnUpgradePersons_Click(object sender, EventArgs e)
@@ -150,16 +151,16 @@ namespace mChapyar
                     , dr.GetDateTime(6)
                     , compid
                     , (dr[10] ?? "").ToString().Contains("auto") ? 1 : 2
-                    , Convert.ToDecimal((dr[11] ?? "0").ToString())
-                    , Convert.ToInt32((dr[13] ?? "0").ToString())
+                    , Convert.ToDecimal((dr[11] == System.DBNull.Value ? "0" : dr[11]).ToString())
+                    , Convert.ToInt32((dr[13] == System.DBNull.Value ? "0" : dr[13]).ToString())
                     , (dr[14] ?? "").ToString()
                     , Convert.ToBoolean(dr[18] == System.DBNull.Value ? false : dr[18])
                     , (dr[9] ?? "").ToString()
-                    , (Convert.ToBoolean(dr[7] ?? false) == false ? 1 : 2)
+                    , (Convert.ToBoolean(dr[7] == System.DBNull.Value ? false : dr[7]) == false ? 1 : 2)
                     , ""
                     , database_classes.dataBaseUtils.get_server_current_dateTime("")
                     , true
-                    , Convert.ToBoolean(dr[17] ?? false)
+                    , Convert.ToBoolean(dr[17] == System.DBNull.Value ? false : dr[17])
                     , true
                     , true
                     , false
@@ -637,11 +638,11 @@ namespace mChapyar
                                 string cod3T = "";
 
                                 string sarfaslCode = "";
-                                // A null payType is read as 1, meaning cash. This default exists
-                                // only in this pass; the loops below convert payType directly and
-                                // treat -1 as cash.
+                                // A null payType is read as 1, meaning cash, here and in the
+                                // loops below; -1 also means cash.
                                 switch (Convert.ToInt32((dr2["payType"] == System.DBNull.Value ? 1 : dr2["payType"]).ToString()))// payType = 1 -> naghd , 2 -> Cheque, 3 -> takhfif
                                 {// Check Payment of Check -- Karbordi
+                                    case -1:
                                     case 1: // بصورت نقد
                                         des = "دریافت از " + p.NAME;
                                         // sandooghID -1 or 1 selects cash box code 101/0001/0001
@@ -754,10 +755,10 @@ namespace mChapyar
                 {
                     int CUST_ID = (dr["customerID"] == System.DBNull.Value ? -1 : Convert.ToInt32(dr["customerID"]));
                     // The customer name is taken from this row before any person is selected. The
-                    // document below references p.ID, which is whatever person was last selected.
+                    // document below references the customer id of this row.
                     p.NAME = dr["customerName"].ToString();
                     /////orders(i.e.factor!)    
-                    int trID = ts.insert(CUST_ID, p.ID, utils_class.refTypeEnum.person,
+                    int trID = ts.insert(CUST_ID, CUST_ID, utils_class.refTypeEnum.person,
                             dr["exp"].ToString(), Convert.ToDateTime(dr["entryDate"]), 0, false, -1);
                     con2 = new System.Data.SqlClient.SqlConnection(database_classes.dataBaseInfo.getConnectionString(
                        database_classes.dataBaseInfo.msSqlDataSource,
@@ -802,7 +803,7 @@ namespace mChapyar
                             string cod3T = "";
 
                             string sarfaslCode = "";
-                            switch (Convert.ToInt32(dr2["payType"].ToString()))// payType = 1 -> naghd , 2 -> Cheque, 3 -> takhfif
+                            switch (Convert.ToInt32((dr2["payType"] == System.DBNull.Value ? 1 : dr2["payType"]).ToString()))// payType = 1 -> naghd , 2 -> Cheque, 3 -> takhfif
                             {// Check Payment of Check -- Karbordi
                                 case -1:
                                 case 1: // بصورت نقد
@@ -874,8 +875,9 @@ namespace mChapyar
                             string cod3T = "";
 
                             string sarfaslCode = "";
-                            switch (Convert.ToInt32(dr2["payType"].ToString()))// payType = 1 -> naghd , 2 -> Cheque, 3 -> takhfif
+                            switch (Convert.ToInt32((dr2["payType"] == System.DBNull.Value ? 1 : dr2["payType"]).ToString()))// payType = 1 -> naghd , 2 -> Cheque, 3 -> takhfif
                             {// Check Payment of Check -- Karbordi
+                                case -1:
                                 case 1: // بصورت نقد
                                     des = "پرداخت به " + p.NAME;
                                     switch (Convert.ToInt32(dr2["sandooghID"]))// sandooghID = 1 -> Sanddogh Markazi -- 2 -> sanduogh mali
@@ -944,12 +946,11 @@ namespace mChapyar
                         con3.Close();
                     } // DR2
 
-                    // Only one closing line is posted. If anything was received, the customer is
-                    // credited with the receipts alone. Only when nothing was received and there
-                    // were debits is the customer debited with their absolute sum.
+                    // If anything was received, the customer is credited with the receipts. If
+                    // there were debits, the customer is also debited with their absolute sum.
                     if (rakmCuster > 0)
                         tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, 0, rakmCuster, p.ID, utils_class.refTypeEnum.person, " دریافت بصورت " + exp, BELNOREL.ChapyarBT.Utils.financeType.daryaft, false, false);
-                    else if (bedehi < 0)
+                    if (bedehi < 0)
                         tsl.insert(trID, p.SARFASL.COL_CODE, p.SARFASL.MOEIN_CODE, p.SARFASL.TAFZILI_CODE, p.SARFASL_CODE, Math.Abs ( bedehi), 0, p.ID, utils_class.refTypeEnum.person, " پرداخت بصورت " + exp, BELNOREL.ChapyarBT.Utils.financeType.pardakht, false, false);
                     con2.Close();
                 }
@@ -1004,7 +1005,7 @@ namespace mChapyar
                         string cod3T = "";
 
                         string exp = "", triger = "";
-                        switch (Convert.ToInt32(dr["payType"].ToString()))// payType = 1 -> naghd , 2 -> Cheque, 3 -> takhfif
+                        switch (Convert.ToInt32((dr["payType"] == System.DBNull.Value ? 1 : dr["payType"]).ToString()))// payType = 1 -> naghd , 2 -> Cheque, 3 -> takhfif
                         {// Check Payment of Check -- Karbordi
                             case -1:
                             case 1: // بصورت نقد

@@ -73,6 +73,8 @@ namespace mChapyar
             try
             {
                 TransactionScope ts = dataBaseUtils.getTransaction(TransactionScopeOption.Required, System.Transactions.IsolationLevel.ReadCommitted, default(TimeSpan));
+                int originalID = this.ID;
+                bool committed = false;
                 try
                 {
                     if (this.ID == -1)
@@ -96,6 +98,7 @@ namespace mChapyar
                         // Complete must come after every write; disposing the scope without it
                         // rolls back all work done under it.
                         ts.Complete();
+                        committed = true;
                         this.Submitted = true;
                         base.Close();
                     }
@@ -109,6 +112,7 @@ namespace mChapyar
                     // Disposing the scope ends the transaction: committed if Complete ran, rolled
                     // back otherwise, including when an exception escapes.
                     if (ts != null) ((IDisposable)ts).Dispose();
+                    if (!committed) this.ID = originalID;
                 }
             }
             catch (Exception ex)

@@ -184,9 +184,8 @@ namespace BELNOREL.UserControls
             }
         }
         /// <summary>
-        /// The radio button goes to RadioButtonDirection as it stands at the moment of setting. Set
-        /// RadioButtonDirection first; changing it later does not move the button, and turning the
-        /// radio button off then clears the wrong panel.
+        /// The radio button goes to RadioButtonDirection as it stands at the moment of setting.
+        /// Changing RadioButtonDirection later moves the button to the new side.
         /// </summary>
         public bool HasRadioButton
         {
@@ -208,8 +207,8 @@ namespace BELNOREL.UserControls
             }
         }
         /// <summary>
-        /// The control on the radio side may be a caption Label, and the "as" cast then yields
-        /// null, so reading or writing this throws.
+        /// The control on the radio side may be a caption Label; reading then gives false and
+        /// writing does nothing.
         /// </summary>
         public bool IsChecked
         {
@@ -219,7 +218,7 @@ namespace BELNOREL.UserControls
                 if (ctrlRdb != null)
                 {
                     RadioButton rdb = ctrlRdb as RadioButton;
-                    return rdb.Checked;
+                    return rdb != null && rdb.Checked;
                 }
                 else
                 {
@@ -232,11 +231,24 @@ namespace BELNOREL.UserControls
                 if (ctrlRdb != null)
                 {
                     RadioButton rdb = ctrlRdb as RadioButton;
-                    rdb.Checked = value;
+                    if (rdb != null) rdb.Checked = value;
                 }
             }
         }
-        public ControlDirectionEnum RadioButtonDirection { get { return this._radioButtonDirection; } set { this._radioButtonDirection = value; } }
+        public ControlDirectionEnum RadioButtonDirection
+        {
+            get { return this._radioButtonDirection; }
+            set
+            {
+                if (this._hasRadioButton && value != this._radioButtonDirection)
+                {
+                    if (GetControl(this._radioButtonDirection) is RadioButton) RemoveControl(this._radioButtonDirection);
+                    this._radioButtonDirection = value;
+                    this.HasRadioButton = true;
+                }
+                this._radioButtonDirection = value;
+            }
+        }
         /// <summary>
         /// Both numeric types create the same farsiTextBox with NUMERIC set; they differ only in
         /// how SelectedObject reads the value. Any other type empties the centre panel but leaves

@@ -59,6 +59,26 @@ namespace Chapyar.Tests.MChapyar
         }
 
         [Fact]
+        public void PercentTextBox_KeysTypedWithinTheDelay_RaiseNoSecondChange()
+        {
+            using (var form = new Form())
+            {
+                var box = new ucPercentTextBox { ValueChangedEventDelay = 300 };
+                form.Controls.Add(box);
+                form.Show();
+                int raised = 0;
+                box.ControlValueChanged += (s, e) => raised++;
+                var value = Field<TextBox>(box, "txtValue");
+
+                System.Threading.Thread.Sleep(400);
+                value.Text = "4";
+                value.Text = "45";
+
+                Assert.Equal(1, raised);
+            }
+        }
+
+        [Fact]
         public void IntervalPricingGrid_AddRow_PutsTheIntervalInTheGridsTable()
         {
             using (var grid = new ucDGVIntervalPricing())

@@ -330,7 +330,7 @@ namespace mChapyar.user_control.General
                 // Always restored, even when the reset above throws.
                 AllowChangePercent = true;
                 if (!watchdog.IsRunning)
-                    watchdog.Start();
+                    watchdog.Restart();
             }
         }
 

@@ -271,8 +271,8 @@ namespace mChapyar.user_control.Zink
                 }
                 DateTime currentDateTime = dataBaseUtils.get_server_current_dateTime("");
                 
-                // When the count is zero, no row is added, and an existing automatic row is
-                // neither removed nor reset.
+                // When a count is zero, no row is added. An existing main-colour row is then kept
+                // as it is, and an existing extra-colour row is removed.
                 if (numbOfMain > 0)
                 {
                     // The automatic rows use fixed ids: -1 holds the main colours and -2 holds the
@@ -349,6 +349,12 @@ namespace mChapyar.user_control.Zink
                         curr.tiraj = (float)qtyOfExtra;
                         row.TIRAJ = qtyOfExtra;
                     }
+                }
+                else
+                {
+                    foreach (DataRow dr in offsetDataSet.OrderItemLithographyNew.Select("id = -2"))
+                        offsetDataSet.OrderItemLithographyNew.Rows.Remove(dr);
+                    this._orderItem.OrderItemOffsetParameter.LithographyList.RemoveAll(x => x.ID == -2);
                 }
             }
             catch (Exception E)

@@ -96,6 +96,31 @@ namespace Chapyar.Tests.MChapyar
         }
 
         [Fact]
+        public void IntervalPricingGrid_RightClickOnARange_OffersANewRangeAfterIt()
+        {
+            using (var form = new Form { Width = 900, Height = 400 })
+            {
+                var ranges = new ucDGVIntervalPricing { Dock = DockStyle.Fill };
+                form.Controls.Add(ranges);
+                form.Show();
+                ranges.AddRow(0, 100);
+                var offered = new System.Collections.Generic.List<string>();
+                ranges.GridView.ContextMenuOpening += (s, e) =>
+                {
+                    foreach (Telerik.WinControls.RadItem item in e.ContextMenu.Items) offered.Add(item.Text);
+                    e.Cancel = true;
+                };
+
+                var cell = System.Drawing.Rectangle.Empty;
+                for (int c = 0; c < ranges.GridView.ColumnCount && cell.Width == 0; c++) cell = ranges.GridView.GetCellDisplayRectangle(c, 0, true);
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(ranges.GridView, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 2, cell.Y + 2, 0) });
+
+                Assert.Equal(new[] { "ثبت بازه جدید بعد از این بازه" }, offered);
+            }
+        }
+
+        [Fact]
         public void VahedPricingGrid_AddRow_AddsARowForTheUnit()
         {
             using (var grid = new ucDGVVahedPricing())

@@ -164,7 +164,7 @@ namespace mChapyar.user_control
                     RadMenuItem ItemInsertIntervalPricing = new RadMenuItem() { Text = "ثبت بازه جدید بعد از این بازه", Image = global::mChapyar.Properties.Resources.add };
                     ItemInsertIntervalPricing.Click += new EventHandler(ItemInsertIntervalPricing_Click);
                     e.ContextMenu.Items.Clear();
-
+                    e.ContextMenu.Items.Add(ItemInsertIntervalPricing);
                 }
             }
             catch (Exception ex)

@@ -29,7 +29,7 @@ namespace mChapyar.user_control
         {
             // The adapter clears the table before each fill, so a reload replaces the rows rather
             // than appending to them.
-            this.orderItemServicesTableAdapter.FillByRef(this.orderDataSet.orderItemServices, refID, (int)refType);
+            this.orderItemServicesTableAdapter.FillByRef(this.orderDataSet.orderItemServices, _refID, (int)_refType);
         }
 
         public void AddNewRow(orderItemServicesClass oisc)
@@ -47,6 +47,7 @@ namespace mChapyar.user_control
             for (int i = 0; i < orderDataSet.orderItemServices.Count; i++)
             {
                 orderDataSet.orderItemServicesRow oisr = (orderDataSet.orderItemServices[i] as orderDataSet.orderItemServicesRow);
+                if (oisr.RowState == System.Data.DataRowState.Deleted) continue;
                 // Only the first row with a matching serviceID is updated. The method assumes each
                 // service appears at most once.
                 if (oisr.serviceID == oisc.SERVICE_ID)
@@ -77,6 +78,7 @@ namespace mChapyar.user_control
             for (int i = 0; i < orderDataSet.orderItemServices.Count; i++)
             {
                 orderDataSet.orderItemServicesRow tmpRow = (orderDataSet.orderItemServices[i] as orderDataSet.orderItemServicesRow);
+                if (tmpRow.RowState == System.Data.DataRowState.Deleted) continue;
                 if (tmpRow.serviceID == serviceID)
                 {
                     // Only the first match is removed. Any later rows with the same serviceID
@@ -92,6 +94,7 @@ namespace mChapyar.user_control
             for (int i = 0; i < orderDataSet.orderItemServices.Count; i++)
             {
                 orderDataSet.orderItemServicesRow oisr = (orderDataSet.orderItemServices[i] as orderDataSet.orderItemServicesRow);
+                if (oisr.RowState == System.Data.DataRowState.Deleted) continue;
                 if (oisr.serviceID == _serviceID)
                 {
                     return oisr;

@@ -402,12 +402,13 @@ namespace mChapyar.database_classes
                 // The "WHERE 1=1" start lets the optional filter always be added with a leading
                 // AND. For example, columnName "id" with orderByColumn "id DESC" builds "SELECT *
                 // FROM configuration WHERE 1=1  AND id=@cn  ORDER BY id DESC ".
-                string queryString = "SELECT * FROM configuration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                string queryString = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM configuration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = GetSqlCommand(queryString);
                 // The @cn parameter is added only when a filter column was given, because the
                 // query text refers to it only in that case.
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
 
+                openConnection();
                 SqlDataReader reader = cmd.ExecuteReader();
                 return reader;
             }

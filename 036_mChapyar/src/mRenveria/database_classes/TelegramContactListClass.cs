@@ -221,15 +221,17 @@ namespace mChapyar.database_classes
                 String sqlOrderBy = (orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "";
                 String sqlGroupBy = (groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "";
 
-                String sqlQuery = "SELECT * FROM TelegramContactList WHERE 1=1 " +
+                String sqlQuery = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM TelegramContactList WHERE 1=1 " +
                     ((columnName != "") ? (" AND " + columnName + "=@cn ") : "")
-                    + sqlOrderBy + sqlGroupBy;
+                    + sqlGroupBy + sqlOrderBy;
 
                 SqlCommand cmd = new SqlCommand(sqlQuery, con);
 
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
+
+                this.openConnection();
 
                 SqlDataReader Sdr = cmd.ExecuteReader();
 

@@ -422,7 +422,7 @@ namespace BELNOREL.ChapyarForms
             metrMetrStr = string.Format(metrMetrStr, currentKalaName);
             metrQtyStr = string.Format(metrQtyStr, kc.VAHED_NAME, currentKalaName);
             metrMetrLbl = string.Format(metrMetrLbl, newKalaName);
-            metrQtyLbl = string.Format(metrQtyLbl, ucSelectKala1.SelectedStuff.VAHED_NAME, newKalaName);
+            metrQtyLbl = string.Format(metrQtyLbl, (this.ucSelectKala1.SelectedStuff != null) ? ucSelectKala1.SelectedStuff.VAHED_NAME : "", newKalaName);
             rdbMetrQtyProportion.Text = rdbMetrMetrProportion.Text = metrMetrStr;
             rdbQtyQtProportion.Text = rdbQtyMetrProportion.Text = metrQtyStr;
             lblMetrMetrProportion.Text = lblQtyMetrProportion.Text = metrMetrLbl;

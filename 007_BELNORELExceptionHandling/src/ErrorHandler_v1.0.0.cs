@@ -183,8 +183,8 @@ namespace BELNOREL.ExceptionHandling
         }
 
         /// <summary>
-        /// Flattens every SqlError into the helper text. _class and _subErr are ignored: the report
-        /// always goes under mainDatBase / sqlTransaction.
+        /// Flattens every SqlError into the helper text; the report goes under the caller's _class
+        /// and _subErr.
         /// </summary>
         public static string writeSqlError(classEnum _class, subErrors _subErr, SqlException sqlEx , string _programmerHelperString="", string _query = "", Dictionary<string, string> tags = null)
         {
@@ -200,7 +200,7 @@ namespace BELNOREL.ExceptionHandling
             
             // The same query text is tagged as "sql" only by the caller-info overload; here it
             // appears in the helper text.
-            return ErrorHandler.writeError(classEnum.mainDatBase, subErrors.sqlTransaction, sqlEx, _programmerHelperString + "\r\nError in query: "+ _query+ "\r\nAdditional Info: \r\n" + errors, tags: tags);
+            return ErrorHandler.writeError(_class, _subErr, sqlEx, _programmerHelperString + "\r\nError in query: "+ _query+ "\r\nAdditional Info: \r\n" + errors, tags: tags);
 
         }
 

@@ -196,10 +196,10 @@ namespace mChapyar.utils_class
                     "Procedure: " + sqlEx.Errors[i].Procedure + "\r\n");
             }
 
-            writeError(classEnum.mainDatBase,
-                subErrors.RunNonQuery_SqlException,
+            writeError(_class,
+                _subErr,
                 sqlEx,
-                false,
+                show_messageBox,
                 _programmerHelperString + "\r\nError in query: " + _query + "\r\n" +
                 "Additional Info: \r\n" + sb.ToString());
             return true;

@@ -75,6 +75,7 @@ namespace BELNOREL.ChapyarBT.Utils
             // example "Localization\Persian.dat".
             string path = "Localization\\" + language.ToString() + ".dat";
             LocalizationClass LocPart = new LocalizationClass();
+            StaticLocalizationParts.Clear();
             if (System.IO.File.Exists(path))
             {
 

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT.Utils;
 using BELNOREL.ChapyarForms.FormHelper;
@@ -39,6 +40,19 @@ namespace Chapyar.Tests.Controls
                 Assert.Equal("کد", code.Text);
                 Assert.Equal("تلفن", tel.Text);
             }
+        }
+
+        [Fact]
+        public void MainWindowLoad_WithoutAFileForTheChosenLanguage_DropsTheTranslationsLoadedBefore()
+        {
+            mChapyar.utils_class.LocalizationClass.ConvertFromJSON(@"{ ""LocalizationParts"": [
+                { ""ProgramSegment"": ""frmSample"", ""ControlName"": ""lblName"", ""Translation"": ""Name"" } ] }");
+            Assert.NotEmpty(mChapyar.utils_class.LocalizationClass.StaticLocalizationParts);
+
+            // the main window reads the chosen language's file first as it loads
+            typeof(mChapyar.utils_class.LocalizationClass).GetMethod("UpdateControl", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
+            Assert.Empty(mChapyar.utils_class.LocalizationClass.StaticLocalizationParts);
         }
     }
 }

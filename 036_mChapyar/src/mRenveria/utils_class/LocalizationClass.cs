@@ -80,6 +80,7 @@ namespace mChapyar.utils_class
             LanguageEnum lang = GetLanguageReg();
             var filePath = "Localization\\" + lang.ToString() + ".dat";
             LocalizationClass tmp = new LocalizationClass();
+            StaticLocalizationParts.Clear();
             // خواندن فایل زبان
             if (File.Exists(filePath))
             {

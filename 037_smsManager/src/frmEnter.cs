@@ -85,9 +85,10 @@ namespace smsManager
                         {
                             DBConfig.ShowDialog();
                             // Close cannot run while Load is still executing, so it is queued to
-                            // run after Load returns. The rest of Load still runs first, including
-                            // the updater setup, the version check and showing the login form.
+                            // run after Load returns. Load returns at once, so the rest of it does
+                            // not run.
                             BeginInvoke(new MethodInvoker(Close));
+                            return;
                         }
 
                     }

@@ -894,7 +894,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Prepare command
                 SqlCommand MyCommand = new SqlCommand(sql, con);
                 MyCommand.Parameters.AddWithValue("@id", _id);
-                MyCommand.Parameters.AddWithValue("@cn", value);
+                MyCommand.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 openConnection();
                 int rowsAffected = MyCommand.ExecuteNonQuery();
                 return rowsAffected;

@@ -744,7 +744,7 @@ String q ="UPDATE TempReportConfiguration SET " + columnName + "=@cn WHERE id=@i
 SqlCommand command = new SqlCommand(q, con);
 
 command.Parameters.AddWithValue("@id", _id);
-command.Parameters.AddWithValue("@cn", value);
+command.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 #endregion
 openConnection();
 int count = command.ExecuteNonQuery();

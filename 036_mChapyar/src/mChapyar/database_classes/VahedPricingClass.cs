@@ -296,6 +296,10 @@ namespace mChapyar.database_classes
                 // VahedPricingEnum are accepted, compared without regard to case.
                 if (columnName != "" && (columnName == null || !Enum.GetNames(typeof(VahedPricingEnum)).Any(f => f.ToLower() == columnName.ToLower())))
                     throw new ArgumentException("columnName");
+                if (orderByColumn != "" && !isOrderByColumn(orderByColumn))
+                    throw new ArgumentException("orderByColumn");
+                if (groupByColumn != "" && !isColumnName(groupByColumn))
+                    throw new ArgumentException("groupByColumn");
                 string q = @"SELECT * FROM VahedPricing WHERE 1=1 " + ((columnName != "") ? " AND " + columnName + "=@cn " : "") + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(q, con);
                 // @cn is added only when a filter column was given. Otherwise the query has no
@@ -303,6 +307,7 @@ namespace mChapyar.database_classes
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
                 return sdr;
 
@@ -316,6 +321,20 @@ namespace mChapyar.database_classes
 
 
 
+        }
+
+        private static bool isColumnName(string name)
+        {
+            return name != null && Enum.GetNames(typeof(VahedPricingEnum)).Any(f => f.ToLower() == name.ToLower());
+        }
+
+        private static bool isOrderByColumn(string text)
+        {
+            if (text == null)
+                return false;
+            string[] parts = text.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return parts.Length >= 1 && parts.Length <= 2 && isColumnName(parts[0])
+                && (parts.Length == 1 || parts[1].ToUpper() == "ASC" || parts[1].ToUpper() == "DESC");
         }
 
         /// <summary>

@@ -220,7 +220,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 insertCommand.Parameters.AddWithValue("@ScheduleTimeHour", _ScheduleTimeHour);
                 insertCommand.Parameters.AddWithValue("@ScheduleTimeMinute", _ScheduleTimeMinute);
                 insertCommand.Parameters.AddWithValue("@ScheduleTimeDay", System.Convert.ToInt32(_ScheduleTimeDay));
-                insertCommand.Parameters.AddWithValue("@wrapupXMLConditions", _wrapupXMLConditions);
+                insertCommand.Parameters.AddWithValue("@wrapupXMLConditions", (object)_wrapupXMLConditions ?? DBNull.Value);
                 base.openConnection();
                 object res = insertCommand.ExecuteScalar();
                 // A null result from ExecuteScalar is not DBNull and would reach Convert.ToInt32,
@@ -259,7 +259,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@ScheduleTimeHour", _ScheduleTimeHour);
                 cmd.Parameters.AddWithValue("@ScheduleTimeMinute", _ScheduleTimeMinute);
                 cmd.Parameters.AddWithValue("@ScheduleTimeDay", System.Convert.ToInt32(_ScheduleTimeDay));
-                cmd.Parameters.AddWithValue("@wrapupXMLConditions", _wrapupXMLConditions);
+                cmd.Parameters.AddWithValue("@wrapupXMLConditions", (object)_wrapupXMLConditions ?? DBNull.Value);
                 base.openConnection();
                 int n = cmd.ExecuteNonQuery();
                 num = n;
@@ -292,7 +292,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdTxt = "UPDATE Wrapup SET " + columnName + "=@cn, modifyDate=@modifyDate WHERE id=@id";
                 SqlCommand cmd = new SqlCommand(cmdTxt, this.con);
                 cmd.Parameters.AddWithValue("@id", _id);
-                cmd.Parameters.AddWithValue("@cn", value);
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime("", 30));
                 base.openConnection();
                 int n = cmd.ExecuteNonQuery();

@@ -234,7 +234,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@ScheduleTimeHour", _ScheduleTimeHour);
                 cmd.Parameters.AddWithValue("@ScheduleTimeMinute", _ScheduleTimeMinute);
                 cmd.Parameters.AddWithValue("@ScheduleTimeDay", (int)_ScheduleTimeDay);
-                cmd.Parameters.AddWithValue("@wrapupXMLConditions", _wrapupXMLConditions);
+                cmd.Parameters.AddWithValue("@wrapupXMLConditions", (object)_wrapupXMLConditions ?? DBNull.Value);
 
                 openConnection();
 
@@ -275,7 +275,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@ScheduleTimeHour", _ScheduleTimeHour);
                 cmd.Parameters.AddWithValue("@ScheduleTimeMinute", _ScheduleTimeMinute);
                 cmd.Parameters.AddWithValue("@ScheduleTimeDay", (int)_ScheduleTimeDay);
-                cmd.Parameters.AddWithValue("@wrapupXMLConditions", _wrapupXMLConditions);
+                cmd.Parameters.AddWithValue("@wrapupXMLConditions", (object)_wrapupXMLConditions ?? DBNull.Value);
 
                 openConnection();
 
@@ -308,8 +308,8 @@ namespace mChapyar.database_classes
                 string query = "UPDATE Wrapup SET " + columnName + "=@cn, modifyDate=@modifyDate WHERE id=@id";
                 SqlCommand cmd = new SqlCommand(query, con);
                 cmd.Parameters.AddWithValue("@id", _id);
-                // A null value passed here is not converted to DBNull.
-                cmd.Parameters.AddWithValue("@cn", value);
+                // A null value passed here is converted to DBNull.
+                cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate",dataBaseUtils.get_server_current_dateTime());
                 
                 openConnection();

@@ -209,7 +209,7 @@ namespace BELNOREL.ChapyarBT
                 // text; the checks above limit them to names from HiddenAccountConflictsEnum
                 // before this point. "WHERE 1=1" lets the optional filter always start with " AND
                 // ", whether or not a column was given.
-                string q = "SELECT * FROM HiddenAccountConflicts WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
+                string q = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM HiddenAccountConflicts WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +
                     (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
                     (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
 

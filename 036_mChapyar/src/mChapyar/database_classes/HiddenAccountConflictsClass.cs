@@ -173,7 +173,7 @@ namespace mChapyar.database_classes
             {
                 if (columnName != "" && Enum.GetNames(typeof(HiddenAccountConflictsEnum)).FirstOrDefault(f => f.ToLower() == columnName.ToLower()) == null)
                     throw new ArgumentException("Unknown column name", "columnName");
-                string query = "SELECT * FROM HiddenAccountConflicts WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM HiddenAccountConflicts WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd =new SqlCommand(query,con);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);

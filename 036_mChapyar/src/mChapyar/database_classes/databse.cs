@@ -205,6 +205,10 @@ namespace mChapyar.database_classes
                 // without regard to case. An unknown name returns null without running any query.
                 if (columnName != "" && !Enum.GetNames(typeof(telegramMessageReferenceEnum)).Any(f => f.ToLower() == columnName.ToLower()))
                     return null;
+                if (orderByColumn != "" && !Enum.GetNames(typeof(telegramMessageReferenceEnum)).Any(f => f.ToLower() == orderByColumn.ToLower()))
+                    return null;
+                if (groupByColumn != "" && !Enum.GetNames(typeof(telegramMessageReferenceEnum)).Any(f => f.ToLower() == groupByColumn.ToLower()))
+                    return null;
 
                 // WHERE 1=1 is always true. It exists so the optional "AND column=@cn" filter can
                 // be appended without checking whether a WHERE clause was already started.
@@ -723,6 +727,10 @@ namespace mChapyar.database_classes
             try
             {
                 if (columnName != "" && !Enum.GetNames(typeof(telegramRegisterationEnum)).Any(f => f.ToLower() == columnName.ToLower()))
+                    return null;
+                if (orderByColumn != "" && !Enum.GetNames(typeof(telegramRegisterationEnum)).Any(f => f.ToLower() == orderByColumn.ToLower()))
+                    return null;
+                if (groupByColumn != "" && !Enum.GetNames(typeof(telegramRegisterationEnum)).Any(f => f.ToLower() == groupByColumn.ToLower()))
                     return null;
 
                 string myQuery = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramRegisteration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") +

@@ -226,10 +226,10 @@ namespace BELNOREL.ChapyarBT.BUS
                 if ((orderByColumn != "" && !isColumnList(orderByColumn, true)) || (groupByColumn != "" && !isColumnList(groupByColumn, false))) return null;
 
                 // "WHERE 1=1" lets the optional AND clause be appended without a separate case.
-                // ORDER BY is appended before GROUP BY, so passing both yields SQL that SQL Server
-                // rejects. The error then comes back as null.
-                string sqlCmd = "SELECT * FROM defaultKalaSize WHERE 1=1 " + ((columnName != "") ? " AND " + columnName + "=@cn " : "")
-                 + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
+                // When grouping, only the grouped columns are selected, and GROUP BY comes before
+                // ORDER BY.
+                string sqlCmd = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM defaultKalaSize WHERE 1=1 " + ((columnName != "") ? " AND " + columnName + "=@cn " : "")
+                 + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "") + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand command = GetSqlCommand(sqlCmd, CommandType.Text);
 
                 if (columnName != "") command.Parameters.AddWithValue("@cn", value);
@@ -257,8 +257,8 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 if ((orderByColumn != "" && !isColumnList(orderByColumn, true)) || (groupByColumn != "" && !isColumnList(groupByColumn, false))) return null;
-                string sqlCmd = "SELECT * FROM defaultKalaSize WHERE 1=1 AND kalaID=@ic AND type=@tc " 
-                 + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
+                string sqlCmd = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM defaultKalaSize WHERE 1=1 AND kalaID=@ic AND type=@tc " 
+                 + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "") + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand command = GetSqlCommand(sqlCmd, CommandType.Text);
                 command.Parameters.AddWithValue("@ic", _idValue);
                 // The enum value is passed as the parameter value without an int cast, unlike
@@ -296,7 +296,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                string outputResult = "INSERT INTO defaultKalaSize (" + ((_id != -1) ? "id," : "") + "kalaID,width,height,isCM,qty,entryDate,name,type,refID,refType) VALUES ("+ ((_id != -1) ? _id + "," : "") + "@kalaID,@width,@height,@isCM,@qty,@entryDate,@name,@type,@refID,@refType);";
+                string outputResult = "INSERT INTO defaultKalaSize (" + ((_id != -1) ? "id," : "") + "kalaID,width,height,isCM,qty,entryDate,name,type,refID,refType) VALUES ("+ ((_id != -1) ? _id + "," : "") + "@kalaID,@width,@height,@isCM,@qty,@entryDate,@name,@type,@refID,@refType); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     // The IDENTITY_INSERT wrap is added first, so the trigger wrap ends up
@@ -329,10 +329,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
 
                 openConnection();
-                // The batch has no SELECT of its own, so any scalar comes from what the insert
-                // trigger returns. With no result set, ExecuteScalar gives null rather than
-                // DBNull. Convert.ToInt32(null) then yields 0, not -1, so 0 also means that no id
-                // came back.
+                // The batch ends with SELECT SCOPE_IDENTITY(), so the scalar is the new id.
                 object scalarResult = command.ExecuteScalar();
                 int result = (scalarResult == DBNull.Value ? -1 : Convert.ToInt32(scalarResult));
 

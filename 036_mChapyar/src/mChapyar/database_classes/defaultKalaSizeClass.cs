@@ -168,16 +168,18 @@ namespace mChapyar.database_classes
                 if (groupByColumn != "" && !isColumnList(groupByColumn))
                     return null;
                 // "WHERE 1=1" lets the optional filter always be attached with AND. With every
-                // argument empty, the query returns the whole table.
-                string q = "SELECT * FROM defaultKalaSize WHERE 1=1 "
+                // argument empty, the query returns the whole table. When grouping, only the
+                // grouped columns are selected, and GROUP BY comes before ORDER BY.
+                string q = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM defaultKalaSize WHERE 1=1 "
                 + (columnName != "" ? " AND " + columnName + "=@cn " : "")
-                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "")
-                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
+                + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
+                + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand c = this.GetSqlCommand(q);
                 if (columnName != "")
                     c.Parameters.AddWithValue("@cn", value);
                 // The reader is returned open. The caller reads it and disposes it, since the
                 // connection is not closed here.
+                this.openConnection();
                 SqlDataReader sdr = c.ExecuteReader();
                 return sdr;
             }
@@ -213,7 +215,7 @@ namespace mChapyar.database_classes
             {
                 // When _id is not -1 the id is written into the SQL text itself rather than passed
                 // as a parameter; -1 means the identity column picks the id.
-                string q = "INSERT INTO defaultKalaSize ("+(_id!=-1 ? "id,":"")+"kalaID,width,height,isCM,qty,entryDate,name) VALUES ("+(_id!=-1 ? _id+"," : "")+"@kalaID,@width,@height,@isCM,@qty,@entryDate,@name);";
+                string q = "INSERT INTO defaultKalaSize ("+(_id!=-1 ? "id,":"")+"kalaID,width,height,isCM,qty,entryDate,name) VALUES ("+(_id!=-1 ? _id+"," : "")+"@kalaID,@width,@height,@isCM,@qty,@entryDate,@name); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     // SQL Server rejects an explicit value for an identity column unless

@@ -244,8 +244,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 {
                     // The DISABLE statement must come first in the batch and the ENABLE statement
                     // last, so that only this delete runs without the trigger.
-                    cmdStr = cmdStr.Insert(0, "DISABLE TRIGGER personGroups_delete_syncID ON personGroups;");
-                    cmdStr += ";ENABLE TRIGGER personGroups_delete_syncID ON personGroups;";
+                    cmdStr = cmdStr.Insert(0, "SET XACT_ABORT ON;BEGIN TRAN;DISABLE TRIGGER personGroups_delete_syncID ON personGroups;");
+                    cmdStr += ";ENABLE TRIGGER personGroups_delete_syncID ON personGroups;COMMIT TRAN;SET XACT_ABORT OFF;";
                 }
 
                 SqlCommand cmd = GetSqlCommand(cmdStr, CommandType.Text);

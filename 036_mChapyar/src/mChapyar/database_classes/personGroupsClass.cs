@@ -245,8 +245,8 @@ namespace mChapyar.database_classes
                 string cmdText = "DELETE FROM personGroups WHERE " + personGroupsEnum.personID.ToString() + "=@pID ";
                 if (_disableTrigger)
                 {
-                    cmdText = cmdText.Insert(0, "DISABLE TRIGGER personGroups_delete_syncID ON personGroups;");
-                    cmdText += ";ENABLE TRIGGER personGroups_delete_syncID ON personGroups;";
+                    cmdText = cmdText.Insert(0, "SET XACT_ABORT ON;BEGIN TRAN;DISABLE TRIGGER personGroups_delete_syncID ON personGroups;");
+                    cmdText += ";ENABLE TRIGGER personGroups_delete_syncID ON personGroups;COMMIT TRAN;SET XACT_ABORT OFF;";
                 }
 
                 SqlCommand cmd = GetSqlCommand(cmdText);

@@ -248,8 +248,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The entry date always comes from the server clock, so no caller can set it here;
                 // update takes it as a parameter instead.
                 cmd.Parameters.AddWithValue("@entryDate", BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime()); //hard coding By Technical instructions
-                cmd.Parameters.AddWithValue("@ticketFile", _ticketFile);
-                cmd.Parameters.AddWithValue("@ticketFileName", _ticketFileName);
+                cmd.Parameters.AddWithValue("@ticketFile", (object)_ticketFile ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@ticketFileName", (object)_ticketFileName ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@telegramStatus", _telegramStatus);
                 cmd.Parameters.AddWithValue("@telegramDetailID", _telegramDetailID);
                 openConnection();
@@ -298,8 +298,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@ticketStatus", (int)_ticketStatus);
                 cmd.Parameters.AddWithValue("@ticketText", _ticketText);
                 cmd.Parameters.AddWithValue("@entryDate", _entryDate);
-                cmd.Parameters.AddWithValue("@ticketFile", _ticketFile);
-                cmd.Parameters.AddWithValue("@ticketFileName", _ticketFileName);
+                cmd.Parameters.AddWithValue("@ticketFile", (object)_ticketFile ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@ticketFileName", (object)_ticketFileName ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@telegramStatus", _telegramStatus);
                 cmd.Parameters.AddWithValue("@telegramDetailID", _telegramDetailID);
                 openConnection();

@@ -266,8 +266,8 @@ namespace mChapyar.database_classes
                 // entryDate always comes from the server clock, never from the caller, so every
                 // row gets the database's time regardless of the client clock.
                 insertCommand.Parameters.AddWithValue("@entryDate", dataBaseUtils.get_server_current_dateTime(""));
-                insertCommand.Parameters.AddWithValue("@ticketFile", _ticketFile);
-                insertCommand.Parameters.AddWithValue("@ticketFileName", _ticketFileName);
+                insertCommand.Parameters.AddWithValue("@ticketFile", (object)_ticketFile ?? System.DBNull.Value);
+                insertCommand.Parameters.AddWithValue("@ticketFileName", (object)_ticketFileName ?? System.DBNull.Value);
                 insertCommand.Parameters.AddWithValue("@telegramStatus", _telegramStatus);
                 insertCommand.Parameters.AddWithValue("@telegramDetailID", _telegramDetailID);
 
@@ -321,8 +321,8 @@ namespace mChapyar.database_classes
                 updateCommand.Parameters.AddWithValue("@ticketStatus", (int)_ticketStatus);
                 updateCommand.Parameters.AddWithValue("@ticketText", _ticketText);
                 updateCommand.Parameters.AddWithValue("@entryDate", _entryDate);
-                updateCommand.Parameters.AddWithValue("@ticketFile", _ticketFile);
-                updateCommand.Parameters.AddWithValue("@ticketFileName", _ticketFileName);
+                updateCommand.Parameters.AddWithValue("@ticketFile", (object)_ticketFile ?? System.DBNull.Value);
+                updateCommand.Parameters.AddWithValue("@ticketFileName", (object)_ticketFileName ?? System.DBNull.Value);
                 updateCommand.Parameters.AddWithValue("@telegramStatus", _telegramStatus);
                 updateCommand.Parameters.AddWithValue("@telegramDetailID", _telegramDetailID);
 

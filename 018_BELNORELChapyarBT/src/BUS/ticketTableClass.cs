@@ -268,7 +268,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // "WHERE 1=1" lets the optional "AND column=@cn" be appended without tracking
                 // whether it is the first condition.
-                string query = "SELECT * FROM ticketTable WHERE 1=1 " + 
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM ticketTable WHERE 1=1 " + 
                         (columnName != "" ? " AND " + columnName + "=@cn " : "") +
                         (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") +
                         (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");

@@ -245,7 +245,7 @@ namespace mChapyar.database_classes
                     return null;
                 // "WHERE 1=1" lets the optional column filter always start with " AND ", whether
                 // or not a filter is given.
-                string query = "SELECT * FROM ticketTable WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
+                string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM ticketTable WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand cmd = new SqlCommand(query, con);
                 // @cn is added only when a filter column is given, because the query text only
                 // uses it in that case.
@@ -253,6 +253,7 @@ namespace mChapyar.database_classes
                     cmd.Parameters.AddWithValue("@cn", value);
                 // The reader is returned open. The caller reads it, for example with getList, and
                 // owns it afterwards.
+                openConnection();
                 SqlDataReader sdr = cmd.ExecuteReader();
 
                 return sdr;

@@ -947,6 +947,13 @@ namespace BELNOREL.ChapyarForms
 
         private void btnLoadAllStuff_Click(object sender, EventArgs e)
         {
+            if (cmxStockTakingEnumeration.SelectedInt == -1)
+            {
+                tools.showMessageBox("خطا", "دوره شمارش مشخص نشده است");
+                rcpSearch.Expand();
+                cmxStockTakingEnumeration.Focus();
+                return;
+            }
             try
             {
                 _progress.AddMeToForm(this);

@@ -669,6 +669,13 @@ namespace mChapyar
 
         private async void btnLoadAllStuff_Click(object sender, EventArgs e)
         {
+            if (cmxStockTakingEnumeration.SelectedInt == -1)
+            {
+                tools.showMessageBox("خطا", "دوره شمارش مشخص نشده است");
+                rcpSearch.Expand();
+                cmxStockTakingEnumeration.Focus();
+                return;
+            }
             try
             {
                 progress.AddMeToForm(this);

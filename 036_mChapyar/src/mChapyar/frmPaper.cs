@@ -586,7 +586,8 @@ namespace mChapyar
         {
             using (frmGroups frm = new frmGroups())
             {
-                frm.raste = (rasteEnum)cmxRaste.SelectedValue;
+                if (cmxRaste.SelectedValue != null)
+                    frm.raste = (rasteEnum)cmxRaste.SelectedValue;
                 frm.ShowDialog();
                 if (cmxRaste.SelectedValue != null)
                 {

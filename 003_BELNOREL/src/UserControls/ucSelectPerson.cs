@@ -418,22 +418,28 @@ namespace BELNOREL.UserControls
 
         public void LoadDataSetAsync(int isDelete, int isSeller, int isPartner)
         {
-            // Each call adds another DoWork and RunWorkerCompleted handler to the same worker, so
-            // the next run loads once per handler ever added and StopWaiting runs as many times.
-            bgw.DoWork += (s, e) =>
+            // Each call's handlers are detached when its own load completes, so a run loads once
+            // and StopWaiting runs once.
+            DoWorkEventHandler work = (s, e) =>
             {
                 LoadDataSet(isDelete, isSeller, isPartner, true);
             };
 
-            bgw.RunWorkerCompleted += (s, e) =>
+            RunWorkerCompletedEventHandler done = null;
+            done = (s, e) =>
             {
+                bgw.DoWork -= work;
+                bgw.RunWorkerCompleted -= done;
                 StopWaiting();
+                if (e.Error != null)
+                    tools.showMessageBox("خطا", e.Error.Message, false);
             };
 
-            // A call made while a load is still running starts no new load, but its handlers stay
-            // attached.
+            // A call made while a load is still running starts no new load.
             if (!bgw.IsBusy)
             {
+                bgw.DoWork += work;
+                bgw.RunWorkerCompleted += done;
                 StartWaiting();
                 bgw.RunWorkerAsync();
             }

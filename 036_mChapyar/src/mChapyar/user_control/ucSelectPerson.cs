@@ -224,18 +224,25 @@ namespace mChapyar.user_control
         }
         public void LoadDataSetAsync(int isDelete, int isSeller, int isPartner)
         {
-            bgw.DoWork += (s, e) =>
+            DoWorkEventHandler work = (s, e) =>
             {
                 LoadDataSet(isDelete, isSeller, isPartner, true);
             };
-            bgw.RunWorkerCompleted += (s, e) =>
+            RunWorkerCompletedEventHandler done = null;
+            done = (s, e) =>
             {
+                bgw.DoWork -= work;
+                bgw.RunWorkerCompleted -= done;
                 StopWaiting();
+                if (e.Error != null)
+                    tools.showMessageBox("خطا", e.Error.Message, false);
             };
             // A second request made while a load is running is ignored. The running load's filters
             // stay in effect.
             if (!bgw.IsBusy)
             {
+                bgw.DoWork += work;
+                bgw.RunWorkerCompleted += done;
                 StartWaiting();
                
                 bgw.RunWorkerAsync();

@@ -197,16 +197,20 @@ namespace mChapyar.database_classes
         }
         /// <summary>
         /// Returns an open reader that the caller must consume and dispose. It is not wrapped in a
-        /// finally and leaves the connection state to the caller. An empty columnName means no
+        /// finally and leaves the connection open for the caller. An empty columnName means no
         /// filter.
         /// </summary>
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
         {
             try
             {
-                // Only the filter column is checked against the enum names, ignoring case. A
-                // filter column that is not listed there returns null without querying.
+                // The filter, order and group columns are checked against the enum names, ignoring
+                // case. A column that is not listed there returns null without querying.
                 if (columnName != "" && !Enum.GetNames(typeof(telegramDetailEnum)).Any(f => f.ToLower() == columnName.ToLower()))
+                    return null;
+                if (orderByColumn != "" && !Enum.GetNames(typeof(telegramDetailEnum)).Any(f => f.ToLower() == orderByColumn.ToLower()))
+                    return null;
+                if (groupByColumn != "" && !Enum.GetNames(typeof(telegramDetailEnum)).Any(f => f.ToLower() == groupByColumn.ToLower()))
                     return null;
 
                 // "WHERE 1=1" lets the optional filter be appended with a plain AND. The value is
@@ -216,6 +220,7 @@ namespace mChapyar.database_classes
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
 
+                openConnection();
                 SqlDataReader sdr = command.ExecuteReader();
 
                 return sdr;

@@ -153,8 +153,8 @@ namespace mChapyar.database_classes
             }
         }
         /// <summary>
-        /// Returns an open reader for the caller to read and dispose. Only the filter column name
-        /// is checked against telegramKeyboarsEnum.
+        /// Returns an open reader for the caller to read and dispose. The filter, order and group
+        /// column names are checked against telegramKeyboarsEnum.
         /// </summary>
         public SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
         {
@@ -162,14 +162,19 @@ namespace mChapyar.database_classes
             {
                 if (columnName != "" && !Enum.GetNames(typeof(telegramKeyboarsEnum)).Any(f => f.ToLower() == columnName.ToLower()))
                     return null;
+                if (orderByColumn != "" && !Enum.GetNames(typeof(telegramKeyboarsEnum)).Any(f => f.ToLower() == orderByColumn.ToLower()))
+                    return null;
+                if (groupByColumn != "" && !Enum.GetNames(typeof(telegramKeyboarsEnum)).Any(f => f.ToLower() == groupByColumn.ToLower()))
+                    return null;
 
                 // "WHERE 1=1" allows the optional AND filter. The order and group column names go
-                // into the SQL text as given.
+                // into the SQL text after the name check.
                 string query = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM telegramKeyboars WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand command = new SqlCommand(query, con);
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
 
+                openConnection();
                 SqlDataReader sdr = command.ExecuteReader();
 
                 return sdr;

@@ -271,7 +271,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 string sql = "INSERT INTO telegramLog (botToken,botName,botID,chatID,messageType,SendOrReceive,messageText,messagePicturePath,MessageStatus,entryDate) " +
-                             "VALUES (@botToken,@botName,@botID,@chatID,@messageType,@SendOrReceive,@messageText,@messagePicturePath,@MessageStatus,@entryDate)";
+                             "VALUES (@botToken,@botName,@botID,@chatID,@messageType,@SendOrReceive,@messageText,@messagePicturePath,@MessageStatus,@entryDate); SELECT CAST(SCOPE_IDENTITY() AS INT)";
                 SqlCommand cmd = new SqlCommand(sql, con);
 
                 cmd.Parameters.AddWithValue("@botToken", _botToken);
@@ -288,9 +288,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@entryDate", _entryDate);
                 openConnection();
 
-                // The result is the first column of the first row the INSERT returns. The
-                // statement has no OUTPUT or SELECT, so whatever comes back is not a new id; null
-                // comes back as null, not DBNull.
+                // The result is the new id from SCOPE_IDENTITY; null comes back as null, not
+                // DBNull.
                 var r = cmd.ExecuteScalar();
                 // A DBNull result is reported as -1.
                 int res = r == DBNull.Value ? -1 : Convert.ToInt32(r);

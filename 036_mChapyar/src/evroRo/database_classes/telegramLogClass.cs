@@ -229,7 +229,7 @@ DateTime _entryDate)
             {
                 // messagePictureThumbnail is not set on insert; it is written only through update
                 // or updateColumn.
-                string insertQuery = "INSERT INTO telegramLog (botToken,botName,botID,chatID,messageType,SendOrReceive,messageText,messagePicturePath,MessageStatus,entryDate) VALUES (@botToken,@botName,@botID,@chatID,@messageType,@SendOrReceive,@messageText,@messagePicturePath,@MessageStatus,@entryDate)";
+                string insertQuery = "INSERT INTO telegramLog (botToken,botName,botID,chatID,messageType,SendOrReceive,messageText,messagePicturePath,MessageStatus,entryDate) VALUES (@botToken,@botName,@botID,@chatID,@messageType,@SendOrReceive,@messageText,@messagePicturePath,@MessageStatus,@entryDate); SELECT CAST(SCOPE_IDENTITY() AS INT)";
                 SqlCommand insertCommand = new SqlCommand(insertQuery, con);
                 insertCommand.Parameters.AddWithValue("@botToken", _botToken);
                 insertCommand.Parameters.AddWithValue("@botName", _botName);
@@ -237,19 +237,18 @@ DateTime _entryDate)
                 insertCommand.Parameters.AddWithValue("@chatID", _chatID);
                 insertCommand.Parameters.AddWithValue("@messageType", _messageType);
                 insertCommand.Parameters.AddWithValue("@SendOrReceive", (int)_SendOrReceive);
-                // A null message text is stored as an empty string. The other strings are passed
-                // as they are, and a null one makes SqlClient report the parameter as missing,
-                // which throws.
+                // A null message text is stored as an empty string and a null picture path as
+                // NULL. The other strings are passed as they are, and a null one makes SqlClient
+                // report the parameter as missing, which throws.
                 insertCommand.Parameters.AddWithValue("@messageText", _messageText??"");
                 insertCommand.Parameters.AddWithValue("@messagePicturePath", _messagePicturePath ?? (object)DBNull.Value);
                 insertCommand.Parameters.AddWithValue("@MessageStatus", (int)_MessageStatus);
                 insertCommand.Parameters.AddWithValue("@entryDate", _entryDate);
 
                 openConnection();
-                // ExecuteScalar returns the first column of the first row, and this INSERT has no
-                // SELECT or OUTPUT clause, so the result is not a new id. A null result is not
-                // DBNull, so Convert.ToInt32 turns it into 0; -1 comes only from an explicit
-                // DBNull.
+                // ExecuteScalar returns the first column of the first row, which here is the new
+                // id from SCOPE_IDENTITY. A null result is not DBNull, so Convert.ToInt32 turns it
+                // into 0; -1 comes only from an explicit DBNull.
                 object o = insertCommand.ExecuteScalar();
 
               int  result = (o == DBNull.Value) ? -1 : Convert.ToInt32(o);

@@ -375,13 +375,13 @@ namespace BELNOREL.ChapyarForms
             {
                 btnPrint_Click(null, null);
             }
-            else if (KeyTools.IsControlKey(Keys.E, e))
+            else if (KeyTools.IsControlKey(Keys.E, e) && btnSendEmail.Enabled)
                 btnSendEmail_Click(null, null);
-            else if (KeyTools.IsControlKey(Keys.T, e))
+            else if (KeyTools.IsControlKey(Keys.T, e) && btnsendWithTelegram.Enabled)
                 btnsendWithTelegram_Click(null, null);
-            else if (KeyTools.IsControlKey(Keys.Y, e))
+            else if (KeyTools.IsControlKey(Keys.Y, e) && btnsendWithTelegram.Enabled)
                 btnSendTelegram_AcceptOrNot_Click(null, null);
-            else if (KeyTools.IsControlKey(Keys.U, e))
+            else if (KeyTools.IsControlKey(Keys.U, e) && btnsendWithTelegram.Enabled)
                 btnSendWithTelegramyar_Click(null, null);
             else if (KeyTools.IsKey(Keys.F12, e))
                 btnPrintingConfiguration_Click(null, null);
@@ -712,9 +712,16 @@ namespace BELNOREL.ChapyarForms
         }
         private void btnConvertToPDF_Click(object sender, EventArgs e)
         {
-            string pdfPath = CreatePdf();
-            if (pdfPath != "")
-                Tools.ProcessTools.ProcessTools.OpenProcess(pdfPath);
+            try
+            {
+                string pdfPath = CreatePdf();
+                if (pdfPath != "")
+                    Tools.ProcessTools.ProcessTools.OpenProcess(pdfPath);
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(classEnum.print, subErrors.printing, ex, true);
+            }
         }
 
         private void btnSendTelegram_AcceptOrNot_Click(object sender, EventArgs e)
@@ -729,7 +736,16 @@ namespace BELNOREL.ChapyarForms
             {
                 if (SendToSinglePerson())
                 {
-                    string pdfFile_AfterAccept = CreatePdf(true);
+                    string pdfFile_AfterAccept;
+                    try
+                    {
+                        pdfFile_AfterAccept = CreatePdf(true);
+                    }
+                    catch (Exception ex)
+                    {
+                        ErrorManager.writeError(classEnum.print, subErrors.printing, ex, true);
+                        return;
+                    }
                     if (pdfFile_AfterAccept != "")
                     {
                         BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum telegramKeyboardType = BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.acceptOrNot;
@@ -884,7 +900,16 @@ namespace BELNOREL.ChapyarForms
 
         private void btnSendEmail_Click(object sender, EventArgs e)
         {
-            string path = CreatePdf(true);
+            string path;
+            try
+            {
+                path = CreatePdf(true);
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(classEnum.print, subErrors.printing, ex, true);
+                return;
+            }
             if (path != "")
             {
                 using (frmSendSMS fSMS = new frmSendSMS())

@@ -107,8 +107,8 @@ namespace mChapyar
             if (tempRCCList.Count == 0)
             {
                 tempRCCList = rcc_temp.getList(rcc_temp.SelectByReportIDTemplateID((reportType == reportFilesEnum.factorOrder ? 5 : -1), reportType, (reportType == reportFilesEnum.factorOrder ? ReportColumnsEnum.printPriority.ToString() + " DESC" : "")));
-                myPrintSetting.tempRCCList = tempRCCList;
             }
+            myPrintSetting.tempRCCList = tempRCCList;
             rcc_temp.closeConnection();
 
 
@@ -216,13 +216,13 @@ namespace mChapyar
             {
                 btnPrint_Click(null, null);
             }
-            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.E, e))
+            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.E, e) && btnSendEmail.Enabled)
                 btnSendEmail_Click(null, null);
-            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.T, e))
+            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.T, e) && btnsendWithTelegram.Enabled)
                 btnsendWithTelegram_Click(null, null);
-            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.Y, e))
+            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.Y, e) && btnsendWithTelegram.Enabled)
                 btnSendTelegram_AcceptOrNot_Click(null, null);
-            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.U, e))
+            else if (BELNOREL.Tools.KeyTools.IsControlKey(Keys.U, e) && btnsendWithTelegram.Enabled)
                 btnSendWithTelegramyar_Click(null, null);
             
             else if (BELNOREL.Tools.KeyTools.IsKey(Keys.F12, e))
@@ -524,9 +524,16 @@ namespace mChapyar
 
         private void btnConvertToPDF_Click(object sender, EventArgs e)
         {
-            string fileAddress = CreatePdf();
-            if (fileAddress != "")
-                ProcessTools.OpenProcess(fileAddress);
+            try
+            {
+                string fileAddress = CreatePdf();
+                if (fileAddress != "")
+                    ProcessTools.OpenProcess(fileAddress);
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.frmPrinting, subErrors.CreatePdf, ex, true, "");
+            }
         }
 
 
@@ -541,7 +548,16 @@ namespace mChapyar
             else if (reportType == reportFilesEnum.factorOrder || reportType == reportFilesEnum.factorOrder_new)
             {
 
-                string fileAddress = CreatePdf(true);
+                string fileAddress;
+                try
+                {
+                    fileAddress = CreatePdf(true);
+                }
+                catch (Exception ex)
+                {
+                    errorHandler.writeError(classEnum.frmPrinting, subErrors.CreatePdf, ex, true, "");
+                    return;
+                }
                 if (fileAddress != "")
                 {
 
@@ -628,7 +644,14 @@ namespace mChapyar
 
         private void btnExportExcel_DataOnly_Click(object sender, EventArgs e)
         {
-            ExportExcel(true);
+            try
+            {
+                ExportExcel(true);
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.frmPrinting, subErrors.btnConvertToExcel_Click, ex, true, "");
+            }
         }
 
         /// <summary>
@@ -700,7 +723,16 @@ namespace mChapyar
         }
         private void btnSendEmail_Click(object sender, EventArgs e)
         {
-            string fileAddress = CreatePdf(true);
+            string fileAddress;
+            try
+            {
+                fileAddress = CreatePdf(true);
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.frmPrinting, subErrors.CreatePdf, ex, true, "");
+                return;
+            }
             if (fileAddress != "")
             {
                 using (frmSendSMS frm = new frmSendSMS())
@@ -779,7 +811,7 @@ namespace mChapyar
                             // These report types always get A5 landscape, matching the default
                             // size that frmPrinting_Load sets for receipts, profit and sanad
                             // reports.
-                            case reportFilesEnum.accountReportNoe1:
+                            case reportFilesEnum.printSanad:
                             case reportFilesEnum.payResid:
                             case reportFilesEnum.printProfit:
                                 pdfSize = PageSize.A5;

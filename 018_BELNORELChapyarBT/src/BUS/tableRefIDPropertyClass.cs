@@ -642,7 +642,7 @@ where
             try
             {
                 string q = "INSERT INTO tableRefIDProperty (refID,refType,refString,propertyID,propertyValue,description,price) " +
-                           "VALUES (@refID,@refType,@refString,@propertyID,@propertyValue,@description,@price);";
+                           "VALUES (@refID,@refType,@refString,@propertyID,@propertyValue,@description,@price); SELECT CAST(SCOPE_IDENTITY() AS int);";
                 SqlCommand cmd = new SqlCommand(q, con);
                 cmd.Parameters.AddWithValue("@refID", _refID);
                 cmd.Parameters.AddWithValue("@refType", _refType);

@@ -324,7 +324,7 @@ namespace mChapyar.database_classes
 
                 String sqlQuery = "INSERT INTO tableRefIDProperty " +
                     "(refID,refType,refString,propertyID,propertyValue,description,price) " +
-             "VALUES (@refID,@refType,@refString,@propertyID,@propertyValue,@description,@price);";
+             "VALUES (@refID,@refType,@refString,@propertyID,@propertyValue,@description,@price); SELECT CAST(SCOPE_IDENTITY() AS int);";
 
 
                 SqlCommand cmd = new SqlCommand(sqlQuery, con);
@@ -347,9 +347,8 @@ namespace mChapyar.database_classes
                 this.openConnection();
 
 
-                // The statement has no OUTPUT clause or SELECT, so ExecuteScalar gets no result
-                // set and returns null rather than DBNull. Convert.ToInt32 turns null into 0, so
-                // this returns 0 and not the new id.
+                // The statement ends with a SELECT of SCOPE_IDENTITY, so ExecuteScalar returns
+                // the id of the new row.
                 object ret = cmd.ExecuteScalar();
                 int id = ret == DBNull.Value ? -1 : Convert.ToInt32(ret);
 

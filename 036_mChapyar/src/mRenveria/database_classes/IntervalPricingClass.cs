@@ -304,7 +304,7 @@ namespace mChapyar.database_classes
 
                 // "WHERE 1=1" lets the optional " AND column=@cn" be appended without tracking
                 // whether a WHERE clause already exists.
-                string selectCommand = "SELECT * FROM IntervalPricing WHERE 1=1 " + 
+                string selectCommand = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM IntervalPricing WHERE 1=1 " + 
                     (columnName != "" ? " AND " + columnName + "=@cn " : "") + 
                     (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + 
                     (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
@@ -314,7 +314,7 @@ namespace mChapyar.database_classes
 
                 if (columnName != "") command.Parameters.AddWithValue("@cn", value);
                 
-                
+                openConnection();
                 System.Data.SqlClient.SqlDataReader sdr = command.ExecuteReader();
 
                 return sdr;

@@ -736,16 +736,7 @@ namespace BELNOREL.ChapyarForms
             {
                 if (SendToSinglePerson())
                 {
-                    string pdfFile_AfterAccept;
-                    try
-                    {
-                        pdfFile_AfterAccept = CreatePdf(true);
-                    }
-                    catch (Exception ex)
-                    {
-                        ErrorManager.writeError(classEnum.print, subErrors.printing, ex, true);
-                        return;
-                    }
+                    string pdfFile_AfterAccept = CreatePdfOrShowError(true);
                     if (pdfFile_AfterAccept != "")
                     {
                         BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum telegramKeyboardType = BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.acceptOrNot;
@@ -900,16 +891,7 @@ namespace BELNOREL.ChapyarForms
 
         private void btnSendEmail_Click(object sender, EventArgs e)
         {
-            string path;
-            try
-            {
-                path = CreatePdf(true);
-            }
-            catch (Exception ex)
-            {
-                ErrorManager.writeError(classEnum.print, subErrors.printing, ex, true);
-                return;
-            }
+            string path = CreatePdfOrShowError(true);
             if (path != "")
             {
                 using (frmSendSMS fSMS = new frmSendSMS())
@@ -921,6 +903,23 @@ namespace BELNOREL.ChapyarForms
                     fSMS.personIDs = new List<int>() { oc?.PERSON_ID ?? Orders.FirstOrDefault()?.PERSON_ID ?? _personID };
                     fSMS.ShowDialog();
                 }
+            }
+        }
+
+        /// <summary>
+        /// CreatePdf for the send buttons: a failure is shown to the user and gives the same
+        /// empty string as a cancelled save, so nothing is sent.
+        /// </summary>
+        private string CreatePdfOrShowError(bool AlertSaving = false)
+        {
+            try
+            {
+                return CreatePdf(AlertSaving);
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.writeError(classEnum.print, subErrors.printing, ex, true);
+                return "";
             }
         }
 

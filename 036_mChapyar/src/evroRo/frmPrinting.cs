@@ -548,16 +548,7 @@ namespace mChapyar
             else if (reportType == reportFilesEnum.factorOrder || reportType == reportFilesEnum.factorOrder_new)
             {
 
-                string fileAddress;
-                try
-                {
-                    fileAddress = CreatePdf(true);
-                }
-                catch (Exception ex)
-                {
-                    errorHandler.writeError(classEnum.frmPrinting, subErrors.CreatePdf, ex, true, "");
-                    return;
-                }
+                string fileAddress = CreatePdfOrShowError(true);
                 if (fileAddress != "")
                 {
 
@@ -723,16 +714,7 @@ namespace mChapyar
         }
         private void btnSendEmail_Click(object sender, EventArgs e)
         {
-            string fileAddress;
-            try
-            {
-                fileAddress = CreatePdf(true);
-            }
-            catch (Exception ex)
-            {
-                errorHandler.writeError(classEnum.frmPrinting, subErrors.CreatePdf, ex, true, "");
-                return;
-            }
+            string fileAddress = CreatePdfOrShowError(true);
             if (fileAddress != "")
             {
                 using (frmSendSMS frm = new frmSendSMS())
@@ -744,6 +726,23 @@ namespace mChapyar
                     frm.personIDs = new List<int>() { oc?.PERSON_ID ?? _personID };
                     frm.ShowDialog();
                 }
+            }
+        }
+
+        /// <summary>
+        /// CreatePdf for the send buttons: a failure is shown to the user and gives the same
+        /// empty string as a cancelled save, so nothing is sent.
+        /// </summary>
+        private string CreatePdfOrShowError(bool AlertSaving = false)
+        {
+            try
+            {
+                return CreatePdf(AlertSaving);
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.frmPrinting, subErrors.CreatePdf, ex, true, "");
+                return "";
             }
         }
 

@@ -1234,6 +1234,11 @@ namespace smsManager
             // The strip shows only one status item, so each call replaces the last one. Type 2
             // adds a clickable red button that opens settings, type 1 a red label, and any other
             // type just clears the strip.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => insertError(type, v)));
+                return;
+            }
             radStatusStrip1.Items.Clear();
             if (type == 2)//button
             {

@@ -114,8 +114,15 @@ namespace smsManager
         }
         private void searchAndFill()
         {
-            smcList = search();
-            fillGridView(smcList);
+            try
+            {
+                smcList = search();
+                fillGridView(smcList);
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.p_frmMain, subErrors.pr_fillGridView, ex);
+            }
         }
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -253,16 +260,16 @@ namespace smsManager
                     // A credit of -1 means no value could be read, and it is shown as "---".
                     if (credit == -1)
                     {
-                        lblCredit.Text = "---";
+                        this.Invoke((MethodInvoker)(() => lblCredit.Text = "---"));
                     }
                     else
                     {
-                        lblCredit.Text = Math.Round(credit,2) + " عدد";
+                        this.Invoke((MethodInvoker)(() => lblCredit.Text = Math.Round(credit,2) + " عدد"));
                         // The low-credit prompt appears at most once per run, the first time
                         // credit drops below 100.
                         if (credit < 100 && !showLowChargeAlert)
                         {
-                            if (tools.showMessageBox("سوال", "اعتبار پیامک شما در حال اتمام است، تعداد پیامک باقی‌مانده: " + credit.ToString() + " آیا مایل به شارژ مجدد هستید؟") == DialogResult.Yes)
+                            if ((DialogResult)this.Invoke(new Func<DialogResult>(() => tools.showMessageBox("سوال", "اعتبار پیامک شما در حال اتمام است، تعداد پیامک باقی‌مانده: " + credit.ToString() + " آیا مایل به شارژ مجدد هستید؟"))) == DialogResult.Yes)
                             {
                                 System.Diagnostics.Process.Start("http://sms.provider.example");
                             }
@@ -279,8 +286,11 @@ namespace smsManager
                 DateTime now2400 = tools.get24Time(dataBaseUtils.get_server_current_dateTime()).Value;
                 kosheSendQty = smcTemp.get_count(smsTypeEnum.Send, smsStatusEnum.send_suc, now1200, now2400);
                 kosheReceiveQty = smcTemp.get_count(smsTypeEnum.Receive, smsStatusEnum.received, now1200, now2400);
-                lblReceivedSMSQty.Text = kosheReceiveQty.ToString();
-                lblSentSMSQty.Text = kosheSendQty.ToString();
+                this.Invoke((MethodInvoker)(() =>
+                {
+                    lblReceivedSMSQty.Text = kosheReceiveQty.ToString();
+                    lblSentSMSQty.Text = kosheSendQty.ToString();
+                }));
 
 
             }
@@ -475,6 +485,11 @@ namespace smsManager
         /// </summary>
         private void insertError(int type, string v)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(() => insertError(type, v)));
+                return;
+            }
             radStatusStrip2.Items.Clear();
 
             if (type == 2)

@@ -36,6 +36,7 @@ namespace smsManager
             InterevalTimer.Interval = Convert.ToInt32(TimeSpan.FromSeconds(15).TotalMilliseconds);
             InterevalTimer.Tick += Timer_Tick;
             InterevalTimer.Start();
+            IsRunning = true;
         }
         private async void Timer_Tick(object sender, EventArgs e)
         {

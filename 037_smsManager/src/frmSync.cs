@@ -411,6 +411,14 @@ namespace smsManager
         /// </summary>
         private void Sc_progressNumberChanged(object sender, string oldString, string newString)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    Sc_progressNumberChanged(sender, oldString, newString);
+                }));
+                return;
+            }
             try
             {
                 if (!inResetMode && !wyncWorker_inResetMode)

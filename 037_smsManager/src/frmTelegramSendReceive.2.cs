@@ -589,6 +589,7 @@ namespace smsManager
         {
             string exMessage = "";
             bool hasError = false;
+            bool isDone = false;
             try
             {
                 if (telegram.InitTelegramyarAsync() == null)
@@ -631,6 +632,7 @@ namespace smsManager
 
                 req.updateColumn(req.ID, TelegramRequestsEnum.TELEGRAM_REQUEST_STATUS.ToString(), (int)TelegramRequestStatusEnum.SEND);
                 req.updateColumn(req.ID, TelegramRequestsEnum.DONE_DATE.ToString(), dataBaseUtils.get_server_current_dateTime(""));
+                isDone = true;
             }
             catch (Exception ex)
             {
@@ -650,10 +652,10 @@ namespace smsManager
             }
             finally
             {
-                // Runs on success, failure and early return alike. For droob_log requests, a
-                // timestamped result line is appended to the wrap-up log, including the error text
-                // on failure.
-                if (req.REF_TYPE == refTypeEnum.droob_log)
+                // Runs on success, failure and early return alike. For droob_log requests that
+                // were sent or failed, a timestamped result line is appended to the wrap-up log,
+                // including the error text on failure.
+                if (req.REF_TYPE == refTypeEnum.droob_log && (hasError || isDone))
                 {
                     DateTime dateNow = dataBaseUtils.get_server_current_dateTime("");
                     WrapupLogClass log = new WrapupLogClass();
@@ -773,7 +775,8 @@ namespace smsManager
                     e.CellElement.Text = tools.miladiToShamsiString((DateTime)e.CellElement.Value);
                     break;
                 case "doneDate":
-                    e.CellElement.Text = tools.miladiToShamsiString((DateTime)e.CellElement.Value);
+                    if (e.CellElement.Value is DateTime)
+                        e.CellElement.Text = tools.miladiToShamsiString((DateTime)e.CellElement.Value);
                     break;
                 case "telegramRequestType":
                     e.CellElement.Text = trtem.getName((TelegramRequestTypeEnum)e.CellElement.Value, trTypeList);

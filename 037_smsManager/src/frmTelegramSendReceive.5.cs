@@ -173,12 +173,19 @@ namespace smsManager
                                         telegram.Client.Dispose();
                                         telegram.Client = null;
                                     }
-                                    if (telegram.InitTelegramyarAsync() == null)
+                                    try
+                                    {
+                                        if (telegram.InitTelegramyarAsync() == null)
+                                            resultMessage = "ارتباط با تلگرامیار برقرار نشد";
+                                        else if (!telegram.IsTelegramyarConnected())
+                                            resultMessage = "ارتباط با تلگرامیار برقرار نشد";
+                                        else if (!telegram.Client.IsUserAuthorized())
+                                            resultMessage = "هنوز در سامانه تلگرامیار عضو نشده‌اید";
+                                    }
+                                    catch (Exception)
+                                    {
                                         resultMessage = "ارتباط با تلگرامیار برقرار نشد";
-                                    else if (!telegram.IsTelegramyarConnected())
-                                        resultMessage = "ارتباط با تلگرامیار برقرار نشد";
-                                    else if (!telegram.Client.IsUserAuthorized())
-                                        resultMessage = "هنوز در سامانه تلگرامیار عضو نشده‌اید";
+                                    }
                                 }
                                 else
                                     System.Threading.Thread.Sleep(TimeSpan.FromSeconds(rndRobot.Next(20, 50)));

@@ -151,8 +151,15 @@ namespace smsManager
         private async void BotOnMessageEditted(object sender, MessageEventArgs e)
         {
             var message = e.Message;
-            await telegram.Bot.SendTextMessageAsync(message.Chat.Id, "ربات به پیام‌های ویرایشی نمی‌تواند واکنش مناسب نشان دهد. لطفا از ویرایش استفاده نکنید", false, false, message.MessageId,
-                new ReplyKeyboardHide());
+            try
+            {
+                await telegram.Bot.SendTextMessageAsync(message.Chat.Id, "ربات به پیام‌های ویرایشی نمی‌تواند واکنش مناسب نشان دهد. لطفا از ویرایش استفاده نکنید", false, false, message.MessageId,
+                    new ReplyKeyboardHide());
+            }
+            catch (Exception ex)
+            {
+                errorHandler.writeError(classEnum.telegram, subErrors.FindingReceivedMessage, ex);
+            }
         }
         public void ClearBot()
         {

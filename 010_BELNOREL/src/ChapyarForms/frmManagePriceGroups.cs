@@ -170,7 +170,6 @@ new SortDescriptor { PropertyName = "groupName" });
                 cmxKalaOrService.SelectedIndex = kalaOrServices - 1;
             }
             search();
-            accessGroupUtils.setColumnVisible(-1, this.Name, dgvPriceGroup, mainDataBase.GlobalUserID);
             // A concluded form is view only. Rows cannot be edited, so CellEndEdit never writes.
             if (IsConcluded)
             {

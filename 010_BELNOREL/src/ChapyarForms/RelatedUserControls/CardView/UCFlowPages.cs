@@ -279,8 +279,6 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
                         // before new lists are added. Adding a duplicate flow Id would otherwise
                         // throw.
                         ClearAllTabPage();
-                        if (flowTab == null)
-                            initFlowTab();
                         //شماره رکورد بعد از رکورد جاری جستجو شده است
                         SetLastAuditID();
                         foreach (var tuple in callback)

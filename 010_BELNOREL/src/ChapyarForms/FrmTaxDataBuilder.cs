@@ -93,17 +93,7 @@ namespace BELNOREL.ChapyarForms
             this.btnManualBaseTaxId.Click += new System.EventHandler(this.BtnManualBaseTaxId_Click);
             this.btnEnableOrderDateEdit.Click += new System.EventHandler(this.BtnEnableOrderDateEdit_Click);
             TaxCollectorBus.GetInstance().AmountChanged += new System.EventHandler(this.FrmTaxDataBuilder_AmountChanged);
-            this.VisibleChanged += new System.EventHandler(this.FrmTaxDataBuilder_VisibleChanged);
-        }
-
-        /// <summary>
-        /// Listens to the shared bus only while the dialog is shown.
-        /// </summary>
-        private void FrmTaxDataBuilder_VisibleChanged(object sender, EventArgs e)
-        {
-            TaxCollectorBus.GetInstance().AmountChanged -= new System.EventHandler(this.FrmTaxDataBuilder_AmountChanged);
-            if (this.Visible)
-                TaxCollectorBus.GetInstance().AmountChanged += new System.EventHandler(this.FrmTaxDataBuilder_AmountChanged);
+            
         }
 
         /// <summary>

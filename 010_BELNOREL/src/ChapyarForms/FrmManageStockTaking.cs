@@ -322,26 +322,26 @@ namespace BELNOREL.ChapyarForms
                 {
                     if (countColumn)
                     {
-                        // CellToDecimal reads a DBNull cell as zero. Such a cell is never
-                        // negative and is skipped as already zero.
+                        // Through GetNull, Convert.ToDecimal reads a DBNull cell as zero. Such a cell is
+                        // never negative and is skipped as already zero.
                         if (!justNegative ||
                             (justNegative &&
-                             CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName].Value) <
+                             Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName].Value.GetNull()) <
                              decimal.Zero))
                         {
-                            if (CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName]
-                                .Value) != decimal.Zero)
+                            if (Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName]
+                                .Value.GetNull()) != decimal.Zero)
                                 r.Cells[inventoryDataSet.StockTaking.countedQtyColumn.ColumnName].Value = 0;
                         }
 
                         if (!justNegative ||
                             (justNegative &&
-                             CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
-                                 .Value) <
+                             Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
+                                 .Value.GetNull()) <
                              decimal.Zero))
                         {
-                            if (CellToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
-                                .Value) != decimal.Zero)
+                            if (Convert.ToDecimal(r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName]
+                                .Value.GetNull()) != decimal.Zero)
                                 r.Cells[inventoryDataSet.StockTaking.countedMetrajColumn.ColumnName].Value = 0;
                         }
                     }
@@ -372,11 +372,6 @@ namespace BELNOREL.ChapyarForms
             {
                 _progress.RemoveMeFromForm(this);
             }
-        }
-
-        private static decimal CellToDecimal(object value)
-        {
-            return value == DBNull.Value ? decimal.Zero : Convert.ToDecimal(value);
         }
 
         private void DisplaySuccessNotification()

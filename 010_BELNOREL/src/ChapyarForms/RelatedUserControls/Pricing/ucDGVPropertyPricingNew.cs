@@ -184,14 +184,8 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 var lstDistinct = lst.Select(p => new RefData(p.REF_ID, p.REF_NAME)).Distinct(new RefData.RefComparer()).ToList();
                 foreach (var item in lstDistinct)
                 {
-                    if (!AddRecord(item.ID, item.Name)) continue;
-                    var row = dic_rows[item.ID];
-                    foreach (var rangeItem in PropertyValuesForPricing)
-                    {
-                        var val = lst.FirstOrDefault(p => p.REF_ID == item.ID && GetStringFromByteArry(p.PROPERTY_VALUE) == GetStringFromByteArry(rangeItem.ID));
-                        if (val != null)
-                            row.Cells[rangeItem.GetColumnName()].Value = GetValue(val);
-                    }
+                    if (AddRecord(item.ID, item.Name))
+                        FillRow(item.ID);
                 }
             }
         }
@@ -251,20 +245,26 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
         void FillData()
         {
             foreach (var item in lstRef)
+                FillRow(item.ID);
+        }
+
+        /// <summary>
+        /// Fills one ref ID's row from ListOfCurrentPropertyPricing.
+        /// </summary>
+        void FillRow(int refID)
+        {
+            var lstValues = ListOfCurrentPropertyPricing.Where(p => p.REF_ID == refID);
+            // Every ID in lstRef must also have a row in dic_rows, or this indexer throws.
+            // AddRecord and the row delete keep the two in step.
+            var row = dic_rows[refID];
+            foreach (var rangeItem in PropertyValuesForPricing)
             {
-                var lstValues = ListOfCurrentPropertyPricing.Where(p => p.REF_ID == item.ID);
-                // Every ID in lstRef must also have a row in dic_rows, or this indexer throws.
-                // AddRecord and the row delete keep the two in step.
-                var row = dic_rows[item.ID];
-                foreach (var rangeItem in PropertyValuesForPricing)
-                {
-                    // Values are matched on their decoded string, not by array reference, because
-                    // the ID arrays come from different sources (list IDs, stored PROPERTY_VALUE,
-                    // ucProperty1).
-                    var val = lstValues.FirstOrDefault(p =>  GetStringFromByteArry(p.PROPERTY_VALUE) == GetStringFromByteArry(rangeItem.ID));
-                    if (val != null)
-                        row.Cells[rangeItem.GetColumnName()].Value = GetValue(val);
-                }
+                // Values are matched on their decoded string, not by array reference, because
+                // the ID arrays come from different sources (list IDs, stored PROPERTY_VALUE,
+                // ucProperty1).
+                var val = lstValues.FirstOrDefault(p =>  GetStringFromByteArry(p.PROPERTY_VALUE) == GetStringFromByteArry(rangeItem.ID));
+                if (val != null)
+                    row.Cells[rangeItem.GetColumnName()].Value = GetValue(val);
             }
         }
 

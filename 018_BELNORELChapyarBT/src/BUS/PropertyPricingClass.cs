@@ -469,8 +469,8 @@ namespace BELNOREL.ChapyarBT.BUS
 #region INSERT
         /// <summary>
         /// Inserts one rule. With _disableTrigger set, the batch switches the insert sync trigger
-        /// off before the INSERT and back on after it. If the INSERT fails, the batch stops before
-        /// ENABLE, so the trigger stays disabled.
+        /// off before the INSERT and back on after it, in one transaction with XACT_ABORT on, so a
+        /// failed INSERT rolls the DISABLE back too.
         /// </summary>
         public int insert(int _priceGroupID, int _refID, int _refType, int _groupID, int _propertyID, byte[] _propertyValue, int _addOrDecrease, decimal _buyPrice, decimal _buyPercent, decimal _sellPrice, decimal _sellPercent, bool _isZarib, bool _disableTrigger = false)
         {

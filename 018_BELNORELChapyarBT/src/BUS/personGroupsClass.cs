@@ -231,8 +231,8 @@ namespace BELNOREL.ChapyarBT.BUS
         }
         /// <summary>
         /// With _disableTrigger true, the sync trigger is switched off for this delete only and
-        /// switched on again in the same batch. If the delete fails, the ENABLE statement after it
-        /// may not run. True means at least one row was removed; errors are logged and rethrown.
+        /// switched on again in the same transaction; with XACT_ABORT on, a failed delete rolls the
+        /// DISABLE back too. True means at least one row was removed; errors are logged and rethrown.
         /// </summary>
         public bool deleteByPersonID(int _personID, bool _disableTrigger=false)
         {

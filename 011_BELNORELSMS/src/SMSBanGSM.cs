@@ -11,13 +11,12 @@ using System.Windows.Forms;
 namespace BELNOREL.SMS
 {
     /// <summary>
-    /// Talks to a USB GSM modem through an ActiveX control; nearly every call builds a fresh
+    /// Talks to a USB GSM modem through an ActiveX control; every call builds a fresh
     /// control, parents it to the form and selects device 1, so a form must be set before use.
     /// </summary>
     public class SMSBanGSM : GSMBasedSMS
     {
         Form frm;
-        AxMS_SMS_BAN mssms;
         private const string tryToConnect = "برای اتصال مجدد تلاش کنید \r\n";
 
         /// <summary>
@@ -36,18 +35,13 @@ namespace BELNOREL.SMS
         }
 
         /// <summary>
-        /// This constructor sets no form and no shared control, so the helpers that need them fail
-        /// until Frm is assigned.
+        /// This constructor sets no form, so the helpers that need it fail until Frm is assigned.
         /// </summary>
         public SMSBanGSM(string port) : base(port) { }
 
         public SMSBanGSM(Form frm) : base(string.Empty)
         {
             Frm = frm;
-            mssms = new AxMS_SMS_BAN();
-            // The control must be created and parented before any device call is made on it.
-            mssms.CreateControl();
-            mssms.Parent = Frm;
         }
 
         public override void Dispose()
@@ -79,7 +73,6 @@ namespace BELNOREL.SMS
             int retry = 0;
             Boolean flags = false;
             MessageStatus stat = new MessageStatus();
-            // A local control is used here, hiding the one made in the constructor.
             AxMS_SMS_BAN mssms = new AxMS_SMS_BAN();
             try
             {

@@ -78,7 +78,7 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public static GridViewDataColumn GetColumn(IObjectProperty ObjectProperty)
         {
-            RadObject tmpCol = new RadObject();
+            RadObject tmpCol;
             ObjectTypeEnum Type = ObjectProperty.OBJECT_TYPE;
             if (Type == ObjectTypeEnum.Set)
                 Type = ObjectProperty.SetType;

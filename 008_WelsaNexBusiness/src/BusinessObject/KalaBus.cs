@@ -66,7 +66,6 @@ namespace WelsaNex.Business.BusinessObject
         {
             _progressTracker = provider;
             _cancellationToken = cancellationToken;
-            _progress = new ProgressBarVO();
         }
 
         public KalaBus(IObservable<ProgressBarVO> provider, CancellationToken cancellationToken,

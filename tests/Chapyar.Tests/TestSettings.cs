@@ -26,4 +26,25 @@ namespace Chapyar.Tests
                     toolsSpace.tools.setRegistery(key, "", "PHAB");
         }
     }
+
+    /// <summary>
+    /// Points dataBaseInfo, while it is in use, at a closed port on this machine, so a data job
+    /// fails at once at its SqlClient call.
+    /// </summary>
+    public sealed class UnreachableDatabase : System.IDisposable
+    {
+        public UnreachableDatabase()
+        {
+            BELNOREL.ChapyarBT.dataBaseInfo.MsSqlDataSource_Test = "127.0.0.1,1";
+            BELNOREL.ChapyarBT.dataBaseInfo.MsSqlUserName_Test = BELNOREL.ChapyarBT.dataBaseInfo.MsSqlPassword_Test = BELNOREL.ChapyarBT.dataBaseInfo.MsSqlCatalog_Test = "x";
+            BELNOREL.ChapyarBT.dataBaseInfo.RunInTestMode = true;
+            BELNOREL.ChapyarBT.dataBaseInfo.ResetConnectionString();
+        }
+
+        public void Dispose()
+        {
+            BELNOREL.ChapyarBT.dataBaseInfo.RunInTestMode = false;
+            BELNOREL.ChapyarBT.dataBaseInfo.ResetConnectionString();
+        }
+    }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using ChapyarHelper.ChapyarSystem.Enums;
 using Telerik.WinControls.UI;
@@ -24,20 +23,11 @@ namespace Chapyar.Tests.Goods
         [Fact]
         public void ClearingAnItemsProperties_WhenTheDatabaseFails_ReportsTheFailure()
         {
-            dataBaseInfo.MsSqlDataSource_Test = "127.0.0.1,1"; // a closed port on this machine
-            dataBaseInfo.MsSqlUserName_Test = dataBaseInfo.MsSqlPassword_Test = dataBaseInfo.MsSqlCatalog_Test = "x";
-            dataBaseInfo.RunInTestMode = true;
-            dataBaseInfo.ResetConnectionString();
-            try
+            using (new UnreachableDatabase())
             {
                 // An empty list deletes every property of the item; the failed delete must not
                 // be taken for a saved, empty set.
                 Assert.ThrowsAny<Exception>(() => new tableRefIDPropertyClass().insertValues(new List<PropertyTuple>(), refTypeEnum.orderItems, 1));
-            }
-            finally
-            {
-                dataBaseInfo.RunInTestMode = false;
-                dataBaseInfo.ResetConnectionString();
             }
         }
     }

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarForms;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 using BELNOREL.UserControls;
@@ -14,10 +13,6 @@ namespace Chapyar.Tests.Sanad
         [Fact]
         public void StockRemain_OpensTheQuickWarehouseDocument_OfItsStoreAndPerson()
         {
-            dataBaseInfo.MsSqlDataSource_Test = "127.0.0.1,1"; // a closed port on this machine
-            dataBaseInfo.MsSqlUserName_Test = dataBaseInfo.MsSqlPassword_Test = dataBaseInfo.MsSqlCatalog_Test = "x";
-            dataBaseInfo.RunInTestMode = true;
-            dataBaseInfo.ResetConnectionString();
             frmQuickSanadAnbar shown = null;
             int storeId = 0, personId = 0, ticks = 0;
             var timer = new Timer { Interval = 50 };
@@ -39,17 +34,12 @@ namespace Chapyar.Tests.Sanad
                     if (f != shown || open.Count == 1 || ++ticks > 1200)
                         f.Close();
             };
-            try
+            using (new UnreachableDatabase())
+            using (timer)
             {
                 MyRadForm.InitializeDependencyOfUserControls();
                 timer.Start();
                 ucKalaStoreRemain.CallQuickSanadAnbar(3, 9);
-            }
-            finally
-            {
-                timer.Dispose();
-                dataBaseInfo.RunInTestMode = false;
-                dataBaseInfo.ResetConnectionString();
             }
 
             Assert.NotNull(shown);

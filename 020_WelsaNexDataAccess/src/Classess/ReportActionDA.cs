@@ -24,14 +24,15 @@ namespace WelsaNex.DataAccess.Classess
             }
         }
         /// <summary>
-        /// Inserts the rows one by one and returns, as object, how many were inserted.
+        /// Inserts the rows through DapperExtensions' sequence insert and returns, as object, how
+        /// many were inserted.
         /// </summary>
         public object InsertRange(IEnumerable<ReportActionVO> vo)
         {
             using (this.DisposableConnection)
             {
-                object tmpID = vo.Select(x => (object)this.DisposableConnection.Insert(x)).ToList().Count;
-                return tmpID;
+                this.DisposableConnection.Insert<ReportActionVO>(vo);
+                return vo.Count();
             }
         }
 

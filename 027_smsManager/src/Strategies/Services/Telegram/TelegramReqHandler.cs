@@ -47,25 +47,21 @@ namespace smsManager.Strategies.Services.Telegram
                         GlobalLogHelper.AddLog(string.Concat("chatId '", psm.ChatIDs, "' does not consist of an optional sign followed by a sequence of digits (0 through 9). chatId will update to 0"),
                             DateTime.MinValue, VerbosityLevelEnum.DontCare);
                         psm.updateColumnRelateToColumn(PersonSMSMobilesEnum.ChatIDs.ToString(), "ID", "0", psm.ID);
-                        result = false;
                     }
                 }
-                // Import is tried for numbers absent from PersonSMSMobiles and for known
-                // numbers without a usable chat id.
-                if (!result || string.IsNullOrEmpty(psm.ChatIDs) || psm.ChatIDs == "0")
+                // Every number that gets here is imported: one absent from PersonSMSMobiles, and a
+                // known one without a usable chat id.
+                var id = await driver.AddContactAsync(request.FIRST_NAME, request.LAST_NAME, request.MOBILE);
+                // Marks the request F here and returns false with the send time stamped,
+                // because the driver returns 0 when the import failed.
+                if (id == 0)
                 {
-                    var id = await driver.AddContactAsync(request.FIRST_NAME, request.LAST_NAME, request.MOBILE);
-                    // Marks the request F here and returns false with the send time stamped,
-                    // because the driver returns 0 when the import failed.
-                    if (id == 0)
-                    {
-                        request.updateColumn(request.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.F);
-                        request.updateColumn(request.ID, TelegramRequestsEnum.errorText.ToString(), "ارسال پیام به این شماره مقدور نمی‌باشد. احتمالا عضو تلگرام نیست");
-                        request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
-                        return false;
-                    }
-                    request.MOBILE = id.ToString();
+                    request.updateColumn(request.ID, TelegramRequestsEnum.telegramRequestStatus.ToString(), (int)TelegramRequestStatusEnum.F);
+                    request.updateColumn(request.ID, TelegramRequestsEnum.errorText.ToString(), "ارسال پیام به این شماره مقدور نمی‌باشد. احتمالا عضو تلگرام نیست");
+                    request.updateColumn(request.ID, TelegramRequestsEnum.doneDate.ToString(), dataBaseUtils.get_server_current_dateTime());
+                    return false;
                 }
+                request.MOBILE = id.ToString();
                 return true;
             }
         }

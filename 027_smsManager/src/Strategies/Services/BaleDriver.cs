@@ -331,6 +331,7 @@ namespace smsManager.Strategies.Services
         public override async Task AddContactAsync(string firstName, string lastName, string mobile)
         {
             var phone = NormalizePhone(mobile);
+            await OpenContactsAsync();
             await TapAsync(page.Locator("[data-sentry-component='ContactsMenuFC'] svg[aria-label='AddUser-icon']:visible"));
             var modal = page.Locator(".ReactModal__Overlay:visible").Last;
             // Local 10-digit part, as on the login screen.
@@ -461,7 +462,6 @@ namespace smsManager.Strategies.Services
             if (await SelectMatchingContactAsync(name, phone))
                 return;
             Log("No verified contact; adding it.");
-            await OpenContactsAsync();
             await AddContactAsync(firstName, lastName, phone);
             // Verifies again after adding, so a message goes only to a chat whose number matched.
             if (!await SelectMatchingContactAsync(name, phone))

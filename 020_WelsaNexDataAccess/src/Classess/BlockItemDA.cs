@@ -187,11 +187,11 @@ namespace WelsaNex.DataAccess.Classess
                 string sql = @"
 select 
         [BlockItems].id, [BlockItems].blockGroupId, [BlockItems].blockId, [BlockItems].refType, [BlockItems].refId, [BlockItems].isActive, [BlockItems].isDelete, 
-    [BlockItems].title, [BlockItems].image_path, [BlockItems].imageByte, [BlockItems].linkAddress, [BlockItems].description, [BlockItems].priority, 
     case 
         when reftype = 8 then kala.name 
         else title 
-    end as title 
+    end as title , 
+    [BlockItems].image_path, [BlockItems].imageByte, [BlockItems].linkAddress, [BlockItems].description, [BlockItems].priority  
     from [dbo].[BlockItems] 
     left join kala on kala.id = refid and reftype = 8   
     where  

@@ -84,10 +84,10 @@ namespace BELNOREL.Tools
 				Regex rgx = new Regex("\"([^\"]*)\"");
 				var exePath = rgx.Match(retValue).Value;
 				if (exePath.Length < 2)
-					return retValue;
+					return retValue.Trim().Split(' ')[0];
 
 				// Takes the first quoted segment of the open command and strips the quotes; an
-				// unquoted command is returned as stored.
+				// unquoted command gives its first word.
 				return exePath.Substring(1, exePath.Length - 2);
 			}
 			else

@@ -393,7 +393,7 @@ namespace BELNOREL.Tools.ProcessTools
             catch (Win32Exception ex)
             {
                 GlobalLogHelper.AddLog(
-                    "RunChapyarUpdater: Win32Exception occurred, deleting bad updater copy if present.",
+                    "RunChapyarUpdater: Win32Exception occurred.",
                     default(DateTime),
                     VerbosityLevelEnum.FATAL);
 

@@ -54,9 +54,6 @@ namespace mChapyar
                 // For example, 3 (paper) selects index 2.
                 if (kalaOrServices != -1) { cmxKalaOrService.SelectedIndex = kalaOrServices - 1; }
                 search();
-                // This runs after search so column visibility from access rights wins over the
-                // visibility set in search.
-                accessGroupUtils.setColumnVisible(-1, this.Name, dgvPriceGroup, Properties.Settings.Default.userID);
             }
         }
 
@@ -202,6 +199,8 @@ namespace mChapyar
                 ucSelectRasteGroup1.SelectedRaste, ucSelectRasteGroup1.SelectedRaste == -1,
                 ucSelectRasteGroup1.SelectedGroup, ucSelectRasteGroup1.SelectedGroup == -1,
                 tools.replaceACharWithPercent(txtName.Text, true, '*'), txtName.Text == "");
+            // This runs last so column visibility from access rights wins over the visibility
+            // set above.
             accessGroupUtils.setColumnVisible(-1, this.Name, dgvPriceGroup, Properties.Settings.Default.userID);
         }
 

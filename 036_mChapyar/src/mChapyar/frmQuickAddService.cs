@@ -239,12 +239,6 @@ namespace mChapyar
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Restore the snapshot for either ref type, dropping rows added and bringing back rows
-            // removed in this session.
-            if (_refType == refTypeEnum.orderItems)
-                thisOIC.ORDER_ITEM_SERVICES = serviceList;
-            else
-                _order_cart.ORDER_SERVICES = serviceList;
             submitted = false;
             this.Close();
         }
@@ -685,6 +679,8 @@ namespace mChapyar
         }
         private void frmQuickAddService_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // Unless submitted, the snapshot is restored for either ref type, dropping rows added
+            // and bringing back rows removed in this session.
             if (!submitted)
             {
                 if (_refType == refTypeEnum.orderItems)

@@ -89,8 +89,8 @@ namespace mChapyar
 
             #region Load Parts
             // The copy taken here, before new phrases are merged in, is what Cancel later
-            // restores; parts edited in the grid are the same objects, so their edited text is not
-            // rolled back by this copy.
+            // restores; the grid edits separate copies made below, so this copy keeps the text
+            // as read.
             _unChangedParts = _localization.LocalizationParts.ToList();
 
             //add parts that are not in the file yet

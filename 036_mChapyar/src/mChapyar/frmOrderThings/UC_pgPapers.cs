@@ -133,33 +133,27 @@ namespace mChapyar.frmOrderThings
         {
             List<RectangleF> pageLayout = GetFormInsidePaper(tempOIC);
             int numberOfRectsInPaper = pageLayout.Count;
-            // When no form fits on the selected paper, the label, the waste base and the unit
-            // quantities are cleared to zero.
+            // When no form fits on the selected paper, the count stays zero, so the label, the
+            // waste base and the unit quantities are cleared to zero.
+            decimal paperCount = 0m;
             if (numberOfRectsInPaper > 0)
             {
                 // FormTiraj is divided by the number of forms that fit on one sheet; the result is
                 // rounded up on the next line so a part-filled sheet still counts as a whole
                 // sheet. Example: 1000 forms at 3 per sheet gives 333.33, shown as 334 sheets.
-                decimal paperCount = tempOIC.OrderItemOffsetParameter.FormTiraj / numberOfRectsInPaper;
+                paperCount = tempOIC.OrderItemOffsetParameter.FormTiraj / numberOfRectsInPaper;
                 paperCount = Math.Ceiling(paperCount);
-                lblPaperCount.Text = paperCount.ToString() + " ورق";
-                // The Tag holds the numeric count that PaperCount reads back; the label text alone
-                // cannot be parsed because it carries a unit word.
-                lblPaperCount.Tag = paperCount;
-
-                // The computed sheet count becomes the base that the waste control's percent is
-                // taken from, so it must be set before the user edits the waste.
-                ucPaperPerti.OrginalValue = paperCount;
-
-                ucStuffVahedQty1.UpdateVahedQties(cmxPaper.SelectedInt, paperCount);
             }
-            else
-            {
-                lblPaperCount.Text = "0 ورق";
-                lblPaperCount.Tag = 0m;
-                ucPaperPerti.OrginalValue = 0m;
-                ucStuffVahedQty1.UpdateVahedQties(cmxPaper.SelectedInt, 0m);
-            }
+            lblPaperCount.Text = paperCount.ToString() + " ورق";
+            // The Tag holds the numeric count that PaperCount reads back; the label text alone
+            // cannot be parsed because it carries a unit word.
+            lblPaperCount.Tag = paperCount;
+
+            // The computed sheet count becomes the base that the waste control's percent is
+            // taken from, so it must be set before the user edits the waste.
+            ucPaperPerti.OrginalValue = paperCount;
+
+            ucStuffVahedQty1.UpdateVahedQties(cmxPaper.SelectedInt, paperCount);
         }
 
         internal void RefreshControl(orderItemsClass oic)

@@ -222,11 +222,12 @@ namespace mChapyar
             // Any non-empty text passes, even whitespace only.
             e.Cancel = error;
         }
-        void traverseEachNode(TreeNode node)
+        void traverseEachNode(TreeNode node, TreeNode grantedAncestor = null)
         {
             // A section counts as granted when a sub-item row exists for this group, whatever its
             // flags are. That section and all its ancestors turn red.
-            if (agsc.select(accessGroupID, Convert.ToInt32(node.Tag), false))
+            bool granted = agsc.select(accessGroupID, Convert.ToInt32(node.Tag), false);
+            if (granted)
             {
                 node.ForeColor = System.Drawing.Color.Red;
                 TreeNode p = node.Parent;
@@ -246,7 +247,8 @@ namespace mChapyar
                 TreeNode p = node.Parent;
                 while (p != null)
                 {
-                    if (agsc.select(accessGroupID, Convert.ToInt32(p.Tag), false)) break;
+                    // From the nearest granted ancestor up, the sections stay red.
+                    if (p == grantedAncestor) break;
                     foreach (TreeNode item in p.Nodes)
                     {
                         if (item.ForeColor == System.Drawing.Color.Red)
@@ -263,7 +265,7 @@ namespace mChapyar
             // back to red after it was blackened.
             foreach (TreeNode item in node.Nodes)
             {
-                traverseEachNode(item);
+                traverseEachNode(item, granted ? node : grantedAncestor);
             }
         }
         void paintTRV()

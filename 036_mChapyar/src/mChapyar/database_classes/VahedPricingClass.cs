@@ -294,7 +294,7 @@ namespace mChapyar.database_classes
                 // An empty columnName means no filter. A null or unknown name throws
                 // ArgumentException. The name is joined into the SQL text, so only names from
                 // VahedPricingEnum are accepted, compared without regard to case.
-                if (columnName != "" && (columnName == null || !Enum.GetNames(typeof(VahedPricingEnum)).Any(f => f.ToLower() == columnName.ToLower())))
+                if (columnName != "" && !isColumnName(columnName))
                     throw new ArgumentException("columnName");
                 if (orderByColumn != "" && !isOrderByColumn(orderByColumn))
                     throw new ArgumentException("orderByColumn");

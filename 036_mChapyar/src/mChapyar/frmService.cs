@@ -107,13 +107,15 @@ namespace mChapyar
             // from the form and control names. Only a new service takes it; an edited or copied
             // service keeps its own unit. A missing or unreadable value falls back to 0.
             if (ID == -1 && !CopyMode)
-            try
             {
-                cmxRelatedVahed.SelectedValue = RegistryClass.GetInt(Name + "-" + cmxRelatedVahed.Name, 0);
-            }
-            catch (Exception)
-            {
-                cmxRelatedVahed.SelectedValue = 0;
+                try
+                {
+                    cmxRelatedVahed.SelectedValue = RegistryClass.GetInt(Name + "-" + cmxRelatedVahed.Name, 0);
+                }
+                catch (Exception)
+                {
+                    cmxRelatedVahed.SelectedValue = 0;
+                }
             }
         }
         /// <summary>

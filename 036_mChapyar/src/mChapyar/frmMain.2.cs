@@ -188,7 +188,7 @@ namespace mChapyar
                 t.Start();
 
                 // Defaults to 0 (long date) when the registry value is absent.
-                this.timeMode = Convert.ToInt32((object)tools.getRegistery("timeMode", @"PHAB") ?? 0);
+                this.timeMode = Convert.ToInt32(tools.getRegistery("timeMode", @"PHAB") ?? 0);
                 dateTimer_Tick(null, null);
 
                 this.lblCurrentName.Text = tools.getCurrencyName((int)this.config.DEFAULT_PROGRAM_CURRENCY);

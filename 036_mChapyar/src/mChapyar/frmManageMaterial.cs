@@ -456,7 +456,7 @@ namespace mChapyar
                                 decimal jamQty = decimal.Zero;
                                 foreach (Telerik.WinControls.UI.ListViewDataItem lvi in rlvServices.Items)
                                 {
-                                    string G = ((object)lvi.Tag).ToString();
+                                    string G = lvi.Tag.ToString();
                                     string[] txt_split = G.Split('|');
                                     utils_class.refTypeEnum refTYpe = (utils_class.refTypeEnum)Convert.ToInt32(txt_split[0]);
                                     int refID = Convert.ToInt32(txt_split[1]);
@@ -1006,7 +1006,7 @@ namespace mChapyar
             {
                 foreach (Telerik.WinControls.UI.ListViewDataItem lvi in rlvServices.SelectedItems)
                 {
-                    string G = ((object)lvi.Tag).ToString();
+                    string G = lvi.Tag.ToString();
                     string[] txt_split = G.Split('|');
                     utils_class.refTypeEnum refTYpe = (utils_class.refTypeEnum)Convert.ToInt32(txt_split[0]);
                     int refID = Convert.ToInt32(txt_split[1]);

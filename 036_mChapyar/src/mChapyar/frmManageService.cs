@@ -240,7 +240,7 @@ namespace mChapyar
         {
             serviceClass rc = new serviceClass();
             rc.select(_ID);
-            ((serviceClass)this.ClassBindingSource.List.OfType<serviceClass>().First(f => f.ID == _ID)).init(rc);
+            this.ClassBindingSource.List.OfType<serviceClass>().First(f => f.ID == _ID).init(rc);
             // Resetting the current item raises a current-item change, so controls bound to the
             // current item, such as the description label, redraw with the new values.
             ClassBindingSource.ResetCurrentItem();

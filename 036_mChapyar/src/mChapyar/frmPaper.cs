@@ -60,7 +60,7 @@ namespace mChapyar
                 int isDefaultCount = 0;
                 for (int i = 0; i < dgvPaperVahed.Rows.Count; i++)
                 {
-                    if ((bool)(dgvPaperVahed.Rows[i].Cells["isDefault"].Value ?? (bool)false))
+                    if ((bool)(dgvPaperVahed.Rows[i].Cells["isDefault"].Value ?? false))
                     {
                         isDefaultCount++;
                     }
@@ -223,7 +223,7 @@ namespace mChapyar
         {
             try
             {
-                userBehaviourLogStatic.insert((int)Properties.Settings.Default.userID, behaviourTypeEnum.open_form, this.Name);
+                userBehaviourLogStatic.insert(Properties.Settings.Default.userID, behaviourTypeEnum.open_form, this.Name);
                 tbcMain.SelectedPage = tabVahed;
                 this.pageMoreProperty.Item.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
 
@@ -607,7 +607,7 @@ namespace mChapyar
 
         private void frmPaper_FormClosed(object sender, FormClosedEventArgs e)
         {
-            userBehaviourLogStatic.insert((int)Properties.Settings.Default.userID, behaviourTypeEnum.close_form, this.Name);
+            userBehaviourLogStatic.insert(Properties.Settings.Default.userID, behaviourTypeEnum.close_form, this.Name);
         }
 
         private void btnAddDefaultPaperSize_Click(object sender, EventArgs e)

@@ -84,13 +84,13 @@ namespace mChapyar
                     database_classes.orderItemsClass cls = new database_classes.orderItemsClass();
                     cls.select(Convert.ToInt32(e.Row.Cells["id"].Value), true, false);
 
-                    cls.RELATED_PARTNER.select((int)cls.RELATED_PARTNER_ID, true, false);
+                    cls.RELATED_PARTNER.select(cls.RELATED_PARTNER_ID, true, false);
                     // The dialog starts from the remaining balance shown in the grid row, not from
                     // a fresh database value.
                     frmNew.amount = Convert.ToDecimal(e.Row.Cells["remainAmount"].Value);
 
                     database_classes.orderClass order = new database_classes.orderClass();
-                    order.select((int)cls.ORDER_ID, true, false);
+                    order.select(cls.ORDER_ID, true, false);
 
                     frmNew.pageFinance = BELNOREL.ChapyarBT.Utils.financeType.pardakht;
                     frmNew.personID = cls.RELATED_PARTNER_ID;
@@ -128,7 +128,7 @@ namespace mChapyar
                     database_classes.orderItemServicesClass cls = new database_classes.orderItemServicesClass();
                     cls.select(Convert.ToInt32(e.Row.Cells["id"].Value));
 
-                    cls.RELATED_PARTNER.select((int)cls.RELATED_PARTNER_ID, true, false);
+                    cls.RELATED_PARTNER.select(cls.RELATED_PARTNER_ID, true, false);
                     frmNew.amount = Convert.ToDecimal(e.Row.Cells["remainAmount"].Value);
 
                     frmNew.pageFinance = BELNOREL.ChapyarBT.Utils.financeType.pardakht;

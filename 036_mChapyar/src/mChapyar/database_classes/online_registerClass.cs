@@ -445,7 +445,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@mobileVerified", _mobileVerified);
                 cmd.Parameters.AddWithValue("@emailVerified", _emailVerified);
                 openConnection();
-                int effectedRows = (int)cmd.ExecuteNonQuery();
+                int effectedRows = cmd.ExecuteNonQuery();
                 return effectedRows;
             }
             catch (Exception ex)
@@ -483,7 +483,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@cn", value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int effectedRows = (int)cmd.ExecuteNonQuery();
+                int effectedRows = cmd.ExecuteNonQuery();
                 return effectedRows;
             }
             catch (Exception ex)
@@ -510,7 +510,7 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@w", (whereValue == null) ? DBNull.Value : whereValue);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int effectedRows = (int)cmd.ExecuteNonQuery();
+                int effectedRows = cmd.ExecuteNonQuery();
                 return effectedRows;
             }
             catch (Exception ex)

@@ -320,7 +320,7 @@ namespace mChapyar.database_classes
                 object o = cmd.ExecuteScalar();
                 // ExecuteScalar returns null rather than DBNull when no row comes back, and
                 // Convert.ToInt32(null) gives 0, so such a result returns 0, not -1.
-                int _returnedID = (int)(o == DBNull.Value ? -1 : Convert.ToInt32(o));
+                int _returnedID = o == DBNull.Value ? -1 : Convert.ToInt32(o);
 
                 return _returnedID;
             }

@@ -311,7 +311,7 @@ namespace mChapyar.user_control
                 btnSearch.Enabled = cmxCustomer.Enabled = chxPartner.Checked;
                 if (!chxPartner.Checked)
                 {
-                    cmxCustomer.SelectedValue = (int)-1; 
+                    cmxCustomer.SelectedValue = -1; 
                 }
                 if (this.IsPartnerCheckedChanged != null) IsPartnerCheckedChanged(this.chxPartner, new EventArgs());
 

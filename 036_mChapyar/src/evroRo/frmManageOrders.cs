@@ -190,9 +190,9 @@ namespace mChapyar
                     {
                         e.ContextMenu.Items.Insert(0, itemEslahDone);
                     }
-                    // Phase moves are only offered while the status value is 0 or preparing, which
+                    // Phase moves are only offered while the status is added or preparing, which
                     // is the same range in which the done item can be used.
-                    if ((int)((orderClass)ClassBindingSource.Current).STATUS == 0 || ((orderClass)ClassBindingSource.Current).STATUS == orderStatusEnum.preparing)
+                    if (((orderClass)ClassBindingSource.Current).STATUS == orderStatusEnum.added || ((orderClass)ClassBindingSource.Current).STATUS == orderStatusEnum.preparing)
                     {
                         e.ContextMenu.Items.Insert(0, itemPrevPhase);
                         e.ContextMenu.Items.Insert(0, itemNextPhase);

@@ -372,7 +372,7 @@ namespace mChapyar
                 agp.openConnection();
                 // Stage IDs the current user's access group may act on. An order whose last stage
                 // is not in this list is skipped with a message, except that a stage of -1
-                // (unknown) is allowed only when USER_TYPE is 0.
+                // (unknown) is allowed only when the user is a manager.
                 List<int> pids = agp.getList(agp.selectRelToColumn(accessGroupProcessEnum.accessGroupID.ToString(), u.ACCESS_GROUP_ID)).Select(c => c.PROCESS_ID).ToList();
                 agp.closeConnection();
                 // IDs are copied out of the selection first, because updateRow below can change
@@ -398,7 +398,7 @@ namespace mChapyar
                             if (order.LAST_PROCESS_ID == -1)
                             {
                                 //نامشخص بودن مرحله -- فقط مدیر پاسخگو می‌باشد
-                                if ((int)u.USER_TYPE != 0)
+                                if (u.USER_TYPE != BELNOREL.ChapyarBT.BUS.userTypeEnum.manager)
                                 {
                                     tools.showMessageBox("خطا", "شما اجازه تغییر مرحله سفارش با شماره  «" + order.ID + "» با موضوع «" + order.CAPTION + "» را ندارید؟ فقط مدیر می‌تواند یک سفارش را در وضعیت «در حال انجام» قرار دهد");
                                     continue;

@@ -2146,7 +2146,7 @@ namespace mChapyar.database_classes
         /// <summary>
         /// 1 فروشی 2 خریدی
         /// </summary>
-        public int SellOrBuy { get => (int)ORDER_TYPE == (int)orderTypeEnum.sell || ORDER_TYPE == orderTypeEnum.bargashtSell ? 1 : 2; }
+        public int SellOrBuy { get => ORDER_TYPE == orderTypeEnum.sell || ORDER_TYPE == orderTypeEnum.bargashtSell ? 1 : 2; }
 
         public decimal NEW_VAT_PERCENT { get => newVatPercent; set => newVatPercent = value; }
 
@@ -2167,7 +2167,7 @@ namespace mChapyar.database_classes
         /// Purchases and sale returns price at buy price. Purchase returns and type 0 price at sell
         /// price. All other types give UnKnown.
         /// </summary>
-        public PriceTypeEnum PriceTypeByOrderType { get => ORDER_TYPE == orderTypeEnum.buy || ORDER_TYPE == orderTypeEnum.bargashtSell ? PriceTypeEnum.BuyPrice : ORDER_TYPE == orderTypeEnum.bargashtBuy || (int)ORDER_TYPE == 0 ? PriceTypeEnum.SellPrice : PriceTypeEnum.UnKnown; }
+        public PriceTypeEnum PriceTypeByOrderType { get => ORDER_TYPE == orderTypeEnum.buy || ORDER_TYPE == orderTypeEnum.bargashtSell ? PriceTypeEnum.BuyPrice : ORDER_TYPE == orderTypeEnum.bargashtBuy || ORDER_TYPE == orderTypeEnum.sell ? PriceTypeEnum.SellPrice : PriceTypeEnum.UnKnown; }
         public bool IS_SYNC { get => IsSync; set => IsSync = value; }
         public bool IS_TEMP { get => isTemp; set => isTemp = value; }
         /// <summary>

@@ -692,7 +692,7 @@ namespace mChapyar.database_classes
                     kl.insert(sanad_anbar_id, _orderItem.KALA_ID, _orderItem.STORE_ID,ID, (ChapyarHelper.ChapyarSystem.Enums.refTypeEnum)refTypeEnum.factorOrder, width, height, _orderItem.METRAJ_MORABA
                         , _orderItem.QTY, kala.AMOUNT_IN_VAHED, (_orderItem.QTY * kala.AMOUNT_IN_VAHED), _orderItem.BUY_PRICE, _orderItem.OVERALL_BUY_PRICE, 0, 0, 0, 0, 0, 0
                         , 0, 0, _personID: -1, _priceGroupRefType: BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Kala, _paperID: -1, _SelectedVahedID: kala.VAHED_ID, _stuffID: _orderItem.KALA_ID,_inDefaultVahedRatio: kala.AMOUNT_IN_VAHED, _outDefaultVahedRatio:0
-                        ,_inDefaultVahedOperationType:MathOperationTypeEnum.Addition, _outDefaultVahedOperationType:(MathOperationTypeEnum)(-1),_inQtyByDefaultVahed:_orderItem.QTY*kala.AMOUNT_IN_VAHED,_outQtyByDefaultVahed:0,_description: "", priceCalcMode: (BELNOREL.ChapyarBT.BUS.priceCalcTypeEnum)kala.PRICE_CALC_TYPE, _entryDate:_orderItem.ENTRY_DATE);
+                        ,_inDefaultVahedOperationType:MathOperationTypeEnum.Addition, _outDefaultVahedOperationType:MathOperationTypeEnum.UnKnown,_inQtyByDefaultVahed:_orderItem.QTY*kala.AMOUNT_IN_VAHED,_outQtyByDefaultVahed:0,_description: "", priceCalcMode: (BELNOREL.ChapyarBT.BUS.priceCalcTypeEnum)kala.PRICE_CALC_TYPE, _entryDate:_orderItem.ENTRY_DATE);
                 }
                 // Combined products are added only for sell orders, and only when the product asks
                 // for it. Inside this branch the order type is always sell, so the return flag is

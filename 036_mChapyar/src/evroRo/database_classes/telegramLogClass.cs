@@ -78,7 +78,7 @@ using BELNOREL.Enums;
                     this.messageText = null;
                     this.messagePicturePath = null;
                     this.messagePictureThumbnail = null;
-                    this.MESSAGE_STATUS = (smsStatusEnum)(-1);
+                    this.MESSAGE_STATUS = smsStatusEnum.Initiator;
                     this.entryDate = default(DateTime);
                     return false;
                 }

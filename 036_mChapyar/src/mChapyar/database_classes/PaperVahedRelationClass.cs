@@ -91,8 +91,8 @@ namespace mChapyar.database_classes
                     vahedID1 = 0;
                     vahedID2 = 0;
                     ratio1to2 = 0;
-                    // -1 is not meant to be a valid operation type; it marks the "no row" state.
-                    operationType = (MathOperationTypeEnum)(-1);
+                    // UnKnown is not a valid operation type; it marks the "no row" state.
+                    operationType = MathOperationTypeEnum.UnKnown;
 
 
                     return false;

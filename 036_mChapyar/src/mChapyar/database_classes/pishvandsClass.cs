@@ -179,8 +179,8 @@ namespace mChapyar.database_classes
             {
                 // Only names of pishvandsEnum pass, compared without case; a name with no match
                 // makes First throw, which is logged and answered with -1.
-                var test = Enum.GetNames(typeof(pishvandsEnum)).First(f => f.ToLower() == columnName.ToLower());
-                if (test == null)
+                var matchedColumn = Enum.GetNames(typeof(pishvandsEnum)).First(f => f.ToLower() == columnName.ToLower());
+                if (matchedColumn == null)
                     return -1;
                 string query = "UPDATE pishvands SET " + columnName + "=@cn WHERE id=@id";
                 var command = GetSqlCommand(query);

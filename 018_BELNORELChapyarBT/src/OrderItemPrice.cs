@@ -63,7 +63,7 @@ namespace BELNOREL.ChapyarBT
             if (HavePartner)
             {
                 this.BuyPrice = this.oc.getUnitPriceFromTotal(this.RefID,
-             StoreStuffHelper.ConvertToStuffType((refTypeEnum)this._refType),
+             StoreStuffHelper.ConvertToStuffType(this._refType),
              this.OverallBuyPrice, this.IsCM, this.Width, this.Height, this.RoundToMeter,
              this.RoundDimensionToValue, this.StuffQty, 0, 0, 0, 0, 0, this.OveralItemPrice, this.VatPrice, this.VatPercent, this.EzafatPrice, this.Kasr100, 0, 0, 0, 0, 0, this.StuffQty,
              this.config, this.CurrentStuffObject);
@@ -471,7 +471,7 @@ namespace BELNOREL.ChapyarBT
                     // bargashtSell order types are passed as a separate flag.
                     OveralPriceWithoutDiscount =
                    this.oc.getOverallPrice(this.RefID,
-                   StoreStuffHelper.ConvertToStuffType((refTypeEnum)this._refType),
+                   StoreStuffHelper.ConvertToStuffType(this._refType),
                    this.VahedPrice + this.OveralProprtyOffsetValue,
                    isCm, width, height,
                    this.RoundToMeter,
@@ -534,7 +534,7 @@ namespace BELNOREL.ChapyarBT
 
                     test.BuyPercentParam = tmpPercent;
                     OverallBuyPrice = this.oc.getOverallPrice(this.RefID,
-                    StoreStuffHelper.ConvertToStuffType((refTypeEnum)this._refType),
+                    StoreStuffHelper.ConvertToStuffType(this._refType),
                     this.BuyPrice, isCm, width, height,
                     this.RoundToMeter,
                     this.RoundDimensionToValue, stuffQty,
@@ -566,7 +566,7 @@ namespace BELNOREL.ChapyarBT
 
                     OveralPriceWithoutDiscount =
                      this.oc.getOverallPrice(this.RefID,
-                     StoreStuffHelper.ConvertToStuffType((refTypeEnum)this._refType),
+                     StoreStuffHelper.ConvertToStuffType(this._refType),
                      this.VahedPrice + this.OveralProprtyOffsetValue,
                      this.IsCM, this.Width, this.Height,
                      this.RoundToMeter,
@@ -616,7 +616,7 @@ namespace BELNOREL.ChapyarBT
                 // item bases. The line's item price is passed in the order-price position.
                 if (HavePartner)
                     OverallBuyPrice = this.oc.getOverallPrice(this.RefID,
-                     StoreStuffHelper.ConvertToStuffType((refTypeEnum)this._refType),
+                     StoreStuffHelper.ConvertToStuffType(this._refType),
                      this.BuyPrice, this.IsCM, this.Width, this.Height,
                      this.RoundToMeter,
                      this.RoundDimensionToValue, this.StuffQty,
@@ -881,7 +881,7 @@ namespace BELNOREL.ChapyarBT
             OveralPriceWithoutDiscount = newTotal + Discount;
 
             VahedPrice = this.oc.getUnitPriceFromTotal(this.RefID,
-                StoreStuffHelper.ConvertToStuffType((refTypeEnum)this._refType),
+                StoreStuffHelper.ConvertToStuffType(this._refType),
                 this.OveralStuffPrice, this.IsCM, this.Width, this.Height, this.RoundToMeter,
                 this.RoundDimensionToValue, this.StuffQty, 0, 0, 0, 0, 0, this.OveralItemPrice, this.VatPrice, this.VatPercent, this.EzafatPrice, this.Kasr100, 0, 0, 0, 0, 0, this.StuffQty,
                 this.config, this.CurrentStuffObject);

@@ -24,7 +24,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             // Clone copies only the column schema, so BaseDataTable starts with the same columns
             // and no rows. FillDataTable writes its results here, not into this table.
-            BaseDataTable = (DataTable)base.Clone();
+            BaseDataTable = base.Clone();
         }
 
         public AllAccountWrapupDataTable(AllAccountReportTypeEnum _type)

@@ -82,14 +82,14 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             newRow.id = c.id;
             newRow.wrapupType = (int)c.wrapupType;
-            newRow.wrapupTypeName = (string)WrapupTypeEnumManager.getName(c.wrapupType);
+            newRow.wrapupTypeName = WrapupTypeEnumManager.getName(c.wrapupType);
             newRow.ScheduleDayType = (int)c.ScheduleDayType;
-            newRow.ScheduleDayTypeName = (string)ScheduleDayTypeEnumManager.getName(c.ScheduleDayType);
+            newRow.ScheduleDayTypeName = ScheduleDayTypeEnumManager.getName(c.ScheduleDayType);
             newRow.ScheduleTimeHour = c.ScheduleTimeHour;
             newRow.ScheduleTimeMinute = c.ScheduleTimeMinute;
             newRow.ScheduleTime = c.ScheduleTimeHour + ":" + c.ScheduleTimeMinute;
             newRow.ScheduleTimeDay = (int)c.ScheduleTimeDay;
-            newRow.ScheduleTimeDayName = (string)DayOfWeekEnumManager.getName(c.ScheduleTimeDay);
+            newRow.ScheduleTimeDayName = DayOfWeekEnumManager.getName(c.ScheduleTimeDay);
             newRow.wrapupXMLConditions = c.wrapupXMLConditions;
         }
 
@@ -185,7 +185,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
             try
             {
-                if (columnName != "" && Enumerable.FirstOrDefault<string>((IEnumerable<string>)Enum.GetNames(typeof(WrapupEnum)), (Func<string, bool>)(f => f.ToLower() == columnName.ToLower())) == null)
+                if (columnName != "" && Enumerable.FirstOrDefault<string>(Enum.GetNames(typeof(WrapupEnum)), f => f.ToLower() == columnName.ToLower()) == null)
                 {
                     throw new ArgumentException("Invalid column name", "columnName");
                 }
@@ -285,7 +285,7 @@ namespace BELNOREL.ChapyarBT.BUS
             int num;
             try
             {
-                if (Enumerable.FirstOrDefault<string>((IEnumerable<string>)Enum.GetNames(typeof(WrapupEnum)), (Func<string, bool>)(f => f.ToLower() == columnName.ToLower())) == null)
+                if (Enumerable.FirstOrDefault<string>(Enum.GetNames(typeof(WrapupEnum)), f => f.ToLower() == columnName.ToLower()) == null)
                 {
                     return -1;
                 }
@@ -320,11 +320,11 @@ namespace BELNOREL.ChapyarBT.BUS
             int num;
             try
             {
-                if (Enumerable.FirstOrDefault<string>((IEnumerable<string>)Enum.GetNames(typeof(WrapupEnum)), (Func<string, bool>)(f => f.ToLower() == setColumnName.ToLower())) == null)
+                if (Enumerable.FirstOrDefault<string>(Enum.GetNames(typeof(WrapupEnum)), f => f.ToLower() == setColumnName.ToLower()) == null)
                 {
                     return -1;
                 }
-                if (Enumerable.FirstOrDefault<string>((IEnumerable<string>)Enum.GetNames(typeof(WrapupEnum)), (Func<string, bool>)(f => f.ToLower() == whereColumnName.ToLower())) == null)
+                if (Enumerable.FirstOrDefault<string>(Enum.GetNames(typeof(WrapupEnum)), f => f.ToLower() == whereColumnName.ToLower()) == null)
                 {
                     return -1;
                 }
@@ -384,7 +384,7 @@ namespace BELNOREL.ChapyarBT.BUS
             bool flag;
             try
             {
-                if (Enumerable.FirstOrDefault<string>((IEnumerable<string>)Enum.GetNames(typeof(WrapupEnum)), (Func<string, bool>)(f => f.ToLower() == columnName.ToLower())) == null)
+                if (Enumerable.FirstOrDefault<string>(Enum.GetNames(typeof(WrapupEnum)), f => f.ToLower() == columnName.ToLower()) == null)
                 {
                     return false;
                 }
@@ -564,17 +564,17 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 case WrapupTypeEnum.AllAccount_Person:
                     {
-                        wp = new AllAccountWrapup((AllAccountReportTypeEnum)AllAccountReportTypeEnum.PersonReport, this.ID);
+                        wp = new AllAccountWrapup(AllAccountReportTypeEnum.PersonReport, this.ID);
                         break;
                     }
                 case WrapupTypeEnum.AllAccount_Cash_Bank:
                     {
-                        wp = new AllAccountWrapup((AllAccountReportTypeEnum)AllAccountReportTypeEnum.CashBankReport, this.ID);
+                        wp = new AllAccountWrapup(AllAccountReportTypeEnum.CashBankReport, this.ID);
                         break;
                     }
                 case WrapupTypeEnum.BuySellWrapupReport:
                     {
-                        wp = new AllAccountWrapup((AllAccountReportTypeEnum)AllAccountReportTypeEnum.BuySellReport, this.ID);
+                        wp = new AllAccountWrapup(AllAccountReportTypeEnum.BuySellReport, this.ID);
                         break;
                     }
             }

@@ -334,7 +334,7 @@ namespace BELNOREL.ChapyarBT.BUS
                             // above. The result is cast straight to Image.
                             factorHeaderImage = (Image)dataBaseUtils.return_Sdr_value((int)System.TypeCode.Object, sdr, configurationEnum.factorHeaderImage.ToString());
                         }
-                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError((BELNOREL.ExceptionHandling.classEnum)BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)548, ex); }
+                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)548, ex); }
 
                         // A failure on the icon is logged as sub-error 549 and does not escape.
                         // companyIcon then keeps its earlier value.
@@ -342,7 +342,7 @@ namespace BELNOREL.ChapyarBT.BUS
                         {
                             companyIcon = (Image)dataBaseUtils.return_Sdr_value((int)System.TypeCode.Object, sdr, configurationEnum.companyIcon.ToString());
                         }
-                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError((BELNOREL.ExceptionHandling.classEnum)BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)549, ex); }
+                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)549, ex); }
                     }
                     // True is returned even when an image read failed and was only logged.
                     return true;
@@ -378,7 +378,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     return false;
                 }
             }
-            catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError((BELNOREL.ExceptionHandling.classEnum)BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)1, ex); throw ex; }
+            catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)1, ex); throw ex; }
         }
     }
 }

@@ -90,8 +90,8 @@ namespace BELNOREL.ChapyarBT.BUS
 
             if (fi.HasUsableDimensions)
             {
-                value.imageHeight = (decimal)fi.HEIGHT_PIXEL;
-                value.imageWidth = (decimal)fi.WIDTH_PIXEL;
+                value.imageHeight = fi.HEIGHT_PIXEL;
+                value.imageWidth = fi.WIDTH_PIXEL;
                 value.imageHorizontalResolution = fi.HORIZONTAL_RESOLUTION;
                 value.imageVerticalResolution = fi.VERTICAL_RESOLUTION;
             }
@@ -1181,7 +1181,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (maxPixelSize == 0)
                     return this.thumbnail;
                 else
-                    return tools.getThumbnailImage((Image)this.thumbnail, maxPixelSize);
+                    return tools.getThumbnailImage(this.thumbnail, maxPixelSize);
             else return BELNOREL.ChapyarBT.Properties.Resources.new_file_md;
         }
 

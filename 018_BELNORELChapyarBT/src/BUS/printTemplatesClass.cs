@@ -45,17 +45,17 @@ namespace BELNOREL.ChapyarBT.BUS
 
                     // Every column is read through return_Sdr_value with -1 as the fallback, so a
                     // column a query leaves out still yields a value for that field.
-                    id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, printTemplatesEnum.id.ToString(), (int)-1);
-                    printType = (PrintTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, printTemplatesEnum.printType.ToString(), (int)-1);
-                    name = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.name.ToString(), (int)-1);
-                    path = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.path.ToString(), (int)-1);
-                    internetPath = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.internetPath.ToString(), (int)-1);
-                    userID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, printTemplatesEnum.userID.ToString(), (int)-1);
-                    entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, printTemplatesEnum.entryDate.ToString(), (int)-1);
-                    modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, printTemplatesEnum.modifyDate.ToString(), (int)-1);
-                    canDelete = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, printTemplatesEnum.canDelete.ToString(), (int)-1);
-                    isDelete = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, printTemplatesEnum.isDelete.ToString(), (int)-1);
-                    productCode = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.productCode.ToString(), (int)-1);
+                    id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, printTemplatesEnum.id.ToString(), -1);
+                    printType = (PrintTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, printTemplatesEnum.printType.ToString(), -1);
+                    name = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.name.ToString(), -1);
+                    path = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.path.ToString(), -1);
+                    internetPath = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.internetPath.ToString(), -1);
+                    userID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, printTemplatesEnum.userID.ToString(), -1);
+                    entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, printTemplatesEnum.entryDate.ToString(), -1);
+                    modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, printTemplatesEnum.modifyDate.ToString(), -1);
+                    canDelete = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, printTemplatesEnum.canDelete.ToString(), -1);
+                    isDelete = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, printTemplatesEnum.isDelete.ToString(), -1);
+                    productCode = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, printTemplatesEnum.productCode.ToString(), -1);
                     return true;
                 }
                 else

@@ -518,7 +518,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 var o = cmd.ExecuteScalar();
                 // For example, an OUTPUT id of 42 returns 42, and a DBNull result returns -1.
-                int result = ((o == DBNull.Value) ? ((int)-1) : Convert.ToInt32(o));
+                int result = ((o == DBNull.Value) ? -1 : Convert.ToInt32(o));
                 return result;
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.insert, ex); return -1; }

@@ -336,7 +336,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // settings, so a null whereValue updates nothing.
                 comm.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 // The timestamp is taken from the database server rather than the local clock.
-                comm.Parameters.AddWithValue("@modifyDate", (DateTime)dataBaseUtils.get_server_current_dateTime());
+                comm.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
                 int _result = comm.ExecuteNonQuery();
                 return _result;

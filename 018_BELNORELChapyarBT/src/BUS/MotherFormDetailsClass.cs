@@ -536,9 +536,9 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 List<MotherFormDetailsClass> reform=new List<MotherFormDetailsClass>();
                 // The halving factor, and also the multiplier for two-sided printing. A rooMode of
-                // 0 means one side, so capacity is not doubled.
+                // yekRoo means one side, so capacity is not doubled.
                 int ROO_NUMBER_BYROO_MODE=2;
-                int page_number_temp = (int)_rooMode == 0 ? NumberOfPageInEachForm : NumberOfPageInEachForm*ROO_NUMBER_BYROO_MODE;
+                int page_number_temp = _rooMode == rooEnum.yekRoo ? NumberOfPageInEachForm : NumberOfPageInEachForm*ROO_NUMBER_BYROO_MODE;
                 int numberofduplication = 1;
                 if (page_number_temp > 0)
                 {
@@ -709,11 +709,11 @@ namespace BELNOREL.ChapyarBT.BUS
         /// </summary>
         public string RooString
         {
-            // RooMode 0 is labelled one-sided and anything else two-sided. A qualifier is appended
+            // RooMode yekRoo is labelled one-sided and anything else two-sided. A qualifier is appended
             // only for the three listed DoRooType values; otherwise it stays empty.
             get
             {
-                string roomode = (int)RooMode==0?"یکرو":"دورو";
+                string roomode = RooMode==rooEnum.yekRoo?"یکرو":"دورو";
                 string dorootype = "";
                 switch (DO_ROO_TYPE)
                 {

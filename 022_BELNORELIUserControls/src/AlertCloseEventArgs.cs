@@ -4,8 +4,7 @@ using WelsaNex.IValueObjectNS;
 namespace BELNOREL.IUserControls
 {
     /// <summary>
-    /// Carries no data, so handlers learn only that the alert closed; the EventArgs subclass leaves
-    /// room for later fields.
+    /// Tells handlers that the alert closed, and carries the record it told of (ValueObject).
     /// </summary>
     public class AlertCloseEventArgs: EventArgs
     {

@@ -178,10 +178,10 @@ namespace BELNOREL.Gmail
                 MimeMessage mimeMsg = MimeMessage.CreateFromMailMessage(mailMessage);
 
                 //Set the encoding
-                MimeKit.TextPart textParts = mimeMsg.BodyParts.OfType<MimeKit.TextPart>().FirstOrDefault();
+                MimeKit.TextPart textPart = mimeMsg.BodyParts.OfType<MimeKit.TextPart>().FirstOrDefault();
                 // This takes the first text part only. FirstOrDefault returns null when the
                 // message has no text part, and then this line throws.
-                textParts.ContentTransferEncoding = MimeKit.ContentEncoding.QuotedPrintable;
+                textPart.ContentTransferEncoding = MimeKit.ContentEncoding.QuotedPrintable;
 
                 //Now that you have your message, turn the MIME message into
                 //a Base64 URL encoded string that can be sent as the Message.Raw parameter

@@ -155,8 +155,7 @@ namespace BELNOREL.ChapyarBT
                 SqlCommand CMD = new SqlCommand(QueryString, con);
                 if (columnName != "") CMD.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader SDR = CMD.ExecuteReader();
-                return SDR;
+                return CMD.ExecuteReader();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.selectRelToColumn, ex); throw ex; }
         }
@@ -172,8 +171,7 @@ namespace BELNOREL.ChapyarBT
                 string QueryString = $"SELECT * FROM GlobalRegistery WHERE groupId = {groupId}";
                 openConnection();
                 SqlCommand CMD = new SqlCommand(QueryString, con);
-                SqlDataReader SDR = CMD.ExecuteReader();
-                return SDR;
+                return CMD.ExecuteReader();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.selectRelToColumn, ex); throw ex; }
         }
@@ -192,8 +190,7 @@ namespace BELNOREL.ChapyarBT
                 openConnection();
                 SqlCommand CMD = new SqlCommand(QueryString, con);
                 CMD.Parameters.AddWithValue("@groupName", (object)groupName ?? "");
-                SqlDataReader SDR = CMD.ExecuteReader();
-                return SDR;
+                return CMD.ExecuteReader();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.selectRelToColumn, ex); throw ex; }
         }
@@ -251,8 +248,7 @@ namespace BELNOREL.ChapyarBT
                 CMD.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();
-                int result = CMD.ExecuteNonQuery();
-                return result;
+                return CMD.ExecuteNonQuery();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.update, ex); throw ex; }
             finally { closeConnection(); }
@@ -274,8 +270,7 @@ namespace BELNOREL.ChapyarBT
                 CMD.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();
-                int result = CMD.ExecuteNonQuery();
-                return result;
+                return CMD.ExecuteNonQuery();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.updateColumn, ex); throw ex; }
             finally { closeConnection(); }
@@ -298,8 +293,7 @@ namespace BELNOREL.ChapyarBT
                 CMD.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();
-                int result = CMD.ExecuteNonQuery();
-                return result;
+                return CMD.ExecuteNonQuery();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.updateColumnRelateToColumn, ex); throw ex; }
             finally { closeConnection(); }
@@ -323,8 +317,7 @@ namespace BELNOREL.ChapyarBT
 
                 openConnection();
                 // Returns the total number of rows affected across all statements in the batch.
-                var dataReturn = cmd.ExecuteNonQuery();
-                return dataReturn;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.update, ex); throw ex; }
             finally { closeConnection(); }

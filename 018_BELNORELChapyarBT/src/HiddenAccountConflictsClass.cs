@@ -223,8 +223,7 @@ namespace BELNOREL.ChapyarBT
                 // The reader goes back to the caller open, so the caller must read it before the
                 // connection is used again.
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

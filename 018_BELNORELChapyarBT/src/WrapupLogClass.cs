@@ -149,8 +149,7 @@ namespace BELNOREL.ChapyarBT
 
                     // This method never opens the connection itself, so the caller must have con
                     // open before calling and must close the returned reader.
-                    SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                    return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -181,8 +180,7 @@ namespace BELNOREL.ChapyarBT
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
                 // The reader is returned still open and relies on the connection being opened by
                 // the caller; the caller owns disposing it.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -247,8 +245,7 @@ namespace BELNOREL.ChapyarBT
                     cmd.Parameters.AddWithValue("@"+WrapupLogEnum.descriptionLog	+"",_descriptionLog);
                     cmd.Parameters.AddWithValue("@"+WrapupLogEnum.telegramRequestID	+"",_telegramRequestID);
                     openConnection();
-                    int result = cmd.ExecuteNonQuery();
-                return result;
+                    return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -272,8 +269,7 @@ namespace BELNOREL.ChapyarBT
                 cmd.Parameters.AddWithValue("@" + WrapupLogEnum.id + "", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -304,8 +300,7 @@ namespace BELNOREL.ChapyarBT
                 cmd.Parameters.AddWithValue("@w", (whereValue == null ? DBNull.Value : whereValue));
                 cmd.Parameters.AddWithValue("@modifyDate", BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -340,8 +340,7 @@ namespace BELNOREL.ChapyarBT
                                     " ORDER BY " + serviceEnum.priority.ToString();
                     SqlCommand cmd = GetSqlCommand(query, CommandType.Text);
                     if (_isDelete != -1) cmd.Parameters.AddWithValue("@isDeleted", _isDelete);
-                    SqlDataReader sdr = cmd.ExecuteReader();
-                    return sdr;
+                    return cmd.ExecuteReader();
                 }
                 catch (Exception _ex)
                 {
@@ -497,8 +496,7 @@ and isnull(s.isDeleted ,0)= 0
                     SqlCommand cmd = GetSqlCommand(query, CommandType.Text);
 
                     openConnection();
-                    SqlDataReader sdr = cmd.ExecuteReader();
-                    return sdr;
+                    return cmd.ExecuteReader();
                 }
                 catch (Exception _ex)
                 {
@@ -567,8 +565,7 @@ order by priority
                     SqlCommand cmd = GetSqlCommand(storedProcName, CommandType.StoredProcedure);
                     cmd.Parameters.Add(new SqlParameter("@kalaId", kalaId));
                     openConnection();
-                    SqlDataReader sdr = cmd.ExecuteReader();
-                    return sdr;
+                    return cmd.ExecuteReader();
                 }
                 catch (Exception _ex)
                 {

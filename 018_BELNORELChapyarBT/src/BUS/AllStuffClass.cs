@@ -249,8 +249,7 @@ namespace BELNOREL.ChapyarBT.BUS
                                         (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "");
                 SqlCommand command = new SqlCommand(commandString, con);
                 if (columnName != "") command.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -264,8 +263,7 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 String commandString = "SELECT * FROM AllStuff WHERE "+clause.WhereText;
                 SqlCommand command = new SqlCommand(commandString, con);
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -283,8 +281,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 String commandString = "select * from AllStuff where uniqueID not in "+
                                        "(select uniqueID from StockTaking where enumerationID="+enumerationID+") AND haveToLogStore=1 AND isDeleted=0";
                 SqlCommand command = new SqlCommand(commandString, con);
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception exc)
             {

@@ -245,8 +245,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception error)
             {
@@ -374,8 +373,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
 
-                int output = cmd.ExecuteNonQuery();
-                return output;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception error)
             {
@@ -405,8 +403,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
 
-                int output = cmd.ExecuteNonQuery();
-                return output;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception error)
             {
@@ -444,8 +441,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
 
-                int output = cmd.ExecuteNonQuery();
-                return output;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception error)
             {

@@ -233,9 +233,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand command = GetSqlCommand(sqlCmd, CommandType.Text);
 
                 if (columnName != "") command.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -265,9 +263,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // insert and update, which cast it explicitly.
                 command.Parameters.AddWithValue("@tc", _typeValue);
 
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -388,9 +384,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@type",(int)_deKalaType);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -425,9 +419,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@cn", value);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -461,9 +453,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -192,9 +192,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@isCM",_isCM);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception e)
             {

@@ -318,8 +318,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@cn", value);
                 // This method neither opens nor closes the connection, so con must already be
                 // open. The caller owns the returned reader and must close it.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception err)
             {
@@ -407,8 +406,7 @@ left join combinedProperty on IntervalPricing.refType = 209 and IntervalPricing.
 where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({ids})";
                 SqlCommand cmd = new SqlCommand(sqlText, con);
                 if (cmd.Connection.State == ConnectionState.Closed) cmd.Connection.Open();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception err)
             {
@@ -431,8 +429,7 @@ where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({i
                         + " where IntervalPricing.refType = " + ((int)refType).ToString() + " and IntervalPricing.refID  = " + refID.ToString() + " and priceGroupID  = " + priceGroupID.ToString();
                 SqlCommand cmd = new SqlCommand(sqlText, con);
                 if (cmd.Connection.State == ConnectionState.Closed) cmd.Connection.Open();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception err)
             {
@@ -459,8 +456,7 @@ where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({i
                 SqlCommand cmd = new SqlCommand(sqlText, con);
                 // Like selectRelToColumn, this needs con to be open already, and the caller owns
                 // the returned reader.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception err)
             {
@@ -537,8 +533,7 @@ where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({i
                 cmd.Parameters.AddWithValue("@sellPrice", _sellPrice);
                 cmd.Parameters.AddWithValue("@sellPercent", _sellPercent);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception err)
             {
@@ -566,8 +561,7 @@ where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({i
                 // stay consistent across machines.
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception err)
             {
@@ -596,8 +590,7 @@ where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({i
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception err)
             {

@@ -354,8 +354,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
                 cmd.Parameters.AddWithValue("@printVahedID", _printVahedID);
                 openConnection();
-                int i = cmd.ExecuteNonQuery();
-                return i;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -384,8 +383,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
                 openConnection();
-                int i = cmd.ExecuteNonQuery();
-                return i;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -418,8 +416,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@w", whereValue == null ? DBNull.Value : whereValue);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(timeout: 30));
                 openConnection();
-                int i = cmd.ExecuteNonQuery();
-                return i;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

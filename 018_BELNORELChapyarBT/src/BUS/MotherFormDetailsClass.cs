@@ -323,8 +323,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     myCommand.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                SqlDataReader sdr = myCommand.ExecuteReader();
-                return sdr;
+                return myCommand.ExecuteReader();
             }
             catch (Exception sys_ex)
             {

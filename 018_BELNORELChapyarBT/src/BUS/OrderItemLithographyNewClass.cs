@@ -510,8 +510,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The open reader is returned to the caller, who owns it and must read and close
                 // it. Nothing here closes the connection.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -641,8 +640,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // This returns the number of rows affected: 0 means no row has that id, and -1
                 // means an error was logged.
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -682,8 +680,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -730,8 +727,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

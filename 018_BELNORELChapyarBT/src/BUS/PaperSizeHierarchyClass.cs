@@ -216,9 +216,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The connection is not opened here and is not closed afterwards. The caller must
                 // open it first and close it once the returned reader has been consumed, as
                 // FindBestPaperSize does.
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -303,8 +301,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // Returns the number of affected rows, so 0 means no row with that id. -1 means an
                 // error was logged.
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -338,8 +335,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 cmd.Connection = con;
                 openConnection();
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -376,8 +372,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 cmd.Connection = con;
                 openConnection();
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -414,8 +409,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 cmd.Connection = con;
                 openConnection();
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -163,8 +163,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdtxt = $"SELECT * FROM PersonSMSMobiles WHERE {PersonSMSMobilesEnum.personID.ToString()}=@pID";
                 var cmd = GetSqlCommand(cmdtxt, CommandType.Text);
                 cmd.Parameters.AddWithValue("@pID", personID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -249,8 +248,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdtxt = $"SELECT * FROM PersonSMSMobiles WHERE {PersonSMSMobilesEnum.mobile.ToString()} LIKE @str";
                 var cmd = GetSqlCommand(cmdtxt, CommandType.Text);
                 cmd.Parameters.AddWithValue("@str", searchStr.replaceACharWithPercent('*'));
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -326,8 +324,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@main", main);
                 cmd.Parameters.AddWithValue("@title", title);
                 openConnection();
-                int ret = cmd.ExecuteNonQuery();
-                return ret;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {
@@ -370,8 +367,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@s", setValue ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 openConnection();
-                int ret = cmd.ExecuteNonQuery();
-                return ret;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {

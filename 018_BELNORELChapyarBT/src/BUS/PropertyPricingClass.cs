@@ -321,8 +321,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     command.Parameters.AddWithValue("@cn", value);
 
                 openConnection();
-                SqlDataReader result = command.ExecuteReader();
-                return result;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -362,8 +361,7 @@ namespace BELNOREL.ChapyarBT.BUS
                                        " and pg.[kindOrService] = " + kindOrService + "   and pg.priceGroupID = " + priceGroupID + ") ";
                 SqlCommand command = new SqlCommand(queryToExec, con);
                 openConnection();
-                SqlDataReader result = command.ExecuteReader();
-                return result;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -396,8 +394,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@refID", refID);
                 command.Parameters.AddWithValue("@refType", (int)refType);
                 openConnection();
-                SqlDataReader result = command.ExecuteReader();
-                return result;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -426,8 +423,7 @@ namespace BELNOREL.ChapyarBT.BUS
                                        "  group by pp.propertyID, propertyValue, refType, ops.setValue, ops.propertyID";
                 SqlCommand command = new SqlCommand(queryToExec, con);
                 openConnection();
-                SqlDataReader result = command.ExecuteReader();
-                return result;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -544,8 +540,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@sellPercent", _sellPercent);
                 command.Parameters.AddWithValue("@isZarib", _isZarib);
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -575,8 +570,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // across clients.
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -605,8 +599,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -204,8 +204,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@reportID", (int)_reportID);
                  // The caller owns the returned reader and must close it. This method does not
                  // close the connection, because the reader needs it open while rows are read.
-                 SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                 return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -241,8 +240,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@cn", value == null ? DBNull.Value : value);
                  // The caller owns the returned reader and must close it. The connection is left
                  // as it is for the same reason.
-                 SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                 return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -206,8 +206,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                var res = cmd.ExecuteReader();
-                return res;
+                return cmd.ExecuteReader();
             }
             catch (Exception e)
             {
@@ -285,8 +284,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@sellPrice", _sellPrice);
                 cmd.Parameters.AddWithValue("@sellPercent", _sellPercent);
                 openConnection();
-                int x = cmd.ExecuteNonQuery();
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -319,9 +317,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime("", 30));
                 openConnection();
 
-                int x = cmd.ExecuteNonQuery();
-
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -359,9 +355,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int x = cmd.ExecuteNonQuery();
-
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

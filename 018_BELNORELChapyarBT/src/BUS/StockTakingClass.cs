@@ -258,9 +258,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // This method never opens the connection and leaves the reader open, so the caller
                 // must open the connection first and close both the reader and the connection
                 // after reading, for example through getList.
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception error)
             {
@@ -345,9 +343,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int  result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception error)
@@ -381,9 +377,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
                 
-                int result= cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception error)
@@ -422,9 +416,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception error)

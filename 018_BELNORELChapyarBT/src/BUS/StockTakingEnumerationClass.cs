@@ -259,8 +259,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
 
             }
             catch (Exception ex)
@@ -355,9 +354,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int retVal = cmd.ExecuteNonQuery();
-
-                return retVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -399,8 +396,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -449,8 +445,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)

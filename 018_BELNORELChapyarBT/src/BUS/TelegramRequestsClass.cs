@@ -259,9 +259,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     sqlCommand.Parameters.AddWithValue("@cn", value);
 
 
-                SqlDataReader sdr = sqlCommand.ExecuteReader();
-
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception exception)
             {
@@ -310,9 +308,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // value is used as given.
                 sqlCommand.Parameters.AddWithValue("@limit", (limit == 0 ? 1000 : limit));
 
-                SqlDataReader sdr = sqlCommand.ExecuteReader();
-
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception exception)
             {
@@ -442,9 +438,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int res=sqlCommand.ExecuteNonQuery();
-                
-                return res;
+                return sqlCommand.ExecuteNonQuery();
 
               
             }
@@ -481,9 +475,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int res = sqlCommand.ExecuteNonQuery();
-
-                return res;
+                return sqlCommand.ExecuteNonQuery();
             }
             catch (Exception exception)
             {
@@ -524,9 +516,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int res = sqlCommand.ExecuteNonQuery();
-
-                return res;
+                return sqlCommand.ExecuteNonQuery();
             }
             catch (Exception exception)
             {

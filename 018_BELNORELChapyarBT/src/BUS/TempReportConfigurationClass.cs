@@ -544,8 +544,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The reader is returned open, so the caller owns it and the connection it uses.
                 // This method never closes either one.
                 openConnection();
-                SqlDataReader sdr = dtc.ExecuteReader();
-                return sdr;
+                return dtc.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -154,8 +154,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception err)
             {
@@ -234,8 +233,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@entryDate", entryDate);
                 cmd.Parameters.AddWithValue("@storeID", storeID);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception err)
             {
@@ -264,8 +262,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", id);
                 cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception err)
             {
@@ -298,8 +295,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@s", setValue != null ? setValue : DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue != null ? whereValue : DBNull.Value);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception err)
             {

@@ -197,9 +197,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The connection is not opened here and the reader is returned open, so the caller
                 // must have con open beforehand and must close the reader, usually after passing
                 // it to GetList.
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
 
             }
 
@@ -322,9 +320,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
                 // Returns the number of rows changed, which is 0 when no item has this id.
-                int afr = cmd.ExecuteNonQuery();
-
-                return afr;
+                return cmd.ExecuteNonQuery();
             }
 
 
@@ -360,8 +356,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 openConnection();
-                var afr = cmd.ExecuteNonQuery();
-                return afr;
+                return cmd.ExecuteNonQuery();
             }
 
 
@@ -402,8 +397,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@w", whereValue ?? System.DBNull.Value);
 
                 openConnection();
-                var afr = cmd.ExecuteNonQuery();
-                return afr;
+                return cmd.ExecuteNonQuery();
             }
 
 

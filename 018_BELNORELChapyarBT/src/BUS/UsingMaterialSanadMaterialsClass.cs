@@ -189,8 +189,7 @@ namespace BELNOREL.ChapyarBT.BUS
         		// command then fails; it is not turned into DBNull.
         		if(columnName!="")
         			comm.Parameters.AddWithValue("@cn",value);
-        		SqlDataReader sdr=comm.ExecuteReader();
-        		return sdr;
+        		return comm.ExecuteReader();
         	}
         	catch(Exception exc)
         	{

@@ -292,8 +292,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -281,8 +281,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The connection is not opened here and the reader is returned still open, so the
                 // caller must have con open beforehand and must close the reader and connection
                 // after reading.
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception error)
             {
@@ -307,8 +306,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.Add("@orderItemLithographyID", SqlDbType.Int).Value = _orderItemLithographyID;
                 // As in selectRelToColumn, con must already be open and the caller owns the
                 // returned reader.
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception error)
             {
@@ -414,9 +412,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // This returns the number of affected rows: 0 when no row has _id, and 1 when a
                 // row matches on the primary key.
-                int result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception error)
             {
@@ -456,9 +452,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@cn", value);
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception error)
             {
@@ -501,9 +495,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception error)
             {

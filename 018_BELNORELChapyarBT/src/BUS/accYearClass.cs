@@ -285,9 +285,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 var sqlCommand = GetSqlCommand(command);
                 if (value != null && columnName != "")
                     sqlCommand.Parameters.AddWithValue("@cn", value);
-                var sdr = sqlCommand.ExecuteReader();
-
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception error)
             {
@@ -375,9 +373,7 @@ END");
                 var command = "SELECT * FROM accYear WHERE name LIKE @search " + ((orderByColumn != "") ? " ORDER BY " + orderByColumn + " " : "") + ((groupByColumn != "") ? " GROUP BY " + groupByColumn + " " : "");
                 var sqlCommand = GetSqlCommand(command);
                 sqlCommand.Parameters.AddWithValue("@search", tools.replaceACharWithPercent(_searchStr));
-                var sdr = sqlCommand.ExecuteReader();
-
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception error)
             {
@@ -553,8 +549,7 @@ END");
                 sqlCommand.Parameters.AddWithValue("@isActive", _isActive);
                 openConnection();
 
-                var result = sqlCommand.ExecuteNonQuery();
-                return result;
+                return sqlCommand.ExecuteNonQuery();
             }
             catch (Exception error)
             {
@@ -585,8 +580,7 @@ END");
                 sqlCommand.Parameters.AddWithValue("@cn", value);
                 openConnection();
 
-                var result = sqlCommand.ExecuteNonQuery();
-                return result;
+                return sqlCommand.ExecuteNonQuery();
             }
             catch (Exception error)
             {

@@ -284,8 +284,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@name", _name);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int x = cmd.ExecuteNonQuery();
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -304,8 +303,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@sendAlertWhenNewOnlineUserRegister", _sendAlertWhenNewOnlineUserRegister);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int x = cmd.ExecuteNonQuery();
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -330,8 +328,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int x = cmd.ExecuteNonQuery();
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -245,8 +245,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception err)
             {
@@ -266,8 +265,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand command = GetSqlCommand(sQuery, System.Data.CommandType.Text);
                 command.CommandType = System.Data.CommandType.StoredProcedure;
                 command.Parameters.AddWithValue("@groupID", _groupID);
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception err)
             {

@@ -182,9 +182,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // No openConnection is called here, so the caller must open the connection first
                 // and close it after reading the returned reader.
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -210,9 +208,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The reader is returned with the connection still open; the caller owns closing
                 // it, and on an error null is returned instead.
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -238,9 +238,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
                 this.openConnection();
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -313,9 +311,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The result is the number of rows matched by id, so 0 means no such id, and -1
                 // comes only from the catch block.
-                int retInt = command.ExecuteNonQuery();
-
-                return retInt;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -355,9 +351,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // Returns the affected row count. It is 0 when the id does not exist and -1 when
                 // the name is rejected or an error occurs.
-                int retInt = command.ExecuteNonQuery();
-
-                return retInt;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -405,9 +399,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The where column need not be unique, so this can update many rows. The return
                 // value is their count.
-                int retInt = command.ExecuteNonQuery();
-
-                return retInt;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

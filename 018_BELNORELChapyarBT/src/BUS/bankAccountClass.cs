@@ -247,8 +247,7 @@ namespace BELNOREL.ChapyarBT.BUS
 		    {
 		        String sqlQuery = "SELECT * FROM bankAccount WHERE 1=1 " + (_isDelete != -1 ? " AND " + bankAccountEnum.isDelete.ToString() + "=" + _isDelete.ToString() : "");
                 SqlCommand sqlComm = this.GetSqlCommand(sqlQuery, CommandType.Text);
-                SqlDataReader sdr = sqlComm.ExecuteReader();
-			    return sdr;
+                return sqlComm.ExecuteReader();
 		    }
 		    catch (Exception ex)
 		    {
@@ -269,8 +268,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The search text is matched with LIKE after it has been passed through
                 // replaceACharWithPercent.
                 sqlComm.Parameters.AddWithValue("@search", toolsSpace.tools.replaceACharWithPercent(_search));
-                SqlDataReader sdr = sqlComm.ExecuteReader();
-			    return sdr;
+                return sqlComm.ExecuteReader();
 		    }
 		    catch (Exception ex)
 		    {
@@ -373,8 +371,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 sqlComm.Parameters.AddWithValue("@onlineURL", _onlineURL);
                 sqlComm.Parameters.AddWithValue("@isOnline", _isOnline);
                 this.openConnection();
-                int ret = sqlComm.ExecuteNonQuery();
-                return ret;
+                return sqlComm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

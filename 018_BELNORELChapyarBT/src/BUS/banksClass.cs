@@ -198,8 +198,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				cmd.Parameters.AddWithValue("@name", _name);
 				cmd.Parameters.AddWithValue("@memo", _memo);
 				openConnection();
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -249,8 +248,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				
 				SqlCommand cmd = GetSqlCommand(queryString, CommandType.Text);
 
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return sdr;
+				return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -257,8 +257,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The reader is returned open, and the caller owns it. Null means a rejected
                 // column name or a failed query.
                 openConnection();
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception exp)
             {

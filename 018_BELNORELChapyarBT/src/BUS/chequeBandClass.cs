@@ -222,8 +222,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string query = "SELECT * FROM chequeBand WHERE 1=1 " +
                       ((_isActive != -1) ? " AND isActive=" + _isActive : "");
                 SqlCommand cmd = GetSqlCommand(query);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -256,8 +255,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The search text goes in as a parameter. How the wildcards are placed depends on
                 // replaceACharWithPercent.
                 cmd.Parameters.AddWithValue("@search", toolsSpace.tools.replaceACharWithPercent(_search, true));
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -293,8 +291,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -377,8 +374,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@isActive", _isActive);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int a = cmd.ExecuteNonQuery();
-                return a;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -405,8 +401,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@isActive", _isActive);
 
                 openConnection();
-                int a = cmd.ExecuteNonQuery();
-                return a;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -440,8 +435,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
 
                 openConnection();
-                int a = cmd.ExecuteNonQuery();
-                return a;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -449,8 +449,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     + ((_status != ChequeStatus.Initiator) ? " AND status=" + (int)_status + " " : "");
                 SqlCommand command = GetSqlCommand(q);
               
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -481,8 +480,7 @@ namespace BELNOREL.ChapyarBT.BUS
                                 + ((_status != ChequeStatus.Initiator) ? " AND c.status=" + (int)_status + " " : "");
                 SqlCommand command = GetSqlCommand(q);
                 command.Parameters.AddWithValue("@search", tools.replaceACharWithPercent(_search, true, '*'));
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -516,8 +514,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if(columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = command.ExecuteReader();
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -656,8 +653,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@entrySarfaslCode", _entrySarfaslCode);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -681,8 +677,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@isDelete", _isDelete);
                
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -706,8 +701,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@cashID", _cashID);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -730,8 +724,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@laidToAccountID", _bankAccountID);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -754,8 +747,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@kharjID", _kharjID);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -778,8 +770,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@chequeState", (int)_chequeState);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -803,8 +794,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@lastLogID", _lastLogID);
 
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -158,8 +158,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 String query = "SELECT * FROM chequeLogs WHERE chequeID=@chequeID";
                 SqlCommand cmd = GetSqlCommand(query);
                 cmd.Parameters.AddWithValue("@chequeID", _chequeID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -238,8 +237,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@description", _description);
                 cmd.Parameters.AddWithValue("@flag", _flag);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -264,8 +262,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@flag", _flag);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -166,8 +166,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string query = "SELECT * FROM chequeSet WHERE " + chequeSetEnum.bandID + "=@bID";
                 SqlCommand cmd = GetSqlCommand(query);
                 cmd.Parameters.AddWithValue("@bID", _bandID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -195,8 +194,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -310,8 +308,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@isUsed", _isUsed);
                 cmd.Parameters.AddWithValue("@chequeID", _chequeID);
                 openConnection();
-                int a = cmd.ExecuteNonQuery();
-                return a;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -340,8 +337,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                int a = cmd.ExecuteNonQuery();
-                return a;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -375,8 +371,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", filterValue);
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                int a = cmd.ExecuteNonQuery();
-                return a;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -182,8 +182,7 @@ namespace BELNOREL.ChapyarBT.BUS
 			{
 				String sqlStr = "SELECT * FROM " + "company" + " WHERE 1=1 " + (_isDelete != -1 ? " AND isDelete=" + _isDelete.ToString() : "");
 				SqlCommand cmd = GetSqlCommand(sqlStr, CommandType.Text);				
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return sdr;
+				return cmd.ExecuteReader();
 			}
 			catch (Exception e)
 			{
@@ -204,8 +203,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				// The pattern comes from tools.replaceACharWithPercent, which is given '*' and
 				// true.
 				cmd.Parameters.AddWithValue("@search", tools.replaceACharWithPercent(_search, true , '*'));
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return sdr;
+				return cmd.ExecuteReader();
 			}
 			catch (Exception e)
 			{
@@ -281,8 +279,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				SqlCommand cmd = new SqlCommand(sqlStr, con);
 				if(columnName != "")
 					cmd.Parameters.AddWithValue("@cn", value);
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return sdr;
+				return cmd.ExecuteReader();
 			}
 			catch (Exception e)
 			{
@@ -377,8 +374,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				cmd.Parameters.AddWithValue("@address" ,_address);
 				cmd.Parameters.AddWithValue("@description" ,_description);
 				openConnection();
-				int rtnInt = cmd.ExecuteNonQuery();
-				return rtnInt;
+				return cmd.ExecuteNonQuery();
 			}
 			catch (Exception e)
 			{
@@ -412,8 +408,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				cmd.Parameters.AddWithValue("@id",_id);
 				cmd.Parameters.AddWithValue("@cn",value ?? DBNull.Value);
 				openConnection();
-				int rtnInt = cmd.ExecuteNonQuery();
-				return rtnInt;
+				return cmd.ExecuteNonQuery();
 			}
 			catch (Exception e)
 			{

@@ -238,8 +238,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
 
             }
             catch (Exception ex)
@@ -333,9 +332,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int retVal = cmd.ExecuteNonQuery();
-
-                return retVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -377,8 +374,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)

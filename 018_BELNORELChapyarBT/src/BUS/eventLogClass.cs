@@ -202,8 +202,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand comm = GetSqlCommand(sqlCom, CommandType.Text);
                 if (columnName != "")
                     comm.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -366,8 +365,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 refDataBase.con = con;
                 comm.Parameters.Add("@refString", System.Data.SqlDbType.NVarChar, -1).Value = refDataBase.GetRefString(_refID, _refType);
                 openConnection();
-                int res = comm.ExecuteNonQuery();
-                return res;
+                return comm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -404,8 +402,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 comm.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
                 comm.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int res = comm.ExecuteNonQuery();
-                return res;
+                return comm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -446,8 +443,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 comm.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 comm.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                int res = comm.ExecuteNonQuery();
-                return res;
+                return comm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

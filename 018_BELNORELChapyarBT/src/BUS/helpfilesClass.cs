@@ -391,8 +391,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@link", _link);
 
                 this.openConnection();
-                int _return = cmd.ExecuteNonQuery();
-                return _return;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {
@@ -422,8 +421,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 this.openConnection();
-                int _return = cmd.ExecuteNonQuery();
-                return _return;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {
@@ -458,8 +456,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(""));
 
                 this.openConnection();
-                int _return = cmd.ExecuteNonQuery();
-                return _return;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {

@@ -185,8 +185,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@tableID", tableID);
 
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -214,8 +213,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if(columnName!="")
                 cmd.Parameters.AddWithValue("@cn", value);
                 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

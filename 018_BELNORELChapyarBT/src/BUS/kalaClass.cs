@@ -482,8 +482,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     " ORDER BY " + kalaEnum.priority.ToString();
 
                 SqlCommand sqlCommand = GetSqlCommand(command, CommandType.Text);
-                SqlDataReader sdr = sqlCommand.ExecuteReader();
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -525,8 +524,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand sqlCommand = GetSqlCommand(command, CommandType.Text);
                 sqlCommand.Parameters.AddWithValue("@search", (_search.replaceACharWithPercent(true)));
-                SqlDataReader sdr = sqlCommand.ExecuteReader();
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -594,8 +592,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command += " ORDER BY " + kalaEnum.priority.ToString();
                 SqlCommand sqlCommand = GetSqlCommand(command, CommandType.Text);
                 sqlCommand.Parameters.AddWithValue("@search", (_search.replaceACharWithPercent(true)));
-                SqlDataReader sdr = sqlCommand.ExecuteReader();
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -690,8 +687,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand sqlCommand = GetSqlCommand(command, CommandType.Text);
                 if (columnName != "") sqlCommand.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                SqlDataReader sdr = sqlCommand.ExecuteReader();
-                return sdr;
+                return sqlCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -1173,8 +1169,7 @@ UPDATE kala set isCombinedOf = 0 WHERE id in (select mainKalaID from cte)
                 sqlCommand.Parameters.AddWithValue("@raste", _Raste);
                 sqlCommand.Parameters.AddWithValue("@FlowID", _FlowID);
                 openConnection();
-                int res = sqlCommand.ExecuteNonQuery();
-                return res;
+                return sqlCommand.ExecuteNonQuery();
 
             }
             catch (Exception ex)

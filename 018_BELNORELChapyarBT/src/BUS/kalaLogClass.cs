@@ -563,8 +563,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (_fromDate != new DateTime()) cmd.Parameters.AddWithValue("@fromDate", _fromDate);
                 if (_toDate != new DateTime()) cmd.Parameters.AddWithValue("@toDate", _toDate);
 
-                SqlDataReader tmp_sdr = cmd.ExecuteReader();
-                return tmp_sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -590,8 +589,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader tmp_sdr = cmd.ExecuteReader();
-                return tmp_sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -848,9 +846,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@outQtyByDefaultVahed", _outQtyByDefaultVahed);
 
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -881,9 +877,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value);
                 
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -918,9 +912,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
 
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -1160,8 +1152,7 @@ DELETE FROM sanadAnbar WHERE refID IN(select id from #affectedIds) AND refType =
 
                 // The reader is returned open. The caller owns it and must open the connection
                 // beforehand and close it afterwards.
-                SqlDataReader tmp_sdr = cmd.ExecuteReader();
-                return tmp_sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -134,8 +134,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = GetSqlCommand(storedQuery, CommandType.Text);
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {

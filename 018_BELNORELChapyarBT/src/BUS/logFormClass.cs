@@ -210,9 +210,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -285,9 +283,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@text", _text);
 
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -324,9 +320,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -365,9 +359,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -195,9 +195,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -276,9 +274,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
 
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -313,9 +309,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -353,9 +347,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -222,8 +222,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The connection must already be open and stays open for the caller's reader; this
                 // method does not close it.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -320,8 +319,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@volume", _volume);
 
                 openConnection();
-                int sqlres = cmd.ExecuteNonQuery();
-                return sqlres;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -366,9 +364,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // Returns the rows affected: 0 when no row has that id, and -1 on a rejected name
                 // or an error.
-                int sqlres = cmd.ExecuteNonQuery();
-
-                return sqlres;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -409,9 +405,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
 
                 openConnection();
-                int sqlres = cmd.ExecuteNonQuery();
-
-                return sqlres;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)

@@ -166,8 +166,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The reader goes back to the caller, who must read and close it. This method has
                 // no finally that closes the connection.
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception e)
             {
@@ -300,8 +299,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value ?? DBNull.Value);
 
                 openConnection();
-                int x = cmd.ExecuteNonQuery();
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -335,8 +333,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@w", whereValue == null ? (object)DBNull.Value : whereValue);
 
                 openConnection();
-                int x = cmd.ExecuteNonQuery();
-                return x;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {

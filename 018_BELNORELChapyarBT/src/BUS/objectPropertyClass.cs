@@ -333,9 +333,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -365,9 +363,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -459,9 +455,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -485,9 +479,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand cmd = this.GetSqlCommand(sqlCommand, CommandType.Text);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -530,9 +522,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The connection is opened and left open so the returned reader stays usable.
                 // Closing it is up to the caller.
                 this.openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -636,9 +626,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exc)
             {
@@ -764,9 +752,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exc)
             {
@@ -809,9 +795,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exc)
             {

@@ -941,8 +941,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				if (_formNumber != "")
 					cmd.Parameters.AddWithValue("@formNumber", _formNumber ?? "");
 
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return sdr;
+				return cmd.ExecuteReader();
 			}
 			catch (Exception err)
 			{
@@ -994,8 +993,7 @@ WHERE (ISNULL(f." + orderEnum.caption + @",'')+ISNULL(f." + orderEnum.exhibitive
 				if (_formNumber != "")
 					cmd.Parameters.AddWithValue("@formNumber", _formNumber ?? "");
 
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return sdr;
+				return cmd.ExecuteReader();
 
 			}
 			catch (Exception err)
@@ -1023,8 +1021,7 @@ WHERE (ISNULL(f." + orderEnum.caption + @",'')+ISNULL(f." + orderEnum.exhibitive
 				if (columnName != "")
 					cmd.Parameters.AddWithValue("@cn", value);
 
-				SqlDataReader sdr = cmd.ExecuteReader();
-				return sdr;
+				return cmd.ExecuteReader();
 			}
 			catch (Exception err)
 			{
@@ -1307,8 +1304,7 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 					cmd.Parameters.AddWithValue("@entryDate", _entryDate);
 				}
 				openConnection();
-				int i = cmd.ExecuteNonQuery();
-				return i;
+				return cmd.ExecuteNonQuery();
 			}
 			catch (Exception err)
 			{
@@ -1356,8 +1352,7 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 
 				openConnection();
 
-				int i = cmd.ExecuteNonQuery();
-				return i;
+				return cmd.ExecuteNonQuery();
 			}
 			catch (Exception err)
 			{
@@ -1387,8 +1382,7 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 				cmd.Parameters.AddWithValue("@status", (int)_status);
 				openConnection();
 
-				int i = cmd.ExecuteNonQuery();
-				return i;
+				return cmd.ExecuteNonQuery();
 			}
 			catch (Exception err)
 			{
@@ -1511,9 +1505,7 @@ considerBuyTaxAsHazine=@considerBuyTaxAsHazine,orderPersonTel=@orderPersonTel"+(
 				cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
 				openConnection();
 
-				int i = cmd.ExecuteNonQuery();
-				
-				return i;
+				return cmd.ExecuteNonQuery();
 
 			}
 			catch (Exception err)

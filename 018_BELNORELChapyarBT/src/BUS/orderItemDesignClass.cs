@@ -269,9 +269,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // needs it. The caller owns closing the reader and connection.
                 openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception e)
             {

@@ -470,9 +470,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 cmd.Parameters.AddWithValue("@oiid", _OrderItemID);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -642,9 +640,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 cmd.Parameters.AddWithValue("@FlowID", FlowID);
                 cmd.Parameters.AddWithValue("@ProcessID", ProcessID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -662,9 +658,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
 
                 cmd.Parameters.AddWithValue("@FlowID", FlowID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -681,9 +675,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdText = "SELECT TOP(30) * FROM orderItemFiles ORDER BY id DESC";
                 SqlCommand cmd = GetSqlCommand(cmdText, CommandType.Text);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -706,9 +698,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // '*' in the user's text is turned into SQL wildcards by the tool call.
                 cmd.Parameters.AddWithValue("@search", toolsSpace.tools.replaceACharWithPercent(_search, true, '*'));
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exp)
             {

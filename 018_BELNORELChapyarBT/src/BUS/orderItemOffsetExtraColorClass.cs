@@ -270,8 +270,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "") sqlCM.Parameters.AddWithValue("@cn", value);
                 // define sqlCommand
 
-                SqlDataReader sdr = sqlCM.ExecuteReader();
-                return sdr;
+                return sqlCM.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -298,9 +297,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 sqlCM.Parameters.Add("@roo", System.Data.SqlDbType.TinyInt).Value = _roo;
 
                 // define sqlCommand
-                SqlDataReader sdr = sqlCM.ExecuteReader();
-
-                return sdr;
+                return sqlCM.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -521,9 +521,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                SqlDataReader sdr = com.ExecuteReader();
-
-                return sdr;
+                return com.ExecuteReader();
             }
             catch (Exception e)
             {
@@ -549,9 +547,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
 
-                SqlDataReader sdr = com.ExecuteReader();
-
-                return sdr;
+                return com.ExecuteReader();
             }
             catch (Exception e)
             {
@@ -704,9 +700,7 @@ WHERE id=@id;";
                 com.Parameters.AddWithValue("@vatPrice", vatPrice);
                 openConnection();
 
-                int ret = com.ExecuteNonQuery();
-
-                return ret;
+                return com.ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -741,8 +735,7 @@ WHERE id=@id;";
                 com.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 this.openConnection();
 
-                int ret = com.ExecuteNonQuery();
-                return ret;
+                return com.ExecuteNonQuery();
             }
             catch (Exception e)
             {

@@ -1003,8 +1003,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand sqlComm = this.GetSqlCommand(strSQL, CommandType.Text);
                 sqlComm.Parameters.AddWithValue("@oid", _orderID);
                 openConnection();
-                SqlDataReader sdr = sqlComm.ExecuteReader();
-                return sdr;
+                return sqlComm.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -1109,8 +1108,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (factorNo_from != 0) sqlComm.Parameters.AddWithValue("@factorNo_from", factorNo_from);
                 if (factorNo_to != 0) sqlComm.Parameters.AddWithValue("@factorNo_to", factorNo_to);
                 if (keyWord != "") sqlComm.Parameters.AddWithValue("@keyWord", keyWord ?? "");
-                SqlDataReader sdr = sqlComm.ExecuteReader();
-                return sdr;
+                return sqlComm.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -1403,8 +1401,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 sqlComm.Parameters.AddWithValue("@vatPercent", vatPercent);
                 sqlComm.Parameters.AddWithValue("@vatPrice", vatPrice);
                 openConnection();
-                int result = sqlComm.ExecuteNonQuery();
-                return result;
+                return sqlComm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -1536,8 +1533,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 sqlComm.Parameters.AddWithValue("@id", _id);
                 sqlComm.Parameters.AddWithValue("@status", (int)_status);
                 openConnection();
-                int result = sqlComm.ExecuteNonQuery();
-                return result;
+                return sqlComm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -185,8 +185,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand objCmd = this.GetSqlCommand(query, CommandType.Text);
                 objCmd.Parameters.AddWithValue("@oid", _orderID);
                 this.openConnection();
-                SqlDataReader sdr = objCmd.ExecuteReader();
-                return sdr;
+                return objCmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -263,8 +262,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 objCmd.Parameters.AddWithValue("@keyword", _keyword);
 
                 this.openConnection();
-                int ret = objCmd.ExecuteNonQuery();
-                return ret;
+                return objCmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {

@@ -352,8 +352,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@rID", _refID);
                 cmd.Parameters.AddWithValue("@rType", (int)_refType);
                                 
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -394,8 +393,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // The reader is returned while the connection is still open, because closing it
                 // here would invalidate the reader. The caller must close both.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -476,8 +474,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The reader is returned on the existing connection, which this method does not
                 // open. The caller must close it.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -563,8 +560,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -601,8 +597,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -634,8 +629,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

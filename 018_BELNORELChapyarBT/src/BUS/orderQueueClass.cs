@@ -191,8 +191,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand objCmd = this.GetSqlCommand(query, CommandType.Text);
                 objCmd.Parameters.AddWithValue("@orderID", _orderID);
                 this.openConnection();
-                SqlDataReader sdr = objCmd.ExecuteReader();
-                return sdr;
+                return objCmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -232,8 +231,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 String query = "SELECT * FROM orderQueue WHERE orderItemID=" + (-1).ToString() + " ORDER BY orderPriority";
                 SqlCommand objCmd = this.GetSqlCommand(query, CommandType.Text);
                 this.openConnection();
-                SqlDataReader sdr = objCmd.ExecuteReader();
-                return sdr;
+                return objCmd.ExecuteReader();
             }
             catch (Exception exp)
             {
@@ -346,8 +344,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 objCmd.Parameters.AddWithValue("@orderItemPriority", _orderItemPriority);
 
                 this.openConnection();
-                int ret = objCmd.ExecuteNonQuery();
-                return ret;
+                return objCmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {
@@ -375,8 +372,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 objCmd.Parameters.AddWithValue("@id", _id);
 
                 this.openConnection();
-                int ret = objCmd.ExecuteNonQuery();
-                return ret;
+                return objCmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {

@@ -416,8 +416,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The caller owns the reader and the open connection. This method neither opens
                 // nor closes con, so the connection must already be open.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception error)
             {
@@ -534,9 +533,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int retVal = cmd.ExecuteNonQuery();
-
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception error)
             {
@@ -621,8 +618,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
 
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception error)
             {

@@ -180,8 +180,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
 
                 this.openConnection();
-                var sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -250,9 +249,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 this.openConnection();
                 // The result is the number of rows affected: 0 when no row has that id, and -1
                 // when an error was logged.
-                int ra = cmd.ExecuteNonQuery();
-
-                return ra;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -282,8 +279,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
 
                 this.openConnection();
-                int ra = cmd.ExecuteNonQuery();
-                return ra;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -317,8 +313,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
 
                 this.openConnection();
-                int ra = cmd.ExecuteNonQuery();
-                return ra;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

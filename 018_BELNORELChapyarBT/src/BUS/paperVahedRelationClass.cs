@@ -273,8 +273,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The connection is not opened or closed here, and the reader is returned still
                 // open. The caller must open the connection first and dispose the reader
                 // afterwards, for example through getList.
-                SqlDataReader sdr = dtc.ExecuteReader();
-                return sdr;
+                return dtc.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -396,8 +395,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 dtc.Parameters.AddWithValue("@ratio1to2", _ratio1to2);
                 dtc.Parameters.AddWithValue("@operationType", (int)_operationType);
                 this.openConnection();
-                int ret = dtc.ExecuteNonQuery();
-                return ret;
+                return dtc.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -435,8 +433,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 dtc.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 this.openConnection();
-                int ret = dtc.ExecuteNonQuery();
-                return ret;
+                return dtc.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -477,8 +474,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
 
                 this.openConnection();
-                int ret = dtc.ExecuteNonQuery();
-                return ret;
+                return dtc.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

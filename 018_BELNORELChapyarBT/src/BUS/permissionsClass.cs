@@ -198,8 +198,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 String select = "SELECT * FROM permissions";
                 SqlCommand cmd = GetSqlCommand(select, System.Data.CommandType.Text);
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -267,8 +266,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@cn", value);
                 // The connection is not opened here; callers such as accessGroupItems call
                 // openConnection before this and closeConnection after reading.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -417,8 +415,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@askPasswordVisible", _askPasswordVisible);
                 openConnection();
                 // id is set to its own value, so this update can never move a row to another id.
-                int ret = cmd.ExecuteNonQuery();
-                return ret;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -453,8 +450,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                     cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                     openConnection();
-                    int ret = cmd.ExecuteNonQuery();
-                    return ret;
+                    return cmd.ExecuteNonQuery();
                 }
             }
             catch (Exception ex)

@@ -508,8 +508,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // _isDelete of -1 means no filter. 0 or 1 restricts to that flag value.
                 string sqlText = @"SELECT p.*,s.id as sarfaslid,s.colCode as sarfaslcolCode,s.moeinCode as sarfaslmoeinCode,s.tafziliCode as sarfasltafziliCode,s.sarfaslCode as sarfaslsarfaslCode,s.name as sarfaslname,s.groupCode as sarfaslgroupCode,s.mahiat as sarfaslmahiat,s.canDelete as sarfaslcanDelete,s.markaz_hazineCode as sarfaslmarkaz_hazineCode,s.deleted as sarfasldeleted,c.id as companyid,c.name as companyname,c.entryDate as companyentryDate,c.tel as companytel,c.address as companyaddress,c.description as companydescription,c.modifyDate as companymodifyDate,c.isDelete as companyisDelete FROM person AS p LEFT OUTER JOIN company AS c ON (p.companyID = c.id) LEFT OUTER JOIN sarfasl AS s ON (p.sarfaslCode = s.sarfaslCode) WHERE 1=1 " + (_isDelete != -1 ? " AND p.isDelete=" + _isDelete.ToString() : "");
                 SqlCommand myCommand = GetSqlCommand(sqlText, CommandType.Text);
-                SqlDataReader sdr = myCommand.ExecuteReader();
-                return sdr;
+                return myCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -549,8 +548,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string sqlText = @"SELECT p.*,s.id as sarfaslid,s.colCode as sarfaslcolCode,s.moeinCode as sarfaslmoeinCode,s.tafziliCode as sarfasltafziliCode,s.sarfaslCode as sarfaslsarfaslCode,s.name as sarfaslname,s.groupCode as sarfaslgroupCode,s.mahiat as sarfaslmahiat,s.canDelete as sarfaslcanDelete,s.markaz_hazineCode as sarfaslmarkaz_hazineCode,s.deleted as sarfasldeleted,c.id as companyid,c.name as companyname,c.entryDate as companyentryDate,c.tel as companytel,c.address as companyaddress,c.description as companydescription,c.modifyDate as companymodifyDate,c.isDelete as companyisDelete FROM person AS p LEFT OUTER JOIN company AS c ON (p.companyID = c.id) LEFT OUTER JOIN sarfasl AS s ON (p.sarfaslCode = s.sarfaslCode) WHERE p." + personEnum.companyID.ToString() + "=@cID";
                 SqlCommand myCommand = GetSqlCommand(sqlText, CommandType.Text);
                 myCommand.Parameters.AddWithValue("@cID", _companyID);
-                SqlDataReader sdr = myCommand.ExecuteReader();
-                return sdr;
+                return myCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -571,8 +569,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The search string goes through tools.replaceACharWithPercent before it is used
                 // as the LIKE pattern.
                 myCommand.Parameters.AddWithValue("@searchString", tools.replaceACharWithPercent(searchStr));
-                SqlDataReader sdr = myCommand.ExecuteReader();
-                return sdr;
+                return myCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -618,8 +615,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Only the value is sent as a parameter. The column name is already checked
                 // against the enum.
                 if (columnName != "") myCommand.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = myCommand.ExecuteReader();
-                return sdr;
+                return myCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -840,8 +836,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 myCommand.Parameters.Add("@nameCompany", System.Data.SqlDbType.NVarChar, 2500).Value = personC.NAME+" ("+ companyC.NAME + ")";
 
                 this.openConnection();
-                int result = myCommand.ExecuteNonQuery();
-                return result;
+                return myCommand.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -883,8 +878,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 }
 
                 this.openConnection();
-                int result = myCommand.ExecuteNonQuery();
-                return result;
+                return myCommand.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -984,8 +978,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 myCommand.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
 
                 this.openConnection();
-                int result = myCommand.ExecuteNonQuery();
-                return result;
+                return myCommand.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -1049,8 +1042,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand myCommand = GetSqlCommand(sqlText, CommandType.Text);
                 this.openConnection();
                 
-                int result = myCommand.ExecuteNonQuery();
-                return result;
+                return myCommand.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -1095,8 +1087,7 @@ namespace BELNOREL.ChapyarBT.BUS
                                                                                                       " " + personC.FIXED_TEL + " " + personC.address + " "+personC.sarfaslCode+
                                                                                                        " "+personC.DESCRIPTION;
                 openConnection();
-                int result = myCommand.ExecuteNonQuery();
-                return result;
+                return myCommand.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

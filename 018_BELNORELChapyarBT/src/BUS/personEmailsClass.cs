@@ -119,8 +119,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdStr = @"SELECT * FROM personEmails WHERE " + personEmailsEnum.personID.ToString() + "=@pID";
                 SqlCommand cmd = GetSqlCommand(cmdStr, CommandType.Text);
                 cmd.Parameters.AddWithValue("@pID", _personID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -139,8 +138,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdStr = @"SELECT * FROM personEmails WHERE " + personEmailsEnum.email.ToString() + " LIKE @str";
                 SqlCommand cmd = GetSqlCommand(cmdStr, CommandType.Text);
                 cmd.Parameters.AddWithValue("@str", searchStr);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -255,8 +253,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@s", setValue??DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue??DBNull.Value);
                 openConnection();
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -89,8 +89,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdStr = @"SELECT * FROM personGroups WHERE " + personGroupsEnum.personID.ToString() + "=@pID";
                 SqlCommand cmd = GetSqlCommand(cmdStr, CommandType.Text);
                 cmd.Parameters.AddWithValue("@pID", _personID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -105,8 +104,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string cmdStr = @"SELECT * FROM personGroups WHERE " + personGroupsEnum.groupID.ToString() + "=@gID";
                 SqlCommand cmd = GetSqlCommand(cmdStr, CommandType.Text);
                 cmd.Parameters.AddWithValue("@gID", _groupID);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -195,8 +193,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@s", setValue??DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue??DBNull.Value);
                 openConnection();
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -173,8 +173,7 @@ public class pishvandsClass:mainDataBase
                 // A null value is passed here unchanged, without being turned into DBNull.
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                int retVal = cmd.ExecuteNonQuery();
-                return retVal;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

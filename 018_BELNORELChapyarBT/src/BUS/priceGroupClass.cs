@@ -420,9 +420,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = GetSqlCommand(query);
                 cmd.Parameters.AddWithValue("@isD", _isDeleted);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
 
             }
             catch (Exception ex)
@@ -439,9 +437,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand cmd = GetSqlCommand(query);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
 
             }
             catch (Exception ex)
@@ -549,9 +545,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (namePattern != null)
                     cmd.Parameters.AddWithValue("@name", namePattern);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
 
             }
             catch (Exception ex)
@@ -584,9 +578,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -781,8 +773,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
 
-                int res = cmd.ExecuteNonQuery();
-                return res;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -901,8 +892,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(""));
                 openConnection();
 
-                int res = cmd.ExecuteNonQuery();
-                return res;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -936,8 +926,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(""));
                 openConnection();
 
-                int res = cmd.ExecuteNonQuery();
-                return res;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)

@@ -219,9 +219,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     command.Parameters.AddWithValue("@cn", value);
                 // This method never calls openConnection, so the caller must make sure con is
                 // already open.
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -291,8 +289,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@isDelete", _isDelete);
                 command.Parameters.AddWithValue("@productCode", _productCode);
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -325,8 +322,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@cn", value);
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -363,8 +359,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@w", whereValue == null ? DBNull.Value : whereValue);
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int result = command.ExecuteNonQuery();
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

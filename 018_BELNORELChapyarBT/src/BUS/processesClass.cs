@@ -202,8 +202,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     dbCommand.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = dbCommand.ExecuteReader();
-                return sdr;
+                return dbCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -222,9 +221,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand dbCommand = new SqlCommand(sqlCommand, con);
                 dbCommand.Parameters.Add("@userID", SqlDbType.Int).Value = _userID;
 
-                SqlDataReader sdr = dbCommand.ExecuteReader();
-
-                return sdr;
+                return dbCommand.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -326,9 +323,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = dbCommand.ExecuteNonQuery();
-
-                return result;
+                return dbCommand.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -361,9 +356,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int result = dbCommand.ExecuteNonQuery();
-
-                return result;
+                return dbCommand.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -208,8 +208,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The connection is neither opened nor closed here; it must already be open, and
                 // it stays open while the caller uses the returned reader.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -310,9 +309,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // Returns the number of rows changed, which can exceed 1 because the WHERE column
                 // need not be unique.
-                int sqlres = cmd.ExecuteNonQuery();
-
-                return sqlres;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)

@@ -297,9 +297,7 @@ namespace BELNOREL.ChapyarBT.BUS
                  // The connection is left open because the returned reader still needs it; the
                  // caller owns closing the reader and the connection.
                  openConnection();
-                 SqlDataReader sdr = sqlCmd.ExecuteReader();
-
-                 return sdr;
+                 return sqlCmd.ExecuteReader();
 
             }
             catch (Exception E)

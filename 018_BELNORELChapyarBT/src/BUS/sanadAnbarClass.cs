@@ -668,8 +668,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception exp)
             {

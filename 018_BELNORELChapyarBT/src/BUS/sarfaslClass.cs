@@ -135,8 +135,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 SqlCommand com = GetSqlCommand(sql);
 
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
             }
             catch { throw; }
         }
@@ -208,8 +207,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 com.Parameters.AddWithValue("@searchCode", (object)searchCode ?? "");
                 com.Parameters.AddWithValue("@searchDescription", (object)searchDescription ?? "");
 
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
             }
             catch { throw; }
         }
@@ -251,8 +249,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 com.Parameters.AddWithValue("@searchCode", (object)searchCodePrefix ?? "");
                 com.Parameters.AddWithValue("@searchDescription", (object)searchDescription ?? "");
 
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
             }
             catch { throw; }
         }
@@ -329,8 +326,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 com.Parameters.AddWithValue("@moeinCode", (object)_moeinCode ?? "");
                 com.Parameters.AddWithValue("@tafziliCode", (object)_tafziliCode ?? "");
 
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
             }
             catch { throw; }
         }
@@ -359,8 +355,7 @@ namespace BELNOREL.ChapyarBT.BUS
                            + "(select id from " + "groupsarfasl where " + "mainType = @mg)";
                 SqlCommand com = GetSqlCommand(sql);
                 com.Parameters.AddWithValue("@mg", (int)_mainGroup);
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
             }
             catch { throw; }
         }

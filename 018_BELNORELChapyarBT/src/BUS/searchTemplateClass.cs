@@ -362,9 +362,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // closes it.
                 openConnection();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -391,9 +389,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (con.State == ConnectionState.Closed)
                     con.Open();
 
-                SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -587,9 +583,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // The return value is the number of rows changed. It is 0 when no row has this id
                 // and -1 when an error was caught.
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -619,8 +613,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

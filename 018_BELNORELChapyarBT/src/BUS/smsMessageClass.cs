@@ -206,8 +206,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand com = GetSqlCommand(s, System.Data.CommandType.Text);
                 if (columnName != "")
                     com.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -243,9 +242,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@fromDate", dataBaseUtils.GetInstance().ApproximateServerDateTime.AddDays(-2));
                 cmd.Parameters.AddWithValue("@fromDate2", dataBaseUtils.GetInstance().ApproximateServerDateTime.AddDays(-2));
 
-                var sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -386,8 +383,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The reader is returned open and the connection is not closed here. On failure it
                 // logs and returns null.
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -189,8 +189,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string storedQuery = "SELECT * FROM store WHERE 1=1 " +
                     (_isDelete != -1 ? " AND isDelete=" + _isDelete + " " : "");
                 SqlCommand cmd = GetSqlCommand(storedQuery, CommandType.Text);
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {
@@ -238,8 +237,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     (_isDelete != -1 ? " AND isDelete=" + _isDelete + " " : "");
                 SqlCommand cmd = GetSqlCommand(storedQuery, CommandType.Text);
                 cmd.Parameters.AddWithValue("@search", tools.replaceACharWithPercent(_search, true, '*'));
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception exc)
             {

@@ -279,8 +279,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The reader is returned open and the connection is not closed here. The caller
                 // must close both.
                 openConnection();
-                var sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.selectRelToColumn, ex); return null; }
         }
@@ -543,8 +542,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@priority", _priority);
                 openConnection();
-                var r = cmd.ExecuteNonQuery();
-                return r;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.update, ex); return -1; }
             finally { closeConnection(); }
@@ -566,8 +564,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();
-                var r = cmd.ExecuteNonQuery();
-               return r;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.updateColumn, ex); return -1; }
             finally { closeConnection(); }
@@ -588,8 +585,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
 
                 openConnection();
-                var r = cmd.ExecuteNonQuery();
-                return r; 
+                return cmd.ExecuteNonQuery(); 
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.updateColumnRelateToColumn, ex); return -1; }
             finally { closeConnection(); }

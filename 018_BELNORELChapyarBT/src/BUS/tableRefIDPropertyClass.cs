@@ -590,8 +590,7 @@ where
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -709,8 +708,7 @@ where
                 cmd.Parameters.AddWithValue("@description", _description);
                 cmd.Parameters.Add("@price", SqlDbType.Decimal).Value = _price;
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -743,8 +741,7 @@ where
                 cmd.Parameters.AddWithValue("@cn", value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime("", 30));
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -781,8 +778,7 @@ where
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime("", 30));
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -1000,8 +996,7 @@ where
                 string q = string.Format("OrderItemSelectProperties @refID={0}, @refType={1}", iD, (int)orderItems);
                 var cmd = GetSqlCommand(q, CommandType.Text);
 
-               SqlDataReader sdr = cmd.ExecuteReader();
-               return sdr;
+               return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -275,8 +275,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@cn", value);
                 // The connection is neither opened nor closed here: the caller must open it
                 // beforehand and close it after consuming the returned reader.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception e)
             {
@@ -375,8 +374,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@chatID", _chatID);
                 cmd.Parameters.AddWithValue("@lastStage", (int)_lastStage);
                 openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -406,8 +404,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@id", _id);
                     cmd.Parameters.AddWithValue("@cn", value);
                     openConnection();
-                    int result = cmd.ExecuteNonQuery();
-                    return result;
+                    return cmd.ExecuteNonQuery();
                 }
             }
             catch (Exception e)
@@ -443,8 +440,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                     cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                     openConnection();
-                    int result = cmd.ExecuteNonQuery();
-                    return result;
+                    return cmd.ExecuteNonQuery();
                 }
             }
             catch (Exception e)

@@ -243,8 +243,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
                 // The connection is not opened here and is not closed; the caller owns the
                 // returned reader and must close it.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

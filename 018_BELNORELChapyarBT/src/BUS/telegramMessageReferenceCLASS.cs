@@ -216,8 +216,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = new SqlCommand(sql, con);
                 if (columnName != "") cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

@@ -212,8 +212,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string SQL = @"SELECT * FROM telegramRegisteration WHERE 1=1 " + (columnName != "" ? " AND " + columnName + "=@cn " : "") + (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "") + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "") + "";
                 SqlCommand comm = new SqlCommand(SQL, con);
                 if (columnName != "") comm.Parameters.AddWithValue("@cn", value);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -276,8 +275,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 comm.Parameters.AddWithValue("@state", _state);
                 comm.Parameters.AddWithValue("@entryDate", _entryDate);
                 openConnection();
-                int _result = comm.ExecuteNonQuery();
-                return _result;
+                return comm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -304,8 +302,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 comm.Parameters.AddWithValue("@id", _id);
                 comm.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                int _result = comm.ExecuteNonQuery();
-                return _result;
+                return comm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -338,8 +335,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The timestamp is taken from the database server rather than the local clock.
                 comm.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
-                int _result = comm.ExecuteNonQuery();
-                return _result;
+                return comm.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -305,8 +305,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
 
                 // The return value is the number of rows changed: 0 when no row has this id.
-                int queryVal = cmd.ExecuteNonQuery();
-                return queryVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -348,8 +347,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
 
-                int queryVal = cmd.ExecuteNonQuery();
-                return queryVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -395,8 +393,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@w", whereValue == null ? DBNull.Value : whereValue);
                 openConnection();
 
-                int queryVal = cmd.ExecuteNonQuery();
-                return queryVal;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)

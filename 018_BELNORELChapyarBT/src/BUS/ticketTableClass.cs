@@ -279,8 +279,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The reader is returned open. Closing it and the connection is left to the
                 // caller, which is why there is no finally block here.
                 openConnection();
-                SqlDataReader sdr = com.ExecuteReader();
-                return sdr;
+                return com.ExecuteReader();
 
             }
             catch (Exception ex)

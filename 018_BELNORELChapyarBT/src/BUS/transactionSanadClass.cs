@@ -297,8 +297,7 @@ namespace BELNOREL.ChapyarBT.BUS
             if (_personID != -1)
                 sdrCmd.Parameters.AddWithValue("@personID", _personID);
 
-            SqlDataReader sdr = sdrCmd.ExecuteReader();
-            return sdr;
+            return sdrCmd.ExecuteReader();
         }
 
 
@@ -422,9 +421,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     // The connection is not opened here, so the caller must open it. The reader
                     // stays open and the caller closes it. On error this returns null instead of
                     // throwing.
-                    SqlDataReader sdr = com.ExecuteReader();
-
-                    return sdr;
+                    return com.ExecuteReader();
                 }
             }
             catch (Exception ex)
@@ -609,8 +606,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@printCount", _printCount);
                 cmd.Parameters.AddWithValue("@entryDate", _entryDate);
                 this.openConnection();
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -640,9 +636,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
                 this.openConnection();
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -688,9 +682,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@s", setValue ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
                 this.openConnection();
-                int result = cmd.ExecuteNonQuery();
-
-                return result;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -388,8 +388,7 @@ WHERE tsl.id=@id";
                 }
                 if (_fromDate != default(DateTime)) comm.Parameters.AddWithValue("@fromDate", _fromDate);
                 if (_toDate != default(DateTime)) comm.Parameters.AddWithValue("@toDate", _toDate);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception pex)
             {
@@ -485,8 +484,7 @@ WHERE tsl.id=@id";
                                     + "WHERE colCode = " + DefaultSarfasl.GetSarfaslCode(sarfasls.bedehkarBestankar).ToString()
                                     + " " + (_notConsider != -1 ? " AND  (notConsider IS NULL OR notConsider=" + _notConsider + ")" : "") + " GROUP BY sarfaslCode";
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception pex)
             {
@@ -506,8 +504,7 @@ WHERE tsl.id=@id";
                                     + "WHERE 1=1 AND c.isDelete=0"
                                     + " " + (_notConsider != -1 ? " AND  (notConsider IS NULL OR notConsider=" + _notConsider + ")" : "") + " GROUP BY c.id";
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception pex)
             {
@@ -527,8 +524,7 @@ WHERE tsl.id=@id";
                     (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
                     + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception pex)
             {
@@ -549,8 +545,7 @@ WHERE tsl.id=@id";
                     (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
                     + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception pex)
             {
@@ -571,8 +566,7 @@ WHERE tsl.id=@id";
                     (groupByColumn != "" ? " GROUP BY " + groupByColumn + " " : "")
                     + (orderByColumn != "" ? " ORDER BY " + orderByColumn + " " : "");
                 SqlCommand comm = GetSqlCommand(commandText, CommandType.Text);
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception pex)
             {

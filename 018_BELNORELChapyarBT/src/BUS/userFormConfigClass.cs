@@ -164,8 +164,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@cn", value);
                 // Unlike the other methods this neither opens nor closes the connection; the
                 // caller must have it open and must close the reader and connection after use.
-                SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

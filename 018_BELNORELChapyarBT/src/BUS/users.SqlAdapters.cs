@@ -268,9 +268,7 @@ order by id desc)";
                     (_userType != userTypeEnum.Initiator ? " AND userType=" + (Int32)_userType : "");
                 SqlCommand command = GetSqlCommand(sql, CommandType.Text);
 
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -288,9 +286,7 @@ order by id desc)";
                 SqlCommand command = GetSqlCommand(sql, CommandType.Text);
                 command.Parameters.AddWithValue("@search", tools.replaceACharWithPercent(_search, true));
 
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -311,9 +307,7 @@ order by id desc)";
                 if (columnName != "")
                     command.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = command.ExecuteReader();
-
-                return sdr;
+                return command.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -463,9 +457,7 @@ end
                 command.Parameters.AddWithValue("@defaultPos", defaultPos);
 
                 openConnection();
-                Int32 result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -543,9 +535,7 @@ end
 
 
                 openConnection();
-                Int32 result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -578,9 +568,7 @@ end
                 command.Parameters.AddWithValue("@cn", value);
 
                 openConnection();
-                Int32 result = command.ExecuteNonQuery();
-
-                return result;
+                return command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {

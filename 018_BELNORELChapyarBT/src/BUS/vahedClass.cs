@@ -165,8 +165,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if(columnName!="")
                     comm.Parameters.AddWithValue("@cn", value);
 
-                SqlDataReader sdr = comm.ExecuteReader();
-                return sdr;
+                return comm.ExecuteReader();
             }
             catch (Exception exc)
             {

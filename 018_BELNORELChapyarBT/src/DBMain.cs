@@ -351,8 +351,7 @@ namespace BELNOREL.ChapyarBT
                 {
                     case TypeCode.Boolean:
                         // DBNull reads as false.
-                        var _b = Sdr[column] != DBNull.Value && Convert.ToBoolean(Sdr[column]);
-                        return _b;
+                        return Sdr[column] != DBNull.Value && Convert.ToBoolean(Sdr[column]);
                     case TypeCode.DateTime:
                         if (!(Sdr[column] == DBNull.Value))
                         {
@@ -364,18 +363,14 @@ namespace BELNOREL.ChapyarBT
                         // Unless disabled, strings pass through the Arabic-to-Persian letter
                         // mapping, so values compared against stored text must be mapped the same
                         // way.
-                        var _s = Sdr[column] == DBNull.Value ? default_string_ret : (_dontConvertArabicToFarsi ? Sdr[column].ToString() : convertArabicToFarsiString(Sdr[column].ToString()));
-                        return _s;
+                        return Sdr[column] == DBNull.Value ? default_string_ret : (_dontConvertArabicToFarsi ? Sdr[column].ToString() : convertArabicToFarsiString(Sdr[column].ToString()));
                     case TypeCode.Int64:
-                        var _l = Sdr[column] == DBNull.Value ? (long)default_int_ret : Convert.ToInt64(Sdr[column]);
-                        return _l;
+                        return Sdr[column] == DBNull.Value ? (long)default_int_ret : Convert.ToInt64(Sdr[column]);
                     case TypeCode.Int32:
                     case TypeCode.Int16:
-                        var _i = Sdr[column] == DBNull.Value ? default_int_ret : Convert.ToInt32(Sdr[column]);
-                        return _i;
+                        return Sdr[column] == DBNull.Value ? default_int_ret : Convert.ToInt32(Sdr[column]);
                     case TypeCode.Double:
-                        var _d = Sdr[column] == DBNull.Value ? (double)default_int_ret : Convert.ToDouble(Sdr[column]);
-                        return _d;
+                        return Sdr[column] == DBNull.Value ? (double)default_int_ret : Convert.ToDouble(Sdr[column]);
                     // Byte denotes an image column. The bytes are decoded into an Image, and a
                     // value that cannot be read as bytes or decoded is logged and yields null.
                     case TypeCode.Byte:
@@ -418,25 +413,21 @@ namespace BELNOREL.ChapyarBT
                     case TypeCode.Empty:
                         if (guid)
                         {
-                            System.Guid g = Sdr[column] == DBNull.Value ? Guid.Empty : Guid.Parse(Sdr[column].ToString());
-                            return g;
+                            return Sdr[column] == DBNull.Value ? Guid.Empty : Guid.Parse(Sdr[column].ToString());
                         }
                         else if (_chequeStatus)
                         {
                             // Enum.Parse accepts the stored name or number. Any other text throws
                             // to the caller.
-                            ChequeStatus cs = (Sdr[column] == DBNull.Value ? ChequeStatus.unKnown : (ChequeStatus)Enum.Parse(typeof(ChequeStatus), Sdr[column].ToString()));
-                            return cs;
+                            return (Sdr[column] == DBNull.Value ? ChequeStatus.unKnown : (ChequeStatus)Enum.Parse(typeof(ChequeStatus), Sdr[column].ToString()));
                         }
                         else if (_refType)
                         {
-                            refTypeEnum st = (Sdr[column] == DBNull.Value ? refTypeEnum.unknown : (refTypeEnum)Enum.Parse(typeof(refTypeEnum), Sdr[column].ToString()));
-                            return st;
+                            return (Sdr[column] == DBNull.Value ? refTypeEnum.unknown : (refTypeEnum)Enum.Parse(typeof(refTypeEnum), Sdr[column].ToString()));
                         }
                         else if (_financeType)
                         {
-                            financeType ft = (Sdr[column] == DBNull.Value ? financeType.unKnown : (financeType)Enum.Parse(typeof(financeType), Sdr[column].ToString()));
-                            return ft;
+                            return (Sdr[column] == DBNull.Value ? financeType.unKnown : (financeType)Enum.Parse(typeof(financeType), Sdr[column].ToString()));
                         }
                         return null;
                     // Unhandled type codes return false rather than throwing.

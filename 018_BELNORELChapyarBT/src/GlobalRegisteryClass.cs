@@ -226,9 +226,7 @@ namespace BELNOREL.ChapyarBT
 
                 openConnection();
                 object scalar = CMD.ExecuteScalar();
-                var toReturn = scalar == DBNull.Value ? "" : Convert.ToString(scalar);
-
-                return toReturn;
+                return scalar == DBNull.Value ? "" : Convert.ToString(scalar);
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.GlobalRegisteryClass, subErrors.insert, ex); throw ex; }
             finally { closeConnection(); }
@@ -414,8 +412,7 @@ namespace BELNOREL.ChapyarBT
 
         public static bool? GetBoolean(RegistryVariables _registeryName)
         {
-            var value = GetBoolean(_registeryName.ToString());
-            return value;
+            return GetBoolean(_registeryName.ToString());
         }
         public static string GetString(string _registeryName, string nullValue = "")
         {
@@ -430,8 +427,7 @@ namespace BELNOREL.ChapyarBT
         }
         public static string GetString(RegistryVariables _registeryName)
         {
-            var value = GetString(_registeryName.ToString(), string.Empty);
-            return value;
+            return GetString(_registeryName.ToString(), string.Empty);
         }
 
         /// <summary>

@@ -209,8 +209,7 @@ namespace BELNOREL.ChapyarBT
                         cmd.Parameters.AddWithValue("@"+WrapupLogEnum.telegramRequestID+"",-1);
                         openConnection();
                         object o = cmd.ExecuteScalar();
-                        int result = o == DBNull.Value ? -1 : Convert.ToInt32(o);
-                return result;   
+                        return o == DBNull.Value ? -1 : Convert.ToInt32(o);   
             }
             catch (Exception ex)
             {
@@ -322,8 +321,7 @@ namespace BELNOREL.ChapyarBT
                     openConnection();
                     // Returns true only if at least one row was removed; a missing id gives false,
                     // not an exception.
-                    bool result = cmd.ExecuteNonQuery() > 0;
-                    return result;
+                    return cmd.ExecuteNonQuery() > 0;
             }
             catch (Exception ex)
             {
@@ -346,8 +344,7 @@ namespace BELNOREL.ChapyarBT
                 SqlCommand cmd = new SqlCommand(stm, con);
                 cmd.Parameters.AddWithValue("@cn", value);
                 openConnection();
-                bool result = cmd.ExecuteNonQuery() > 0;
-                return result;
+                return cmd.ExecuteNonQuery() > 0;
             }
             catch (Exception ex)
             {

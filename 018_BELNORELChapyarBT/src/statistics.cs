@@ -901,8 +901,7 @@ SELECT relatedDesigner, overallKalaPrice from orderItems where id in (SELECT ord
             {
                 ErrorHandler.writeError(classEnum.statistic, subErrors.analyzeOrders, ex,
                     "", false, null, null, null);
-                List<statisticsItems> result2 = new List<statisticsItems>();
-                return result2;
+                return new List<statisticsItems>();
             }
         }
 

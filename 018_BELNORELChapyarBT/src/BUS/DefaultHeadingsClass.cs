@@ -273,8 +273,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlDataReader sdr = cmd.ExecuteReader();
                 if (sdr.HasRows)
                     sdr.Read();
-                object output = dataBaseUtils.return_Sdr_value(tc, sdr, columnName);
-                return output;
+                return dataBaseUtils.return_Sdr_value(tc, sdr, columnName);
             }
             catch (Exception error)
             {
@@ -326,8 +325,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object output = cmd.ExecuteScalar();
                 // A DBNull result is reported as -1; if the statement fails, the exception is
                 // logged and rethrown instead.
-                int returnValue = output == DBNull.Value ? -1 : Convert.ToInt32(output);
-                return returnValue;
+                return output == DBNull.Value ? -1 : Convert.ToInt32(output);
             }
             catch (Exception error)
             {

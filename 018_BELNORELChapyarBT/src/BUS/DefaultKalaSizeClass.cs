@@ -327,9 +327,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // The batch ends with SELECT SCOPE_IDENTITY(), so the scalar is the new id.
                 object scalarResult = command.ExecuteScalar();
-                int result = (scalarResult == DBNull.Value ? -1 : Convert.ToInt32(scalarResult));
-
-                return result;
+                return (scalarResult == DBNull.Value ? -1 : Convert.ToInt32(scalarResult));
             }
             catch (Exception ex)
             {

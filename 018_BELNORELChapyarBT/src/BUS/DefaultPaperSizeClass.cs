@@ -150,9 +150,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
                 object scalarResult = command.ExecuteScalar();
-                int result = (scalarResult == DBNull.Value ? -1 : Convert.ToInt32(scalarResult));
-
-                return result;
+                return (scalarResult == DBNull.Value ? -1 : Convert.ToInt32(scalarResult));
             }
             catch (Exception e)
             {

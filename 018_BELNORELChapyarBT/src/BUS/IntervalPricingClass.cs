@@ -494,8 +494,7 @@ where IntervalPricing.refType = {(int)refType} and IntervalPricing.refID  in ({i
                 object res = cmd.ExecuteScalar();
                 // A DBNull result is mapped to -1; any other non-numeric result would throw in
                 // Convert.ToInt32.
-                int result = res == DBNull.Value ? -1 : Convert.ToInt32(res);
-                return result;
+                return res == DBNull.Value ? -1 : Convert.ToInt32(res);
             }
             catch (Exception err)
             {

@@ -251,8 +251,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     cmd.Parameters.AddWithValue("@cn", value);
                 // The connection is not opened here and the reader is returned open, so the caller
                 // must have the connection open and must close the reader and connection itself.
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

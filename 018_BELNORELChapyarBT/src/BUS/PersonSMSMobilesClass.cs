@@ -291,8 +291,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object returnObj = cmd.ExecuteScalar();
                 // Both DBNull and a failed conversion are handled here. Callers must treat -1 as
                 // "no value returned".
-                int ret = returnObj == DBNull.Value ? -1 : Convert.ToInt32(returnObj);
-                return ret;
+                return returnObj == DBNull.Value ? -1 : Convert.ToInt32(returnObj);
             }
             catch (Exception exp)
             {

@@ -495,8 +495,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // Run through ExecuteScalar, yet the batch selects nothing. The returned number
                 // therefore does not come from this statement's output.
                 object result = command.ExecuteScalar();
-                var res = result == DBNull.Value ? (-1) : Convert.ToInt32(result);
-                return res;
+                return result == DBNull.Value ? (-1) : Convert.ToInt32(result);
             }
             catch (Exception ex)
             {

@@ -278,8 +278,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 Object result = cmd.ExecuteScalar();
                 // A DBNull scalar is reported as -1. Any other scalar result is converted to int.
-                int returnValue = result == DBNull.Value ? -1 : Convert.ToInt32(result);
-                return returnValue;
+                return result == DBNull.Value ? -1 : Convert.ToInt32(result);
 
 
             }

@@ -242,8 +242,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@sellPercent", _sellPercent);
                 openConnection();
                 object newID = cmd.ExecuteScalar();
-                int x = (newID == DBNull.Value) ? -1 : Convert.ToInt32(newID);
-                return x;
+                return (newID == DBNull.Value) ? -1 : Convert.ToInt32(newID);
             }
             catch (Exception ex)
             {

@@ -314,9 +314,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 object result = cmd.ExecuteScalar();
 
-                int retVal = (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
-
-                return retVal;
+                return (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
 
             }
             catch (Exception ex)

@@ -346,8 +346,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 var obj = cmd.ExecuteScalar();
                 // A DBNull result is turned into -1; a null reference is passed to
                 // Convert.ToInt32, which gives 0.
-                int res = (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
-                return res;
+                return (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
             }
             catch (Exception ex)
             {

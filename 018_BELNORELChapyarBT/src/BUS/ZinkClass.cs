@@ -360,9 +360,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // returns, such as a trigger's output. DBNull becomes -1, and a null result
                 // reaches Convert.ToInt32 as 0.
                 object value = command.ExecuteScalar(); 
-                int result = value == DBNull.Value ? -1 : Convert.ToInt32(value);
-
-                return result;
+                return value == DBNull.Value ? -1 : Convert.ToInt32(value);
             }
             catch (Exception error)
             {

@@ -174,8 +174,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 string strSql = "SELECT * FROM accessGroup WHERE 1=1 " + (_isActive != -1 ? " AND isActive=" + _isActive : "");
                 System.Data.SqlClient.SqlCommand cmd = GetSqlCommand(strSql, System.Data.CommandType.Text);
 
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -205,9 +204,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -225,8 +222,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 System.Data.SqlClient.SqlCommand cmd = GetSqlCommand(strSql, System.Data.CommandType.Text);
                 // The user's "*" wildcard is turned into SQL "%" before the LIKE runs.
                 cmd.Parameters.AddWithValue("@search", toolsSpace.tools.replaceACharWithPercent(_search, true, '*'));
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {
@@ -260,8 +256,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 Object recID = cmd.ExecuteScalar();
                 // A null result, when no row comes back, fails Convert.ToInt32's non-null path. It
                 // returns 0 rather than -1.
-                int x = recID != DBNull.Value ? Convert.ToInt32(recID) : -1;
-                return x;
+                return recID != DBNull.Value ? Convert.ToInt32(recID) : -1;
             }
             catch (Exception ex)
             {

@@ -524,8 +524,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object o = sqlcoms.ExecuteScalar();
                 // A null result from ExecuteScalar is not DBNull and would reach Convert.ToInt32,
                 // which gives 0 rather than -1.
-                int a = (o == DBNull.Value ? -1 : Convert.ToInt32(o));
-                return a;
+                return (o == DBNull.Value ? -1 : Convert.ToInt32(o));
             }
             catch (System.Exception ex) { ErrorHandler.writeError(classEnum.userGridColumnAccess, subErrors.Insert, ex); return -1; }
             finally { closeConnection(); }
@@ -546,8 +545,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 sqlcoms.Parameters.AddWithValue("@isVisible", _isVisible);
 
                 openConnection();
-                int returnValue = sqlcoms.ExecuteNonQuery();
-                return returnValue;
+                return sqlcoms.ExecuteNonQuery();
                 
             }
             catch ( System.Exception ex) { ErrorHandler.writeError(classEnum.userGridColumnAccess, subErrors.Update, ex); return -1; }
@@ -571,8 +569,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 sqlcoms.Parameters.AddWithValue("@cn", value);
 
                 openConnection();
-                int returnValue = sqlcoms.ExecuteNonQuery();
-                return returnValue;
+                return sqlcoms.ExecuteNonQuery();
 
             }
             catch (System.Exception ex) { ErrorHandler.writeError(classEnum.userGridColumnAccess, subErrors.UpdateColumnEvent, ex); return -1; }

@@ -276,9 +276,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // A DBNull result is turned into -1, which is the same value the catch block
                 // returns. Callers therefore cannot tell a null id from a failed insert.
-                int retInt = obj == DBNull.Value ? - 1 : Convert.ToInt32(obj);
-
-                return retInt;
+                return obj == DBNull.Value ? - 1 : Convert.ToInt32(obj);
             }
             catch (Exception ex)
             {

@@ -327,8 +327,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 var result = sqlComm.ExecuteScalar();
                 // SCOPE_IDENTITY comes back as a decimal, so Convert is used rather than a cast. A
                 // NULL result, meaning no identity was produced, is mapped to -1.
-                int res = result == DBNull.Value ? -1 : Convert.ToInt32(result);
-                return res;
+                return result == DBNull.Value ? -1 : Convert.ToInt32(result);
             }
             catch (Exception ex)
             {

@@ -338,8 +338,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object commandResult = command.ExecuteScalar();
                 // -1 is also returned from the catch block, so any -1 means no row id is
                 // available.
-                int returnValue = commandResult == DBNull.Value ? -1 : Convert.ToInt32(commandResult);
-                return returnValue;
+                return commandResult == DBNull.Value ? -1 : Convert.ToInt32(commandResult);
             }
             catch (Exception exp)
             {
@@ -425,8 +424,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                var returnValue = command.ExecuteNonQuery();
-                return returnValue;
+                return command.ExecuteNonQuery();
             }
             catch (Exception exp)
             {
@@ -473,8 +471,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 command.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
-                var returnValue = command.ExecuteNonQuery();
-                return returnValue;
+                return command.ExecuteNonQuery();
             }
             catch (Exception exp)
             {

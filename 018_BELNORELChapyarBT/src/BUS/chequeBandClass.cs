@@ -331,8 +331,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 object a = cmd.ExecuteScalar();
                 // Returns -1 both when no id is returned and when the insert fails.
-                int x = (a == DBNull.Value) ? -1 : Convert.ToInt32(a);
-                return x;
+                return (a == DBNull.Value) ? -1 : Convert.ToInt32(a);
             }
             catch (Exception ex)
             {

@@ -216,8 +216,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = GetSqlCommand(query);
                 openConnection();
                 object a = cmd.ExecuteScalar();
-                decimal x = (a == DBNull.Value) ? 0 : Convert.ToDecimal(a);
-                return x;
+                return (a == DBNull.Value) ? 0 : Convert.ToDecimal(a);
             }
             catch (Exception ex)
             {
@@ -243,8 +242,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = GetSqlCommand(query);
                 openConnection();
                 object a = cmd.ExecuteScalar();
-                int x = (a == DBNull.Value) ? -1 : Convert.ToInt32(a);
-                return x;
+                return (a == DBNull.Value) ? -1 : Convert.ToInt32(a);
             }
             catch (Exception ex)
             {
@@ -273,8 +271,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@isUsed", _isUsed);
                 openConnection();
                 object a = cmd.ExecuteScalar();
-                int x = (a == DBNull.Value) ? -1 : Convert.ToInt32(a);
-                return x;
+                return (a == DBNull.Value) ? -1 : Convert.ToInt32(a);
             }
             catch (Exception ex)
             {

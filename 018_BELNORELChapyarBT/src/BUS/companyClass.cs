@@ -247,8 +247,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				object obj = cmd.ExecuteScalar();
 				// -1 is kept for errors, so a count of 0 still means an empty or fully filtered
 				// table.
-				int rtnInt = (obj == DBNull.Value ? 0 : Convert.ToInt32(obj));
-				return rtnInt;
+				return (obj == DBNull.Value ? 0 : Convert.ToInt32(obj));
 			}
 			catch (Exception e)
 			{
@@ -331,8 +330,7 @@ namespace BELNOREL.ChapyarBT.BUS
 				object obj = cmd.ExecuteScalar();
 				// A DBNull result maps to -1, the same value callers pass to mean "no explicit
 				// id".
-				int rtnInt = (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
-				return rtnInt;
+				return (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
 			}
 			catch (Exception e)
 			{

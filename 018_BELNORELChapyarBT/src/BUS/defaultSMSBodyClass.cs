@@ -292,9 +292,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // ExecuteScalar returns the first column of the first row, which is the new id. A
                 // DBNull result is reported as -1, the same value used for an error.
-                int retVal = (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
-
-                return retVal;
+                return (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
 
             }
             catch (Exception ex)

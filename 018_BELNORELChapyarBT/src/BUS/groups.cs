@@ -337,8 +337,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // batch produces. A null reference or DBNull both count as no value; DBNull gives
                 // -1 here, while a null reference goes to Convert.ToInt32 and becomes 0.
                 object ret = cmd.ExecuteScalar();
-                int result = ((ret == DBNull.Value) ? -1 : Convert.ToInt32(ret));
-                return result;
+                return ((ret == DBNull.Value) ? -1 : Convert.ToInt32(ret));
             }
             catch (Exception ex)
             {

@@ -361,8 +361,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 this.openConnection();
                 object ob = cmd.ExecuteScalar();
                 // Returns -1 when the scalar is DBNull.
-                int _return = ob == DBNull.Value ? -1 : Convert.ToInt32(ob);
-                return _return;
+                return ob == DBNull.Value ? -1 : Convert.ToInt32(ob);
             }
             catch (Exception exp)
             {

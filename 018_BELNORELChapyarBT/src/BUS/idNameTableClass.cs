@@ -259,8 +259,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
                 Object obj=cmd.ExecuteScalar();
-                int returnValue = (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
-                return returnValue;
+                return (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
             }
             catch (Exception ex)
             {

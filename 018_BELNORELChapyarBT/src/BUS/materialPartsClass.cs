@@ -271,9 +271,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object lastId = cmd.ExecuteScalar();
                 // Returns the new identity id from the OUTPUT clause; a failure, such as a
                 // constraint violation, is caught and yields -1.
-                int sqlres = (lastId == DBNull.Value) ? -1 : Convert.ToInt32(lastId);
-
-                return sqlres;
+                return (lastId == DBNull.Value) ? -1 : Convert.ToInt32(lastId);
 
             }
             catch (Exception ex)

@@ -581,9 +581,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object inserted = cmd.ExecuteScalar();
                 // A DBNull scalar maps to -1, the same "no row" marker used for ids elsewhere in
                 // this class.
-                int result = inserted == System.DBNull.Value ? -1 : Convert.ToInt32(inserted);
-
-                return result;
+                return inserted == System.DBNull.Value ? -1 : Convert.ToInt32(inserted);
             }
             catch (Exception exc)
             {
@@ -710,8 +708,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // inserted
                 object inserted = cmd.ExecuteScalar();
-                int result = inserted == System.DBNull.Value ? -1 : Convert.ToInt32(inserted);
-                return result;
+                return inserted == System.DBNull.Value ? -1 : Convert.ToInt32(inserted);
             }
             catch (Exception exc)
             {

@@ -1185,9 +1185,7 @@ avarezPercent,overallAvarezPrice,considerBuyTaxAsHazine,orderPersonTel,TelegramS
 
 				object obj = cmd.ExecuteScalar();
 				// A DBNull result is turned into -1.
-				int i = (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
-				
-				return i;
+				return (obj == DBNull.Value ? -1 : Convert.ToInt32(obj));
 
 			}
 			catch (Exception err)
@@ -2107,8 +2105,7 @@ delete from tableRefIDProperty where refID = {2} and refType = 0;
 				mainDataBase dc = new mainDataBase();
 				// Kala plus design totals of one order and type; no rows gives 0.
 				object obj = dc.RunScalarQuery(@"SELECT sum(overallKalaPrice)+sum(overallDesignPrice) FROM orderItems WHERE orderType=" + (int)_orderType + " AND orderID=" + _orderID);
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2127,8 +2124,7 @@ delete from tableRefIDProperty where refID = {2} and refType = 0;
 				object obj = dc.RunScalarQuery(@"SELECT 
 ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID in (SELECT id from orderItems WHERE orderID = " + _orderID + @") AND refType=9),0)+
 ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID=" + _orderID + " AND refType=0),0)");
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2143,8 +2139,7 @@ ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID=" + _orderID
 			{
 				mainDataBase dc = new mainDataBase();
 				object obj = dc.RunScalarQuery(@"SELECT sum(overallBuyPrice) FROM orderItems WHERE orderID=" + _orderID);
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2161,8 +2156,7 @@ ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID=" + _orderID
 				object obj = dc.RunScalarQuery(@"SELECT 
 ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID in (SELECT id from orderItems WHERE orderID = " + _orderID + @") AND refType=9),0)+
 ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID=" + _orderID + " AND refType=0),0)");
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2203,8 +2197,7 @@ ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID=" + _orde
 				object obj = dc.RunScalarQuery(
 					@"SELECT sum(overallKalaPrice)+sum(overallDesignPrice) FROM orderItems WHERE orderType="+(int)_orderType+" AND orderID in ("
 					+ ActiveProjectOrderIdsSql(_projectID, fromDate, toDate) + ")");
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2223,8 +2216,7 @@ ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID=" + _orde
 				object obj = dc.RunScalarQuery(@"SELECT 
 ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID in (SELECT id from orderItems WHERE orderID in (" + ids + @")) AND refType=9),0)+
 ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID in (" + ids + ") AND refType=0),0)");
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2241,8 +2233,7 @@ ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID in (" + ids 
 				mainDataBase dc = new mainDataBase();
 				object obj = dc.RunScalarQuery(@"SELECT sum(overallBuyPrice) FROM orderItems WHERE orderID in ("
 				                               + ActiveProjectOrderIdsSql(_projectID, fromDate, toDate) + ")");
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2261,8 +2252,7 @@ ISNULL((SELECT sum(overallPrice) FROM orderItemServices WHERE refID in (" + ids 
 				object obj = dc.RunScalarQuery(@"SELECT 
 ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID in (SELECT id from orderItems WHERE orderID in (" + ids + @")) AND refType=9),0)+
 ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID in (" + ids + ") AND refType=0),0)");
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2279,8 +2269,7 @@ ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID in (" + i
 				// abs is taken of the net bestankar minus bedehkar, so the sign of the balance is
 				// lost.
 				object obj = dc.RunScalarQuery(@"SELECT abs(sum(bestankar-bedehkar)) FROM transactionSanad_list WHERE sarfaslCode in (SELECT sarfaslCode FROM sarfasl WHERE sarfaslCode in (select " + (hazine ? markaz_hazineEnum.hazineSarfaslCode : markaz_hazineEnum.daramadSarfaslCode) + " FROM markaz_hazine WHERE id in (SELECT projectID FROM project_order WHERE orderID="+ _orderID + ")))");
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{
@@ -2313,8 +2302,7 @@ ISNULL((SELECT sum(overallBuyPrice) FROM orderItemServices WHERE refID in (" + i
 				                              + @" WHERE tsl.sarfaslCode in (SELECT sarfaslCode FROM sarfasl WHERE sarfaslCode in (select "
 				                              + (hazine ? markaz_hazineEnum.hazineSarfaslCode : markaz_hazineEnum.daramadSarfaslCode)
 				                              + " FROM markaz_hazine WHERE id=" + _projectID + "))" + dateFilter);
-				decimal _return = obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
-				return _return;
+				return obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
 			}
 			catch (Exception err)
 			{

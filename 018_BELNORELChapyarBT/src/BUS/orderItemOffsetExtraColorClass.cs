@@ -486,8 +486,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // define sqlCommand
 
-                bool result = sqlCM.ExecuteNonQuery() > 0;
-                return result;
+                return sqlCM.ExecuteNonQuery() > 0;
             }
             catch (Exception ex)
             {
@@ -516,8 +515,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 // define sqlCommand
 
-                bool result = sqlCM.ExecuteNonQuery() > 0;
-                return result;
+                return sqlCM.ExecuteNonQuery() > 0;
             }
             catch (Exception ex)
             {
@@ -535,8 +533,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
         internal orderItemOffsetExtraColorClass Clone()
         {
-            orderItemOffsetExtraColorClass res = this.MemberwiseClone() as orderItemOffsetExtraColorClass;
-            return res;
+            return this.MemberwiseClone() as orderItemOffsetExtraColorClass;
         }
 
         #endregion

@@ -362,8 +362,7 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             get
             {
-                var result = StringExtension.Join(" - ", SERVICE_NAME, VahedQtyString);
-                return result;
+                return StringExtension.Join(" - ", SERVICE_NAME, VahedQtyString);
             }
         }
         #endregion properties

@@ -620,9 +620,7 @@ VALUES
 
                 object result = com.ExecuteScalar();
 
-                int ret = result == DBNull.Value ? -1 : Convert.ToInt32(result);
-
-                return ret;
+                return result == DBNull.Value ? -1 : Convert.ToInt32(result);
             }
             catch (Exception e)
             {
@@ -812,9 +810,7 @@ WHERE id=@id;";
                 object result = com.ExecuteScalar();
 
                 // SUM over no rows gives NULL, which is returned as 0.
-                decimal ret = result == DBNull.Value ? 0 : Convert.ToDecimal(result);
-
-                return ret;
+                return result == DBNull.Value ? 0 : Convert.ToDecimal(result);
             }
             catch (Exception e)
             {

@@ -1142,8 +1142,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (columnName != "") sqlComm.Parameters.AddWithValue("@cn", value);
                 openConnection();
                 object _result = sqlComm.ExecuteScalar();
-                int result = _result == DBNull.Value ? 0 : Convert.ToInt32(_result);
-                return result;
+                return _result == DBNull.Value ? 0 : Convert.ToInt32(_result);
             }
             catch (Exception ex)
             {
@@ -1303,8 +1302,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
                 object _result = sqlComm.ExecuteScalar();
-                int result = _result == DBNull.Value ? -1 : Convert.ToInt32(_result);
-                return result;
+                return _result == DBNull.Value ? -1 : Convert.ToInt32(_result);
             }
             catch (Exception ex)
             {
@@ -1743,8 +1741,7 @@ delete from tableRefIDProperty where refID = {3} and refType = 9;
                 if (toDate != DateTime.MinValue) sqlComm.Parameters.AddWithValue("@toDate", toDate);
                 openConnection();
                 object _result = sqlComm.ExecuteScalar();
-                decimal result = _result == DBNull.Value ? 0 : Convert.ToDecimal(_result);
-                return result;
+                return _result == DBNull.Value ? 0 : Convert.ToDecimal(_result);
             }
             catch (Exception ex)
             {

@@ -223,8 +223,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 this.openConnection();
                 Object insertedRowID = objCmd.ExecuteScalar();
                 // If the batch returns DBNull, -1 is used as the "no id" value.
-                int ret = (insertedRowID == DBNull.Value) ? -1 : Convert.ToInt32(insertedRowID);
-                return ret;
+                return (insertedRowID == DBNull.Value) ? -1 : Convert.ToInt32(insertedRowID);
             }
             catch (Exception exp)
             {

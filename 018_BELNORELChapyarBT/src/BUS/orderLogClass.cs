@@ -518,9 +518,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
 
                 object tempResult = cmd.ExecuteScalar();
-                int result = tempResult == DBNull.Value ? -1 : Convert.ToInt32(tempResult);
-
-                return result;
+                return tempResult == DBNull.Value ? -1 : Convert.ToInt32(tempResult);
             }
             catch (Exception ex)
             {

@@ -307,8 +307,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 this.openConnection();
                 Object insertedRowID = objCmd.ExecuteScalar();
-                int ret = (insertedRowID == DBNull.Value) ? -1 : Convert.ToInt32(insertedRowID);
-                return ret;
+                return (insertedRowID == DBNull.Value) ? -1 : Convert.ToInt32(insertedRowID);
             }
             catch (Exception exp)
             {

@@ -470,9 +470,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object oId = cmd.ExecuteScalar();
                 // A NULL result maps to -1. Exceptions are logged and also give -1, so callers
                 // should treat any negative value as failure.
-                int retVal = oId == DBNull.Value ? -1 : Convert.ToInt32(oId); 
-
-                return retVal;
+                return oId == DBNull.Value ? -1 : Convert.ToInt32(oId);
             }
             catch (Exception error)
             {

@@ -341,8 +341,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 object objret = cmd.ExecuteScalar();
                 // A DBNull result is mapped to -1, the same value used for errors.
-                int ret = (objret == DBNull.Value) ? -1 : Convert.ToInt32(objret);
-                return ret;
+                return (objret == DBNull.Value) ? -1 : Convert.ToInt32(objret);
             }
             catch (Exception ex)
             {

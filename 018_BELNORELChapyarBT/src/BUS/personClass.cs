@@ -526,8 +526,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand myCommand = GetSqlCommand(sqlText, CommandType.Text);
                 this.openConnection();
                 var result = myCommand.ExecuteScalar();
-                int r= result == DBNull.Value ? 0 : Convert.ToInt32(result);
-                return r;
+                return result == DBNull.Value ? 0 : Convert.ToInt32(result);
             }
             catch (Exception ex)
             {
@@ -718,8 +717,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 var result = myCommand.Parameters["@insertedId"].Value;
                 // No id returned means -1.
-                int r= result == DBNull.Value ? -1 : Convert.ToInt32(result);
-                return r;
+                return result == DBNull.Value ? -1 : Convert.ToInt32(result);
             }
             catch (Exception ex)
             {
@@ -795,8 +793,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // The id is converted with StringExtension.ToInt, whereas insert maps DBNull to -1
                 // itself.
-                int result = StringExtension.ToInt(myCommand.Parameters["@insertedId"].Value);
-                return result;
+                return StringExtension.ToInt(myCommand.Parameters["@insertedId"].Value);
                 
             }
             catch (Exception ex)

@@ -639,8 +639,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // converts to 0, so callers get 0 or a trigger-supplied value rather than -1 in
                 // that case.
                 object returnVal = cmd.ExecuteScalar();
-                int res = returnVal == DBNull.Value ? -1 : Convert.ToInt32(returnVal);
-                return res;
+                return returnVal == DBNull.Value ? -1 : Convert.ToInt32(returnVal);
 
             }
             catch (Exception ex)

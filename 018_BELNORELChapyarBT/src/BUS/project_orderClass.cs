@@ -249,9 +249,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object lastId = cmd.ExecuteScalar();
                 // ExecuteScalar gives the first column of the first row; any failure, including a
                 // duplicate pair, ends in the catch and yields -1.
-                int sqlres = (lastId == DBNull.Value) ? -1 : Convert.ToInt32(lastId);
-
-                return sqlres;
+                return (lastId == DBNull.Value) ? -1 : Convert.ToInt32(lastId);
 
             }
             catch (Exception ex)

@@ -256,8 +256,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // MAX or MIN over no matching rows yields NULL, read as 0 here; for example an
                 // empty table makes insert assign priority 1 (0 + 1).
-                int returnValue = obj == DBNull.Value ? 0 : (int)obj;
-                return returnValue;
+                return obj == DBNull.Value ? 0 : (int)obj;
 
             }
             catch (Exception E)
@@ -375,8 +374,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // Convert rather than a cast, because an identity value may come back as decimal
                 // rather than int.
-                int returnValue = obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
-                return returnValue;
+                return obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
             }
             catch (Exception E)
             {
@@ -429,8 +427,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     sqlCmd.Parameters["@picture"].Value = tools.ConvertImageToByteArray(_picture, ImageFormat.Png);
 				openConnection();
 
-                int returnValue = sqlCmd.ExecuteNonQuery();
-                return returnValue;
+                return sqlCmd.ExecuteNonQuery();
             }
             catch (Exception E)
             {
@@ -471,8 +468,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int returnValue = sqlCmd.ExecuteNonQuery();
-                return returnValue;
+                return sqlCmd.ExecuteNonQuery();
             }
             catch (Exception E)
             {
@@ -514,8 +510,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
 
-                int returnValue = sqlCmd.ExecuteNonQuery();
-                return returnValue;
+                return sqlCmd.ExecuteNonQuery();
             }
             catch (Exception E)
             {

@@ -526,8 +526,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 // A DBNull result maps to -1, the same "not found" marker InitializeVariables uses
                 // for id. Callers must treat -1 as "no row was created".
-                int toReturn = (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
-                return toReturn;
+                return (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
 
             }
             catch (Exception exp)
@@ -760,9 +759,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@refType", (int)_refType);
 
                 openConnection();
-                bool result = cmd.ExecuteNonQuery() > 0;
-
-                return result;
+                return cmd.ExecuteNonQuery() > 0;
             }
             catch (Exception exp)
             {

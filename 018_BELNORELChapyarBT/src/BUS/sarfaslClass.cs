@@ -149,8 +149,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 openConnection();
-                List<sarfaslClass> result = getList(SelectAll(isDeleted));
-                return result;
+                return getList(SelectAll(isDeleted));
             }
             catch { throw; }
             finally { closeConnection(); }
@@ -339,8 +338,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 openConnection();
-                List<sarfaslClass> result = getList(SelectChildren(_colCode, _moeinCode, _tafziliCode, _deleted));
-                return result;
+                return getList(SelectChildren(_colCode, _moeinCode, _tafziliCode, _deleted));
             }
             catch { throw; }
             finally { closeConnection(); }
@@ -368,8 +366,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 openConnection();
-                List<sarfaslClass> res = getList(SelectByMainGroup(_mainGroup));
-                return res;
+                return getList(SelectByMainGroup(_mainGroup));
             }
             catch { throw; }
             finally

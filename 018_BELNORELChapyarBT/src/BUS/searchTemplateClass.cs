@@ -465,9 +465,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 object result = cmd.ExecuteScalar();
                 // A NULL result becomes -1, the same value the catch block returns. Callers
                 // therefore treat -1 as "no row saved".
-                int returnValue = (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
-
-                return returnValue;
+                return (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
             }
             catch (Exception ex)
             {
@@ -500,9 +498,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 openConnection();
                 object result = cmd.ExecuteScalar();
-                int returnValue = (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
-
-                return returnValue;
+                return (result == DBNull.Value) ? -1 : Convert.ToInt32(result);
             }
             catch (Exception ex)
             {

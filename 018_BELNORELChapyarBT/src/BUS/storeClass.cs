@@ -206,8 +206,7 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 openConnection();
-                List<storeClass> result = getList(selectAll(_isDelete), _initDetails);
-                return result;
+                return getList(selectAll(_isDelete), _initDetails);
             }
             catch (Exception exc)
             {

@@ -517,8 +517,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 openConnection();
                 var o = cmd.ExecuteScalar();
                 // For example, an OUTPUT id of 42 returns 42, and a DBNull result returns -1.
-                int result = ((o == DBNull.Value) ? -1 : Convert.ToInt32(o));
-                return result;
+                return ((o == DBNull.Value) ? -1 : Convert.ToInt32(o));
             }
             catch (Exception ex) { ErrorHandler.writeError(classEnum.tablePropertyClass, subErrors.insert, ex); return -1; }
             finally { closeConnection(); }

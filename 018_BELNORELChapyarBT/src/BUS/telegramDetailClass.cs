@@ -336,8 +336,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The batch selects the identity of the inserted row, so ExecuteScalar returns the
                 // new id.
                 object obj = cmd.ExecuteScalar();
-                int result = obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
-                return result;
+                return obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
             }
             catch (Exception e)
             {

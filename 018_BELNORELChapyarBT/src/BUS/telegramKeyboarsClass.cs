@@ -284,8 +284,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime());
                 openConnection();
                 object obj = cmd.ExecuteScalar();
-                int result = obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
-                return result;
+                return obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
             }
             catch (Exception e)
             {

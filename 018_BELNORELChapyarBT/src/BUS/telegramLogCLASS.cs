@@ -291,8 +291,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // DBNull.
                 var r = cmd.ExecuteScalar();
                 // A DBNull result is reported as -1.
-                int res = r == DBNull.Value ? -1 : Convert.ToInt32(r);
-                return res;
+                return r == DBNull.Value ? -1 : Convert.ToInt32(r);
             }
             catch (Exception ex)
             {

@@ -264,8 +264,7 @@ namespace BELNOREL.ChapyarBT.BUS
 
                 var r = cmd.ExecuteScalar();
                 // The result is the new row id, or -1 if DBNull comes back.
-                int res = r == DBNull.Value ? -1 : Convert.ToInt32(r);
-                return res;
+                return r == DBNull.Value ? -1 : Convert.ToInt32(r);
             }
             catch (Exception ex)
             {

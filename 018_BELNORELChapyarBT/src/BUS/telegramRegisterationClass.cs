@@ -242,8 +242,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 comm.Parameters.AddWithValue("@entryDate", _entryDate);
                 openConnection();
                 object _scope = comm.ExecuteScalar();
-                int _result = _scope == DBNull.Value ? -1 : Convert.ToInt32(_scope);
-                return _result;
+                return _scope == DBNull.Value ? -1 : Convert.ToInt32(_scope);
             }
             catch (Exception ex)
             {

@@ -209,9 +209,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 // The reader is returned open and the connection is not closed here, so the caller
                 // must read and dispose it before the shared connection is used again.
                 openConnection();
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

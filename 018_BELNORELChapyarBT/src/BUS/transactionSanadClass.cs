@@ -702,8 +702,7 @@ namespace BELNOREL.ChapyarBT.BUS
             // connection is disposed.
             using (var con = GetNewConnection())
             {
-                var result = con.Query<ToBeUpdateTransaction>(query);
-                return result;
+                return con.Query<ToBeUpdateTransaction>(query);
             }
         }
 
@@ -829,9 +828,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
                 cmd.Parameters.AddWithValue("@overallPrice", _c_tasvye ? 0 : -1);
                 this.openConnection();
                 object result = cmd.ExecuteScalar();
-                decimal res = result == DBNull.Value ? 0 : Convert.ToDecimal(result);
-
-                return res;
+                return result == DBNull.Value ? 0 : Convert.ToDecimal(result);
             }
             catch (Exception ex)
             {
@@ -868,9 +865,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
 
                 // SUM over no rows yields NULL, which becomes 0. Errors are logged and also return
                 // 0.
-                decimal back = result != DBNull.Value ? Convert.ToDecimal(result) : 0;
-
-                return back;
+                return result != DBNull.Value ? Convert.ToDecimal(result) : 0;
             }
             catch (Exception ex)
             {
@@ -908,9 +903,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
                 this.openConnection();
                 object result = cmd.ExecuteScalar();
 
-                decimal back = result != DBNull.Value ? Convert.ToDecimal(result) : 0;
-
-                return back;
+                return result != DBNull.Value ? Convert.ToDecimal(result) : 0;
             }
             finally
             {
@@ -997,8 +990,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
                     "where transactionID = " + _transactionID + " " +
                     "AND sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.sandooghGroup] + "%'");
 
-                decimal res = result != DBNull.Value ? Convert.ToDecimal(result) : 0;
-                return res;
+                return result != DBNull.Value ? Convert.ToDecimal(result) : 0;
             }
             catch (Exception ex)
             {
@@ -1019,8 +1011,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
                     "where transactionID = " + _transactionID + " " +
                     "AND sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.banks] + "%'");
 
-                decimal res = result != DBNull.Value ? Convert.ToDecimal(result) : 0;
-                return res;
+                return result != DBNull.Value ? Convert.ToDecimal(result) : 0;
             }
             catch (Exception ex)
             {
@@ -1043,8 +1034,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
                     "AND (sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.takhfifat_daramad] + "%' " +
                     "OR sarfaslCode LIKE '" + DefaultSarfasl.sarfaslCodeDic[sarfasls.takhfifat_hazine] + "%')");
 
-                decimal res = result != DBNull.Value ? Convert.ToDecimal(result) : 0;
-                return res;
+                return result != DBNull.Value ? Convert.ToDecimal(result) : 0;
             }
             catch (Exception ex)
             {
@@ -1249,8 +1239,7 @@ DELETE FROM transactionSanad_list WHERE transactionID = @id;";
                     existsSecondarySql
                     , newSecondaryId
                     , currentSanadId));
-                var res = result != null && (int)result == 1;
-                return res;
+                return result != null && (int)result == 1;
             }
             finally
             {

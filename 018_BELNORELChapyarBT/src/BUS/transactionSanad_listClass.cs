@@ -826,8 +826,7 @@ WHERE tsl.id=@id";
                 if (_toDate != default(DateTime)) comm.Parameters.AddWithValue("@toDate", _toDate);
                 openConnection();
                 object ob = comm.ExecuteScalar();
-                decimal d = (ob == DBNull.Value) ? 0 : Convert.ToDecimal(ob);
-                return d;
+                return (ob == DBNull.Value) ? 0 : Convert.ToDecimal(ob);
             }
             catch (Exception pex)
             {
@@ -889,8 +888,7 @@ WHERE tsl.id=@id";
                 if (_toDate != default(DateTime)) comm.Parameters.AddWithValue("@toDate", _toDate);
                 openConnection();
                 object ob = comm.ExecuteScalar();
-                decimal d = (ob == DBNull.Value) ? 0 : Convert.ToDecimal(ob);
-                return d;
+                return (ob == DBNull.Value) ? 0 : Convert.ToDecimal(ob);
             }
             catch (Exception pex)
             {
@@ -943,8 +941,7 @@ WHERE tsl.id=@id";
 
                 openConnection();
                 object ob = comm.ExecuteScalar();
-                decimal d = (ob != DBNull.Value) ? Convert.ToDecimal(ob) : 0;
-                return d;
+                return (ob != DBNull.Value) ? Convert.ToDecimal(ob) : 0;
             }
             catch (Exception pex)
             {
@@ -1012,8 +1009,7 @@ AND (   o.id in (SELECT orderID FROM orderItems WHERE storeID={_storeID})
 
                 openConnection();
                 object ob = comm.ExecuteScalar();
-                decimal d = (ob != DBNull.Value) ? Convert.ToDecimal(ob) : 0;
-                return d;
+                return (ob != DBNull.Value) ? Convert.ToDecimal(ob) : 0;
             }
             catch (Exception pex)
             {

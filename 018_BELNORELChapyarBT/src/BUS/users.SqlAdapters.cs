@@ -413,8 +413,7 @@ end
 
 
                 object resid = command.Parameters["@ResID"].Value;
-                int result = (resid == DBNull.Value) ? -1 : Convert.ToInt32(command.Parameters["@ResID"].Value);
-                return result;
+                return (resid == DBNull.Value) ? -1 : Convert.ToInt32(command.Parameters["@ResID"].Value);
 
 
             }

@@ -32,8 +32,7 @@ namespace BELNOREL.ChapyarBT.Utils
             {
                 // Re-parsing the serialized text through JToken gives indented output; on failure
                 // the error text is returned in place of JSON.
-                string result = JToken.Parse(JsonConvert.SerializeObject(this)).ToString();
-                return result;
+                return JToken.Parse(JsonConvert.SerializeObject(this)).ToString();
             }
             catch (Exception e)
             {

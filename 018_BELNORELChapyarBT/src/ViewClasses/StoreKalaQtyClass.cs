@@ -243,9 +243,7 @@ namespace BELNOREL.ChapyarBT.ViewClasses
                 if (columnName != "")
                     cmd.Parameters.AddWithValue("@cn", value);
 
-                System.Data.SqlClient.SqlDataReader sdr = cmd.ExecuteReader();
-
-                return sdr;
+                return cmd.ExecuteReader();
             }
             catch (Exception ex)
             {

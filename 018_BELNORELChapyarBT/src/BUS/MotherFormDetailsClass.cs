@@ -541,17 +541,17 @@ namespace BELNOREL.ChapyarBT.BUS
                 int numberofduplication = 1;
                 if (page_number_temp > 0)
                 {
-                    int temp1 = NumberOfPage;
+                    int remainingPages = NumberOfPage;
                     int NumberOfForm = 0;
                     bool isfirst=true;
-                    // temp1 is the page remainder still to place. The loop ends when it reaches 0,
+                    // remainingPages is the page remainder still to place. The loop ends when it reaches 0,
                     // or after the first step that yields no sheets once at least one record
                     // exists.
                     do
                     {
-                        int temp2 = temp1;
-                        temp1 = temp2 % page_number_temp;
-                        NumberOfForm = temp2 / page_number_temp;
+                        int pagesToPlace = remainingPages;
+                        remainingPages = pagesToPlace % page_number_temp;
+                        NumberOfForm = pagesToPlace / page_number_temp;
                         if (NumberOfForm > 0)
                         {
                             // -2 is passed as orderItemID. The duplication argument is
@@ -569,7 +569,7 @@ namespace BELNOREL.ChapyarBT.BUS
                         if (!isfirst && NumberOfForm == 0)
                             break;
                     }
-                    while (temp1 != 0);
+                    while (remainingPages != 0);
                     
                 }
 

@@ -70,13 +70,13 @@ namespace BELNOREL.ChapyarBT.BUS
                 // callers never see an exception from this getter.
                 try
                 {
-                    object tmpX = RegistryClass.GetRegistry(RegistryVariables.isCallerIdServer);
+                    object storedValue = RegistryClass.GetRegistry(RegistryVariables.isCallerIdServer);
                     // An absent registry value means this machine is not the caller-ID server.
-                    if (tmpX == null) return false;
+                    if (storedValue == null) return false;
                     int testInt = 0;
                     // A value that parses as a whole number gives false whatever the number is, so
                     // "1" does not turn this on.
-                    if (int.TryParse(tmpX.ToString(), out testInt))
+                    if (int.TryParse(storedValue.ToString(), out testInt))
                     {
                         return false;
                     }
@@ -85,7 +85,7 @@ namespace BELNOREL.ChapyarBT.BUS
                         // Only text Convert.ToBoolean accepts, such as "True" or "false" in any
                         // letter case, reaches this line. Anything else throws and is caught below
                         // as false.
-                        bool activated = Convert.ToBoolean(tmpX);
+                        bool activated = Convert.ToBoolean(storedValue);
                         return activated;
                     }
                 }

@@ -171,9 +171,9 @@ namespace BELNOREL.ChapyarBT.BUS
         /// </summary>
         public object Clone()
         {
-            helpfilesClass hlpfndc = new helpfilesClass();
-            hlpfndc.init(this);
-            return hlpfndc;
+            helpfilesClass clone = new helpfilesClass();
+            clone.init(this);
+            return clone;
         }
 
         public List<helpfilesClass> getList(SqlDataReader sdr)

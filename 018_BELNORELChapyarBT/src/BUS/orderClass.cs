@@ -2855,21 +2855,21 @@ update transactionSanad set personID = {_newPersonID} where refID={_orderID} AND
 		{
 			// OVERALL_PRICE is this sum minus its rounding part. Example: 1,234,567 rounded to
 			// 1,234,000 gives ROUNDTO_PRICE 567 and OVERALL_PRICE 1,234,000.
-			decimal temp = EZAFAT_PRICE + OVERALL_ITEMS_PPRICES + OVERALL_VAT_PRICE + OVERALL_AVAREZ_PRICE + OVERALL_ORDER_SERVICES_PRICE - OVERALL_DISCOUNT;
+			decimal total = EZAFAT_PRICE + OVERALL_ITEMS_PPRICES + OVERALL_VAT_PRICE + OVERALL_AVAREZ_PRICE + OVERALL_ORDER_SERVICES_PRICE - OVERALL_DISCOUNT;
 			
-			decimal temp2 = tools.roundTo(Convert.ToDecimal(temp), PRICE_ROUND_UNTIL);
+			decimal roundedTotal = tools.roundTo(Convert.ToDecimal(total), PRICE_ROUND_UNTIL);
 
-			decimal newRoundToPrice = temp - temp2;
+			decimal newRoundToPrice = total - roundedTotal;
 			// With 0, only the fraction is dropped. Example: 12345.67 gives a rounding of 0.67.
 			if (PRICE_ROUND_UNTIL == 0)//حالت عدم کرم
 			{
-				newRoundToPrice = temp - Math.Truncate(temp);
+				newRoundToPrice = total - Math.Truncate(total);
 			}
 
 			// Neither the ROUNDTO_PRICE nor the OVERALL_PRICE setter calls CalcOveral, so these
 			// two writes do not recurse.
 			ROUNDTO_PRICE = newRoundToPrice;
-			OVERALL_PRICE = temp - newRoundToPrice;
+			OVERALL_PRICE = total - newRoundToPrice;
 		}
 
 		public List<orderItemsClass> ORDER_ITEMS

@@ -16,7 +16,7 @@ namespace BELNOREL.ChapyarBT.BUS
         /// true when the reader has rows, and false when it is empty. When isSingle is true this
         /// method advances the reader itself. When it is false the caller must already have called
         /// Read. Set _dontSelectImage to skip the two image columns. Any exception outside the
-        /// image reads is logged under sub-error 1 and then rethrown to the caller.
+        /// image reads is logged under sub-error initializeVariables and then rethrown to the caller.
         /// </summary>
         public bool InitializeVariables(SqlDataReader sdr, bool isSingle = true, bool _dontSelectImage = false)
         {
@@ -41,7 +41,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     companyAddress = (string)dataBaseUtils.return_Sdr_value((int)System.TypeCode.String, sdr, configurationEnum.companyAddress.ToString(), defaultValue: -1);
                     // The decimal columns are read with TypeCode.Decimal and unboxed straight to
                     // decimal. The boxed value must really be a decimal, or the cast throws and
-                    // the whole load fails with sub-error 1.
+                    // the whole load fails with sub-error initializeVariables.
                     bestankarPercent = (decimal)dataBaseUtils.return_Sdr_value((int)System.TypeCode.Decimal, sdr, configurationEnum.bestankarPercent.ToString(), defaultValue: -1);
                     maximumCredit = (decimal)dataBaseUtils.return_Sdr_value((int)System.TypeCode.Decimal, sdr, configurationEnum.maximumCredit.ToString(), defaultValue: -1);
                     minimumCredit = (decimal)dataBaseUtils.return_Sdr_value((int)System.TypeCode.Decimal, sdr, configurationEnum.minimumCredit.ToString(), defaultValue: -1);
@@ -326,7 +326,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     if (!_dontSelectImage)
                     {
                         // Each image read has its own try. A failure on the header image is logged
-                        // as sub-error 548 and does not stop the icon read. The method still
+                        // as imageException_factorHeaderImage and does not stop the icon read. The method still
                         // returns true.
                         try
                         {
@@ -334,15 +334,15 @@ namespace BELNOREL.ChapyarBT.BUS
                             // above. The result is cast straight to Image.
                             factorHeaderImage = (Image)dataBaseUtils.return_Sdr_value((int)System.TypeCode.Object, sdr, configurationEnum.factorHeaderImage.ToString());
                         }
-                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)548, ex); }
+                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, BELNOREL.ExceptionHandling.subErrors.imageException_factorHeaderImage, ex); }
 
-                        // A failure on the icon is logged as sub-error 549 and does not escape.
+                        // A failure on the icon is logged as imageException_companyIcon and does not escape.
                         // companyIcon then keeps its earlier value.
                         try
                         {
                             companyIcon = (Image)dataBaseUtils.return_Sdr_value((int)System.TypeCode.Object, sdr, configurationEnum.companyIcon.ToString());
                         }
-                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)549, ex); }
+                        catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, BELNOREL.ExceptionHandling.subErrors.imageException_companyIcon, ex); }
                     }
                     // True is returned even when an image read failed and was only logged.
                     return true;
@@ -378,7 +378,7 @@ namespace BELNOREL.ChapyarBT.BUS
                     return false;
                 }
             }
-            catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, (BELNOREL.ExceptionHandling.subErrors)1, ex); throw ex; }
+            catch (Exception ex) { BELNOREL.ExceptionHandling.ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.configurationClass, BELNOREL.ExceptionHandling.subErrors.initializeVariables, ex); throw ex; }
         }
     }
 }

@@ -1227,27 +1227,27 @@ namespace BELNOREL.ChapyarBT.BUS
             // The currency name comes from the program-wide default currency, not from the person.
             int pc = (int)ConfigWrapper.Instance.DefaultProgramCurrency;
             string currnecyName = tools.getCurrencyName(pc);
-            string b_b = "";
+            string balanceLabel = "";
 
             // The sign decides only the label. A positive value gets one label, a negative value
             // the other, and zero gets no label.
             if (balance > 0)
             {
-                b_b = "بستانکار";
+                balanceLabel = "بستانکار";
             }
             else if (balance < 0)
             {
-                b_b = "بدهکار";
+                balanceLabel = "بدهکار";
             }
             else
             {
-                b_b = "";
+                balanceLabel = "";
             }
 
             // The absolute value is formatted as money, so the sign appears only through the
             // label. Example: -2500 becomes the formatted 2500, then the currency name, then the
             // negative label.
-            return tools.numberToMoney(Math.Abs(balance).ToString()) + " " + currnecyName + " " + b_b;
+            return tools.numberToMoney(Math.Abs(balance).ToString()) + " " + currnecyName + " " + balanceLabel;
         }
 
         public decimal GetPersonCredit( int personID)

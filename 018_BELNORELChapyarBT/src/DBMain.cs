@@ -400,13 +400,10 @@ namespace BELNOREL.ChapyarBT
 
                     // SByte denotes a raw binary column, returned as a byte array or null.
                     case TypeCode.SByte:
-                        byte[] _b_r = null;
-                        _b_r = Sdr[column] == DBNull.Value ? null : (byte[])Sdr[column];
-                        return _b_r;
+                        return Sdr[column] == DBNull.Value ? null : (byte[])Sdr[column];
 
                     case TypeCode.Decimal:
-                        var _criditNumber = Sdr[column] == DBNull.Value ? (decimal)default_int_ret : Convert.ToDecimal(Sdr[column]);
-                        return _criditNumber;
+                        return Sdr[column] == DBNull.Value ? (decimal)default_int_ret : Convert.ToDecimal(Sdr[column]);
                     // Empty selects a special type through the flags, tested in order: guid,
                     // cheque status, ref type, finance type. The first true flag wins, and with
                     // none set the result is null.

@@ -2857,7 +2857,7 @@ update transactionSanad set personID = {_newPersonID} where refID={_orderID} AND
 			// 1,234,000 gives ROUNDTO_PRICE 567 and OVERALL_PRICE 1,234,000.
 			decimal total = EZAFAT_PRICE + OVERALL_ITEMS_PPRICES + OVERALL_VAT_PRICE + OVERALL_AVAREZ_PRICE + OVERALL_ORDER_SERVICES_PRICE - OVERALL_DISCOUNT;
 			
-			decimal roundedTotal = tools.roundTo(Convert.ToDecimal(total), PRICE_ROUND_UNTIL);
+			decimal roundedTotal = tools.roundTo(total, PRICE_ROUND_UNTIL);
 
 			decimal newRoundToPrice = total - roundedTotal;
 			// With 0, only the fraction is dropped. Example: 12345.67 gives a rounding of 0.67.

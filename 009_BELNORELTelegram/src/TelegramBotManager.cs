@@ -89,7 +89,7 @@ namespace BELNOREL.Telegram
                 MessageTypeEnum msgType = message.GetMessageType();
                 // Every callback is logged as an incoming row before any lookup, so callbacks that
                 // are rejected later still leave a record.
-                int tlcID = tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile.Id, message.ChatId, (int)msgType, (BELNOREL.IChapyarBT.Enums.smsTypeEnum)smsTypeEnum.input, msgText, "", BELNOREL.Enums.smsStatusEnum.received, msgDate);
+                int tlcID = tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile.Id, message.ChatId, (int)msgType, smsTypeEnum.input, msgText, "", BELNOREL.Enums.smsStatusEnum.received, msgDate);
 
                 bool hasPC = false;
                 if (psc.SelectByChatID(message.ChatId))
@@ -192,7 +192,7 @@ namespace BELNOREL.Telegram
 
                 // MyProfile may be null here, and -1 is logged as the bot id in that case. Later
                 // inserts read MyProfile.Id without that fallback.
-                int tlcID =tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile?.Id??-1, message.ChatId, (int)msgType, (BELNOREL.IChapyarBT.Enums.smsTypeEnum)smsTypeEnum.input, msgText, "", BELNOREL.Enums.smsStatusEnum.received, msgDate);
+                int tlcID =tlc.insert(Bot.BotToken, Bot.MyProfileName, Bot.MyProfile?.Id??-1, message.ChatId, (int)msgType, smsTypeEnum.input, msgText, "", BELNOREL.Enums.smsStatusEnum.received, msgDate);
                 GlobalLogHelper.AddLog($"New log added with the id of {tlcID}");
                 bool hasPC = false;
                 // A person counts as registered only when the chat id maps to a mobile record that

@@ -121,7 +121,7 @@ namespace BELNOREL.Telegram
 		public TLUser FindUser(string mobile)
 		{
 			ThreadHelper.RandomSleep(1, 10);
-			var contacts = (TLContacts)Client.GetContactsAsync().Result;
+			var contacts = Client.GetContactsAsync().Result;
 
 			// Keeps only TLUser entries and matches the phone exactly; returns null when no
 			// contact has that number.

@@ -80,7 +80,7 @@ namespace BELNOREL.ReportLib
                 // The row-number column gets the same share of the printable width that its 60
                 // units have of the summed grid widths. With columns totalling 540 (sumWidth 600):
                 // 60 × 693.8 / 600 ≈ 69.4.
-                float txtWidth = ((float)RowNumWidth * (float)maxWidth) / sumWidth;
+                float txtWidth = (RowNumWidth * maxWidth) / sumWidth;
 
                 #region شماره رديف
 
@@ -208,7 +208,7 @@ namespace BELNOREL.ReportLib
                         bool showInNPD = false;
                         // Same proportional scaling as the row-number cell: grid width × maxWidth
                         // / sumWidth.
-                        txtWidth = (float)columns[i].Width * (float)(maxWidth) / sumWidth;
+                        txtWidth = (float)columns[i].Width * maxWidth / sumWidth;
                         TextObject txt = new TextObject();
                         // The index suffix keeps object names unique within the report, even where
                         // header texts repeat.

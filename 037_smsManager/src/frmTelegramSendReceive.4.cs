@@ -485,7 +485,7 @@ namespace smsManager
                                                                             "", "", TelegramStatusEnum.WaitingForAnswer, telegramDetailItem.ID);
                                     // The id is cast to int when stored. A value of -1 is what the
                                     // end of the dispute writes to clear it.
-                                    telegramDetailItem.updateColumn(telegramDetailItem.ID, telegramDetailEnum.TELEGRAM_LOG_ID.ToString(), (int)lastTicketID);
+                                    telegramDetailItem.updateColumn(telegramDetailItem.ID, telegramDetailEnum.TELEGRAM_LOG_ID.ToString(), lastTicketID);
                                     await telegram.Bot.SendTextMessageAsync(messageObj.Chat.Id,
                                                               "🙏 توضیحات شما به تیکت شماره " + lastTicketID + "ت" + ticketRequestID + " به ثبت رسید",
                                                               replyMarkup: new ReplyKeyboardHide());

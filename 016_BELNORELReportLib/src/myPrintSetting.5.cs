@@ -569,8 +569,8 @@ namespace BELNOREL.ReportLib
 
 							if (combined != null)
 							{
-								decimal gg = GetOverallPrice(relatedObject, combined);
-								replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(gg, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetOptionalDecimalFormat(2));
+								decimal combinedPrice = GetOverallPrice(relatedObject, combined);
+								replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(combinedPrice, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetOptionalDecimalFormat(2));
 							}
 							else if (o is orderItemDesignClass)
 							{
@@ -667,8 +667,8 @@ namespace BELNOREL.ReportLib
 
 							if (combined != null)
 							{
-								decimal gg = GetOverallPrice(relatedObject, combined);
-								replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(gg, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetOptionalDecimalFormat(2));
+								decimal combinedPrice = GetOverallPrice(relatedObject, combined);
+								replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(combinedPrice, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetOptionalDecimalFormat(2));
 							}
 							else if (o is orderItemDesignClass)
 							{

@@ -545,8 +545,7 @@ namespace BELNOREL.Telegram
             var getUser = new GetUser(userID);
 
             BaseObject result = await ClientBase.SimpleCommand(nameof(this.GetUser), getUser, this);
-            var processedResult = ClientBase.ProcessResult<User>(result);
-            return processedResult;
+            return ClientBase.ProcessResult<User>(result);
         }
 
         /// <summary>

@@ -252,8 +252,7 @@ namespace BELNOREL.SMS
         
         public override List<String> GetNumbers()
         {
-            List<String> res = new List<String>();
-            return res;
+            return new List<String>();
         }
 
         public override void Dispose()

@@ -180,8 +180,7 @@ namespace BELNOREL.SMS
 
         public override double GetCredit()
         {
-            var credite = sms.Credites(UserName, Password);
-            return credite;
+            return sms.Credites(UserName, Password);
         }
 
 

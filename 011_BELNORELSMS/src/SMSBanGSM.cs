@@ -56,8 +56,7 @@ namespace BELNOREL.SMS
 
         public override List<string> GetNumbers()
         {
-            List<string> numbers = new List<string>();
-            return numbers;
+            return new List<string>();
         }
 
         /// <summary>
@@ -891,8 +890,7 @@ namespace BELNOREL.SMS
                 StringArray.Add(match.ToString());
             // Throws when the string holds no time, and parses the date with the current culture,
             // so with no date part only the time is parsed.
-            DateTime d = Convert.ToDateTime(date + " " + StringArray[0].ToString());
-            return d;
+            return Convert.ToDateTime(date + " " + StringArray[0].ToString());
         }
     }
 }

@@ -113,8 +113,7 @@ namespace BELNOREL.Telegram
                 proxyvo.Processing = true;
 
                 ProxyType proxy = null;
-                ProxyTypeEnum proxyTypeEnum = proxyvo.Proxytype;
-                switch (proxyTypeEnum)
+                switch (proxyvo.Proxytype)
                 {
                     // This ArgumentException is not caught by the TdApiErrorException handler
                     // below, so it reaches the caller.

@@ -323,8 +323,7 @@ namespace BELNOREL.SMS
                 {
                     if (receiveNow.WaitOne(timeout, false))
                     {
-                        string t = port.ReadExisting();
-                        buffer += t;
+                        buffer += port.ReadExisting();
                     }
                     else
                     {

@@ -266,8 +266,7 @@ namespace BELNOREL.ReportLib
             if (newConfig.ORDER.EZAFAT_PRICE > 0 && newConfig.ORDER.EZAFAT_PRICE > 0)
             {
                 tbSummary.PrintRow(0);
-                var tmpEzafat = newConfig.ORDER.EZAFAT_PRICE;
-                tbSummaryChars.Text = tools.numberToMoney(tools.ConvertCurrency(Math.Round(tmpEzafat), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetFixedDecimalFormat(0)) + " " + tools.getCurrencyName((int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY);
+                tbSummaryChars.Text = tools.numberToMoney(tools.ConvertCurrency(Math.Round(newConfig.ORDER.EZAFAT_PRICE), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetFixedDecimalFormat(0)) + " " + tools.getCurrencyName((int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY);
                 tbSummary.PrintColumn(0);
                 tbSummaryLabel.Text = "اضافات:";
                 tbSummary.PrintColumn(1);
@@ -286,8 +285,7 @@ namespace BELNOREL.ReportLib
             if (newConfig.PRINT_AVAREZ_ON_FACTOR && newConfig.ORDER.OVERALL_AVAREZ_PRICE > 0)
             {
                 tbSummary.PrintRow(0);
-                var overallAvarezPrice = newConfig.ORDER.OVERALL_AVAREZ_PRICE;
-                tbSummaryChars.Text = tools.numberToMoney(tools.ConvertCurrency(Math.Round(overallAvarezPrice), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetFixedDecimalFormat(0)) + " " + tools.getCurrencyName((int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY);
+                tbSummaryChars.Text = tools.numberToMoney(tools.ConvertCurrency(Math.Round(newConfig.ORDER.OVERALL_AVAREZ_PRICE), (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetFixedDecimalFormat(0)) + " " + tools.getCurrencyName((int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY);
                 tbSummary.PrintColumn(0);
                 tbSummaryLabel.Text = "عوارض:";
                 tbSummary.PrintColumn(1);

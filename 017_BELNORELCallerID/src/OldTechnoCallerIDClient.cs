@@ -246,8 +246,7 @@ namespace BELNOREL.CallerID
                             AddToActiveCallerIDs(callerIDArgs);
                             // This is looked up after the add, because the add creates the entry
                             // when the line is new.
-                            ActiveCallerID activeCallerID_callerId = GetActiveCallerID(DeviceIndex, LineIndex);
-                            callerIDArgs.ActiveCallerClass = activeCallerID_callerId;
+                            callerIDArgs.ActiveCallerClass = GetActiveCallerID(DeviceIndex, LineIndex);
                             OnCallerID?.Raise(this, callerIDArgs);
                             break;
 

@@ -47,8 +47,7 @@ namespace BELNOREL.Jobs.Scheduler
         /// </summary>
         public virtual void Start()
         {
-            var x = lstObservers.GroupBy(d => d.Interval);
-            foreach (var group in x)
+            foreach (var group in lstObservers.GroupBy(d => d.Interval))
             {
                 SubSchedular subSchedular = new SubSchedular(group.Key);
                 subSchedular.lstObservers.AddRange(group.ToList());

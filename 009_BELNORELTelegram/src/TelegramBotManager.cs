@@ -735,8 +735,8 @@ https://docs.example/send-uncompressed
         {
             if (hasPC == false)
             {
-                string strma = "❗️ شما هنوز وارد سامانه نشده‌اید یا کاربری شما تایید نشده است. لطفا با استفاده از " + TelegramUtils.stringDict[stringEnum.StartOperation] + " نسبت به ثبت نام اقدام کنید";
-                await Bot.SendMessageWithCreatePrivateChat(chatID, TelegramUtils.GetSimpleInputMessageText(strma), -1, false, false, new ReplyMarkupRemoveKeyboard());
+                string warningText = "❗️ شما هنوز وارد سامانه نشده‌اید یا کاربری شما تایید نشده است. لطفا با استفاده از " + TelegramUtils.stringDict[stringEnum.StartOperation] + " نسبت به ثبت نام اقدام کنید";
+                await Bot.SendMessageWithCreatePrivateChat(chatID, TelegramUtils.GetSimpleInputMessageText(warningText), -1, false, false, new ReplyMarkupRemoveKeyboard());
 
                 return false;
             }

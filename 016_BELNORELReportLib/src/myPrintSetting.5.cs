@@ -961,8 +961,7 @@ namespace BELNOREL.ReportLib
 							}
 							else if (o is orderItemDesignClass)
 							{
-								decimal temp = design.VAHED_PRICE;
-								replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(temp, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetOptionalDecimalFormat(2));
+								replyString = toolsSpace.tools.numberToMoney(toolsSpace.tools.ConvertCurrency(design.VAHED_PRICE, (int)newConfig.CONFIG.DEFAULT_PROGRAM_CURRENCY, (int)newConfig.CONFIG.DEFAULT_FACTOR_CURRENCY), AppConfiguration.GetOptionalDecimalFormat(2));
 							}
 							else if (o is OrderItemOffsetParameterClass)
 							{

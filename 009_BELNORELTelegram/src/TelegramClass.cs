@@ -75,10 +75,10 @@ namespace BELNOREL.Telegram
 			me.Wait(15000);
 			if (me.IsCompleted)
 			{
-				var aa = me.Result;
-				botName = aa.Username;
+				var botUser = me.Result;
+				botName = botUser.Username;
 				// The id is kept as 64-bit, because newer bots have ids above Int32.MaxValue.
-				botID = aa.Id;
+				botID = botUser.Id;
 			}
 			else
 			{

@@ -438,12 +438,12 @@ namespace BELNOREL.Telegram
                 // Only the prefix is removed, so what remains is "kind?key=value&...". For
                 // example, "socks?server=h&port=1080" splits into "socks" and the query.
                 var link = proxyLink.Replace("https://t.me/", "").Replace("tg://","");
-                var temp = link.Split('?');
-                if (temp.Length == 2)
+                var linkParts = link.Split('?');
+                if (linkParts.Length == 2)
                 {
-                    var details = temp[1].Split('&');
+                    var details = linkParts[1].Split('&');
                     ProxyType proxyType = null;
-                    switch (temp[0])
+                    switch (linkParts[0])
                     {
                         case "socks":
                             proxyType = new ProxyTypeSocks5();

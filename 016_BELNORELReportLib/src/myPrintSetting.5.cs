@@ -408,8 +408,8 @@ namespace BELNOREL.ReportLib
 
 								if (propertyTuple != null)
 								{
-									var temp = propertyTuple.getDisplayString();
-									replyString = string.IsNullOrEmpty(temp) ? string.Empty : propertyTuple.PropertyClass?.NAME + ": " + temp;
+									var displayString = propertyTuple.getDisplayString();
+									replyString = string.IsNullOrEmpty(displayString) ? string.Empty : propertyTuple.PropertyClass?.NAME + ": " + displayString;
 								}
 								else if (o is orderItemDesignClass)
 								{

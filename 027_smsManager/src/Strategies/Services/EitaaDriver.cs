@@ -486,7 +486,7 @@ namespace smsManager.Strategies.Services
                 LogStep("TryOpenChatViaSearchAsync", "search filled");
 
                 var contactResults = GetSearchContactResultsLocator();
-                var contactsPresent = await WaitForContactResultsOrEmptyAsync(contactResults, SearchSettleTimeoutMs).ConfigureAwait(false);
+                var contactsPresent = await WaitForContactResultsAsync(contactResults, SearchSettleTimeoutMs).ConfigureAwait(false);
                 var resultCount = contactsPresent ? await contactResults.CountAsync().ConfigureAwait(false) : 0;
                 LogStep("TryOpenChatViaSearchAsync", string.Format("contact results={0}", resultCount));
 
@@ -560,7 +560,7 @@ namespace smsManager.Strategies.Services
                     // index.
                     await OpenSearchOverlayAsync().ConfigureAwait(false);
                     await TypeIntoFirstVisibleAsync(GetSearchInputLocator(), ToSearchPhone(phoneNumber)).ConfigureAwait(false);
-                    await WaitForContactResultsOrEmptyAsync(GetSearchContactResultsLocator(), SearchSettleTimeoutMs).ConfigureAwait(false);
+                    await WaitForContactResultsAsync(GetSearchContactResultsLocator(), SearchSettleTimeoutMs).ConfigureAwait(false);
                 }
 
                 return false;
@@ -573,10 +573,10 @@ namespace smsManager.Strategies.Services
         }
 
         /// <summary>
-        /// Despite the name, this returns false both for an empty result list and for results that
-        /// did not show within the timeout.
+        /// Returns false both for an empty result list and for results that did not show within the
+        /// timeout.
         /// </summary>
-        private async Task<bool> WaitForContactResultsOrEmptyAsync(ILocator contactResults, int timeoutMs)
+        private async Task<bool> WaitForContactResultsAsync(ILocator contactResults, int timeoutMs)
         {
             return await WaitUntilAnyVisibleAsync(contactResults, timeoutMs).ConfigureAwait(false);
         }

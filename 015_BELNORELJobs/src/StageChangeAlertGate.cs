@@ -11,7 +11,7 @@ namespace BELNOREL.Jobs
     /// </summary>
     public static class StageChangeAlertGate
     {
-        private const int OrderRefType = 17;
+        private const int OrderLogRefType = 17;
 
         /// <summary>
         /// Only RefType 17 items can be suppressed, and only when an access row exists with
@@ -19,7 +19,7 @@ namespace BELNOREL.Jobs
         /// </summary>
         public static bool ShouldSuppress(int? refType, bool accessRowFound, bool sendAlert)
         {
-            if (refType != OrderRefType)
+            if (refType != OrderLogRefType)
                 return false;
             if (!accessRowFound)
                 return false;
@@ -28,8 +28,8 @@ namespace BELNOREL.Jobs
 
         public static bool IsSuppressed(InboxVO item)
         {
-            // Items with no order reference are never suppressed and skip the database lookups.
-            if (item == null || item.RefType != OrderRefType ||
+            // Items with no order-log reference are never suppressed and skip the database lookups.
+            if (item == null || item.RefType != OrderLogRefType ||
                 !item.RefID.HasValue || item.RefID.Value <= 0)
                 return false;
 

@@ -611,11 +611,11 @@ namespace smsManager
                     // "Company\1402_05_01\".
                     switch (Convert.ToInt32(part))
                     {
-                        case 0:
+                        case (int)folderingTypePartsEnum.personName:
                             appendedPath += pc.NAME_COMPANY.RemoveSpecialCharacters();
                             appendedPath += @"\";
                             break;
-                        case 1:
+                        case (int)folderingTypePartsEnum.date:
                             appendedPath += toolsSpace.tools.miladiToShamsiString(message.Date).Replace("/", "_");
                             appendedPath += @"\";
                             break;

@@ -634,7 +634,7 @@ namespace smsManager
             }
         }
 
-        private void showAlert(int type, string s)
+        private void showAlert(int type, string message)
         {
             RadDesktopAlert alert = new();
             alert.AutoCloseDelay = 60;
@@ -671,7 +671,7 @@ namespace smsManager
             }
             alert.PlaySound = true;
             alert.CaptionText = captionSign;
-            alert.ContentText = s;
+            alert.ContentText = message;
             alert.FixedSize = new Size(450, 100);
             alert.RightToLeft = RightToLeft.Yes;
             alert.Show();
@@ -1229,21 +1229,21 @@ namespace smsManager
 
         #endregion
 
-        private void insertError(int type, string v)
+        private void insertError(int type, string message)
         {
             // The strip shows only one status item, so each call replaces the last one. Type 2
             // adds a clickable red button that opens settings, type 1 a red label, and any other
             // type just clears the strip.
             if (InvokeRequired)
             {
-                BeginInvoke(new Action(() => insertError(type, v)));
+                BeginInvoke(new Action(() => insertError(type, message)));
                 return;
             }
             radStatusStrip1.Items.Clear();
             if (type == 2)//button
             {
                 var rbe = new RadButtonElement();
-                rbe.Text = v;
+                rbe.Text = message;
                 rbe.Click += Rbe_Click;
                 rbe.ForeColor = Color.Red;
                 radStatusStrip1.Items.Add(rbe);
@@ -1252,7 +1252,7 @@ namespace smsManager
             else if (type == 1)//label
             {
                 var rbe = new RadLabelElement();
-                rbe.Text = v;
+                rbe.Text = message;
                 rbe.ForeColor = Color.Red;
                 radStatusStrip1.Items.Add(rbe);
             }

@@ -140,10 +140,10 @@ namespace BELNOREL.Telegram
             { BELNOREL.IChapyarBT.Enums.TelegramKeyboardTypeEnum.HelpKeyBoard,CreateMainTelegramKeyboard()},
         };
 
-        public static InputMessageContent GetSimpleInputMessageText(string v)
+        public static InputMessageContent GetSimpleInputMessageText(string text)
         {
             // Sends plain text with no formatting entities and no draft clearing.
-            return new InputMessageText(new FormattedText(v, null), null, false);
+            return new InputMessageText(new FormattedText(text, null), null, false);
         }
         public static MessageTypeEnum GetMessageType(this Message msg)
         {

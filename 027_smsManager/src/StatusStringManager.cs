@@ -94,19 +94,19 @@ namespace smsManager
             }
         }
 
-        internal void UpdateClientNotification(string v)
+        internal void UpdateClientNotification(string text)
         {
-            ClientNotification.Text=v;
+            ClientNotification.Text=text;
             ClientNotification.ForeColor = Color.Red;
             // Null, empty or whitespace-only text hides the notification. Any other text shows it.
-            ChangeParent(ClientNotification, !(string.IsNullOrWhiteSpace(v)));
+            ChangeParent(ClientNotification, !(string.IsNullOrWhiteSpace(text)));
         }
 
-        internal void UpdateBotNotification(string v)
+        internal void UpdateBotNotification(string text)
         {
-            BotNotification.Text = v;
+            BotNotification.Text = text;
             BotNotification.ForeColor = Color.Red;
-            ChangeParent(BotNotification, !(string.IsNullOrWhiteSpace(v)));
+            ChangeParent(BotNotification, !(string.IsNullOrWhiteSpace(text)));
         }
 
         public RadButtonElement TelegramClientConnectionState

@@ -148,8 +148,8 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
             }
             #endregion
 
-            SarfaslCodeWrapper pcwcwgpcs = DefaultSarfasl.GetSarfaslWrapper(sarfasls.پیش_دریافت_و_سایر_بستانکاری_اشخاص);
-            children = sarfasl.GetChildren(pcwcwgpcs.ColCode);
+            SarfaslCodeWrapper parentPrepaymentReceivedCls = DefaultSarfasl.GetSarfaslWrapper(sarfasls.پیش_دریافت_و_سایر_بستانکاری_اشخاص);
+            children = sarfasl.GetChildren(parentPrepaymentReceivedCls.ColCode);
             totalSarfaslCodeBalance = 0;
             foreach (var item in children)
             {
@@ -169,8 +169,8 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
             if (totalSarfaslCodeBalance != 0)
                 transactionAccDocs.Add(new transactionSanad_listClass(kolFactorID, profitHeading, totalSarfaslCodeBalance, accYear.ID, refTypeEnum.سند_بستن_حساب_های_موقت, tempConclusionDesc, financeType.قطعی, false, 0, ""));
 
-            SarfaslCodeWrapper pcwcwpcs = DefaultSarfasl.GetSarfaslWrapper(sarfasls.پیش_پرداخت_و_سایر_بدهکاریهای_اشخاص);
-            children = sarfasl.GetChildren(pcwcwpcs.ColCode);
+            SarfaslCodeWrapper parentPrepaymentPaidCls = DefaultSarfasl.GetSarfaslWrapper(sarfasls.پیش_پرداخت_و_سایر_بدهکاریهای_اشخاص);
+            children = sarfasl.GetChildren(parentPrepaymentPaidCls.ColCode);
             totalSarfaslCodeBalance = 0;
             // salesCount is reused as the insertion point for this group. The profitHeading line
             // therefore comes before this group's child lines.
@@ -241,8 +241,8 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
 
             // حقوق و دستمزد
             #region
-            SarfaslCodeWrapper pcwchch = DefaultSarfasl.GetSarfaslWrapper(sarfasls.هزینه_های_حقوق_و_دستمزد_و_مزایا);
-            children = sarfasl.GetChildren(pcwchch.ColCode);
+            SarfaslCodeWrapper parentPayrollCostCls = DefaultSarfasl.GetSarfaslWrapper(sarfasls.هزینه_های_حقوق_و_دستمزد_و_مزایا);
+            children = sarfasl.GetChildren(parentPayrollCostCls.ColCode);
             totalSarfaslCodeBalance = 0;
             // This sets the insertion point so that the payroll profitHeading line comes before
             // the payroll child lines.

@@ -67,34 +67,34 @@ namespace WelsaNex.Business.BusinessObject
 
 		public List<TelegramProxyVO> GetAllTelegramProxy()
 		{
-			List<TelegramProxyVO> NoteTaskList = new List<TelegramProxyVO>();
+			List<TelegramProxyVO> proxyVOList = new List<TelegramProxyVO>();
 			DataTable dt = new DataTable();
 			TelegramProxyDA db = new TelegramProxyDA();
 			dt = db.SelectAllTelegramProxy();
 			DataRow[] rows = dt.Select();
 			foreach (DataRow row in rows)
 			{
-				TelegramProxyVO nt = new TelegramProxyVO();
-				nt.Initialize(row);
-				NoteTaskList.Add(nt);
+				TelegramProxyVO proxyVO = new TelegramProxyVO();
+				proxyVO.Initialize(row);
+				proxyVOList.Add(proxyVO);
 			}
-			return NoteTaskList;
+			return proxyVOList;
 		}
 
 		public List<TelegramProxyVO> GetActiveProxy()
 		{
-			List<TelegramProxyVO> NoteTaskList = new List<TelegramProxyVO>();
+			List<TelegramProxyVO> proxyVOList = new List<TelegramProxyVO>();
 			DataTable dt = new DataTable();
 			TelegramProxyDA db = new TelegramProxyDA();
 			dt = db.GetActiveProxy();
 			DataRow[] rows = dt.Select();
 			foreach (DataRow row in rows)
 			{
-				TelegramProxyVO nt = new TelegramProxyVO();
-				nt.Initialize(row);
-				NoteTaskList.Add(nt);
+				TelegramProxyVO proxyVO = new TelegramProxyVO();
+				proxyVO.Initialize(row);
+				proxyVOList.Add(proxyVO);
 			}
-			return NoteTaskList;
+			return proxyVOList;
 		}
 		public void DeleteProxyByID(int ID)
 		{

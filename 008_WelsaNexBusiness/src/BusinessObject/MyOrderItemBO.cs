@@ -144,10 +144,10 @@ namespace WelsaNex.Business.BusinessObject {
         }
 
         public List<MyOrderItemVO> GetList(DataTable _dt) {
-            List<MyOrderItemVO> _selectedEmployeeVOs = new List<MyOrderItemVO>();            
-            _selectedEmployeeVOs = (from DataRow dr in _dt.Rows
+            List<MyOrderItemVO> orderItemVOs = new List<MyOrderItemVO>();            
+            orderItemVOs = (from DataRow dr in _dt.Rows
                                     select new MyOrderItemVO(this, dr)).ToList();
-            return _selectedEmployeeVOs;
+            return orderItemVOs;
         }
 
         #region IBusinessObject Members

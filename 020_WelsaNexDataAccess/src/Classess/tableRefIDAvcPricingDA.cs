@@ -48,9 +48,9 @@ namespace WelsaNex.DataAccess.Classess
             try
             {
                 base.openConnection(fnlConnection);
-                var resul01t = fnlConnection.Query<tableRefIDAvcPricingVO>("select * from tableRefIDAvcPricing where RefID = " + refID + " and refType = " + refType);
-                if (resul01t.Any())
-                    return resul01t.ToList();
+                var result = fnlConnection.Query<tableRefIDAvcPricingVO>("select * from tableRefIDAvcPricing where RefID = " + refID + " and refType = " + refType);
+                if (result.Any())
+                    return result.ToList();
                 else
                     return null;
             }

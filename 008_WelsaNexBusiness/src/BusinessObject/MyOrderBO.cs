@@ -95,13 +95,13 @@ namespace WelsaNex.Business.BusinessObject
 
         public bool UpdateOrderItem(MyOrderVO _orderVO)
         {
-            bool vr = false;
+            bool updated = false;
             using (MyOrderItemBO orderItemBO = new MyOrderItemBO())
             {
                 // Items are saved against the order ID, so the order must already exist.
-                vr = orderItemBO.UpdateOrderItem(_orderVO.OrderItemBindSrc, _orderVO.ID);
+                updated = orderItemBO.UpdateOrderItem(_orderVO.OrderItemBindSrc, _orderVO.ID);
             }
-            return vr;
+            return updated;
         }
 
         public bool SelectByID(MyOrderVO _orderVO, int _id)

@@ -264,7 +264,7 @@ namespace WelsaNex.Business.BusinessObject
 
             using (SqlConnection con = MainDBEmptyClass.DisposableConnection)
             {
-                return ((IDbConnection)con).Query<bool>(checkerStatement, queryParameters).FirstOrDefault();
+                return con.Query<bool>(checkerStatement, queryParameters).FirstOrDefault();
             }
         }
 
@@ -283,7 +283,7 @@ namespace WelsaNex.Business.BusinessObject
             {
                 try
                 {
-                    return ((IDbConnection)con).Query<InventoryStatusVO>(queryString, queryParameters).AsList();
+                    return con.Query<InventoryStatusVO>(queryString, queryParameters).AsList();
                 }
                 catch (Exception ex)
                 {
@@ -377,7 +377,7 @@ namespace WelsaNex.Business.BusinessObject
                     var queryParameters = new DynamicParameters();
                     queryParameters.Add("@ids", ids.ToArray());
 
-                    IEnumerable<int> goods = ((IDbConnection)con).Query<int>(checkerStatement, queryParameters);
+                    IEnumerable<int> goods = con.Query<int>(checkerStatement, queryParameters);
 
                     if (goods.Any())
                         notAvailableGoods = ids.Except(goods);
@@ -717,7 +717,7 @@ namespace WelsaNex.Business.BusinessObject
             bool checkAll = false;
             using (var con = MainDBEmptyClass.DisposableConnection)
             {
-                checkAll = (bool)((IDbConnection)con).Query<bool>(isBeginningCountGTZero, queryParameters).FirstOrDefault();
+                checkAll = con.Query<bool>(isBeginningCountGTZero, queryParameters).FirstOrDefault();
             }
 
             // Opening documents are excluded when there is no start date or an opening document
@@ -740,7 +740,7 @@ namespace WelsaNex.Business.BusinessObject
             {
                 using (SqlConnection con = base.DisposableConnection)
                 {
-                    _goodsInventory.AddRange(((IDbConnection)con).Query<InventoryStatusVO>("SELECT * FROM InventoryStatusView"));
+                    _goodsInventory.AddRange(con.Query<InventoryStatusVO>("SELECT * FROM InventoryStatusView"));
                 }
 
             }

@@ -21,8 +21,7 @@ namespace WelsaNex.DataAccess
             // once.
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
             }
         }
 
@@ -30,8 +29,7 @@ namespace WelsaNex.DataAccess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Get<PersonSMSMobilesVO>(id);
-                return result;
+                return DisposableConnection.Get<PersonSMSMobilesVO>(id);
             }
         }
 
@@ -39,8 +37,7 @@ namespace WelsaNex.DataAccess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Update(vo);
-                return result;
+                return DisposableConnection.Update(vo);
             }
         }
 
@@ -48,8 +45,7 @@ namespace WelsaNex.DataAccess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Delete(vo);
-                return result;
+                return DisposableConnection.Delete(vo);
             }
         }
     }

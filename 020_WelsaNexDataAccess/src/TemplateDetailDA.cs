@@ -21,8 +21,7 @@ namespace WelsaNex.DataAccess
                 {
                     // DapperExtensions returns the generated key from the mapped key column of
                     // TemplateDetailVO.
-                    var ID = _conn.Insert<TemplateDetailVO>(vo);
-                    return ID;
+                    return _conn.Insert<TemplateDetailVO>(vo);
                 }
             }
 
@@ -31,8 +30,7 @@ namespace WelsaNex.DataAccess
                 using (System.Data.SqlClient.SqlConnection _conn = this.DisposableConnection)
                 {
                     // Returns null when no row has this id.
-                    var _result = _conn.Get<TemplateDetailVO>(id);
-                    return _result;
+                    return _conn.Get<TemplateDetailVO>(id);
                 }
             }
             public System.Collections.Generic.List<TemplateDetailVO> GetByTemplateID(int TemplateID)
@@ -57,8 +55,7 @@ namespace WelsaNex.DataAccess
             {
                 using (System.Data.SqlClient.SqlConnection _conn = this.DisposableConnection)
                 {
-                    var _result = _conn.Delete<TemplateDetailVO>(vo);
-                    return _result;
+                    return _conn.Delete<TemplateDetailVO>(vo);
                 }
             }
 

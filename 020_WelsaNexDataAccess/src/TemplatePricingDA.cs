@@ -22,8 +22,7 @@ namespace WelsaNex.DataAccess
             {
                 using (System.Data.SqlClient.SqlConnection _conn = this.DisposableConnection)
                 {
-                    var ID = _conn.Insert<TemplatePricingVO>(vo);
-                    return ID;
+                    return _conn.Insert<TemplatePricingVO>(vo);
                 }
             }
 
@@ -31,8 +30,7 @@ namespace WelsaNex.DataAccess
             {
                 using (System.Data.SqlClient.SqlConnection _conn = this.DisposableConnection)
                 {
-                    var _result = _conn.Get<TemplatePricingVO>(id);
-                    return _result;
+                    return _conn.Get<TemplatePricingVO>(id);
                 }
             }
 
@@ -61,8 +59,7 @@ namespace WelsaNex.DataAccess
                 using (System.Data.SqlClient.SqlConnection _conn = this.DisposableConnection)
                 {
 
-                    var _result = _conn.Update<TemplatePricingVO>(vo);
-                    return _result;
+                    return _conn.Update<TemplatePricingVO>(vo);
                 }
             }
             /// <summary>
@@ -119,8 +116,7 @@ namespace WelsaNex.DataAccess
             {
                 using (System.Data.SqlClient.SqlConnection _conn = this.DisposableConnection)
                 {
-                    var _result = _conn.Delete<TemplatePricingVO>(vo);
-                    return _result;
+                    return _conn.Delete<TemplatePricingVO>(vo);
                 }
             }
 

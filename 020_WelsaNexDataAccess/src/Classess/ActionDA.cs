@@ -22,8 +22,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
             }
         }
 
@@ -31,16 +30,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Get<ActionVO>(id);
-                return result;
+                return DisposableConnection.Get<ActionVO>(id);
             }
         }
         public IEnumerable<ActionVO> GetAllEntities()
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.GetList<ActionVO>();
-                return result;
+                return DisposableConnection.GetList<ActionVO>();
             }
         }
 
@@ -90,8 +87,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Update(vo);
-                return result;
+                return DisposableConnection.Update(vo);
             }
         }
 
@@ -99,8 +95,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Delete(vo);
-                return result;
+                return DisposableConnection.Delete(vo);
             }
         }
 

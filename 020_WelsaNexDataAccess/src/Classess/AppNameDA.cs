@@ -19,8 +19,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
             }
         }
 
@@ -28,8 +27,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Update(vo);
-                return result;
+                return DisposableConnection.Update(vo);
             }
         }
     }

@@ -21,8 +21,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
             }
         }
 
@@ -30,8 +29,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Get<BlobVO>(id);
-                return result;
+                return DisposableConnection.Get<BlobVO>(id);
             }
         }
 
@@ -39,8 +37,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Update(vo);
-                return result;
+                return DisposableConnection.Update(vo);
             }
         }
 
@@ -48,8 +45,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DisposableConnection.Delete(vo);
-                return result;
+                return DisposableConnection.Delete(vo);
             }
         }
         public List<BlobVO> GetById(int Id)

@@ -18,8 +18,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                int result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
             }
 
         }
@@ -27,8 +26,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                BlockVO result = DisposableConnection.Get<BlockVO>(id);
-                return result;
+                return DisposableConnection.Get<BlockVO>(id);
             }
         }
         public bool Update(BlockVO vo)
@@ -73,8 +71,7 @@ namespace WelsaNex.DataAccess.Classess
                 // <> 5".
                 string exceptID = exceptBlockID==-1 ? "" : " and id <> " + exceptBlockID;
 
-                var list0 = DisposableConnection.Query<int>(@"select sectionType from [dbo].[Blocks] where  sectionType  is not null "+ exceptID).ToList();
-                return list0;
+                return DisposableConnection.Query<int>(@"select sectionType from [dbo].[Blocks] where  sectionType  is not null "+ exceptID).ToList();
             }
         }
 

@@ -17,8 +17,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                int result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
             }
 
         }
@@ -26,8 +25,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                BlockGroupVO result = DisposableConnection.Get<BlockGroupVO>(id);
-                return result;
+                return DisposableConnection.Get<BlockGroupVO>(id);
             }
         }
         public bool Update(BlockGroupVO vo)
@@ -53,8 +51,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var list0 = DisposableConnection.Query<BlockGroupVO>($"select * from BlockGroups where blockId = {blockId}").ToList();
-                return list0;
+                return DisposableConnection.Query<BlockGroupVO>($"select * from BlockGroups where blockId = {blockId}").ToList();
             }
         }
     }

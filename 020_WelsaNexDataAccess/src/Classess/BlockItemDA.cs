@@ -21,8 +21,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                int result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
 
             }
 
@@ -31,8 +30,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                BlockItemVO result = DisposableConnection.Get<BlockItemVO>(id);
-                return result;
+                return DisposableConnection.Get<BlockItemVO>(id);
 
             }
         }
@@ -171,8 +169,7 @@ namespace WelsaNex.DataAccess.Classess
                 string sql = @"select refId from [dbo].[BlockItems] where ["+ "blockGroupId] = "+ BlockGroupID +
                     " and refType = "+  refType ;
 
-                var list0 = DisposableConnection.Query<int>(sql).ToList();
-                return list0;
+                return DisposableConnection.Query<int>(sql).ToList();
             }
         }
 
@@ -200,8 +197,7 @@ select
     order by [BlockItems].priority
 
 ";
-                var list0 = DisposableConnection.Query<BlockItemVO>(sql, new { blockGroupId = BlockGroupID, refType }).ToList();
-                return list0;
+                return DisposableConnection.Query<BlockItemVO>(sql, new { blockGroupId = BlockGroupID, refType }).ToList();
             }
         }
     }

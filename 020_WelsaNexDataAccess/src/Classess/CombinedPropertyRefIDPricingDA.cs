@@ -27,8 +27,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var    result  = DapperExtensions.DapperExtensions.Get<ValueObject.CombinedPropertyRefIDPricingVO>(this.DisposableConnection, id,null, null);
-                return result;
+                return DapperExtensions.DapperExtensions.Get<ValueObject.CombinedPropertyRefIDPricingVO>(this.DisposableConnection, id,null, null);
             }
         }
         public bool Update(ValueObject.CombinedPropertyRefIDPricingVO vo)

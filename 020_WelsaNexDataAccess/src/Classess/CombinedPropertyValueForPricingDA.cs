@@ -22,8 +22,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var    result  = DapperExtensions.DapperExtensions.Get<ValueObject.CombinedPropertyValueForPricingVO>(this.DisposableConnection, id,null, null);
-                return result;
+                return DapperExtensions.DapperExtensions.Get<ValueObject.CombinedPropertyValueForPricingVO>(this.DisposableConnection, id,null, null);
             }
         }
         public bool Update(ValueObject.CombinedPropertyValueForPricingVO vo)

@@ -269,8 +269,7 @@ namespace WelsaNex.DataAccess.Classess
                     cmd.Parameters.Add("@hld_day", SqlDbType.Int).Value = hldDay;
                     cmd.Parameters.Add("@hld_status", SqlDbType.SmallInt).Value = hldStatus;
                     cmd.Parameters.Add("@hld_repeatdate", SqlDbType.SmallInt).Value = hldrepeatdate;
-                    int i = cmd.ExecuteNonQuery();
-                    return i;
+                    return cmd.ExecuteNonQuery();
                 }
             }
             catch (Exception)
@@ -328,8 +327,7 @@ namespace WelsaNex.DataAccess.Classess
                 {
                     openConnection();
                     cmd.CommandType = CommandType.StoredProcedure;
-                    int i = cmd.ExecuteNonQuery();
-                    return i;
+                    return cmd.ExecuteNonQuery();
                 }
             }
             catch (Exception)

@@ -60,8 +60,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var    result  = base.DisposableConnection.Get<DeliveryLogVO>(id);
-                return result;
+                return base.DisposableConnection.Get<DeliveryLogVO>(id);
             }
         }
         public bool Update(DeliveryLogVO vo)

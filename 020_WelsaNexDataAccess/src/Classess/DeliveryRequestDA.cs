@@ -61,8 +61,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var    result  = DapperExtensions.DapperExtensions.Get<DeliveryRequestVO>(this.DisposableConnection, id,null, null);
-                return result;
+                return DapperExtensions.DapperExtensions.Get<DeliveryRequestVO>(this.DisposableConnection, id,null, null);
             }
         }
         public bool Update(DeliveryRequestVO vo)

@@ -24,8 +24,7 @@ public int Insert(DeliveryRequestItemVO vo)
     using (DisposableConnection)
     {
         // The returned key is the one DapperExtensions reports for the new row.
-        int id = DisposableConnection.Insert(vo);
-        return id;
+        return DisposableConnection.Insert(vo);
     }
 }
         #endregion
@@ -35,8 +34,7 @@ public DeliveryRequestItemVO GetEntity(int id)
         {
             using (DisposableConnection)
             {
-                DeliveryRequestItemVO entity = DisposableConnection.Get<DeliveryRequestItemVO>(id);
-                return entity;
+                return DisposableConnection.Get<DeliveryRequestItemVO>(id);
             }
         }
         #endregion

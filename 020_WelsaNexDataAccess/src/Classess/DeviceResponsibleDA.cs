@@ -21,8 +21,7 @@ namespace WelsaNex.DataAccess.Classess
             {
                 // Returns rows affected, 1 on success, not a new key, unlike the other Insert
                 // methods.
-                int result = DisposableConnection.Execute("insert into DeviceResponsible(deviceID , userID) values(@d , @u)", new { d = vo.DeviceID, u = vo.UserID });
-                return result;
+                return DisposableConnection.Execute("insert into DeviceResponsible(deviceID , userID) values(@d , @u)", new { d = vo.DeviceID, u = vo.UserID });
             }
         }
         #endregion
@@ -32,8 +31,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                DeviceResponsibleVO entity = DisposableConnection.Get<DeviceResponsibleVO>(id);
-                return entity;
+                return DisposableConnection.Get<DeviceResponsibleVO>(id);
             }
         }
         #endregion

@@ -181,8 +181,7 @@ namespace WelsaNex.DataAccess.Classess
                         openConnection();
                         // COUNT returns an int in SQL Server, so the unboxing cast is valid.
                         // ISNULL never changes the result, because COUNT is never null.
-                        bool _res = (int)cmd.ExecuteScalar() > 0 ? true : false;
-                        return _res;
+                        return (int)cmd.ExecuteScalar() > 0 ? true : false;
                     }
                     catch (Exception ex)
                     {
@@ -344,8 +343,7 @@ namespace WelsaNex.DataAccess.Classess
                     // Output parameters are filled only once ExecuteNonQuery has finished, so the
                     // ID can be read only after that call. If the procedure leaves @ID unset, the
                     // value is DBNull and this cast throws.
-                    int _id = (int)cmd.Parameters["@ID"].Value;
-                    return _id;
+                    return (int)cmd.Parameters["@ID"].Value;
                 }
                 catch (Exception ex)
                 {

@@ -22,8 +22,7 @@ public int Insert(FlowProcessActionVO vo)
 {
     using (DisposableConnection)
     {
-        int id = DisposableConnection.Insert(vo);
-        return id;
+        return DisposableConnection.Insert(vo);
     }
 }
 
@@ -64,8 +63,7 @@ public int Insert(FlowProcessActionVO vo)
         {
             using (DisposableConnection)
             {
-                FlowProcessActionVO entity = DisposableConnection.Get<FlowProcessActionVO>(id);
-                return entity;
+                return DisposableConnection.Get<FlowProcessActionVO>(id);
             }
         }
         #endregion

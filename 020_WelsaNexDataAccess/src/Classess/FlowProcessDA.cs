@@ -149,8 +149,7 @@ namespace WelsaNex.DataAccess.Classess
                 try
                 {
                     openConnection();
-                    int _id = (int)cmd.ExecuteScalar();
-                    return _id;
+                    return (int)cmd.ExecuteScalar();
                 }
                 catch (Exception ex)
                 {
@@ -184,8 +183,7 @@ namespace WelsaNex.DataAccess.Classess
                     openConnection();
                     // The scalar is null when there is no row, and GetNull maps that to -1. Any
                     // non-null value must be an int, or the unboxing cast throws.
-                    int res = (int)(cmd.ExecuteScalar().GetNull() ?? -1);
-                    return res;
+                    return (int)(cmd.ExecuteScalar().GetNull() ?? -1);
                 }
                 finally
                 {
@@ -211,8 +209,7 @@ namespace WelsaNex.DataAccess.Classess
                 try
                 {
                     openConnection();
-                    int res = (int)(cmd.ExecuteScalar().GetNull() ?? -1);
-                    return res;
+                    return (int)(cmd.ExecuteScalar().GetNull() ?? -1);
                 }
                 finally
                 {

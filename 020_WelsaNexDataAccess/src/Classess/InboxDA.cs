@@ -74,8 +74,7 @@ namespace WelsaNex.DataAccess.Classess
 		{
 			using (SqlConnection con = DisposableConnection)
 			{
-				InboxVO ii = con.Get<InboxVO>(id);
-				return ii;
+				return con.Get<InboxVO>(id);
 			}
 		}
 
@@ -83,8 +82,7 @@ namespace WelsaNex.DataAccess.Classess
 		{
 			using (SqlConnection con = DisposableConnection)
 			{
-				IEnumerable<InboxVO> li = con.GetList<InboxVO>();
-				return li;
+				return con.GetList<InboxVO>();
 			}
 		}
 

@@ -30,8 +30,7 @@ namespace WelsaNex.DataAccess.Classess
 		{
 			using (DisposableConnection)
 			{
-				InboxReceiverVO ii = DisposableConnection.Get<InboxReceiverVO>(id);
-				return ii;
+				return DisposableConnection.Get<InboxReceiverVO>(id);
 			}
 		}
 

@@ -28,8 +28,7 @@ namespace WelsaNex.DataAccess.Classess
 		{
 			using (DisposableConnection)
 			{
-				LinkContentVO ii = DisposableConnection.Get<LinkContentVO>(id);
-				return ii;
+				return DisposableConnection.Get<LinkContentVO>(id);
 			}
 		}
 
@@ -38,8 +37,7 @@ namespace WelsaNex.DataAccess.Classess
 			using (DisposableConnection)
 			{
 				// GetList runs inside the using block, before the connection is disposed.
-				IEnumerable<LinkContentVO> li = DisposableConnection.GetList<LinkContentVO>();
-				return li;
+				return DisposableConnection.GetList<LinkContentVO>();
 			}
 		}
 

@@ -28,8 +28,7 @@ namespace WelsaNex.DataAccess.Classess
 		{
 			using (DisposableConnection)
 			{
-				MenuVO ii = DisposableConnection.Get<MenuVO>(id);
-				return ii;
+				return DisposableConnection.Get<MenuVO>(id);
 			}
 		}
 
@@ -37,8 +36,7 @@ namespace WelsaNex.DataAccess.Classess
 		{
 			using (DisposableConnection)
 			{
-                IEnumerable<MenuVO> li = DisposableConnection.GetList<MenuVO>();
-				return li;
+				return DisposableConnection.GetList<MenuVO>();
 			}
 		}
 
@@ -52,8 +50,7 @@ namespace WelsaNex.DataAccess.Classess
 			{
                 string query = @"exec GetUserMenus @userId";
                 // Without buffering, rows would be read lazily after the connection was gone.
-                IEnumerable<MenuVO> li = DisposableConnection.Query<MenuVO>(query, new { userId }, buffered: true);
-				return li;
+				return DisposableConnection.Query<MenuVO>(query, new { userId }, buffered: true);
 			}
 		}
 

@@ -28,8 +28,7 @@ namespace WelsaNex.DataAccess.Classess
 		{
 			using (DisposableConnection)
 			{
-				MimeTypeVO ii = DisposableConnection.Get<MimeTypeVO>(id);
-				return ii;
+				return DisposableConnection.Get<MimeTypeVO>(id);
 			}
 		}
 
@@ -42,8 +41,7 @@ namespace WelsaNex.DataAccess.Classess
 			using (SqlConnection con = DisposableConnection)
 			{
 				// This call reads DisposableConnection again rather than using con.
-				var li = DisposableConnection.Query<MimeTypeVO>("MimeType_SelectAll", commandType: CommandType.StoredProcedure, buffered: true);
-				return li;
+				return DisposableConnection.Query<MimeTypeVO>("MimeType_SelectAll", commandType: CommandType.StoredProcedure, buffered: true);
 			}
 		}
 

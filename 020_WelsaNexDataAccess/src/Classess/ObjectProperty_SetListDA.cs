@@ -23,8 +23,7 @@ namespace WelsaNex.DataAccess.Classess
             {
                 // DapperExtensions works out the insert from the value object's mapping and
                 // returns the new key as an int.
-                var result = DapperExtensions.DapperExtensions.Insert<ObjectProperty_SetListVO>(DisposableConnection, vo) ;
-                return result;
+                return DapperExtensions.DapperExtensions.Insert<ObjectProperty_SetListVO>(DisposableConnection, vo);
             }
         
 
@@ -34,8 +33,7 @@ namespace WelsaNex.DataAccess.Classess
             using (DisposableConnection)
             {
                 // Returns null when no row has this key.
-                var result = DapperExtensions.DapperExtensions.Get<ObjectProperty_SetListVO>(DisposableConnection, id) ;
-                return result;
+                return DapperExtensions.DapperExtensions.Get<ObjectProperty_SetListVO>(DisposableConnection, id);
             }
         }
 
@@ -43,8 +41,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DapperExtensions.DapperExtensions.Update<ObjectProperty_SetListVO>(DisposableConnection, vo);
-                return result;
+                return DapperExtensions.DapperExtensions.Update<ObjectProperty_SetListVO>(DisposableConnection, vo);
             }
         }
 
@@ -52,8 +49,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DapperExtensions.DapperExtensions.Delete<ObjectProperty_SetListVO>(DisposableConnection, vo);
-                return result;
+                return DapperExtensions.DapperExtensions.Delete<ObjectProperty_SetListVO>(DisposableConnection, vo);
             }
         }
 

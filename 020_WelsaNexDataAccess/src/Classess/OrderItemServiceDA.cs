@@ -53,8 +53,7 @@ namespace WelsaNex.DataAccess.Classess
                 {
                     openConnection();
                     // Convert.ToInt32 of a DBNull throws, so the procedure must select a value.
-                    int result = Convert.ToInt32(cmd.ExecuteScalar());
-                    return result;
+                    return Convert.ToInt32(cmd.ExecuteScalar());
 
                 }
                 catch (Exception)

@@ -32,8 +32,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (this.DisposableConnection)
             {
-                PersonAddresVO tmpEntity = this.DisposableConnection.Get<PersonAddresVO>(id);
-                return tmpEntity;
+                return this.DisposableConnection.Get<PersonAddresVO>(id);
             }
         }
         public List<PersonAddresVO> GetByRegionID(Int32 RegionID)

@@ -32,8 +32,7 @@ namespace WelsaNex.DataAccess.Classess
             {
                 // The connection is disposed when the using block ends, so this relies on Dapper's
                 // default buffered query, which has read every row before returning.
-                var result = DisposableConnection.Query<PersonVO>(query, sqlParameters, commandType: CommandType.StoredProcedure);
-                return result;
+                return DisposableConnection.Query<PersonVO>(query, sqlParameters, commandType: CommandType.StoredProcedure);
 
             }
 
@@ -46,8 +45,7 @@ namespace WelsaNex.DataAccess.Classess
             using (DisposableConnection)
             {
                 // Returns null when no person has this id.
-                var result = DapperExtensions.DapperExtensions.Get<PersonVO>(DisposableConnection, id) ;
-                return result;
+                return DapperExtensions.DapperExtensions.Get<PersonVO>(DisposableConnection, id);
             }
         }
 
@@ -55,8 +53,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DapperExtensions.DapperExtensions.Insert<PersonVO>(DisposableConnection, vo) ;
-                return result;
+                return DapperExtensions.DapperExtensions.Insert<PersonVO>(DisposableConnection, vo);
             }
         }
 
@@ -65,8 +62,7 @@ namespace WelsaNex.DataAccess.Classess
             using (DisposableConnection)
             {
                 // False when no row matched the key of vo.
-                var result = DapperExtensions.DapperExtensions.Update<PersonVO>(DisposableConnection, vo);
-                return result;
+                return DapperExtensions.DapperExtensions.Update<PersonVO>(DisposableConnection, vo);
             }
         }
 
@@ -74,8 +70,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var result = DapperExtensions.DapperExtensions.Delete<PersonVO>(DisposableConnection, vo);
-                return result;
+                return DapperExtensions.DapperExtensions.Delete<PersonVO>(DisposableConnection, vo);
             }
         }
     }

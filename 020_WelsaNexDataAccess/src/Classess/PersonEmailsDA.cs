@@ -21,8 +21,7 @@ namespace WelsaNex.DataAccess.Classess
             using (DisposableConnection)
             {
                 // Returns the new key as an int.
-                var result = DapperExtensions.DapperExtensions.Insert<PersonEmailsVO>(DisposableConnection, vo) ;
-                return result;
+                return DapperExtensions.DapperExtensions.Insert<PersonEmailsVO>(DisposableConnection, vo);
             }
         }
 
@@ -31,8 +30,7 @@ namespace WelsaNex.DataAccess.Classess
             using (DisposableConnection)
             {
                 // Returns null when no row has this id.
-                var result = DapperExtensions.DapperExtensions.Get<PersonEmailsVO>(DisposableConnection, id) ;
-                return result;
+                return DapperExtensions.DapperExtensions.Get<PersonEmailsVO>(DisposableConnection, id);
             }
         }
 
@@ -42,8 +40,7 @@ namespace WelsaNex.DataAccess.Classess
             {
                 // Every mapped column is written, so vo must hold every field and not only the
                 // changed ones.
-                var result = DapperExtensions.DapperExtensions.Update<PersonEmailsVO>(DisposableConnection, vo);
-                return result;
+                return DapperExtensions.DapperExtensions.Update<PersonEmailsVO>(DisposableConnection, vo);
             }
         }
 
@@ -52,8 +49,7 @@ namespace WelsaNex.DataAccess.Classess
             using (DisposableConnection)
             {
                 // The row is found by the key of vo.
-                var result = DapperExtensions.DapperExtensions.Delete<PersonEmailsVO>(DisposableConnection, vo);
-                return result;
+                return DapperExtensions.DapperExtensions.Delete<PersonEmailsVO>(DisposableConnection, vo);
             }
         }
     }

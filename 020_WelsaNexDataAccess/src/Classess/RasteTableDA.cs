@@ -27,8 +27,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (this.DisposableConnection)
             {
-                RasteTableVO tmpEntity = this.DisposableConnection.Get<RasteTableVO>(id);
-                return tmpEntity;
+                return this.DisposableConnection.Get<RasteTableVO>(id);
             }
         }
         /// <summary>

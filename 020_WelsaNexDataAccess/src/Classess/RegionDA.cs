@@ -17,8 +17,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (this.DisposableConnection)
             {
-                int tmpID = this.DisposableConnection.Insert(vo);
-                return tmpID;
+                return this.DisposableConnection.Insert(vo);
             }
         }
 
@@ -29,8 +28,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (this.DisposableConnection)
             {
-                RegionVO tmpEntity = this.DisposableConnection.Get<RegionVO>(id);
-                return tmpEntity;
+                return this.DisposableConnection.Get<RegionVO>(id);
             }
         }
         public bool Update(RegionVO vo)

@@ -40,8 +40,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (this.DisposableConnection)
             {
-                ReportActionVO tmpEntity = this.DisposableConnection.Get<ReportActionVO>(id);
-                return tmpEntity;
+                return this.DisposableConnection.Get<ReportActionVO>(id);
             }
         }
 

@@ -28,8 +28,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (this.DisposableConnection)
             {
-                ReportFieldVO tmpEntity = this.DisposableConnection.Get<ReportFieldVO>(id);
-                return tmpEntity;
+                return this.DisposableConnection.Get<ReportFieldVO>(id);
             }
         }
 

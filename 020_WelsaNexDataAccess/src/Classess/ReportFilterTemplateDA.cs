@@ -36,8 +36,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue = DapperExtensions.DapperExtensions.Get<ReportFilterTemplateVO>(DisposableConnection, id);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.Get<ReportFilterTemplateVO>(DisposableConnection, id);
             }
         }
         public bool Update(ReportFilterTemplateVO vo)

@@ -30,8 +30,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue= DapperExtensions.DapperExtensions.Get<ReportSpVO>(DisposableConnection, id);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.Get<ReportSpVO>(DisposableConnection, id);
             }
         }
 
@@ -43,8 +42,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue = DapperExtensions.DapperExtensions.GetList<ReportSpVO>(DisposableConnection).Where(x=>typeId.Contains(x.TypeId));
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.GetList<ReportSpVO>(DisposableConnection).Where(x=>typeId.Contains(x.TypeId));
             }
         }
 
@@ -56,8 +54,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue = DapperExtensions.DapperExtensions.GetList<ReportSpVO>(DisposableConnection).FirstOrDefault(x => x.MenuId == menuId);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.GetList<ReportSpVO>(DisposableConnection).FirstOrDefault(x => x.MenuId == menuId);
             }
         }
 

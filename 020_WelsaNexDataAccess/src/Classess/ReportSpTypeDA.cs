@@ -32,8 +32,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue = DapperExtensions.DapperExtensions.GetList<ReportSpTypeVO>(DisposableConnection);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.GetList<ReportSpTypeVO>(DisposableConnection);
             }
         }
         /// <summary>
@@ -43,8 +42,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue = DapperExtensions.DapperExtensions.Get<ReportSpTypeVO>(DisposableConnection, id);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.Get<ReportSpTypeVO>(DisposableConnection, id);
             }
         }
 

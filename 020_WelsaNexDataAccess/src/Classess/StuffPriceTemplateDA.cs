@@ -20,16 +20,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                int result = base.DisposableConnection.Insert<StuffPriceTemplateVO>(vo);
-                return result;
+                return base.DisposableConnection.Insert<StuffPriceTemplateVO>(vo);
             }
         }
         public StuffPriceTemplateVO GetEntity(int id)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Get<StuffPriceTemplateVO>(id);
-                return result;
+                return base.DisposableConnection.Get<StuffPriceTemplateVO>(id);
             }
         }
         public List<StuffPriceTemplateVO> GetList(int TemplatePriceID)
@@ -47,16 +45,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Update<StuffPriceTemplateVO>(vo);
-                return result;
+                return base.DisposableConnection.Update<StuffPriceTemplateVO>(vo);
             }
         }
         public bool Delete(StuffPriceTemplateVO vo)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Delete<StuffPriceTemplateVO>(vo);
-                return result;
+                return base.DisposableConnection.Delete<StuffPriceTemplateVO>(vo);
             }
         }
         /// <summary>
@@ -201,8 +197,7 @@ namespace WelsaNex.DataAccess.Classess
             using (base.DisposableConnection)
             {
 
-                var result = base.DisposableConnection.Query<StuffPriceTemplateVO>(sqlCommand).ToList();
-                return result;
+                return base.DisposableConnection.Query<StuffPriceTemplateVO>(sqlCommand).ToList();
             }
         }
 

@@ -19,16 +19,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                int result = base.DisposableConnection.Insert<TaskLogVO>(vo);
-                return result;
+                return base.DisposableConnection.Insert<TaskLogVO>(vo);
             }
         }
         public TaskLogVO GetEntity(int id)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Get<TaskLogVO>(id);
-                return result;
+                return base.DisposableConnection.Get<TaskLogVO>(id);
             }
         }
         /// <summary>
@@ -48,16 +46,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Update<TaskLogVO>(vo);
-                return result;
+                return base.DisposableConnection.Update<TaskLogVO>(vo);
             }
         }
         public bool Delete(TaskLogVO vo)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Delete<TaskLogVO>(vo);
-                return result;
+                return base.DisposableConnection.Delete<TaskLogVO>(vo);
             }
         }
         /// <summary>

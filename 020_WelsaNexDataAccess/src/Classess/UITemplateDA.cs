@@ -18,8 +18,7 @@
       {
         using (DisposableConnection)
         {
-          var r = DisposableConnection.Insert(vo);
-          return r;
+          return DisposableConnection.Insert(vo);
         }
       }
 
@@ -48,8 +47,7 @@
       {
         using (DisposableConnection)
         {
-          var entity =  DisposableConnection.Get<UITemplateVO>(@id);
-          return entity;
+          return DisposableConnection.Get<UITemplateVO>(@id);
         }
       }
 
@@ -85,8 +83,7 @@
       {
         using (DisposableConnection)
         {
-          var r = DisposableConnection.Update(vo);
-          return r;
+          return DisposableConnection.Update(vo);
         }
       }
 
@@ -121,8 +118,7 @@
       {
         using (DisposableConnection)
         {
-          var r = DisposableConnection.Delete(vo);
-          return r;
+          return DisposableConnection.Delete(vo);
         }
       }
 

@@ -267,8 +267,7 @@
                       openConnection();
                        
                       object obj = cmd.ExecuteScalar();
-                      int r = obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
-                      return r;
+                      return obj == DBNull.Value ? -1 : Convert.ToInt32(obj);
                   }
               }
               catch (SqlException ex)
@@ -311,8 +310,7 @@
 
                       openConnection();
                        
-                      int i = cmd.ExecuteNonQuery();
-                      return i;
+                      return cmd.ExecuteNonQuery();
                   }
               }
               catch (Exception ex)
@@ -351,8 +349,7 @@
 
                       openConnection();
                        
-                      int i = cmd.ExecuteNonQuery();
-                      return i;
+                      return cmd.ExecuteNonQuery();
                   }
               }
               catch (Exception ex)

@@ -17,8 +17,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                 int result = DisposableConnection.Insert(vo);
-                return result;
+                return DisposableConnection.Insert(vo);
 
             }
          
@@ -27,8 +26,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-               categoryVO result = DisposableConnection.Get<categoryVO>(id);
-                return result;
+                return DisposableConnection.Get<categoryVO>(id);
 
             }
         }
@@ -40,8 +38,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                int result =  DisposableConnection.QueryFirst<int>("select isnull(max(id),0)+1 from category") ;
-                return result;
+                return DisposableConnection.QueryFirst<int>("select isnull(max(id),0)+1 from category");
 
             }
         }
@@ -70,8 +67,7 @@ namespace WelsaNex.DataAccess.Classess
             using (DisposableConnection)
             {
                 var items = DisposableConnection.GetList<categoryVO>(Predicates.Field<categoryVO>(f => f.Id, Operator.Eq, Id));
-                var list0 = items.ToList();
-                return list0;
+                return items.ToList();
             }
         }
     }

@@ -26,8 +26,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                int result = DisposableConnection.Insert<CombinedPropertyVO>(vo);
-                return result;
+                return DisposableConnection.Insert<CombinedPropertyVO>(vo);
             }
         }
 
@@ -35,8 +34,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                CombinedPropertyVO result = DisposableConnection.Get<CombinedPropertyVO>(id);
-                return result;
+                return DisposableConnection.Get<CombinedPropertyVO>(id);
             }
         }
 

@@ -24,8 +24,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                int result = DisposableConnection.Insert<CombinedPropertyPricingVO>(vo);
-                return result;
+                return DisposableConnection.Insert<CombinedPropertyPricingVO>(vo);
             }
         }
 
@@ -33,8 +32,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                CombinedPropertyPricingVO result = DisposableConnection.Get<CombinedPropertyPricingVO>(id);
-                return result;
+                return DisposableConnection.Get<CombinedPropertyPricingVO>(id);
             }
         }
 

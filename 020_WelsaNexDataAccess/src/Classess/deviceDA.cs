@@ -136,15 +136,13 @@ namespace WelsaNex.DataAccess.Classess
         {
             if (con != null)
             {
-                DeviceVO entity = con.Get<DeviceVO>(id);
-                return entity;
+                return con.Get<DeviceVO>(id);
             }
             else
             {
                 using (DisposableConnection)
                 {
-                    DeviceVO entity = DisposableConnection.Get<DeviceVO>(id);
-                    return entity;
+                    return DisposableConnection.Get<DeviceVO>(id);
                 }
             }
         }

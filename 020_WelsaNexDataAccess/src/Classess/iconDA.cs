@@ -20,8 +20,7 @@ public int Insert(iconVO vo)
 {
     using (DisposableConnection)
     {
-        int id = DisposableConnection.Insert(vo);
-        return id;
+        return DisposableConnection.Insert(vo);
     }
 }
         #endregion
@@ -31,8 +30,7 @@ public iconVO GetEntity(int id)
         {
             using (DisposableConnection)
             {
-                iconVO entity = DisposableConnection.Get<iconVO>(id);
-                return entity;
+                return DisposableConnection.Get<iconVO>(id);
             }
         }
         #endregion

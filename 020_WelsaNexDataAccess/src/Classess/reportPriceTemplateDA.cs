@@ -29,8 +29,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue = DapperExtensions.DapperExtensions.Get<reportPriceTemplateVO>(DisposableConnection, id);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.Get<reportPriceTemplateVO>(DisposableConnection, id);
             }
         }
 
@@ -41,8 +40,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue =DapperExtensions.DapperExtensions.GetList<reportPriceTemplateVO>(DisposableConnection);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.GetList<reportPriceTemplateVO>(DisposableConnection);
             }
         }
 

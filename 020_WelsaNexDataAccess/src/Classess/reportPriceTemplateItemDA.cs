@@ -27,8 +27,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (DisposableConnection)
             {
-                var defaultValue = DapperExtensions.DapperExtensions.Get<reportPriceTemplateItemsVO>(DisposableConnection, id);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.Get<reportPriceTemplateItemsVO>(DisposableConnection, id);
             }
         }
 
@@ -42,8 +41,7 @@ namespace WelsaNex.DataAccess.Classess
             {
                 // Where is deferred, but GetList has already read the rows, so enumerating after
                 // the connection is disposed still works on the loaded items.
-                var defaultValue = DapperExtensions.DapperExtensions.GetList<reportPriceTemplateItemsVO>(DisposableConnection).Where(x => x.ReportPriceTemplateID==templateId);
-                return defaultValue;
+                return DapperExtensions.DapperExtensions.GetList<reportPriceTemplateItemsVO>(DisposableConnection).Where(x => x.ReportPriceTemplateID==templateId);
             }
         }
         public bool Update(reportPriceTemplateItemsVO vo)

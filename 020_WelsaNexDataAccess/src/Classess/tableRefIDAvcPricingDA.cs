@@ -25,16 +25,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                int result = base.DisposableConnection.Insert<tableRefIDAvcPricingVO>(vo);
-                return result;
+                return base.DisposableConnection.Insert<tableRefIDAvcPricingVO>(vo);
             }
         }
         public tableRefIDAvcPricingVO GetEntity(int id)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Get<tableRefIDAvcPricingVO>(id);
-                return result;
+                return base.DisposableConnection.Get<tableRefIDAvcPricingVO>(id);
             }
         }
         /// <summary>
@@ -65,16 +63,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Update<tableRefIDAvcPricingVO>(vo);
-                return result;
+                return base.DisposableConnection.Update<tableRefIDAvcPricingVO>(vo);
             }
         }
         public bool Delete(tableRefIDAvcPricingVO vo)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Delete<tableRefIDAvcPricingVO>(vo);
-                return result;
+                return base.DisposableConnection.Delete<tableRefIDAvcPricingVO>(vo);
             }
         }
         public void InsertUpdate(List<ItableRefIDAvcPricingVO> lst ,int refID, refTypeEnum refType )

@@ -18,16 +18,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                int result = base.DisposableConnection.Insert<tablesEnumVO>(vo);
-                return result;
+                return base.DisposableConnection.Insert<tablesEnumVO>(vo);
             }
         }
         public tablesEnumVO GetEntity(int id)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Get<tablesEnumVO>(id);
-                return result;
+                return base.DisposableConnection.Get<tablesEnumVO>(id);
             }
         }
         /// <summary>
@@ -46,16 +44,14 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Update<tablesEnumVO>(vo);
-                return result;
+                return base.DisposableConnection.Update<tablesEnumVO>(vo);
             }
         }
         public bool Delete(tablesEnumVO vo)
         {
             using (base.DisposableConnection)
             {
-                var result = base.DisposableConnection.Delete<tablesEnumVO>(vo);
-                return result;
+                return base.DisposableConnection.Delete<tablesEnumVO>(vo);
             }
         }
         /// <summary>

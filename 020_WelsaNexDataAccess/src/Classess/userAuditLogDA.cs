@@ -18,8 +18,7 @@
       {
         using (DisposableConnection)
         {
-          var r = DisposableConnection.Insert(vo);
-          return r;
+          return DisposableConnection.Insert(vo);
         }
       }
 
@@ -27,8 +26,7 @@
       {
         using (DisposableConnection)
         {
-          var entity =  DisposableConnection.Get<userAuditLogVO>(@id);
-          return entity;
+          return DisposableConnection.Get<userAuditLogVO>(@id);
         }
       }
 
@@ -36,8 +34,7 @@
       {
         using (DisposableConnection)
         {
-          var r = DisposableConnection.Update(vo);
-          return r;
+          return DisposableConnection.Update(vo);
         }
       }
 
@@ -45,8 +42,7 @@
       {
         using (DisposableConnection)
         {
-          var r = DisposableConnection.Delete(vo);
-          return r;
+          return DisposableConnection.Delete(vo);
         }
       }
       

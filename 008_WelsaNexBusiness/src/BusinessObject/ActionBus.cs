@@ -21,8 +21,7 @@ namespace WelsaNex.Business.BusinessObject
 
         public ActionVO GetEntity(int id)
         {
-            ActionVO ac = dal.GetEntity(id);
-            return ac;
+            return dal.GetEntity(id);
         }
 
         public System.Collections.Generic.IEnumerable<ActionVO> GetAllEntities()
@@ -37,19 +36,16 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public IEnumerable<ActionVO> GetAllActionsByType(int[] type)
         {
-           IEnumerable<ActionVO> acs=dal.GetAllActionsByType(type);
-            return acs; 
+            return dal.GetAllActionsByType(type); 
         }
 
         public List<ActionVO> GetActionsByFlowProcess(int flowID, int processID)
         {
-            List<ActionVO> acs = dal.GetActionsByFlowProcess(flowID, processID);
-            return acs; 
+            return dal.GetActionsByFlowProcess(flowID, processID); 
         }
         public IEnumerable<ActionVO> GetActionsByFormName(string formName)
         {
-            IEnumerable<ActionVO> acs = dal.GetActionsByFormName(formName);
-            return acs;
+            return dal.GetActionsByFormName(formName);
         }
         public int Insert(ActionVO vo)
         {

@@ -23,8 +23,7 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public DataTable NewMessagges(Business.ValueObject.AlertVO _alertVo)
         {
-            DataTable _dt = DataAccess.NewMessagges(_alertVo.Id, _alertVo.Flag);
-            return _dt;
+            return DataAccess.NewMessagges(_alertVo.Id, _alertVo.Flag);
 
         }
         public bool MarkAsRead(Business.ValueObject.AlertVO _alertVo)

@@ -34,8 +34,7 @@ namespace WelsaNex.Business.BusinessObject
             {
                 returnResult.AddRange(GetInvisibleLeaf(child));
             }
-            var final = returnResult.Distinct();
-            return final;
+            return returnResult.Distinct();
         }
 
         /// <summary>

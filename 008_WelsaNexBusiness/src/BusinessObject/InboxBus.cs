@@ -62,8 +62,7 @@ namespace WelsaNex.Business.BusinessObject
 
         public IEnumerable<InboxVO> GetEntities()
         {
-            var r = GetNewDA().GetEntities();
-            return r;
+            return GetNewDA().GetEntities();
         }
 
         public int Insert(InboxVO vo)

@@ -25,14 +25,12 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public LinkContentVO GetEntity(int id)
         {
-            var resualt = dal.GetEntity(id);
-            return resualt;
+            return dal.GetEntity(id);
         }
 
         public IEnumerable<LinkContentVO> GetEntities()
         {
-            var resualt = dal.GetEntities();
-            return resualt;
+            return dal.GetEntities();
         }
         #endregion
 

@@ -28,8 +28,7 @@ namespace WelsaNex.Business.BusinessObject
 
         public IEnumerable<MenuVO> GetEntities()
         {
-            var resualt = dal.GetEntities();
-            return resualt;
+            return dal.GetEntities();
         }
 
         /// <summary>
@@ -37,8 +36,7 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public IEnumerable<MenuVO> GetUserMenus(int userId)
         {
-            var resualt = dal.GetUserMenus(userId);
-            return resualt;
+            return dal.GetUserMenus(userId);
         }
         #endregion
 

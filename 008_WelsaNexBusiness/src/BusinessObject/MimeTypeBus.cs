@@ -28,8 +28,7 @@ namespace WelsaNex.Business.BusinessObject
         {
             // Active entities are returned as they come, without the back-reference that GetEntity
             // sets.
-            IEnumerable<MimeTypeVO> entities = dal.GetAcitveEntities();
-            return entities;
+            return dal.GetAcitveEntities();
         }
         public int Insert(MimeTypeVO vo)
         {

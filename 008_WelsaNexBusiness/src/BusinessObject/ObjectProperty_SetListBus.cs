@@ -19,8 +19,7 @@ namespace WelsaNex.Business.BusinessObject
 
         public ObjectProperty_SetListVO GetEntity(int id)
         {
-            ObjectProperty_SetListVO vo = dal.GetEntity(id);
-            return vo;
+            return dal.GetEntity(id);
         }
 
         public int Insert(ObjectProperty_SetListVO vo)

@@ -158,8 +158,7 @@ namespace WelsaNex.Business.BusinessObject
                 var dt = dA.SelectByID(id);
 
                 // Builds the value object with no business-object link.
-                OrderItemVOBase o = new OrderItemVOBase(null, dt);
-                return o;
+                return new OrderItemVOBase(null, dt);
             }
         }
 

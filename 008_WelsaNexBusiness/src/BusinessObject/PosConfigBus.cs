@@ -38,8 +38,7 @@ namespace WelsaNex.Business.BusinessObject
 
                     // Dapper buffers rows by default, so the result stays readable after the
                     // connection is disposed.
-                    var ret = cn.Query<PosConfigVO>("SELECT * FROM posConfig WHERE bankAccountId = @bankAccountId", dp);
-                    return ret;
+                    return cn.Query<PosConfigVO>("SELECT * FROM posConfig WHERE bankAccountId = @bankAccountId", dp);
                 }
             }
             catch (Exception ex)
@@ -69,8 +68,7 @@ namespace WelsaNex.Business.BusinessObject
 
                 using (var cn = db.GetNewConnection())
                 {
-                    var ret = cn.Query<PosConfigVO>(sb.ToString(), dp);
-                    return ret;
+                    return cn.Query<PosConfigVO>(sb.ToString(), dp);
                 }
             }
             catch (Exception ex)

@@ -36,8 +36,7 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public ReportSpVO GetEntity(int id)
         {
-           ReportSpVO vo = dal.GetEntity(id);
-            return vo;
+            return dal.GetEntity(id);
         }
 
       
@@ -54,8 +53,7 @@ namespace WelsaNex.Business.BusinessObject
         /// </summary>
         public ReportSpVO GetByMenuId(int menuId)
         {
-            ReportSpVO vo = dal.GetByMenuId(menuId);
-            return vo;
+            return dal.GetByMenuId(menuId);
         }
 
         public int Insert(ReportSpVO vo)

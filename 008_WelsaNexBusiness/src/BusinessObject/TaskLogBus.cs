@@ -26,8 +26,7 @@ namespace WelsaNex.Business.BusinessObject
 
 		public TaskLogVO GetEntity(int id)
 		{
-			var obj = dal.GetEntity(id);
-			return obj;
+			return dal.GetEntity(id);
 		}
 		/// <summary>
 		/// Passes the data layer's result through as is.

@@ -166,8 +166,7 @@ namespace WelsaNex.Business.BusinessObject
         {
             UserDA _dataAcess = new UserDA();
             // The default id of -1 is passed to the data layer along with the rest of the values.
-            int result = _dataAcess.Insert(_name, _userName, _pass, _defaultSandoogh, _changeSandoogh, _userType, _description, _isDelete, _accessGroupID, _defaultAccountID, _pricesBeZero, _id, _disableTrigger);
-            return result;
+            return _dataAcess.Insert(_name, _userName, _pass, _defaultSandoogh, _changeSandoogh, _userType, _description, _isDelete, _accessGroupID, _defaultAccountID, _pricesBeZero, _id, _disableTrigger);
         }
         /// <summary>
         /// این تابع یک کاربر را بروزرسانی میکند
@@ -180,8 +179,7 @@ namespace WelsaNex.Business.BusinessObject
         public int UpdateUser(int _id, string _name, string _userName, string _pass, int _defaultSandoogh, bool _changeSandoogh, BELNOREL.ChapyarBT.BUS.userTypeEnum _userType, string _description, bool _isDelete, int _accessGroupID, int _defaultAccountID, bool _pricesBeZero, bool _disableTrigger = false)
         {
             UserDA _dataAcess = new UserDA();
-            int result = _dataAcess.Update(_id, _name, _userName, _pass, _defaultSandoogh, _changeSandoogh, _userType, _description, _isDelete, _accessGroupID, _defaultAccountID, _pricesBeZero, _disableTrigger);
-            return result;
+            return _dataAcess.Update(_id, _name, _userName, _pass, _defaultSandoogh, _changeSandoogh, _userType, _description, _isDelete, _accessGroupID, _defaultAccountID, _pricesBeZero, _disableTrigger);
         }
         /// <summary>
         /// این تابع یک کاربر را بروزرسانی میکند
@@ -192,8 +190,7 @@ namespace WelsaNex.Business.BusinessObject
         public int UpdateUserColumn(int _id, string columnName, object value, bool _disableTrigger = false)
         {
             UserDA _dataAcess = new UserDA();
-            int result = _dataAcess.UpdateColumn(_id, columnName, value, _disableTrigger);
-            return result;
+            return _dataAcess.UpdateColumn(_id, columnName, value, _disableTrigger);
         }
 
 
@@ -207,8 +204,7 @@ namespace WelsaNex.Business.BusinessObject
         public bool RemoveUser(int _id, bool _disableTrigger = false)
         {
             UserDA _dataAcess = new UserDA();
-            bool flag = _dataAcess.Delete(_id, _disableTrigger);
-            return flag;
+            return _dataAcess.Delete(_id, _disableTrigger);
         }
         #endregion
 

@@ -31,8 +31,7 @@ namespace WelsaNex.Business.BusinessObject
 		/// </summary>
 		public List<tablesEnumVO> GetEntities(string enumName)
 		{
-			var obj = dal.GetEntities(enumName);
-			return obj;
+			return dal.GetEntities(enumName);
 		}
 
 		public int Insert(tablesEnumVO vo)

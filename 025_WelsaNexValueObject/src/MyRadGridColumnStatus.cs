@@ -38,8 +38,7 @@ namespace WelsaNex.ValueObject
                 result.Add(new MyRadGridColumnStatus() { columnName = prop.Name, columnHeader = ch2?.DisplayName ?? "بدون عنوان" , isVisible = add2.IsVisible, priority = add2.Priority });
             }
 
-            var theRuslt = result.OrderBy(o => o.priority).ToList();
-            return theRuslt;
+            return result.OrderBy(o => o.priority).ToList();
         }
 
     }

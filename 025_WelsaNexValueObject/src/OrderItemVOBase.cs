@@ -1009,8 +1009,7 @@ namespace WelsaNex.ValueObject
         /// </summary>
         public object Clone()
         {
-            var _this = MemberwiseClone() as OrderItemVOBase;
-            return _this;
+            return MemberwiseClone() as OrderItemVOBase;
         }
         /// <summary>
         /// Example: "Id: 5, OrderId: 12, Caption: Card".

@@ -94,8 +94,7 @@ namespace WelsaNex.ValueObject
         {
             // A shallow copy: the clone shares the BussinessObject reference and raises its own
             // PropertyChanged with no subscribers copied over.
-            var vo = this.MemberwiseClone() as StuffPriceTemplateVO;
-            return vo;
+            return this.MemberwiseClone() as StuffPriceTemplateVO;
         }
     }
     public class StuffPriceTemplateMapper : ClassMapper<StuffPriceTemplateVO>

@@ -78,8 +78,7 @@ public class TemplateDetailVO:ValueObjectBase, INotifyPropertyChanged, ICloneabl
         public Object Clone()
         {
             // Shallow copy; the only reference field is the bus, which the clone shares.
-            var vo = this.MemberwiseClone() as TemplateDetailVO;
-            return vo;
+            return this.MemberwiseClone() as TemplateDetailVO;
         }
     }
     public class TemplateDetailMapper : ClassMapper<TemplateDetailVO>

@@ -240,8 +240,7 @@ namespace WelsaNex.ValueObject
         /// <returns></returns>
         public IObjectProperty_SetListVO Clone()
         {
-            IObjectProperty_SetListVO objVO = MemberwiseClone() as IObjectProperty_SetListVO;
-            return objVO;
+            return MemberwiseClone() as IObjectProperty_SetListVO;
         }
 
         #endregion

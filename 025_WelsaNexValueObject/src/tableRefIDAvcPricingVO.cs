@@ -81,8 +81,7 @@ namespace WelsaNex.ValueObject
         /// </summary>
         public ItableRefIDAvcPricingVO Clone()
         {
-            var vo = this.MemberwiseClone() as ItableRefIDAvcPricingVO;
-            return vo;
+            return this.MemberwiseClone() as ItableRefIDAvcPricingVO;
         }
         public override String ToString()
         {

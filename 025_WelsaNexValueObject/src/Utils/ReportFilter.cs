@@ -152,8 +152,7 @@ namespace WelsaNex.ValueObject.Utils
         /// </summary>
         public object Clone()
         {
-            var clone = this.MemberwiseClone() as ReportFilter;
-            return clone;
+            return this.MemberwiseClone() as ReportFilter;
         }
     }
 }

@@ -232,8 +232,7 @@ namespace WelsaNex.ValueObject
       {
          get
          {
-            string result = "{" + this.PropertyName + " : " + this.DisplayValue + "}";
-            return result;
+            return "{" + this.PropertyName + " : " + this.DisplayValue + "}";
          }
       }
 

@@ -26,8 +26,7 @@ namespace WelsaNex.Business.BusinessObject
 
         public System.Collections.Generic.IEnumerable<ActionVO> GetAllEntities()
         {
-            IEnumerable<ActionVO> acs = dal.GetAllEntities();
-            return acs;
+            return dal.GetAllEntities();
         }
 
         /// <summary>

@@ -62,8 +62,7 @@ namespace WelsaNex.Business.ValueObject {
         /// disposes the steps of the other as well.
         /// </summary>
         public object Clone() {
-            FlowVO flw = this.MemberwiseClone() as FlowVO;
-            return flw;
+            return this.MemberwiseClone() as FlowVO;
             
         }
         

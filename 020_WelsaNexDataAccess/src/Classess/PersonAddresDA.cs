@@ -20,8 +20,7 @@ namespace WelsaNex.DataAccess.Classess
             // DisposableConnection to supply a usable connection again.
             using (this.DisposableConnection)
             {
-                int tmpID = this.DisposableConnection.Insert(vo);
-                return tmpID;
+                return this.DisposableConnection.Insert(vo);
             }
         }
 

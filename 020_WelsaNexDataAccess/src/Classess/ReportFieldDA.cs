@@ -19,8 +19,7 @@ namespace WelsaNex.DataAccess.Classess
         {
             using (this.DisposableConnection)
             {
-                int tmpID = this.DisposableConnection.Insert(vo);
-                return tmpID;
+                return this.DisposableConnection.Insert(vo);
             }
         }
 

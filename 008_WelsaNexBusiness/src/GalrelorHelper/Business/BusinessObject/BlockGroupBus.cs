@@ -21,8 +21,7 @@ namespace GalrelorHelper.Business.BusinessObject
         /// </summary>
         public BlockGroupVO GetEntity(int id)
         {
-            BlockGroupVO blockGroupVO = dal.GetEntity(id);
-            return blockGroupVO;
+            return dal.GetEntity(id);
         }
 
         public int Insert(BlockGroupVO vo)

@@ -70,22 +70,22 @@ namespace WelsaNex.Business.BusinessObject.Accounting
                 // Profit must be calculated before the rows below, which read closing stock and
                 // net profit from profitVO.
                 profitVO = profitCalculator.Calculate().First() as ProfitAndLossVO;
-                var ob = new transactionSanad_listClass();
-                var bl = ob.getBalance("", refTypeEnum.FavaelMali, -1, -1, default, goodsValueCalcParamsVo.ToDate, 0, DefaultSarfasl.GetSarfaslWrapper(sarfasls.sarmayeYekKasbUKarMozad).ColCode);
+                var transactionSanadList = new transactionSanad_listClass();
+                var openingBalance = transactionSanadList.getBalance("", refTypeEnum.FavaelMali, -1, -1, default, goodsValueCalcParamsVo.ToDate, 0, DefaultSarfasl.GetSarfaslWrapper(sarfasls.sarmayeYekKasbUKarMozad).ColCode);
                 // A zero opening balance adds no row; a negative one goes in the first amount
                 // column and a positive one in the second.
-                if (bl != 0)
+                if (openingBalance != 0)
                 {
                     _balanceSheet.Add(new BalanceSheetVO(DefaultSarfasl.GetSarfaslWrapper(sarfasls.sarmayeYekKasbUKarMozad).ColCode, "تراز افتتاحیه",
-                        bl < 0 ? bl : 0, bl > 0 ? bl : 0, BalanceSheetSideType.TashkileDahandeBalanceOf));
+                        openingBalance < 0 ? openingBalance : 0, openingBalance > 0 ? openingBalance : 0, BalanceSheetSideType.TashkileDahandeBalanceOf));
                 }
                 _balanceSheet.AddRange(GetAccountBalance(toDate));
                 // The ledger rows for these two headings are dropped so they can be replaced by
                 // the calculated closing stock row; otherwise the heading would appear twice.
-                var vo = _balanceSheet.FirstOrDefault(b => b.ColCode == DefaultSarfasl.GetSarfaslWrapper(sarfasls.hesabHayeMoghat).ColCode);
-                if (vo != null) _balanceSheet.Remove(vo);
-                var v1 = _balanceSheet.FirstOrDefault(b => b.ColCode == DefaultSarfasl.GetSarfaslWrapper(sarfasls.BuyHharajJariLastPricee).ColCode);
-                if (v1 != null) _balanceSheet.Remove(v1);
+                var temporaryAccountsRow = _balanceSheet.FirstOrDefault(b => b.ColCode == DefaultSarfasl.GetSarfaslWrapper(sarfasls.hesabHayeMoghat).ColCode);
+                if (temporaryAccountsRow != null) _balanceSheet.Remove(temporaryAccountsRow);
+                var inventoryRow = _balanceSheet.FirstOrDefault(b => b.ColCode == DefaultSarfasl.GetSarfaslWrapper(sarfasls.BuyHharajJariLastPricee).ColCode);
+                if (inventoryRow != null) _balanceSheet.Remove(inventoryRow);
                 var sum = profitVO.InventoryValues.InventoryValueAtEnding;
                 // Closing stock places a positive value in the first column and a negative value
                 // in the second, the opposite column order to the profit row.
@@ -97,12 +97,12 @@ namespace WelsaNex.Business.BusinessObject.Accounting
                 _balanceSheet.Add(new BalanceSheetVO(DefaultSarfasl.GetSarfaslWrapper(sarfasls.sarmayeHaSudVaZian).ColCode, "سود (زیان) جاری",
                     netProfitLoss < 0 ? netProfitLoss : 0, netProfitLoss > 0 ? netProfitLoss : 0, BalanceSheetSideType.TashkileDahandeBalanceOf));
                 // The manual stock document row appears only when either total is positive. For
-                // example, inputs 800 and outputs 300 give msum 500 in the second column.
+                // example, inputs 800 and outputs 300 put 500 in the second column.
                 if (profitVO.InventoryValues.TotalInputStoreDocumentPrice > 0 || profitVO.InventoryValues.TotalOutputStoreDocumentPrice > 0)
                 {
-                    var msum = profitVO.InventoryValues.TotalInputStoreDocumentPrice - profitVO.InventoryValues.TotalOutputStoreDocumentPrice;
+                    var manualDocumentsBalance = profitVO.InventoryValues.TotalInputStoreDocumentPrice - profitVO.InventoryValues.TotalOutputStoreDocumentPrice;
                     _balanceSheet.Add(new BalanceSheetVO("-1", "تراز اسناد دستی ورود به/خروج از انبار",
-                    msum < 0 ? msum : 0, msum > 0 ? msum : 0, BalanceSheetSideType.TashkileDahandeBalanceOf));
+                    manualDocumentsBalance < 0 ? manualDocumentsBalance : 0, manualDocumentsBalance > 0 ? manualDocumentsBalance : 0, BalanceSheetSideType.TashkileDahandeBalanceOf));
                 }
             }
             // Rows are sorted by ColCode as a string, so the "-1" row sorts with other codes by

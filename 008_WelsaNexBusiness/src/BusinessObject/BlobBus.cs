@@ -38,16 +38,16 @@ namespace WelsaNex.Business.BusinessObject
             // shared data-access object.
             using (BlobBus blobB = new BlobBus())
             {
-                var blv = blobB.GetEntity(blobID);
-                if (blv == null)
+                var blob = blobB.GetEntity(blobID);
+                if (blob == null)
                     return null;
 
-                if (blv.BlobValue == null)
+                if (blob.BlobValue == null)
                     return null;
 
-                if (blv.BlobValue.GetMimeFromBytes().StartsWith("image"))
+                if (blob.BlobValue.GetMimeFromBytes().StartsWith("image"))
                 {
-                    return blv.BlobValue.ToImageOrDefault();
+                    return blob.BlobValue.ToImageOrDefault();
                 }
 
                 return null;

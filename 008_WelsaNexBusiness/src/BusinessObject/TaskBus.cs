@@ -21,9 +21,9 @@ namespace WelsaNex.Business.BusinessObject
 	{
 		public void InsertTask(TaskVO task)
 		{
-			using (TaskDA tks = new TaskDA())
+			using (TaskDA taskDA = new TaskDA())
 			{
-				tks.Insert(task.Title,
+				taskDA.Insert(task.Title,
 					task.Desc,
 					task.StartDate,
 					task.AssignedToUserID,

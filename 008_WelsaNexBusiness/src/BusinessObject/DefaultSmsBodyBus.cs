@@ -217,7 +217,7 @@ namespace WelsaNex.Business.BusinessObject
                                                 {
                                                     KeyColumn = "DefaultSmsBodyVO",
                                                     RefID = -1,
-                                                    RefType = 72,
+                                                    RefType = (int)refTypeEnum.DefaultSmsMessage,
                                                     ValueColumn = BELNOREL.ChapyarBT.dataBaseUtils.get_server_current_dateTime().ToString()
                                                 }
                                               );

@@ -20,10 +20,10 @@ namespace WelsaNex.Business.BusinessObject
 	{
 		#region private helper
 		/// <summary>
-		/// creitia is appended after "where 1=1" and must begin with " and ..."; values travel only
+		/// criteria is appended after "where 1=1" and must begin with " and ..."; values travel only
 		/// as parameters.
 		/// </summary>
-		IList<TicketVO> getTickets(string creitia = null, object sqlParameters = null)
+		IList<TicketVO> getTickets(string criteria = null, object sqlParameters = null)
 		{
 			using (var conn = DisposableConnection)
 			{
@@ -41,7 +41,7 @@ namespace WelsaNex.Business.BusinessObject
                                     t.modifyDate
                                     from ticketTable t 
                                     inner join person p on p.id = t.personID
-                                    where 1=1" + creitia;
+                                    where 1=1" + criteria;
 				return conn.Query<TicketVO>(sql, sqlParameters).ToList();
 			}
 		}
@@ -53,29 +53,29 @@ namespace WelsaNex.Business.BusinessObject
 		/// </summary>
 		public IList<IValueObjectNS.ITicketVO> GetTickets(string str = "", int personId = -1, int refID = -1, int refType = -1)
 		{
-			var str_create = new StringBuilder();
+			var criteria = new StringBuilder();
 			var sqlParameters = new DynamicParameters();
 			if (str != "%%" && str != "")
 			{
-				str_create.Append(" and t.ticketTitle Like @str ");
+				criteria.Append(" and t.ticketTitle Like @str ");
 				sqlParameters.Add("@str", str);
 			}
 			if (personId != -1)
 			{
-				str_create.Append(" and t.personID = @personID");
+				criteria.Append(" and t.personID = @personID");
 				sqlParameters.Add("@personID", personId);
 			}
 			if (refID != -1)
 			{
-				str_create.Append(" and t.refID = @refID");
+				criteria.Append(" and t.refID = @refID");
 				sqlParameters.Add("@refID", refID);
 			}
 			if (refType != -1)
 			{
-				str_create.Append(" and t.refType = @refType");
+				criteria.Append(" and t.refType = @refType");
 				sqlParameters.Add("@refType", refType);
 			}
-			return this.getTickets(str_create.ToString(), sqlParameters).ToList<IValueObjectNS.ITicketVO>();
+			return this.getTickets(criteria.ToString(), sqlParameters).ToList<IValueObjectNS.ITicketVO>();
 		}
 		/// <summary>
 		/// Returns a list, which is empty when no ticket has this id.

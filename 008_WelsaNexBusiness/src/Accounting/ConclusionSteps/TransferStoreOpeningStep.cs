@@ -88,9 +88,9 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
                     // Goods not tracked in stock are skipped, as are pairs with no
                     // remaining-quantity row and pairs with nothing left.
                     if (!item.Item1.HAVE_TO_LOG_STORE) continue;
-                    var flist = dataList.Where(x => x.KALA_ID == item.Item1.ID && x.STORE_ID == item.Item2.ID).ToList();
-                    if (!flist.Any()) continue;
-                    storeKalaViewClass = flist[0];
+                    var storeKalaRows = dataList.Where(x => x.KALA_ID == item.Item1.ID && x.STORE_ID == item.Item2.ID).ToList();
+                    if (!storeKalaRows.Any()) continue;
+                    storeKalaViewClass = storeKalaRows[0];
                     if (!storeKalaViewClass.HasAnyRemain(item.Item1)) continue;
 
                     // Metric-unit goods are valued as price times summed quantity times area, and

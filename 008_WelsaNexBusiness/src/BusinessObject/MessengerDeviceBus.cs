@@ -175,9 +175,9 @@ namespace WelsaNex.Business.BusinessObject
                 parameters.Add("@deviceName", device.DeviceName);
                 parameters.Add("@deviceType", device.DeviceType);
 
-                var resual = _connection.Execute("UPDATE MessengerDevices SET deviceName = @deviceName, deviceType = @deviceType WHERE id = @id", parameters);
+                var affectedRows = _connection.Execute("UPDATE MessengerDevices SET deviceName = @deviceName, deviceType = @deviceType WHERE id = @id", parameters);
                 // True only when a row with that id existed and was changed.
-                return resual > 0;
+                return affectedRows > 0;
             }
             return false;
         }

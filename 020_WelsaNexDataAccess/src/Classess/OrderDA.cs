@@ -56,17 +56,16 @@ namespace WelsaNex.DataAccess.Classess
                 cmdproce.Parameters.Add("@ret_processID", SqlDbType.Int).Direction = ParameterDirection.Output;
                 var ret = cmdproce.ExecuteNonQuery();
 
-                // Tuple order is status, flow, process; the locals are named differently, so match
-                // them by the parameter read, not by name.
-                int oID = -1;
-                int fID = -1;
-                int sID = -1;
+                // Tuple order is status, flow, process.
+                int retFlowID = -1;
+                int retProcessID = -1;
+                int retStatus = -1;
 
-                sID = Convert.ToInt32(cmdproce.Parameters["@ret_status"].Value.GetNull() ?? -1);
-                oID = Convert.ToInt32(cmdproce.Parameters["@ret_flowID"].Value.GetNull() ?? -1);
-                fID = Convert.ToInt32(cmdproce.Parameters["@ret_processID"].Value.GetNull() ?? -1);
+                retStatus = Convert.ToInt32(cmdproce.Parameters["@ret_status"].Value.GetNull() ?? -1);
+                retFlowID = Convert.ToInt32(cmdproce.Parameters["@ret_flowID"].Value.GetNull() ?? -1);
+                retProcessID = Convert.ToInt32(cmdproce.Parameters["@ret_processID"].Value.GetNull() ?? -1);
 
-                return new Tuple<int, int, int>(sID, oID, fID);
+                return new Tuple<int, int, int>(retStatus, retFlowID, retProcessID);
             }
             catch (Exception exp)
             {
@@ -101,15 +100,15 @@ namespace WelsaNex.DataAccess.Classess
                 cmdproce.Parameters.Add("@ret_processID", SqlDbType.Int).Direction = ParameterDirection.Output;
                 var ret = cmdproce.ExecuteNonQuery();
 
-                int oID = -1;
-                int fID = -1;
-                int sID = -1;
+                int retFlowID = -1;
+                int retProcessID = -1;
+                int retStatus = -1;
 
-                sID = Convert.ToInt32(cmdproce.Parameters["@ret_status"].Value.GetNull() ?? -1);
-                oID = Convert.ToInt32(cmdproce.Parameters["@ret_flowID"].Value.GetNull() ?? -1);
-                fID = Convert.ToInt32(cmdproce.Parameters["@ret_processID"].Value.GetNull() ?? -1);
+                retStatus = Convert.ToInt32(cmdproce.Parameters["@ret_status"].Value.GetNull() ?? -1);
+                retFlowID = Convert.ToInt32(cmdproce.Parameters["@ret_flowID"].Value.GetNull() ?? -1);
+                retProcessID = Convert.ToInt32(cmdproce.Parameters["@ret_processID"].Value.GetNull() ?? -1);
 
-                return new Tuple<int, int, int>(sID, oID, fID);
+                return new Tuple<int, int, int>(retStatus, retFlowID, retProcessID);
             }
             catch (Exception exp)
             {

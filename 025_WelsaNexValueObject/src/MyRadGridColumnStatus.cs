@@ -32,10 +32,10 @@ namespace WelsaNex.ValueObject
 
             foreach (var prop in properties)
             {
-                DisplayNameAttribute ch2 = (DisplayNameAttribute)Attribute.GetCustomAttribute(prop, typeof(DisplayNameAttribute));
-                AddAsGridColumnAttribute add2 = (AddAsGridColumnAttribute)Attribute.GetCustomAttribute(prop, typeof(AddAsGridColumnAttribute));
+                DisplayNameAttribute displayNameAttribute = (DisplayNameAttribute)Attribute.GetCustomAttribute(prop, typeof(DisplayNameAttribute));
+                AddAsGridColumnAttribute gridColumnAttribute = (AddAsGridColumnAttribute)Attribute.GetCustomAttribute(prop, typeof(AddAsGridColumnAttribute));
 
-                result.Add(new MyRadGridColumnStatus() { columnName = prop.Name, columnHeader = ch2?.DisplayName ?? "بدون عنوان" , isVisible = add2.IsVisible, priority = add2.Priority });
+                result.Add(new MyRadGridColumnStatus() { columnName = prop.Name, columnHeader = displayNameAttribute?.DisplayName ?? "بدون عنوان" , isVisible = gridColumnAttribute.IsVisible, priority = gridColumnAttribute.Priority });
             }
 
             return result.OrderBy(o => o.priority).ToList();

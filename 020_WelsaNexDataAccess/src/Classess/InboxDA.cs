@@ -171,8 +171,8 @@ where i.Sender = @receiverId and isnull(i.isDelete, 0) = 0 and isnull(ir.isDelet
 						string column = r["ColumnName"].ToString();
 						// Columns are read by position, which matches schemaTable.Rows because
 						// both follow the select list order.
-						var aaa = dr.GetValue(j++);
-						item.GetType().GetProperty(column).SetValue(item, aaa.GetNull(), null);
+						var columnValue = dr.GetValue(j++);
+						item.GetType().GetProperty(column).SetValue(item, columnValue.GetNull(), null);
 					}
 					results.Add(item);
 				}

@@ -49,74 +49,74 @@ namespace WelsaNex.ValueObject
                 // The row loader reads each column's type from the current field value through
                 // GetType(). That value must be non-null: a string field set to null through its
                 // setter makes the next load throw NullReferenceException.
-                Id = (int)ReturnValue(dr, Id.GetType(), ((orderItemsEnum)orderItemsEnum.Id).ToString());
-                Caption = (String)ReturnValue(dr, caption.GetType(), ((orderItemsEnum)orderItemsEnum.Caption).ToString());
+                Id = (int)ReturnValue(dr, Id.GetType(), orderItemsEnum.Id.ToString());
+                Caption = (String)ReturnValue(dr, caption.GetType(), orderItemsEnum.Caption.ToString());
                 PersonName = (String)ReturnValue(dr, PersonName.GetType(), "personName");
                 Username = (String)ReturnValue(dr, Username.GetType(), "Username");
-                OrderID = (int)ReturnValue(dr, orderID.GetType(), ((orderItemsEnum)orderItemsEnum.OrderID).ToString());
+                OrderID = (int)ReturnValue(dr, orderID.GetType(), orderItemsEnum.OrderID.ToString());
                 // The enum reads pass an extra argument to ReturnValue that the plain reads do
                 // not. Keep it when adding another enum column.
-                orderType = (orderTypeEnum)ReturnValue(dr, orderType.GetType(), ((orderItemsEnum)orderItemsEnum.orderType).ToString(), 999);
-                storeID = (int)ReturnValue(dr, storeID.GetType(), ((orderItemsEnum)orderItemsEnum.StoreID).ToString());
-                deviceID = (int)ReturnValue(dr, deviceID.GetType(), ((orderItemsEnum)orderItemsEnum.DeviceID).ToString());
-                raste = (int)ReturnValue(dr, raste.GetType(), ((orderItemsEnum)orderItemsEnum.Raste).ToString());
-                groupID = (int)ReturnValue(dr, groupID.GetType(), ((orderItemsEnum)orderItemsEnum.GroupID).ToString());
-                kalaID = (int)ReturnValue(dr, kalaID.GetType(), ((orderItemsEnum)orderItemsEnum.KalaID).ToString());
-                caption = (String)ReturnValue(dr, caption.GetType(), ((orderItemsEnum)orderItemsEnum.Caption).ToString());
-                qty = (decimal)ReturnValue(dr, qty.GetType(), ((orderItemsEnum)orderItemsEnum.Qty).ToString());
-                tiraj = (decimal)ReturnValue(dr, tiraj.GetType(), ((orderItemsEnum)orderItemsEnum.Tiraj).ToString());
-                qtyInSanad = (decimal)ReturnValue(dr, qtyInSanad.GetType(), ((orderItemsEnum)orderItemsEnum.QtyInSanad).ToString());
-                defaultPaperSizeID = (int)ReturnValue(dr, defaultPaperSizeID.GetType(), ((orderItemsEnum)orderItemsEnum.DefaultPaperSizeID).ToString());
-                width = (decimal)ReturnValue(dr, width.GetType(), ((orderItemsEnum)orderItemsEnum.Width).ToString());
-                height = (decimal)ReturnValue(dr, height.GetType(), ((orderItemsEnum)orderItemsEnum.Height).ToString());
-                metrajMoraba = (decimal)ReturnValue(dr, metrajMoraba.GetType(), ((orderItemsEnum)orderItemsEnum.MetrajMoraba).ToString());
-                isCM = (bool)ReturnValue(dr, isCM.GetType(), ((orderItemsEnum)orderItemsEnum.IsCM).ToString());
-                roo = (int)ReturnValue(dr, roo.GetType(), ((orderItemsEnum)orderItemsEnum.Roo).ToString());
-                goosheha = (int)ReturnValue(dr, goosheha.GetType(), ((orderItemsEnum)orderItemsEnum.Goosheha).ToString());
-                ghateKalaID = (int)ReturnValue(dr, ghateKalaID.GetType(), ((orderItemsEnum)orderItemsEnum.ghateKalaID).ToString());
-                relatedDesigner = (int)ReturnValue(dr, relatedDesigner.GetType(), ((orderItemsEnum)orderItemsEnum.RelatedDesigner).ToString());
-                relateToJeld = (bool)ReturnValue(dr, relateToJeld.GetType(), ((orderItemsEnum)orderItemsEnum.RelateToJeld).ToString());
-                description = (String)ReturnValue(dr, description.GetType(), ((orderItemsEnum)orderItemsEnum.Description).ToString());
-                deliveryDate = (DateTime)ReturnValue(dr, deliveryDate.GetType(), ((orderItemsEnum)orderItemsEnum.DeliveryDate).ToString());
-                vahedPrice = (decimal)ReturnValue(dr, vahedPrice.GetType(), ((orderItemsEnum)orderItemsEnum.VahedPrice).ToString());
-                overallKalaPrice = (decimal)ReturnValue(dr, overallKalaPrice.GetType(), ((orderItemsEnum)orderItemsEnum.overallKalaPrice).ToString());
-                overallServicesPrice = (decimal)ReturnValue(dr, overallServicesPrice.GetType(), ((orderItemsEnum)orderItemsEnum.OverallServicesPrice).ToString());
-                overallDesignPrice = (decimal)ReturnValue(dr, overallDesignPrice.GetType(), ((orderItemsEnum)orderItemsEnum.OverallDesignPrice).ToString());
-                overallPrice = (decimal)ReturnValue(dr, overallPrice.GetType(), ((orderItemsEnum)orderItemsEnum.OverallPrice).ToString());
-                status = (orderStatusEnum)ReturnValue(dr, status.GetType(), ((orderItemsEnum)orderItemsEnum.status).ToString(), 999);
-                roundToOneMeter = (bool)ReturnValue(dr, roundToOneMeter.GetType(), ((orderItemsEnum)orderItemsEnum.RoundToOneMeter).ToString());
-                relatedPartnerID = (int)ReturnValue(dr, relatedPartnerID.GetType(), ((orderItemsEnum)orderItemsEnum.RelatedPartnerID).ToString());
-                formNumber = (String)ReturnValue(dr, formNumber.GetType(), ((orderItemsEnum)orderItemsEnum.FormNumber).ToString());
-                discountPercent = (decimal)ReturnValue(dr, discountPercent.GetType(), ((orderItemsEnum)orderItemsEnum.DiscountPercent).ToString());
-                discountAmount = (decimal)ReturnValue(dr, discountAmount.GetType(), ((orderItemsEnum)orderItemsEnum.DiscountAmount).ToString());
-                havePartner = (bool)ReturnValue(dr, havePartner.GetType(), ((orderItemsEnum)orderItemsEnum.HavePartner).ToString());
-                buyPrice = (decimal)ReturnValue(dr, buyPrice.GetType(), ((orderItemsEnum)orderItemsEnum.BuyPrice).ToString());
-                overallBuyPrice = (decimal)ReturnValue(dr, overallBuyPrice.GetType(), ((orderItemsEnum)orderItemsEnum.OverallBuyPrice).ToString());
-                entryDate = (DateTime)ReturnValue(dr, entryDate.GetType(), ((orderItemsEnum)orderItemsEnum.EntryDate).ToString());
-                modifyDate = (DateTime)ReturnValue(dr, modifyDate.GetType(), ((orderItemsEnum)orderItemsEnum.ModifyDate).ToString());
-                userID = (int)ReturnValue(dr, userID.GetType(), ((orderItemsEnum)orderItemsEnum.UserID).ToString());
+                orderType = (orderTypeEnum)ReturnValue(dr, orderType.GetType(), orderItemsEnum.orderType.ToString(), 999);
+                storeID = (int)ReturnValue(dr, storeID.GetType(), orderItemsEnum.StoreID.ToString());
+                deviceID = (int)ReturnValue(dr, deviceID.GetType(), orderItemsEnum.DeviceID.ToString());
+                raste = (int)ReturnValue(dr, raste.GetType(), orderItemsEnum.Raste.ToString());
+                groupID = (int)ReturnValue(dr, groupID.GetType(), orderItemsEnum.GroupID.ToString());
+                kalaID = (int)ReturnValue(dr, kalaID.GetType(), orderItemsEnum.KalaID.ToString());
+                caption = (String)ReturnValue(dr, caption.GetType(), orderItemsEnum.Caption.ToString());
+                qty = (decimal)ReturnValue(dr, qty.GetType(), orderItemsEnum.Qty.ToString());
+                tiraj = (decimal)ReturnValue(dr, tiraj.GetType(), orderItemsEnum.Tiraj.ToString());
+                qtyInSanad = (decimal)ReturnValue(dr, qtyInSanad.GetType(), orderItemsEnum.QtyInSanad.ToString());
+                defaultPaperSizeID = (int)ReturnValue(dr, defaultPaperSizeID.GetType(), orderItemsEnum.DefaultPaperSizeID.ToString());
+                width = (decimal)ReturnValue(dr, width.GetType(), orderItemsEnum.Width.ToString());
+                height = (decimal)ReturnValue(dr, height.GetType(), orderItemsEnum.Height.ToString());
+                metrajMoraba = (decimal)ReturnValue(dr, metrajMoraba.GetType(), orderItemsEnum.MetrajMoraba.ToString());
+                isCM = (bool)ReturnValue(dr, isCM.GetType(), orderItemsEnum.IsCM.ToString());
+                roo = (int)ReturnValue(dr, roo.GetType(), orderItemsEnum.Roo.ToString());
+                goosheha = (int)ReturnValue(dr, goosheha.GetType(), orderItemsEnum.Goosheha.ToString());
+                ghateKalaID = (int)ReturnValue(dr, ghateKalaID.GetType(), orderItemsEnum.ghateKalaID.ToString());
+                relatedDesigner = (int)ReturnValue(dr, relatedDesigner.GetType(), orderItemsEnum.RelatedDesigner.ToString());
+                relateToJeld = (bool)ReturnValue(dr, relateToJeld.GetType(), orderItemsEnum.RelateToJeld.ToString());
+                description = (String)ReturnValue(dr, description.GetType(), orderItemsEnum.Description.ToString());
+                deliveryDate = (DateTime)ReturnValue(dr, deliveryDate.GetType(), orderItemsEnum.DeliveryDate.ToString());
+                vahedPrice = (decimal)ReturnValue(dr, vahedPrice.GetType(), orderItemsEnum.VahedPrice.ToString());
+                overallKalaPrice = (decimal)ReturnValue(dr, overallKalaPrice.GetType(), orderItemsEnum.overallKalaPrice.ToString());
+                overallServicesPrice = (decimal)ReturnValue(dr, overallServicesPrice.GetType(), orderItemsEnum.OverallServicesPrice.ToString());
+                overallDesignPrice = (decimal)ReturnValue(dr, overallDesignPrice.GetType(), orderItemsEnum.OverallDesignPrice.ToString());
+                overallPrice = (decimal)ReturnValue(dr, overallPrice.GetType(), orderItemsEnum.OverallPrice.ToString());
+                status = (orderStatusEnum)ReturnValue(dr, status.GetType(), orderItemsEnum.status.ToString(), 999);
+                roundToOneMeter = (bool)ReturnValue(dr, roundToOneMeter.GetType(), orderItemsEnum.RoundToOneMeter.ToString());
+                relatedPartnerID = (int)ReturnValue(dr, relatedPartnerID.GetType(), orderItemsEnum.RelatedPartnerID.ToString());
+                formNumber = (String)ReturnValue(dr, formNumber.GetType(), orderItemsEnum.FormNumber.ToString());
+                discountPercent = (decimal)ReturnValue(dr, discountPercent.GetType(), orderItemsEnum.DiscountPercent.ToString());
+                discountAmount = (decimal)ReturnValue(dr, discountAmount.GetType(), orderItemsEnum.DiscountAmount.ToString());
+                havePartner = (bool)ReturnValue(dr, havePartner.GetType(), orderItemsEnum.HavePartner.ToString());
+                buyPrice = (decimal)ReturnValue(dr, buyPrice.GetType(), orderItemsEnum.BuyPrice.ToString());
+                overallBuyPrice = (decimal)ReturnValue(dr, overallBuyPrice.GetType(), orderItemsEnum.OverallBuyPrice.ToString());
+                entryDate = (DateTime)ReturnValue(dr, entryDate.GetType(), orderItemsEnum.EntryDate.ToString());
+                modifyDate = (DateTime)ReturnValue(dr, modifyDate.GetType(), orderItemsEnum.ModifyDate.ToString());
+                userID = (int)ReturnValue(dr, userID.GetType(), orderItemsEnum.UserID.ToString());
                 // These two go through the properties, not the fields, so they raise
                 // PropertyChanged during the load. Listeners attached before the load see these
                 // events.
-                LastProcessID = (int)ReturnValue(dr, lastProcessID.GetType(), ((orderItemsEnum)orderItemsEnum.LastProcessID).ToString());
-                LastFlowID = (int)ReturnValue(dr, lastFlowID.GetType(), ((orderItemsEnum)orderItemsEnum.LastFlowID).ToString());
+                LastProcessID = (int)ReturnValue(dr, lastProcessID.GetType(), orderItemsEnum.LastProcessID.ToString());
+                LastFlowID = (int)ReturnValue(dr, lastFlowID.GetType(), orderItemsEnum.LastFlowID.ToString());
 
-                isOnline = (bool)ReturnValue(dr, isOnline.GetType(), ((orderItemsEnum)orderItemsEnum.IsOnline).ToString());
-                haveUsingMaterials = (bool)ReturnValue(dr, haveUsingMaterials.GetType(), ((orderItemsEnum)orderItemsEnum.HaveUsingMaterials).ToString());
-                overallOffsetPrice = (decimal)ReturnValue(dr, overallOffsetPrice.GetType(), ((orderItemsEnum)orderItemsEnum.OverallOffsetPrice).ToString());
+                isOnline = (bool)ReturnValue(dr, isOnline.GetType(), orderItemsEnum.IsOnline.ToString());
+                haveUsingMaterials = (bool)ReturnValue(dr, haveUsingMaterials.GetType(), orderItemsEnum.HaveUsingMaterials.ToString());
+                overallOffsetPrice = (decimal)ReturnValue(dr, overallOffsetPrice.GetType(), orderItemsEnum.OverallOffsetPrice.ToString());
                 // StuffTypeEnum is read without the extra argument the other two enum reads pass.
-                stuffType = (StuffTypeEnum)ReturnValue(dr, stuffType.GetType(), ((orderItemsEnum)orderItemsEnum.StuffType).ToString());
-                SelectedVahedID = (int)ReturnValue(dr, SelectedVahedID.GetType(), ((orderItemsEnum)orderItemsEnum.SelectedVahedID).ToString());
+                stuffType = (StuffTypeEnum)ReturnValue(dr, stuffType.GetType(), orderItemsEnum.StuffType.ToString());
+                SelectedVahedID = (int)ReturnValue(dr, SelectedVahedID.GetType(), orderItemsEnum.SelectedVahedID.ToString());
                 // The type is taken from an int field. That matches ItemPriority, which is also
                 // int, so the cast below holds.
-                ItemPriority = (int)ReturnValue(dr, SelectedVahedID.GetType(), ((orderItemsEnum)orderItemsEnum.ItemPriority).ToString());
-                processName = (string)ReturnValue(dr, ProcessName.GetType(), ((orderItemsEnum)orderItemsEnum.ProcessName).ToString());
-                ProcessColor = (string)ReturnValue(dr, ProcessColor.GetType(), ((orderItemsEnum)orderItemsEnum.ProcessColor).ToString());
+                ItemPriority = (int)ReturnValue(dr, SelectedVahedID.GetType(), orderItemsEnum.ItemPriority.ToString());
+                processName = (string)ReturnValue(dr, ProcessName.GetType(), orderItemsEnum.ProcessName.ToString());
+                ProcessColor = (string)ReturnValue(dr, ProcessColor.GetType(), orderItemsEnum.ProcessColor.ToString());
                 // The type is given as typeof(Image) because the field can be null, and GetType()
                 // on null would throw.
-                FirstFileThumbnail = (Image)ReturnValue(dr, typeof(Image), ((orderItemsEnum)orderItemsEnum.FirstFileThumbnail).ToString());
+                FirstFileThumbnail = (Image)ReturnValue(dr, typeof(Image), orderItemsEnum.FirstFileThumbnail.ToString());
                 // The type comes from an int field, which matches CatID's int type.
-                CatID = (int)ReturnValue(dr, SelectedVahedID.GetType(), ((orderItemsEnum)orderItemsEnum.CatID).ToString());
+                CatID = (int)ReturnValue(dr, SelectedVahedID.GetType(), orderItemsEnum.CatID.ToString());
                 // A failure in any of these three reads is swallowed. The property keeps its
                 // previous value and the rest of the load still completes.
                 try

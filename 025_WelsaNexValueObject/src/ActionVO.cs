@@ -142,9 +142,7 @@ namespace WelsaNex.ValueObject
         /// </summary>
         public object Clone()
         {
-            var item = this.MemberwiseClone() as ActionVO;
-
-            return item as ActionVO;
+            return this.MemberwiseClone() as ActionVO;
         }
 
         #endregion

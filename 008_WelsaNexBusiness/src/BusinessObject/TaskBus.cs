@@ -40,18 +40,18 @@ namespace WelsaNex.Business.BusinessObject
 		/// </summary>
 		public List<TaskVO> SelectAllTask()
 		{
-			List<TaskVO> NoteTaskList = new List<TaskVO>();
+			List<TaskVO> taskList = new List<TaskVO>();
 			DataTable dt = new DataTable();
 			TaskDA db = new TaskDA();
 			dt = db.SelectAllTask();
 			DataRow[] rows = dt.Select();
 			foreach (DataRow row in rows)
 			{
-				TaskVO nt = new TaskVO();
-				nt.Initialize(row);
-				NoteTaskList.Add(nt);
+				TaskVO task = new TaskVO();
+				task.Initialize(row);
+				taskList.Add(task);
 			}
-			return NoteTaskList;
+			return taskList;
 		}
 
 		/// <summary>
@@ -59,18 +59,18 @@ namespace WelsaNex.Business.BusinessObject
 		/// </summary>
 		public List<TaskVO> SelectRunnableTasks()
 		{
-			List<TaskVO> NoteTaskList = new List<TaskVO>();
+			List<TaskVO> taskList = new List<TaskVO>();
 			DataTable dt = new DataTable();
 			TaskDA db = new TaskDA();
 			dt = db.SelectRunnableTasks();
 			DataRow[] rows = dt.Select();
 			foreach (DataRow row in rows)
 			{
-				TaskVO nt = new TaskVO();
-				nt.Initialize(row);
-				NoteTaskList.Add(nt);
+				TaskVO task = new TaskVO();
+				task.Initialize(row);
+				taskList.Add(task);
 			}
-			return NoteTaskList;
+			return taskList;
 		}
 
 		public void DeleteByID(int tskID)

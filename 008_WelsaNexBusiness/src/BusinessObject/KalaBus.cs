@@ -387,9 +387,9 @@ namespace WelsaNex.Business.BusinessObject
                     // result is false.
                     ids = ids.OrderBy(own => own);
                     goods = goods.OrderBy(own => own);
-                    bool asSlowAsSlow = goods.SequenceEqual(ids);
+                    bool allAvailable = goods.SequenceEqual(ids);
 
-                    return asSlowAsSlow;
+                    return allAvailable;
                 }
             }
             catch (Exception)

@@ -29,7 +29,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
         readonly string? newDbConnectionString;
 
         readonly eventLogClass elc = new();
-        readonly BELNOREL.ChapyarBT.BulkCopyHelper bch = new();
+        readonly BELNOREL.ChapyarBT.BulkCopyHelper bulkCopyHelper = new();
         readonly accYearClass accYearNew;
 
         public TransferDataStep(bool isTemporary, BELNOREL.ChapyarBT.BUS.accYearClass accYear,
@@ -373,7 +373,7 @@ namespace WelsaNex.Business.Accounting.ConclusionSteps
         /// </summary>
         void TransferData(refTypeEnum table, string condition, string destConnectionString)
         {
-            int count = bch.CopyData(BELNOREL.ChapyarBT.dataBaseInfo.ConnectionString, destConnectionString, table.ToString(), condition);
+            int count = bulkCopyHelper.CopyData(BELNOREL.ChapyarBT.dataBaseInfo.ConnectionString, destConnectionString, table.ToString(), condition);
             elc.insert(table.ToString(), accYear.ID, refTypeEnum.accYear, eventTypeEnum.conclusion, subEventTypeEnum.transferData);
             BELNOREL.GlobalLogHelper.AddLog(string.Format("Transferred {0} rows for table {1}", count, table));
         }

@@ -94,10 +94,10 @@ namespace ChapyarHelper.Forms.Shortcuts
             Stemp = new string[3];
             foreach (SecondaryShortcutsVO vo in ScdList)
             {
-                string[] wqe = vo.MstVO.Mst_direction.ToString().Split('.');
+                string[] directionSegments = vo.MstVO.Mst_direction.ToString().Split('.');
                 // Entries whose last dotted segment of the direction starts with "btn" belong to
                 // buttons and are registered through RegisterButtons instead.
-                if (wqe[wqe.Length - 1].ToString().Substring(0, 3) != "btn")
+                if (directionSegments[directionSegments.Length - 1].ToString().Substring(0, 3) != "btn")
                 {
                     // One record may hold several combinations separated by commas, each written
                     // with plus signs, as in "Ctrl+Shift+S,Alt+1".
@@ -106,12 +106,12 @@ namespace ChapyarHelper.Forms.Shortcuts
                     // records with no keys.
                     if (sCombinationKeys.Length > 0 && sCombinationKeys[0] != "")
                     {
-                        foreach (string tw in sCombinationKeys)
+                        foreach (string combination in sCombinationKeys)
                         {
-                            string[] ss = tw.ToString().Split('+');
-                            for (int i = 0; i < ss.Length; i++)
+                            string[] keyTokens = combination.ToString().Split('+');
+                            for (int i = 0; i < keyTokens.Length; i++)
                             {
-                                switch (ss[i])
+                                switch (keyTokens[i])
                                 {
                                     case "Ctrl":
                                         ctrl = "Control";
@@ -125,7 +125,7 @@ namespace ChapyarHelper.Forms.Shortcuts
                                     default:
                                         // Every non-modifier token is appended with a trailing
                                         // comma, so "Ctrl+K+1" leaves "K,1," here.
-                                        sKeyTempp += ss[i] + ",";
+                                        sKeyTempp += keyTokens[i] + ",";
                                         break;
                                 }
                             }
@@ -197,12 +197,12 @@ namespace ChapyarHelper.Forms.Shortcuts
                 string[] sCombinationKeys = vo.Scd_modifierkeys.Split(',');
                 if (sCombinationKeys.Length > 0 && sCombinationKeys[0] != "")
                 {
-                    foreach (string tw in sCombinationKeys)
+                    foreach (string combination in sCombinationKeys)
                     {
-                        string[] ss = tw.ToString().Split('+');
-                        for (int i = 0; i < ss.Length; i++)
+                        string[] keyTokens = combination.ToString().Split('+');
+                        for (int i = 0; i < keyTokens.Length; i++)
                         {
-                            switch (ss[i])
+                            switch (keyTokens[i])
                             {
                                 case "Ctrl":
                                     ctrl = "Control";
@@ -214,7 +214,7 @@ namespace ChapyarHelper.Forms.Shortcuts
                                     shift = "Shift";
                                     break;
                                 default:
-                                    sKeyTempp += ss[i] + ",";
+                                    sKeyTempp += keyTokens[i] + ",";
                                     break;
                             }
                         }

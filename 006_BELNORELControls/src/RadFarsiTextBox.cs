@@ -235,14 +235,14 @@ namespace BELNOREL.Controls
                         // "12.00" becomes "12".
                         if (this.Text.Contains(nfi.NumberDecimalSeparator) && !this.Focused)
                         {
-                            string s2 = this.Text.Substring(this.Text.IndexOf(nfi.NumberDecimalSeparator) + 1, this.Text.Length - this.Text.IndexOf(nfi.NumberDecimalSeparator) - 1);
+                            string decimalPart = this.Text.Substring(this.Text.IndexOf(nfi.NumberDecimalSeparator) + 1, this.Text.Length - this.Text.IndexOf(nfi.NumberDecimalSeparator) - 1);
 
-                            if (s2 != "")
+                            if (decimalPart != "")
                             {
-                                if (Convert.ToDecimal(s2) == 0)
+                                if (Convert.ToDecimal(decimalPart) == 0)
                                 {
                                     selectionStart = this.Text.IndexOf(nfi.NumberDecimalSeparator);
-                                    this.Text = this.Text.Substring(0, this.Text.Length - s2.Length - 1);
+                                    this.Text = this.Text.Substring(0, this.Text.Length - decimalPart.Length - 1);
                                 }
                             }
                         }
@@ -323,14 +323,14 @@ namespace BELNOREL.Controls
                 {
                     if (this.Text.Contains(nfi.NumberDecimalSeparator))
                     {
-                        string s2 = this.Text.Substring(this.Text.IndexOf(nfi.NumberDecimalSeparator) + 1, this.Text.Length - this.Text.IndexOf(nfi.NumberDecimalSeparator) - 1);
+                        string decimalPart = this.Text.Substring(this.Text.IndexOf(nfi.NumberDecimalSeparator) + 1, this.Text.Length - this.Text.IndexOf(nfi.NumberDecimalSeparator) - 1);
 
-                        if (s2 != "")
+                        if (decimalPart != "")
                         {
-                            if (Convert.ToDecimal(s2) == 0)
+                            if (Convert.ToDecimal(decimalPart) == 0)
                             {
                                 selectionStart = this.Text.IndexOf(nfi.NumberDecimalSeparator);
-                                this.Text = this.Text.Substring(0, this.Text.Length - s2.Length - 1);
+                                this.Text = this.Text.Substring(0, this.Text.Length - decimalPart.Length - 1);
                             }
                         }
                     }

@@ -421,7 +421,7 @@ namespace ixtaTra
             {
                 if (counter <= 0)
                 {
-                    Button b = _msgBox.PrimaryButton as Button;
+                    Button b = _msgBox.PrimaryButton;
                     countDownTimer.Stop();
                     if (b != null)
                     {
@@ -459,7 +459,7 @@ namespace ixtaTra
         /// </summary>
         private void UpdatePrimaryButtonCountDownText()
         {
-            Button button = _msgBox.PrimaryButton as Button;
+            Button button = _msgBox.PrimaryButton;
             if (button == null || button.Tag == null)
                 return;
 
@@ -499,9 +499,7 @@ namespace ixtaTra
             switch (anim.Style)
             {
                 case MsgBox.AnimateStyle.SlideDown:
-                    var s = form.Height < anim.FormSize.Height;
-
-                    if (s)
+                    if (form.Height < anim.FormSize.Height)
                     {
                         form.Height += 17;
                         form.Invalidate();
@@ -513,9 +511,7 @@ namespace ixtaTra
                     }
                     break;
                 case MsgBox.AnimateStyle.FadeIn:
-                    var d = form.Opacity < 1;
-
-                    if (d)
+                    if (form.Opacity < 1)
                     {
                         form.Opacity += 0.1;
                         form.Invalidate();
@@ -528,17 +524,13 @@ namespace ixtaTra
                 case MsgBox.AnimateStyle.ZoomIn:
                   // ZoomIn shrinks width and height separately, and stops as soon as either one
                   // reaches its target size.
-                  bool dide = form.Width > anim.FormSize.Width;
-
-                    if (dide)
+                    if (form.Width > anim.FormSize.Width)
                     {
                         form.Width -= 17;
                         form.Invalidate();
                     }
                     
-                    bool say = form.Height > anim.FormSize.Height;
-
-                    if (say)
+                    if (form.Height > anim.FormSize.Height)
                     {
                         form.Height -= 17;
                         form.Invalidate();

@@ -551,7 +551,7 @@ namespace ChapyarHelper.Forms
                     txtPort.Text = gvProxies.Rows[gvProxies.CurrentRow.Index].Cells[TelegramProxyEnum.port.ToString()].Value.ToString();
                     txtUsername.Text = (string)gvProxies.Rows[gvProxies.CurrentRow.Index].Cells[TelegramProxyEnum.username.ToString()].Value;
                     txtPassword.Text = (string)gvProxies.Rows[gvProxies.CurrentRow.Index].Cells[TelegramProxyEnum.password.ToString()].Value;
-                    txtSecretKey.Text = (string)proxyVo.Secretkey;
+                    txtSecretKey.Text = proxyVo.Secretkey;
                     PageMode = PageModeEnum.Edit;
                 }
                 else if (e.Column.Name == "active")

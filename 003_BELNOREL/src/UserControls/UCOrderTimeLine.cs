@@ -105,7 +105,7 @@ namespace BELNOREL.UserControls
             {
                 // A green flow header is added for the first row and again each time FlowID
                 // differs from the previous row's. This assumes rows of one flow arrive together.
-                if ((i == 0) || (prevFlow != (int)row.FlowID))
+                if ((i == 0) || (prevFlow != row.FlowID))
                 {
                     prevFlow = row.FlowID;
                     if (i > 0)
@@ -148,7 +148,7 @@ namespace BELNOREL.UserControls
 
                 if (prevRow != null)
                 {
-                    connection.Content = row.ENTRY_DATE.Subtract((DateTime)prevRow.ENTRY_DATE).GetHumanReadable();
+                    connection.Content = row.ENTRY_DATE.Subtract(prevRow.ENTRY_DATE).GetHumanReadable();
                 }
                 else connection.Content = row.FA_ENTRY_DATE;
                 connection.Content = row.FA_ENTRY_DATE;

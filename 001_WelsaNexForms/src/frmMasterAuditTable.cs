@@ -480,8 +480,7 @@ namespace ChapyarHelper.Forms
                 // the next request skips pages.
                 fParams.Add("@PageNumber", ++pageNumber);
 
-                var result = masterAuditTableBus.GetHistoryChangedByFilter("sp_FilterHistoryChanges", fParams);
-                return result;
+                return masterAuditTableBus.GetHistoryChangedByFilter("sp_FilterHistoryChanges", fParams);
             },
                 (object result, MyBackgroundWorker worker) =>
                 {

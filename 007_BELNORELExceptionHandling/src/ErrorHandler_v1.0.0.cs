@@ -270,8 +270,7 @@ namespace BELNOREL.ExceptionHandling
         {
             // Uses the enum's numeric values, so inserting or reordering classEnum or subErrors
             // members changes the ids of all later entries.
-            string errorNumber = ((int)_class).ToString() + "-" + ((int)_subErr).ToString();
-            return errorNumber;
+            return ((int)_class).ToString() + "-" + ((int)_subErr).ToString();
         }
 
         public static string get_form_errorNumber(string formClassName, subErrors _subErr)

@@ -97,8 +97,7 @@ namespace BELNOREL
             {
                 var appSettings = ConfigurationManager.AppSettings;
                 // A missing key yields "" rather than null, so callers need no null check.
-                var result = appSettings[key] ?? "";
-                return result;
+                return appSettings[key] ?? "";
             }
             catch (ConfigurationErrorsException)
             {
@@ -147,8 +146,7 @@ namespace BELNOREL
         public static string GetOptionalDecimalFormat(int digitsAfterDecimal = 2)
         {
             // For example, 2 gives "0.##". With it, 3.1 formats as "3.1" and 3.0 as "3".
-            string decimals = "0." + new string('#', digitsAfterDecimal);
-            return decimals;
+            return "0." + new string('#', digitsAfterDecimal);
         }
 
 

@@ -123,8 +123,7 @@ namespace BELNOREL
             // The Persian calendar year starts in late March, so it is 621 or 622 less than the
             // Gregorian year.
             var persianCalendar = new System.Globalization.PersianCalendar();
-            var persianYear = persianCalendar.GetYear(dt);
-            return persianYear;
+            return persianCalendar.GetYear(dt);
         }
     }
 

@@ -62,8 +62,7 @@ namespace BELNOREL {
 			// A default date means "now", so an entry dated exactly DateTime.MinValue cannot be
 			// logged with that date.
 			var now = datetime == default(DateTime) ? System.DateTime.Now : datetime;
-			var PersianDate = tools.miladiToShamsiString_extended(now, false, true, false, false, true) + (milisecond ? "." + now.ToString("fff") : "");
-			return PersianDate;
+			return tools.miladiToShamsiString_extended(now, false, true, false, false, true) + (milisecond ? "." + now.ToString("fff") : "");
 		}
 	}
 

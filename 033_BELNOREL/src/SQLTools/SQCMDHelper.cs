@@ -24,8 +24,7 @@ namespace BELNOREL.SQLTools
                                (!String.IsNullOrWhiteSpace(scriptFilePath) ? " -i " + QuoteBatchArgument(scriptFilePath) : "") +
                                (!String.IsNullOrWhiteSpace(_query) ? " -Q " + QuoteBatchArgument(_query) : "");
             string filePath = FileTools.GetTempFile(arguments, "bat");
-            Process process = ProcessTools.GetProcess(filePath, "");
-            return process;
+            return ProcessTools.GetProcess(filePath, "");
         }
 
         /// <summary>
@@ -40,8 +39,7 @@ namespace BELNOREL.SQLTools
                                (!String.IsNullOrWhiteSpace(scriptFilePath) ? " -i " + QuoteBatchArgument(scriptFilePath) : "") +
                                (!String.IsNullOrWhiteSpace(_query) ? " -Q " + QuoteBatchArgument(_query) : "");
             string filePath = FileTools.GetTempFile(arguments, "bat");
-            Process process = ProcessTools.GetProcess(filePath, "");
-            return process;
+            return ProcessTools.GetProcess(filePath, "");
         }
 
         /// <summary>

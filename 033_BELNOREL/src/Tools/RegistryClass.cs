@@ -31,8 +31,7 @@ namespace BELNOREL.Tools
         public static object GetRegistry(RegistryVariables rv)
         {
             RegistryValueKind _kind = RegistryValueKind.Unknown;
-            object _res = tools.getRegistery(rv.ToString(), ApplicationRegistry, ref _kind);
-            return _res;
+            return tools.getRegistery(rv.ToString(), ApplicationRegistry, ref _kind);
         }
 
         public static object GetRegistryConsideringDebugMode(RegistryVariables rv)
@@ -43,8 +42,7 @@ namespace BELNOREL.Tools
         public static object GetRegistry(string rv)
         {
             RegistryValueKind _kind = RegistryValueKind.Unknown;
-            object _res = tools.getRegistery(rv.ToString(), ApplicationRegistry, ref _kind);
-            return _res;
+            return tools.getRegistery(rv.ToString(), ApplicationRegistry, ref _kind);
         }
 
         public static bool GetBoolean(string rv)

@@ -14,8 +14,7 @@ namespace BELNOREL.UserControls.MenuClass
     {
         private ToolStripSeparator CreateSeparator()
         {
-            var separator = new ToolStripSeparator();
-            return separator;
+            return new ToolStripSeparator();
         }
         private ToolStripMenuItem CreateChild(IMenuItem item)
         {

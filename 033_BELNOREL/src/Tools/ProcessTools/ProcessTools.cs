@@ -81,8 +81,7 @@ namespace BELNOREL.Tools.ProcessTools
         {
             try
             {
-                Process[] processes = Process.GetProcessesByName(processName);
-                return processes;
+                return Process.GetProcessesByName(processName);
             }
             catch (Exception)
             {

@@ -17,8 +17,7 @@ namespace BELNOREL
 
         public static XmlDocument GetXMLDocument()
         {
-            XmlDocument doc = new XmlDocument();
-            return doc;
+            return new XmlDocument();
         }
 
         public static XmlNode AddRootNode(string rootName, XmlDocument doc)

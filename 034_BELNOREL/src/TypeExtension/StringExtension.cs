@@ -158,8 +158,7 @@ namespace BELNOREL
 			if (input == "")
 				return new DateTime();
 
-			var dt = DateTime.ParseExact(input, format, System.Globalization.CultureInfo.InvariantCulture);
-			return dt;
+			return DateTime.ParseExact(input, format, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>

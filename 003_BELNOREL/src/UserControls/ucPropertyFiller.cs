@@ -23,7 +23,7 @@ namespace BELNOREL.UserControls
         /// Sentinel for "no record type loaded yet"; it is replaced on the first call to the
         /// database-backed FillControl overload.
         /// </summary>
-        private refTypeEnum _refType = (refTypeEnum) 999;
+        private refTypeEnum _refType = refTypeEnum.unKnown;
         /// <summary>
         /// -1 means no record is bound, so FillControl shows only defaults and skips the
         /// stored-value lookup.

@@ -81,11 +81,11 @@ namespace BELNOREL.UserControls
 
         private bool HasOleContainerHeader(byte[] imageByteArray)
         {
-            byte byte0 = 21;
-            byte byte1 = 28;
+            byte oleHeaderFirstByte = 21;
+            byte oleHeaderSecondByte = 28;
             if (
-                imageByteArray[0] == byte0 &&
-                imageByteArray[1] == byte1)
+                imageByteArray[0] == oleHeaderFirstByte &&
+                imageByteArray[1] == oleHeaderSecondByte)
                 return true;
             else
                 return false;

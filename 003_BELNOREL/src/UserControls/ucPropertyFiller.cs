@@ -89,20 +89,20 @@ namespace BELNOREL.UserControls
 
         public void FillControl(refTypeEnum __refType, int __refID,int __tableId = -1, bool LoadDefault = true)
         {
-            tablePropertyClass BELNOREL_ChapyarBT_BUS_tablePropertyClass = new tablePropertyClass();
+            tablePropertyClass tableProperty = new tablePropertyClass();
             try
             {
                 _refType = __refType;
                 _refID = __refID;
                 // The connection opened here is closed in finally, whether the property query
                 // succeeds or throws.
-                BELNOREL_ChapyarBT_BUS_tablePropertyClass.openConnection();
-                List<tablePropertyClass> BELNOREL_ChapyarBT_BUS_tablePropertyClassList =
-                    BELNOREL_ChapyarBT_BUS_tablePropertyClass.getList(
-                        BELNOREL_ChapyarBT_BUS_tablePropertyClass.selectWithRefType(__refType, __tableId, false), true
+                tableProperty.openConnection();
+                List<tablePropertyClass> tableProperties =
+                    tableProperty.getList(
+                        tableProperty.selectWithRefType(__refType, __tableId, false), true
                         );
                 List<objectPropertyClass> objectPropertyClassList =
-                    BELNOREL_ChapyarBT_BUS_tablePropertyClassList.Select(x => x.Property).ToList();
+                    tableProperties.Select(x => x.Property).ToList();
                 FillControl(objectPropertyClassList, LoadDefault);
             }
             catch (Exception)
@@ -111,7 +111,7 @@ namespace BELNOREL.UserControls
             }
             finally
             {
-                BELNOREL_ChapyarBT_BUS_tablePropertyClass.closeConnection();
+                tableProperty.closeConnection();
             }
         }
 
@@ -166,10 +166,10 @@ namespace BELNOREL.UserControls
                 // Only a bound record has stored values; unbound forms show defaults alone.
                 if (_refID != -1)
                 {
-                    tableRefIDPropertyClass BELNOREL_ChapyarBT_BUS_tableRefIDPropertyClass = new tableRefIDPropertyClass();
-                    if (BELNOREL_ChapyarBT_BUS_tableRefIDPropertyClass.selectByrefIDrefTypePropertyID(_refID, _refType, cProperty.ID, false))
+                    tableRefIDPropertyClass refIDProperty = new tableRefIDPropertyClass();
+                    if (refIDProperty.selectByrefIDrefTypePropertyID(_refID, _refType, cProperty.ID, false))
                     {
-                        ucPropertyClass.PropertyValue = BELNOREL_ChapyarBT_BUS_tableRefIDPropertyClass.PROPERTY_VALUE;
+                        ucPropertyClass.PropertyValue = refIDProperty.PROPERTY_VALUE;
                     }
                 }
                 ucPropertyClass.OnValueChanged += Prop_OnValueChanged;

@@ -49,7 +49,7 @@ namespace ChapyarManager
 
         public string output = "";
 
-        private Process p;
+        private Process sqlcmdProcess;
 
         public frmBackup()
         {
@@ -194,61 +194,61 @@ namespace ChapyarManager
                 var backupFile = Path.Combine(backupDestination, name).Replace("'", "''");
                 // Closing brackets in the catalog name are doubled so that the name stays inside
                 // the [ ] delimiters; a null catalog yields empty brackets.
-                string strb = $@"backup database [{(dataBaseInfo.MsSqlCatalog ?? "").Replace("]", "]]")}] to disk='" + backupFile +
+                string backupCommand = $@"backup database [{(dataBaseInfo.MsSqlCatalog ?? "").Replace("]", "]]")}] to disk='" + backupFile +
                     @"' WITH FORMAT, COMPRESSION, STATS=1";
 
                 var verifyCommand = "RESTORE VERIFYONLY FROM DISK ='" + backupFile + "' WITH STATS = 1";
                 loggingClass.AddLog($"sqlcmd path is: {SQLCMDPath}");
 
                 //بررسی اینکه از چه نوع بک آپ گیری باید استفاده کنیم
-                p = SQCMDHelper.GetSQLCMDProcess(
+                sqlcmdProcess = SQCMDHelper.GetSQLCMDProcess(
                     "",
                     dataBaseInfo.MsSqlDataSource,
                     dataBaseInfo.MsSqlUserName,
                     dataBaseInfo.MsSqlPassword,
                     "",
                     true,
-                    strb,
+                    backupCommand,
                     SQLCMDPath);
-                LogGeneratedProcess("SQL authentication backup process", p);
-                RunProcess(p);
+                LogGeneratedProcess("SQL authentication backup process", sqlcmdProcess);
+                RunProcess(sqlcmdProcess);
                 // Exit code 1 from the SQL-authentication run is taken as the cue to retry with
                 // Windows authentication. Any other non-zero code skips the retry and fails the
                 // backup without verification.
-                if (p.ExitCode == 1)
+                if (sqlcmdProcess.ExitCode == 1)
                 {
-                    p = SQCMDHelper.GetSQLCMDProcessWithWindowsAuth(
+                    sqlcmdProcess = SQCMDHelper.GetSQLCMDProcessWithWindowsAuth(
                     "",
                     dataBaseInfo.MsSqlDataSource,
                     dataBaseInfo.MsSqlCatalog,
                     true,
-                    strb,
+                    backupCommand,
                     SQLCMDPath);
-                    LogGeneratedProcess("Windows authentication backup process", p);
-                    RunProcess(p);
-                    if (p.ExitCode != 0)
+                    LogGeneratedProcess("Windows authentication backup process", sqlcmdProcess);
+                    RunProcess(sqlcmdProcess);
+                    if (sqlcmdProcess.ExitCode != 0)
                     {
                         throw new Exception("خطا در پشتیبان گیری - هیچ کدام از راه‌های اجرای SQLCMD به نتیجه نرسید.");
                     }
                     // Verification uses the same authentication mode that produced the backup, so
                     // it runs only after a Windows-auth backup returned 0.
-                    p = SQCMDHelper.GetSQLCMDProcessWithWindowsAuth(
+                    sqlcmdProcess = SQCMDHelper.GetSQLCMDProcessWithWindowsAuth(
                     "",
                     dataBaseInfo.MsSqlDataSource,
                     dataBaseInfo.MsSqlCatalog,
                     true,
                     verifyCommand,
                     SQLCMDPath);
-                    LogGeneratedProcess("Windows authentication verify process", p);
-                    RunProcess(p);
+                    LogGeneratedProcess("Windows authentication verify process", sqlcmdProcess);
+                    RunProcess(sqlcmdProcess);
                 }
-                else if (p.ExitCode != 0)
+                else if (sqlcmdProcess.ExitCode != 0)
                 {
-                    throw new Exception($"خطا در پشتیبان گیری - SQLCMD با کد {p.ExitCode} پایان یافت.");
+                    throw new Exception($"خطا در پشتیبان گیری - SQLCMD با کد {sqlcmdProcess.ExitCode} پایان یافت.");
                 }
                 else
                 {
-                    p = SQCMDHelper.GetSQLCMDProcess(
+                    sqlcmdProcess = SQCMDHelper.GetSQLCMDProcess(
                     "",
                     dataBaseInfo.MsSqlDataSource,
                     dataBaseInfo.MsSqlUserName,
@@ -257,13 +257,13 @@ namespace ChapyarManager
                     true,
                     verifyCommand,
                     SQLCMDPath);
-                    LogGeneratedProcess("SQL authentication verify process", p);
-                    RunProcess(p);
+                    LogGeneratedProcess("SQL authentication verify process", sqlcmdProcess);
+                    RunProcess(sqlcmdProcess);
                 }
                 
                 // Success reflects only the exit code of the last process run, which is the verify
                 // step; a failed backup run has already thrown.
-                backupEnded = p.ExitCode == 0;
+                backupEnded = sqlcmdProcess.ExitCode == 0;
 
                 return;
             }
@@ -276,9 +276,9 @@ namespace ChapyarManager
             finally
             {
                 ProgressTimer.Stop();
-                // Only the last process assigned to p is disposed here; earlier processes in the
-                // chain are replaced without being disposed.
-                p?.Dispose();
+                // Only the last process assigned to sqlcmdProcess is disposed here; earlier processes
+                // in the chain are replaced without being disposed.
+                sqlcmdProcess?.Dispose();
             }
         }
 
@@ -387,13 +387,13 @@ namespace ChapyarManager
             // rather than just this form.
             if (AutoStart && backgroundWorker1.IsBusy)
             {
-                p?.CancelOutputRead();
-                p?.CancelErrorRead();
+                sqlcmdProcess?.CancelOutputRead();
+                sqlcmdProcess?.CancelErrorRead();
 
-                if (p != null)
+                if (sqlcmdProcess != null)
                 {
-                    p.OutputDataReceived -= P_OutputDataReceived;
-                    p.ErrorDataReceived -= P_OutputDataReceived;
+                    sqlcmdProcess.OutputDataReceived -= P_OutputDataReceived;
+                    sqlcmdProcess.ErrorDataReceived -= P_OutputDataReceived;
                 }
 
                 Application.Exit();

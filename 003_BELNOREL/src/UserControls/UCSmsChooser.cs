@@ -37,7 +37,7 @@ namespace BELNOREL.UserControls
         private bool ServiceLinePatternSelected { set => lblWarning.Visible = btnConvertToNormalPattern.Visible = this.txtSMSBody.ReadOnly = value; }
 
         [Browsable(false)]
-        public string Tilte => _title;
+        public string Title => _title;
         [Browsable(true)]
         public override string Text
         {

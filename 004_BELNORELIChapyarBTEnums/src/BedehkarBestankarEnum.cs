@@ -90,8 +90,7 @@ namespace BELNOREL.IChapyarBT.Enums
         /// </summary>
         public static string getName(BedehkarBestankarEnum index)
         {
-            BedehkarBestankarEnumManager t = new BedehkarBestankarEnumManager();
-            return t.getName(index, getList());
+            return new BedehkarBestankarEnumManager().getName(index, getList());
         }
     }
 

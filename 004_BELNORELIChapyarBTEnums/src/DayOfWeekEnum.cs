@@ -98,8 +98,7 @@ namespace BELNOREL.IChapyarBT.Enums
         /// </summary>
         public static string getName(DayOfWeekEnum index)
         {
-            DayOfWeekEnumManager t = new DayOfWeekEnumManager();
-            return t.getName(index, getList());
+            return new DayOfWeekEnumManager().getName(index, getList());
         }
     }
 

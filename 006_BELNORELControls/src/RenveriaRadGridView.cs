@@ -11,8 +11,7 @@ namespace BELNOREL.Controls
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            KeysConverter kcConvert = new KeysConverter();
-            string keyText = kcConvert.ConvertToString(keyData);
+            string keyText = new KeysConverter().ConvertToString(keyData);
 
             // Only keys whose text is a single character raise CellKeyPress; names such as "Enter"
             // or "Ctrl+A" are skipped.

@@ -35,9 +35,7 @@ namespace BELNOREL.Controls
             }
             set
             {
-                Color aRGB = ColorTranslator.FromHtml(value);
-
-                btnSelectColor.BackColor = aRGB;
+                btnSelectColor.BackColor = ColorTranslator.FromHtml(value);
             }
         }
 

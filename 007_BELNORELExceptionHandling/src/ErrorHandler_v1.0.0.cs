@@ -276,9 +276,7 @@ namespace BELNOREL.ExceptionHandling
         public static string get_form_errorNumber(string formClassName, subErrors _subErr)
         {
             // formClassName is used verbatim; an empty string gives "-<subErr>".
-            string errorNumber = formClassName + "-" + ((int)_subErr).ToString();
-
-            return errorNumber;
+            return formClassName + "-" + ((int)_subErr).ToString();
         }
     }
 }

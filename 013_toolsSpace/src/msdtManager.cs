@@ -111,9 +111,7 @@ namespace toolsSpace
                 UseShellExecute = false
             };
 
-            Process p = Process.Start(psi);
-
-            return new WaitingFormController(p, pipeName);
+            return new WaitingFormController(Process.Start(psi), pipeName);
         }
 
         /// <summary>

@@ -60,8 +60,7 @@ namespace BELNOREL {
 
 		public static TimeSpan GetRandomSecond(int min, int max) {
 			// The upper bound is exclusive, so max seconds is never returned.
-			Random r = new Random();
-			return TimeSpan.FromSeconds(r.Next(min, max));
+			return TimeSpan.FromSeconds(new Random().Next(min, max));
 		}
 
 		/// <summary>

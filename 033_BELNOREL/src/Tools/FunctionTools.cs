@@ -22,8 +22,7 @@ namespace BELNOREL.Tools
             {
                 if (throwLogException)
                 {
-                    JustLogException logEx = new JustLogException(ex);
-                    throw logEx;
+                    throw new JustLogException(ex);
                 }
             }
         }

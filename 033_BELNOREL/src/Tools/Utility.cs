@@ -11,8 +11,7 @@ namespace BELNOREL.Tools
         /// </summary>
         public static string randomKey()
         {
-            System.Guid g = System.Guid.NewGuid();
-            string GuidString = Convert.ToBase64String(g.ToByteArray());
+            string GuidString = Convert.ToBase64String(System.Guid.NewGuid().ToByteArray());
             GuidString = GuidString.Replace("=", "");
             GuidString = GuidString.Replace("+", "");
 

@@ -1316,8 +1316,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
                     }
                     sb.AppendLine();
                 }
-                string errorMessage = sb.ToString();
-                throw new Exception(errorMessage, ex);
+                throw new Exception(sb.ToString(), ex);
             }
         }
 

@@ -7,8 +7,7 @@ namespace BELNOREL.Tools.ThreadTools
     {
         public static void RandomSleep(int minSecond, int maxSecond)
         {
-            Random r = new Random();
-            System.Threading.Thread.Sleep(System.TimeSpan.FromSeconds(r.Next(minSecond, maxSecond)));
+            System.Threading.Thread.Sleep(System.TimeSpan.FromSeconds(new Random().Next(minSecond, maxSecond)));
         }
 
         public static Task StartTask(Action action)

@@ -387,7 +387,7 @@ namespace ChapyarHelper.Forms
                 var obj = new TelegramProxyBus();
                 if (string.IsNullOrWhiteSpace(txtPort.Text))
                 {
-                    var r = tools.showMessageBox("خطا", "فیلد پورت نمیتواند خالی باشد");
+                    tools.showMessageBox("خطا", "فیلد پورت نمیتواند خالی باشد");
                     return;
                 }
                 var dialogResult = MessageBox.Show("آیا تمایل دارید این پروکسی به عنوان پیش فرض قرار گیرد؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);

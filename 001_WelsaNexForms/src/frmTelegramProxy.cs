@@ -374,8 +374,8 @@ namespace ChapyarHelper.Forms
         /// </summary>
         private void DeactivateProxies()
         {
-            var obj = new TelegramProxyBus();
-            obj.DeactiveProxies();
+            var proxyBus = new TelegramProxyBus();
+            proxyBus.DeactiveProxies();
             ProxyManager?.UpdateProxiesFromDB();
             DeactivateProxiesOfBindingSource();
         }
@@ -384,7 +384,7 @@ namespace ChapyarHelper.Forms
         {
             try
             {
-                var obj = new TelegramProxyBus();
+                var proxyBus = new TelegramProxyBus();
                 if (string.IsNullOrWhiteSpace(txtPort.Text))
                 {
                     tools.showMessageBox("خطا", "فیلد پورت نمیتواند خالی باشد");
@@ -395,12 +395,12 @@ namespace ChapyarHelper.Forms
                 {
                     // All proxies are deactivated before the insert, so the new default is the
                     // only active one.
-                    obj.DeactiveProxies();
+                    proxyBus.DeactiveProxies();
                     DeactivateProxiesOfBindingSource();
                 }
                 // int.Parse throws on text that is not a number. The catch below logs the error,
                 // and nothing is added.
-                var id = obj.InsertProxy(txtHostname.Text, int.Parse(txtPort.Text), ProxyType, txtUsername.Text, txtPassword.Text, txtSecretKey.Text, dialogResult == DialogResult.Yes);
+                var id = proxyBus.InsertProxy(txtHostname.Text, int.Parse(txtPort.Text), ProxyType, txtUsername.Text, txtPassword.Text, txtSecretKey.Text, dialogResult == DialogResult.Yes);
                 var proxyVO = ProxyBuilder(txtHostname.Text, int.Parse(txtPort.Text), ProxyType, txtUsername.Text, txtPassword.Text, txtSecretKey.Text, dialogResult == DialogResult.Yes, id);
                 ClearInputs();
                 _proxyList.Add(proxyVO);

@@ -97,9 +97,9 @@ namespace BELNOREL.UserControls
             {
                 if (radListView1.SelectedItem != null)
                 {
-                    iconVO obj = radListView1.SelectedItem.DataBoundItem as iconVO;
-                    if (obj != null)
-                        return obj.Id;
+                    iconVO icon = radListView1.SelectedItem.DataBoundItem as iconVO;
+                    if (icon != null)
+                        return icon.Id;
                 }
                 // Returns -1 when nothing is selected or the item is not bound to an iconVO.
                 return -1;

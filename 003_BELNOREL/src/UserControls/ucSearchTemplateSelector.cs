@@ -80,10 +80,10 @@ namespace BELNOREL.UserControls
                 // Unchecking the previous radio also raises this event, so only the newly checked
                 // one reports.
                 if (!rb.IsChecked) return;
-                var obj = rb.Tag as searchClass;
-                if (obj != null)
+                var template = rb.Tag as searchClass;
+                if (template != null)
                 {
-                    SelectionChanged?.Invoke(sender,new TemplateSelectionChangedEventArgs(){SelectedItem = obj});
+                    SelectionChanged?.Invoke(sender,new TemplateSelectionChangedEventArgs(){SelectedItem = template});
                 }
             }
             catch (Exception ex)

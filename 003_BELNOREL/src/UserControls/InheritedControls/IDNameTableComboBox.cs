@@ -37,8 +37,8 @@ namespace BELNOREL.UserControls.InheritedControls
         /// </summary>
         public void Fill()
         {
-            idNameTableClass obj = new idNameTableClass();
-            var lst = obj.getList(obj.selectByTableID(FieldName));
+            idNameTableClass idNameTable = new idNameTableClass();
+            var lst = idNameTable.getList(idNameTable.selectByTableID(FieldName));
             // The optional "---" row has ID -1, which BelnorelComboBox.IsValid treats as no
             // selection.
             if (AddNoneItem)

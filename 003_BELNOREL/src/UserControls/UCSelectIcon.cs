@@ -117,17 +117,17 @@ namespace BELNOREL.UserControls
                     if (radListView1.Items != null && radListView1.Items.Count > 0)
                     {
                         // Value is compared as text because it is held as an object.
-                        var tmp = radListView1.Items.Where(p => (p.Value != null && p.Value.ToString() == value.ToString())).FirstOrDefault();
-                        if (tmp == null)
+                        var matchingItem = radListView1.Items.Where(p => (p.Value != null && p.Value.ToString() == value.ToString())).FirstOrDefault();
+                        if (matchingItem == null)
                         {
                             // If the icon is missing from the current filter, the filter is
                             // cleared and the list reloaded with that ID. If it is still missing,
                             // the selection becomes null.
                             txtFilter.Clear();
                             Filter("", value);
-                            tmp = radListView1.Items.Where(p => (p.Value != null && p.Value.ToString() == value.ToString())).FirstOrDefault();
+                            matchingItem = radListView1.Items.Where(p => (p.Value != null && p.Value.ToString() == value.ToString())).FirstOrDefault();
                         }
-                        radListView1.SelectedItem = tmp;
+                        radListView1.SelectedItem = matchingItem;
                     }
                 }
             }

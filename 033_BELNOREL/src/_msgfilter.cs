@@ -33,16 +33,16 @@ namespace BELNOREL
                 {
                     if (clickedControl.TopLevelControl != null)
                     {
-                        string tlc = clickedControl.TopLevelControl.ToString();
+                        string topLevelText = clickedControl.TopLevelControl.ToString();
                         try
                         {
                             // Keeps only the part of the top-level form's ToString() after its
                             // last dot.
-                            msgBuilder.Append(tlc.Split('.').Last() + " --> ");
+                            msgBuilder.Append(topLevelText.Split('.').Last() + " --> ");
                         }
                         catch
                         {
-                            msgBuilder.Append(tlc.Substring(tlc.Length - 20, 20) + " --> ");
+                            msgBuilder.Append(topLevelText.Substring(topLevelText.Length - 20, 20) + " --> ");
                         }
                     }
 

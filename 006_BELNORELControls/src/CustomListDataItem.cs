@@ -37,8 +37,8 @@ namespace BELNOREL.Controls
             // Checked unchanged after binding.
             if (value is INotifyPropertyChanged)
             {
-                INotifyPropertyChanged indi = value as INotifyPropertyChanged;
-                indi.PropertyChanged += item_PropertyChanged;
+                INotifyPropertyChanged notifyingItem = value as INotifyPropertyChanged;
+                notifyingItem.PropertyChanged += item_PropertyChanged;
             }
         }
 

@@ -68,12 +68,12 @@ namespace BELNOREL.UserControls.MenuClass
             return menu;
         }
 
-        private void RemoveItemMethod(object T)
+        private void RemoveItemMethod(object clickedItem)
         {
             // Requires an order item, not just a category; a category with no current item makes
             // this entry do nothing.
             if (CurrentOrderItem == null) return;
-            var simpleMenuItem = (SimpleMenuItem)T;
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
             if (simpleMenuItem.NoAction == false && RemoveItemAction == null)
             {
                 throw new Exception("Action Not Set");
@@ -82,10 +82,10 @@ namespace BELNOREL.UserControls.MenuClass
             // category to remove the item from.
             RemoveItemAction?.Invoke(CurrentCategory, CurrentOrderItem);
         }
-        private void UngroupingMethod(object T)
+        private void UngroupingMethod(object clickedItem)
         {
             if (CurrentCategory == null) return;
-            var simpleMenuItem = (SimpleMenuItem)T;
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
             if (simpleMenuItem.NoAction == false && UngroupingAction == null)
             {
                 throw new Exception("Action Not Set");

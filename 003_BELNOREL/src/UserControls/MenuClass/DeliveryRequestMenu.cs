@@ -55,30 +55,30 @@ namespace BELNOREL.UserControls.MenuClass
         /// The null check comes before the cast and the action check, so a click with no request
         /// never throws, even with no handler set.
         /// </summary>
-        private void ViewItemMethod(object T)
+        private void ViewItemMethod(object clickedItem)
         {
             if (CurrentDeliveryRequest == null) return;
-            var simpleMenuItem = (SimpleMenuItem)T;
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
             if (simpleMenuItem.NoAction == false && ViewItemAction == null)
             {
                 throw new Exception("Action Not Set");
             }
             ViewItemAction?.Invoke(CurrentDeliveryRequest);
         }
-        private void HistoryItemMethod(object T)
+        private void HistoryItemMethod(object clickedItem)
         {
             if (CurrentDeliveryRequest == null) return;
-            var simpleMenuItem = (SimpleMenuItem)T;
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
             if (simpleMenuItem.NoAction == false && HistoryItemAction == null)
             {
                 throw new Exception("Action Not Set");
             }
             HistoryItemAction?.Invoke(CurrentDeliveryRequest);
         }
-        private void ChangeStatusMethod(object T)
+        private void ChangeStatusMethod(object clickedItem)
         {
             if (CurrentDeliveryRequest == null) return;
-            var simpleMenuItem = (SimpleMenuItem)T;
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
             if (simpleMenuItem.NoAction == false && ChangeStatusAction == null)
             {
                 throw new Exception("Action Not Set");

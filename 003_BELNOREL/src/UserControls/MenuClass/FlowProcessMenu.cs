@@ -208,15 +208,15 @@ namespace BELNOREL.UserControls.MenuClass
             return CreateChapyarMenu(menu);
         }
 
-        private void NextStepMethod(object T)
+        private void NextStepMethod(object clickedItem)
         {
             if (CurrentOrderItem == null)
                 return;
 
-            var T2 = (SimpleMenuItem)T;
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
             // Items with NoAction skip the missing-handler check; otherwise an unset
             // NextStepAction throws instead of silently doing nothing.
-            if (!T2.NoAction)
+            if (!simpleMenuItem.NoAction)
             {
                 if (NextStepAction == null)
                 {
@@ -226,13 +226,13 @@ namespace BELNOREL.UserControls.MenuClass
 
             NextStepAction?.Invoke(CurrentOrderItem);
         }
-        private void PredStepMethod(object T)
+        private void PredStepMethod(object clickedItem)
         {
             if (CurrentOrderItem == null)
                 return;
 
-            var T2 = (SimpleMenuItem)T;
-            if (!T2.NoAction)
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
+            if (!simpleMenuItem.NoAction)
             {
                 if (PredStepAction == null)
                 {
@@ -242,16 +242,16 @@ namespace BELNOREL.UserControls.MenuClass
 
             PredStepAction?.Invoke(CurrentOrderItem);
         }
-        private void ChangeFlowProcessWithCategory(object T)
+        private void ChangeFlowProcessWithCategory(object clickedItem)
         {
-            ChangeFlowProcess(T, true);
+            ChangeFlowProcess(clickedItem, true);
         }
-        private void ChangeFlowProcessWithoutCategory(object T)
+        private void ChangeFlowProcessWithoutCategory(object clickedItem)
         {
-            ChangeFlowProcess(T, false);
+            ChangeFlowProcess(clickedItem, false);
         }
 
-        private void ChangeFlowProcess(object T, bool categorize)
+        private void ChangeFlowProcess(object clickedItem, bool categorize)
         {
             if (CurrentOrderItem == null)
                 return;
@@ -272,8 +272,8 @@ namespace BELNOREL.UserControls.MenuClass
             int flowProcessID = 0;
 
 
-            var T2 = (SimpleMenuItem)T;
-            if (!T2.NoAction)
+            var simpleMenuItem = (SimpleMenuItem)clickedItem;
+            if (!simpleMenuItem.NoAction)
             {
                 if (UpdateFlowProcessID == null)
                 {
@@ -283,11 +283,11 @@ namespace BELNOREL.UserControls.MenuClass
 
             // A process tag gives both ids through the parent flow item; a flow tag alone gives
             // flowID with flowProcessID left at 0.
-            var processItem = T2.Tag as ProcessVOBase;
+            var processItem = simpleMenuItem.Tag as ProcessVOBase;
             if (processItem != null)
             {
                 flowProcessID = processItem.Id;
-                var parentFlowItem = T2.Parent as SimpleMenuItem;
+                var parentFlowItem = simpleMenuItem.Parent as SimpleMenuItem;
                 if (parentFlowItem != null)
                 {
                     var flowItem = parentFlowItem.Tag as FlowVO;
@@ -299,7 +299,7 @@ namespace BELNOREL.UserControls.MenuClass
             }
             else
             {
-                var flowItem = T2.Tag as FlowVO;
+                var flowItem = simpleMenuItem.Tag as FlowVO;
                 if (flowItem != null)
                 {
                     flowID = flowItem.Id;

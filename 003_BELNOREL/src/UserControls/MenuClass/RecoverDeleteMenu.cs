@@ -39,13 +39,13 @@ namespace BELNOREL.UserControls.MenuClass
             return menu;
         }
 
-        private void RecoveryMethod(object T)
+        private void RecoveryMethod(object clickedItem)
         {
             if (CurrentValue == null) return;
             RecoveryFromTrash?.Invoke(CurrentValue.PrimaryKey);
         }
 
-        private void DeleteMethod(object T)
+        private void DeleteMethod(object clickedItem)
         {
             if (CurrentValue == null) return;
             DeleteFromTransh?.Invoke(CurrentValue.PrimaryKey);

@@ -88,15 +88,15 @@ namespace BELNOREL.UserControls.MenuClass
         }
         
 
-        private void btnEdit_Click(IMenuItem T)
+        private void btnEdit_Click(IMenuItem item)
         {
             if (CurrentOrderItem == null)
                 return;
 
-            var T2 = (SimpleMenuItem)T;
+            var simpleMenuItem = (SimpleMenuItem)item;
             // Unlike the other handlers, edit throws when EditAction is unset, unless the item is
             // marked NoAction.
-            if (!T2.NoAction)
+            if (!simpleMenuItem.NoAction)
             {
                 if (EditAction == null)
                 {

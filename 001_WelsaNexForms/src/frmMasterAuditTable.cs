@@ -289,13 +289,13 @@ namespace ChapyarHelper.Forms
             if (string.IsNullOrWhiteSpace(body))
                 return fields;
 
-            var s = body.Trim();
+            var trimmedBody = body.Trim();
             // Text starting with "<" is split as XML by the record's own parser; any other text is
             // split into lines, with "\r\n" and lone "\r" first turned into "\n" so all line
             // endings behave the same.
-            IEnumerable<string> lines = s.StartsWith("<", StringComparison.Ordinal)
-                ? parser.SplitXML(s)
-                : s.Replace("\r\n", "\n").Replace('\r', '\n').Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<string> lines = trimmedBody.StartsWith("<", StringComparison.Ordinal)
+                ? parser.SplitXML(trimmedBody)
+                : trimmedBody.Replace("\r\n", "\n").Replace('\r', '\n').Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (var line in lines)
             {

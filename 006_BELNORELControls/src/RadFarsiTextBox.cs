@@ -175,7 +175,7 @@ namespace BELNOREL.Controls
 
             if(money)
             {
-                string s = Text;
+                string textBeforeFormatting = Text;
                 // The guard flag stops the Text assignment below from re-entering this handler and
                 // formatting the text twice.
                 Disable_OnTextChanged = true;
@@ -183,7 +183,7 @@ namespace BELNOREL.Controls
                 Disable_OnTextChanged = false;
                 // Moves the caret by the number of characters the money formatting added or
                 // removed, so typing keeps its place when group separators appear.
-                if (this.Text != s) selectionStart += this.Text.Length - s.Length;
+                if (this.Text != textBeforeFormatting) selectionStart += this.Text.Length - textBeforeFormatting.Length;
             }
 
             if (numeric)

@@ -46,26 +46,26 @@ namespace toolsSpace
         }
         public static NetworkDTCAccessStatus GetNetworkDtcAccessTransactions()
         {
-            NetworkDTCAccessStatus s = NetworkDTCAccessStatus.Unknown;
+            NetworkDTCAccessStatus status = NetworkDTCAccessStatus.Unknown;
             // Returns null when the key or value is missing, which yields Unknown.
-            Object v = ReadRegistryKeyValue("HKEY_LOCAL_MACHINE\\Software\\Microsoft\\MSDTC\\Security", "NetworkDtcAccessTransactions");
+            Object storedValue = ReadRegistryKeyValue("HKEY_LOCAL_MACHINE\\Software\\Microsoft\\MSDTC\\Security", "NetworkDtcAccessTransactions");
 
-            if (v != null)
+            if (storedValue != null)
             {
                 // Compared as text, so only exactly "0" or "1" map; any other stored value stays
                 // Unknown.
-                switch (v.ToString())
+                switch (storedValue.ToString())
                 {
                     case "0":
-                        s = NetworkDTCAccessStatus.Off;
+                        status = NetworkDTCAccessStatus.Off;
                         break;
                     case "1":
-                        s = NetworkDTCAccessStatus.On;
+                        status = NetworkDTCAccessStatus.On;
                         break;
                 }
             }
 
-            return s;
+            return status;
         }
         public static Object ReadRegistryKeyValue(String keyPath, String valueName)
         {

@@ -559,12 +559,12 @@ namespace BELNOREL.UserControls
                 // persists through the Leave handler.
                 txtFileDescriotion.Text = oifc.DESCRIPTION;
 
-                var pht = oifc.getPlaceHolderValue();
+                var placeholderValues = oifc.getPlaceHolderValue();
                 // The button's Tag carries the selected file for btnPlaceHolder_Click. It is
                 // cleared when the file has no placeholder values, and the click handler ignores a
                 // null Tag.
                 btnPlaceHolder.Tag = oifc;
-                if (pht != null && pht.Any())
+                if (placeholderValues != null && placeholderValues.Any())
                 {
                     btnPlaceHolder.Visible = true;
                 }

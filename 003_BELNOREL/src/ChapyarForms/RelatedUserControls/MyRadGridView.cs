@@ -2782,11 +2782,11 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
         private void RmiSaveAsTemplate_Click(object sender, EventArgs e)
         {
             // An empty title is passed on as is; SaveTemplateByName does no validation.
-            using (SharedTextInputForm tib = new SharedTextInputForm("عنوان الگوی مدنظر را وارد کنید", "", false))
+            using (SharedTextInputForm inputForm = new SharedTextInputForm("عنوان الگوی مدنظر را وارد کنید", "", false))
             {
-                if (tib.ShowDialog() == DialogResult.OK)
+                if (inputForm.ShowDialog() == DialogResult.OK)
                 {
-                    var templateTitle = tib.ResultText;
+                    var templateTitle = inputForm.ResultText;
                     SaveTemplateByName(templateTitle, true);
                 }
             }

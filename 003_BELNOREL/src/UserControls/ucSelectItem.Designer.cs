@@ -1518,12 +1518,12 @@ namespace BELNOREL.UserControls
             {
                 if (this.MultiSelect)
                 {
-                    var sttr = string.Join("، ", (this.cmxData as BELNOREL.Controls.CustomDropDownList).MySelectedItems.Select(x => x.Text).ToList());
+                    var selectedItemsText = string.Join("، ", (this.cmxData as BELNOREL.Controls.CustomDropDownList).MySelectedItems.Select(x => x.Text).ToList());
 
                     try
                     {
                         _updatingToolTip = true;
-                        toolTip1.SetToolTip(this.cmxData, string.IsNullOrEmpty(sttr) ? "خالی" : sttr);
+                        toolTip1.SetToolTip(this.cmxData, string.IsNullOrEmpty(selectedItemsText) ? "خالی" : selectedItemsText);
                     }
                     finally
                     {

@@ -159,7 +159,7 @@ namespace BELNOREL.ChapyarForms
             cmxRaste.DataBindings[0].WriteValue();
             // -1 marks the "no selection" entry. SelectedValue is boxed, so Equals compares
             // against a boxed int and only matches an int value of -1.
-            if (((object)cmxRaste.SelectedValue).Equals(-1))
+            if (cmxRaste.SelectedValue.Equals(-1))
                 cmxGroups.SelectedValue = -1;
             else
                 groupsTableAdapter.FillByRaste(chapYarDataSet.groups, bindingWrapper.Data.SelectedRaste, 2);

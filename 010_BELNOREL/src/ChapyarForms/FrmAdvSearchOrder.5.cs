@@ -324,7 +324,7 @@ namespace BELNOREL.ChapyarForms
 
         static string GetFormattedValue(object value, int digitsAfterPoint = 2)
         {
-            return toolsSpace.tools.numberToMoney((decimal)Convert.ToDecimal(value), AppConfiguration.GetOptionalDecimalFormat(digitsAfterPoint));
+            return toolsSpace.tools.numberToMoney(Convert.ToDecimal(value), AppConfiguration.GetOptionalDecimalFormat(digitsAfterPoint));
         }
 
         private void btnPrintGeneralStatistics_Click(object sender, EventArgs e)

@@ -222,10 +222,10 @@ namespace BELNOREL.ChapyarForms
                                         // log.
                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "وصول نقدی چک " + cheque.CHEQUE_NAME + " به صندوق " + cheque.CASH.CASH_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                         /*insert cheque_cash code_column*/
-                                        tsl.insert(doc.Item1, cheque.CASH.SARFASL1.COL_CODE, cheque.CASH.SARFASL1.MOEIN_CODE, cheque.CASH.SARFASL1.TAFZILI_CODE, cheque.CASH.SARFASL1.SARFASL_CODE, (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                        tsl.insert(doc.Item1, cheque.CASH.SARFASL1.COL_CODE, cheque.CASH.SARFASL1.MOEIN_CODE, cheque.CASH.SARFASL1.TAFZILI_CODE, cheque.CASH.SARFASL1.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         /*insert cheque_cash cheque_sarfasl*/
                                         tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE
-                                            , cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, 0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                            , cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, 0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_logs
                                         int logId = cls.insert(cheque.ID, ChequeStatus.ReceivedInCash, cheque.CASH_ID, refTypeEnum.Cash,
                                             "وصول نقدی چک " + cheque.CHEQUE_NAME + " به صندوق " + cheque.CASH.CASH_NAME, false, cheque.LAST_LOG_ID, doc.Item1);
@@ -239,10 +239,10 @@ namespace BELNOREL.ChapyarForms
                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "وصول چک پرداختی " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                         /*insert cheque_cash code_column*/
                                         tsl.insert(doc.Item1, cheque.ACCOUNT.SC_PARDAKHTANI.COL_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.MOEIN_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.TAFZILI_CODE
-                                            , cheque.ACCOUNT.SC_PARDAKHTANI.SARFASL_CODE, (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                            , cheque.ACCOUNT.SC_PARDAKHTANI.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         /*insert cheque_cash cheque_sarfasl*/
                                         tsl.insert(doc.Item1, cheque.ACCOUNT.SC_BANK.COL_CODE, cheque.ACCOUNT.SC_BANK.MOEIN_CODE, cheque.ACCOUNT.SC_BANK.TAFZILI_CODE
-                                            , cheque.ACCOUNT.SC_BANK.SARFASL_CODE, 0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                            , cheque.ACCOUNT.SC_BANK.SARFASL_CODE, 0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_logs
                                         int logId = cls.insert(cheque.ID, ChequeStatus.PayableReceived, cheque.ACCOUNT_ID, refTypeEnum.account,
                                             "وصول چک پرداختی " + cheque.CHEQUE_NAME, false, cheque.LAST_LOG_ID, doc.Item1);
@@ -264,8 +264,8 @@ namespace BELNOREL.ChapyarForms
                                         SarfaslCodeWrapper sourceCashHeading = ResolveTransferSourceCashHeading(cheque);
                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "انتقال چک " + cheque.CHEQUE_NAME + " به صندوق " + cash.CASH_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                         /*insert cheque_cash cheque_sarfasl*/
-                                        tsl.insert(doc.Item1, cash.CHEQUE_SARFASL.COL_CODE, cash.CHEQUE_SARFASL.MOEIN_CODE, cash.CHEQUE_SARFASL.TAFZILI_CODE, cash.CHEQUE_SARFASL.SARFASL_CODE, (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "انتقال چک " + cheque.CHEQUE_NAME + " از " + cheque.CASH_NAME, financeType.transactionFinance);
-                                        tsl.insert(doc.Item1, sourceCashHeading.ColCode, sourceCashHeading.MoeinCode, sourceCashHeading.TafziliCode, sourceCashHeading.SarfaslCode, 0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "انتقال چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                        tsl.insert(doc.Item1, cash.CHEQUE_SARFASL.COL_CODE, cash.CHEQUE_SARFASL.MOEIN_CODE, cash.CHEQUE_SARFASL.TAFZILI_CODE, cash.CHEQUE_SARFASL.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "انتقال چک " + cheque.CHEQUE_NAME + " از " + cheque.CASH_NAME, financeType.transactionFinance);
+                                        tsl.insert(doc.Item1, sourceCashHeading.ColCode, sourceCashHeading.MoeinCode, sourceCashHeading.TafziliCode, sourceCashHeading.SarfaslCode, 0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "انتقال چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_logs
                                         int logId = cls.insert(cheque.ID, ChequeStatus.Transfered, cash.ID, refTypeEnum.Cash,
                                             "انتقال چک " + cheque.CHEQUE_NAME + " به صندوق " + cash.CASH_NAME, false, cheque.LAST_LOG_ID, doc.Item1);
@@ -287,10 +287,10 @@ namespace BELNOREL.ChapyarForms
 
                                         //insert money cheque_sarfasl
                                         tsl.insert(doc.Item1, acc.SC_DARYAFTANI.COL_CODE, acc.SC_DARYAFTANI.MOEIN_CODE, acc.SC_DARYAFTANI.TAFZILI_CODE, acc.SC_DARYAFTANI.SARFASL_CODE,
-                                            (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "به حساب خواباندن چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                            cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "به حساب خواباندن چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_cash cheque_sarfasl
                                         tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, 0,
-                                            (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "به حساب خواباندن چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                            cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "به حساب خواباندن چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
 
                                         //insert cheque_logs
                                         int logId = cls.insert(cheque.ID, ChequeStatus.LaidToAccount, acc.ID, refTypeEnum.account,
@@ -319,10 +319,10 @@ namespace BELNOREL.ChapyarForms
 
                                             //insert  cheque_sarfasl
                                             tsl.insert(doc.Item1, acc.SC_BANK.COL_CODE, acc.SC_BANK.MOEIN_CODE, acc.SC_BANK.TAFZILI_CODE, acc.SC_BANK.SARFASL_CODE,
-                                                (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, " وصول چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, " وصول چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                             //insert darayftani
                                             tsl.insert(doc.Item1, acc.SC_DARYAFTANI.COL_CODE, acc.SC_DARYAFTANI.MOEIN_CODE, acc.SC_DARYAFTANI.TAFZILI_CODE, acc.SC_DARYAFTANI.SARFASL_CODE, 0,
-                                                (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "وصول چک  " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "وصول چک  " + cheque.CHEQUE_NAME, financeType.transactionFinance);
 
                                             int logId = cls.insert(cheque.ID, ChequeStatus.PayableReceived, acc.ID, refTypeEnum.account,
                                             " وصول چک " + cheque.CHEQUE_NAME + " به حساب " + acc.BANK_NAME_PLUS_ACCOUNT_NO, false, cheque.LAST_LOG_ID, doc.Item1);
@@ -339,10 +339,10 @@ namespace BELNOREL.ChapyarForms
                                     {
                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                         /*insert cheque_cash person's code_column*/
-                                        tsl.insert(doc.Item1, cheque.PERSON.SARFASL.COL_CODE, cheque.PERSON.SARFASL.MOEIN_CODE, cheque.PERSON.SARFASL.TAFZILI_CODE, cheque.PERSON.SARFASL.SARFASL_CODE, (decimal)cheque.PRICE, 0,
+                                        tsl.insert(doc.Item1, cheque.PERSON.SARFASL.COL_CODE, cheque.PERSON.SARFASL.MOEIN_CODE, cheque.PERSON.SARFASL.TAFZILI_CODE, cheque.PERSON.SARFASL.SARFASL_CODE, cheque.PRICE, 0,
                                             cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         /*insert cheque_cash cheque_sarfasl*/
-                                        tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, 0, (decimal)cheque.PRICE
+                                        tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, 0, cheque.PRICE
                                             , cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_logs
                                         ChequeClass.LogCounterpartyMismatch(cheque.ID, ChequeStatus.AddedToPersonRecord,
@@ -363,11 +363,11 @@ namespace BELNOREL.ChapyarForms
                                     {
                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                         /*insert cheque_cash cheque_sarfasl*/
-                                        tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                        tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         /*insert cheque_cash person's code_column*/
                                         tsl.insert(doc.Item1, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.COL_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.MOEIN_CODE,
                                             cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.TAFZILI_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.SARFASL_CODE,
-                                            0, (decimal)cheque.PRICE
+                                            0, cheque.PRICE
                                             , cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_logs
                                         int logId = cls.insert(cheque.ID, ChequeStatus.InCash, cheque.CASH_ID, refTypeEnum.Cash,
@@ -383,10 +383,10 @@ namespace BELNOREL.ChapyarForms
                                     {
                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک خرجی " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                         /*insert cheque_cash cheque_sarfasl*/
-                                        tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, (decimal)cheque.PRICE, 0
+                                        tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, cheque.PRICE, 0
                                             , cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک خرجی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         /*insert cheque_cash's Kharj_Account's code_column*/
-                                        tsl.insert(doc.Item1, cheque.KHARJ_ACCOUNT.COL_CODE, cheque.KHARJ_ACCOUNT.MOEIN_CODE, cheque.KHARJ_ACCOUNT.TAFZILI_CODE, cheque.KHARJ_ACCOUNT.SARFASL_CODE, 0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک خرجی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                        tsl.insert(doc.Item1, cheque.KHARJ_ACCOUNT.COL_CODE, cheque.KHARJ_ACCOUNT.MOEIN_CODE, cheque.KHARJ_ACCOUNT.TAFZILI_CODE, cheque.KHARJ_ACCOUNT.SARFASL_CODE, 0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک خرجی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_logs
                                         ChequeClass.LogCounterpartyMismatch(cheque.ID, ChequeStatus.Spent,
                                             "برگشت چک خرجی به صندوق", cheque.KHARJ_ACCOUNT.SARFASL_CODE);
@@ -413,11 +413,11 @@ namespace BELNOREL.ChapyarForms
                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک  " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                         /*insert bank acc*/
                                         tsl.insert(doc.Item1, cheque.ACCOUNT.SC_PARDAKHTANI.COL_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.MOEIN_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.TAFZILI_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.SARFASL_CODE,
-                                            (decimal)cheque.PRICE, 0
+                                            cheque.PRICE, 0
                                             , cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک پرداختی  " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         /*insert cheque cash heading sarcheshme heading sarfasl*/
                                         tsl.insert(doc.Item1, collectedProfitLossSarfasl.COL_CODE, collectedProfitLossSarfasl.MOEIN_CODE, collectedProfitLossSarfasl.TAFZILI_CODE, collectedProfitLossSarfasl.SARFASL_CODE,
-                                          0, (decimal)cheque.PRICE
+                                          0, cheque.PRICE
                                             , cheque.ID, refTypeEnum.ChequeEntry, "برگشت چک پرداختی  " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                         //insert cheque_logs
                                         int logId = cls.insert(cheque.ID, ChequeStatus.PayableReturned, cheque.ACCOUNT.ID, refTypeEnum.account,
@@ -469,11 +469,11 @@ namespace BELNOREL.ChapyarForms
                                                     case ChequeStatus.Spent:
                                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت به صندوق چک " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                                         tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE,
-                                                            0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry,
+                                                            0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry,
                                                              "اصلاحیه برگشت به صندوق چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
 
                                                         tsl.insert(doc.Item1, cheque.KHARJ_ACCOUNT.COL_CODE, cheque.KHARJ_ACCOUNT.MOEIN_CODE, cheque.KHARJ_ACCOUNT.TAFZILI_CODE, cheque.KHARJ_ACCOUNT.SARFASL_CODE,
-                                                            (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry,
+                                                            cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry,
                                                             "اصلاحیه برگشت به صندوق چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                         ChequeClass.LogCounterpartyMismatch(cheque.ID, ChequeStatus.Spent,
                                                             "اصلاحیه برگشت به صندوق چک خرجی", cheque.KHARJ_ACCOUNT.SARFASL_CODE);
@@ -482,12 +482,12 @@ namespace BELNOREL.ChapyarForms
                                                     case ChequeStatus.LaidToAccount:
                                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت به صندوق چک " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                                         tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE,
-                                                            0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry,
+                                                            0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry,
                                                              "اصلاحیه برگشت به صندوق چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
 
                                                         tsl.insert(doc.Item1, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.COL_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.MOEIN_CODE,
                                                             cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.TAFZILI_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.SARFASL_CODE,
-                                                            (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry,
+                                                            cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry,
                                                             "اصلاحیه برگشت به صندوق چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                         break;
                                                     default:
@@ -500,10 +500,10 @@ namespace BELNOREL.ChapyarForms
                                                 
                                                 doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت به فرد چک " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                                 /*insert cheque_cash person's code_column*/
-                                                tsl.insert(doc.Item1, cheque.PERSON.SARFASL.COL_CODE, cheque.PERSON.SARFASL.MOEIN_CODE, cheque.PERSON.SARFASL.TAFZILI_CODE, cheque.PERSON.SARFASL.SARFASL_CODE, 0, (decimal)cheque.PRICE,
+                                                tsl.insert(doc.Item1, cheque.PERSON.SARFASL.COL_CODE, cheque.PERSON.SARFASL.MOEIN_CODE, cheque.PERSON.SARFASL.TAFZILI_CODE, cheque.PERSON.SARFASL.SARFASL_CODE, 0, cheque.PRICE,
                                                     cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت به فرد چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 /*insert cheque_cash cheque_sarfasl*/
-                                                tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, (decimal)cheque.PRICE, 0
+                                                tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, cheque.PRICE, 0
                                                     , cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت به فرد چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 ChequeClass.LogCounterpartyMismatch(cheque.ID, ChequeStatus.AddedToPersonRecord,
                                                     "اصلاحیه برگشت چک به طرف حساب", cheque.PERSON.SARFASL.SARFASL_CODE);
@@ -519,11 +519,11 @@ namespace BELNOREL.ChapyarForms
                                                 doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت چک پرداختی  " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                                 /*insert bank acc*/
                                                 tsl.insert(doc.Item1, cheque.ACCOUNT.SC_PARDAKHTANI.COL_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.MOEIN_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.TAFZILI_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.SARFASL_CODE,
-                                                    0, (decimal)cheque.PRICE
+                                                    0, cheque.PRICE
                                                     , cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت چک پرداختی  " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 /*insert cheque cash heading sarcheshme heading sarfasl*/
                                                 tsl.insert(doc.Item1, returnProfitLossSarfasl.COL_CODE, returnProfitLossSarfasl.MOEIN_CODE, returnProfitLossSarfasl.TAFZILI_CODE, returnProfitLossSarfasl.SARFASL_CODE,
-                                                  (decimal)cheque.PRICE, 0
+                                                  cheque.PRICE, 0
                                                     , cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه برگشت چک پرداختی  " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 break;
                                             case ChequeStatus.LaidToAccount:
@@ -531,20 +531,20 @@ namespace BELNOREL.ChapyarForms
 
                                                 //insert money cheque_sarfasl
                                                 tsl.insert(doc.Item1, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.COL_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.MOEIN_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.TAFZILI_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.SARFASL_CODE,
-                                                    0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه به حساب خواباندن چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                    0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه به حساب خواباندن چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 //insert cheque_cash cheque_sarfasl
                                                 tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE,
-                                                    (decimal)cheque.PRICE, 0,
+                                                    cheque.PRICE, 0,
                                                     cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه به حساب خواباندن چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 break;
                                             case ChequeStatus.Spent:
                                                 doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه خرج چک " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                                 //insert cheque_cash's Kharj_Account's code_column
-                                                tsl.insert(doc.Item1, cheque.KHARJ_ACCOUNT.COL_CODE, cheque.KHARJ_ACCOUNT.MOEIN_CODE, cheque.KHARJ_ACCOUNT.TAFZILI_CODE, cheque.KHARJ_ACCOUNT.SARFASL_CODE, 0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه خرج چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                tsl.insert(doc.Item1, cheque.KHARJ_ACCOUNT.COL_CODE, cheque.KHARJ_ACCOUNT.MOEIN_CODE, cheque.KHARJ_ACCOUNT.TAFZILI_CODE, cheque.KHARJ_ACCOUNT.SARFASL_CODE, 0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه خرج چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 ChequeClass.LogCounterpartyMismatch(cheque.ID, ChequeStatus.Spent,
                                                     "اصلاحیه خرج چک", cheque.KHARJ_ACCOUNT.SARFASL_CODE);
                                                 /*insert cheque_cash cheque_sarfasl*/
-                                                tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه خرج چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE, cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "اصلاحیه خرج چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 break;
                                             // Transfers are not reversed here and no document is
                                             // posted, so doc stays (-1, -1). The log and status
@@ -567,11 +567,11 @@ namespace BELNOREL.ChapyarForms
 
                                                         //insert  cheque_sarfasl
                                                         tsl.insert(doc.Item1, cheque.LAID_TO_ACCOUNT.SC_BANK.COL_CODE, cheque.LAID_TO_ACCOUNT.SC_BANK.MOEIN_CODE, cheque.LAID_TO_ACCOUNT.SC_BANK.TAFZILI_CODE, cheque.LAID_TO_ACCOUNT.SC_BANK.SARFASL_CODE,
-                                                            0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, " اصلاح وصول چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                            0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, " اصلاح وصول چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                         //insert darayftani
                                                         tsl.insert(doc.Item1, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.COL_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.MOEIN_CODE,
                                                             cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.TAFZILI_CODE, cheque.LAID_TO_ACCOUNT.SC_DARYAFTANI.SARFASL_CODE,
-                                                            (decimal)cheque.PRICE, 0,
+                                                            cheque.PRICE, 0,
                                                             cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول چک  " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                         break;
                                                     case ChequeStatus.AddedToPersonRecord:
@@ -580,10 +580,10 @@ namespace BELNOREL.ChapyarForms
                                                         doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول چک پرداختی " + cheque.CHEQUE_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                                         /*insert cheque_cash code_column*/
                                                         tsl.insert(doc.Item1, cheque.ACCOUNT.SC_PARDAKHTANI.COL_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.MOEIN_CODE, cheque.ACCOUNT.SC_PARDAKHTANI.TAFZILI_CODE
-                                                            , cheque.ACCOUNT.SC_PARDAKHTANI.SARFASL_CODE, 0, (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                            , cheque.ACCOUNT.SC_PARDAKHTANI.SARFASL_CODE, 0, cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                         /*insert cheque_cash cheque_sarfasl*/
                                                         tsl.insert(doc.Item1, cheque.ACCOUNT.SC_BANK.COL_CODE, cheque.ACCOUNT.SC_BANK.MOEIN_CODE, cheque.ACCOUNT.SC_BANK.TAFZILI_CODE
-                                                            , cheque.ACCOUNT.SC_BANK.SARFASL_CODE, (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                            , cheque.ACCOUNT.SC_BANK.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول چک پرداختی " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                         break;
                                                     default:
                                                         break;
@@ -594,10 +594,10 @@ namespace BELNOREL.ChapyarForms
                                                 doc = ts1.insert(cheque.PERSON_ID, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول نقدی چک " + cheque.CHEQUE_NAME + " به صندوق " + cheque.CASH.CASH_NAME + (txtMemo.Text != "" ? " - توضیح: " + txtMemo.Text : ""), dt);
                                                 /*insert cheque_cash code_column*/
                                                 tsl.insert(doc.Item1, cheque.CASH.SARFASL1.COL_CODE, cheque.CASH.SARFASL1.MOEIN_CODE, cheque.CASH.SARFASL1.TAFZILI_CODE, cheque.CASH.SARFASL1.SARFASL_CODE, 0
-                                                    , (decimal)cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                    , cheque.PRICE, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 /*insert cheque_cash cheque_sarfasl*/
                                                 tsl.insert(doc.Item1, cheque.CASH.CHEQUE_SARFASL.COL_CODE, cheque.CASH.CHEQUE_SARFASL.MOEIN_CODE, cheque.CASH.CHEQUE_SARFASL.TAFZILI_CODE
-                                                    , cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, (decimal)cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
+                                                    , cheque.CASH.CHEQUE_SARFASL.SARFASL_CODE, cheque.PRICE, 0, cheque.ID, refTypeEnum.ChequeEntry, "اصلاح وصول نقدی چک " + cheque.CHEQUE_NAME, financeType.transactionFinance);
                                                 break;
 
                                         }

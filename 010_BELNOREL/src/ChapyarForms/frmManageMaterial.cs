@@ -113,7 +113,7 @@ namespace BELNOREL.ChapyarForms
             List<int> orderIDs=new List<int>();
             foreach (ListViewDataItem item in rlvServices.Items)
             {
-                string tag=((object)item.Tag).ToString();
+                string tag=item.Tag.ToString();
                 string[] splitedTag = tag.Split('|');
                 // Tags are "refType|refID". A tag in any other shape throws here.
                 refTypeEnum refType =  (refTypeEnum)Convert.ToInt32(splitedTag[0]);
@@ -168,7 +168,7 @@ namespace BELNOREL.ChapyarForms
         {
             foreach (ListViewDataItem item in rlvServices.Items)
             {
-                if(((object)item.Tag).ToString()==((int)_refType).ToString()+"|"+_refID.ToString()) return true;
+                if(item.Tag.ToString()==((int)_refType).ToString()+"|"+_refID.ToString()) return true;
             }
             return false;
         }
@@ -552,7 +552,7 @@ namespace BELNOREL.ChapyarForms
                             
                             foreach (ListViewDataItem item in rlvServices.Items)
                             {
-                                string tag=((object)item.Tag).ToString();
+                                string tag=item.Tag.ToString();
                                 string[] splitedTag = tag.Split('|');
                                 refTypeEnum refType =  (refTypeEnum)Convert.ToInt32(splitedTag[0]);
                                 int refID = Convert.ToInt32(splitedTag[1]);
@@ -855,7 +855,7 @@ namespace BELNOREL.ChapyarForms
 
                     foreach (ListViewDataItem item in rlvServices.Items)
                     {
-                        string tag=((object)item.Tag).ToString();
+                        string tag=item.Tag.ToString();
                         string[] splitedTag = tag.Split('|');
                         refTypeEnum refType =  (refTypeEnum)Convert.ToInt32(splitedTag[0]);
                         int refID = Convert.ToInt32(splitedTag[1]);
@@ -1039,7 +1039,7 @@ namespace BELNOREL.ChapyarForms
                 foreach (ListViewDataItem item in rlvServices.SelectedItems)
                 {
 
-                    string tag=((object)item.Tag).ToString();
+                    string tag=item.Tag.ToString();
                     string[] splitedTag = tag.Split('|');
                     refTypeEnum refType =  (refTypeEnum)Convert.ToInt32(splitedTag[0]);
                     int refID = Convert.ToInt32(splitedTag[1]);

@@ -646,7 +646,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         dgvPaperVahed.Rows[i].Cells["isDefault"].Value = false;
                     }
-                    e.Row.Cells[e.ColumnIndex].Value = (bool)true;
+                    e.Row.Cells[e.ColumnIndex].Value = true;
                 }
             }
         }

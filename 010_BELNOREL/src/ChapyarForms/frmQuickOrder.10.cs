@@ -98,7 +98,7 @@ namespace BELNOREL.ChapyarForms
                 // number in nudFactorID is used. An empty rounding combo falls back to 100, and
                 // unselected accept or delivery types are sent as -1.
                 int id = CurrentOrderObject.insert
-                    (!chxPishFactor.Checked ? nudFactorID.Value.ToString() : "0", orderTypeEnum.order, (bool)chxPishFactor.Checked, txtOrderTitle.Text
+                    (!chxPishFactor.Checked ? nudFactorID.Value.ToString() : "0", orderTypeEnum.order, chxPishFactor.Checked, txtOrderTitle.Text
                     , CurrentOrderObject.ENTRY_DATE, CurrentOrderObject.ENTRY_DATE, (int)cmxPerson.SelectedValue, txtExhibitiveName.Text, txtDescription.Text,
                     getOverallDeliveryDate(),
                     CurrentOrderObject.DELIVERY_ADDRESS, CurrentOrderObject.TRANSFEREE_It_SELF, CurrentOrderObject.TRANSFEREE_NAME, CurrentOrderObject.TRANSFEREE_TEL, CurrentOrderObject.TRANSFEREE_DETAILS, _isDeleted: false, _ezafatPrice: decimal.Zero

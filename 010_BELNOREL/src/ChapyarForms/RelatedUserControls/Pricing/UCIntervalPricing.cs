@@ -469,7 +469,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                         }
                         else
                         {
-                            decimal rem = (decimal)Math.Ceiling((Utility.Divide(qty, (decimal)item.ToValue)));
+                            decimal rem = Math.Ceiling((Utility.Divide(qty, (decimal)item.ToValue)));
                             stepCount += rem * (decimal)item.ToValue;
                             qty -= rem * (decimal)item.ToValue;
                             SetStepCount(i + 1, stepCount);

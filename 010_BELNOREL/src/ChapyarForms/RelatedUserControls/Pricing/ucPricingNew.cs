@@ -290,7 +290,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 decimal count = 0;
                 // A count that does not parse as a number counts as zero in the total.
                 decimal.TryParse(lblCount.Text, out count);
-                totalValue += ((decimal)txtSum.decimal_number * (decimal)count);
+                totalValue += (txtSum.decimal_number * count);
             }
 
             txtTotalInterval.Text = totalValue.ToString();

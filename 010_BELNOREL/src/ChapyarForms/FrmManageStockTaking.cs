@@ -870,7 +870,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (ConstraintException cE)
             {
-                var ss = new StringBuilder();
+                var errorText = new StringBuilder();
                 if (inventoryDataSet.StockTaking.HasErrors)
                 {
                     foreach (DataRow er in inventoryDataSet.StockTaking.GetErrors())
@@ -878,17 +878,17 @@ namespace BELNOREL.ChapyarForms
                         cE.Data["row-error"] = er.RowError;
                         var tErr = er as inventoryDataSet.StockTakingRow;
                         if (tErr != null)
-                            ss.AppendLine(tErr.storeName + " - " + tErr.stuffName + " - " + er.RowError);
+                            errorText.AppendLine(tErr.storeName + " - " + tErr.stuffName + " - " + er.RowError);
                         else
                         {
-                            ss.AppendLine(er.RowError ?? "");
+                            errorText.AppendLine(er.RowError ?? "");
                         }
                     }
                 }
 
                 ErrorHandler.writeError(cE);
                 tools.showMessageBox("خطا", "دادهای زیر مشکل دارند، لطفا تصحیح شود: ", false,
-                    ss.ToString());
+                    errorText.ToString());
             }
             catch (Exception er)
             {
@@ -1014,19 +1014,19 @@ namespace BELNOREL.ChapyarForms
                         // matching row is hidden by the search filters.
                         var validRows = rows.Where(x => x.RowState != DataRowState.Deleted).Where(x =>
                         {
-                            bool ss = false;
+                            bool isMatch = false;
                             // A row whose typed fields are still DBNull throws when it is read.
                             // Such a row counts as not matching instead of stopping the check.
                             try
                             {
-                                ss = x.stuffUniqueID == Convert.ToInt32(e.Value) && x.storeID == cmxStore.SelectedInt &&
+                                isMatch = x.stuffUniqueID == Convert.ToInt32(e.Value) && x.storeID == cmxStore.SelectedInt &&
                                      x.enumerationID == cmxStockTakingEnumeration.SelectedInt;
                             }
                             catch (Exception)
                             {
                             }
 
-                            return ss;
+                            return isMatch;
                         }).ToList();
                         var hasError = false;
                         // When exactly one row matches, it is allowed only if it is this same row,

@@ -325,7 +325,7 @@ namespace BELNOREL.ChapyarForms
                         var shared = PersonHeadingAllocator.Allocate(cmxPishvand.Text + " " + txtName.Text);
                         var bedeh = shared.Bed;
                         var bestankar = shared.Bes;
-                        var ss = _passwordForNewInsertPlain != null ? toolsSpace.tools.getMd5Hash(_passwordForNewInsertPlain) : (string.IsNullOrEmpty(_currentPassword) ? toolsSpace.tools.getMd5Hash("") : _currentPassword);
+                        var passwordHash = _passwordForNewInsertPlain != null ? toolsSpace.tools.getMd5Hash(_passwordForNewInsertPlain) : (string.IsNullOrEmpty(_currentPassword) ? toolsSpace.tools.getMd5Hash("") : _currentPassword);
 
                         int comID = (cmxCompany.SelectedValue != null) ? (int)cmxCompany.SelectedValue : -1;
                         ID = Pc.insert(bedeh, cmxPishvand.Text, txtName.Text, txtTels.Text, txtFax.Text, txtWebsite.Text, txtPostalCode.Text, comID,
@@ -334,7 +334,7 @@ namespace BELNOREL.ChapyarForms
                                   chxSendEmailToMain.Checked, chxSendTransactionEmail.Checked, chxIsSeller.Checked, chxIsPartner.Checked, false
                                   , txtSubscriptionID.Text, configWrapper.SavePathInNetworkMode == false ? txtDefaultFilePath.Text : tools.getNetworkPath(txtDefaultFilePath.Text),
                                   txtEghtesadiCode.Text, chxSendOrderAddedSMS.Checked, chxSendOrderAddedEmail.Checked,
-                                  _onlineUserName, ss, _onlineIsActive, GetOnlineOrderShowType(), "", "", "", "", "",
+                                  _onlineUserName, passwordHash, _onlineIsActive, GetOnlineOrderShowType(), "", "", "", "", "",
                                   txtMelliCode.Text, bestankar, ucProfilePhoto.FileBytes, onGr, txtBranchCode.Text);
 
                         Pc.updateColumn(ID, "generatePayablesHeadingCode", true, false);

@@ -590,7 +590,7 @@ namespace BELNOREL.ChapyarForms
                     }
                 }
                 bool successfull = false;
-                string ss = "";
+                string resultText = "";
                 // This is computed before the save, because the save can replace ID (when a
                 // deleted sanad is restored). It decides afterwards whether line changes are
                 // logged. Logging happens only for real edits of an existing, non-deleted,
@@ -648,7 +648,7 @@ namespace BELNOREL.ChapyarForms
                                 {
                                     orderClass.NewEmptyClass.UpdateTasvye(Sanad.REF_ID, -1);
                                 }
-                                ss = " ویرایش شد";
+                                resultText = " ویرایش شد";
                             }
                             // این هم در صورتی است که شما سند جدید را ثبت می‌نمایید
                             else if (this.SanadMode != TransactionSanadMode.Invoices)
@@ -658,7 +658,7 @@ namespace BELNOREL.ChapyarForms
                                 {
                                     if (!this.MidYear) Sanad.updateColumn(ID.Item1, transactionSanadEnum.IsOpening.ToString(), true);
                                 }
-                                ss = " به ثبت رسید";
+                                resultText = " به ثبت رسید";
                             }
                             if (ID.Item1 > 0)
                             {
@@ -682,7 +682,7 @@ namespace BELNOREL.ChapyarForms
                                 else
                                 {
                                     Sanad.delete(ID.Item1);
-                                    ss = " ، با توجه به حذف همه آیتمها، حذف شد.";
+                                    resultText = " ، با توجه به حذف همه آیتمها، حذف شد.";
                                 }
                                 successfull = true;
                             }
@@ -723,7 +723,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         if (this.SanadMode != TransactionSanadMode.FinishOpening)
                         {
-                            tools.showMessageBox("پیام", "سند حسابداری به شماره تراکنش " + nudSecondaryId.Value.ToString() + ss);
+                            tools.showMessageBox("پیام", "سند حسابداری به شماره تراکنش " + nudSecondaryId.Value.ToString() + resultText);
                             if (chxPrintTransaction.Checked)
                             {
                                 btnPrint.PerformClick();

@@ -127,8 +127,8 @@ namespace BELNOREL.ChapyarForms
             {
                 using (ActionBus actionBus = new ActionBus())
                 {
-                    var actress = actionBus.GetActionsByFormName(parentform);
-                    foreach (var act in actress.Where(x => !string.IsNullOrEmpty(x.MethodName)))
+                    var actions = actionBus.GetActionsByFormName(parentform);
+                    foreach (var act in actions.Where(x => !string.IsNullOrEmpty(x.MethodName)))
                         if (!string.IsNullOrEmpty(act.ShortcutKey))
                         {
                             List<ChapyarShortcut> chpyarshortcutlst = JsonConvert.DeserializeObject<List<ChapyarShortcut>>(act.ShortcutKey);

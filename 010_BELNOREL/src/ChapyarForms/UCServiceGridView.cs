@@ -58,15 +58,15 @@ namespace BELNOREL.ChapyarForms
 
             if (cmd != null)
             {
-                var butt = cmd.CommandButton;
+                var commandButton = cmd.CommandButton;
 
-                butt.ImageAlignment = ContentAlignment.MiddleCenter;
+                commandButton.ImageAlignment = ContentAlignment.MiddleCenter;
 
                 switch (e.Column.Name)
                 {
                     case "delete":
                         {
-                            butt.Image = Properties.Resources.delete;
+                            commandButton.Image = Properties.Resources.delete;
 
                             break;
                         }
@@ -79,12 +79,12 @@ namespace BELNOREL.ChapyarForms
                             // also act on QtyOutputExpired.
                             if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
                             {
-                                butt.Image = Properties.Resources.time4;
-                                butt.Visibility = ElementVisibility.Visible;                                
+                                commandButton.Image = Properties.Resources.time4;
+                                commandButton.Visibility = ElementVisibility.Visible;                                
                             }
                             else
                             {
-                                butt.Visibility = ElementVisibility.Hidden;                                
+                                commandButton.Visibility = ElementVisibility.Hidden;                                
                             }
                             break;
                         }
@@ -94,18 +94,18 @@ namespace BELNOREL.ChapyarForms
                             // two choices always show or hide together.
                             if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
                             {
-                                butt.Image = Properties.Resources.cancel2;
-                                butt.Visibility = ElementVisibility.Visible;
+                                commandButton.Image = Properties.Resources.cancel2;
+                                commandButton.Visibility = ElementVisibility.Visible;
                             }
                             else
                             {
-                                butt.Visibility = ElementVisibility.Hidden;                                
+                                commandButton.Visibility = ElementVisibility.Hidden;                                
                             }
                             break;
                         }
                     case "update":
                         {
-                            butt.Image = Properties.Resources.edit4;
+                            commandButton.Image = Properties.Resources.edit4;
                             break;
                         }
                 }

@@ -102,11 +102,11 @@ namespace BELNOREL.ChapyarForms
             var tempsanadID = (int)newDgvTransaction.SelectedRows[0].Cells["id"].Value;
             if (tempsanadID == -1) return;
 
-            transactionSanad_listClass temp = new transactionSanad_listClass();
-            temp.select((int)newDgvTransaction.SelectedRows[0].Cells["id"].Value, true);
+            transactionSanad_listClass sanadLine = new transactionSanad_listClass();
+            sanadLine.select((int)newDgvTransaction.SelectedRows[0].Cells["id"].Value, true);
 
             var oc = new orderClass();
-            oc.select(temp.REF_ID, true, false);
+            oc.select(sanadLine.REF_ID, true, false);
             
 
             // On an organisation statement the invoice is printed under the company's name instead
@@ -168,8 +168,8 @@ namespace BELNOREL.ChapyarForms
             int tempsanadID = (int)newDgvTransaction.SelectedRows[0].Cells["id"].Value;
             if (tempsanadID == -1) return;
 
-            transactionSanad_listClass temp = new transactionSanad_listClass();
-            temp.select((int)newDgvTransaction.SelectedRows[0].Cells["id"].Value, true);
+            transactionSanad_listClass sanadLine = new transactionSanad_listClass();
+            sanadLine.select((int)newDgvTransaction.SelectedRows[0].Cells["id"].Value, true);
 
             bool IsReceiptAccount = (pageType == AccountReportPageType.BankAccount ||
                                      pageType == AccountReportPageType.CashAccount);
@@ -178,9 +178,9 @@ namespace BELNOREL.ChapyarForms
                 // On a bank or cash statement the selected line is the cash or bank side. The
                 // person's line of the same voucher is loaded so the message, and any later
                 // delete, use the counterparty. If there is no such line, nothing happens.
-                temp = GetReceiptPersonLine(temp.TRANSACTION_ID);
+                sanadLine = GetReceiptPersonLine(sanadLine.TRANSACTION_ID);
 
-                if (temp == null)
+                if (sanadLine == null)
                 {
                     return;
                 }
@@ -190,8 +190,8 @@ namespace BELNOREL.ChapyarForms
             // bank or cash statements. That is where deleting one line removes the whole receipt
             // or payment.
             string message = IsReceiptAccount
-                ? "کل سند " + (temp.FINANCE_TYPE == financeType.دریافت ? "دریافت" : "پرداخت") + " با " +
-                  temp.PERSON_NAME + " به مبلغ " + temp.BEDEHKAR_PLUS_BESTANKAR_MONEY + " ریال و همه ردیف‌های آن حذف می‌شود. آیا مایل به حذف هستید؟"
+                ? "کل سند " + (sanadLine.FINANCE_TYPE == financeType.دریافت ? "دریافت" : "پرداخت") + " با " +
+                  sanadLine.PERSON_NAME + " به مبلغ " + sanadLine.BEDEHKAR_PLUS_BESTANKAR_MONEY + " ریال و همه ردیف‌های آن حذف می‌شود. آیا مایل به حذف هستید؟"
                 : "آیا مایل به حذف هستید؟";
 
             var dbTemp = new transactionSanad_listClass();
@@ -201,7 +201,7 @@ namespace BELNOREL.ChapyarForms
             dbTemp.openConnection();
             List<transactionSanad_listClass> tempSanad = dbTemp.getList(dbTemp.selectRelToColumn(
                     transactionSanad_listEnum.transactionID.ToString(),
-                    temp.TRANSACTION_ID));
+                    sanadLine.TRANSACTION_ID));
             dbTemp.closeConnection();
 
             bool anyDelete = false;
@@ -217,7 +217,7 @@ namespace BELNOREL.ChapyarForms
                 // of an order voucher sends the user to delete the order first.
                 if (tempSanad.Where(x => x.REF_TYPE == refTypeEnum.ثبت_سفارش).Count() > 0)
                 {
-                    if (temp.REF_TYPE == refTypeEnum.تراکنش_خودکار)
+                    if (sanadLine.REF_TYPE == refTypeEnum.تراکنش_خودکار)
                     {
                         if (tempSanad.Where(x => x.REF_TYPE == refTypeEnum.چک).Count() > 0)
                         {
@@ -239,12 +239,12 @@ namespace BELNOREL.ChapyarForms
                                     // matches only an empty heading code because it has no
                                     // wildcard.
                                     db.RunNonQuery("delete from transactionSanad_list where transactionID = @transactionID AND (sarfaslCode LIKE @waredCode + '%' OR sarfaslCode LIKE @girandeCode + '%' OR sarfaslCode LIKE @bankCode + '%' OR sarfaslCode LIKE @sandoghCode + '%' OR (sarfaslCode LIKE @personCode AND refType=" + ((int)refTypeEnum.تراکنش_خودکار).ToString() + "))",
-                                        new SqlParameter("@transactionID", temp.TRANSACTION_ID),
+                                        new SqlParameter("@transactionID", sanadLine.TRANSACTION_ID),
                                         new SqlParameter("@waredCode", DefaultSarfasl.sarfaslCodeDic[sarfasls.wared_ms]),
                                         new SqlParameter("@girandeCode", DefaultSarfasl.sarfaslCodeDic[sarfasls.girande_hs]),
                                         new SqlParameter("@bankCode", DefaultSarfasl.sarfaslCodeDic[sarfasls.bank]),
                                         new SqlParameter("@sandoghCode", DefaultSarfasl.sarfaslCodeDic[sarfasls.sandogh]),
-                                        new SqlParameter("@personCode", temp.PERSON.SARFASL_CODE ?? ""));
+                                        new SqlParameter("@personCode", sanadLine.PERSON.SARFASL_CODE ?? ""));
                                     anyDelete = true;
                                     anyChange = true;
                             }
@@ -271,7 +271,7 @@ namespace BELNOREL.ChapyarForms
 						if (confirmDelete("سوال", message) == DialogResult.Yes)
                         {
                             transactionSanadClass transaction1 = new transactionSanadClass();
-                            transaction1.delete(temp.TRANSACTION_ID);
+                            transaction1.delete(sanadLine.TRANSACTION_ID);
 
                             anyDelete = true;
                             anyChange = true;
@@ -284,9 +284,9 @@ namespace BELNOREL.ChapyarForms
                     // After a delete, the order's settlement is recalculated so the invoice no
                     // longer counts the removed payment. -1 is passed through as the code gives
                     // it.
-                    if (temp.TRANSACTION.REF_TYPE == refTypeEnum.ثبت_سفارش)
+                    if (sanadLine.TRANSACTION.REF_TYPE == refTypeEnum.ثبت_سفارش)
                     {
-                        orderClass.NewEmptyClass.UpdateTasvye(temp.TRANSACTION.REF_ID, -1);
+                        orderClass.NewEmptyClass.UpdateTasvye(sanadLine.TRANSACTION.REF_ID, -1);
                     }
                 }
 
@@ -310,29 +310,29 @@ namespace BELNOREL.ChapyarForms
             var tempsanadID = (int)newDgvTransaction.SelectedRows[0].Cells["id"].Value;
             if (tempsanadID == -1) return;
 
-            var temp = new transactionSanad_listClass();
-            temp.select((int)newDgvTransaction.SelectedRows[0].Cells["id"].Value, true);
+            var sanadLine = new transactionSanad_listClass();
+            sanadLine.select((int)newDgvTransaction.SelectedRows[0].Cells["id"].Value, true);
 
             // Like delete, a bank or cash statement prints the receipt for the person's side of
             // the voucher.
             if (pageType == AccountReportPageType.BankAccount || pageType == AccountReportPageType.CashAccount)
             {
-                temp = GetReceiptPersonLine(temp.TRANSACTION_ID);
+                sanadLine = GetReceiptPersonLine(sanadLine.TRANSACTION_ID);
 
-                if (temp == null)
+                if (sanadLine == null)
                 {
                     return;
                 }
             }
 
             var sanad = new transactionSanadClass();
-            sanad.select(temp.TRANSACTION_ID);
+            sanad.select(sanadLine.TRANSACTION_ID);
 
 
 
             // Uses the line's own heading code, or the voucher person's code when the line has
             // none, so the receipt is always printed for one heading.
-            string sarfaslCode = string.IsNullOrWhiteSpace(temp.SARFASL_CODE) ? sanad.PERSON.SARFASL_CODE : temp.SARFASL_CODE;
+            string sarfaslCode = string.IsNullOrWhiteSpace(sanadLine.SARFASL_CODE) ? sanad.PERSON.SARFASL_CODE : sanadLine.SARFASL_CODE;
             ReportProvider.preparePrintResid(sanad.ID, new List<string>() { sarfaslCode }, sanad.PERSON_ID);
         }
 

@@ -76,9 +76,9 @@ namespace BELNOREL.ChapyarForms
         /// </summary>
         private void frmManageHelpFiles_Load(object sender, EventArgs e)
         {
-            string temp = (RegistryClass.GetRegistry(RegistryVariables.help_path)).ToString();
+            string helpPath = (RegistryClass.GetRegistry(RegistryVariables.help_path)).ToString();
 
-            txtPath.Text = temp == "-1" ? "" : temp;
+            txtPath.Text = helpPath == "-1" ? "" : helpPath;
             bgw = new BackgroundWorker();
             bgw.WorkerReportsProgress = true;
             bgw.DoWork += new System.ComponentModel.DoWorkEventHandler(this.Bgw_DoWork);

@@ -218,9 +218,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
             if (c is UCIntervalPricingNewGrid)
                 return (UCIntervalPricingNewGrid)c;
             if (c.Controls == null) return null;
-            foreach (Control chic in c.Controls)
+            foreach (Control childControl in c.Controls)
             {
-                var findUser = GetUcChild(chic);
+                var findUser = GetUcChild(childControl);
                 if (findUser != null)
                     return findUser;
             }

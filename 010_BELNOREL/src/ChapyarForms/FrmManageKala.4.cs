@@ -116,9 +116,7 @@ namespace BELNOREL.ChapyarForms
         {
           int num1 = view.ChildRows.Count;
           view.Refresh();
-          int num2 = view.ChildRows.Count;
-          int num3 = num2;
-          return num3;
+          return view.ChildRows.Count;
         }
       }
       return -1;
@@ -209,8 +207,7 @@ namespace BELNOREL.ChapyarForms
         {
           int num1 = view.ChildRows.Count;
           view.Refresh();
-          int num2 = view.ChildRows.Count;
-          return num2;
+          return view.ChildRows.Count;
         }
       }
       return -1;

@@ -208,8 +208,7 @@ namespace BELNOREL.ChapyarForms
 
         public SearchItemInput getSearchInput()
         {
-            var retValue = new SearchItemInput { Text = farsiTextBox1.Text };
-            return retValue;
+            return new SearchItemInput { Text = farsiTextBox1.Text };
         }
 
         private void myRadButton1_Click(object sender, EventArgs e)

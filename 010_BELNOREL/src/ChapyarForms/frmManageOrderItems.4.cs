@@ -628,8 +628,7 @@ namespace BELNOREL.ChapyarForms
             {
                  
                 c.openConnection();
-                List<eventLogClass> t = c.getList(c.selectRelToColumn(p, refTypeEnum.سفارش_آیتم, eventTypeEnum.توضیحات, subEventTypeEnum.سفارش_اصلاحیه));
-                return t;
+                return c.getList(c.selectRelToColumn(p, refTypeEnum.سفارش_آیتم, eventTypeEnum.توضیحات, subEventTypeEnum.سفارش_اصلاحیه));
             }
             finally
             {

@@ -393,8 +393,7 @@ namespace BELNOREL.ChapyarForms
             {
                 int index = getValidOrderItemIndex();
                 // Returns null when no order item has the working id.
-                orderItemsClass resualt = CurrentOrderObject.ORDER_ITEMS.Where(x => x.ID == index).FirstOrDefault();
-                return resualt;
+                return CurrentOrderObject.ORDER_ITEMS.Where(x => x.ID == index).FirstOrDefault();
             }
             private set
             {

@@ -999,8 +999,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
         {
             // A shallow copy that keeps the same GUID, so a clone is treated as the same priority
             // item.
-            PriorityTemp cln = this.MemberwiseClone() as PriorityTemp;
-            return cln;
+            return this.MemberwiseClone() as PriorityTemp;
         }
     }
 }

@@ -936,8 +936,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView
         /// </summary>
         public object Clone()
         {
-            UCAutomationItem iNew = this.MemberwiseClone() as UCAutomationItem;
-            return iNew;
+            return this.MemberwiseClone() as UCAutomationItem;
         }
 
         public delegate void OnCountOfItemChanged(object sender, bool isFinishedLoading);

@@ -171,8 +171,8 @@ namespace BELNOREL.ChapyarForms
                 {
                     newPerson = frm.SelectedID;
                 }
-                // pageType 1 loads the list with -1 in place of 1 in the second argument.
-                BELNOREL.ChapyarForms.UtilLib.PersonSelectorDataProvider.Fill(orderDataSet.person, pageType == 1 ? -1 : (int)1, -1, -1);
+                // A sell-order page loads the list with -1 in place of 1 in the second argument.
+                BELNOREL.ChapyarForms.UtilLib.PersonSelectorDataProvider.Fill(orderDataSet.person, pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? -1 : 1, -1, -1);
                 cmxPerson.SelectedValue = newPerson;
             }
         }
@@ -211,7 +211,7 @@ namespace BELNOREL.ChapyarForms
                 }
                 // Same refill as the customer search, but with 1 as the third argument, for the
                 // partner list.
-                BELNOREL.ChapyarForms.UtilLib.PersonSelectorDataProvider.Fill(orderDataSet1.person, pageType == 1 ? -1 : (int)1, 1, -1);
+                BELNOREL.ChapyarForms.UtilLib.PersonSelectorDataProvider.Fill(orderDataSet1.person, pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder ? -1 : 1, 1, -1);
                 cmxPartner.SelectedValue = newPerson;
             }
         }

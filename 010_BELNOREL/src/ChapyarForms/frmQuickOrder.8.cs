@@ -102,7 +102,7 @@ namespace BELNOREL.ChapyarForms
             }
 
             // ============ بررسی موجودی ============
-            if (pageType == 1 && ID == -1)//حالت ثبت جدید - بررسی موجودی قبل از ثبت سفارش فروش
+            if (pageType == (int)BELNOREL.IChapyarBT.Enums.FrmOrder_pageTypeEnum.SellOrder && ID == -1)//حالت ثبت جدید - بررسی موجودی قبل از ثبت سفارش فروش
             {
                 person = new personClass();
                 if (!person.HasCredit(Convert.ToInt32(cmxPerson.SelectedValue ?? -1), -txtOverallOrderPrice.decimal_number))

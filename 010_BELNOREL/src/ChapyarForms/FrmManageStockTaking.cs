@@ -436,15 +436,15 @@ namespace BELNOREL.ChapyarForms
             // The delegate is declared as null before it is assigned because the lambda calls
             // itself by name. A row with no child rows counts as one leaf, and a group counts as
             // the sum of its children.
-            Func<GridViewRowInfo, int> @summer = null;
-            @summer = (x) =>
+            Func<GridViewRowInfo, int> countLeaves = null;
+            countLeaves = (x) =>
             {
                 var rs = x.ChildRows.ToList();
                 if (rs.Count == 0) return 1;
                 int rt = 0;
                 foreach (var row in rs)
                 {
-                    rt += summer(row);
+                    rt += countLeaves(row);
                 }
 
                 return rt;
@@ -452,7 +452,7 @@ namespace BELNOREL.ChapyarForms
             // Only rows the grid currently shows are visited, so every bulk action respects the
             // active filter descriptors. Hidden rows are left untouched.
             var firstTopRows = dgvStockTaking.ChildRows.ToList();
-            progress.Maximum = firstTopRows.Sum(@summer);
+            progress.Maximum = firstTopRows.Sum(countLeaves);
             foreach (GridViewRowInfo cr in firstTopRows)
             {
                 TraverseChildRowsRecursive(cr, rowAction, progress);

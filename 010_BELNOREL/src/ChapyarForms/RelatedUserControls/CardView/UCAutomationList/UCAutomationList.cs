@@ -2836,12 +2836,12 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                 return 0;
             if (pnlContainer.Controls.Count >= lstItems.Count)
                 return 0;
-            int vertPounds = CardViewportHeight();
-            if (vertPounds <= 0)
+            int viewportHeight = CardViewportHeight();
+            if (viewportHeight <= 0)
                 return 0;
             // Growth starts only if the last pooled control ends above the bottom of the viewport.
             if (pnlContainer.Controls.Count > 0 &&
-                !(pnlContainer.Controls[pnlContainer.Controls.Count - 1].Bottom < vertPounds))
+                !(pnlContainer.Controls[pnlContainer.Controls.Count - 1].Bottom < viewportHeight))
                 return 0;
 
             int added = 0;
@@ -2850,7 +2850,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
             int maxAdd = lstItems.Count - pnlContainer.Controls.Count + 1;
             while ((!noNeedToAddControls) &&
                     (added < maxAdd) &&
-                    (pnlContainer.Controls.Count == 0 || pnlContainer.Controls[pnlContainer.Controls.Count - 1].Bottom < vertPounds))
+                    (pnlContainer.Controls.Count == 0 || pnlContainer.Controls[pnlContainer.Controls.Count - 1].Bottom < viewportHeight))
             {
                 if (pnlContainer.Controls.Count >= lstItems.Count)
                 {

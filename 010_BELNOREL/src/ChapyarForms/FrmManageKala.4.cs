@@ -301,8 +301,7 @@ namespace BELNOREL.ChapyarForms
       if (indexOfDragged < hitIndex)
         --destinationIndex;
       // Clamped to the shortened list, so an insert past the end appends instead of throwing.
-      int destinationIndex1 = Math.Max(0, Math.Min(destinationIndex, orderedIds.Count));
-      orderedIds.Insert(destinationIndex1, draggedId);
+      orderedIds.Insert(Math.Max(0, Math.Min(destinationIndex, orderedIds.Count)), draggedId);
       return orderedIds;
     }
 

@@ -245,8 +245,7 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                object obj = personBindingSource.Current;
-                DataRowView view = (DataRowView)obj;
+                DataRowView view = (DataRowView)personBindingSource.Current;
 
                 personTableAdapter personTableAdapter = new personTableAdapter();
                 orderDataSet personDataSet = new orderDataSet();

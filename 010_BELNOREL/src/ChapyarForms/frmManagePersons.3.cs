@@ -321,8 +321,7 @@ namespace BELNOREL.ChapyarForms
             {
                 if (dgvData.ChoosedIDs.Any())
                 {
-                    var result = toolsSpace.tools.showMessageBox("سوال", "عملیات تغییر کلمه عبور برای بیش از یک نفر انجام خواهد شد. آیا ادامه می دهید؟");
-                    if (result == DialogResult.Yes)
+                    if (toolsSpace.tools.showMessageBox("سوال", "عملیات تغییر کلمه عبور برای بیش از یک نفر انجام خواهد شد. آیا ادامه می دهید؟") == DialogResult.Yes)
                         BtnGenerateAuthentication_Click("ItemGenerateAuthentication_Click", null);
                     else
                         return;

@@ -24,11 +24,11 @@ namespace BELNOREL.ChapyarForms
     {
       GridViewRowInfo row = template.Rows.NewRow();
       if (row.Cells["name"] != null)
-        row.Cells["name"].Value = (object) serviceId;
+        row.Cells["name"].Value = serviceId;
       if (row.Cells["id"] != null)
-        row.Cells["id"].Value = (object) serviceId;
+        row.Cells["id"].Value = serviceId;
       if (row.Cells["kalaId"] != null)
-        row.Cells["kalaId"].Value = (object) kalaId;
+        row.Cells["kalaId"].Value = kalaId;
       return row;
     }
 
@@ -39,7 +39,7 @@ namespace BELNOREL.ChapyarForms
       {
         List<serviceClass> list = serviceClass.getList(serviceClass.KalaServicesSelect(kalaId), true);
         // Soft-deleted services are skipped.
-        foreach (serviceClass serviceClass2 in list.Where<serviceClass>((Func<serviceClass, bool>) (p => !p.IS_DELETED)))
+        foreach (serviceClass serviceClass2 in list.Where<serviceClass>(p => !p.IS_DELETED))
           target.Add(this.CreateKalaServiceGridRow(template, kalaId, serviceClass2.ID));
       }
     }
@@ -48,11 +48,11 @@ namespace BELNOREL.ChapyarForms
     {
       GridViewRowInfo row = template.Rows.NewRow();
       if (row.Cells["name"] != null)
-        row.Cells["name"].Value = (object) propertyId;
+        row.Cells["name"].Value = propertyId;
       if (row.Cells["id"] != null)
-        row.Cells["id"].Value = (object) propertyId;
+        row.Cells["id"].Value = propertyId;
       if (row.Cells["kalaId"] != null)
-        row.Cells["kalaId"].Value = (object) kalaId;
+        row.Cells["kalaId"].Value = kalaId;
       return row;
     }
 
@@ -63,7 +63,7 @@ namespace BELNOREL.ChapyarForms
       {
         List<objectPropertyClass> list = objectPropertyClass.getList(objectPropertyClass.selectOfRefTypeRefID(refTypeEnum.kala, kalaId));
         // Properties are shown in priority order, which is the order the property reorder saves.
-        foreach (objectPropertyClass objectPropertyClass2 in list.OrderBy<objectPropertyClass, int>((Func<objectPropertyClass, int>) (x => x.Priority)))
+        foreach (objectPropertyClass objectPropertyClass2 in list.OrderBy<objectPropertyClass, int>(x => x.Priority))
           target.Add(this.CreateKalaPropertyGridRow(template, kalaId, objectPropertyClass2.ID));
       }
     }
@@ -75,7 +75,7 @@ namespace BELNOREL.ChapyarForms
       // Deferred through BeginInvoke so the refresh runs after the current grid event finishes;
       // refreshing the child view while the grid is still handling it could disturb its state. The
       // disposal check is repeated inside because the form may close before the queued call runs.
-      this.BeginInvoke((Delegate) new MethodInvoker((Action) (() =>
+      this.BeginInvoke(new MethodInvoker(() =>
       {
         if (this.IsDisposed || this.Disposing)
           return;
@@ -92,7 +92,7 @@ namespace BELNOREL.ChapyarForms
           // callback would surface on the message loop, away from any caller.
           ErrorHandler.writeError(ex, "", nameof (QueueRefreshKalaServiceChildRows), "D:\\old-e\\projects\\chapyar\\ChapyarHelper\\BELNOREL.ChapyarForms\\FrmManageKala.cs", 2284);
         }
-      })));
+      }));
     }
 
     /// <summary>
@@ -173,7 +173,7 @@ namespace BELNOREL.ChapyarForms
     {
       if (kalaRow == null || this.IsDisposed || this.Disposing)
         return;
-      this.BeginInvoke((Delegate) new MethodInvoker((Action) (() =>
+      this.BeginInvoke(new MethodInvoker(() =>
       {
         if (this.IsDisposed || this.Disposing)
           return;
@@ -189,7 +189,7 @@ namespace BELNOREL.ChapyarForms
         {
           ErrorHandler.writeError(ex, "", nameof (QueueRefreshKalaPropertyChildRows), "D:\\old-e\\projects\\chapyar\\ChapyarHelper\\BELNOREL.ChapyarForms\\FrmManageKala.cs", 2350);
         }
-      })));
+      }));
     }
 
     private int RefreshKalaPropertyChildRows(GridViewRowInfo kalaRow, int kalaId)
@@ -324,9 +324,9 @@ namespace BELNOREL.ChapyarForms
         }
 
         DataRow row = dataTable.NewRow();
-        row["serviceId"] = (object) orderedServiceId;
-        row["priority"] = (object) num++;
-        row["checkstate"] = (object) 1;
+        row["serviceId"] = orderedServiceId;
+        row["priority"] = num++;
+        row["checkstate"] = 1;
         dataTable.Rows.Add(row);
       }
       // Nothing is written when no valid id remains, so an empty or null order never clears stored
@@ -382,7 +382,7 @@ namespace BELNOREL.ChapyarForms
         this._serviceComboList = serviceClass.getList(serviceClass.selectAll(0), true) ?? new List<serviceClass>();
         comboColumn.DisplayMember = "NAME";
         comboColumn.ValueMember = "ID";
-        comboColumn.DataSource = (object) this._serviceComboList;
+        comboColumn.DataSource = this._serviceComboList;
       }
       this._serviceComboDataLoaded = true;
     }
@@ -394,11 +394,11 @@ namespace BELNOREL.ChapyarForms
     private string ResolveServiceName(object cellValue)
     {
       if (cellValue == null || cellValue == DBNull.Value)
-        return (string) null;
+        return null;
       int serviceId;
       if (!int.TryParse(cellValue.ToString(), out serviceId))
         return cellValue.ToString();
-      return this._serviceComboList?.FirstOrDefault<serviceClass>((Func<serviceClass, bool>) (s => s.ID == serviceId))?.NAME;
+      return this._serviceComboList?.FirstOrDefault<serviceClass>(s => s.ID == serviceId)?.NAME;
     }
 
     /// <summary>
@@ -416,7 +416,7 @@ namespace BELNOREL.ChapyarForms
       // a load.
       this.EnsureServiceComboDataLoaded();
       string serviceName = cellValue.ToString().Trim();
-      return this._serviceComboList?.FirstOrDefault<serviceClass>((Func<serviceClass, bool>) (s => string.Equals((s.NAME ?? string.Empty).Trim(), serviceName, StringComparison.OrdinalIgnoreCase)))?.ID ?? 0;
+      return this._serviceComboList?.FirstOrDefault<serviceClass>(s => string.Equals((s.NAME ?? string.Empty).Trim(), serviceName, StringComparison.OrdinalIgnoreCase))?.ID ?? 0;
     }
 
     /// <summary>
@@ -444,21 +444,21 @@ namespace BELNOREL.ChapyarForms
       }
       // Sorted by name so the drop-down lists properties alphabetically; this happens after the
       // connection is closed.
-      this._propertyComboList = this._propertyComboList.OrderBy<objectPropertyClass, string>((Func<objectPropertyClass, string>) (x => x.NAME)).ToList<objectPropertyClass>();
+      this._propertyComboList = this._propertyComboList.OrderBy<objectPropertyClass, string>(x => x.NAME).ToList<objectPropertyClass>();
       comboColumn.DisplayMember = "NAME";
       comboColumn.ValueMember = "ID";
-      comboColumn.DataSource = (object) this._propertyComboList;
+      comboColumn.DataSource = this._propertyComboList;
       this._propertyComboDataLoaded = true;
     }
 
     private string ResolvePropertyName(object cellValue)
     {
       if (cellValue == null || cellValue == DBNull.Value)
-        return (string) null;
+        return null;
       int propertyId;
       if (!int.TryParse(cellValue.ToString(), out propertyId))
         return cellValue.ToString();
-      return this._propertyComboList?.FirstOrDefault<objectPropertyClass>((Func<objectPropertyClass, bool>) (x => x.ID == propertyId))?.NAME;
+      return this._propertyComboList?.FirstOrDefault<objectPropertyClass>(x => x.ID == propertyId)?.NAME;
     }
 
     private int ResolvePropertyId(object cellValue)
@@ -471,7 +471,7 @@ namespace BELNOREL.ChapyarForms
       // Loaded only when name matching is needed, as in ResolveServiceId.
       this.EnsurePropertyComboDataLoaded();
       string propertyName = cellValue.ToString().Trim();
-      return this._propertyComboList?.FirstOrDefault<objectPropertyClass>((Func<objectPropertyClass, bool>) (x => string.Equals((x.NAME ?? string.Empty).Trim(), propertyName, StringComparison.OrdinalIgnoreCase)))?.ID ?? 0;
+      return this._propertyComboList?.FirstOrDefault<objectPropertyClass>(x => string.Equals((x.NAME ?? string.Empty).Trim(), propertyName, StringComparison.OrdinalIgnoreCase))?.ID ?? 0;
     }
 
     /// <summary>
@@ -526,7 +526,7 @@ namespace BELNOREL.ChapyarForms
         EnableExpressionEditor = false,
         Name = "movePropertyUp",
         HeaderText = "",
-        Image = (Image) Properties.Resources.up_5,
+        Image = Properties.Resources.up_5,
         Width = 22,
         MinWidth = 22,
         MaxWidth = 22,
@@ -538,7 +538,7 @@ namespace BELNOREL.ChapyarForms
         EnableExpressionEditor = false,
         Name = "movePropertyDown",
         HeaderText = "",
-        Image = (Image) Properties.Resources.down_5,
+        Image = Properties.Resources.down_5,
         Width = 22,
         MinWidth = 22,
         MaxWidth = 22,
@@ -549,14 +549,14 @@ namespace BELNOREL.ChapyarForms
       {
         EnableExpressionEditor = false,
         Name = "deleteProperty",
-        Image = (Image) Properties.Resources.delete
+        Image = Properties.Resources.delete
       };
-      this._dgvPropertyTemplate.Columns.AddRange((GridViewDataColumn) gridViewTextBoxColumn1, (GridViewDataColumn) gridViewTextBoxColumn2, (GridViewDataColumn) boxColumn1, (GridViewDataColumn) commandColumn1, (GridViewDataColumn) commandColumn2, (GridViewDataColumn) commandColumn3);
+      this._dgvPropertyTemplate.Columns.AddRange(gridViewTextBoxColumn1, gridViewTextBoxColumn2, boxColumn1, commandColumn1, commandColumn2, commandColumn3);
       // An event data provider means child rows are not bound from a data source but filled on
       // demand, as PopulateKalaPropertyRows does for each master row.
-      this._dgvPropertyTemplate.HierarchyDataProvider = (GridViewHierarchyDataProvider) new GridViewEventDataProvider(this._dgvPropertyTemplate);
+      this._dgvPropertyTemplate.HierarchyDataProvider = new GridViewEventDataProvider(this._dgvPropertyTemplate);
       // An empty typed list gives the template its schema before any rows are supplied.
-      this._dgvPropertyTemplate.DataSource = (object) new List<objectPropertyClass>();
+      this._dgvPropertyTemplate.DataSource = new List<objectPropertyClass>();
       this.dgvData.MasterTemplate.Templates.Add(this._dgvPropertyTemplate);
       this.dgvData.MasterTemplate.ShowChildViewCaptions = true;
     }

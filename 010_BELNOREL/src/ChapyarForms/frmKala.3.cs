@@ -211,13 +211,13 @@ namespace BELNOREL.ChapyarForms
             if (this.Kc.select((int)nudID.Value, true, false) == true)
             {
                 flgCancel = true;
-                this.errorProvider1.SetError((Control)nudID, "این کد وجد دارد");
+                this.errorProvider1.SetError(nudID, "این کد وجد دارد");
             }
 
             if (nudID.Value == 0)
             {
                 flgCancel = true;
-                this.errorProvider1.SetError((Control)nudID, "مقدار صفر معتبر نیست");
+                this.errorProvider1.SetError(nudID, "مقدار صفر معتبر نیست");
             }
 
             // Cancelling keeps focus on the control until the value is fixed.
@@ -302,7 +302,7 @@ namespace BELNOREL.ChapyarForms
             if (this.cmxGroups.SelectedValue == null)
             {
                 flgCancel = true;
-                this.errorProvider1.SetError((Control)this.cmxGroups, "لطفا مقدار معتبری وارد نمایید");
+                this.errorProvider1.SetError(this.cmxGroups, "لطفا مقدار معتبری وارد نمایید");
             }
             e.Cancel = flgCancel;
         }
@@ -322,7 +322,7 @@ namespace BELNOREL.ChapyarForms
             if (string.IsNullOrEmpty(txtName.Text))
             {
                 flgCancel = true;
-                this.errorProvider1.SetError((Control)this.txtName, "پر کردن این فیلد لازم است");
+                this.errorProvider1.SetError(this.txtName, "پر کردن این فیلد لازم است");
             }
             e.Cancel = flgCancel;
         }
@@ -337,7 +337,7 @@ namespace BELNOREL.ChapyarForms
                 if (this.txtDefaultPass.getNumber() == 0)
                 {
                     flgCancel = true;
-                    this.errorProvider1.SetError((Control)this.txtDefaultPass, "مقدار معتبری وارد کنید");
+                    this.errorProvider1.SetError(this.txtDefaultPass, "مقدار معتبری وارد کنید");
                 }
             }
             e.Cancel = flgCancel;
@@ -352,7 +352,7 @@ namespace BELNOREL.ChapyarForms
                 if (this.cmxRelatedPaper.SelectedValue == null)
                 {
                     flgCancel = true;
-                    this.errorProvider1.SetError((Control)this.cmxRelatedPaper, "مقدار معتبری وارد کنید");
+                    this.errorProvider1.SetError(this.cmxRelatedPaper, "مقدار معتبری وارد کنید");
                 }
             }
             e.Cancel = flgCancel;

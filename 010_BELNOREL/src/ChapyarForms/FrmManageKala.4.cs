@@ -138,22 +138,19 @@ namespace BELNOREL.ChapyarForms
           foreach (GridViewRowInfo childRow in view.ChildRows)
           {
             GridViewCellInfo cell = childRow.Cells["id"];
-            int? nullable1;
+            int? cellId;
             if (cell == null)
             {
-              nullable1 = new int?();
+              cellId = new int?();
             }
             else
             {
               object obj = cell.Value;
-              nullable1 = obj != null ? new int?(obj.ToInt()) : new int?();
+              cellId = obj != null ? new int?(obj.ToInt()) : new int?();
             }
-            int? nullable2 = nullable1;
-            int? nullable3 = nullable2;
-            int num = serviceId;
             // A cell that is missing or null yields no id and never matches, even when serviceId
             // is 0.
-            if (!(nullable3.GetValueOrDefault() == num & nullable3.HasValue))
+            if (!(cellId.GetValueOrDefault() == serviceId & cellId.HasValue))
             {
               continue;
             }
@@ -229,20 +226,17 @@ namespace BELNOREL.ChapyarForms
           foreach (GridViewRowInfo childRow in view.ChildRows)
           {
             GridViewCellInfo cell = childRow.Cells["id"];
-            int? nullable1;
+            int? cellId;
             if (cell == null)
             {
-              nullable1 = new int?();
+              cellId = new int?();
             }
             else
             {
               object obj = cell.Value;
-              nullable1 = obj != null ? new int?(obj.ToInt()) : new int?();
+              cellId = obj != null ? new int?(obj.ToInt()) : new int?();
             }
-            int? nullable2 = nullable1;
-            int? nullable3 = nullable2;
-            int num = propertyId;
-            if (!(nullable3.GetValueOrDefault() == num & nullable3.HasValue))
+            if (!(cellId.GetValueOrDefault() == propertyId & cellId.HasValue))
             {
               continue;
             }
@@ -586,7 +580,7 @@ namespace BELNOREL.ChapyarForms
       frmBatchEditKala.StartPosition = FormStartPosition.CenterParent;
       // The dialog result is ignored; the search below always re-runs so the grid shows any batch
       // changes.
-      int num = (int) frmBatchEditKala.ShowDialog();
+      frmBatchEditKala.ShowDialog();
       this.btnSearch.PerformClick();
     }
 

@@ -472,7 +472,7 @@ namespace BELNOREL.ChapyarForms
                         row.Cells["id"].Value = (object)objectProperty.ID;
                         // kalaId stores the parent service ID, which the changePriority click uses
                         // to open that service's properties.
-                        row.Cells["kalaId"].Value = (object)num;
+                        row.Cells["kalaId"].Value = num;
                         e.SourceCollection.Add(row);
                     }
                 }
@@ -492,7 +492,7 @@ namespace BELNOREL.ChapyarForms
                 frmService.LoadGroupID = this.LoadGroupID;
                 frmService.EnableRaste = this.EnableRaste;
                 frmService.EnableGroups = this.EnableGroups;
-                int num = (int)frmService.ShowDialog();
+                frmService.ShowDialog();
                 if (frmService.Submitted)
                 {
                     // Nothing is added if the new service cannot be found by its ID.
@@ -520,7 +520,7 @@ namespace BELNOREL.ChapyarForms
             // with no message.
             if (!this.C.CAN_DELETE)
             {
-                int num = (int)tools.showMessageBox("خطا", "این خدمت را نمی‌توانید حذف کنید", false, "",
+                tools.showMessageBox("خطا", "این خدمت را نمی‌توانید حذف کنید", false, "",
                     RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
             }
             else
@@ -547,7 +547,7 @@ namespace BELNOREL.ChapyarForms
             using (FrmService frmService = new FrmService())
             {
                 frmService.ID = selectedId;
-                int num = (int)frmService.ShowDialog();
+                frmService.ShowDialog();
                 if (!frmService.Submitted)
                     return;
                 this.UpdateRow(frmService.ID);
@@ -883,7 +883,7 @@ namespace BELNOREL.ChapyarForms
                 catch (Exception ex)
                 {
                     ErrorManager.writeError((BELNOREL.ExceptionHandling.classEnum)233, (BELNOREL.ExceptionHandling.subErrors)290, ex, true, "", false, "", (string)null, (string)null);
-                    int num = (int)tools.showMessageBox("خطا", "خطا در حذف خدمت، لطفا دوباره امتحان کنید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                    tools.showMessageBox("خطا", "خطا در حذف خدمت، لطفا دوباره امتحان کنید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
                 }
             }
             if (!flag)
@@ -910,7 +910,7 @@ namespace BELNOREL.ChapyarForms
             {
                 frmService.CopyID = copyId;
                 frmService.CopyMode = true;
-                int num = (int)frmService.ShowDialog();
+                frmService.ShowDialog();
                 if (frmService.Submitted)
                 {
                     int id = frmService.ID;
@@ -1011,7 +1011,7 @@ namespace BELNOREL.ChapyarForms
                 using (frmManagePriceGroups frmManagePriceGroups = new frmManagePriceGroups(false))
                 {
                     frmManagePriceGroups.Init(refTypeEnum.service, this.dgvData.ChoosedIDs);
-                    int num = (int)frmManagePriceGroups.ShowDialog();
+                    frmManagePriceGroups.ShowDialog();
                 }
             }
             else
@@ -1027,7 +1027,7 @@ namespace BELNOREL.ChapyarForms
                 using (FrmAdvancedPricingMultiGroups advancedPricingMultiGroups = new FrmAdvancedPricingMultiGroups())
                 {
                     advancedPricingMultiGroups.Init(refTypeEnum.service, this.dgvData.ChoosedIDs, new int?());
-                    int num = (int)advancedPricingMultiGroups.ShowDialog();
+                    advancedPricingMultiGroups.ShowDialog();
                 }
             }
             else
@@ -1056,13 +1056,13 @@ namespace BELNOREL.ChapyarForms
                 // only when properties exist.
                 if (!objectPropertyClassList.Any<objectPropertyClass>())
                 {
-                    int num = (int)tools.showMessageBox("خطا", "برای رکوردهای انتخاب شده هیچ خصوصیتی تعریف نشده است. ابتدا می بایست خصوصیات مرتبط را انتخاب نمایید", false,
+                    tools.showMessageBox("خطا", "برای رکوردهای انتخاب شده هیچ خصوصیتی تعریف نشده است. ابتدا می بایست خصوصیات مرتبط را انتخاب نمایید", false,
                         "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
                 }
                 else
                 {
                     frmCombinedProperty.Open(refTypeEnum.service, id);
-                    int num = (int)frmCombinedProperty.ShowDialog();
+                    frmCombinedProperty.ShowDialog();
                 }
             }
         }

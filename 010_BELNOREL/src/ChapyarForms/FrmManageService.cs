@@ -1016,7 +1016,7 @@ namespace BELNOREL.ChapyarForms
             }
             else
             {
-                int num1 = (int)tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
             }
         }
 
@@ -1032,7 +1032,7 @@ namespace BELNOREL.ChapyarForms
             }
             else
             {
-                int num1 = (int)tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
             }
         }
 
@@ -1075,12 +1075,11 @@ namespace BELNOREL.ChapyarForms
             }
             else if (this.dgvData.ChoosedIDs.Any<int>())
             {
-                int num1 = this.GetSelectedID();
-                this.ShowCombinedpricingForm(num1);
+                this.ShowCombinedpricingForm(this.GetSelectedID());
             }
             else
             {
-                int num2 = (int)tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
             }
         }
 
@@ -1302,22 +1301,22 @@ namespace BELNOREL.ChapyarForms
                         if (!AuthorizationHelper.CheckAccess(programPartsEnum.frmManageKhadamat_Kala_Subject, accessTypeEnum.Show, true) || !AuthorizationHelper.CheckAccess(programPartsEnum.frmManageKhadamat_Kala_Subject, accessTypeEnum.Service, false))
                             return;
 
-                        int num1 = 0;
+                        int serviceId = 0;
                         if (dgvData.Rows[e.RowIndex].Cells[dgvData.UniqueColumnName].Value != null )
                         {
-                            int.TryParse(dgvData.Rows[e.RowIndex].Cells[dgvData.UniqueColumnName].Value.ToString(), out num1);
+                            int.TryParse(dgvData.Rows[e.RowIndex].Cells[dgvData.UniqueColumnName].Value.ToString(), out serviceId);
                         }
                         // Only a positive service ID opens the property form. A missing or
                         // unparsable ID does nothing.
-                        if (num1 > 0)
+                        if (serviceId > 0)
                         {
-                            using (FrmManageObjectProperty frmManageObjectProperty = new FrmManageObjectProperty(refTypeEnum.service, num1, true))
+                            using (FrmManageObjectProperty frmManageObjectProperty = new FrmManageObjectProperty(refTypeEnum.service, serviceId, true))
                             {
                                 tablePropertyClass tablePropertyClass = new tablePropertyClass();
                                 try
                                 {
                                     tablePropertyClass.openConnection();
-                                    List<tablePropertyClass> list = tablePropertyClass.getList(tablePropertyClass.selectWithRefType(refTypeEnum.service, num1, true), true);
+                                    List<tablePropertyClass> list = tablePropertyClass.getList(tablePropertyClass.selectWithRefType(refTypeEnum.service, serviceId, true), true);
                                     frmManageObjectProperty.SelectedPropertyIDs = list.Select((Func<tablePropertyClass, int>)(x => x.PROPERTY_ID)).ToList<int>();
                                 }
                                 finally
@@ -1382,15 +1381,15 @@ namespace BELNOREL.ChapyarForms
                     }
                     else
                     {
-                        int num1 = 0;
+                        int serviceId = 0;
                         if (dgvData.Rows[e.RowIndex].Cells[dgvData.UniqueColumnName].Value != null)
                         {
-                            int.TryParse(dgvData.Rows[e.RowIndex].Cells[dgvData.UniqueColumnName].Value.ToString(), out num1);
+                            int.TryParse(dgvData.Rows[e.RowIndex].Cells[dgvData.UniqueColumnName].Value.ToString(), out serviceId);
                         }
-                        if (num1 > 0)
+                        if (serviceId > 0)
                         {
                      
-                            ShowCombinedpricingForm(num1);
+                            ShowCombinedpricingForm(serviceId);
                         }
                     }
                 }

@@ -21,26 +21,15 @@ namespace BELNOREL.ChapyarForms
         {
             try
             {
-                RightToLeft? nullable;
                 if (!this.orderBus.OrderExists(oc.ID))
                 {
-                    string title = "خطا";
-                    string message = string.Format("سفارش {0} وجود ندارد", oc.ID);
-                    bool icon = false;
-                    string objB = "";
-                    nullable = null;
-                    tools.showMessageBox(title, message, icon, objB, RightToLeft.Yes, nullable, null);
+                    tools.showMessageBox("خطا", string.Format("سفارش {0} وجود ندارد", oc.ID), false, "", RightToLeft.Yes, null, null);
                 }
                 else if (oc.STATUS == orderStatusEnum.deleted)
                 {
-                    string str3 = "پیام";
                     // An order already in deleted status is not removed again here. The message
                     // points the user to the context-menu full delete instead.
-                    string str4 = string.Format("سفارش {0} از قبل حذف شده است. \r\n برای حذف کامل راست کلیک کرده و حذف کامل را انتخاب کنید", oc.ID);
-                    bool flag2 = false;
-                    string str6 = "";
-                    nullable = null;
-                    tools.showMessageBox(str3, str4, flag2, str6, RightToLeft.Yes, nullable, null);
+                    tools.showMessageBox("پیام", string.Format("سفارش {0} از قبل حذف شده است. \r\n برای حذف کامل راست کلیک کرده و حذف کامل را انتخاب کنید", oc.ID), false, "", RightToLeft.Yes, null, null);
                 }
                 else
                 {
@@ -78,12 +67,7 @@ namespace BELNOREL.ChapyarForms
                             }
                             break;
                     }
-                    string str = "سوال";
-                    string str2 = string.Format("آیا مایل به حذف سفارش {0} هستید؟", oc.ID);
-                    bool flag = false;
-                    string str9 = "";
-                    nullable = null;
-                    if (tools.showMessageBox(str, str2, flag, str9, RightToLeft.Yes, nullable, null) == DialogResult.Yes)
+                    if (tools.showMessageBox("سوال", string.Format("آیا مایل به حذف سفارش {0} هستید؟", oc.ID), false, "", RightToLeft.Yes, null, null) == DialogResult.Yes)
                     {
                         // This inner catch logs without the flag the outer catch passes as true,
                         // so a failed removal shows only the retry message.
@@ -96,12 +80,7 @@ namespace BELNOREL.ChapyarForms
                         }
                         catch (Exception exception)
                         {
-                            string title = "خطا";
-                            string message = string.Format("در حذف فایل های سفارش {0} خطایی رخ داد. \r\n لطفا مجددا تلاش کنید", oc.ID);
-                            bool flag3 = false;
-                            string str10 = "";
-                            nullable = null;
-                            tools.showMessageBox(title, message, flag3, str10, RightToLeft.Yes, nullable, null);
+                            tools.showMessageBox("خطا", string.Format("در حذف فایل های سفارش {0} خطایی رخ داد. \r\n لطفا مجددا تلاش کنید", oc.ID), false, "", RightToLeft.Yes, null, null);
                             ErrorManager.writeError(exception, false, "", "btnDelete_Click");
                         }
                     }

@@ -113,7 +113,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorHandler.writeError((BELNOREL.ExceptionHandling.classEnum)233, (BELNOREL.ExceptionHandling.subErrors)349, ex,
+                ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.InitControl, ex,
                     "", false, (IDictionary<string, string>)null, (string)null, (string)null);
                 throw ex;
             }
@@ -882,7 +882,7 @@ namespace BELNOREL.ChapyarForms
                 }
                 catch (Exception ex)
                 {
-                    ErrorManager.writeError((BELNOREL.ExceptionHandling.classEnum)233, (BELNOREL.ExceptionHandling.subErrors)290, ex, true, "", false, "", (string)null, (string)null);
+                    ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.btnDeleteFromTrash_Click, ex, true, "", false, "", (string)null, (string)null);
                     tools.showMessageBox("خطا", "خطا در حذف خدمت، لطفا دوباره امتحان کنید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
                 }
             }
@@ -994,7 +994,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError((BELNOREL.ExceptionHandling.classEnum)233, (BELNOREL.ExceptionHandling.subErrors)336, ex, true, "", false, "", (string)null, (string)null);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.btnAddProperty_Click, ex, true, "", false, "", (string)null, (string)null);
             }
         }
 

@@ -510,12 +510,12 @@ namespace BELNOREL.ChapyarForms
             catch (MyException ex)
             {
                 ID = tempID;
-                ErrorManager.writeError((BELNOREL.ExceptionHandling.classEnum)155, (BELNOREL.ExceptionHandling.subErrors)210, ex, !ex.Silence);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmPerson, BELNOREL.ExceptionHandling.subErrors.btnSubmit_Click, ex, !ex.Silence);
             }
             catch (Exception ex)
             {
                 ID = tempID;
-                ErrorManager.writeError((BELNOREL.ExceptionHandling.classEnum)155, (BELNOREL.ExceptionHandling.subErrors)210, ex, true);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmPerson, BELNOREL.ExceptionHandling.subErrors.btnSubmit_Click, ex, true);
             }
 
         }

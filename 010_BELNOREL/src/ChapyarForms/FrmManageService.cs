@@ -307,12 +307,12 @@ namespace BELNOREL.ChapyarForms
         private int GetSelectedID()
         {
             // Stays -1 when there is no current row or it is of another type.
-            int num = -1;
+            int selectedId = -1;
             if (this.ClassBindingSource.Current is DataRowView)
-                num = (int)((DataRowView)this.ClassBindingSource.Current)["ID"];
+                selectedId = (int)((DataRowView)this.ClassBindingSource.Current)["ID"];
             else if (this.ClassBindingSource.Current is serviceClass)
-                num = ((serviceClass)this.ClassBindingSource.Current).ID;
-            return num;
+                selectedId = ((serviceClass)this.ClassBindingSource.Current).ID;
+            return selectedId;
         }
 
         private void GeneratePropertiesTemplate()
@@ -457,7 +457,7 @@ namespace BELNOREL.ChapyarForms
 
         private void dgvData_RowSourceNeeded(object sender, GridViewRowSourceNeededEventArgs e)
         {
-            int num = (e.ParentRow.DataBoundItem as DataRowView)["ID"].ToInt();
+            int serviceId = (e.ParentRow.DataBoundItem as DataRowView)["ID"].ToInt();
             // Child rows are built only for the property template, which is matched by its
             // caption.
             if (e.Template.Caption == _dgvPropertyTemplate.Caption)
@@ -465,14 +465,14 @@ namespace BELNOREL.ChapyarForms
                 List<BELNOREL.ChapyarBT.BUS.objectPropertyClass> objectPropertyClassList = new List<BELNOREL.ChapyarBT.BUS.objectPropertyClass>();
                 using (BELNOREL.ChapyarBT.BUS.objectPropertyClass objectPropertyClass = new BELNOREL.ChapyarBT.BUS.objectPropertyClass())
                 {
-                    foreach (BELNOREL.ChapyarBT.BUS.objectPropertyClass objectProperty in objectPropertyClass.getList(objectPropertyClass.selectOfRefTypeRefID(refTypeEnum.service, num)))
+                    foreach (BELNOREL.ChapyarBT.BUS.objectPropertyClass objectProperty in objectPropertyClass.getList(objectPropertyClass.selectOfRefTypeRefID(refTypeEnum.service, serviceId)))
                     {
                         GridViewRowInfo row = e.Template.Rows.NewRow();
                         row.Cells["Name"].Value = (object)objectProperty.NAME;
                         row.Cells["id"].Value = (object)objectProperty.ID;
                         // kalaId stores the parent service ID, which the changePriority click uses
                         // to open that service's properties.
-                        row.Cells["kalaId"].Value = num;
+                        row.Cells["kalaId"].Value = serviceId;
                         e.SourceCollection.Add(row);
                     }
                 }
@@ -822,8 +822,8 @@ namespace BELNOREL.ChapyarForms
                 }
 
                 // Restore and full delete are offered only for rows already marked deleted.
-                bool flag = (bool)((DataRowView)ClassBindingSource.Current)["IS_DELETED"];
-                if (flag)
+                bool isDeleted = (bool)((DataRowView)ClassBindingSource.Current)["IS_DELETED"];
+                if (isDeleted)
                 {
                     e.ContextMenu.Items.Add((RadItem)radMenuItem2);
                     e.ContextMenu.Items.Add((RadItem)radMenuItem1);
@@ -869,7 +869,7 @@ namespace BELNOREL.ChapyarForms
         {
             if (tools.showMessageBox("سوال", "آیا مایل به حذف کامل این سطر هستید؟ توجه کنید که این عمل غیرقابل بازگشت هست", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null) != DialogResult.Yes)
                 return;
-            bool flag = false;
+            bool deleted = false;
             // The hard delete runs in a transaction. The grid row is removed only after Complete
             // succeeds.
             using (TransactionScope transaction = dataBaseUtils.getTransaction(TransactionScopeOption.Required, System.Transactions.IsolationLevel.ReadCommitted, new TimeSpan()))
@@ -878,7 +878,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     new serviceClass().delete(GetSelectedID(), false);
                     transaction.Complete();
-                    flag = true;
+                    deleted = true;
                 }
                 catch (Exception ex)
                 {
@@ -886,7 +886,7 @@ namespace BELNOREL.ChapyarForms
                     tools.showMessageBox("خطا", "خطا در حذف خدمت، لطفا دوباره امتحان کنید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
                 }
             }
-            if (!flag)
+            if (!deleted)
                 return;
             // Only reached when the delete committed.
             ClassBindingSource.RemoveCurrent();
@@ -1094,8 +1094,8 @@ namespace BELNOREL.ChapyarForms
             if (!(e.RowElement.RowInfo is GridViewDataRowInfo) || e.RowElement.IsSelected)
                 return;
             // A missing cell or null value counts as not deleted.
-            bool flag = Convert.ToBoolean(e.RowElement.RowInfo.Cells["isDeleted"]?.Value ?? (object)false);
-            if (!flag)
+            bool isDeleted = Convert.ToBoolean(e.RowElement.RowInfo.Cells["isDeleted"]?.Value ?? (object)false);
+            if (!isDeleted)
                 return;
             e.RowElement.DrawFill = true;
             e.RowElement.GradientStyle = GradientStyles.Solid;
@@ -1332,21 +1332,21 @@ namespace BELNOREL.ChapyarForms
                 }
                 else if (e.Column.Name == "changePriority")
                 {
-                    int num = 0;
+                    int serviceId = 0;
                     if (e.Row.Cells["kalaId"].Value != null)
                     {
-                        int.TryParse(e.Row.Cells["kalaId"].Value.ToString(), out num);
+                        int.TryParse(e.Row.Cells["kalaId"].Value.ToString(), out serviceId);
                     }
-                    if (num > 0)
+                    if (serviceId > 0)
                     {
 
-                        using (FrmManageObjectProperty frmManageObjectProperty = new FrmManageObjectProperty(refTypeEnum.service, num, true))
+                        using (FrmManageObjectProperty frmManageObjectProperty = new FrmManageObjectProperty(refTypeEnum.service, serviceId, true))
                         {
                             tablePropertyClass tablePropertyClass = new tablePropertyClass();
                             try
                             {
                                 tablePropertyClass.openConnection();
-                                List<tablePropertyClass> list = tablePropertyClass.getList(tablePropertyClass.selectWithRefType(refTypeEnum.service, num, false), true);
+                                List<tablePropertyClass> list = tablePropertyClass.getList(tablePropertyClass.selectWithRefType(refTypeEnum.service, serviceId, false), true);
                                 frmManageObjectProperty.SelectedPropertyIDs = list.Select((Func<tablePropertyClass, int>)(x => x.PROPERTY_ID)).ToList<int>();
                             }
                             finally
@@ -1361,7 +1361,7 @@ namespace BELNOREL.ChapyarForms
                                 e.Row.ViewTemplate.DataSource = new List<objectPropertyClass>();
                                 // مادامی که فرم جستجو را بسته و مجدد باز نکنیم کالایی که قیمت دهی مبتنی بر خصوصیت برای ان تعریف نموده ایم 
                                 // همچنان به حالت گزینه بدون قیمت دهی مانده و ذخیره دسترسی ما را به قیمت دهی مبتنی بر خصوصیت مسدود خواهد کرد
-                                RefreshHasPropertyFlag(num);
+                                RefreshHasPropertyFlag(serviceId);
                             }
                         }
 

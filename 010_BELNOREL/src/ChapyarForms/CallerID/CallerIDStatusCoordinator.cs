@@ -384,13 +384,13 @@ namespace BELNOREL.ChapyarForms.CallerID
 
         private void PauseCallerIDStatusWithFibonacci()
         {
-            int num = Math.Min(_callerIDStatusErrorFibonacciCurrent, CallerIDStatusErrorMaxBackoffSeconds);
-            int num2 = _callerIDStatusErrorFibonacciPrevious + _callerIDStatusErrorFibonacciCurrent;
-            LogCallerID("Pausing caller-id polling after status error. waitSeconds=" + num + ", nextFibonacci=" + ((num2 > 0) ? num2 : 1));
+            int waitSeconds = Math.Min(_callerIDStatusErrorFibonacciCurrent, CallerIDStatusErrorMaxBackoffSeconds);
+            int nextFibonacci = _callerIDStatusErrorFibonacciPrevious + _callerIDStatusErrorFibonacciCurrent;
+            LogCallerID("Pausing caller-id polling after status error. waitSeconds=" + waitSeconds + ", nextFibonacci=" + ((nextFibonacci > 0) ? nextFibonacci : 1));
             _host.StopCallerIDPolling();
-            StartRestartCountdown(num);
+            StartRestartCountdown(waitSeconds);
             _callerIDStatusErrorFibonacciPrevious = _callerIDStatusErrorFibonacciCurrent;
-            _callerIDStatusErrorFibonacciCurrent = Math.Min((num2 > 0) ? num2 : 1, CallerIDStatusErrorMaxBackoffSeconds);
+            _callerIDStatusErrorFibonacciCurrent = Math.Min((nextFibonacci > 0) ? nextFibonacci : 1, CallerIDStatusErrorMaxBackoffSeconds);
         }
 
         private void StartRestartCountdown(int waitSeconds)

@@ -17,7 +17,7 @@ namespace BELNOREL.ChapyarForms
         public FrmDashboard()
         {
             InitializeComponent();
-            this.PermissionNeeded = (PermissionListEnum)4072;
+            this.PermissionNeeded = PermissionListEnum.Dashboard;
         }
         protected override void OnLoad(EventArgs e)
         {

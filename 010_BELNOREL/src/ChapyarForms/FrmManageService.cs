@@ -91,9 +91,9 @@ namespace BELNOREL.ChapyarForms
             FilProperty();
 
             // تعیین دسترسی لازم به منوها
-            mnuPropertyPricing.PermissionNeeded = (PermissionListEnum)10004;
-            mnuAdvancedPricing.PermissionNeeded = (PermissionListEnum)10002;
-            mnuSimplePricing.PermissionNeeded = (PermissionListEnum)10006;
+            mnuPropertyPricing.PermissionNeeded = PermissionListEnum.AdvancedPricing_PropertyService;
+            mnuAdvancedPricing.PermissionNeeded = PermissionListEnum.AdvancedPricingService;
+            mnuSimplePricing.PermissionNeeded = PermissionListEnum.SimplePricing_Service;
 
             // ابتدا تمام تمپلیت‌های متعلق به خصوصیت را جهت اطمینان از عدم‌ تکراری بودن پاک می‌کنیم
             dgvData.MasterTemplate.Templates.Clear();

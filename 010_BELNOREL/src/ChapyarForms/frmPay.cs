@@ -23,11 +23,11 @@ namespace BELNOREL.ChapyarForms
     {
         BindingList<sarfaslClass> scs;
 
-        public financeType pageFinance = (financeType)999;
+        public financeType pageFinance = financeType.unKnown;
         public decimal overallAmount = 0;
 
         public int refID = -1; //اکسترنال
-        public refTypeEnum refType = (refTypeEnum)999; //اکسترنال
+        public refTypeEnum refType = refTypeEnum.unKnown; //اکسترنال
         public bool submitted = false;//اکسترنال
         public Tuple<int, long> tID = new Tuple<int, long>(-1, -1);
 
@@ -114,7 +114,7 @@ namespace BELNOREL.ChapyarForms
                 // 999 means the caller preset no finance type. In that case the default is
                 // receive-from-person, and the preset amount and comment are not copied into the
                 // fields.
-                if (this.pageFinance != (financeType)999)
+                if (this.pageFinance != financeType.unKnown)
                 {
                     if (disableThings)
                     {

@@ -23,7 +23,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
         /// Cast sentinel meaning no ref type has been chosen yet; FillObjectPropertyValue queries
         /// with this value until FillColumnWithProperties runs.
         /// </summary>
-        refTypeEnum _refType =(refTypeEnum) 999;
+        refTypeEnum _refType =refTypeEnum.unKnown;
         /// <summary>
         /// Syncs the dynamic property columns with the properties defined for the given ref type:
         /// it drops columns whose property is gone and adds columns for new ones.

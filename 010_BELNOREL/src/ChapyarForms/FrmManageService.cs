@@ -114,7 +114,7 @@ namespace BELNOREL.ChapyarForms
             catch (Exception ex)
             {
                 ErrorHandler.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.InitControl, ex,
-                    "", false, (IDictionary<string, string>)null, (string)null, (string)null);
+                    "", false, (IDictionary<string, string>)null, null, null);
                 throw ex;
             }
         }
@@ -521,12 +521,12 @@ namespace BELNOREL.ChapyarForms
             if (!this.C.CAN_DELETE)
             {
                 tools.showMessageBox("خطا", "این خدمت را نمی‌توانید حذف کنید", false, "",
-                    RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                    RightToLeft.Yes, new RightToLeft?(), null);
             }
             else
             {
                 if (tools.showMessageBox("سوال", "آیا مایل به حذف این سطر هستید؟", false, "", RightToLeft.Yes,
-                    new RightToLeft?(), (KeyEventHandler)null) != DialogResult.Yes)
+                    new RightToLeft?(), null) != DialogResult.Yes)
                     return;
                 // Soft delete: only the ISDELETED flag is set. The row stays in the database and
                 // can be restored.
@@ -867,7 +867,7 @@ namespace BELNOREL.ChapyarForms
 
         private void btnDeleteFromTrash_Click(object sender, EventArgs e)
         {
-            if (tools.showMessageBox("سوال", "آیا مایل به حذف کامل این سطر هستید؟ توجه کنید که این عمل غیرقابل بازگشت هست", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null) != DialogResult.Yes)
+            if (tools.showMessageBox("سوال", "آیا مایل به حذف کامل این سطر هستید؟ توجه کنید که این عمل غیرقابل بازگشت هست", false, "", RightToLeft.Yes, new RightToLeft?(), null) != DialogResult.Yes)
                 return;
             bool deleted = false;
             // The hard delete runs in a transaction. The grid row is removed only after Complete
@@ -882,8 +882,8 @@ namespace BELNOREL.ChapyarForms
                 }
                 catch (Exception ex)
                 {
-                    ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.btnDeleteFromTrash_Click, ex, true, "", false, "", (string)null, (string)null);
-                    tools.showMessageBox("خطا", "خطا در حذف خدمت، لطفا دوباره امتحان کنید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                    ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.btnDeleteFromTrash_Click, ex, true, "", false, "", null, null);
+                    tools.showMessageBox("خطا", "خطا در حذف خدمت، لطفا دوباره امتحان کنید", false, "", RightToLeft.Yes, new RightToLeft?(), null);
                 }
             }
             if (!deleted)
@@ -994,7 +994,7 @@ namespace BELNOREL.ChapyarForms
             }
             catch (Exception ex)
             {
-                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.btnAddProperty_Click, ex, true, "", false, "", (string)null, (string)null);
+                ErrorManager.writeError(BELNOREL.ExceptionHandling.classEnum.frmManageService, BELNOREL.ExceptionHandling.subErrors.btnAddProperty_Click, ex, true, "", false, "", null, null);
             }
         }
 
@@ -1016,7 +1016,7 @@ namespace BELNOREL.ChapyarForms
             }
             else
             {
-                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), null);
             }
         }
 
@@ -1032,7 +1032,7 @@ namespace BELNOREL.ChapyarForms
             }
             else
             {
-                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), null);
             }
         }
 
@@ -1057,7 +1057,7 @@ namespace BELNOREL.ChapyarForms
                 if (!objectPropertyClassList.Any<objectPropertyClass>())
                 {
                     tools.showMessageBox("خطا", "برای رکوردهای انتخاب شده هیچ خصوصیتی تعریف نشده است. ابتدا می بایست خصوصیات مرتبط را انتخاب نمایید", false,
-                        "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                        "", RightToLeft.Yes, new RightToLeft?(), null);
                 }
                 else
                 {
@@ -1079,7 +1079,7 @@ namespace BELNOREL.ChapyarForms
             }
             else
             {
-                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null);
+                tools.showMessageBox("خطا", "شما هیچ سطری را انتخاب نکرده‌اید", false, "", RightToLeft.Yes, new RightToLeft?(), null);
             }
         }
 
@@ -1255,7 +1255,7 @@ namespace BELNOREL.ChapyarForms
         private void frmManageService_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (IsChanged)
-                if (tools.showMessageBox("سوال", "آیا مایل به ذخیره تغییرات هستید؟", false, "", RightToLeft.Yes, new RightToLeft?(), (KeyEventHandler)null) == DialogResult.Yes)
+                if (tools.showMessageBox("سوال", "آیا مایل به ذخیره تغییرات هستید؟", false, "", RightToLeft.Yes, new RightToLeft?(), null) == DialogResult.Yes)
                 {
                     // Cleared before saving so the DialogResult set by the save, which closes the
                     // form again, does not bring this prompt back.

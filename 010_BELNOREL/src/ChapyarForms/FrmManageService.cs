@@ -154,7 +154,7 @@ namespace BELNOREL.ChapyarForms
                 BindingList<MultiSelectItem> currentList = _selectedHelper.CurrentList;
                 MultiSelectItem multiSelectItem = currentList != null
                     ? currentList.FirstOrDefault<MultiSelectItem>(
-                        (Func<MultiSelectItem, bool>)(p => p.ID == serviceID))
+                        p => p.ID == serviceID)
                     : (MultiSelectItem)null;
                 if (multiSelectItem != null)
                 {
@@ -163,15 +163,15 @@ namespace BELNOREL.ChapyarForms
                     // chosen.
                     if (!multiSelectItem.UseInAllRecord)
                     {
-                        gridViewRowInfo.Cells[0].Value = (object)null;
+                        gridViewRowInfo.Cells[0].Value = null;
                     }
                     else
                     {
-                        gridViewRowInfo.Cells[0].Value = (object)true;
+                        gridViewRowInfo.Cells[0].Value = true;
                     }
                 }
                 else
-                    gridViewRowInfo.Cells[0].Value = (object)false;
+                    gridViewRowInfo.Cells[0].Value = false;
             }
         }
 
@@ -297,7 +297,7 @@ namespace BELNOREL.ChapyarForms
         {
             if (cs != null)
             {
-                this.ClassBindingSource.DataSource = (object)cs;
+                this.ClassBindingSource.DataSource = cs;
                 this.ClassBindingSource.ResetBindings(false);
                 // Leaves the last row as the current one after every reload.
                 this.ClassBindingSource.MoveLast();
@@ -364,7 +364,7 @@ namespace BELNOREL.ChapyarForms
             this._dgvPropertyTemplate.HierarchyDataProvider =
                 (GridViewHierarchyDataProvider)new GridViewEventDataProvider(_dgvPropertyTemplate);
             this._dgvPropertyTemplate.DataSource =
-                (object)new List<BELNOREL.ChapyarBT.BUS.objectPropertyClass>();
+                new List<BELNOREL.ChapyarBT.BUS.objectPropertyClass>();
             this.dgvData.MasterTemplate.Templates.Add(this._dgvPropertyTemplate);
             this.dgvData.MasterTemplate.ShowChildViewCaptions = true;
         }
@@ -377,7 +377,7 @@ namespace BELNOREL.ChapyarForms
             list.Insert(0, new objectPropertyClass() { ID = -1, NAME = "---" });
             cmxProperty.ValueMember = "ID";
             cmxProperty.DisplayMember = "NAME";
-            cmxProperty.DataSource = (object)list;
+            cmxProperty.DataSource = list;
         }
 
         private void frmManageService_Load(object sender, EventArgs e)
@@ -468,8 +468,8 @@ namespace BELNOREL.ChapyarForms
                     foreach (BELNOREL.ChapyarBT.BUS.objectPropertyClass objectProperty in objectPropertyClass.getList(objectPropertyClass.selectOfRefTypeRefID(refTypeEnum.service, serviceId)))
                     {
                         GridViewRowInfo row = e.Template.Rows.NewRow();
-                        row.Cells["Name"].Value = (object)objectProperty.NAME;
-                        row.Cells["id"].Value = (object)objectProperty.ID;
+                        row.Cells["Name"].Value = objectProperty.NAME;
+                        row.Cells["id"].Value = objectProperty.ID;
                         // kalaId stores the parent service ID, which the changePriority click uses
                         // to open that service's properties.
                         row.Cells["kalaId"].Value = serviceId;
@@ -682,12 +682,12 @@ namespace BELNOREL.ChapyarForms
                 else if (e.ColumnIndex == 0 && e.Value == null)
                 {
                     int serviceID = e.Row.Cells["id"].Value.ToInt();
-                    MultiSelectItem multiSelectItem = _selectedHelper.CurrentList.FirstOrDefault<MultiSelectItem>((Func<MultiSelectItem, bool>)(p => p.ID == serviceID));
+                    MultiSelectItem multiSelectItem = _selectedHelper.CurrentList.FirstOrDefault<MultiSelectItem>(p => p.ID == serviceID);
                     // Items chosen for all records have no "leave as before" state, so a filled
                     // box falls back to unticked.
                     if (multiSelectItem != null && multiSelectItem.UseInAllRecord)
                     {
-                        e.Row.Cells[0].Value = (object)false;
+                        e.Row.Cells[0].Value = false;
                     }
                 }
             }
@@ -982,7 +982,7 @@ namespace BELNOREL.ChapyarForms
                     {
                         tablePropertyClass.openConnection();
                         List<tablePropertyClass> list = tablePropertyClass.getList(tablePropertyClass.selectWithRefType(refTypeEnum.service, -1, false), true);
-                        frmManageObjectProperty.SelectedPropertyIDs = list.Select((Func<tablePropertyClass, int>)(x => x.PROPERTY_ID)).ToList<int>();
+                        frmManageObjectProperty.SelectedPropertyIDs = list.Select(x => x.PROPERTY_ID).ToList<int>();
                     }
                     finally
                     {
@@ -1099,7 +1099,7 @@ namespace BELNOREL.ChapyarForms
                 return;
             e.RowElement.DrawFill = true;
             e.RowElement.GradientStyle = GradientStyles.Solid;
-            e.RowElement.BackColor = Color.FromArgb((int)byte.MaxValue, 192, 192);
+            e.RowElement.BackColor = Color.FromArgb(byte.MaxValue, 192, 192);
             e.RowElement.Font = new Font(e.RowElement.Font, FontStyle.Bold);
         }
 
@@ -1178,7 +1178,7 @@ namespace BELNOREL.ChapyarForms
                 {
                     DataRow row = (e.Row.DataBoundItem as DataRowView).Row;
                     // اگر مورد مورد نظر قبلا در لیست وجود داشت و با این حال تیک " گزینه هنگام انتخاب به این خدمت اختصاص داده شود؟ " دوباره تیک خورده باشد
-                    if (this._selectedServicesBindingSource.OfType<serviceClass>().Any<serviceClass>((Func<serviceClass, bool>)(x => x.ID == int.Parse(row["id"].ToString()))) && e.Value != null && bool.Parse(e.Value.ToString()))
+                    if (this._selectedServicesBindingSource.OfType<serviceClass>().Any<serviceClass>(x => x.ID == int.Parse(row["id"].ToString())) && e.Value != null && bool.Parse(e.Value.ToString()))
                         return;
                     serviceClass currentRow = new serviceClass()
                     {
@@ -1198,7 +1198,7 @@ namespace BELNOREL.ChapyarForms
                     }
                     else
                     {
-                        List<MultiSelectItem> list = _selectedServicesBindingSource.OfType<MultiSelectItem>().Where<MultiSelectItem>((Func<MultiSelectItem, bool>)(x => x.ID == currentRow.ID)).ToList<MultiSelectItem>();
+                        List<MultiSelectItem> list = _selectedServicesBindingSource.OfType<MultiSelectItem>().Where<MultiSelectItem>(x => x.ID == currentRow.ID).ToList<MultiSelectItem>();
                         if (list.Count > 0)
                         {
                             this._selectedServicesBindingSource.Remove((object)list[0]);
@@ -1218,8 +1218,8 @@ namespace BELNOREL.ChapyarForms
             this._selectedHelper.MoveUP(position);
             // Assigning a different value first and then the binding source again makes the grid
             // drop and rebind its rows, so the new order from MoveUP shows at once.
-            this.dgvSelectedServices.DataSource = (object)this._selectedServicesBindingSource.DataSource.GetType();
-            this.dgvSelectedServices.DataSource = (object)this._selectedServicesBindingSource;
+            this.dgvSelectedServices.DataSource = this._selectedServicesBindingSource.DataSource.GetType();
+            this.dgvSelectedServices.DataSource = this._selectedServicesBindingSource;
             IsChanged = true;
         }
 
@@ -1229,8 +1229,8 @@ namespace BELNOREL.ChapyarForms
             this._selectedHelper.MoveDown(position);
             // Same rebind trick as in btnUpPriorityService_Click, so the moved item shows in its
             // new place.
-            this.dgvSelectedServices.DataSource = (object)this._selectedServicesBindingSource.DataSource.GetType();
-            this.dgvSelectedServices.DataSource = (object)this._selectedServicesBindingSource;
+            this.dgvSelectedServices.DataSource = this._selectedServicesBindingSource.DataSource.GetType();
+            this.dgvSelectedServices.DataSource = this._selectedServicesBindingSource;
             IsChanged = true;
         }
 
@@ -1317,7 +1317,7 @@ namespace BELNOREL.ChapyarForms
                                 {
                                     tablePropertyClass.openConnection();
                                     List<tablePropertyClass> list = tablePropertyClass.getList(tablePropertyClass.selectWithRefType(refTypeEnum.service, serviceId, true), true);
-                                    frmManageObjectProperty.SelectedPropertyIDs = list.Select((Func<tablePropertyClass, int>)(x => x.PROPERTY_ID)).ToList<int>();
+                                    frmManageObjectProperty.SelectedPropertyIDs = list.Select(x => x.PROPERTY_ID).ToList<int>();
                                 }
                                 finally
                                 {
@@ -1347,7 +1347,7 @@ namespace BELNOREL.ChapyarForms
                             {
                                 tablePropertyClass.openConnection();
                                 List<tablePropertyClass> list = tablePropertyClass.getList(tablePropertyClass.selectWithRefType(refTypeEnum.service, serviceId, false), true);
-                                frmManageObjectProperty.SelectedPropertyIDs = list.Select((Func<tablePropertyClass, int>)(x => x.PROPERTY_ID)).ToList<int>();
+                                frmManageObjectProperty.SelectedPropertyIDs = list.Select(x => x.PROPERTY_ID).ToList<int>();
                             }
                             finally
                             {
@@ -1421,8 +1421,8 @@ namespace BELNOREL.ChapyarForms
             // Items are ordered by their stored priority, so the index means position in display
             // order and not row order in the table.
             List<PriorityItem<DataRow>> list =
-                dataSource.GetPriorityItemList("Priority").ToList().OrderBy<PriorityItem<DataRow>, int>((Func<PriorityItem<DataRow>, int>)(x =>
-                    x.Priority)).ToList<PriorityItem<DataRow>>();
+                dataSource.GetPriorityItemList("Priority").ToList().OrderBy<PriorityItem<DataRow>, int>(x =>
+                    x.Priority).ToList<PriorityItem<DataRow>>();
             int index = list.FindIndex((Predicate<PriorityItem<DataRow>>)(x =>
                 x.Item == (this.ClassBindingSource.Current as DataRowView).Row));
             // Moves that cannot happen are ignored. For example, with 5 rows, Up at index 0 or
@@ -1449,7 +1449,7 @@ namespace BELNOREL.ChapyarForms
             // grid and the stored priorities stay the same.
             foreach (PriorityItem<DataRow> dataRow in table)
             {
-                dataRow.Item["priority"] = (object)dataRow.Priority;
+                dataRow.Item["priority"] = dataRow.Priority;
                 C.updateColumn((int)dataRow.Item["id"], "priority",
                     (object)dataRow.Priority, false);
             }

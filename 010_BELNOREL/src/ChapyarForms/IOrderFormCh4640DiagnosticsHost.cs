@@ -1,12 +1,12 @@
 namespace BELNOREL.ChapyarForms
 {
     /// <summary>
-    /// An order form that keeps an OrderFormCh4640Diagnostics and lets the prewarm code refresh it.
+    /// An order form that keeps an OrderFormDiagnostics and lets the prewarm code refresh it.
     /// </summary>
-    public interface IOrderFormCh4640DiagnosticsHost
+    public interface IOrderFormDiagnosticsHost
     {
-        void RefreshCh4640Diagnostics();
+        void RefreshDiagnostics();
 
-        void NotifyCh4640HiddenPrewarmCreated();
+        void NotifyHiddenPrewarmCreated();
     }
 }

@@ -9,7 +9,7 @@ namespace BELNOREL.ChapyarForms
     // Identity-tags an order form's runtime in the log: lifecycle events, submit stages,
     // item edits and a periodic snapshot while the form is visible and not a hidden
     // prewarm instance. Logs go out via BELNOREL.GlobalLogHelper directly.
-    public sealed class OrderFormCh4640Diagnostics : IDisposable
+    public sealed class OrderFormDiagnostics : IDisposable
     {
         private readonly Form _form;
         private readonly BELNOREL.GlobalLogHelper _clickLogger;
@@ -27,7 +27,7 @@ namespace BELNOREL.ChapyarForms
         /// Subscribes to VisibleChanged at once. Dispose must run to drop that handler and the
         /// timer.
         /// </summary>
-        public OrderFormCh4640Diagnostics(Form form, BELNOREL.GlobalLogHelper clickLogger, string formName, Func<bool> isPrewarmHidden, Func<int> getItemCount)
+        public OrderFormDiagnostics(Form form, BELNOREL.GlobalLogHelper clickLogger, string formName, Func<bool> isPrewarmHidden, Func<int> getItemCount)
         {
             _form = form;
             _clickLogger = clickLogger;

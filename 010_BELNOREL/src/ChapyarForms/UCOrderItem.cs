@@ -31,7 +31,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
         public event EventHandler OnDefaultOrderItemRequest;
         public event ProcessFormulaChangedDelegate onProcessFormulaChanged;
         public event OnChangedValueDelegate OnTotalValueChanged;
-        public event QtyOrVahedChangedDelegate Ch4640QtyOrVahedChanged;
+        public event QtyOrVahedChangedDelegate QtyOrVahedChanged;
 
         public InsertEditDeleteEum InsertEditMode { get; private set; } = InsertEditDeleteEum.None;
         public orderItemsClass CurrentOrderItem { get; private set; } = new orderItemsClass();
@@ -216,7 +216,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.OrderItems
             priceObject.SetDiscountPercent(txtDiscountPercent.decimal_number);
             lblOverallPrice.Text = priceObject.OveralItemPrice.ToString("#,0");
             OnTotalValueChanged?.Invoke(priceObject.OveralItemPrice);
-            Ch4640QtyOrVahedChanged?.Invoke(qty, vahed);
+            QtyOrVahedChanged?.Invoke(qty, vahed);
         }
 
         private static farsiTextBox NewNumber(string name)

@@ -27,7 +27,7 @@ using ChapyarHelper;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmOrder : RelatedUserControls.MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : RelatedUserControls.MyRadForm, IOrderFormDiagnosticsHost
     {
 
         #region Properties
@@ -211,7 +211,7 @@ namespace BELNOREL.ChapyarForms
                 this.ucOrderItem1.onProcessFormulaChanged += UcOrderItem1_onProcessFormulaChanged;
                 this.ucOrderItem1.OnDefaultOrderItemRequest += UcOrderItem1_OnDefaultOrderItemRequest;
                 this.ucOrderItem1.OnTotalValueChanged += UcOrderItem1_OnTotalValueChanged;
-                this.ucOrderItem1.Ch4640QtyOrVahedChanged += UcOrderItem1_Ch4640QtyOrVahedChanged;
+                this.ucOrderItem1.QtyOrVahedChanged += UcOrderItem1_QtyOrVahedChanged;
                 this.ucOrderItem1.OnNextParentPage += ucOrderItem_GotoNextParentPage;
 
                 // Order-object events are wired through a separate method so they can be moved to
@@ -285,7 +285,7 @@ namespace BELNOREL.ChapyarForms
                 this.ucOrderItem1.onProcessFormulaChanged -= UcOrderItem1_onProcessFormulaChanged;
                 this.ucOrderItem1.OnDefaultOrderItemRequest -= UcOrderItem1_OnDefaultOrderItemRequest;
                 this.ucOrderItem1.OnTotalValueChanged -= UcOrderItem1_OnTotalValueChanged;
-                this.ucOrderItem1.Ch4640QtyOrVahedChanged -= UcOrderItem1_Ch4640QtyOrVahedChanged;
+                this.ucOrderItem1.QtyOrVahedChanged -= UcOrderItem1_QtyOrVahedChanged;
                 this.ucOrderItem1.OnNextParentPage -= ucOrderItem_GotoNextParentPage;
 
                 SubscribeOrderObjectEvents(false);

@@ -40,7 +40,7 @@ using Telerik.WinControls.UI;
 #endregion
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, IOrderFormDiagnosticsHost
     {
         private void btnSearchPersons_Click(object sender, EventArgs e)
         {

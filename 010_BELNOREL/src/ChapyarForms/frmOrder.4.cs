@@ -37,7 +37,7 @@ using WelsaNex.Business;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : MyRadForm, IOrderFormDiagnosticsHost
     {
         private void btnSubmit_Click(object sender, EventArgs e)
         {
@@ -51,12 +51,12 @@ namespace BELNOREL.ChapyarForms
             btnSubmit_main.Enabled = false;
             if (!UtilLib.SystemMemoryGuard.ConfirmContinueIfLowMemory())
             {
-                ch4640?.LogSubmitStage("memoryGuard", "continued=false");
+                diagnostics?.LogSubmitStage("memoryGuard", "continued=false");
                 btnSubmit_main.Enabled = true;
                 return;
             }
-            ch4640?.LogSubmitStage("enter");
-            ch4640?.LogSubmitStage("memoryGuard", "continued=true");
+            diagnostics?.LogSubmitStage("enter");
+            diagnostics?.LogSubmitStage("memoryGuard", "continued=true");
             bool save = false;
             Tuple<int, long> sanadNumbers = new Tuple<int, long>(-1, -1);
             bool success_done = false;
@@ -153,11 +153,11 @@ namespace BELNOREL.ChapyarForms
                     // nothing written yet. It runs again inside the transaction with the real ID.
                     if (!accountConflictGuard.CanSubmit(CurrentOrderObject, -1, (int)(cmxCustomer.SelectedValue ?? -1), CurrentOrderObject.OVERALL_PRICE))
                     {
-                        ch4640?.LogSubmitStage("accountConflict", "allowed=false");
+                        diagnostics?.LogSubmitStage("accountConflict", "allowed=false");
                         btnSubmit_main.Enabled = true;
                         return;
                     }
-                    ch4640?.LogSubmitStage("accountConflict", "allowed=true");
+                    diagnostics?.LogSubmitStage("accountConflict", "allowed=true");
                     // This return does not re-enable the submit button, unlike the other early
                     // exits.
                     if (!CurrentOrderObject.IsOverallPriceCalculationConsistent())
@@ -174,7 +174,7 @@ namespace BELNOREL.ChapyarForms
                     orderItemsClass oic = new orderItemsClass();
                     orderItemServicesClass oisc = new orderItemServicesClass();
                     orderItemFilesClass oifc = new orderItemFilesClass();
-                    ch4640?.LogSubmitStage("transactionStart");
+                    diagnostics?.LogSubmitStage("transactionStart");
                     // RequiresNew makes the whole update its own transaction. Any return or
                     // exception before Complete() rolls back every write below.
                     using (var transaction = dataBaseUtils.getTransaction(TransactionScopeOption.RequiresNew))
@@ -325,7 +325,7 @@ namespace BELNOREL.ChapyarForms
                         success_edit = true;
                         successfullyEdited = true;
                         transaction.Complete();
-                        ch4640?.LogSubmitStage("transactionComplete");
+                        diagnostics?.LogSubmitStage("transactionComplete");
                     }
                     // The report cache is filled in the background after commit and outside the
                     // transaction. A failure in that task does not reach the catch block below.
@@ -405,12 +405,12 @@ namespace BELNOREL.ChapyarForms
                     var accountConflictGuard = new OrderAccountConflictGuard();
                     if (!accountConflictGuard.CanSubmit(CurrentOrderObject, -1, (int)(cmxCustomer.SelectedValue ?? -1), txtOverallOrderPrice.decimal_number))
                     {
-                        ch4640?.LogSubmitStage("accountConflict", "allowed=false");
+                        diagnostics?.LogSubmitStage("accountConflict", "allowed=false");
                         btnSubmit_main.Enabled = true;
                         return;
                     }
-                    ch4640?.LogSubmitStage("accountConflict", "allowed=true");
-                    ch4640?.LogSubmitStage("transactionStart");
+                    diagnostics?.LogSubmitStage("accountConflict", "allowed=true");
+                    diagnostics?.LogSubmitStage("transactionStart");
                     using (var transaction = dataBaseUtils.getTransaction(TransactionScopeOption.RequiresNew))
                     {
 
@@ -494,7 +494,7 @@ namespace BELNOREL.ChapyarForms
                             save = true;
                             success_done = true;
                             transaction.Complete();
-                            ch4640?.LogSubmitStage("transactionComplete");
+                            diagnostics?.LogSubmitStage("transactionComplete");
                         }
                         else
                         {
@@ -550,11 +550,11 @@ namespace BELNOREL.ChapyarForms
                 // submitted and changeSubmitted are set once the edit or insert path has finished
                 // without an early return.
                 if (success_edit || success_done)
-                    ch4640?.LogSubmitStage("success", $"orderId={CurrentID}");
+                    diagnostics?.LogSubmitStage("success", $"orderId={CurrentID}");
             }
             catch (Exception er)
             {
-                ch4640?.LogSubmitStage("catch", er.GetType().Name);
+                diagnostics?.LogSubmitStage("catch", er.GetType().Name);
 
                 // After any exception the ID is reset and the form closes. The message asks the
                 // user to delete the order, because writes outside the transaction may have
@@ -640,7 +640,7 @@ namespace BELNOREL.ChapyarForms
             }
 
 
-            ch4640?.LogSubmitStage("finalClose");
+            diagnostics?.LogSubmitStage("finalClose");
             this.Close();
         }
         /// <summary>

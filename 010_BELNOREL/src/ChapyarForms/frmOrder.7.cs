@@ -29,7 +29,7 @@ using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarForms;
 
-public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
+public partial class frmOrder : MyRadForm, IOrderFormDiagnosticsHost
 {
     private void insertOrderItemFiles(orderItemsClass oic)
     {
@@ -349,9 +349,9 @@ public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
     private void frmOrder_FormClosed(object sender, FormClosedEventArgs e)
     {
         ucOrderItem1.SaveLayout();
-        // The null-conditional calls let the form close even when ch4640 was never created.
-        ch4640?.LogFormClosed(null);
-        ch4640?.Dispose();
+        // The null-conditional calls let the form close even when diagnostics was never created.
+        diagnostics?.LogFormClosed(null);
+        diagnostics?.Dispose();
         logger.Dispose();
         config.Dispose();
         // Unsubscribes last, after the layout is saved and the loggers are disposed.

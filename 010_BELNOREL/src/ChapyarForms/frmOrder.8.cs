@@ -33,7 +33,7 @@ using BELNOREL.ExceptionManager;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : MyRadForm, IOrderFormDiagnosticsHost
     {
         private void itemCopy_Click(object sender, EventArgs e)
         {
@@ -142,12 +142,12 @@ namespace BELNOREL.ChapyarForms
             (lblOverallItemPriceInStatusStrip as RadLabelElement).Text = newValue.ToString("#,#");
         }
 
-        private void UcOrderItem1_Ch4640QtyOrVahedChanged(decimal qty, decimal vahed)
+        private void UcOrderItem1_QtyOrVahedChanged(decimal qty, decimal vahed)
         {
             // When the editor has no current item, the ID of the item opened for editing is logged
             // instead.
             var itemId = ucOrderItem1.CurrentOrderItem?.ID ?? ToBeEditOrderItemID;
-            ch4640?.LogItemEdit(itemId, qty, vahed);
+            diagnostics?.LogItemEdit(itemId, qty, vahed);
         }
         private void UcOrderItem1_OnDefaultOrderItemRequest(Object sender, EventArgs e)
         {
@@ -691,17 +691,17 @@ namespace BELNOREL.ChapyarForms
         }
 
         /// <summary>
-        /// Does nothing while ch4640 is null.
+        /// Does nothing while diagnostics is null.
         /// </summary>
-        public void RefreshCh4640Diagnostics() => ch4640?.RefreshState();
+        public void RefreshDiagnostics() => diagnostics?.RefreshState();
 
         /// <summary>
-        /// Hidden UC-only prewarm created a fresh instance; rebind UI state (see <see cref="IOrderFormCh4640DiagnosticsHost"/>).
+        /// Hidden UC-only prewarm created a fresh instance; rebind UI state (see <see cref="IOrderFormDiagnosticsHost"/>).
         /// </summary>
-        public void NotifyCh4640HiddenPrewarmCreated()
+        public void NotifyHiddenPrewarmCreated()
         {
-            // Does nothing while ch4640 is null.
-            ch4640?.NotifyHiddenPrewarmCreated();
+            // Does nothing while diagnostics is null.
+            diagnostics?.NotifyHiddenPrewarmCreated();
         }
 
     }

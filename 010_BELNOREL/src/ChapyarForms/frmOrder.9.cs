@@ -29,7 +29,7 @@ namespace BELNOREL.ChapyarForms
     /// <summary>
     /// فاکتور فروش یا خرید
     /// </summary>
-    public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : MyRadForm, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Writes the total price and gross profit of each order line as two cache entries,

@@ -44,7 +44,7 @@ namespace BELNOREL.ChapyarForms
     ///<summary>
     ///فرم ثبت فاکتورهای خرید و فروش در سیستم
     ///</summary>
-    public partial class frmOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, IOrderFormDiagnosticsHost
     {
         #region fields
         readonly configurationClass config;
@@ -64,7 +64,7 @@ namespace BELNOREL.ChapyarForms
         BELNOREL.ChapyarBT.BUS.orderClass orderSnapshot;
         private BELNOREL.ChapyarBT.BUS.UsingMaterialSanadItemsClass usingMaterialSanadItem;
         private readonly BELNOREL.GlobalLogHelper logger;
-        private readonly OrderFormCh4640Diagnostics ch4640;
+        private readonly OrderFormDiagnostics diagnostics;
 
         /// <summary>
         /// These lists hold IDs of rows removed in the form, so they can be deleted from the
@@ -108,7 +108,7 @@ namespace BELNOREL.ChapyarForms
             logger = new BELNOREL.GlobalLogHelper("frmOrder");
             // The first delegate always returns false. The second reports the item count and gives
             // 0 when the order or its item list is null.
-            ch4640 = new OrderFormCh4640Diagnostics(this, logger, "frmOrder", () => false, () => CurrentOrderObject?.ORDER_ITEMS?.Count ?? 0);
+            diagnostics = new OrderFormDiagnostics(this, logger, "frmOrder", () => false, () => CurrentOrderObject?.ORDER_ITEMS?.Count ?? 0);
             // The item control asks this form before committing an item to the basket.
             ucOrderItem1.CanCommitToBasket = CanCommitCurrentOrderItemToBasket;
             // Events are subscribed last, so the handlers never see a null config, order or

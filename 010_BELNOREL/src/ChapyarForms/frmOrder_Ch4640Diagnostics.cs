@@ -2,7 +2,7 @@ using BELNOREL.ChapyarForms.RelatedUserControls;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : MyRadForm, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Finishes deferred initialization and layout of all controls; call it last.

@@ -17,7 +17,7 @@ using ChapyarHelper.ToastNotification;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Writes each service of an already saved order item under oic.ID, so the item must be
@@ -588,8 +588,8 @@ namespace BELNOREL.ChapyarForms
             UnbindAmountInVahedToolTip();
             if (quickShowOrderItemsForm != null && !quickShowOrderItemsForm.IsDisposed)
                 quickShowOrderItemsForm.Close();
-            ch4640?.LogFormClosed();
-            ch4640?.Dispose();
+            diagnostics?.LogFormClosed();
+            diagnostics?.Dispose();
             logger.Dispose();
 
             BindControlEventsToOrderObject(false);
@@ -629,14 +629,14 @@ namespace BELNOREL.ChapyarForms
             return false;
         }
 
-        public void RefreshCh4640Diagnostics()
+        public void RefreshDiagnostics()
         {
-            ch4640?.RefreshState();
+            diagnostics?.RefreshState();
         }
 
-        public void NotifyCh4640HiddenPrewarmCreated()
+        public void NotifyHiddenPrewarmCreated()
         {
-            ch4640?.NotifyHiddenPrewarmCreated();
+            diagnostics?.NotifyHiddenPrewarmCreated();
         }
 
         protected override void Dispose(bool disposing)

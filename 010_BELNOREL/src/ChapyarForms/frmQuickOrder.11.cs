@@ -6,7 +6,7 @@ using Telerik.WinControls.UI;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Sets up the intermediary grid and the product, warehouse and machine pickers; every

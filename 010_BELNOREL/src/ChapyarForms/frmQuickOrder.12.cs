@@ -16,7 +16,7 @@ using Telerik.WinControls.UI;
 using BELNOREL.ChapyarForms.RelatedUserControls;
 
 namespace BELNOREL.ChapyarForms;
-public partial class frmQuickOrder : MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+public partial class frmQuickOrder : MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
 {
  #region InitializeComponent
 

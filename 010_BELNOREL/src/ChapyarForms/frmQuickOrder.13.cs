@@ -28,7 +28,7 @@ using Paragraph = iTextSharp.text.Paragraph;
 namespace BELNOREL.ChapyarForms
 {
     public partial class frmQuickOrder : MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester,
-        IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+        IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Builds the person picker grid, the order header fields and the delivery and price panel.

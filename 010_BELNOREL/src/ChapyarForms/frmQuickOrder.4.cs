@@ -32,7 +32,7 @@ using BELNOREL.SMS;
 using BELNOREL.Enums;
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Writes an edited interval price back into the matching interval row of the current order

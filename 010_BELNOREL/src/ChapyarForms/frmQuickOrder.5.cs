@@ -7,7 +7,7 @@ using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, BELNOREL.IChapyarForms.IPrewarmRefreshable, BELNOREL.IChapyarForms.IPrewarmReplacementRequester, BELNOREL.IChapyarForms.IPrewarmHiddenLoadAware, BELNOREL.IChapyarForms.IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, BELNOREL.IChapyarForms.IPrewarmRefreshable, BELNOREL.IChapyarForms.IPrewarmReplacementRequester, BELNOREL.IChapyarForms.IPrewarmHiddenLoadAware, BELNOREL.IChapyarForms.IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Turning "show all" on locks the category and group pickers and loads every item. Turning

@@ -22,7 +22,7 @@ using BELNOREL.ChapyarForms.RelatedUserControls.Pricing;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         void updateOrderItem()
         {
@@ -215,7 +215,7 @@ namespace BELNOREL.ChapyarForms
             }
             RefreshQuickShowOrderItemsForm(true);
 
-            ch4640?.LogItemAdded("itemCount=" + CurrentOrderObject.ORDER_ITEMS.Count);
+            diagnostics?.LogItemAdded("itemCount=" + CurrentOrderObject.ORDER_ITEMS.Count);
         }
 
         public bool DisableOrderItemPriceEvent

@@ -26,7 +26,7 @@ using WelsaNex.IValueObjectNS;
 using ChapyarHelper.ChapyarSystem.Enums;
 namespace BELNOREL.ChapyarForms
 {
-	public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+	public partial class frmQuickOrder : RelatedUserControls.MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         private bool EnsureOrderTextMaxLength(string value, string fieldLabel, int maxLength, Control focusControl = null)
         {

@@ -18,7 +18,7 @@ using WelsaNex.ValueObject;
 using toolsSpace;
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         private void btnSubmit_Click(object sender, EventArgs e)
         {
@@ -178,14 +178,14 @@ namespace BELNOREL.ChapyarForms
                     /**
                      * ثبت سفارش و تراکنش مربوطه
                      * */
-                    ch4640?.LogSubmitStage("enter");
+                    diagnostics?.LogSubmitStage("enter");
                     // Declining at the low-memory prompt leaves the form open with nothing saved.
                     if (!BELNOREL.ChapyarForms.UtilLib.SystemMemoryGuard.ConfirmContinueIfLowMemory())
                     {
-                        ch4640?.LogSubmitStage("memoryGuard", "continued=false");
+                        diagnostics?.LogSubmitStage("memoryGuard", "continued=false");
                         return;
                     }
-                    ch4640?.LogSubmitStage("memoryGuard", "continued=true");
+                    diagnostics?.LogSubmitStage("memoryGuard", "continued=true");
                     Tuple<int, long> orderTransactionFactorContainer = new Tuple<int, long>(-1, -1);
                     bool insertCompletedSuccessfully = false;
                     // Both totals are recomputed right before comparing with the displayed total,
@@ -200,11 +200,11 @@ namespace BELNOREL.ChapyarForms
                     OrderAccountConflictGuard accountConflictGuard = new OrderAccountConflictGuard();
                     if (!accountConflictGuard.CanSubmit(CurrentOrderObject, -1, Convert.ToInt32(cmxPerson.SelectedValue ?? -1), txtOverallOrderPrice.decimal_number))
                     {
-                        ch4640?.LogSubmitStage("accountConflict", "allowed=false");
+                        diagnostics?.LogSubmitStage("accountConflict", "allowed=false");
                         return;
                     }
-                    ch4640?.LogSubmitStage("accountConflict", "allowed=true");
-                    ch4640?.LogSubmitStage("transactionStart");
+                    diagnostics?.LogSubmitStage("accountConflict", "allowed=true");
+                    diagnostics?.LogSubmitStage("transactionStart");
                     // The scope uses RequiresNew, so the order, its items, services, stock
                     // document and accounting transaction commit or roll back together; leaving
                     // the using block without Complete() discards every insert made inside it.
@@ -249,10 +249,10 @@ namespace BELNOREL.ChapyarForms
                             }
                             insertCompletedSuccessfully = true;
                             ts.Complete();
-                            ch4640?.LogSubmitStage("transactionComplete");
+                            diagnostics?.LogSubmitStage("transactionComplete");
                         }
                     }
-                    if (insertCompletedSuccessfully) ch4640?.LogSubmitStage("success", "orderId=" + ID);
+                    if (insertCompletedSuccessfully) diagnostics?.LogSubmitStage("success", "orderId=" + ID);
                     List<Tuple<int, int>> itemsHaveProperties;
                     // This runs after the transaction block whether or not the insert succeeded,
                     // so ID may still be -1 or the restored previous value at this point.
@@ -315,7 +315,7 @@ namespace BELNOREL.ChapyarForms
                 }
                 catch (System.Exception ex)
                 {
-                    ch4640?.LogSubmitStage("catch", ex.GetType().Name);
+                    diagnostics?.LogSubmitStage("catch", ex.GetType().Name);
                     // Resetting ID to -1 keeps the print and tax steps below from running for an
                     // order whose save threw.
                     ID = -1;
@@ -357,7 +357,7 @@ namespace BELNOREL.ChapyarForms
             }
             finally
             {
-                ch4640?.LogSubmitStage("finalClose");
+                diagnostics?.LogSubmitStage("finalClose");
                 forceClose = true;
                 SafeClose();
             }

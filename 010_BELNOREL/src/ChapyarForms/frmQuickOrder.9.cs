@@ -19,7 +19,7 @@ using ChapyarHelper.ChapyarSystem.Enums;
 
 namespace BELNOREL.ChapyarForms
 {
-	public partial class frmQuickOrder : MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+	public partial class frmQuickOrder : MyRadForm, IPrewarmRefreshable, IPrewarmReplacementRequester, IPrewarmHiddenLoadAware, IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
 	{
 		#region Methods
 		/// <summary>

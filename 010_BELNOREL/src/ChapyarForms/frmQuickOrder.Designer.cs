@@ -1,6 +1,6 @@
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, BELNOREL.IChapyarForms.IPrewarmRefreshable, BELNOREL.IChapyarForms.IPrewarmReplacementRequester, BELNOREL.IChapyarForms.IPrewarmHiddenLoadAware, BELNOREL.IChapyarForms.IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, BELNOREL.IChapyarForms.IPrewarmRefreshable, BELNOREL.IChapyarForms.IPrewarmReplacementRequester, BELNOREL.IChapyarForms.IPrewarmHiddenLoadAware, BELNOREL.IChapyarForms.IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         private void InitializeComponent()
         {

@@ -20,7 +20,7 @@ using System.Windows.Forms;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmQuickOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, IPrewarmRefreshable, BELNOREL.IChapyarForms.IPrewarmReplacementRequester, BELNOREL.IChapyarForms.IPrewarmHiddenLoadAware, BELNOREL.IChapyarForms.IPrewarmHiddenStateAware, IOrderFormCh4640DiagnosticsHost
+    public partial class frmQuickOrder : BELNOREL.ChapyarForms.RelatedUserControls.MyRadForm, IPrewarmRefreshable, BELNOREL.IChapyarForms.IPrewarmReplacementRequester, BELNOREL.IChapyarForms.IPrewarmHiddenLoadAware, BELNOREL.IChapyarForms.IPrewarmHiddenStateAware, IOrderFormDiagnosticsHost
     {
         private const string KalaAndServiceBaseTitle = "کالا و خدمت";
 
@@ -89,7 +89,7 @@ namespace BELNOREL.ChapyarForms
         public ChapyarBT.BUS.usersClass ThisUser = new BELNOREL.ChapyarBT.BUS.usersClass();
         private readonly ChapyarBT.BUS.IntervalPricingClass intervalPricing;
         private readonly GlobalLogHelper logger;
-        private readonly OrderFormCh4640Diagnostics ch4640;
+        private readonly OrderFormDiagnostics diagnostics;
         private bool __DisableOrderItemPriceEvent = false;
         private frmQuickShowOrderItems quickShowOrderItemsForm;
         private bool quickShowOrderItemsAutoPositionDisabled;
@@ -279,13 +279,13 @@ namespace BELNOREL.ChapyarForms
             logger = new GlobalLogHelper("frmQuickOrder");
             // The lambdas read hidden-prewarm state and item count each time they are called, not
             // a snapshot taken at construction. A null order or item list counts as 0 items.
-            ch4640 = new OrderFormCh4640Diagnostics(
+            diagnostics = new OrderFormDiagnostics(
                 this,
                 logger,
                 nameof(frmQuickOrder),
                 () => IsHiddenPrewarm,
                 () => CurrentOrderObject?.ORDER_ITEMS?.Count ?? 0);
-            // Subscribed after intervalPricing, logger and ch4640 are assigned, so handlers fired
+            // Subscribed after intervalPricing, logger and diagnostics are assigned, so handlers fired
             // during subscription already see those readonly fields set.
             SubscribeEvents(true);
             // The tooltip builder is passed as a method group, so the text is produced from
@@ -382,8 +382,8 @@ namespace BELNOREL.ChapyarForms
 
                 _isHiddenPrewarm = value;
                 // The null-conditional guards a set that happens before the constructor has
-                // assigned ch4640.
-                ch4640?.RefreshState();
+                // assigned diagnostics.
+                diagnostics?.RefreshState();
             }
         }
 

@@ -31,7 +31,7 @@ using BELNOREL.ChapyarForms.RelatedUserControls;
 
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmOrder : MyRadForm , IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : MyRadForm , IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Lays out the order header controls. Invoice starts checked, so a new order defaults to

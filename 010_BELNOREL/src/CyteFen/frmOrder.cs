@@ -27,7 +27,7 @@ using WelsaNex.Business;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolTip;
 namespace BELNOREL.ChapyarForms
 {
-    public partial class frmOrder : MyRadForm, IOrderFormCh4640DiagnosticsHost
+    public partial class frmOrder : MyRadForm, IOrderFormDiagnosticsHost
     {
         /// <summary>
         /// Sales use the sell and receive-goods rights, purchases the buy and send-goods rights,

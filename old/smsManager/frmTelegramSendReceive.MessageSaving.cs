@@ -483,8 +483,7 @@ namespace smsManager
                                                                             person.ID, -1, ticketStatusEnum.waiting,
                                                                             "فاکتور شماره " + telegramDetailItem.PISH_FACTOR_ID + "مورد تایید نیست" + "\r\n" + messageObj.Text,
                                                                             "", "", TelegramStatusEnum.WaitingForAnswer, telegramDetailItem.ID);
-                                    // The id is cast to int when stored. A value of -1 is what the
-                                    // end of the dispute writes to clear it.
+                                    // A value of -1 is what the end of the dispute writes to clear it.
                                     telegramDetailItem.updateColumn(telegramDetailItem.ID, telegramDetailEnum.TELEGRAM_LOG_ID.ToString(), lastTicketID);
                                     await telegram.Bot.SendTextMessageAsync(messageObj.Chat.Id,
                                                               "🙏 توضیحات شما به تیکت شماره " + lastTicketID + "ت" + ticketRequestID + " به ثبت رسید",

@@ -111,7 +111,7 @@ namespace BELNOREL.ChapyarForms
                 rdbHazine.Visible = AuthorizationHelper.CheckAccess(programPartsEnum.HazineBtn, accessTypeEnum.NormalAccess);
                 rdbSandooghToBank.Visible = AuthorizationHelper.CheckAccess(programPartsEnum.SandooghToBankBtn, accessTypeEnum.NormalAccess);
 
-                // 999 means the caller preset no finance type. In that case the default is
+                // unKnown (999) means the caller preset no finance type. In that case the default is
                 // receive-from-person, and the preset amount and comment are not copied into the
                 // fields.
                 if (this.pageFinance != financeType.unKnown)

@@ -2164,7 +2164,7 @@ namespace mChapyar.database_classes
         public TelegramStatusEnum TELEGRAM_STATUS { get => TelegramStatus; set => TelegramStatus = value; }
         public bool IS_TELEGRAM { get => isTelegram; set => isTelegram = value; }
         /// <summary>
-        /// Purchases and sale returns price at buy price. Purchase returns and type 0 price at sell
+        /// Purchases and sale returns price at buy price. Purchase returns and sales price at sell
         /// price. All other types give UnKnown.
         /// </summary>
         public PriceTypeEnum PriceTypeByOrderType { get => ORDER_TYPE == orderTypeEnum.buy || ORDER_TYPE == orderTypeEnum.bargashtSell ? PriceTypeEnum.BuyPrice : ORDER_TYPE == orderTypeEnum.bargashtBuy || ORDER_TYPE == orderTypeEnum.sell ? PriceTypeEnum.SellPrice : PriceTypeEnum.UnKnown; }

@@ -20,7 +20,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls
     public class ucPropertyGridView : MyRadGridView
     {
         /// <summary>
-        /// Cast sentinel meaning no ref type has been chosen yet; FillObjectPropertyValue queries
+        /// Sentinel (refTypeEnum.unKnown) meaning no ref type has been chosen yet; FillObjectPropertyValue queries
         /// with this value until FillColumnWithProperties runs.
         /// </summary>
         refTypeEnum _refType =refTypeEnum.unKnown;

@@ -27,5 +27,16 @@ namespace Chapyar.Tests.Sanad
                 Assert.Equal(3 * 2 + 2, zinkCalc.FormCount);
             }
         }
+
+        [Fact]
+        public void ZinkLists_SortAndGroupOnlyByAZinkColumn()
+        {
+            var zinks = new ZinkClass();
+
+            Assert.Throws<ArgumentException>(() => zinks.selectRelToColumn("", null, "نام زینک"));
+            Assert.Throws<ArgumentException>(() => zinks.SelectByOrderItemLithographyID(1, "", "نام زینک"));
+            // A known column, in any case, goes on to the query, which needs the open connection.
+            Assert.Throws<InvalidOperationException>(() => zinks.selectRelToColumn("", null, "zinkname"));
+        }
     }
 }

@@ -261,11 +261,15 @@ namespace BELNOREL.ChapyarBT.BUS
         {
             try
             {
-                // columnName is checked against the ZinkEnum names, case-insensitively, because it
-                // is joined into the SQL text and cannot be sent as a parameter; orderByColumn and
-                // groupByColumn are joined in unchecked. An empty columnName returns every row.
+                // columnName, orderByColumn and groupByColumn are checked against the ZinkEnum
+                // names, case-insensitively, because they are joined into the SQL text and cannot
+                // be sent as parameters. An empty columnName returns every row.
                 if (columnName != "" && Enum.GetNames(typeof(ZinkEnum)).FirstOrDefault(f => f.ToLower() == columnName.ToLower()) == null)
                     throw new ArgumentException("Unknown column name.", "columnName");
+                if (orderByColumn != "" && Enum.GetNames(typeof(ZinkEnum)).FirstOrDefault(f => f.ToLower() == orderByColumn.ToLower()) == null)
+                    throw new ArgumentException("Unknown column name.", "orderByColumn");
+                if (groupByColumn != "" && Enum.GetNames(typeof(ZinkEnum)).FirstOrDefault(f => f.ToLower() == groupByColumn.ToLower()) == null)
+                    throw new ArgumentException("Unknown column name.", "groupByColumn");
 
                 // The "1=1" lets the optional column filter always start with " AND ". GROUP BY is
                 // appended after ORDER BY, so a call passing both builds that order in the SQL
@@ -295,7 +299,12 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 // Filtering on oilz.orderItemLithographyID drops the unmatched rows the LEFT OUTER
                 // JOIN would add, so only plates linked to the given order item come back. "select
-                // *" also returns the link table's columns next to the plate columns.
+                // *" also returns the link table's columns next to the plate columns. orderByColumn
+                // and groupByColumn are joined into the SQL text, so they must be ZinkEnum names.
+                if (orderByColumn != "" && Enum.GetNames(typeof(ZinkEnum)).FirstOrDefault(f => f.ToLower() == orderByColumn.ToLower()) == null)
+                    throw new ArgumentException("Unknown column name.", "orderByColumn");
+                if (groupByColumn != "" && Enum.GetNames(typeof(ZinkEnum)).FirstOrDefault(f => f.ToLower() == groupByColumn.ToLower()) == null)
+                    throw new ArgumentException("Unknown column name.", "groupByColumn");
                 string commandText = "select * from zink AS z LEFT OUTER JOIN OrderItemLithographyZink AS oilz " +
 "                       ON (z.id = oilz.zinkID) " +
 "               WHERE oilz.orderItemLithographyID = @orderItemLithographyID " +

@@ -11,20 +11,26 @@ namespace BELNOREL.SQLTools
         /// <summary>
         /// Writes a sqlcmd command line into a temporary .bat file and returns an unstarted process
         /// for it. Code page 65001 (UTF-8) and -I (quoted identifiers) are added only when no
-        /// sqlcmd folder is given. -b makes sqlcmd stop and return an error code on failure.
+        /// sqlcmd folder is given. -b makes sqlcmd stop and return an error code on failure. The
+        /// password is not written into the file: sqlcmd reads it from the process's
+        /// SQLCMDPASSWORD variable, which needs UseShellExecute off; an empty one stays -P "".
         /// </summary>
         public static Process GetSQLCMDProcess(string scriptFilePath, string dataSource, string dbUserName, string dbPassword, string dbName = "", bool onErrorBatchAbor = false, string _query = "", string _sqlcmdPath = "")
         {
             string arguments = (_sqlcmdPath == "" ? "SQLCMD -f 65001 -I " : QuoteBatchArgument(_sqlcmdPath + "\\SQLCMD")) +
                                " -S " +
                                QuoteBatchArgument(dataSource.Trim().Trim(new char[] {'\u200C'}).Replace(" ", ""))
-                               + " -U " + QuoteBatchArgument(dbUserName) + " -P " + QuoteBatchArgument(dbPassword) +
+                               + " -U " + QuoteBatchArgument(dbUserName) + (String.IsNullOrEmpty(dbPassword) ? " -P \"\"" : "") +
                                (dbName != "" ? " -d " + QuoteBatchArgument(dbName) : "")
                                + (onErrorBatchAbor ? " -b " : "") +
                                (!String.IsNullOrWhiteSpace(scriptFilePath) ? " -i " + QuoteBatchArgument(scriptFilePath) : "") +
                                (!String.IsNullOrWhiteSpace(_query) ? " -Q " + QuoteBatchArgument(_query) : "");
             string filePath = FileTools.GetTempFile(arguments, "bat");
-            return ProcessTools.GetProcess(filePath, "");
+            Process process = ProcessTools.GetProcess(filePath, "");
+            process.StartInfo.UseShellExecute = false;
+            if (!String.IsNullOrEmpty(dbPassword))
+                process.StartInfo.EnvironmentVariables["SQLCMDPASSWORD"] = dbPassword;
+            return process;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using BELNOREL;
 using BELNOREL.ChapyarBT.BUS;
 using BELNOREL.IChapyarBT.Enums;
+using BELNOREL.SQLTools;
 using BELNOREL.Tools;
 using toolsSpace;
 using Xunit;
@@ -127,6 +128,23 @@ namespace Chapyar.Tests.Core
             {
                 using (var phab = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\PHAB", true))
                     phab?.DeleteValue(key, false);
+            }
+        }
+    }
+
+    public class SqlCmdTests
+    {
+        [Fact]
+        public void SqlCmdProcess_TakesThePasswordFromItsEnvironment_NotFromItsBatchFile()
+        {
+            using (var process = SQCMDHelper.GetSQLCMDProcess("", "server", "sa", "pass word", "", true, "SELECT 1"))
+            {
+                string batch = File.ReadAllText(process.StartInfo.FileName);
+                File.Delete(process.StartInfo.FileName);
+
+                Assert.Contains(" -U \"sa\"", batch);
+                Assert.DoesNotContain("pass word", batch);
+                Assert.Equal("pass word", process.StartInfo.EnvironmentVariables["SQLCMDPASSWORD"]);
             }
         }
     }

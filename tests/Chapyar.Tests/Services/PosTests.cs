@@ -42,6 +42,19 @@ namespace Chapyar.Tests.Services
         }
 
         [Fact]
+        public void SadadOverUsb_KeepsItsComPort_AndOverLanTakesTheTerminalsPort()
+        {
+            var usb = new Terminal { ProviderId = "SADAD", ConnectionType = "USB", Port = "COM3" };
+            var lan = new Terminal { ProviderId = "SADAD", ConnectionType = "LAN", IPAddress = "127.0.0.1", Port = "COM3" };
+
+            Assert.Equal("SADAD", PosFactory.Factory.GetPos(usb).Provider);
+            PosFactory.Factory.GetPos(lan);
+
+            Assert.Equal("COM3", usb.Port);
+            Assert.Equal("8888", lan.Port);
+        }
+
+        [Fact]
         public void ProviderIdIsMatchedExactly()
         {
             Assert.Equal("SEP", PosFactory.Factory.GetPos(new Terminal { ProviderId = "SEP" }).Provider);

@@ -4,15 +4,16 @@ using BELNOREL.Pos.Infrastructure.Factories;
 namespace BELNOREL.Pos.Infrastructure
 {
     /// <summary>
-    /// Builds a SadadService after forcing its port.
+    /// Builds a SadadService, forcing its port over LAN.
     /// </summary>
     internal class SadadFactory : IPosFactory
     {
         public IPosService Create(IPosConfig payload)
         {
-            // This overwrites the caller's configuration object, so the change is visible outside;
-            // with LAN it becomes the TCP port, with serial it is used as the COM port name.
-            payload.Port = "8888";
+            // Over LAN the form takes no port, so the terminal's TCP port is written into the
+            // caller's configuration object; a serial line keeps the COM port name it was given.
+            if (payload.ConnectionType == "LAN")
+                payload.Port = "8888";
             return new SadadService(payload);
         }
     }

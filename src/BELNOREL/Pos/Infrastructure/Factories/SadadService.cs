@@ -26,7 +26,7 @@ namespace BELNOREL.Pos.Infrastructure.Factories
             {
                 pos.ConnectionType = PcPosConnectionType.Ethernet;
                 pos.IP = config.IPAddress;
-                // Convert.ToInt32 throws if Port is not numeric; through SadadFactory it is always
+                // Convert.ToInt32 throws if Port is not numeric; over LAN SadadFactory sets it to
                 // "8888".
                 pos.Port = Convert.ToInt32(config.Port);
             }

@@ -63,8 +63,8 @@ namespace BELNOREL.Telegram
                 keyboardPannel[0].Add(new KeyboardButton(stringDict[stringEnum.SendOrder], new KeyboardButtonTypeText()));
                 keyboardPannel[0].Add(new KeyboardButton(stringDict[stringEnum.Help], new KeyboardButtonTypeText()));
                 var DB= new BELNOREL.ChapyarBT.BUS.telegramKeyboarsClass();
-                // Rows are only assigned inside this branch. When the connection test fails, the
-                // keyboard comes back with Rows left at its default, without even the fixed row.
+                // Database buttons are only added inside this branch. When the connection test
+                // fails, the keyboard comes back with the fixed row alone.
                 if(BELNOREL.SQLTools.ConnectionHelper.TestConnection(DB.con.ConnectionString))
                 {
                     DB.openConnection();
@@ -88,15 +88,15 @@ namespace BELNOREL.Telegram
 
                         i++;
                     }
-                    // The jagged array is sized from the final row count, so the last row may hold
-                    // fewer than three buttons.
-                    res.Rows = new KeyboardButton[keyboardPannel.Count][];
-                    int k = 0;
-                    foreach (var item in keyboardPannel)
-                    {
-                        res.Rows[k] = item.ToArray();
-                        k++;
-                    }
+                }
+                // The jagged array is sized from the final row count, so the last row may hold
+                // fewer than three buttons.
+                res.Rows = new KeyboardButton[keyboardPannel.Count][];
+                int k = 0;
+                foreach (var item in keyboardPannel)
+                {
+                    res.Rows[k] = item.ToArray();
+                    k++;
                 }
                 return res;
             }

@@ -34,6 +34,14 @@ namespace Chapyar.Tests.Services
         }
 
         [Fact]
+        public void MainKeyboard_WithoutADatabase_StillHoldsTheThreeFixedButtons()
+        {
+            var keyboard = TelegramUtils.CreateMainTelegramKeyboard();
+
+            Assert.Equal(new[] { "💰 مانده حساب من", "📋 ارسال سفارش", "❓ راهنما" }, keyboard.Rows.Single().Select(b => b.Text));
+        }
+
+        [Fact]
         public void MessageKinds_AreTextWithItsBody_OrMediaWithItsCaption_AndAnythingElseIsUnknownAndEmpty()
         {
             var photo = new Message { Content = new MessagePhoto { Caption = new FormattedText("طرح", null) } };

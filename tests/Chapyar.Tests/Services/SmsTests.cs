@@ -1,5 +1,9 @@
+using System;
+using System.Net.Http;
+using System.Reflection;
 using BELNOREL.Enums;
 using BELNOREL.SMS;
+using BELNOREL.SMS.Strategies.Drivers;
 using Xunit;
 
 namespace Chapyar.Tests.Services
@@ -26,6 +30,20 @@ namespace Chapyar.Tests.Services
 
             Assert.Equal(smsStatusEnum.NumberIncorrect, status.STATUS);
             Assert.Equal("400", status.RETURN_CODE);
+        }
+
+        [Fact]
+        public void SendingOrLoggingInWithTheGatewayUnreachable_ReturnsAFailedStatus()
+        {
+            // The driver's one client is pointed at a closed port on this machine before it sends anything.
+            var client = (HttpClient)typeof(MizbanPayamakVer2).GetField("client", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            client.BaseAddress = new Uri("http://127.0.0.1:1/");
+            var web = SmsFactory.GetInstance().CreateMessenger(new SmsConfig { Payload = "{\"Username\":\"u\",\"Password\":\"p\",\"SmsNumber\":\"3000123\"}" });
+
+            var status = web.SendSMSMessage("09121234567", "سلام");
+
+            Assert.Equal(smsStatusEnum.SEND_FAILED, status.STATUS);
+            Assert.Equal(smsStatusEnum.NOT_RECEIVED_STATUS, web.Login().STATUS);
         }
     }
 }

@@ -235,8 +235,10 @@ namespace BELNOREL.SMS.Strategies.Drivers
                     return new MessageStatus { STATUS = smsStatusEnum.UNKNOWN_RESULT };
                 }
             }
-            catch (HttpRequestException ex)
+            catch (Exception ex) when (ex is HttpRequestException || ex is AggregateException)
             {
+                // A network failure or timeout comes out of the blocking waits as an
+                // AggregateException and is reported the same way.
                 totalStopwatch.Stop();
                 GlobalLogHelper.AddLog($"[smsManager][MizbanPayamakVer2] Login failed. elapsedMs={totalStopwatch.ElapsedMilliseconds}, Message={ex.GetBaseException().Message}");
                 GlobalLogHelper.AddExceptionLog(ex);
@@ -478,12 +480,13 @@ namespace BELNOREL.SMS.Strategies.Drivers
                     RETURN_CODE = result.ToString()
                 };
             }
-            catch (HttpRequestException exp)
+            catch (Exception exp) when (exp is HttpRequestException || exp is AggregateException)
             {
                 GlobalLogHelper.AddLog($"[smsManager][MizbanPayamakVer2] SendMessage failed. Message={exp.GetBaseException().Message}");
-                // Failure status carries an empty return code, unlike login failures, which
-                // extract one.
-                return new MessageStatus(smsStatusEnum.SEND_FAILED, "", exp.Message);
+                // A network failure or timeout comes out of the blocking waits as an
+                // AggregateException and fails the same way. Failure status carries an empty
+                // return code, unlike login failures, which extract one.
+                return new MessageStatus(smsStatusEnum.SEND_FAILED, "", exp.GetBaseException().Message);
             }
         }
     }

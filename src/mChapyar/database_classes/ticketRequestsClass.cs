@@ -200,15 +200,20 @@ namespace mChapyar.database_classes
         /// <summary>
         /// The reader is returned open and the connection is neither opened nor closed here, so con
         /// must already be open and the caller owns closing both. A null return means an unknown
-        /// filter column or a logged failure.
+        /// filter, order or group column or a logged failure.
         /// </summary>
         public System.Data.SqlClient.SqlDataReader selectRelToColumn(string columnName = "", object value = null, string orderByColumn = "", string groupByColumn = "")
         {
             try
             {
-                // Only the filter column is checked against the column names before it is joined
-                // into the SQL text. The value itself always goes through the @cn parameter.
+                // The filter, order and group columns are checked against the column names before
+                // they are joined into the SQL text. The value itself always goes through the @cn
+                // parameter.
                 if (columnName != "" && !isTicketRequestsColumn(columnName))
+                    return null;
+                if (orderByColumn != "" && !isTicketRequestsColumn(orderByColumn))
+                    return null;
+                if (groupByColumn != "" && !isTicketRequestsColumn(groupByColumn))
                     return null;
 
                 string selectText = "SELECT * FROM ticketRequests " +

@@ -387,30 +387,31 @@ namespace mChapyar
                     int orderID = ids[i];
                     order.select(orderID);
                     
-                    // Orders already in preparing skip the status checks and go straight to the
-                    // stage move. Deleted and done orders are reported and skipped. An added order
-                    // can't go back, and going forward or to a chosen stage first switches it to
-                    // preparing.
-                    if (order.STATUS != orderStatusEnum.preparing)
+                    // Every order's stage is checked against the user's access group first.
+                    // Orders already in preparing then skip the status checks and go straight to
+                    // the stage move. Deleted and done orders are reported and skipped. An added
+                    // order can't go back, and going forward or to a chosen stage first switches
+                    // it to preparing.
+                    if (!pids.Contains(order.LAST_PROCESS_ID))
                     {
-                        if (!pids.Contains(order.LAST_PROCESS_ID))
+                        if (order.LAST_PROCESS_ID == -1)
                         {
-                            if (order.LAST_PROCESS_ID == -1)
+                            //نامشخص بودن مرحله -- فقط مدیر پاسخگو می‌باشد
+                            if (u.USER_TYPE != BELNOREL.ChapyarBT.BUS.userTypeEnum.manager)
                             {
-                                //نامشخص بودن مرحله -- فقط مدیر پاسخگو می‌باشد
-                                if (u.USER_TYPE != BELNOREL.ChapyarBT.BUS.userTypeEnum.manager)
-                                {
-                                    tools.showMessageBox("خطا", "شما اجازه تغییر مرحله سفارش با شماره  «" + order.ID + "» با موضوع «" + order.CAPTION + "» را ندارید؟ فقط مدیر می‌تواند یک سفارش را در وضعیت «در حال انجام» قرار دهد");
-                                    continue;
-                                }
-                            }
-                            else
-                            {
-                                tools.showMessageBox("خطا", "شما اجازه تغییر مرحله سفارش با شماره  «" + order.ID + "» با موضوع «" + order.CAPTION + "» را ندارید؟");
+                                tools.showMessageBox("خطا", "شما اجازه تغییر مرحله سفارش با شماره  «" + order.ID + "» با موضوع «" + order.CAPTION + "» را ندارید؟ فقط مدیر می‌تواند یک سفارش را در وضعیت «در حال انجام» قرار دهد");
                                 continue;
                             }
-                            
                         }
+                        else
+                        {
+                            tools.showMessageBox("خطا", "شما اجازه تغییر مرحله سفارش با شماره  «" + order.ID + "» با موضوع «" + order.CAPTION + "» را ندارید؟");
+                            continue;
+                        }
+                        
+                    }
+                    if (order.STATUS != orderStatusEnum.preparing)
+                    {
                         switch (order.STATUS)
                         {
                             case orderStatusEnum.added:

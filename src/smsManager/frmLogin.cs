@@ -11,6 +11,8 @@ using smsManager.Properties;
 using smsManager.Strategies.ScheduledTasks;
 using System.Net;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -436,9 +438,11 @@ namespace smsManager
 
 
                     // Settings are saved only after a successful login, so a failed attempt never
-                    // overwrites the stored credentials or the automatic-login choice.
+                    // overwrites the stored credentials or the automatic-login choice. The panel
+                    // password is kept encrypted for the current Windows user (DPAPI), and
+                    // ReadSavedSmsPassword turns it back into the text.
                     Properties.Settings.Default.SmsUserName = txtUser.Text;
-                    Properties.Settings.Default.SmsPassword = txtPass.Text;
+                    Properties.Settings.Default.SmsPassword = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(txtPass.Text), null, DataProtectionScope.CurrentUser));
                     Properties.Settings.Default.LoginAutomatically = chxAutomaticLogin.Checked;
                     Properties.Settings.Default.Save();
                 }
@@ -510,7 +514,7 @@ namespace smsManager
 
 
                 txtUser.Text = Properties.Settings.Default.SmsUserName;
-                txtPass.Text = Properties.Settings.Default.SmsPassword;
+                txtPass.Text = ReadSavedSmsPassword();
                 chxAutomaticLogin.Checked = Properties.Settings.Default.LoginAutomatically;
 
                 lblVersion.Text = RegistryClass.GetRegistry(RegistryVariables.SMSManagerVersion).ToString();
@@ -537,6 +541,28 @@ namespace smsManager
             catch (Exception ex)
             {
                 ErrorManager.writeError(ex);
+            }
+        }
+
+        /// <summary>
+        /// The saved panel password, decrypted. A password saved before it was kept encrypted is
+        /// no DPAPI blob and is returned as it stands; the next successful login saves it
+        /// encrypted.
+        /// </summary>
+        private static string ReadSavedSmsPassword()
+        {
+            string saved = Properties.Settings.Default.SmsPassword;
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (FormatException)
+            {
+                return saved;
+            }
+            catch (CryptographicException)
+            {
+                return saved;
             }
         }
 

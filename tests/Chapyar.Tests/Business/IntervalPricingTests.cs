@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.Reflection;
 using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarForms.RelatedUserControls.Pricing;
+using WelsaNex.ValueObject;
 using Xunit;
 
 namespace Chapyar.Tests.Business
@@ -60,6 +63,31 @@ namespace Chapyar.Tests.Business
             Assert.Single(aboveTen);
             Assert.Equal(25m, aboveTen[0].Quantity);
             Assert.Equal(50m, manager.CalcSum(aboveTen, AdvancedPricingTypeEnum.IntervalPricing, true));
+        }
+
+        [Fact]
+        public void TierDetail_TellsItsHostTheTotal_WhenTheQuantityChanges()
+        {
+            // InitPricing reads the price group from the database, so its result is set by hand:
+            // one step of 10 at 100 each.
+            var step = new tableRefIDAvcPricingVO { FromValue = 0, ToValue = 10, Price = 100 };
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            using (var tiers = new UCIntervalPricing())
+            {
+                typeof(UCIntervalPricing).GetField("_currentPricingType", flags).SetValue(tiers, AdvancedPricingTypeEnum.CountBased);
+                typeof(UCIntervalPricing).GetProperty("CurrentPriceGroup").SetValue(tiers, new priceGroupClass { DEFAULT_ADVANCED_PRICING_TYPE = AdvancedPricingTypeEnum.CountBased });
+                typeof(UCIntervalPricing).GetProperty("CurrentIntervalList").SetValue(tiers, new List<tableRefIDAvcPricingVO> { step });
+                typeof(UCIntervalPricing).GetMethod("AddRow", flags).Invoke(tiers, new object[] { 1, step });
+                decimal? total = null, withSurcharges = null;
+                tiers.OnTotalValueChanged += v => total = v;
+                tiers.OnTotalWithPropertyOffsetValueChanged += v => withSurcharges = v;
+
+                // 25 takes three steps of 10.
+                tiers.Quantity = 25;
+
+                Assert.Equal(300m, total);
+                Assert.Equal(300m, withSurcharges);
+            }
         }
     }
 }

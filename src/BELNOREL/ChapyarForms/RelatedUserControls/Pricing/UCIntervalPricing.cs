@@ -401,14 +401,9 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                     }
                 }
             }
-            // TotalOffPropertyOffset and Total are assigned while events are suppressed, so their
-            // change events do not fire from here. The previous flag is restored before UnitPrice,
-            // so OnUnitPriceChanged can fire.
-            bool lastState = _disableEventsDuringLoop;
-            _disableEventsDuringLoop = true;
+            // TotalOffPropertyOffset, Total and UnitPrice each raise their change event from here.
             TotalOffPropertyOffset = countSum;
             Total = totalSum;
-            _disableEventsDuringLoop = lastState;
             UnitPrice = unitPriceSum;
             txtTotalInterval.Text = totalSum.ToString();
         }

@@ -159,18 +159,23 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 // Cell_Id is bound to Id; int.Parse throws if the cell is empty.
                 int Id = int.Parse(radGridView1.Rows[e.RowIndex].Cells["Cell_Id"].Value.ToString());
                 string CombinationValue = radGridView1.Rows[e.RowIndex].Cells["CombinationValue"].Value.ToString();
-                // An empty cell counts as 0, which is then compared with SellPrice.
+                // An empty cell counts as 0, which is then compared with the price the column
+                // shows: BuyPrice under CurrentPriceType Buy, else SellPrice.
                 decimal NewValue = (radGridView1.Rows[e.RowIndex].Cells["sellPrice"].Value ?? 0).ToString().ToDecimal();
+                bool isBuy = CurrentPriceType == CombinedPricingManager.PriceType.Buy;
 
-                // A value different from the row's SellPrice is reported to the owner and nothing
+                // A value different from the row's price is reported to the owner and nothing
                 // else changes; typing back the same value clears the manual price instead.
-                if (NewValue != listDetail.First(p => p.Id == Id).SellPrice)
+                if (NewValue != (isBuy ? listDetail.First(p => p.Id == Id).BuyPrice : listDetail.First(p => p.Id == Id).SellPrice))
                 {
                     OnPriceChangeByUser?.Invoke(Id, NewValue, CombinationValue);
                     return;
                 }
 
-                listDetail.First(p => p.Id == Id).ManualSellPrice = null;
+                if (isBuy)
+                    listDetail.First(p => p.Id == Id).ManualBuyPrice = null;
+                else
+                    listDetail.First(p => p.Id == Id).ManualSellPrice = null;
             }
             else if (radGridView1.Columns[e.ColumnIndex].Name == "AddType")
             {

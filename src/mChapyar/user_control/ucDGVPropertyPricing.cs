@@ -100,7 +100,7 @@ namespace mChapyar.user_control
         {
             try
             {
-                LayoutHelper.loadLayout(frm.Name, Properties.Settings.Default.userID, dgvData);
+                LayoutHelper.saveLayout(frm.Name, Properties.Settings.Default.userID, dgvData);
             }
             catch (Exception ex)
             {

@@ -72,7 +72,7 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing {
 
         private void Frm_FormClosed(object sender, FormClosedEventArgs e) {
             try {
-                LayoutHelper.loadLayout(frm.Name, mainDataBase.GlobalUserID, dgvData);
+                LayoutHelper.saveLayout(frm.Name, mainDataBase.GlobalUserID, dgvData);
             } catch (Exception ex) {
                 ErrorHandler.writeError(classEnum.ucDGVPropertyPricing, subErrors.Frm_FormClosed, ex);
                 // Closes the form through BeginInvoke because Close cannot be called safely inside

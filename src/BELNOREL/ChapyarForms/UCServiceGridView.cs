@@ -72,12 +72,12 @@ namespace BELNOREL.ChapyarForms
                         }
                     case "EvaluateEveryChange":
                         {
-                            // Both formula-sync buttons appear only while the stored price is out
-                            // of date and no policy has been chosen yet. Once either button sets
-                            // the policy away from Default, the next formatting pass hides both.
-                            // The check reads only FormulaOutputExpired, but the click handlers
-                            // also act on QtyOutputExpired.
-                            if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
+                            // Both formula-sync buttons appear only while the stored price or
+                            // quantity is out of date and no policy has been chosen yet. Once
+                            // either button sets the policy away from None, the next formatting
+                            // pass hides both. QtyOutputExpired has no column, so it is read from
+                            // the bound service.
+                            if ((Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) || (e.Row?.DataBoundItem as orderItemServicesClass)?.QtyOutputExpired == true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
                             {
                                 commandButton.Image = Properties.Resources.time4;
                                 commandButton.Visibility = ElementVisibility.Visible;                                
@@ -92,7 +92,7 @@ namespace BELNOREL.ChapyarForms
                         {
                             // Must stay the same condition as the EvaluateEveryChange case, so the
                             // two choices always show or hide together.
-                            if (Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
+                            if ((Equals(e.Row?.Cells["FormulaOutputExpired"]?.Value, true) || (e.Row?.DataBoundItem as orderItemServicesClass)?.QtyOutputExpired == true) && Equals(e.Row?.Cells["PolicyForSyncFormula"]?.Value, orderItemServicesClass.PolicyForSyncFormulaEnum.None))
                             {
                                 commandButton.Image = Properties.Resources.cancel2;
                                 commandButton.Visibility = ElementVisibility.Visible;

@@ -1,6 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
+using BELNOREL.ChapyarForms;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
 using WelsaNex.DataAccess.Classess;
 using Xunit;
 
@@ -27,6 +33,30 @@ namespace Chapyar.Tests.Goods
                 grid.AddOrEditRow(new MYOrderServiceClass { SERVICE_ID = 7, QTY = 5, DESCRIPTION = "" }, false, true);
                 Assert.Null(grid.GetRow(7));
                 Assert.NotNull(grid.GetRow(9));
+            }
+        }
+
+        [Fact]
+        public void AServiceWhoseQuantityIsOutOfDate_OffersToTakeOrKeepIt()
+        {
+            using (var form = new Form { Width = 1600 })
+            {
+                var services = new UCServiceGridView { Dock = DockStyle.Fill };
+                form.Controls.Add(services);
+                form.Show();
+                services.SetDataSource(new List<orderItemServicesClass> { new orderItemServicesClass { QtyOutputExpired = true } });
+                Application.DoEvents();
+                var grid = (RadGridView)typeof(UCServiceGridView).GetField("dgvData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(services);
+                foreach (DataGridViewCell cell in ((DataGridView)grid).Rows[0].Cells)
+                    Assert.NotNull(cell.FormattedValue);
+
+                grid.CurrentRow = grid.Rows[0];
+                foreach (string choice in new[] { "EvaluateEveryChange", "SaveInitValue" })
+                {
+                    grid.CurrentColumn = grid.Columns[choice];
+                    Assert.Equal(ElementVisibility.Visible, ((GridCommandCellElement)grid.CurrentCell).CommandButton.Visibility);
+                }
+                form.Close();
             }
         }
     }

@@ -37,6 +37,7 @@ namespace BELNOREL.ChapyarForms
         private Timer utilityTimer = new Timer();
         private BindingList<helpfilesClass> hfcList = new BindingList<helpfilesClass>();
         private BindingList<helpfilesClass> MainhfcList = new BindingList<helpfilesClass>();
+        private BindingList<helpfilesClass> loadedhfcList = new BindingList<helpfilesClass>();
         private readonly Queue<helpfilesClass> pendingDownloads = new Queue<helpfilesClass>();
         private readonly HashSet<helpfilesClass> queuedDownloads = new HashSet<helpfilesClass>();
         private int activeDownloadCount = 0;
@@ -90,7 +91,7 @@ namespace BELNOREL.ChapyarForms
             utilityTimer.Start();
             
             if (!bgw.IsBusy)
-                bgw.RunWorkerAsync();
+                bgw.RunWorkerAsync(txtPath.Text);
             txtForm.Text = FormName;
             // A preset search runs through the button so the same filter code is used. It filters
             // MainhfcList, which may still be empty while the worker runs.
@@ -133,6 +134,8 @@ namespace BELNOREL.ChapyarForms
             }
             else
             {
+                hfcList = loadedhfcList;
+                MainhfcList = new BindingList<helpfilesClass>(hfcList.ToList());
                 // For a named form with no files, users without module m_101 are told and the form
                 // closes. BeginInvoke lets the close happen after this handler returns.
                 if (!string.IsNullOrEmpty(FormName) && hfcList.Count == 0)
@@ -155,28 +158,27 @@ namespace BELNOREL.ChapyarForms
 
 
         /// <summary>
-        /// Runs off the UI thread. It replaces both lists and sets error through ref; the grid is
-        /// rebound only in RunWorkerCompleted. MainhfcList keeps the full set so search can filter
-        /// from it.
+        /// Runs off the UI thread, on the folder passed in as the argument. It fills loadedhfcList
+        /// and sets error through ref; both lists are replaced from it and the grid is rebound only
+        /// in RunWorkerCompleted. MainhfcList keeps the full set so search can filter from it.
         /// </summary>
         private void Bgw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             GlobalLogHelper.AddLog("[http] GetHelpFiles");
-            hfcList = URLParser.GetHelpFiles(SharedSetting.ProductCode, ref error, FormName);
+            loadedhfcList = URLParser.GetHelpFiles(SharedSetting.ProductCode, ref error, FormName);
             GlobalLogHelper.AddLog("[http] GetHelpFiles returned");
-            MainhfcList = new BindingList<helpfilesClass>(hfcList.ToList());
             if (error == "")
             {
-                int count = hfcList.Count;
+                int count = loadedhfcList.Count;
                 for (int i = 0; i < count; i++)
                 {
                     // Progress is the share of items checked, rounded down. For 3 items it reports
                     // 33, 66, then 100.
                     bgw.ReportProgress((int)Math.Floor(decimal.Divide(i + 1, count) * 100));
-                    helpfilesClass item = hfcList[i];
+                    helpfilesClass item = loadedhfcList[i];
                     // A file that already exists under the chosen folder is shown as downloaded at
                     // 100% without fetching it.
-                    string p = Path.Combine(txtPath.Text, item.FileName);
+                    string p = Path.Combine((string)e.Argument, item.FileName);
                     if (File.Exists(p))
                     {
                         item.STATUS = HelpFileStatus.downloaded;
@@ -308,7 +310,7 @@ namespace BELNOREL.ChapyarForms
             {
                 mainProgressBar.Text = "لطفا چند لحظه صبر کنید .. در حال خواندن اطلاعات";
                 mainProgressBar.ForeColor = Color.Black;
-                bgw.RunWorkerAsync();
+                bgw.RunWorkerAsync(txtPath.Text);
             }
         }
 
@@ -684,7 +686,7 @@ namespace BELNOREL.ChapyarForms
                     tools.showMessageBox("پیام", "فایل جدید به شناسه " + result + "با موفقیت ثبت شد", false);
                 }
                 if (!bgw.IsBusy)
-                    bgw.RunWorkerAsync();
+                    bgw.RunWorkerAsync(txtPath.Text);
             }
             catch (Exception ex)
             {

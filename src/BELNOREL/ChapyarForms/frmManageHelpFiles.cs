@@ -159,11 +159,13 @@ namespace BELNOREL.ChapyarForms
 
         /// <summary>
         /// Runs off the UI thread, on the folder passed in as the argument. It fills loadedhfcList
-        /// and sets error through ref; both lists are replaced from it and the grid is rebound only
-        /// in RunWorkerCompleted. MainhfcList keeps the full set so search can filter from it.
+        /// and sets error through ref, cleared first so a retry can succeed; both lists are
+        /// replaced from it and the grid is rebound only in RunWorkerCompleted. MainhfcList keeps
+        /// the full set so search can filter from it.
         /// </summary>
         private void Bgw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            error = "";
             GlobalLogHelper.AddLog("[http] GetHelpFiles");
             loadedhfcList = URLParser.GetHelpFiles(SharedSetting.ProductCode, ref error, FormName);
             GlobalLogHelper.AddLog("[http] GetHelpFiles returned");

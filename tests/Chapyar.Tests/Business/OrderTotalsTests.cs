@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using BELNOREL.ChapyarBT;
 using BELNOREL.ChapyarBT.BUS;
 using ChapyarHelper.ChapyarSystem.Enums;
+using WelsaNex.Business.ValueObject;
 using Xunit;
 
 namespace Chapyar.Tests.Business
@@ -94,6 +95,18 @@ namespace Chapyar.Tests.Business
             Assert.Equal(750000m, line.OveralStuffPrice);
             Assert.Equal(67500m, line.VatPrice);
             Assert.Equal(817500m, line.OveralItemPrice);
+        }
+
+        [Fact]
+        public void ItemMeasuredInCentimetres_HasItsAreaInSquareMetres()
+        {
+            var item = new MyOrderItemVO();
+            // Each change then prices the line against the stored settings, which need the
+            // database; the area is set before that.
+            Record.Exception(() => item.Measurment = 1);
+            Record.Exception(() => item.Width = 200m);
+            Record.Exception(() => item.Height = 150m);
+            Assert.Equal(3m, item.MetrajMoraba);
         }
     }
 }

@@ -106,10 +106,9 @@ namespace WelsaNex.Business.BusinessObject {
 
         public void SetMetraj(MyOrderItemVO _orderItemVO) {
             if (_orderItemVO.Measurment == (int)MeasurmentEnum.Centimeter) {
-                // Centimetre input is divided by 100, not 10000, so the result is not square
-                // metres; e.g. 200 x 150 gives 300. Any other measurement multiplies width by
-                // height directly.
-                _orderItemVO.MetrajMoraba = (_orderItemVO.Height * _orderItemVO.Width) / 100;
+                // Centimetre input is divided by 10000 to give square metres; e.g. 200 x 150
+                // gives 3. Any other measurement multiplies width by height directly.
+                _orderItemVO.MetrajMoraba = (_orderItemVO.Height * _orderItemVO.Width) / 10000;
             } else {
                 _orderItemVO.MetrajMoraba = _orderItemVO.Height * _orderItemVO.Width;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using WelsaNex.Business.ValueObject;
 using WelsaNex.ValueObject;
 using Xunit;
 
@@ -63,6 +64,22 @@ namespace Chapyar.Tests.HelperFamily
 
             Assert.Equal(9, process.FlowID);
             Assert.False(process.IsChange);
+        }
+
+        [Fact]
+        public void OrderItemServiceFromARow_KeepsItsPartnerApartFromItsGroup()
+        {
+            var table = new DataTable();
+            table.Columns.Add("relatedPartnerID", typeof(int));
+            table.Columns.Add("raste", typeof(int));
+            table.Columns.Add("groupID", typeof(int));
+
+            var service = new OrderItemServiceVO();
+            service.Initialize(table.Rows.Add(12, 3, 4));
+
+            Assert.Equal(12, service.RelatedPartnerID);
+            Assert.Equal(3, service.RasteID);
+            Assert.Equal(4, service.GroupeID);
         }
     }
 }

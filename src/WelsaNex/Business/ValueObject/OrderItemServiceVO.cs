@@ -39,9 +39,8 @@ namespace WelsaNex.Business.ValueObject
             this.RelatedPartnerName = (string)this.ReturnValue(_dr, this.RelatedPartnerName.GetType(), "RelatedPartnerName");
             this.ServiceCaption = (string)this.ReturnValue(_dr, this.ServiceCaption.GetType(), "ServiceCaption");
             this.ServiceName = (string)this.ReturnValue(_dr, this.ServiceName.GetType(), "ServiceName");
-            // RelatedPartnerID is overwritten twice here and ends up equal to GroupeID.
-            this.RelatedPartnerID = this.RasteID = (int)this.ReturnValue(_dr, this.RasteID.GetType(), orderItemServicesEnum.raste.ToString());
-            this.RelatedPartnerID = this.GroupeID = (int)this.ReturnValue(_dr, this.GroupeID.GetType(), orderItemServicesEnum.groupID.ToString());
+            this.RasteID = (int)this.ReturnValue(_dr, this.RasteID.GetType(), orderItemServicesEnum.raste.ToString());
+            this.GroupeID = (int)this.ReturnValue(_dr, this.GroupeID.GetType(), orderItemServicesEnum.groupID.ToString());
             this.IsChange = false;
         }
         public void InitializeDefault()

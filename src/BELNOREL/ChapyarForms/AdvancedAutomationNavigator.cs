@@ -128,6 +128,14 @@ namespace BELNOREL.ChapyarForms
                 if (!AuthorizationHelper.CheckAccessPermission(PermissionListEnum.AdvancedOrderAutomationMonitoring, true)) return;
                 if (!frmAdvancedOrderAutomation_New.CanOpenInCurrentAccYear(true)) return;
 
+                // An item given without its order is looked up for the order it belongs to; one
+                // that is not found leaves the order id at zero and ends as Deleted.
+                if (orderId <= 0)
+                {
+                    orderItemsClass item = new orderItemsClass();
+                    if (item.select(orderItemId, false)) orderId = item.ORDER_ID;
+                }
+
                 // Item loading and the access check run only after the module, permission and
                 // accounting-year gates have passed.
                 BoardAbsence reason = Check(LoadItems(orderId), orderItemId, CreateAccessCheck());

@@ -21,12 +21,13 @@ namespace BELNOREL.ChapyarForms
             var sourceIcon = baseIcon ?? form.Icon;
             if (sourceIcon == null) return;
 
-            // Releases any badge from an earlier call first, so repeated calls keep at most one
-            // cached icon per form.
-            ReleaseFor(form);
-
             var badgedIcon = CreateBadgedIcon(sourceIcon, badgeText);
             if (badgedIcon == null) return;
+
+            // Releases any badge from an earlier call only once the new one is drawn, since with
+            // no base icon that badge is the source; repeated calls keep at most one cached icon
+            // per form.
+            ReleaseFor(form);
 
             CachedIcons[form] = badgedIcon;
             form.Icon = badgedIcon;

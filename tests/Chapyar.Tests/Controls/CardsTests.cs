@@ -106,5 +106,24 @@ namespace Chapyar.Tests.Controls
                 Assert.False(list.Search(new SearchItemInput { Text = "سربرگ" }).Result);
             }
         }
+
+        [Fact]
+        public void SelectedCards_DroppedOntoOneOfThemselves_StayInTheList()
+        {
+            using (var list = new UCAutomationList())
+            {
+                list.BindList(StageRows(
+                    new object[] { 1, 10, "", "کارت ویزیت", 0, 1 },
+                    new object[] { 2, 11, "", "بروشور", 0, 2 },
+                    new object[] { 3, 12, "", "سربرگ", 0, 3 }), 1, 2);
+                AutomationItem first = list.getItem(1, false).ItemControl, third = list.getItem(3, false).ItemControl;
+
+                UCAutomationList.UpdateInterfaceAfterMoveItems(list, third, BELNOREL.directions.TopItemSide,
+                    new List<AutomationItem> { first, third });
+
+                Assert.Equal(3, ((ISearchableAutomationItem)list).getTotal());
+                Assert.Same(list, list.getItem(1, false).ListControl);
+            }
+        }
     }
 }

@@ -1829,6 +1829,10 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
 
                 if (selectedCopy != null && selectedCopy.Count > 1)
                 {
+                    // A target that is itself one of the dragged cards stays where it is, and the
+                    // others are placed beside it.
+                    if (target != null)
+                        selectedCopy.Remove(target);
                     IEnumerable<UCAutomationList> AutomationItemsDragedFromLists =
                         selectedCopy.Select(p => p.ParentListControl);
                     foreach (UCAutomationList parent in AutomationItemsDragedFromLists.Distinct())
@@ -2133,6 +2137,10 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.CardView.UCAutomationList
                     MovedItem?.Count ?? 0, DragDirectionInTarget));
             try
             {
+                // A position item that is itself one of the moved cards stays where it is, and the
+                // others are placed beside it.
+                if (positionItem != null)
+                    MovedItem = MovedItem.Where(p => p != positionItem).ToList();
                 IEnumerable<UCAutomationList> AutomationItemsDragedFromLists = MovedItem.Select(p => p.ParentListControl);
                 foreach (UCAutomationList parent in AutomationItemsDragedFromLists.Distinct())
                 {

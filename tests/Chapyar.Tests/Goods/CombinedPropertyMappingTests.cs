@@ -37,7 +37,6 @@ namespace Chapyar.Tests.Goods
             {
                 var details = new ucCombinedProperty_PricingDetails { CurrentPriceType = CombinedPricingManager.PriceType.Buy };
                 host.Controls.Add(details);
-                host.Show();
                 details.Open(new List<CombinedPropertyPricingVO> { row });
                 var grid = (RadGridView)typeof(ucCombinedProperty_PricingDetails).GetField("radGridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(details);
                 var reported = new List<decimal>();

@@ -163,19 +163,20 @@ namespace BELNOREL.ChapyarForms.RelatedUserControls.Pricing
                 // shows: BuyPrice under CurrentPriceType Buy, else SellPrice.
                 decimal NewValue = (radGridView1.Rows[e.RowIndex].Cells["sellPrice"].Value ?? 0).ToString().ToDecimal();
                 bool isBuy = CurrentPriceType == CombinedPricingManager.PriceType.Buy;
+                CombinedPropertyPricingVO detail = listDetail.First(p => p.Id == Id);
 
                 // A value different from the row's price is reported to the owner and nothing
                 // else changes; typing back the same value clears the manual price instead.
-                if (NewValue != (isBuy ? listDetail.First(p => p.Id == Id).BuyPrice : listDetail.First(p => p.Id == Id).SellPrice))
+                if (NewValue != (isBuy ? detail.BuyPrice : detail.SellPrice))
                 {
                     OnPriceChangeByUser?.Invoke(Id, NewValue, CombinationValue);
                     return;
                 }
 
                 if (isBuy)
-                    listDetail.First(p => p.Id == Id).ManualBuyPrice = null;
+                    detail.ManualBuyPrice = null;
                 else
-                    listDetail.First(p => p.Id == Id).ManualSellPrice = null;
+                    detail.ManualSellPrice = null;
             }
             else if (radGridView1.Columns[e.ColumnIndex].Name == "AddType")
             {

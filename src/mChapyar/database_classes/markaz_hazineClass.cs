@@ -326,8 +326,8 @@ namespace mChapyar.database_classes{
 
         #region update spacial Column : update 'column Name' = setValue on db where whereColumnName = whereValue.
         /// <summary>
-        /// Sets one column on every row whose whereColumnName equals whereValue, and also stamps
-        /// modifyDate. A null value is sent as DBNull, and under standard SQL null comparison
+        /// Sets one column on every row whose whereColumnName equals whereValue. The table has no
+        /// modifyDate column. A null value is sent as DBNull, and under standard SQL null comparison
         /// "column = NULL" matches no rows. Returns the number of affected rows, or -1.
         /// </summary>
         public int updateColumnRelateToColumn(string setColumnName, string whereColumnName, object setValue, object whereValue)
@@ -337,11 +337,10 @@ namespace mChapyar.database_classes{
                     return -1;
                 if( Enum.GetNames(typeof(markaz_hazineEnum)).First(f => f.ToLower() == whereColumnName.ToLower())==null)
                     return -1;
-                string sqlStr = "UPDATE markaz_hazine SET " + setColumnName + "=@s, modifyDate=@modifyDate WHERE " + whereColumnName + "=@w";
+                string sqlStr = "UPDATE markaz_hazine SET " + setColumnName + "=@s WHERE " + whereColumnName + "=@w";
                 SqlCommand cmd = GetSqlCommand(sqlStr);
                 cmd.Parameters.AddWithValue("@s", setValue??DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue??DBNull.Value);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
                 openConnection();
                 int _res = cmd.ExecuteNonQuery();
                 return _res;

@@ -209,8 +209,7 @@ namespace mChapyar.database_classes{
 
         #region update spacial Column : update 'column Name' = setValue on db where whereColumnName = whereValue.
         /// <summary>
-        /// Rewrites one column on every matching link. Unlike markaz_hazine, no modifyDate is
-        /// written. A null value goes as DBNull. Returns the number of affected rows, or -1.
+        /// Rewrites one column on every matching link. No modifyDate is written. A null value goes as DBNull. Returns the number of affected rows, or -1.
         /// </summary>
         public int updateColumnRelateToColumn(string setColumnName, string whereColumnName, object setValue, object whereValue)
         {

@@ -289,8 +289,8 @@ namespace BELNOREL.ChapyarBT.BUS
         }
 
         /// <summary>
-        /// Unlike updateColumnRelateToColumn, this does not write modifyDate. Returns -1 for an
-        /// unknown column or on error.
+        /// Like updateColumnRelateToColumn, this writes no modifyDate, which the table does not
+        /// have. Returns -1 for an unknown column or on error.
         /// </summary>
         public int updateColumn(int _id,String columnName ,Object value)
         {
@@ -323,8 +323,7 @@ namespace BELNOREL.ChapyarBT.BUS
             }
         }
         /// <summary>
-        /// Sets one column on every row matching the where column and stamps modifyDate with server
-        /// time. Null values become DBNull. Returns -1 for either unknown column name or on error.
+        /// Sets one column on every row matching the where column. Null values become DBNull. Returns -1 for either unknown column name or on error.
         /// </summary>
         public int updateColumnRelateToColumn(String setColumnName, String whereColumnName, Object setValue, Object whereValue)
         {
@@ -338,12 +337,11 @@ namespace BELNOREL.ChapyarBT.BUS
                 if (findedColWhere == null)
                     return -1;
 
-                String sql = "UPDATE markaz_hazine SET " + setColumnName + "=@s, modifyDate=@modifyDate WHERE " + whereColumnName + "=@w";
+                String sql = "UPDATE markaz_hazine SET " + setColumnName + "=@s WHERE " + whereColumnName + "=@w";
                 SqlCommand cmd = GetSqlCommand(sql, System.Data.CommandType.Text);
 
                 cmd.Parameters.AddWithValue("@s", setValue ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@w", whereValue ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@modifyDate", dataBaseUtils.get_server_current_dateTime(con.ConnectionString));
 
                 openConnection();
 

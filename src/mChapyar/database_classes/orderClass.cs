@@ -728,7 +728,8 @@ namespace mChapyar.database_classes
 
         /// <summary>
         /// Inserts a new order. Passing _id other than -1 writes that exact ID under
-        /// IDENTITY_INSERT. Returns the scalar result, or -1 when it is DBNull.
+        /// IDENTITY_INSERT. Returns the new order's id, selected by SCOPE_IDENTITY() right after the
+        /// insert, or -1 when it is DBNull.
         /// </summary>
         public int insert(string _factorID, orderTypeEnum _orderType, bool _IsPishFactor, string _caption,
                              DateTime _entryDate, DateTime _factorDate, int _personID, string _exhibitiveName, string _description,
@@ -760,7 +761,7 @@ namespace mChapyar.database_classes
                                 ",@roundToPrice,@overallOrderServicesPrice,@overallDiscount,@overallPrice,@status,@accYearID,@priceRoundUntil" +
                                 ",@lastProcessID,@acceptType,@deliveryType,@discountPercent,@printCount,@vatPercent,@overallVATPrice,@isOnline" +
                                 ",@factorHandedOverToPerson,1,@newVatPercent,@overallNewVatPrice,@avarezPercent,@overallAvarezPrice,@considerBuyTaxAsHazine,@orderPersonTel" +
-                                ",@TelegramStatus,@isTelegram,0,0,-1);";
+                                ",@TelegramStatus,@isTelegram,0,0,-1); SELECT SCOPE_IDENTITY();";
                 if (_id != -1)
                 {
                     // IDENTITY_INSERT is turned on and off inside the same batch, so it does not

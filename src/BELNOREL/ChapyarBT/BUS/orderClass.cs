@@ -1111,7 +1111,7 @@ avarezPercent,overallAvarezPrice,considerBuyTaxAsHazine,orderPersonTel,TelegramS
 ) VALUES (" + (_id != -1 ? _id + "," : "") + "@factorID,@orderType,@IsPishFactor,@caption,@entryDate,@modifyDate,@factorDate,@personID,@exhibitiveName,@description,@overallDeliveryDate,@deliveryAddress,@transfeeItSelf,@transfereeName,@transfereeTel,@transfereeDetails,@isDeleted,@userID,"
 + @"@ezafatPrice,@overallItemsPrices,@roundToPrice,@overallOrderServicesPrice,@overallDiscount,@overallPrice, @status,
 @accYearID,@priceRoundUntil,@lastProcessID,@acceptType,@deliveryType,@discountPercent,@printCount,@isOnline,@factorHandedOverToPerson,1,
-@avarezPercent,@overallAvarezPrice,@considerBuyTaxAsHazine,@orderPersonTel,@TelegramStatus,@isTelegram,0,0,-1,@inquiryStatus,@isEstelam);";
+@avarezPercent,@overallAvarezPrice,@considerBuyTaxAsHazine,@orderPersonTel,@TelegramStatus,@isTelegram,0,0,-1,@inquiryStatus,@isEstelam); SELECT SCOPE_IDENTITY();";
 
 				// An explicit _id needs IDENTITY_INSERT switched on around the INSERT, and
 				// switched off again in the same batch so that later inserts get generated ids.

@@ -76,11 +76,11 @@ namespace mChapyar.database_classes
                     telegramKeyboardType = (TelegramKeyboardTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, smsMessageEnum.telegramKeyboardType.ToString());
                     //فقط برای نمایش
 
-                    fromName = getPersonName(FROM_NUMBER, true);
+                    fromName = getPersonName(FROM_NUMBER);
                     // The numbers passed here are the formatted FROM_NUMBER and TO_NUMBER, not the
                     // raw stored fields, so the lookup matches personSMSMobiles against the
                     // formatted text.
-                    toName = getPersonName(TO_NUMBER, true);
+                    toName = getPersonName(TO_NUMBER);
 
                     return true;
                 }
@@ -287,7 +287,7 @@ namespace mChapyar.database_classes
             finally
             {
                 // When _dontClose is true the connection is left open here. InitializeVariables
-                // passes true.
+                // leaves it false, since nothing else can reach this call's own connection.
                 if (!_dontClose)
                     sqlCon.Close();
             }

@@ -811,12 +811,18 @@ namespace BELNOREL.ChapyarForms
             {
                 kalaLogClass kalaLog = new kalaLogClass();
 
+                // In Order mode ID is the order id, so the document is the one that refers to the
+                // order, and a new order gets a new document referring to it.
+                int sanadAnbarID = ID;
+                if (PageMode == PageModeEnum.Order)
+                    sanadAnbarID = _sanadAnbar.selectByRefIDRefType(ID, refTypeEnum.factorOrder) ? _sanadAnbar.ID : -1;
+
                 //insert/update sanad anbar
-                if (ID == -1)
+                if (sanadAnbarID == -1)
                 {
-                    ID = _sanadAnbar.insert(
-                        -1,
-                        refTypeEnum.unKnown,
+                    sanadAnbarID = _sanadAnbar.insert(
+                        PageMode == PageModeEnum.Order ? ID : -1,
+                        PageMode == PageModeEnum.Order ? refTypeEnum.factorOrder : refTypeEnum.unKnown,
                         ucQuickSanadAnbar_SanadDetails1.Description,
                         GetPriceGroupRefType(),
                         ucQuickSanadAnbar_SanadDetails1.EntryDate.Value
@@ -825,19 +831,21 @@ namespace BELNOREL.ChapyarForms
                 else
                 {
                     _sanadAnbar.update(
-                        ID,
+                        sanadAnbarID,
                         ucQuickSanadAnbar_SanadDetails1.EntryDate.Value,
                         ucQuickSanadAnbar_SanadDetails1.Description,
                         GetPriceGroupRefType()
                         );
                 }
+                if (PageMode == PageModeEnum.SanadAnbar)
+                    ID = sanadAnbarID;
 
-                // A non-positive ID after insert means nothing was saved, so no log rows are
+                // A non-positive id after insert means nothing was saved, so no log rows are
                 // written for it.
-                if (ID > 0)
+                if (sanadAnbarID > 0)
                 {
                     //delete previous kalaLogs rows
-                    kalaLog.deleteRelToColumn(kalaLogEnum.sanadAnbarID.ToString(), ID);
+                    kalaLog.deleteRelToColumn(kalaLogEnum.sanadAnbarID.ToString(), sanadAnbarID);
 
                     foreach (RowKala row in rowKalaList)
                     {
@@ -973,7 +981,7 @@ namespace BELNOREL.ChapyarForms
                         AllStuffClass stuff = new AllStuffClass();
                         stuff.selectByStuffType(row.KalaID, row.StuffType);
                         kalaLog.insert(
-                            ID,
+                            sanadAnbarID,
                             paper_id,
                             ucQuickSanadAnbar_SanadDetails1.StoreID,
                             -1,

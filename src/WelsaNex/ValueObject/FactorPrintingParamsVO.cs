@@ -49,14 +49,15 @@ namespace WelsaNex.ValueObject
             get
             {
                 // The checks run in order, so tax details take precedence over priceless mode when
-                // both apply. Each read also overwrites the stored field.
+                // both apply. The stored field keeps the type passed in.
+                var factorPrintingType = this.factorPrintingType;
                 if (this.PricelessMode)
-                    this.factorPrintingType = FactorPrintingTypesEnum.Priceless;
+                    factorPrintingType = FactorPrintingTypesEnum.Priceless;
 
                 if (this.ShowTaxCollectorDetails)
-                    this.factorPrintingType = FactorPrintingTypesEnum.GeneralFactorWithTaxArchiveAndSignation;
+                    factorPrintingType = FactorPrintingTypesEnum.GeneralFactorWithTaxArchiveAndSignation;
 
-                return this.factorPrintingType;
+                return factorPrintingType;
             }
             private set => this.factorPrintingType = value;
         }

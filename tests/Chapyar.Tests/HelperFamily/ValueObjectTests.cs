@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using BELNOREL.Enums;
 using WelsaNex.Business.ValueObject;
 using WelsaNex.ValueObject;
 using Xunit;
@@ -80,6 +81,17 @@ namespace Chapyar.Tests.HelperFamily
             Assert.Equal(12, service.RelatedPartnerID);
             Assert.Equal(3, service.RasteID);
             Assert.Equal(4, service.GroupeID);
+        }
+
+        [Fact]
+        public void FactorPrintingType_GivesTheTypePassedInAgain_OncePricelessModeIsSwitchedOff()
+        {
+            var printing = new FactorPrintingParamsVO(null, FactorPrintingTypesEnum.A5, false, false, false, true, null);
+            Assert.Equal(FactorPrintingTypesEnum.Priceless, printing.FactorPrintingType);
+
+            printing.PricelessMode = false;
+
+            Assert.Equal(FactorPrintingTypesEnum.A5, printing.FactorPrintingType);
         }
     }
 }

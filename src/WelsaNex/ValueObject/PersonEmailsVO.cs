@@ -34,9 +34,6 @@ namespace WelsaNex.ValueObject
         #endregion
 
         #region Private properties
-        /// <summary>
-        /// This field has no property, so AutoMap never maps it to a column.
-        /// </summary>
         int personID;
         #endregion
 
@@ -68,6 +65,21 @@ namespace WelsaNex.ValueObject
             {
                 email = value;
                 NotifyPropertyChanged("Email");
+            }
+        }
+        #endregion
+        #region PersonID
+        public int PersonID
+        {
+            get
+            {
+                return personID;
+            }
+
+            set
+            {
+                personID = value;
+                NotifyPropertyChanged("PersonID");
             }
         }
         #endregion

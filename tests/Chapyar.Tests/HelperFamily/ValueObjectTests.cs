@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
 using BELNOREL.Enums;
+using DapperExtensions;
+using DapperExtensions.Mapper;
+using DapperExtensions.Sql;
 using WelsaNex.Business.ValueObject;
 using WelsaNex.ValueObject;
 using Xunit;
@@ -92,6 +97,14 @@ namespace Chapyar.Tests.HelperFamily
             printing.PricelessMode = false;
 
             Assert.Equal(FactorPrintingTypesEnum.A5, printing.FactorPrintingType);
+        }
+
+        [Fact]
+        public void SavingAPersonsEmail_WritesTheEmailsOwner()
+        {
+            var sql = new SqlGeneratorImpl(new DapperExtensionsConfiguration(typeof(AutoClassMapper<>), new List<Assembly>(), new SqlServerDialect()));
+
+            Assert.Equal("INSERT INTO [PersonEmails] ([PersonEmails].[Email], [PersonEmails].[PersonID], [PersonEmails].[Main]) VALUES (@Email, @PersonID, @Main)", sql.Insert(new PersonEmailsMapper()));
         }
     }
 }

@@ -59,7 +59,7 @@ namespace smsManager.Strategies.ScheduledTasks
             // still stored when Stop is requested.
             smc.insert(request.From, request.To, request.Body, "", -1 ,
              refTypeEnum.IncomingSMS, smsStatusEnum.Received, -1,
-             false, DateTime.Now, smsTypeEnum.OutboundMessage, false, -1,
+             false, DateTime.Now, smsTypeEnum.GSM_Received, false, -1,
              "", default(DateTime), "", TelegramKeyboardTypeEnum.none);
             // Checked only after the insert, so cancellation stops the remaining items without
             // losing this one.

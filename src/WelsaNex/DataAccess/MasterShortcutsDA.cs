@@ -108,7 +108,7 @@ namespace WelsaNex.DataAccess
             }
         }
 
-        public MasterShortcutsDA Update()
+        public MasterShortcutsDA Update(string mst_direction, string mst_caption, bool mst_isrestricted, string mst_modifierkeys)
         {
             try
             {
@@ -116,10 +116,10 @@ namespace WelsaNex.DataAccess
                 {
                     base.openConnection();
                     command.CommandType = CommandType.StoredProcedure;
-                    command.Parameters.Add("@mst_direction", SqlDbType.NVarChar, 120).Value = "";
-                    command.Parameters.Add("@mst_caption", SqlDbType.NVarChar, 120).Value = "";
-                    command.Parameters.Add("@mst_isrestricted", SqlDbType.Bit).Value = "";
-                    command.Parameters.Add("@mst_modifierkeys", SqlDbType.NVarChar, 33).Value = "";
+                    command.Parameters.Add("@mst_direction", SqlDbType.NVarChar, 120).Value = mst_direction;
+                    command.Parameters.Add("@mst_caption", SqlDbType.NVarChar, 120).Value = mst_caption;
+                    command.Parameters.Add("@mst_isrestricted", SqlDbType.Bit).Value = mst_isrestricted;
+                    command.Parameters.Add("@mst_modifierkeys", SqlDbType.NVarChar, 33).Value = mst_modifierkeys;
                     command.ExecuteNonQuery();
                 }
                 return null;

@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ChapyarHelper.Forms.Shortcuts;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using WelsaNex.Business;
 using Xunit;
@@ -33,6 +35,29 @@ namespace Chapyar.Tests.HelperFamily
                 Assert.Equal(new[] { Keys.D1 }, shortcuts[1].KeyMappings);
                 Assert.Equal(Keys.Control, shortcuts[2].Modifiers);
                 Assert.Equal(new[] { Keys.K, Keys.D2 }, shortcuts[2].KeyMappings);
+            }
+        }
+
+        private class SavingForm : ProviderForm
+        {
+            public int Saves;
+            public void Save() { Saves++; }
+        }
+
+        [Fact]
+        public void PressedShortcut_RunsTheFormsAction_WhenAnotherActionOnTheKeysIsNoMethodOfTheForm()
+        {
+            using (var form = new SavingForm())
+            {
+                form.sProvider.LstActions = new List<Tuple<RadShortcut, string>>
+                {
+                    Tuple.Create(new RadShortcut(Keys.Control, Keys.S), "SaveAndClose"),
+                    Tuple.Create(new RadShortcut(Keys.Control, Keys.S), "Save"),
+                };
+
+                form.sProvider.OnShortcut(new ShortcutEventArgs(form, new RadShortcut(Keys.Control, Keys.S)));
+
+                Assert.Equal(1, form.Saves);
             }
         }
     }

@@ -44,8 +44,9 @@ namespace ChapyarHelper.Forms.Shortcuts
                     {
                         string FunctionName = s.Item2;
                         // The action name must be a public parameterless method on the form; the
-                        // form instance is the target and no arguments are passed.
-                        myform.GetType().GetMethod(FunctionName).Invoke(myform, null);
+                        // form instance is the target and no arguments are passed. A name the
+                        // form has no public method for runs nothing.
+                        myform.GetType().GetMethod(FunctionName)?.Invoke(myform, null);
                     }
                 }
             }

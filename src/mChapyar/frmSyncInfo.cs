@@ -48,6 +48,9 @@ namespace mChapyar
                 if (mySettingClass.MySetting.needPersonSync)
                 {
                     numberOfPersons = pcls.selectAllCount(0);
+                    pcls.openConnection();
+                    mySettingClass.MySetting.persons = pcls.getList(pcls.selectAll(0), false, syncPerson);
+                    pcls.closeConnection();
                     mySettingClass.MySetting.needPersonSync = false;
                     mySettingClass.MySetting.Save();
                 }

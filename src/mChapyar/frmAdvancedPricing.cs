@@ -162,6 +162,7 @@ namespace mChapyar
                     ucDGVIntervalPricing1.LoadDataSet(PriceGroupID);
                     ucDGVPropertyPricing1.LoadDataSet(PriceGroupID);
                     ucDGVStairPricing1.LoadDataSet(PriceGroupID);
+                    ucDGVVahedPricing1.LoadDataSet(PriceGroupID);
                 }
                 else
                 {
@@ -236,8 +237,8 @@ namespace mChapyar
                         spc.deleteRelToColumn(StairPricingEnum.priceGroupID.ToString(), PriceGroupID, false);
                         ppc.deleteRelToColumn(PropertyPricingEnum.priceGroupID.ToString(), PriceGroupID, false);
 
-                        // Vahed rows are deleted for this price group, but no loop below
-                        // re-inserts them from ucDGVVahedPricing1.
+                        // Vahed rows are deleted for this price group and re-inserted below from
+                        // ucDGVVahedPricing1, which the load filled with them.
                         vpc.deleteRelToColumn(VahedPricingEnum.priceGroupID.ToString(), PriceGroupID, false);
 
                         // insert whole records into database
@@ -274,6 +275,15 @@ namespace mChapyar
                                         , _buyPercent: row.buyPercent
                                         , _sellPrice: row.sellPrice
                                         , _sellPercent: row.sellPercent);
+                        }
+                        foreach (DataRowView item in ucDGVVahedPricing1.DataSource)
+                        {
+                            var row = item.Row as orderDataSet.VahedPricingRow;
+
+                            vpc.insert(_priceGroupID: PriceGroupID, _refID: pgc.REF_ID, _refType: pgc.KIND_OR_SERVICE
+                                        , _groupID: pgc.PRICE_GROUP_ID, _vahedID: row.vahedID
+                                        , _buyPrice: row.buyPrice, _buyPercent: row.buyPercent
+                                        , _sellPrice: row.sellPrice, _sellPercent: row.sellPercent);
                         }
                         ts.Complete();
                     }

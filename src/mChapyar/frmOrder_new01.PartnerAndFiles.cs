@@ -232,14 +232,14 @@ namespace mChapyar {
                 #region calc by متراژ مربع
 
                 // For a metric item, unit price = overall / (area × qty). For example, 1,200,000
-                // over 2 m² × 300 gives 2,000. An area or quantity of zero makes decimal division
-                // throw.
-                if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based) {
+                // over 2 m² × 300 gives 2,000. While the area or quantity is still zero the unit
+                // price is written as 0.
+                if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based && txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number != 0) {
                     itemPrice = (txtOverallPriceInOrderItem.decimal_number)
                                 / (
                                     txtMetrajMoraba.decimal_number
                                     * txtQtyKala.decimal_number);
-                } else if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based) {
+                } else if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyKala.decimal_number != 0) {
                     // For a quantity item, unit price = overall / qty. For example, 500,000 / 250
                     // gives 2,000.
                     itemPrice = txtOverallPriceInOrderItem.decimal_number / txtQtyKala.decimal_number;
@@ -247,8 +247,7 @@ namespace mChapyar {
 
                 #endregion
 
-                // When the item's calc type matches neither branch, the unit price is written as
-                // 0.
+                // When neither branch runs, the unit price is written as 0.
                 txtVahedPriceInOrderItem.Text = Math.Round(itemPrice, 2).ToString();
             }
         }
@@ -265,10 +264,10 @@ namespace mChapyar {
 
                 #region calc by متراژ مربع
 
-                if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based) {
+                if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.metric_based && txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number != 0) {
                     itemPrice = (txtOverallBuyPrice.decimal_number)
                                 / (txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number);
-                } else if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based) {
+                } else if (kala.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyKala.decimal_number != 0) {
                     itemPrice = txtOverallBuyPrice.decimal_number / txtQtyKala.decimal_number;
                 }
 
@@ -289,7 +288,7 @@ namespace mChapyar {
 
                 #region calc by تعداد
 
-                if (serv.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based) {
+                if (serv.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyInOverallService.decimal_number != 0) {
                     itemPrice = txtOverallPriceInOverallService.decimal_number / txtQtyInOverallService.decimal_number;
                 }
 
@@ -316,7 +315,7 @@ namespace mChapyar {
 
                 #region calc by تعداد
 
-                if (serv.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based) {
+                if (serv.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyInOverallService.decimal_number != 0) {
                     itemPrice = txtOverallBuyPriceInOverallServices.decimal_number / txtQtyInOverallService.decimal_number;
                 }
 

@@ -467,13 +467,13 @@ namespace mChapyar
                 database_classes.kalaClass curKala = new database_classes.kalaClass();
                 curKala.select(ucSelectKala1.SelectedStuffID);
                 decimal temp = 0;
-                if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.metric_based)
+                if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.metric_based && txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number != 0)
                 {
-                    // Example: total 1200, area 2 and quantity 3 give 1200 / 6 = 200 per unit. A
-                    // zero area or quantity throws a DivideByZeroException here.
+                    // Example: total 1200, area 2 and quantity 3 give 1200 / 6 = 200 per unit. While
+                    // the area or quantity is still zero the unit price is written as 0.
                     temp = txtOverallPriceInOrderItem.decimal_number / (txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number);
                 }
-                else if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based)
+                else if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based && txtQtyKala.decimal_number != 0)
                 {
                     temp = txtOverallPriceInOrderItem.decimal_number / txtQtyKala.decimal_number;
                 }
@@ -491,11 +491,11 @@ namespace mChapyar
                 database_classes.kalaClass curKala = new database_classes.kalaClass();
                 curKala.select(ucSelectKala1.SelectedStuffID);
                 decimal temp = 0;
-                if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.metric_based)
+                if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.metric_based && txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number != 0)
                 {
                     temp = txtOverallBuyPrice.decimal_number / (txtMetrajMoraba.decimal_number * txtQtyKala.decimal_number);
                 }
-                else if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based)
+                else if (curKala.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based && txtQtyKala.decimal_number != 0)
                 {
                     temp = txtOverallBuyPrice.decimal_number / txtQtyKala.decimal_number;
                 }
@@ -516,7 +516,7 @@ namespace mChapyar
                 database_classes.serviceClass curServices = new database_classes.serviceClass();
                 curServices.select(ucSelectService_OverallOrder.SelectedStuffID);
                 decimal temp = 0;
-                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based)
+                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based && txtQtyInOverallService.decimal_number != 0)
                 {
                     // Only quantity-based services are back-calculated, e.g. 900 / 3 = 300. Other
                     // types write 0.
@@ -532,7 +532,7 @@ namespace mChapyar
                 database_classes.serviceClass curServices = new database_classes.serviceClass();
                 curServices.select(ucSelectService_OrderItem.SelectedStuffID);
                 decimal temp = 0;
-                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based)
+                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based && txtQtyInServices.decimal_number != 0)
                 {
                     temp = txtOverallPriceInServices.decimal_number / txtQtyInServices.decimal_number;
                 }
@@ -546,7 +546,7 @@ namespace mChapyar
                 database_classes.serviceClass curServices = new database_classes.serviceClass();
                 curServices.select(ucSelectService_OrderItem.SelectedStuffID);
                 decimal temp = 0;
-                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based)
+                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based && txtQtyInServices.decimal_number != 0)
                 {
                     temp = txtOverallBuyPriceInItemServices.decimal_number / txtQtyInServices.decimal_number;
                 }
@@ -560,7 +560,7 @@ namespace mChapyar
                 database_classes.serviceClass curServices = new database_classes.serviceClass();
                 curServices.select(ucSelectService_OverallOrder.SelectedStuffID);
                 decimal temp = 0;
-                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based)
+                if (curServices.PRICE_CALC_TYPE == database_classes.priceCalcTypeEnum.quantity_based && txtQtyInOverallService.decimal_number != 0)
                 {
                     temp = txtOverallBuyPriceInOverallServices.decimal_number / txtQtyInOverallService.decimal_number;
                 }

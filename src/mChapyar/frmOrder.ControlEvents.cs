@@ -693,7 +693,7 @@ namespace mChapyar
                 serviceClass sc = new serviceClass();
                 sc.select((int)(cmxServicesInOverallService.SelectedValue ?? -1), true, false);
                 decimal vahed_price = 0;
-                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based)
+                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyInOverallService.decimal_number != 0)
                 {
                     vahed_price = txtOverallPriceInOverallService.decimal_number / txtQtyInOverallService.decimal_number;
                 }
@@ -708,7 +708,7 @@ namespace mChapyar
                 serviceClass sc = new serviceClass();
                 sc.select((int)(cmxServices.SelectedValue ?? -1), true, false);
                 decimal vahed_price = 0;
-                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based)
+                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyInServices.decimal_number != 0)
                 {
                     vahed_price = txtOverallPriceInServices.decimal_number / txtQtyInServices.decimal_number;
                 }
@@ -724,7 +724,7 @@ namespace mChapyar
                 serviceClass sc = new serviceClass();
                 sc.select((int)(cmxServices.SelectedValue ?? -1), true, false);
                 decimal vahed_price = 0;
-                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based)
+                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyInServices.decimal_number != 0)
                 {
                     vahed_price = txtOverallBuyPriceInItemServices.decimal_number / txtQtyInServices.decimal_number;
                 }
@@ -740,7 +740,7 @@ namespace mChapyar
                 serviceClass sc = new serviceClass();
                 sc.select((int)(cmxServicesInOverallService.SelectedValue ?? -1), true, false);
                 decimal vahed_price = 0;
-                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based)
+                if (sc.PRICE_CALC_TYPE == priceCalcTypeEnum.quantity_based && txtQtyInOverallService.decimal_number != 0)
                 {
                     vahed_price = txtOverallBuyPriceInOverallServices.decimal_number / txtQtyInOverallService.decimal_number;
                 }

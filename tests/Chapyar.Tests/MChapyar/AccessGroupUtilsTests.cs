@@ -38,5 +38,18 @@ namespace Chapyar.Tests.MChapyar
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void GetRelatedPermission_ChecksPropertyPricingPart_ForPropertyPricingActions()
+        {
+            BELNOREL.ChapyarBT.BUS.programPartsEnum ppe;
+            BELNOREL.ChapyarBT.BUS.accessTypeEnum accessType;
+
+            BELNOREL.ChapyarBT.BUS.accessGroupUtils.GetRelatedPermission(BELNOREL.ChapyarBT.BUS.PermissionListEnum.AdvancedPricing_PropertyService, out ppe, out accessType);
+            Assert.Equal(BELNOREL.ChapyarBT.BUS.programPartsEnum.AdvancedPricingBasedObjectProperty, ppe);
+
+            BELNOREL.ChapyarBT.BUS.accessGroupUtils.GetRelatedPermission(BELNOREL.ChapyarBT.BUS.PermissionListEnum.AdvancedPricingKala, out ppe, out accessType);
+            Assert.Equal(BELNOREL.ChapyarBT.BUS.programPartsEnum.AdvancedPricingForOrders, ppe);
+        }
     }
 }

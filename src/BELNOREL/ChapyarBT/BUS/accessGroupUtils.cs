@@ -101,11 +101,10 @@ namespace BELNOREL.ChapyarBT.BUS
 
         public static void GetRelatedPermission(PermissionListEnum action, out programPartsEnum ppe, out accessTypeEnum _AccessType)
         {
-            // The first branch already covers both AdvancedPricing_Property values, so the second
-            // branch is never reached for them and they map to AdvancedPricingForOrders.
+            // Both AdvancedPricing_Property values fall to the second branch and are checked
+            // against AdvancedPricingBasedObjectProperty.
             if (CheckEqual(action, PermissionListEnum.AdvancedPricingInOrders) || CheckEqual(action, PermissionListEnum.AdvancedPricingInOrders)
                 || CheckEqual(action, PermissionListEnum.AdvancedPricingKala) || CheckEqual(action, PermissionListEnum.AdvancedPricingService)
-                || CheckEqual(action, PermissionListEnum.AdvancedPricing_PropertyKala) || CheckEqual(action, PermissionListEnum.AdvancedPricing_PropertyService)
                 || CheckEqual(action, PermissionListEnum.AdvancedPricingManagementForm))
             {
                 ppe = programPartsEnum.AdvancedPricingForOrders;

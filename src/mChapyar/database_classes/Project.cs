@@ -364,10 +364,13 @@ namespace mChapyar.database_classes
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
 
-                // Soft delete clears storeID in kalaLog before the store row is updated. The
-                // kalaLog change runs first and on its own connection, so if the update below
-                // fails, the log rows are already detached. Setting isDelete back to false does
-                // not restore them.
+                openConnection();
+
+                int result = cmd.ExecuteNonQuery();
+
+                // Soft delete then deletes this store's kalaLog rows, on their own connection. A
+                // failed update throws first, so the log rows stay. Setting isDelete back to false
+                // does not restore them.
                 if (columnName == storeEnum.isDelete.ToString())
                 {
                     if (Convert.ToBoolean(value) == true)
@@ -377,10 +380,6 @@ namespace mChapyar.database_classes
                         kala_log.deleteRelToColumn(kalaLogEnum.storeID.ToString(), _id);
                     }
                 }
-
-                openConnection();
-
-                int result = cmd.ExecuteNonQuery();
 
                 return result;
             }

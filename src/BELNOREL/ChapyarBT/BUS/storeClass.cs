@@ -348,9 +348,11 @@ namespace BELNOREL.ChapyarBT.BUS
                 SqlCommand cmd = GetSqlCommand(storedQuery, CommandType.Text);
                 cmd.Parameters.AddWithValue("@id", _id);
                 cmd.Parameters.AddWithValue("@cn", value);
-                // A soft delete (isDelete set to true) first removes the kalaLog rows tied to this
-                // store through that class's own connection. That removal happens even if the
-                // UPDATE that follows fails.
+                openConnection();
+                int count = cmd.ExecuteNonQuery();
+                // A soft delete (isDelete set to true) then removes the kalaLog rows tied to this
+                // store through that class's own connection. A failed UPDATE throws first, so the
+                // rows stay.
                 if (columnName == storeEnum.isDelete.ToString())
                 {
                     if (Convert.ToBoolean(value) == true)
@@ -359,8 +361,6 @@ namespace BELNOREL.ChapyarBT.BUS
                         kalaLog.deleteRelToColumn(kalaLogEnum.storeID.ToString(), _id, true);
                     }
                 }
-                openConnection();
-                int count = cmd.ExecuteNonQuery();
                 return count;
             }
             catch (Exception exc)

@@ -253,6 +253,9 @@ namespace mChapyar.database_classes
                                     ts.TRANSACTION.con = this.con;
                                     ts.TRANSACTION.select(ts.TRANSACTION_ID, false , true );
                                 }
+                                // getOverall closes its connection, so it runs on its own one and
+                                // the shared connection stays open under this reader.
+                                ts.con = (SqlConnection)((ICloneable)this.con).Clone();
                                 lastRecordMande = ts.getOverall(_pageType < 5 ? ts.SARFASL_CODE : "", new DateTime(), ts.TRANSACTION.ENTRY_DATE, -1, -1, 0 ,-1 ,-1, _columnName, _columnValue, _phrases);
                                 lastRecordMande -= ts.BEDEHKAR_PLUS_BESTANKAR_REAL;
                             }

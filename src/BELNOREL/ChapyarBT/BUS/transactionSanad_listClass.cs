@@ -248,6 +248,9 @@ namespace BELNOREL.ChapyarBT.BUS
                                     ts.TRANSACTION.con = con;
                                     ts.TRANSACTION.select(ts.TRANSACTION_ID, false, true);
                                 }
+                                // getOverall closes its connection, so it runs on its own one and
+                                // the shared connection stays open under this reader.
+                                ts.con = GetNewConnection();
                                 custmMande = ts.getOverall(_pageType < AccountReportPageType.sarfaslCode ? ts.SARFASL_CODE : "", new DateTime(), ts.TRANSACTION.ENTRY_DATE, -1, -1, 0, -1, -1, _columnName, _columnValue, _phrases);
                                 custmMande = custmMande - ts.BEDEHKAR_PLUS_BESTANKAR_REAL;
                             }

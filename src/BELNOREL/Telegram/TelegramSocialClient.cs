@@ -611,14 +611,14 @@ namespace BELNOREL.Telegram
         /// Deletes user.
         /// </summary>
         /// <param name="userID">User ID.</param>
-        /// <returns>Returns message object.</returns>
-        public async Task<Message> DeleteUser(long userID)
+        /// <returns>Returns Ok object.</returns>
+        public async Task<Ok> DeleteUser(long userID)
         {
             // Removes the user from contacts only; the chat itself is not deleted.
             var deleteUser = new RemoveContacts(new long[] { userID });
 
             BaseObject result = await ClientBase.SimpleCommand(nameof(this.DeleteUser), deleteUser, this);
-            return ClientBase.ProcessResult<Message>(result);
+            return ClientBase.ProcessResult<Ok>(result);
         }
         /// <summary>
         /// Sends the auth code (phone number directly) to tdclient.

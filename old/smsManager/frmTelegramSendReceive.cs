@@ -633,7 +633,7 @@ namespace smsManager
                                         var newOrderMessage = "\r\n" + "\r\n" + "سفارش جدید تلگرام " +
                                              "\r\n" + message.Text + "\r\n" + "کد مشتری=" + tmrc.ORIGIN_MESSAGE_REF_ID + " تعداد فایل های پیوست شده=" + tmrc.ATTACHED_FILE_COUNT;
                                         new personClass().sendSmsUsingFirstRule(TelegramUtils.stringConstDict[TelegramStages.NotifyPersonAboutTelegramRegister],
-                                            Convert.ToInt32(dr[personEnum.CELL_NO.ToString()]),
+                                            dr[personEnum.CELL_NO.ToString()].ToString(),
                                             newOrderMessage);
                                         showAlert((int)AlertTypeEnum.Order, newOrderMessage);
                                     }

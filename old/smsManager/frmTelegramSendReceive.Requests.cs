@@ -255,17 +255,22 @@ namespace smsManager
         /// <summary>
         /// Processes queued requests on the BackgroundWorker. Because the method is async void, the
         /// worker treats DoWork as finished at the first await, so IsBusy can turn false while this
-        /// loop is still running.
+        /// loop is still running; TelegramyarIsExecuting then keeps a later tick from starting a
+        /// second run.
         /// </summary>
         private async void bgwRequest_DoWorkAsync(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            // Exits at once when the service has been stopped with the Start/Stop button.
-            if (!IsRunning)
+            // Exits at once when the service has been stopped with the Start/Stop button, or while
+            // the previous run is still sending.
+            if (!IsRunning || TelegramyarIsExecuting)
                 return;
-            // Reloads the queue. The count is taken once here, so rows added later are handled on
-            // the next run.
-            telegramRequestsTableAdapter.Fill(smsDataSet.TelegramRequests);
-            int count = smsDataSet.TelegramRequests.Count;
+            // Reloads the queue into a table of its own, so the grid's bound table, which the UI
+            // refreshes, is not changed from this thread. The count is taken once here, so rows
+            // added later are handled on the next run.
+            var requests = new smsDataSet.TelegramRequestsDataTable();
+            telegramRequestsTableAdapter.Fill(requests);
+            TelegramyarIsExecuting = true;
+            int count = requests.Count;
             for (int i = 0; i < count; i++)
             {
                 TelegramRequestsClass req = new TelegramRequestsClass();
@@ -275,7 +280,7 @@ namespace smsManager
                 {
                     try
                     {
-                        req.select(smsDataSet.TelegramRequests.Rows[i]);
+                        req.select(requests.Rows[i]);
 
                         // A future request is skipped until the server time has passed
                         // FUTURE_SEND_DATE. Server time is used rather than local time.
@@ -335,6 +340,7 @@ namespace smsManager
                 { break; }
 
             }
+            TelegramyarIsExecuting = false;
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Chapyar.Tests.Services
         }
 
         [Fact]
-        public void SendingOrLoggingInWithTheGatewayUnreachable_ReturnsAFailedStatus()
+        public void SendingReceivingOrLoggingInWithTheGatewayUnreachable_ReportsTheFailure()
         {
             // The driver's one client is pointed at a closed port on this machine before it sends anything.
             var client = (HttpClient)typeof(MizbanPayamakVer2).GetField("client", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
@@ -44,6 +44,7 @@ namespace Chapyar.Tests.Services
 
             Assert.Equal(smsStatusEnum.SEND_FAILED, status.STATUS);
             Assert.Equal(smsStatusEnum.NOT_RECEIVED_STATUS, web.Login().STATUS);
+            Assert.Null(web.ReceiveMessage());
         }
     }
 }

@@ -183,8 +183,10 @@ namespace BELNOREL.SMS.Strategies.Drivers
                 GlobalLogHelper.AddLog($"[smsManager][MizbanPayamakVer2] GetNumbers completed. Count={numbers.Count}.");
                 return numbers;
             }
-            catch (HttpRequestException exp)
+            catch (Exception exp) when (exp is HttpRequestException || exp is AggregateException)
             {
+                // A network failure or timeout comes out of the blocking waits as an
+                // AggregateException and is reported the same way.
                 GlobalLogHelper.AddExceptionLog(exp);
                 // Null, not an empty list, means the request failed; callers must tell the two
                 // apart.
@@ -437,8 +439,10 @@ namespace BELNOREL.SMS.Strategies.Drivers
 
                 return result;
             }
-            catch (HttpRequestException exp)
+            catch (Exception exp) when (exp is HttpRequestException || exp is AggregateException)
             {
+                // A network failure or timeout comes out of the blocking waits as an
+                // AggregateException and is reported the same way.
                 GlobalLogHelper.AddExceptionLog(exp);
                 return null;
             }

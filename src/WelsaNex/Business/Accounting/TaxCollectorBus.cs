@@ -672,9 +672,10 @@ public sealed class TaxCollectorBus
         if (serial <= 0)
             throw new ArgumentOutOfRangeException(nameof(serial));
 
-        // in another project there wasn't any problem if the number starts with zero, but here
-        // we have duplicate ids due to this reason
-        serial = new Random().Next(1, 100) * serial;
+        // The order id is followed by two digits counting the invoices the order already has, so
+        // neither another order nor a later invoice of the same order, such as its cancellation,
+        // gets the same serial.
+        serial = serial * 100 + CountTaxHeaders(serial);
 
         var verhoeffAlgorithm = new VerhoeffAlgorithm();
         // The date part counts whole days since the Unix epoch. It appears padded to 5 hex digits
@@ -690,6 +691,12 @@ public sealed class TaxCollectorBus
         var dec = ToDecimal(memoryId) + date.ToString().PadLeft(6, '0') + serial.ToString().PadLeft(12, '0');
         var taxid = part1 + verhoeffAlgorithm.GenerateCheckDigit(dec);
         return taxid.ToUpperInvariant();
+    }
+
+    private int CountTaxHeaders(long orderId)
+    {
+        using var db = dbContext.DisposableConnection;
+        return db.ExecuteScalar<int>("SELECT COUNT(*) FROM TaxHeader WHERE orderId = @orderId", new { orderId });
     }
 
     /// <summary>

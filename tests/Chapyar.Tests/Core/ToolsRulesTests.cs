@@ -41,6 +41,24 @@ namespace Chapyar.Tests.Core
         }
 
         [Fact]
+        public void NumericTextBox_WithScaleDigitsAtItsDefault_CutsAPastedDecimalWhileFocused()
+        {
+            string separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            using (var form = new System.Windows.Forms.Form())
+            using (var box = new BELNOREL.UserControls.InheritedControls.farsiTextBox { NUMERIC = true, MaxScaleDigits = -1 })
+            {
+                form.Controls.Add(box);
+                form.Show();
+                box.Focus();
+                Assert.True(box.Focused);
+
+                box.Text = "12" + separator + "5";
+
+                Assert.Equal("12" + separator, box.Text);
+            }
+        }
+
+        [Fact]
         public void MoneyText_ReadsPersianDigits_AndPutsTheSignAfterInRightToLeft()
         {
             Assert.Equal("12345", tools.moneyToNumber("۱۲٬۳۴۵"));

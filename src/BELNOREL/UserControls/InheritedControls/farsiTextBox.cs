@@ -342,10 +342,10 @@ namespace BELNOREL.UserControls.InheritedControls
                                 else
                                 {
                                     // While focused, extra decimals are cut to MaxScaleDigits:
-                                    // with 4, "1.23456" becomes "1.2345".
+                                    // with 4, "1.23456" becomes "1.2345"; below 0 cuts as 0 does.
                                     if (after.Length > MaxScaleDigits)
                                     {
-                                        after = after.Substring(0, MaxScaleDigits);
+                                        after = after.Substring(0, Math.Max(MaxScaleDigits, 0));
 
                                         string newText = before + Convert.ToChar(nfi.NumberDecimalSeparator) + after;
                                         this.Text = newText;

@@ -16,8 +16,7 @@ namespace BELNOREL.ChapyarBT
         private String itemName ;
         private Object itemValue1 ;
         /// <summary>
-        /// Value2 is the only typed value and may be null, but ITEM_VALUE2 reads .Value, which
-        /// throws InvalidOperationException when it is null.
+        /// Value2 is the only typed value and may be null; ITEM_VALUE2 then reads as null.
         /// </summary>
         private Decimal? itemValue2 ;
         private Object itemValue3;
@@ -55,11 +54,11 @@ namespace BELNOREL.ChapyarBT
             set { itemValue1 = value; }
         }
         /// <summary>
-        /// Setting this always stores a value; reading it throws if the row was built without one.
+        /// A row built without a second value reads as null.
         /// </summary>
-        public Decimal ITEM_VALUE2
+        public Decimal? ITEM_VALUE2
         {
-            get { return itemValue2.Value; }
+            get { return itemValue2; }
             set { itemValue2 = value; }
         }
         public Object ITEM_VALUE3

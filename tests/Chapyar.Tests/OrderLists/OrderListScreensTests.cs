@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
+using BELNOREL.ChapyarBT;
+using BELNOREL.ChapyarBT.BUS;
 using mChapyar;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -36,6 +39,26 @@ namespace Chapyar.Tests.OrderLists
                 Assert.True(frm.GetPishFactor());
                 cmxPishFactor.SelectedIndex = 1;
                 Assert.False(frm.GetPishFactor());
+            }
+        }
+
+        [Fact]
+        public void AdvSearchOrder_StatisticsGridShowsRowsBuiltWithoutASecondValue()
+        {
+            using (var form = new Form())
+            using (var grid = new RadGridView())
+            {
+                var source = new BindingSource { DataSource = typeof(statisticsItems) };
+                grid.DataSource = source;
+                form.Controls.Add(grid);
+                form.Show();
+
+                source.DataSource = new List<statisticsItems> { new statisticsItems(0, "مجموع عرض - خرید", 12.5m, statisticItemTypeEnum.general, null) };
+                source.ResetBindings(false);
+                Application.DoEvents();
+
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(12.5m, grid.Rows[0].Cells["ITEM_VALUE1"].Value);
             }
         }
     }

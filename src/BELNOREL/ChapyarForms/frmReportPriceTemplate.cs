@@ -319,12 +319,12 @@ namespace BELNOREL.ChapyarForms
                         var property = childNode.Tag;
                         var value = Encoding.Unicode.GetString(((PropertyPricingClass)property).PROPERTY_VALUE);
                         // Template items are matched to tree values by their decoded text, not by
-                        // ID. A value text that appears under two properties is checked under
-                        // both.
+                        // ID, under the item's own property, so the same text under another
+                        // property stays unchecked.
                         foreach (var item in currentItems)
                         {
                             var itemValue = Encoding.Unicode.GetString(item.Value);
-                            if (itemValue == value)
+                            if (itemValue == value && item.PropertyID == ((PropertyPricingClass)property).PROPERTY_ID)
                                 childNode.Checked = true;
                         }
                     }

@@ -173,6 +173,8 @@ namespace BELNOREL.ChapyarBT.Utils
                 ListOfAllItems.Add(new ExtendedVariable(0, "تاریخ تحویل آیتم", "[تاریخ-تحویل-آیتم]", TypeCode.String, true, false, false, false, true));
                 ListOfAllItems.Add(new ExtendedVariable(0, "ساعت تحویل آیتم", "[ساعت-تحویل-آیتم]", TypeCode.String, true, false, false, false, true));
                 ListOfAllItems.Add(new ExtendedVariable(0, "کاربر تغییر دهنده مرحله", "[ThisStep_UserName]", TypeCode.String, true, false, false, false, false));
+                ListOfAllItems.Add(new ExtendedVariable(0, "نام کاربری", "[نام-کاربری]", TypeCode.String, false, false, false, true, true));
+                ListOfAllItems.Add(new ExtendedVariable(0, "کلمه عبور", "[کلمه-عبور]", TypeCode.String, false, false, false, true, true));
             }
             return ListOfAllItems;
         }

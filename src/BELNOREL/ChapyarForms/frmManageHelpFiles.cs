@@ -94,7 +94,8 @@ namespace BELNOREL.ChapyarForms
                 bgw.RunWorkerAsync(txtPath.Text);
             txtForm.Text = FormName;
             // A preset search runs through the button so the same filter code is used. It filters
-            // MainhfcList, which may still be empty while the worker runs.
+            // MainhfcList, which may still be empty while the worker runs; the completion filters
+            // the loaded list again by the same text.
             if (SearchString != "")
             {
                 txtSearch.Text = SearchString;
@@ -150,8 +151,7 @@ namespace BELNOREL.ChapyarForms
                 mainProgressBar.ForeColor = Color.Black;
                 groupBox2.Enabled = true;
                 btnRetry.Enabled = false;
-                helpfilesClassBindingSource.DataSource = hfcList;
-                helpfilesClassBindingSource.ResetBindings(false);
+                btnSearch_Click(null, null);
             }
         }
         #endregion

@@ -70,6 +70,7 @@ namespace BELNOREL.ChapyarForms
             }
         }
         bool UpdateMode = false;
+        string updateLink = "";
         /// <summary>
         /// A stored path of "-1" is treated as no path. The worker and timer are created here, and
         /// the events are wired on these new instances so unregisterEvents later removes handlers
@@ -376,6 +377,7 @@ namespace BELNOREL.ChapyarForms
                     txtSubForm.Text = hfc.SUB_FORM;
                     txtLink.Text = hfc.LINK;
                     txtTopic.Text = hfc.TOPIC;
+                    updateLink = hfc.LINK;
                     UpdateMode = true;
                     btnUploadFile.Image = BELNOREL.ChapyarForms.Properties.Resources.edit4;
                     btnUploadFile.Text = "ویرایش";
@@ -642,7 +644,8 @@ namespace BELNOREL.ChapyarForms
         }
 
         /// <summary>
-        /// Records are matched by LINK. In edit mode the first match is updated. Otherwise, when
+        /// Records are matched by LINK, in edit mode by the edited row's LINK, so a changed link
+        /// updates that row. In edit mode the first match is updated. Otherwise, when
         /// the current form is already listed in FORM, only MODIFY_DATE is refreshed on
         /// confirmation; if it is not listed, the form is added to the set. With no match, a new
         /// record is inserted. The list is then reloaded.
@@ -654,7 +657,7 @@ namespace BELNOREL.ChapyarForms
                 helpfilesClass hfc = new helpfilesClass("", "", "", txtLink.Text, DateTime.MinValue);
                 hfc.con.ConnectionString = dataBaseInfo.NetConnectionString;
                 hfc.openConnection();
-                var resultList = hfc.getList(hfc.selectRelToColumn(helpfilesEnum.LINK.ToString(), txtLink.Text));
+                var resultList = hfc.getList(hfc.selectRelToColumn(helpfilesEnum.LINK.ToString(), UpdateMode ? updateLink : txtLink.Text));
                 hfc.closeConnection();
                 if (resultList.Count > 0)
                 {

@@ -26,7 +26,7 @@ namespace WelsaNex.ValueObject
         public int PropertyID { get { return propertyID; } set { propertyID = value; NotifyPropertyChanged(); } }
 
         byte[] value;
-        public byte[] Value { get { return value; } set { value = value; NotifyPropertyChanged(); } }
+        public byte[] Value { get { return value; } set { this.value = value; NotifyPropertyChanged(); } }
 
         ChapyarHelper.IBussinessObject.IreportPriceTemplateItemBus bus;
         public ChapyarHelper.IBussinessObject.IreportPriceTemplateItemBus BussinessObject { get { return bus; } set { bus = value; NotifyPropertyChanged(); } }

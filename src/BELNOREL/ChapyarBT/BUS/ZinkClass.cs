@@ -331,7 +331,7 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 string commandText =
                         "INSERT INTO Zink (ZinkName,ZinkSubName,ZinkCode,MachineType,PersonID,width,height,Location,NumberOfZink,ColorType,description,entryDate,modifyDate,filePath,fileThumbnail)" +
-                        " VALUES (@ZinkName,@ZinkSubName,@ZinkCode,@MachineType,@PersonID,@width,@height,@Location,@NumberOfZink,@ColorType,@description,@entryDate,@modifyDate,@filePath,@fileThumbnail);";
+                        " VALUES (@ZinkName,@ZinkSubName,@ZinkCode,@MachineType,@PersonID,@width,@height,@Location,@NumberOfZink,@ColorType,@description,@entryDate,@modifyDate,@filePath,@fileThumbnail); SELECT SCOPE_IDENTITY();";
 
                 // The DISABLE and ENABLE statements wrap the insert in one batch so the
                 // Zink_insert_syncID trigger does not fire for this row. If the INSERT fails
@@ -364,10 +364,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 command.Parameters.AddWithValue("@fileThumbnail", toolsSpace.tools.ConvertImageToByteArray(_fileThumbnail));
 
                 openConnection();
-                // ExecuteScalar returns the first column of the first row in the batch's results.
-                // The INSERT text selects no value, so the result depends on what the database
-                // returns, such as a trigger's output. DBNull becomes -1, and a null result
-                // reaches Convert.ToInt32 as 0.
+                // ExecuteScalar returns the first column of the first row in the batch's results,
+                // which is the SELECT of SCOPE_IDENTITY after the INSERT. DBNull becomes -1.
                 object value = command.ExecuteScalar(); 
                 return value == DBNull.Value ? -1 : Convert.ToInt32(value);
             }

@@ -836,8 +836,8 @@ namespace BELNOREL.ChapyarBT.BUS
                         if (Convert.ToBoolean(value))
                         {
                             ChequeClass ccThisCheque = new ChequeClass();
-                            // Loaded with details so that PERSON and KHARJ hold their ledger
-                            // codes. The connection is not kept open, so it is closed before the
+                            // Loaded with details so that PERSON and KHARJ_ACCOUNT hold their
+                            // ledger codes. The connection is not kept open, so it is closed before the
                             // raw queries run.
                             ccThisCheque.select(_id, true, false);
 
@@ -845,10 +845,11 @@ namespace BELNOREL.ChapyarBT.BUS
                             // because the list is joined straight into the IN clause of the SQL
                             // text. A person without a code still adds an empty quoted entry.
                             List<string> listOfSarfaslesToDelete = new List<string>() { "'" + (ccThisCheque.PERSON.SARFASL_CODE ?? "").Replace("'", "''") + "'" };
-                            // The expense code is added only when the cheque has an expense, so a
-                            // cheque with kharjID of -1 only affects the person's ledger code.
+                            // The expense code (the expense person's heading, or the heading
+                            // itself) is added only when the cheque has an expense, so a cheque
+                            // with kharjID of -1 only affects the person's ledger code.
                             if (ccThisCheque.KHARJ_ID != -1)
-                               listOfSarfaslesToDelete.Add("'" + (ccThisCheque.KHARJ.SARFASL_CODE ?? "").Replace("'", "''") + "'");
+                               listOfSarfaslesToDelete.Add("'" + (ccThisCheque.KHARJ_ACCOUNT.SARFASL_CODE ?? "").Replace("'", "''") + "'");
 
                             // Add a line for subQuery:the Sanad's Hazine doesnt belong to same person as cheque so we should delete it, too
                             // For Delete corrupt transactions after this Diassocting from BankOperations

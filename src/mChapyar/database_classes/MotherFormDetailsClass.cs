@@ -601,7 +601,6 @@ namespace mChapyar.database_classes
         {
           int dastAvalBaghimandeh = NumberOfPage;
           int takrar = 0;
-          bool firest_TakrarBood = true;
           // Worked example: 28 pages, 8 per form, double-sided. Pass 1 makes 1 full form (16
           // pages) with 12 left. Pass 2 makes 1 half form (8 pages) with 4 left. Pass 3 makes 1
           // quarter form (4 pages) with 0 left, and the loop ends.
@@ -622,15 +621,9 @@ namespace mChapyar.database_classes
                tedadSafhatDarEachFerm != baghimandeh ? tedadSafhatDarEachFerm : baghimandeh), _formWidth,
                _formHeight, "محاسبه اتوماتیک", dataBaseUtils.get_server_current_dateTime(), takrar, _rooMode, _doRooType);
               MotherFormDetailsCs.Add(newMotherFormDetailsC);
-              firest_TakrarBood = false;
             }
             adadRoo /= adadRooB;
             baghimandeh *= adadRooB;
-
-            // Once a group has been produced, a pass that yields no forms ends the split, even if
-            // pages remain.
-            if (!firest_TakrarBood && takrar == 0)
-              break;
           }
           while (dastAvalBaghimandeh != 0);
 

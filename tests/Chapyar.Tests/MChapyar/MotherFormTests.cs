@@ -27,6 +27,10 @@ namespace Chapyar.Tests.MChapyar
 
                 // 1000 copies: 2000 + 1000 + 500 passes
                 Assert.Equal(3500m, calc.GetDor(forms, 1000));
+
+                // 20 pages: one full form leaves 4, too few for a half form, so they go on a quarter form
+                forms = calc.CalcForm(20, 8, 70, 100, 21, 29.7m, rooEnum.doRoo, DoRooTypeEnum.Doroo_Form);
+                Assert.Equal(new[] { 1, 4 }, forms.Select(f => f.NUMBER_OF_DUPLICATION));
             }
             finally
             {

@@ -543,10 +543,8 @@ namespace BELNOREL.ChapyarBT.BUS
                 {
                     int remainingPages = NumberOfPage;
                     int NumberOfForm = 0;
-                    bool isfirst=true;
-                    // remainingPages is the page remainder still to place. The loop ends when it reaches 0,
-                    // or after the first step that yields no sheets once at least one record
-                    // exists.
+                    // remainingPages is the page remainder still to place. The loop ends when it
+                    // reaches 0; a step that yields no sheets adds no record.
                     do
                     {
                         int pagesToPlace = remainingPages;
@@ -560,14 +558,11 @@ namespace BELNOREL.ChapyarBT.BUS
                             // NumberOfPageInEachForm is used.
                             MotherFormDetailsClass mfdemp = new MotherFormDetailsClass(-2, NumberOfPageInEachForm/numberofduplication, _pageWidth, _pageHeight,((NumberOfPageInEachForm/numberofduplication)!=1 || (NumberOfPageInEachForm==numberofduplication))?numberofduplication:NumberOfPageInEachForm, _formWidth, _formHeight, "محاسبه اتوماتیک", dataBaseUtils.get_server_current_dateTime(), NumberOfForm, _rooMode, _doRooType);
                             reform.Add(mfdemp);
-                            isfirst = false;
                         }
                         // Capacity and the sheet fraction move in lockstep. Capacity halves while
                         // duplication doubles, for example 16/1, then 8/2, then 4/4.
                         page_number_temp = page_number_temp / ROO_NUMBER_BYROO_MODE;
                         numberofduplication = numberofduplication * ROO_NUMBER_BYROO_MODE;
-                        if (!isfirst && NumberOfForm == 0)
-                            break;
                     }
                     while (remainingPages != 0);
                     

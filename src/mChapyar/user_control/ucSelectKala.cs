@@ -217,8 +217,7 @@ namespace mChapyar.user_control
                 // Group lists are always filtered by raste, whatever the type; only the item and
                 // raste lists depend on the type and on ShowAll.
                 this.cmxGroups.ListType = ItemListType.Groups_BasedOn_Raste;
-                // The lithography types set no list types here, so the item and raste lists keep
-                // whatever list type they had before.
+                // Both lithography types list every lithography; the raste list keeps its type.
                 switch (SelectedStuffType)
                 {
                     case StuffTypeEnum.Kala:
@@ -232,6 +231,10 @@ namespace mChapyar.user_control
                     case StuffTypeEnum.Service:
                         if (ShowAll) this.cmxKala.ListType = ItemListType.Service_All; else this.cmxKala.ListType = ItemListType.Service_Basedon_raste_group;
                         this.cmxRaste.ListType = ItemListType.Raste;
+                        break;
+                    case StuffTypeEnum.Lithography:
+                    case StuffTypeEnum.Lithography_print:
+                        this.cmxKala.ListType = ItemListType.Lithography;
                         break;
                 }
             }

@@ -1734,8 +1734,8 @@ namespace mChapyar.database_classes
             {
                 orderClass oc = new orderClass();
                 oc.select(_orderID, true, false);
-                // With no items, minStatus stays int.MaxValue and minPriority stays int.MaxValue.
-                // Each is then compared as is against the order's values below.
+                // An order with no items has nothing to follow and is left as it is.
+                if (oc.ORDER_ITEMS.Count == 0) return;
                 int minStatus = int.MaxValue, minPriority = int.MaxValue, minPriorityProcessID = int.MaxValue;
                 foreach (var item in oc.ORDER_ITEMS)
                 {

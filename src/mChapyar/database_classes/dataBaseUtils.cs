@@ -286,21 +286,22 @@ namespace mChapyar.database_classes
         }
 
         /// <summary>
-        /// IDENTITY_INSERT applies to the session; this method opens and closes its own connection,
-        /// so the setting holds only for that connection, unless pooling reuses it.
+        /// IDENTITY_INSERT applies to the session, so it is set on the connection the caller
+        /// inserts through; that connection is opened if needed and left open. Without one, the
+        /// setting holds only for a connection of its own that is closed at once.
         /// </summary>
-        public static void setIdentityInsert(string tableName, bool onOrOff)
+        public static void setIdentityInsert(string tableName, bool onOrOff, SqlConnection _connection = null)
         {
             // The table name is concatenated into the statement, so only word characters, dots and
             // brackets are accepted.
             if (string.IsNullOrEmpty(tableName) || !Regex.IsMatch(tableName, @"^[\w\.\[\]]+$"))
                 throw new ArgumentException("invalid table name", "tableName");
-            var connection = new SqlConnection(dataBaseInfo.ConnectionString);
+            var connection = _connection ?? new SqlConnection(dataBaseInfo.ConnectionString);
             string query = "SET IDENTITY_INSERT " + tableName + " " + (onOrOff ? " ON " : " OFF ");
             try
             {
                 var command = new SqlCommand(query, connection);
-                connection.Open();
+                if (connection.State != System.Data.ConnectionState.Open) connection.Open();
                 var i = command.ExecuteNonQuery();
             }
             catch (SqlException ex)
@@ -311,7 +312,7 @@ namespace mChapyar.database_classes
             }
             finally
             {
-                connection.Close();
+                if (_connection == null) connection.Close();
             }
         }
         public static void backup(string backupPath, bool _showMessage = true, bool _showErrorAlert = true)

@@ -31,11 +31,11 @@ namespace BELNOREL.ChapyarBT.BUS
         StuffType_Service = 18,
         cut = 19,
         typeKalaInStore = 20,
-        خدمت = 21,
-        لیتوگرافی_زینک = 22,
-        لیتوگرافی_چاپ = 23,
-        نامشخص = 24,
-        کاغذ = 25,
-        کالا = 26,
+        خدمت = Service,
+        لیتوگرافی_زینک = Lithography,
+        لیتوگرافی_چاپ = Lithography_print,
+        نامشخص = Initiator,
+        کاغذ = Paper,
+        کالا = Kala,
     }
 }

@@ -257,8 +257,8 @@ namespace BELNOREL.UserControls
         }
 
         /// <summary>
-        /// Lithography types set storeStuff and the label but not the list types, because
-        /// UpdateListType has no case for them. The lists keep their previous types.
+        /// Lithography types set storeStuff and the label, and list every lithography; the
+        /// category list keeps its previous type.
         /// </summary>
         public void updateFormByStuffType()
         {
@@ -320,6 +320,10 @@ namespace BELNOREL.UserControls
                         else
                             cmxKala.ListType = ItemListType.Service_Basedon_raste_group; 
                         cmxRaste.ListType = ItemListType.Raste;
+                        break;
+                    case StuffTypeEnum.لیتوگرافی_زینک:
+                    case StuffTypeEnum.لیتوگرافی_چاپ:
+                        cmxKala.ListType = ItemListType.Lithography;
                         break;
 
 

@@ -7,9 +7,9 @@ namespace Chapyar.Tests.MChapyar
 {
     public class SelectKalaTests
     {
-        static ucSelectItem Combo(ucSelectKala uc, string name)
+        static T Combo<T>(object uc, string name)
         {
-            return (ucSelectItem)typeof(ucSelectKala).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+            return (T)uc.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
         }
 
         [Fact]
@@ -19,7 +19,7 @@ namespace Chapyar.Tests.MChapyar
             {
                 uc.CMX_StuffType_ListType = ItemListType.StuffType_All;
                 uc.AllowChangeStuffType = false;
-                Combo(uc, "cmxStuffType").LoadDataSet();
+                Combo<ucSelectItem>(uc, "cmxStuffType").LoadDataSet();
 
                 uc.SelectedStuffType = StuffTypeEnum.Kala;
                 uc.updateFormByStuffType();
@@ -27,7 +27,27 @@ namespace Chapyar.Tests.MChapyar
                 uc.updateFormByStuffType();
 
                 Assert.Equal(StuffTypeEnum.Lithography_print, uc.SelectedStuffType);
-                Assert.Equal(ItemListType.Lithography, Combo(uc, "cmxKala").ListType);
+                Assert.Equal(ItemListType.Lithography, Combo<ucSelectItem>(uc, "cmxKala").ListType);
+            }
+        }
+
+        [Fact]
+        public void ServiceSelector_SwitchedToLithography_ListsLithographyItems()
+        {
+            // The selector that the item services part of the order screen holds.
+            using (var uc = new BELNOREL.UserControls.ucSelectKala())
+            {
+                uc.CMX_StuffType_ListType = BELNOREL.UserControls.ItemListType.StuffType_All;
+                uc.AllowChangeStuffType = false;
+                Combo<BELNOREL.UserControls.ucSelectItem>(uc, "cmxStuffType").LoadDataSet();
+
+                uc.SelectedStuffType = BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Service;
+                uc.updateFormByStuffType();
+                uc.SelectedStuffType = BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Lithography;
+                uc.updateFormByStuffType();
+
+                Assert.Equal(BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Lithography, uc.SelectedStuffType);
+                Assert.Equal(BELNOREL.UserControls.ItemListType.Lithography, Combo<BELNOREL.UserControls.ucSelectItem>(uc, "cmxKala").ListType);
             }
         }
     }

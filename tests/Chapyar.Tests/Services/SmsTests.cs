@@ -45,6 +45,10 @@ namespace Chapyar.Tests.Services
             Assert.Equal(smsStatusEnum.SEND_FAILED, status.STATUS);
             Assert.Equal(smsStatusEnum.NOT_RECEIVED_STATUS, web.Login().STATUS);
             Assert.Null(web.ReceiveMessage());
+
+            // A user type that another instance fetched earlier is no proof of these credentials.
+            typeof(MizbanPayamakVer2).GetField("userType", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 1);
+            Assert.False(((MizbanPayamakVer2)web).TestCredentials());
         }
     }
 }

@@ -62,14 +62,15 @@ namespace BELNOREL.SMS.Strategies.Drivers
         }
 
         /// <summary>
-        /// Returns false on any failure, including parse errors, rather than throwing; a cached
-        /// userType makes this return true without any network call.
+        /// Returns false on any failure, including parse errors, rather than throwing; the cached
+        /// userType is cleared first, so these credentials are always sent to the server.
         /// </summary>
         public bool TestCredentials()
         {
             try
             {
                 GlobalLogHelper.AddLog("[smsManager][MizbanPayamakVer2] TestCredentials started.");
+                userType = 0;
                 _ = GetUserType();
                 GlobalLogHelper.AddLog("[smsManager][MizbanPayamakVer2] TestCredentials completed successfully.");
                 return true;

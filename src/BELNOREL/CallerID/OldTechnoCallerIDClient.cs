@@ -67,14 +67,18 @@ namespace BELNOREL.CallerID
         public static extern void ChangeProtocolString(ref Int32 data);
 
 
+        /// <summary>
+        /// Each version function returns a pointer to the driver's own text, which
+        /// Marshal.PtrToStringAnsi reads.
+        /// </summary>
         [DllImport(dll_path, EntryPoint = "GetVerDll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi)]
-        public static extern char[] GetVerDll();
+        public static extern IntPtr GetVerDll();
 
         [DllImport(dll_path, EntryPoint = "GetVerDevice", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi)]
-        public static extern char[] GetVerDevice();
+        public static extern IntPtr GetVerDevice();
 
         [DllImport(dll_path, EntryPoint = "GetFirmware_Ver", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi)]
-        public static extern char[] GetFirmware_Ver();
+        public static extern IntPtr GetFirmware_Ver();
 
 
         public event EventHandler<AnswerArgs> OnAnswer;

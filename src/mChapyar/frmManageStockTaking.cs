@@ -676,6 +676,14 @@ namespace mChapyar
                 cmxStockTakingEnumeration.Focus();
                 return;
             }
+            // Adding all goods fills the table again from the database, so count edits that are
+            // not saved yet would be lost.
+            stockTakingBindingSource.EndEdit();
+            if (inventoryDataSet.StockTaking.GetChanges() != null)
+            {
+                tools.showMessageBox("خطا", "تغییرات جدول ذخیره نشده است، ابتدا ذخیره موقت را انجام دهید");
+                return;
+            }
             try
             {
                 progress.AddMeToForm(this);

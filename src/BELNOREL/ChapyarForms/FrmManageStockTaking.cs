@@ -949,6 +949,14 @@ namespace BELNOREL.ChapyarForms
                 cmxStockTakingEnumeration.Focus();
                 return;
             }
+            // Adding all goods fills the table again from the database, so count edits that are
+            // not saved yet would be lost.
+            stockTakingBindingSource.EndEdit();
+            if (inventoryDataSet.StockTaking.GetChanges() != null)
+            {
+                tools.showMessageBox("خطا", "تغییرات جدول ذخیره نشده است، ابتدا ذخیره موقت را انجام دهید");
+                return;
+            }
             try
             {
                 _progress.AddMeToForm(this);

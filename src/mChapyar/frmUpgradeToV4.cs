@@ -136,12 +136,13 @@ namespace mChapyar
                     }
                 }
                 c.closeConnection();
+                int personID = -1;
                 try
                 {
                     // Staff fields are read by column position. Column 0, the old staff id, is
                     // passed both as a text field and as an integer. Column 10 containing "auto"
                     // selects 1, otherwise 2. A false or null column 7 selects 1, otherwise 2.
-                    int personID = p.insert(moeinSar.COL_CODE + moeinCode,
+                    personID = p.insert(moeinSar.COL_CODE + moeinCode,
                       ""
                     , (dr[3] ?? "").ToString()
                     , (dr[4] ?? "").ToString()
@@ -197,6 +198,11 @@ namespace mChapyar
                 }
                 catch (Exception ex)
                 {
+                    // A person that could not be inserted takes its new ledger account with it,
+                    // and the user is told which staff row was not moved.
+                    if (personID == -1)
+                        sar.deleteRelToColumn(BELNOREL.ChapyarBT.BUS.sarfaslEnum.id.ToString(), sar_id);
+                    tools.showMessageBox("خطا", "انتقال شخص " + (dr[3] ?? "").ToString() + " انجام نشد", ex.Message);
                 }
             }
             v3Connection.Close();

@@ -848,9 +848,11 @@ namespace mChapyar
                             tel.Insert(0, "0");
                         }
 
+                        // "+98" is written as "0098" first, so both forms lose the country code
+                        // alike: "+989120000000" and "00989120000000" give "09120000000".
                         if (tel.StartsWith("+") || tel.StartsWith("00"))
                         {
-                            tel = tel.Replace("+98", "0");
+                            tel = tel.Replace("+98", "0098");
                             tel = tel.Remove(0, 4).Insert(0, "0");
                         }
 

@@ -722,11 +722,11 @@ namespace BELNOREL.ChapyarBT.BUS
             try
             {
                 // The signed ai values are split by sign. A positive value goes to the in column
-                // and 0 to the out column. A negative value goes to the out column with its sign
-                // kept, and 0 to the in column. For example, a quantity of -5 gives in 0 and out
-                // -5. Zero gives 0 on both sides. The single operation type is written to both
+                // and 0 to the out column. A negative value goes to the out column as its size,
+                // and 0 to the in column. For example, a quantity of -5 gives in 0 and out
+                // 5. Zero gives 0 on both sides. The single operation type is written to both
                 // sides unchanged.
-                return insert(_sanadAnbarID, _kalaID, _storeID, _refID, _refType, _ai_Width > 0 ? _ai_Width : 0, _ai_Height > 0 ? _ai_Height : 0, _ai_MetrajMoraba > 0 ? _ai_MetrajMoraba : 0, _ai_VahedQty > 0 ? _ai_VahedQty : 0, _ai_AmountInVahed > 0 ? _ai_AmountInVahed : 0, _ai_OverallQty > 0 ? _ai_OverallQty : 0, _ai_VahedPrice > 0 ? _ai_VahedPrice : 0, _ai_OverallPrice > 0 ? _ai_OverallPrice : 0, _ai_Width < 0 ? _ai_Width : 0, _ai_Height < 0 ? _ai_Height : 0, _ai_MetrajMoraba < 0 ? _ai_MetrajMoraba : 0, _ai_VahedQty < 0 ? _ai_VahedQty : 0, _ai_AmountInVahed < 0 ? _ai_AmountInVahed : 0, _ai_OverallQty < 0 ? _ai_OverallQty : 0, _ai_VahedPrice < 0 ? _ai_VahedPrice : 0, _ai_OverallPrice < 0 ? _ai_OverallPrice : 0, _paperID, _priceGroupRefType, _personID, _SelectedVahedID, _stuffID, _ai_DefaultVahedRatio > 0 ? _ai_DefaultVahedRatio : 0, _ai_DefaultVahedRatio < 0 ? _ai_DefaultVahedRatio : 0,_ai_DefaultVahedOperationType, _ai_DefaultVahedOperationType, _ai_QtyByDefaultVahed > 0 ? _ai_QtyByDefaultVahed : 0, _ai_QtyByDefaultVahed < 0 ? _ai_QtyByDefaultVahed : 0, _description,priceCalcMode, _entryDate);
+                return insert(_sanadAnbarID, _kalaID, _storeID, _refID, _refType, _ai_Width > 0 ? _ai_Width : 0, _ai_Height > 0 ? _ai_Height : 0, _ai_MetrajMoraba > 0 ? _ai_MetrajMoraba : 0, _ai_VahedQty > 0 ? _ai_VahedQty : 0, _ai_AmountInVahed > 0 ? _ai_AmountInVahed : 0, _ai_OverallQty > 0 ? _ai_OverallQty : 0, _ai_VahedPrice > 0 ? _ai_VahedPrice : 0, _ai_OverallPrice > 0 ? _ai_OverallPrice : 0, _ai_Width < 0 ? -_ai_Width : 0, _ai_Height < 0 ? -_ai_Height : 0, _ai_MetrajMoraba < 0 ? -_ai_MetrajMoraba : 0, _ai_VahedQty < 0 ? -_ai_VahedQty : 0, _ai_AmountInVahed < 0 ? -_ai_AmountInVahed : 0, _ai_OverallQty < 0 ? -_ai_OverallQty : 0, _ai_VahedPrice < 0 ? -_ai_VahedPrice : 0, _ai_OverallPrice < 0 ? -_ai_OverallPrice : 0, _paperID, _priceGroupRefType, _personID, _SelectedVahedID, _stuffID, _ai_DefaultVahedRatio > 0 ? _ai_DefaultVahedRatio : 0, _ai_DefaultVahedRatio < 0 ? -_ai_DefaultVahedRatio : 0,_ai_DefaultVahedOperationType, _ai_DefaultVahedOperationType, _ai_QtyByDefaultVahed > 0 ? _ai_QtyByDefaultVahed : 0, _ai_QtyByDefaultVahed < 0 ? -_ai_QtyByDefaultVahed : 0, _description,priceCalcMode, _entryDate);
             }
             catch (Exception ex)
             {

@@ -1179,7 +1179,7 @@ DELETE FROM sanadAnbar WHERE refID IN(select id from #affectedIds) AND refType =
                 // last price.
                 string sqlText = "SELECT TOP(1) * " +
                         "FROM kalaLog AS kl " +
-                        "LEFT OUTER JOIN factorOrder AS o ON (kl.refID = o.id) " +
+                        "LEFT OUTER JOIN factorOrder AS o ON (kl.refID = o.id AND kl.refType = " + (int)refTypeEnum.order + ") " +
                         "LEFT OUTER JOIN kala AS k ON (kl.kalaID = k.id) " +
                         "LEFT OUTER JOIN store AS s ON (kl.storeID=s.id) " +
                         "WHERE (k.isDeleted=0 OR k.isDeleted is null) AND (s.isDelete=0 OR s.isDelete is null) " +

@@ -695,7 +695,7 @@ namespace BELNOREL.ChapyarBT.BUS
                 cmd.Parameters.AddWithValue("@inQtyByDefaultVahed", _inQtyByDefaultVahed);
                 cmd.Parameters.AddWithValue("@outQtyByDefaultVahed", _outQtyByDefaultVahed);
 
-                cmd.Parameters.AddWithValue("@description", _description);
+                cmd.Parameters.AddWithValue("@description", (object)_description ?? DBNull.Value);
 
                 cmd.Parameters.AddWithValue("@priceCalcMode", priceCalcMode);
 

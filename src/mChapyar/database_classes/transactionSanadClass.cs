@@ -289,7 +289,7 @@ namespace mChapyar.database_classes
             try
             {
 
-                string sqlSTR = "SELECT * FROM transactionSanad WHERE 1=1 "
+                string sqlSTR = "SELECT " + (groupByColumn != "" ? groupByColumn : "*") + " FROM transactionSanad WHERE 1=1 "
                         + (_fromDate != default(DateTime) ? " AND entryDate>=@fromDate" : "")
                         + (_toDate != default(DateTime) ? " AND entryDate<=@toDate" : "")
                         + (_accYear != -1 ? " AND accYearID=" + _accYear + " " : "")

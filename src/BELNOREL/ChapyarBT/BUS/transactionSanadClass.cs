@@ -319,7 +319,8 @@ namespace BELNOREL.ChapyarBT.BUS
             {
                 using (SqlCommand com = new SqlCommand())
                 {
-                    StringBuilder sb = new StringBuilder(ViewTransactionSanad);
+                    // A grouped query selects only the grouped column.
+                    StringBuilder sb = new StringBuilder(groupByColumn != "" ? "SELECT ts." + groupByColumn + " FROM transactionSanad ts " : ViewTransactionSanad);
                     // "WHERE 1=1" lets every optional filter be appended with a leading AND.
                     sb.Append("WHERE 1=1 ");
 

@@ -502,14 +502,19 @@ namespace BELNOREL.ChapyarBT
 
 
 
-        public static void setIdentityInsert(string tableName, bool onOrOff)
+        /// <summary>
+        /// IDENTITY_INSERT applies to the session, so it is set on the connection the caller
+        /// inserts through; that connection is opened if needed and left open. Without one, the
+        /// setting holds only for a connection of its own that is closed at once.
+        /// </summary>
+        public static void setIdentityInsert(string tableName, bool onOrOff, SqlConnection _connection = null)
         {
-            SqlConnection con = new SqlConnection(dataBaseInfo.ConnectionString);
+            SqlConnection con = _connection ?? new SqlConnection(dataBaseInfo.ConnectionString);
             string Query = "SET IDENTITY_INSERT " + tableName + " " + (onOrOff ? " ON " : " OFF ");
             try
             {
                 SqlCommand com = new SqlCommand(Query, con);
-                con.Open();
+                if (con.State != ConnectionState.Open) con.Open();
                 int i = com.ExecuteNonQuery();
             }
             catch (SqlException sqlE)
@@ -518,7 +523,7 @@ namespace BELNOREL.ChapyarBT
             }
             finally
             {
-                con.Close();
+                if (_connection == null) con.Close();
             }
         }
 

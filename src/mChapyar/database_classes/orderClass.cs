@@ -617,13 +617,13 @@ namespace mChapyar.database_classes
                              (_status != orderStatusEnum.Initiator ? (" AND status=" + (int)_status + " ") : "") +
                              (_type != orderTypeEnum.Initiator ? (" AND orderType=" + (int)_type + " ") : "") +
                              (_processID != -1 ? " AND lastProcessID=" + _processID : (checkPocess ? " AND lastProcessID in (" + processIDs + (processIDs == "" ? "" : ", ") + "-1)" : "")) +
-                             (_designerID != -1 ? " AND (id IN " +
+                             (_designerID != -1 ? " AND (f.id IN " +
                                                         "(SELECT orderID FROM orderItems WHERE relatedDesigner=" + _designerID + " OR relatedDesigner=-1) " +
-                                                                 "OR id IN (SELECT orderID FROM orderItems WHERE id in (SELECT orderItemID from orderItemDesign WHERE relatedDesigner=" + _designerID + " OR relatedDesigner=-1))) "
+                                                                 "OR f.id IN (SELECT orderID FROM orderItems WHERE id in (SELECT orderItemID from orderItemDesign WHERE relatedDesigner=" + _designerID + " OR relatedDesigner=-1))) "
                                                 : "") +
-                              (_deviceID != -1 ? (" AND (id IN (SELECT orderID FROM orderItems WHERE deviceID=" + _deviceID + "))") : "") +
-                             (_formNumber != "" ? (" AND (id IN (SELECT orderID FROM orderItems WHERE formNumber LIKE @formNumber))") : "") +
-                             (_projectID != -1 ? (" AND id in (SELECT orderID FROM project_order WHERE projectID=" + _projectID + ")") : "") +
+                              (_deviceID != -1 ? (" AND (f.id IN (SELECT orderID FROM orderItems WHERE deviceID=" + _deviceID + "))") : "") +
+                             (_formNumber != "" ? (" AND (f.id IN (SELECT orderID FROM orderItems WHERE formNumber LIKE @formNumber))") : "") +
+                             (_projectID != -1 ? (" AND f.id in (SELECT orderID FROM project_order WHERE projectID=" + _projectID + ")") : "") +
                              " ORDER BY id DESC";
 
                 SqlCommand cmd = GetSqlCommand(stm);

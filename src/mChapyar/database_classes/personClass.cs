@@ -967,14 +967,14 @@ namespace mChapyar.database_classes
                 {
                     personClass pr = new personClass();
                     pr.con = this.con;
-                    // The person is reloaded before the UPDATE executes, so nameCompany uses the
-                    // stored name and company, not the new value.
+                    // The person is reloaded before the UPDATE executes, so nameCompany takes the
+                    // new value of the updated column and the stored value of the other.
                     pr.select(_id, true, false);
                     companyClass co = new companyClass();
                     co.con = this.con;
-                    co.select(pr.companyID, false);
+                    co.select(columnName == personEnum.companyID.ToString() ? Convert.ToInt32(value) : pr.companyID, false);
 
-                    setSqlCom.Parameters.Add("@nameCompany", SqlDbType.NVarChar, 2500).Value = pr.NAME + " (" + co.NAME + ")";
+                    setSqlCom.Parameters.Add("@nameCompany", SqlDbType.NVarChar, 2500).Value = (columnName == personEnum.name.ToString() ? Convert.ToString(value) : pr.NAME) + " (" + co.NAME + ")";
                 }
 
                 openConnection();

@@ -903,8 +903,8 @@ namespace mChapyar.database_classes
             try
             {
                 // Clearing name or companyID also rewrites nameCompany. The person is read before
-                // the UPDATE runs, so the text is built from the values as they were before
-                // clearing.
+                // the UPDATE runs, so the text is built from the values as they were before, less
+                // the one being cleared.
                 bool updateFn = fieldColumn == personEnum.name || fieldColumn == personEnum.companyID;
                 string setCom = string.Format("UPDATE person SET {0}=NULL {1}" + " WHERE id=@id", fieldColumn.ToString(), updateFn ? "," + personEnum.nameCompany + "=@nameCompany" : "");
                 SqlCommand setSqlCom = GetSqlCommand(setCom);
@@ -916,9 +916,9 @@ namespace mChapyar.database_classes
                     pr.select(_id, true, false);
                     companyClass co = new companyClass();
                     co.con = this.con;
-                    co.select(pr.companyID, false);
+                    if (fieldColumn != personEnum.companyID) co.select(pr.companyID, false);
 
-                    setSqlCom.Parameters.Add("@nameCompany", SqlDbType.NVarChar, 2500).Value = pr.NAME + " (" + co.NAME + ")";
+                    setSqlCom.Parameters.Add("@nameCompany", SqlDbType.NVarChar, 2500).Value = (fieldColumn == personEnum.name ? "" : pr.NAME) + " (" + co.NAME + ")";
                 }
                 openConnection();
                 int retVal = setSqlCom.ExecuteNonQuery();

@@ -293,7 +293,8 @@ namespace mChapyar.database_classes
 
         /// <summary>
         /// Copies columns from the current row. Each later read passes extra flags so that a column
-        /// absent from a partial select, as in SelectColumns, does not fail.
+        /// absent from a partial select, as in SelectColumns, does not fail; there a field whose
+        /// column is not in the row keeps its value.
         /// </summary>
         private bool InitColumns(SqlDataReader sdr, bool _readSDR = false)
         {
@@ -303,64 +304,65 @@ namespace mChapyar.database_classes
                 // reader.
                 if (_readSDR)
                     sdr.Read();
+                bool inRow(orderEnum column) => !_readSDR || dataBaseUtils.HasColumn(sdr, column.ToString());
 
-                id = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.id.ToString(), -1);
-                factorID = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.factorID.ToString(), -1);
+                if (inRow(orderEnum.id)) id = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.id.ToString(), -1);
+                if (inRow(orderEnum.factorID)) factorID = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.factorID.ToString(), -1);
                 // Missing type or status falls back to unKnown, while other columns use -1 as the
                 // fallback.
-                orderType = (orderTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.orderType.ToString(), (Int32)orderTypeEnum.unKnown);
-                IsPishFactor = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsPishFactor.ToString(), -1);
-                caption = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.caption.ToString(), -1);
-                entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.entryDate.ToString(), -1);
-                modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.modifyDate.ToString(), -1);
-                factorDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.factorDate.ToString(), -1);
-                personID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.personID.ToString(), -1);
-                exhibitiveName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.exhibitiveName.ToString(), -1);
-                description = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.description.ToString(), -1);
-                overallDeliveryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.overallDeliveryDate.ToString(), -1);
-                deliveryAddress = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.deliveryAddress.ToString(), -1);
-                transfeeItSelf = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.transfeeItSelf.ToString(), -1);
-                transfereeName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeName.ToString(), -1);
-                transfereeTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeTel.ToString(), -1);
-                transfereeDetails = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeDetails.ToString(), -1);
-                taxPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.taxPercent.ToString(), -1);
-                isDeleted = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isDeleted.ToString(), -1);
-                userID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.userID.ToString(), -1);
-                overallTaxPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallTaxPrice.ToString(), -1);
-                ezafatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.ezafatPrice.ToString(), -1);
-                overallItemsPrices = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallItemsPrices.ToString(), -1);
-                roundToPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.roundToPrice.ToString(), -1);
-                overallOrderServicesPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallOrderServicesPrice.ToString(), -1);
-                overallDiscount = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallDiscount.ToString(), -1);
-                overallPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallPrice.ToString(), -1);
-                status = (orderStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.status.ToString(), (Int32)orderStatusEnum.unKnown);
-                accYearID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.accYearID.ToString(), -1);
-                priceRoundUntil = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.priceRoundUntil.ToString(), -1);
-                lastProcessID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.lastProcessID.ToString(), -1);
-                acceptType = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.acceptType.ToString(), -1);
-                deliveryType = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.deliveryType.ToString(), -1);
-                discountPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.discountPercent.ToString(), -1);
-                printCount = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.printCount.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.orderType)) orderType = (orderTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.orderType.ToString(), (Int32)orderTypeEnum.unKnown);
+                if (inRow(orderEnum.IsPishFactor)) IsPishFactor = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsPishFactor.ToString(), -1);
+                if (inRow(orderEnum.caption)) caption = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.caption.ToString(), -1);
+                if (inRow(orderEnum.entryDate)) entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.entryDate.ToString(), -1);
+                if (inRow(orderEnum.modifyDate)) modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.modifyDate.ToString(), -1);
+                if (inRow(orderEnum.factorDate)) factorDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.factorDate.ToString(), -1);
+                if (inRow(orderEnum.personID)) personID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.personID.ToString(), -1);
+                if (inRow(orderEnum.exhibitiveName)) exhibitiveName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.exhibitiveName.ToString(), -1);
+                if (inRow(orderEnum.description)) description = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.description.ToString(), -1);
+                if (inRow(orderEnum.overallDeliveryDate)) overallDeliveryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.overallDeliveryDate.ToString(), -1);
+                if (inRow(orderEnum.deliveryAddress)) deliveryAddress = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.deliveryAddress.ToString(), -1);
+                if (inRow(orderEnum.transfeeItSelf)) transfeeItSelf = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.transfeeItSelf.ToString(), -1);
+                if (inRow(orderEnum.transfereeName)) transfereeName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeName.ToString(), -1);
+                if (inRow(orderEnum.transfereeTel)) transfereeTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeTel.ToString(), -1);
+                if (inRow(orderEnum.transfereeDetails)) transfereeDetails = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeDetails.ToString(), -1);
+                if (inRow(orderEnum.taxPercent)) taxPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.taxPercent.ToString(), -1);
+                if (inRow(orderEnum.isDeleted)) isDeleted = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isDeleted.ToString(), -1);
+                if (inRow(orderEnum.userID)) userID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.userID.ToString(), -1);
+                if (inRow(orderEnum.overallTaxPrice)) overallTaxPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallTaxPrice.ToString(), -1);
+                if (inRow(orderEnum.ezafatPrice)) ezafatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.ezafatPrice.ToString(), -1);
+                if (inRow(orderEnum.overallItemsPrices)) overallItemsPrices = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallItemsPrices.ToString(), -1);
+                if (inRow(orderEnum.roundToPrice)) roundToPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.roundToPrice.ToString(), -1);
+                if (inRow(orderEnum.overallOrderServicesPrice)) overallOrderServicesPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallOrderServicesPrice.ToString(), -1);
+                if (inRow(orderEnum.overallDiscount)) overallDiscount = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallDiscount.ToString(), -1);
+                if (inRow(orderEnum.overallPrice)) overallPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallPrice.ToString(), -1);
+                if (inRow(orderEnum.status)) status = (orderStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.status.ToString(), (Int32)orderStatusEnum.unKnown);
+                if (inRow(orderEnum.accYearID)) accYearID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.accYearID.ToString(), -1);
+                if (inRow(orderEnum.priceRoundUntil)) priceRoundUntil = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.priceRoundUntil.ToString(), -1);
+                if (inRow(orderEnum.lastProcessID)) lastProcessID = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.lastProcessID.ToString(), -1);
+                if (inRow(orderEnum.acceptType)) acceptType = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.acceptType.ToString(), -1);
+                if (inRow(orderEnum.deliveryType)) deliveryType = (Int32)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.deliveryType.ToString(), -1);
+                if (inRow(orderEnum.discountPercent)) discountPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.discountPercent.ToString(), -1);
+                if (inRow(orderEnum.printCount)) printCount = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.printCount.ToString(), -1, "", false, false);
                 // VAT, the new VAT and duties fall back to 0 instead of -1, so missing values add
                 // nothing to totals.
-                vatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.vatPercent.ToString(), 0, "", false, false);
-                overallVATPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallVATPrice.ToString(), 0, "", false, false);
-                isOnline = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isOnline.ToString(), -1, "", false, false, false, false, false);
-                trackingCode = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, orderEnum.trackingCode.ToString(), -1, "", false, false);
-                factorHandedOverToPerson = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.factorHandedOverToPerson.ToString(), -1, "", false, false);
-                isAccept = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isAccept.ToString(), -1, "", false, false);
-                newVatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.newVatPercent.ToString(), 0, "", false, false);
-                overallNewVatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallNewVatPrice.ToString(), 0, "", false, false);
-                avarezPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.avarezPercent.ToString(), 0, "", false, false);
-                overallAvarezPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallAvarezPrice.ToString(), 0, "", false, false);
-                considerBuyTaxAsHazine = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.considerBuyTaxAsHazine.ToString(), -1, "", false, false);
-                orderPersonTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.orderPersonTel.ToString(), -1, "", false, false);
-                TelegramStatus = (TelegramStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.TelegramStatus.ToString(), -1, "", false, false);
-                isTelegram = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTelegram.ToString(), -1, "", false, false);
-                IsSync = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsSync.ToString(), -1, "", false, false);
-                isTemp = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTemp.ToString(), -1, "", false, false);
-                tasvye = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.tasvye.ToString(), -1, "", false, false);
-                tasvyeType = (TasvyeTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.tasvyeType.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.vatPercent)) vatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.vatPercent.ToString(), 0, "", false, false);
+                if (inRow(orderEnum.overallVATPrice)) overallVATPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallVATPrice.ToString(), 0, "", false, false);
+                if (inRow(orderEnum.isOnline)) isOnline = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isOnline.ToString(), -1, "", false, false, false, false, false);
+                if (inRow(orderEnum.trackingCode)) trackingCode = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, orderEnum.trackingCode.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.factorHandedOverToPerson)) factorHandedOverToPerson = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.factorHandedOverToPerson.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.isAccept)) isAccept = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isAccept.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.newVatPercent)) newVatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.newVatPercent.ToString(), 0, "", false, false);
+                if (inRow(orderEnum.overallNewVatPrice)) overallNewVatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallNewVatPrice.ToString(), 0, "", false, false);
+                if (inRow(orderEnum.avarezPercent)) avarezPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.avarezPercent.ToString(), 0, "", false, false);
+                if (inRow(orderEnum.overallAvarezPrice)) overallAvarezPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallAvarezPrice.ToString(), 0, "", false, false);
+                if (inRow(orderEnum.considerBuyTaxAsHazine)) considerBuyTaxAsHazine = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.considerBuyTaxAsHazine.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.orderPersonTel)) orderPersonTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.orderPersonTel.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.TelegramStatus)) TelegramStatus = (TelegramStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.TelegramStatus.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.isTelegram)) isTelegram = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTelegram.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.IsSync)) IsSync = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsSync.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.isTemp)) isTemp = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTemp.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.tasvye)) tasvye = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.tasvye.ToString(), -1, "", false, false);
+                if (inRow(orderEnum.tasvyeType)) tasvyeType = (TasvyeTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.tasvyeType.ToString(), -1, "", false, false);
                 return true;
             }
             catch (Exception e)

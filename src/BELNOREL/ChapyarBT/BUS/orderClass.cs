@@ -501,7 +501,7 @@ namespace BELNOREL.ChapyarBT.BUS
 		/// <summary>
 		/// Copies every factorOrder column from the current reader row. With _readSDR the row is
 		/// read here, but Read's result is not checked, so an empty reader fails inside the first
-		/// column read.
+		/// column read; a field whose column is not in that row keeps its value.
 		/// </summary>
 		private bool InitColumns(SqlDataReader sdr, bool _readSDR = false)
 		{
@@ -509,67 +509,68 @@ namespace BELNOREL.ChapyarBT.BUS
 			{
 				if(_readSDR)
 					sdr.Read();
+				bool inRow(orderEnum column) => !_readSDR || dataBaseUtils.HasColumn(sdr, column.ToString());
 				
-				id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.id.ToString(), -1, "");
+				if (inRow(orderEnum.id)) id = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.id.ToString(), -1, "");
 				// factorID defaults to "0" and orderType to 999 when the column is missing, not
 				// empty.
-				factorID = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.factorID.ToString(), -1, "0");
-				orderType = (orderTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.orderType.ToString(), 999);
-				IsPishFactor = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsPishFactor.ToString());
-				caption = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.caption.ToString());
-				entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.entryDate.ToString());
-				modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.modifyDate.ToString());
-				factorDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.factorDate.ToString());
-				personID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.personID.ToString());
-				exhibitiveName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.exhibitiveName.ToString());
-				description = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.description.ToString());
-				overallDeliveryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.overallDeliveryDate.ToString());
-				deliveryAddress = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.deliveryAddress.ToString());
-				transfeeItSelf = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.transfeeItSelf.ToString());
-				transfereeName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeName.ToString());
-				transfereeTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeTel.ToString());
-				transfereeDetails = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeDetails.ToString());
-				taxPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.taxPercent.ToString());
-				isDeleted = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isDeleted.ToString());
-				userID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.userID.ToString());
-				overallTaxPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallTaxPrice.ToString());
-				ezafatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.ezafatPrice.ToString());
-				overallItemsPrices = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallItemsPrices.ToString());
-				roundToPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.roundToPrice.ToString());
-				overallOrderServicesPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallOrderServicesPrice.ToString());
-				overallDiscount = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallDiscount.ToString());
-				overallPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallPrice.ToString());
+				if (inRow(orderEnum.factorID)) factorID = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.factorID.ToString(), -1, "0");
+				if (inRow(orderEnum.orderType)) orderType = (orderTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.orderType.ToString(), 999);
+				if (inRow(orderEnum.IsPishFactor)) IsPishFactor = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsPishFactor.ToString());
+				if (inRow(orderEnum.caption)) caption = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.caption.ToString());
+				if (inRow(orderEnum.entryDate)) entryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.entryDate.ToString());
+				if (inRow(orderEnum.modifyDate)) modifyDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.modifyDate.ToString());
+				if (inRow(orderEnum.factorDate)) factorDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.factorDate.ToString());
+				if (inRow(orderEnum.personID)) personID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.personID.ToString());
+				if (inRow(orderEnum.exhibitiveName)) exhibitiveName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.exhibitiveName.ToString());
+				if (inRow(orderEnum.description)) description = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.description.ToString());
+				if (inRow(orderEnum.overallDeliveryDate)) overallDeliveryDate = (DateTime)dataBaseUtils.return_Sdr_value(TypeCode.DateTime, sdr, orderEnum.overallDeliveryDate.ToString());
+				if (inRow(orderEnum.deliveryAddress)) deliveryAddress = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.deliveryAddress.ToString());
+				if (inRow(orderEnum.transfeeItSelf)) transfeeItSelf = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.transfeeItSelf.ToString());
+				if (inRow(orderEnum.transfereeName)) transfereeName = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeName.ToString());
+				if (inRow(orderEnum.transfereeTel)) transfereeTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeTel.ToString());
+				if (inRow(orderEnum.transfereeDetails)) transfereeDetails = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.transfereeDetails.ToString());
+				if (inRow(orderEnum.taxPercent)) taxPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.taxPercent.ToString());
+				if (inRow(orderEnum.isDeleted)) isDeleted = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isDeleted.ToString());
+				if (inRow(orderEnum.userID)) userID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.userID.ToString());
+				if (inRow(orderEnum.overallTaxPrice)) overallTaxPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallTaxPrice.ToString());
+				if (inRow(orderEnum.ezafatPrice)) ezafatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.ezafatPrice.ToString());
+				if (inRow(orderEnum.overallItemsPrices)) overallItemsPrices = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallItemsPrices.ToString());
+				if (inRow(orderEnum.roundToPrice)) roundToPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.roundToPrice.ToString());
+				if (inRow(orderEnum.overallOrderServicesPrice)) overallOrderServicesPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallOrderServicesPrice.ToString());
+				if (inRow(orderEnum.overallDiscount)) overallDiscount = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallDiscount.ToString());
+				if (inRow(orderEnum.overallPrice)) overallPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallPrice.ToString());
 
-				status = (orderStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.status.ToString(), 999);
+				if (inRow(orderEnum.status)) status = (orderStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.status.ToString(), 999);
 
-				accYearID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.accYearID.ToString());
-				priceRoundUntil = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.priceRoundUntil.ToString());
-				lastProcessID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.lastProcessID.ToString());
-				acceptType = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.acceptType.ToString());
-				deliveryType = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.deliveryType.ToString());
-				discountPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.discountPercent.ToString());
-				printCount = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.printCount.ToString());
-				vatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.vatPercent.ToString(), 0);
-				overallVATPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallVATPrice.ToString(), 0);
-				isOnline = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isOnline.ToString());
-				trackingCode = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, orderEnum.trackingCode.ToString());
-				factorHandedOverToPerson = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.factorHandedOverToPerson.ToString());
-				isAccept = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isAccept.ToString());
-				newVatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.newVatPercent.ToString(), 0);
-				overallNewVatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallNewVatPrice.ToString(), 0);
-				avarezPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.avarezPercent.ToString(), 0);
-				overallAvarezPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallAvarezPrice.ToString(), 0);
-				considerBuyTaxAsHazine = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.considerBuyTaxAsHazine.ToString());
-				orderPersonTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.orderPersonTel.ToString());
-				TelegramStatus = (TelegramStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.TelegramStatus.ToString());
-				isTelegram = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTelegram.ToString());
-				IsSync = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsSync.ToString());
-				isTemp = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTemp.ToString());
-				tasvye = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.tasvye.ToString());
-				tasvyeType = (TasvyeTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.tasvyeType.ToString());
-				isEstelam = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isEstelam.ToString());
-				lastFlowID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.LastFlowID.ToString());
-				inquiryStatus = (BELNOREL.IChapyarBT.Enums.InquiryStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.inquiryStatus.ToString());
+				if (inRow(orderEnum.accYearID)) accYearID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.accYearID.ToString());
+				if (inRow(orderEnum.priceRoundUntil)) priceRoundUntil = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.priceRoundUntil.ToString());
+				if (inRow(orderEnum.lastProcessID)) lastProcessID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.lastProcessID.ToString());
+				if (inRow(orderEnum.acceptType)) acceptType = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.acceptType.ToString());
+				if (inRow(orderEnum.deliveryType)) deliveryType = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.deliveryType.ToString());
+				if (inRow(orderEnum.discountPercent)) discountPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.discountPercent.ToString());
+				if (inRow(orderEnum.printCount)) printCount = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.printCount.ToString());
+				if (inRow(orderEnum.vatPercent)) vatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.vatPercent.ToString(), 0);
+				if (inRow(orderEnum.overallVATPrice)) overallVATPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallVATPrice.ToString(), 0);
+				if (inRow(orderEnum.isOnline)) isOnline = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isOnline.ToString());
+				if (inRow(orderEnum.trackingCode)) trackingCode = (long)dataBaseUtils.return_Sdr_value(TypeCode.Int64, sdr, orderEnum.trackingCode.ToString());
+				if (inRow(orderEnum.factorHandedOverToPerson)) factorHandedOverToPerson = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.factorHandedOverToPerson.ToString());
+				if (inRow(orderEnum.isAccept)) isAccept = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isAccept.ToString());
+				if (inRow(orderEnum.newVatPercent)) newVatPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.newVatPercent.ToString(), 0);
+				if (inRow(orderEnum.overallNewVatPrice)) overallNewVatPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallNewVatPrice.ToString(), 0);
+				if (inRow(orderEnum.avarezPercent)) avarezPercent = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.avarezPercent.ToString(), 0);
+				if (inRow(orderEnum.overallAvarezPrice)) overallAvarezPrice = (decimal)dataBaseUtils.return_Sdr_value(TypeCode.Decimal, sdr, orderEnum.overallAvarezPrice.ToString(), 0);
+				if (inRow(orderEnum.considerBuyTaxAsHazine)) considerBuyTaxAsHazine = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.considerBuyTaxAsHazine.ToString());
+				if (inRow(orderEnum.orderPersonTel)) orderPersonTel = (string)dataBaseUtils.return_Sdr_value(TypeCode.String, sdr, orderEnum.orderPersonTel.ToString());
+				if (inRow(orderEnum.TelegramStatus)) TelegramStatus = (TelegramStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.TelegramStatus.ToString());
+				if (inRow(orderEnum.isTelegram)) isTelegram = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTelegram.ToString());
+				if (inRow(orderEnum.IsSync)) IsSync = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.IsSync.ToString());
+				if (inRow(orderEnum.isTemp)) isTemp = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isTemp.ToString());
+				if (inRow(orderEnum.tasvye)) tasvye = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.tasvye.ToString());
+				if (inRow(orderEnum.tasvyeType)) tasvyeType = (TasvyeTypeEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.tasvyeType.ToString());
+				if (inRow(orderEnum.isEstelam)) isEstelam = (bool)dataBaseUtils.return_Sdr_value(TypeCode.Boolean, sdr, orderEnum.isEstelam.ToString());
+				if (inRow(orderEnum.LastFlowID)) lastFlowID = (int)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.LastFlowID.ToString());
+				if (inRow(orderEnum.inquiryStatus)) inquiryStatus = (BELNOREL.IChapyarBT.Enums.InquiryStatusEnum)dataBaseUtils.return_Sdr_value(TypeCode.Int32, sdr, orderEnum.inquiryStatus.ToString());
 				
 				// When the old order-level amount is zero but a percent is stored, the percent is
 				// dropped so that the line-level tax values are used instead. TAX_PERCENT and
@@ -1061,8 +1062,7 @@ WHERE (ISNULL(f." + orderEnum.caption + @",'')+ISNULL(f." + orderEnum.exhibitive
 		}
 
 		/// <summary>
-		/// Reads only the named columns. InitColumns still asks for every column, so it relies on
-		/// return_Sdr_value falling back to defaults for columns absent from the reader.
+		/// Reads only the named columns, so fields that are not listed keep their previous values.
 		/// </summary>
 		public bool SelectColumns(int _id, params orderEnum[] _columns)
 		{

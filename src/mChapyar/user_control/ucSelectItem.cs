@@ -1012,10 +1012,10 @@ namespace mChapyar.user_control
                 // tables that are being changed.
                 BindingSource.DataMember = "";
                 BindingSource.DataSource = null;
-                // A new DoWork and RunWorkerCompleted handler is attached on each call, and every
-                // handler attached so far runs when the worker starts; the IsBusy check below only
-                // keeps a second run from starting while one is in flight.
-                bgw.DoWork += new DoWorkEventHandler((object s, DoWorkEventArgs e) => {
+                // A new DoWork and RunWorkerCompleted handler is made on each call; both are
+                // attached only when this call starts the worker, and detach themselves once it
+                // completes, so the next load runs with its own helper values alone.
+                DoWorkEventHandler work = new DoWorkEventHandler((object s, DoWorkEventArgs e) => {
                     // Runs on the worker thread with _async set, so LoadDataSet skips resetting
                     // the selection there; the reset happens in StopWaiting on the UI thread once
                     // the work is done.
@@ -1023,14 +1023,19 @@ namespace mChapyar.user_control
                 });
                 // RunWorkerCompleted is raised on the thread that started the worker, so the
                 // rebinding and StopWaiting run on the UI thread here.
-                bgw.RunWorkerCompleted += new RunWorkerCompletedEventHandler((object s, RunWorkerCompletedEventArgs e) => {
+                RunWorkerCompletedEventHandler done = null;
+                done = new RunWorkerCompletedEventHandler((object s, RunWorkerCompletedEventArgs e) => {
+                    bgw.DoWork -= work;
+                    bgw.RunWorkerCompleted -= done;
                     SetBindingSource();
                     StopWaiting();
                 });
-                // When a load is already running no new one starts, but the handlers above are
-                // still attached and will run with the earlier worker's completion.
+                // When a load is already running no new one starts; the running load's helper
+                // values stay in effect.
                 if (!bgw.IsBusy)
                 {
+                    bgw.DoWork += work;
+                    bgw.RunWorkerCompleted += done;
                     UpdateMainControl(MultiSelect);
                     StartWaiting();
                     bgw.RunWorkerAsync();

@@ -1,4 +1,6 @@
+using System.ComponentModel;
 using System.Reflection;
+using System.Windows.Forms;
 using mChapyar.database_classes;
 using mChapyar.user_control;
 using Xunit;
@@ -48,6 +50,27 @@ namespace Chapyar.Tests.MChapyar
 
                 Assert.Equal(BELNOREL.ChapyarBT.BUS.StuffTypeEnum.Lithography, uc.SelectedStuffType);
                 Assert.Equal(BELNOREL.UserControls.ItemListType.Lithography, Combo<BELNOREL.UserControls.ucSelectItem>(uc, "cmxKala").ListType);
+            }
+        }
+
+        [Fact]
+        public void ListLoadedInBackgroundAgain_IsBoundOnlyOnceForTheNewLoad()
+        {
+            using (var uc = new ucSelectItem { ListType = ItemListType.StuffType_All })
+            {
+                var worker = Combo<BackgroundWorker>(uc, "bgw");
+                int binds = 0;
+                Combo<BindingSource>(uc, "BindingSource").ListChanged += (s, e) => binds++;
+                var counts = new int[2];
+                for (int load = 0; load < 2; load++)
+                {
+                    uc.LoadDataSetAsync();
+                    binds = 0;
+                    while (worker.IsBusy)
+                        Application.DoEvents();
+                    counts[load] = binds;
+                }
+                Assert.Equal(counts[0], counts[1]);
             }
         }
     }

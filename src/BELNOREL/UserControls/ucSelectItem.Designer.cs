@@ -1192,19 +1192,26 @@ namespace BELNOREL.UserControls
                 this.BindingSource.DataMember = "";
                 this.BindingSource.DataSource = null;
 
-                bgw.DoWork += (s, e) =>
+                // The handlers are attached only when this call starts the worker, and detach
+                // themselves once it completes, so the next load runs with its own values alone.
+                DoWorkEventHandler work = (s, e) =>
                 {
                     LoadDataSet(_HelperValue1, _HelperValue2, true);                    
                 };
 
-                bgw.RunWorkerCompleted += (s, e) =>
+                RunWorkerCompletedEventHandler done = null;
+                done = (s, e) =>
                   {
+                      bgw.DoWork -= work;
+                      bgw.RunWorkerCompleted -= done;
                       SetBindingSource();
                       StopWaiting();
                   };
 
                 if (!bgw.IsBusy)
                 {
+                    bgw.DoWork += work;
+                    bgw.RunWorkerCompleted += done;
                     this.UpdateMainControl(this.MultiSelect);
                     this.StartWaiting();
                     bgw.RunWorkerAsync();

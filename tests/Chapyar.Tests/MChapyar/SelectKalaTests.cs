@@ -53,25 +53,30 @@ namespace Chapyar.Tests.MChapyar
             }
         }
 
+        static void AssertReloadIsBoundAsOftenAsTheFirstLoad(Control uc, System.Action loadAsync)
+        {
+            var worker = Combo<BackgroundWorker>(uc, "bgw");
+            int binds = 0;
+            Combo<BindingSource>(uc, "BindingSource").ListChanged += (s, e) => binds++;
+            var counts = new int[2];
+            for (int load = 0; load < 2; load++)
+            {
+                loadAsync();
+                binds = 0;
+                while (worker.IsBusy)
+                    Application.DoEvents();
+                counts[load] = binds;
+            }
+            Assert.Equal(counts[0], counts[1]);
+        }
+
         [Fact]
         public void ListLoadedInBackgroundAgain_IsBoundOnlyOnceForTheNewLoad()
         {
             using (var uc = new ucSelectItem { ListType = ItemListType.StuffType_All })
-            {
-                var worker = Combo<BackgroundWorker>(uc, "bgw");
-                int binds = 0;
-                Combo<BindingSource>(uc, "BindingSource").ListChanged += (s, e) => binds++;
-                var counts = new int[2];
-                for (int load = 0; load < 2; load++)
-                {
-                    uc.LoadDataSetAsync();
-                    binds = 0;
-                    while (worker.IsBusy)
-                        Application.DoEvents();
-                    counts[load] = binds;
-                }
-                Assert.Equal(counts[0], counts[1]);
-            }
+                AssertReloadIsBoundAsOftenAsTheFirstLoad(uc, () => uc.LoadDataSetAsync());
+            using (var uc = new BELNOREL.UserControls.ucSelectItem { ListType = BELNOREL.UserControls.ItemListType.StuffType_All })
+                AssertReloadIsBoundAsOftenAsTheFirstLoad(uc, () => uc.LoadDataSetAsync());
         }
     }
 }

@@ -1691,7 +1691,7 @@ namespace BELNOREL.UserControls
                 }
                 else if (this.ListType == ItemListType.Paper_All || this.ListType == ItemListType.Paper_BasedOn_raste_Group)
                 {
-                    LoadDataSet();
+                    LoadDataSet(this.HelperValue1);
                     this.cmxData.SelectedValue = op;
                 }
                 else if (this.ListType == ItemListType.Banks)

@@ -1527,7 +1527,7 @@ namespace mChapyar.user_control
                 {
                     mPaper.SelectMode = true;                    
                     mPaper.ShowDialog();
-                    LoadDataSet();
+                    LoadDataSet(HelperValue1);
                     cmxData.SelectedValue = mPaper.SelectedID;
                 }
             }

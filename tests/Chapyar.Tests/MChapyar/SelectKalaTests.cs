@@ -78,5 +78,18 @@ namespace Chapyar.Tests.MChapyar
             using (var uc = new BELNOREL.UserControls.ucSelectItem { ListType = BELNOREL.UserControls.ItemListType.StuffType_All })
                 AssertReloadIsBoundAsOftenAsTheFirstLoad(uc, () => uc.LoadDataSetAsync());
         }
+
+        [Fact]
+        public void SearchOnAGroupsPaperList_ReloadsThePapersOfThatGroup()
+        {
+            using (var uc = new BELNOREL.UserControls.ucSelectItem { ListType = BELNOREL.UserControls.ItemListType.Paper_BasedOn_raste_Group, HelperValue1 = 7 })
+            {
+                var search = typeof(BELNOREL.UserControls.ucSelectItem).GetMethod("btnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                // the reload reaches the database, which these machines lack
+                var failure = Assert.Throws<TargetInvocationException>(() => search.Invoke(uc, new object[] { null, System.EventArgs.Empty }));
+                Assert.IsAssignableFrom<System.Data.SqlClient.SqlException>(failure.InnerException);
+                Assert.Equal(7, uc.HelperValue1);
+            }
+        }
     }
 }
